@@ -1,0 +1,16 @@
+namespace Zentalia.Component
+{
+	#region Enums
+
+	/// <summary>
+	/// Implicit values are 0, 1 and 2, so reordering members changes their numbers.
+	/// </summary>
+	public enum CustomerSearchType
+	{
+		Customer,
+		Consumer,
+		Installation
+	}
+
+	#endregion Enums
+}

@@ -1,0 +1,10 @@
+namespace Zentalia.Domain.Models
+{
+    /// <summary>
+    /// Carries only the paging and criteria inherited from BasicSearchModel.
+    /// </summary>
+    public class CounterTypeSearch : BasicSearchModel
+    {
+
+    }
+}

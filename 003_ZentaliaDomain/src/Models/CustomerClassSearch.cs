@@ -1,0 +1,11 @@
+using Zentalia.Domain.Enums;
+
+namespace Zentalia.Domain.Models
+{
+    /// <summary>
+    /// Carries only the paging and criteria inherited from BasicSearchModel.
+    /// </summary>
+    public class CustomerClassSearch : BasicSearchModel
+    {
+    }
+}

@@ -1,0 +1,67 @@
+using Zentalia.Domain.Enums;
+using Zentalia.Domain.Helpers;
+using System.Collections.Generic;
+
+namespace Zentalia.Domain.Models
+{
+    public class Location : ActiveBaseModel
+    {
+        /// <summary>
+        /// The AuditData numbers run from 0 to 8: Code, Title, Name, NameLatin, ParentCode,
+        /// LocationLevel, OfficialRef, OfficialNote, Attachments. TitleLatin has no attribute.
+        /// </summary>
+        [AuditData(null, 0)]
+        public string Code { get; set; } = null!;
+
+        [AuditData(null, 2)]
+        public string Name { get; set; } = null!;
+
+        [AuditData(null, 3)]
+        public string NameLatin { get; set; } = null!;
+
+        [AuditData("LocationTitle", 1)]
+        public string Title { get; set; } = null!;
+
+        public string TitleLatin { get; set; } = null!;
+
+        [AuditData(null, 4)]
+        public string? ParentCode { get; set; }
+
+        [AuditData(null, 6)]
+        public string? OfficialRef { get; set; }
+
+        [AuditData(null, 7)]
+        public string? OfficialNote { get; set; }
+
+        [AuditData(null, 5)]
+        public LocationLevel LocationLevel { get; set; }
+
+        [AuditData(null, 8)]
+        public string Attachments { get; set; } = "";
+
+        public Location? Parent { get; set; }
+
+        public List<Location> SubLocations { get; set; } = null!;
+
+        /// <summary>
+        /// Removes the prefix from Name in place, so the object is changed and later calls see the
+        /// shortened Name. Replace strips every occurrence of the prefix, not only the leading one.
+        /// A null Name throws.
+        /// </summary>
+        public override string ToString()
+        {
+            if (Name.StartsWith("ភូមិ"))
+            {
+                Name = Name.Replace("ភូមិ", "");
+            }
+            return Title + Name;
+        }
+    }
+
+    public class LocationOfQueryPayload
+    {
+        public LocationLevel LocationLevel { get; set; }
+
+        public List<string> LocationCodes { get; set; } = null!;
+    }
+}

@@ -1,0 +1,13 @@
+using Zentalia.Domain.Enums;
+using System;
+
+namespace Zentalia.Domain.Models {
+    /// <summary>
+    /// Null status or null dates leave that part of the filter open.
+    /// </summary>
+    public class PaymentGatewayOperationVerifySearch : BasicSearchModel {
+        public PaymentGatewayOperationVerifyStatus? PaymentGatewayOperationVerifyStatus { get; set; }
+        public DateTime? FromDate { get; set; }
+        public DateTime? ToDate { get; set; }
+    }
+}

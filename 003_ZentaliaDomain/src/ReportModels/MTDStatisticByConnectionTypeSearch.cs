@@ -1,0 +1,17 @@
+using Microsoft.EntityFrameworkCore;
+using Zentalia.Domain.Enums;
+using System;
+using Zentalia.Domain.ReportModels;
+
+namespace Zentalia.Domain.ReportModels
+{
+    /// <summary>
+    /// Month-to-date statistics by connection type. The members match the tariff variant.
+    /// </summary>
+    public class MTDStatisticByConnectionTypeSearch 
+    {
+        public DateTime FromDate { get; set; }
+        public DateTime ToDate { get; set; }
+        public int BranchId { get; set; }
+    }
+}

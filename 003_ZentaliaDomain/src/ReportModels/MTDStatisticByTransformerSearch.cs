@@ -1,0 +1,16 @@
+using Microsoft.EntityFrameworkCore;
+using Zentalia.Domain.Enums;
+using System;
+using Zentalia.Domain.ReportModels;
+namespace Zentalia.Domain.ReportModels
+{
+    /// <summary>
+    /// Month-to-date statistics by transformer. The members match the tariff variant.
+    /// </summary>
+    public class MTDStatisticByTransformerSearch 
+    {
+        public DateTime FromDate { get; set; }
+        public DateTime ToDate { get; set; }
+        public int BranchId { get; set; }
+    }
+}

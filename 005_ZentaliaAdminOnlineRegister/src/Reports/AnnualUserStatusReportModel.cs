@@ -1,0 +1,9 @@
+namespace Zentalia.AdminOnlineRegister.Reports
+{
+    /// <summary>
+    /// Empty subclass that exposes the shared model under this namespace, next to the report types.
+    /// </summary>
+    public class AnnualUserStatusReportModel : Zentalia.OnlineRegister.Domain.ReportModels.AnnualUserStatusReportModel
+    {
+    }
+}

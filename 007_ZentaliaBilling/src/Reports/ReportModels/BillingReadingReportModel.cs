@@ -1,0 +1,4 @@
+namespace Zentalia.Billing.Reports.ReportModels
+{
+    public class BillingReadingReportModel : Zentalia.Domain.ReportModels.BillingReadingReportModel { }
+}

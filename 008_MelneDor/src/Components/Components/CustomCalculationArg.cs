@@ -1,0 +1,10 @@
+namespace MelneDor.Components.Components
+{
+  /// <summary>
+  /// Event data with one flag, ChangedByUser, set by whoever raises it.
+  /// </summary>
+  public class CustomCalculationArg
+  {
+    public bool ChangedByUser { get; set; }
+  }
+}

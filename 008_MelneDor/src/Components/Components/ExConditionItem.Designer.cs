@@ -1,0 +1,168 @@
+namespace MelneDor.Components.Components
+{
+    partial class ExConditionItem
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.mainPanel = new System.Windows.Forms.FlowLayoutPanel();
+            this._chkUse = new System.Windows.Forms.CheckBox();
+            this.cboConditionalOperator = new System.Windows.Forms.ComboBox();
+            this.txtExpression = new Zentalia.Component.PlaceholderTextBox();
+            this.cboRelationalOperator = new System.Windows.Forms.ComboBox();
+            this.txtComparedValue = new Zentalia.Component.PlaceholderTextBox();
+            this.btnRemove = new System.Windows.Forms.PictureBox();
+            this.mainPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.btnRemove)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // mainPanel
+            // 
+            this.mainPanel.AutoSize = true;
+            this.mainPanel.BackColor = System.Drawing.Color.White;
+            this.mainPanel.Controls.Add(this._chkUse);
+            this.mainPanel.Controls.Add(this.cboConditionalOperator);
+            this.mainPanel.Controls.Add(this.txtExpression);
+            this.mainPanel.Controls.Add(this.cboRelationalOperator);
+            this.mainPanel.Controls.Add(this.txtComparedValue);
+            this.mainPanel.Controls.Add(this.btnRemove);
+            this.mainPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mainPanel.Location = new System.Drawing.Point(0, 0);
+            this.mainPanel.Margin = new System.Windows.Forms.Padding(0);
+            this.mainPanel.Name = "mainPanel";
+            this.mainPanel.Size = new System.Drawing.Size(790, 29);
+            this.mainPanel.TabIndex = 0;
+            // 
+            // _chkUse
+            // 
+            this._chkUse.AutoSize = true;
+            this._chkUse.Location = new System.Drawing.Point(2, 8);
+            this._chkUse.Margin = new System.Windows.Forms.Padding(2, 8, 0, 1);
+            this._chkUse.Name = "_chkUse";
+            this._chkUse.Size = new System.Drawing.Size(15, 14);
+            this._chkUse.TabIndex = 0;
+            this._chkUse.UseVisualStyleBackColor = true;
+            // 
+            // cboConditionalOperator
+            // 
+            this.cboConditionalOperator.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.cboConditionalOperator.AutoCompleteCustomSource.AddRange(new string[] {
+            "AND",
+            "OR"});
+            this.cboConditionalOperator.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cboConditionalOperator.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboConditionalOperator.FormattingEnabled = true;
+            this.cboConditionalOperator.Items.AddRange(new object[] {
+            "AND",
+            "OR"});
+            this.cboConditionalOperator.Location = new System.Drawing.Point(18, 1);
+            this.cboConditionalOperator.Margin = new System.Windows.Forms.Padding(1);
+            this.cboConditionalOperator.Name = "cboConditionalOperator";
+            this.cboConditionalOperator.Size = new System.Drawing.Size(53, 27);
+            this.cboConditionalOperator.TabIndex = 1;
+            // 
+            // txtExpression
+            // 
+            this.txtExpression.Location = new System.Drawing.Point(73, 1);
+            this.txtExpression.Margin = new System.Windows.Forms.Padding(1);
+            this.txtExpression.MaxLength = 500;
+            this.txtExpression.Name = "txtExpression";
+            this.txtExpression.PlaceHolder = "Expression";
+            this.txtExpression.Size = new System.Drawing.Size(314, 27);
+            this.txtExpression.TabIndex = 2;
+            // 
+            // cboRelationalOperator
+            // 
+            this.cboRelationalOperator.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.cboRelationalOperator.AutoCompleteCustomSource.AddRange(new string[] {
+            "AND",
+            "OR"});
+            this.cboRelationalOperator.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cboRelationalOperator.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboRelationalOperator.FormattingEnabled = true;
+            this.cboRelationalOperator.Items.AddRange(new object[] {
+            "AND",
+            "OR"});
+            this.cboRelationalOperator.Location = new System.Drawing.Point(389, 1);
+            this.cboRelationalOperator.Margin = new System.Windows.Forms.Padding(1);
+            this.cboRelationalOperator.Name = "cboRelationalOperator";
+            this.cboRelationalOperator.Size = new System.Drawing.Size(61, 27);
+            this.cboRelationalOperator.TabIndex = 3;
+            // 
+            // txtComparedValue
+            // 
+            this.txtComparedValue.Location = new System.Drawing.Point(452, 1);
+            this.txtComparedValue.Margin = new System.Windows.Forms.Padding(1);
+            this.txtComparedValue.MaxLength = 500;
+            this.txtComparedValue.MinimumSize = new System.Drawing.Size(314, 27);
+            this.txtComparedValue.Name = "txtComparedValue";
+            this.txtComparedValue.PlaceHolder = "Compare Value";
+            this.txtComparedValue.Size = new System.Drawing.Size(314, 27);
+            this.txtComparedValue.TabIndex = 4;
+            // 
+            // btnRemove
+            // 
+            this.btnRemove.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnRemove.Image = global::MelneDor.Properties.Resources.img_recycle_bin;
+            this.btnRemove.Location = new System.Drawing.Point(768, 2);
+            this.btnRemove.Margin = new System.Windows.Forms.Padding(1, 2, 1, 1);
+            this.btnRemove.Name = "btnRemove";
+            this.btnRemove.Size = new System.Drawing.Size(19, 25);
+            this.btnRemove.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.btnRemove.TabIndex = 23;
+            this.btnRemove.TabStop = false;
+            this.btnRemove.Click += new System.EventHandler(this.pictureBox1_Click);
+            // 
+            // ExConditionItem
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 19F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoSize = true;
+            this.Controls.Add(this.mainPanel);
+            this.Font = new System.Drawing.Font("Khmer OS System", 8.25F);
+            this.Margin = new System.Windows.Forms.Padding(0);
+            this.Name = "ExConditionItem";
+            this.Size = new System.Drawing.Size(790, 29);
+            this.Load += new System.EventHandler(this.ExConditionItem_Load);
+            this.mainPanel.ResumeLayout(false);
+            this.mainPanel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.btnRemove)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.FlowLayoutPanel mainPanel;
+        private System.Windows.Forms.CheckBox _chkUse;
+        private Zentalia.Component.PlaceholderTextBox txtExpression;
+        private System.Windows.Forms.ComboBox cboRelationalOperator;
+        private Zentalia.Component.PlaceholderTextBox txtComparedValue;
+        private System.Windows.Forms.PictureBox btnRemove;
+        private System.Windows.Forms.ComboBox cboConditionalOperator;
+    }
+}

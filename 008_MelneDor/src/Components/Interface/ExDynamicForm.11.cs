@@ -1,0 +1,40 @@
+#region
+
+using Newtonsoft.Json;
+using MelneDor.Components.Interface.Views;
+using MelneDor.Domain.Models;
+using MelneDor.Domain.OutfaceModels;
+using MelneDor.Logics;
+using MelneDor.Properties;
+using MelneDor.Report.Helpers;
+using MelneDor.Report.Interfaces;
+using MelneDor.Report.Logics;
+using Zentalia.Component;
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+#endregion
+
+namespace MelneDor.Components.Interface
+{
+    [DefaultEvent("Submit")]
+    public partial class ExDynamicForm : Form, IAsyncTask
+    {
+        /// <summary>
+        /// Signature for the save event; the handler receives the request, whether it advances to
+        /// the next workflow status, and the live-update room to notify.
+        /// </summary>
+        public delegate void EventHandlerSave(object sender, DynamicSaveArg e);
+    }
+
+    public class DynamicSaveArg : EventArgs
+    {
+        public long RequestId { get; set; }
+        /// <summary>
+        /// When false, the entered data is saved but the request keeps its current status.
+        /// </summary>
+        public bool SubmitToNextStatus { get; set; }
+        public string SocketRoomId { get; set; }
+    }
+}

@@ -1,0 +1,317 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using Zentalia.Component;
+using Zentalia.Component.Components;
+using Zentalia.Component.Helpers;
+using Zentalia.Base.Extensions;
+using Zentalia.Base.Helpers;
+using MelneDor.Domain;
+using MelneDor.Domain.ListModels;
+using MelneDor.Logics;
+using MelneDor.Domain.Models;
+using MelneDor.Domain.OutfaceModels;
+using MelneDor.Domain.Helpers;
+using MelneDor.Properties;
+using NLog;
+using MelneDor.Helpers;
+
+namespace MelneDor.Interfaces
+{
+    public partial class StatusTransitionDialog : ExDialog, IDialogObject<StatusTransition>
+    {
+        #region Initialization
+
+        /// <summary>
+        /// Handles clicks on the action, note-on-transition and metadata columns. Header clicks
+        /// (index -1) are ignored, and nothing runs unless a row is selected.
+        /// </summary>
+        private async void dgv_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex == -1 || e.RowIndex == -1)
+                return;
+
+            if (dgv.SelectedRows.Count == 0)
+                return;
+
+            if (e.ColumnIndex == _colAction.Index)
+            {
+                // The action column reads the first selected row, not the clicked row, so the two
+                // can differ when the selection lags behind the click.
+                var selectedRow = dgv.SelectedRows[0];
+                string dataPropertyName = selectedRow.Cells[colDataPropertyName.Name].Value?.ToString() ?? string.Empty;
+                if (string.IsNullOrEmpty(dataPropertyName))
+                {
+                    MsgBox.ShowInformation(string.Format(Properties.Resources.MessagePleaseInputValue_,
+                        Domain.Resources.DataPropertyName), Text);
+                    return;
+                }
+
+                // A data property name is required before the lookup dialog opens. An empty or
+                // null cell shows a prompt and stops here.
+                await ServiceAPIHelper.ShowDataPropertyNameDialog(dgv, Service, dataPropertyName, Text);
+            }
+            else if (e.ColumnIndex == colNoteOnTransition.Index
+                     && !dgv.ReadOnly)
+            {
+                // Rows whose property-name cell is read-only cannot have their note flag toggled.
+                var row = dgv.Rows[e.RowIndex];
+                if (row.Cells[colDataPropertyName.Name].ReadOnly)
+                    return;
+                // Flips the stored flag. A null or unparsable value becomes true after the flip.
+                bool isNoteOnTransition = !Parse.ToBoolean(row.Cells[colNoteOnTransition.Name].Value?.ToString() ?? string.Empty);
+                row.Cells[colNoteOnTransition.Name].Value = isNoteOnTransition;
+                if (isNoteOnTransition)
+                {
+                    // When a row is turned on, earlier rows with the same property name are turned
+                    // off. For example, rows 2 and 5 share a name and the user ticks row 5, so row
+                    // 2 is cleared. Later rows with the same name are left as they are.
+                    var rows = dgv.Rows.OfType<DataGridViewRow>()
+                        .Where(r => r.Cells[colDataPropertyName.Name].Value != null && r.Cells[colDataPropertyName.Name].Value.ToString().Equals(row.Cells[colDataPropertyName.Name].Value.ToString())
+                            && r.Index < row.Index);
+                    if (rows?.Any() == true)
+                        foreach (var r in rows)
+                            r.Cells[colNoteOnTransition.Name].Value = false;
+                }
+            }
+            else if (e.ColumnIndex == _colMetaData.Index)
+            {
+                var row = dgv.Rows[e.RowIndex];
+                if (row.Tag is StatusTransitionFormConfigListModel conf)
+                {
+                    // A null metadata cell means this field has no editable settings.
+                    if (row.Cells[_colMetaData.Name].Value == null)
+                        return;
+
+                    // A field with no stored metadata gets an empty string, so each branch below
+                    // starts from a fresh default model.
+                    configMetaDatas.TryGetValue(conf.FieldId, out string item);
+                    item = item ?? string.Empty;
+
+                    Form metaDataDialog = null;
+                    // Only pickers that carry a time get the date-picker settings dialog. A pure
+                    // Date value type falls through and no dialog opens.
+                    if (conf.StaticControlType == Domain.Enums.StaticControlType.ExDateTimePicker && conf.ValueType != Domain.Enums.ValueType.Date)
+                    {
+                        StatusTransitionExDateTimePickerMetaData dateTimeMeta = JsonHelper.DeserializeObject<StatusTransitionExDateTimePickerMetaData>(item) ?? new StatusTransitionExDateTimePickerMetaData();
+                        metaDataDialog = new FormConfigDatePickerMetaDataDialog(dateTimeMeta, conf);
+                    }
+                    else if (conf.StaticControlType == Domain.Enums.StaticControlType.TaskAssignee)
+                    {
+                        var dateMeta = JsonHelper.DeserializeObject<TaskAssigneeStatusTransitionMetaData>(item) ?? new TaskAssigneeStatusTransitionMetaData();
+                        metaDataDialog = new FormConfigSelectUserMetaDataDialog(dateMeta, conf, Model);
+                    }
+                    else if (conf.StaticControlType == Domain.Enums.StaticControlType.ButtonAction)
+                    {
+                        // The control type is fetched through the grid's RunAsync. When it comes
+                        // back null, no dialog opens.
+                        var controlType = await dgv.RunAsync(() =>
+                        {
+                            var btn = ServiceAPIHelper.GetAPIControlTypeByID(conf.StaticControlId, dgv.ThreadId);
+                            return btn;
+                        }, false, false);
+                        if (controlType != null)
+                        {
+                            //Override MetaData 
+                            var metaData = JsonHelper.DeserializeObject<ButtonActionStatusTransitionMetaData>(item);
+                            // Stored overrides replace the control's defaults only when at least
+                            // one property was saved.
+                            if (metaData?.Properties?.Any() == true)
+                                controlType.MetaData = controlType.OverrideButtonActionMetaData(metaData);
+                            metaDataDialog = new ButtonActionDialog(controlType, GeneralProcess.FormConfig);
+                        }
+                    }
+                    else if (conf.StaticControlType == Domain.Enums.StaticControlType.SequenceControl)
+                    {
+                        var controlType = await dgv.RunAsync(() =>
+                        {
+                            var seq = ServiceAPIHelper.GetAPIControlTypeByID(conf.StaticControlId, dgv.ThreadId);
+                            return seq;
+                        }, false, false);
+
+                        if (controlType != null)
+                        {
+                            var metaData = JsonHelper.DeserializeObject<SequenceControlStatusTransitionMetaData>(item);
+                            if (metaData != null)
+                                controlType.MetaData = controlType.OverrideSequenceControlMetaData(metaData);
+
+                            metaDataDialog = new SequenceControlDialog(controlType, GeneralProcess.FormConfig);
+                        }
+
+                    }
+                    // Metadata is written back only on OK. Cancelling, or a control type with no
+                    // matching dialog, leaves the dictionary unchanged.
+                    if (metaDataDialog?.ShowDialog() == DialogResult.OK
+                        && metaDataDialog is IFormConfigMetaData meta)
+                        configMetaDatas[conf.FieldId] = meta.StringMetaData;
+                }
+            }
+        }
+
+        /// <summary>
+        /// After a combo edit, a purely numeric value is left alone. Otherwise the cell's tagged
+        /// list item supplies the display text.
+        /// </summary>
+        private async void dgv_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex == _colParallelOnTransitionMessageId.Index)
+            {
+                var cell = dgv.CurrentCell;
+                if (cell.Value == null)
+                    return;
+
+                if (int.TryParse(cell.Value.ToString(), out int value))
+                    return;
+
+
+                var dto = (cell as DataGridViewComboBoxCellWithID).Tag as DynamicListModel;
+                if (dto != null && int.TryParse(cell.Value.ToString(), out value))
+                {
+                    cell.Value = dto.DescriptionField;
+                    (cell as DataGridViewComboBoxCellWithID).Value = value;
+                    cell.Tag = dto;
+                }
+            }
+        }
+        #endregion
+        #region MetaData Initilization
+        /// <summary>
+        /// Copies saved direct-transition settings onto matching grid rows by data property name.
+        /// The last two rows are skipped by the index check.
+        /// </summary>
+        private void SetDirectTransitionFromConfig()
+        {
+            if (statusTransition.ConfigSetupFields != null)
+            {
+                Station station = null;
+                foreach (var direct in statusTransition.ConfigSetupFields)
+                {
+                    // A config id with no match gives null here, and the lookup on the next line
+                    // then throws.
+                    var statusTransitionConfig = _transitionFormConfiges.FirstOrDefault(c => c.Id == direct.StatusTransitionFormConfigId);
+
+                    var row = dgv.Rows.OfType<DataGridViewRow>()
+                        .FirstOrDefault(r=>r.Index < dgv.RowCount -2 && r.Cells[colDataPropertyName.Name].Value != null && r.Cells[colDataPropertyName.Name].Value.ToString().Equals(statusTransitionConfig.DataPropertyName));
+
+                    if(row != null)
+                    {
+                        row.Cells[colNoteOnTransition.Name].Value = true;
+                        row.Cells[colNoteOnTransitionMetaData.Name].Value = direct.NoteOnTransitionMetaData;
+                        row.Cells[_colParallelOnTransition.Name].Value = direct.ParallelMetaData.OverideDirectTransitionFromDefaulService;
+                        var dynamicID = (DynamicID)  row.Cells[_colParallelOnTransitionMessageId.Name].Value;
+                        // The parallel target is rewritten when a result service is set or the
+                        // stored config id differs from the cell's id.
+                        if (direct.ParallelMetaData.ResultServiceId != 0 || dynamicID.ID != direct.ParallelMetaData.ResultServiceConfigId)
+                        {                                                                                    
+                            dynamicID.ID = direct.ParallelMetaData.ResultServiceConfigId;
+                            if (direct.ParallelMetaData.ResultServiceId != 0)
+                            {
+                                // The station is looked up at most once per call and reused for
+                                // every row after that.
+                                if (station == null)
+                                    station = !_stations.Any(s => s.Id == statusTransition.ToStationId)
+                                                    ? StationAPI.Instance.Find(__settingHelper.StationId)
+                                                    : _stations.FirstOrDefault(s => s.Id == __settingHelper.StationId);
+                                // The remoting option whose target service matches gives the combo
+                                // its display name. With no match the display value stays as it
+                                // was.
+                                var option = station.RemotingOptions.FirstOrDefault(o => o.TargetServiceId == direct.ParallelMetaData.ResultServiceId);
+                                if (option != null)
+                                    dynamicID.DisplayValue = option.Name;
+
+                            }
+                            // The DynamicID is assigned back so the grid sees the new value and
+                            // reformats the cell.
+                            row.Cells[_colParallelOnTransitionMessageId.Name].Value = dynamicID;
+                        }
+
+                        row.Cells[colNoteOnTransitionTypeMSG.Name].Value = direct.NoteOnTransitionMessageId;
+                        row.Cells[colNoteOnTransitionTargetServiceUrlMetaData.Name].Value = direct.NoteOnTransitionTargetServiceUrlMetaData;
+                    }
+
+                }
+            }
+        }        
+
+        #endregion
+              
+        /// <summary>
+        /// Renders DynamicID values. With no display value, the text comes from the combo column's
+        /// data source, matched by ID, and the item is cached in the cell Tag.
+        /// </summary>
+        private void DataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.Value is DynamicID dynamicID)
+            {
+                if (dynamicID.DisplayValue == null)
+                {
+                    var dataGridView = (DataGridView)sender;
+                    var dataGridViewColumn = dataGridView.Columns[e.ColumnIndex];
+                    var dataGridViewCell = dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                    if (dataGridViewColumn is DataGridViewComboBoxColumnWithID target)
+                    {
+                        if (dataGridViewCell is DataGridViewComboBoxCellWithID cellTarget)
+                        {
+                            cellTarget.PariticalInit();
+                            var dtos = (DynamicListModelCollection)target.DataSource;
+                            var data = dtos.FirstOrDefault(o => o.ValueField == dynamicID.ID);
+                            cellTarget.Tag = data;
+                            // If no data-source item has this ID, data is null and this line
+                            // throws.
+                            e.Value = data.DescriptionField;
+
+                            e.FormattingApplied = true;
+                            return;
+                        }
+                    }
+                }
+                e.Value = dynamicID.DisplayValue;
+                e.FormattingApplied = true;
+            }
+        }
+        #region Direct Transitions
+
+        /// <summary>
+        /// Makes sure every transition, target station, service status and condition setup that a
+        /// saved direct transition refers to is present in the local caches, fetching any that are
+        /// missing.
+        /// </summary>
+        public void SetDirectTransitions(List<SelectedDirectStautsTransition> directs)
+        {
+            if (directs == null)
+                return;
+
+            foreach (var direct in directs)
+            {
+                // Checks the local list first and queries only on a miss. The result can be null,
+                // which is why the later lookups use ?. on it.
+                var statusTransition = _transitions.FirstOrDefault(x => x.Id == direct.StatusTranstionId) ?? StatusTransitionAPI.Instance.Find(direct.StatusTranstionId);
+                if (!_transitions.Any(x => x.Id == direct.StatusTranstionId))
+                {
+                    _transitions.Add(statusTransition);
+                }
+                if (!_stations.Any(s => s.Id == statusTransition?.ToStationId))
+                {
+                    var station = StationAPI.Instance.Find(statusTransition?.ToStationId ?? 0);
+                    _stations.Add(station);
+                }
+                if (!_serviceStatuses.Any(s => s.Id == statusTransition?.ToServiceStatusId))
+                {
+                    var serviceStatus = ServiceStatusAPI.Instance.Find(statusTransition?.ToServiceStatusId ?? 0);
+                    _serviceStatuses.Add(serviceStatus);
+                }
+                // A condition setup id of 0 means none, so nothing is fetched for it.
+                if (direct.ConditionSetupId != 0 && !_conditionSetups.Any(c => c.Id == direct.ConditionSetupId))
+                {
+                    var setup = ConditionSetupAPI.Instance.Find(direct.ConditionSetupId);
+                    _conditionSetups.Add(setup);
+                }
+            }
+        }
+
+        DataGridViewCell _selectCell = null;
+        #endregion
+    }
+}

@@ -1,0 +1,12 @@
+using MelneDor.Domain.Models;
+
+namespace MelneDor.Logics
+{
+    /// <summary>
+    /// Relies entirely on the base class operations.
+    /// </summary>
+    public class PriorityAPI : BaseAPILogic<Priority, PriorityAPI>
+    {
+
+    }
+}

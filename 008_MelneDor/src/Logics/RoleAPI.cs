@@ -1,0 +1,11 @@
+using MelneDor.Domain.Models;
+
+namespace MelneDor.Logics
+{
+    /// <summary>
+    /// Relies entirely on the base class operations.
+    /// </summary>
+    public class RoleAPI : BaseAPILogic<Role, RoleAPI>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace MelneDor.Domain.Enums
+{
+    /// <summary>
+    /// EditOnEnter is 0 and is the default.
+    /// </summary>
+    public enum ControlEditMode
+    {
+        EditOnEnter = 0, EditOnUnlock = 1, EditOnUnlockDrillDown = 2
+    }
+}

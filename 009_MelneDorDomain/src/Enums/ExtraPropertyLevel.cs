@@ -1,0 +1,12 @@
+namespace MelneDor.Domain.Enums
+{
+    /// <summary>
+    /// Global is 0 and is the default, the widest level.
+    /// </summary>
+    public enum ExtraPropertyLevel
+    {
+        Global = 0,
+        Company = 1,
+        Branch = 2
+    }
+}

@@ -1,0 +1,14 @@
+namespace MelneDor.Domain.Enums
+{
+    /// <summary>
+    /// The numbering starts at 1, so 0 matches no member.
+    /// </summary>
+    public enum MobileNotificationType
+    {
+        RequestTransition = 1,
+        StatusTransitionNotification = 2,
+        Comment = 3,
+        TemporaryAssign = 4,
+        TemporaryStatusSchedule = 5
+    }
+}

@@ -1,0 +1,14 @@
+namespace MelneDor.Domain.Enums
+{
+    /// <summary>
+    /// The numbering starts at 1, so 0 matches no member.
+    /// </summary>
+    public enum RequestSearchKey
+    {
+        RequestNo = 1,
+        GeneralInformation = 2,
+        Tag = 3,
+        RequestGroupNo = 4,
+        AdvanceSearch = 5,
+    }
+}

@@ -1,0 +1,11 @@
+namespace MelneDor.Domain.Enums
+{
+    /// <summary>
+    /// This is the only member, and 0 matches none.
+    /// </summary>
+    public enum TransferType
+    {
+        Service = 1
+
+    }
+}

@@ -1,0 +1,10 @@
+namespace MelneDor.Domain.Enums
+{
+    /// <summary>
+    /// All is 1, so 0 matches no member.
+    /// </summary>
+    public enum VisibleType
+    {
+        All = 1, Visible = 2, InVisible = 3
+    }
+}

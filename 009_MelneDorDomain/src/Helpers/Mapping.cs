@@ -1,0 +1,15 @@
+namespace MelneDor.Domain.Helpers
+{
+    /// <summary>
+    /// The numbering starts at 1, so 0 matches no member.
+    /// </summary>
+    public enum Mapping
+    {
+        RequestBy = 1,
+        RequestDate = 2,
+        RequestNote = 3,
+        RequestNo = 4,
+        RequestStatus = 5,
+        RequestPriority = 6
+    }
+}

@@ -1,0 +1,12 @@
+namespace MelneDor.Domain.Helpers
+{
+	/// <summary>
+	/// ReferenceProperty is set apart at 99.
+	/// </summary>
+	public enum ReferenceMappingType
+    {
+        CompanyId = 1,
+        BranchId = 2,
+        ReferenceProperty = 99
+    }
+}

@@ -1,0 +1,21 @@
+using Newtonsoft.Json;
+using MelneDor.Domain.Helpers;
+using MelneDor.Domain.Models;
+using System;
+
+namespace MelneDor.Domain.ListModels
+{
+    public class BaseListModel
+    {
+        public BaseListModel() { }
+        /// <summary>
+        /// A null source leaves every property at its default instead of copying.
+        /// </summary>
+        public BaseListModel(BaseModel source)
+        {
+            if (source != null)
+                Copier.CopyTo(source, this);
+        }
+        public int Id { get; set; }
+    }
+}

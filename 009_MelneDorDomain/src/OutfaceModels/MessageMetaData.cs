@@ -1,0 +1,7 @@
+namespace MelneDor.Domain.OutfaceModels
+{
+    public class MessageMetaData : BaseTemplateMetaData
+    {
+        public string Message { get; set; }
+    }
+}

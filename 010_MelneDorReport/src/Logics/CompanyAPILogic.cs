@@ -1,0 +1,19 @@
+using Newtonsoft.Json;
+using Zentalia.Base.Helpers;
+using Zentalia.Component.Applications;
+using Zentalia.Component.Exceptions;
+using Zentalia.Component.Expressions;
+using Zentalia.Component.Helpers;
+using MelneDor.Domain.Common;
+using MelneDor.Domain.Models;
+using MelneDor.Logics;
+
+namespace MelneDor.Report.Logics
+{
+    /// <summary>
+    /// Company or Client logic action encapsulation.
+    /// </summary>
+    public class CompanyAPILogic : BaseAPILogic<Company, CompanyAPILogic>
+    {
+    }
+}

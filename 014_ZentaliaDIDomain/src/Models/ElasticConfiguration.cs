@@ -1,0 +1,6 @@
+namespace Zentalia.DI.Domain.Models;
+
+public class ElasticConfiguration
+{
+    public string Uri { get; set; } = string.Empty;
+}

@@ -1,0 +1,8 @@
+namespace Zentalia.OnlineRegister.Domain.SearchModels {
+
+    /// <summary>
+    /// No filters beyond Search and Paging.
+    /// </summary>
+    public class CustomerClassSearch : BasicSearchModel {
+    }
+}

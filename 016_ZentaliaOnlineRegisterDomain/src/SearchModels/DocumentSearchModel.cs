@@ -1,0 +1,11 @@
+namespace Zentalia.OnlineRegister.Domain.SearchModels {
+    /// <summary>
+    /// idtt149
+    /// </summary>
+    public class DocumentSearchModel : BasicSearchModel {
+        /// <summary>
+        /// Zero is the unset value of this id.
+        /// </summary>
+        public int AttachmentTypeId { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Zentalia.OnlineRegister.Domain.SearchModels {
+    /// <summary>
+    /// idtt179_start: request receipt
+    /// </summary>
+    public class RequestSearch  {
+        /// <summary>
+        /// Req Id: master ticket id
+        /// </summary>
+        public int TicketId { get; set; }
+        /// <summary>
+        /// Sub Req Id: ticket detail
+        /// </summary>
+        public int RequestId { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Zentalia.OnlineRegister.Domain.SearchModels {
+    /// <summary>
+    /// No filters beyond Search and Paging.
+    /// </summary>
+    public class SequenceSearch : BasicSearchModel {
+    }
+}

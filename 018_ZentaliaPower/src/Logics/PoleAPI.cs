@@ -1,0 +1,10 @@
+namespace Zentalia.Power.Logics
+{
+    /// <summary>
+    /// Internal class with only a parameterless constructor and no other members.
+    /// </summary>
+    class PoleAPI
+    {
+        public PoleAPI() { }
+    }
+}

@@ -1,0 +1,14 @@
+using Zentalia.Component;
+using Zentalia.Domain.Models;
+using Zentalia.Domain.ReportModels;
+using Zentalia.Domain.Templates;
+
+namespace Zentalia.Report.Models.Audit
+{
+    /// <summary>
+    /// Empty subclass; all members come from the domain change-tariff row.
+    /// </summary>
+    public class CustomerChangeTariffReportModel : Domain.ReportModels.CustomerChangeTariffReportModel
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using Zentalia.Component;
+using Zentalia.Domain.Models;
+using Zentalia.Domain.Templates;
+using Zentalia.Report.Logics;
+
+namespace Zentalia.Report.Models.Billing
+{
+    /// <summary>
+    /// It lives in the Billing namespace even though its folder is Consume.
+    /// </summary>
+    public class AdjustConsumptionReportModel : Domain.ReportModels.AdjustConsumptionReportModel
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using Zentalia.Component;
+using Zentalia.Domain.Models;
+using Zentalia.Domain.Templates;
+
+namespace Zentalia.Report.Models.Billing
+{
+    /// <summary>
+    /// Empty subclass; the API below returns the domain type, not this one.
+    /// </summary>
+    public class AdjustTransactionReportModel : Domain.ReportModels.AdjustTransactionReportModel
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using Zentalia.Component;
+using Zentalia.Domain.Models;
+using Zentalia.Domain.Enums;
+using Zentalia.Domain.Templates;
+
+namespace Zentalia.Report.Models.Bond
+{
+    /// <summary>
+    /// Empty subclass; all members come from the domain connection fee summary row.
+    /// </summary>
+    public class ConnectionFeeSummaryByConnectionTypeReportModel : Domain.ReportModels.ConnectionFeeSummaryByConnectionTypeReportModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Zentalia.Domain.Models;
+namespace Zentalia.Report.Models {
+    /// <summary>
+    /// Adds no members; exposes the domain model of the same name under Zentalia.Report.Models.
+    /// </summary>
+    public class ConsolidateAgeDebtSummaryByCustomerTypeReportModel : Zentalia.Domain.ReportModels.ConsolidateAgeDebtSummaryByCustomerTypeReportModel {
+
+    }
+}

@@ -1,0 +1,15 @@
+using Zentalia.Component;
+using Zentalia.Domain.Models;
+using Zentalia.Domain.ReportModels;
+using Zentalia.Domain.Templates;
+using Zentalia.Report.Logics;
+
+namespace Zentalia.Report.Models.Customer
+{
+    /// <summary>
+    /// Empty subclass; all members come from the domain box detail row.
+    /// </summary>
+    public class BoxDetailReportModel : Domain.ReportModels.BoxDetailReportModel
+    {
+    }
+}

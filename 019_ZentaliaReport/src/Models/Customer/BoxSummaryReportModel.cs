@@ -1,0 +1,15 @@
+using Zentalia.Component;
+using Zentalia.Domain.Models;
+using Zentalia.Domain.ReportModels;
+using Zentalia.Domain.Templates;
+using Zentalia.Report.Logics;
+
+namespace Zentalia.Report.Models.Customer
+{
+    /// <summary>
+    /// Empty subclass; all members come from the domain box summary row.
+    /// </summary>
+    public class BoxSummaryReportModel : Domain.ReportModels.BoxSummaryReportModel
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using Zentalia.Component;
+using Zentalia.Domain.Models;
+using Zentalia.Domain.Templates;
+
+namespace Zentalia.Report.Models.Customer
+{
+    /// <summary>
+    /// Empty subclass; all members come from the domain incorrect customer type row.
+    /// </summary>
+    public class CustomerIncorrectCustomerTypeTariffReportModel : Domain.ReportModels.CustomerIncorrectCustomerTypeTariffReportModel
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using Zentalia.Domain.Models;
+using Zentalia.Domain.Helpers;
+using Zentalia.Domain.Extensions;
+using Zentalia.Domain.Managers.Payment;
+
+namespace Zentalia.Report.Models.Payment {
+    /// <summary>
+    /// Unlike its neighbours, this wraps a domain list model rather than a report model.
+    /// </summary>
+    public class CounterSessionListModel : Zentalia.Domain.ListModels.CounterSessionListModel {
+
+    }
+}
