@@ -13,7 +13,7 @@ namespace Zentalia.Domain.Helpers
 
         public static string Encrypt(string plainText, string passPhrase)
         {
-            byte[] initVectorBytes = System.Text.Encoding.UTF8.GetBytes(InitVector);
+            byte[] initVectorBytes = System.Text.Encoding.UTF8.GetBytes(InitVector).Take(16).ToArray();
             byte[] plainTextBytes = System.Text.Encoding.UTF8.GetBytes(plainText);
             System.Security.Cryptography.PasswordDeriveBytes password = new System.Security.Cryptography.PasswordDeriveBytes(passPhrase, null);
             byte[] keyBytes = password.GetBytes(Keysize / 8);
@@ -32,7 +32,7 @@ namespace Zentalia.Domain.Helpers
 
         public static string Decrypt(string cipherText, string passPhrase)
         {
-            byte[] initVectorBytes = System.Text.Encoding.UTF8.GetBytes(InitVector);
+            byte[] initVectorBytes = System.Text.Encoding.UTF8.GetBytes(InitVector).Take(16).ToArray();
             byte[] cipherTextBytes = new byte[0];
             try
             {

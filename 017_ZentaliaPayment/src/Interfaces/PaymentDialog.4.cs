@@ -1,4 +1,3 @@
-using EscPosEpsonNet;
 using Newtonsoft.Json;
 using SocketIOClient;
 using Zentalia.Base.Libraries.EnumEx;

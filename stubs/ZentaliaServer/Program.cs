@@ -1,0 +1,302 @@
+// Stand-in for the project's REST servers (core, security, location, media, logger, monitor, report, CC, ONR, DI):
+// the settings JSON, sign-in, media files, and one in-memory JSON store behind every other route. Loopback only.
+using System.Globalization;
+using System.Net;
+using System.Text.Encodings.Web;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+using System.Text.RegularExpressions;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Hosting.Server.Features;
+
+const string DefaultUrl = "http://127.0.0.1:5080";
+var ci = StringComparer.OrdinalIgnoreCase;
+var json = new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
+var nodeOpts = new JsonNodeOptions { PropertyNameCaseInsensitive = true };
+// One path prefix per server; the prefix is not part of a resource's key, so every server sees the same records.
+string[] servers = ["core", "security", "location", "media", "logger", "monitor", "report", "cc", "onr", "di"];
+string[] verbs = ["List", "IsExists", "CanRemove", "query", "GetSearch", "True", "False"];
+
+var builder = WebApplication.CreateBuilder(args);
+builder.Logging.SetMinimumLevel(LogLevel.Warning).AddFilter("Microsoft.Hosting.Lifetime", LogLevel.Information);
+var urls = new List<string>();
+foreach (var u in (builder.Configuration["urls"] ?? DefaultUrl).Split(';', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries))
+{
+    var url = Regex.Replace(u, "//localhost(?=[:/]|$)", "//127.0.0.1", RegexOptions.IgnoreCase);
+    if (IsLoopback(url)) urls.Add(url);
+    else Console.WriteLine($"ignored non-loopback address {u}");
+}
+if (urls.Count == 0) urls.Add(DefaultUrl);
+builder.WebHost.UseUrls(urls.ToArray());
+builder.WebHost.ConfigureKestrel(o => o.Configure(new ConfigurationBuilder().Build())); // no endpoints from "Kestrel:Endpoints" settings
+
+// State: seed users (with passwords) sign in; seed records start the store; routes keeps what other routes got.
+var seedPath = builder.Configuration["seed"] ?? Path.Combine(AppContext.BaseDirectory, "seed.json");
+var seed = File.Exists(seedPath) ? JsonNode.Parse(File.ReadAllText(seedPath), nodeOpts)!.AsObject() : new JsonObject(nodeOpts);
+var users = seed["users"]?.AsArray().OfType<JsonObject>().ToList() ?? [];
+var store = new Dictionary<string, List<JsonObject>>(ci);
+foreach (var (res, recs) in seed["records"]?.AsObject() ?? new JsonObject())
+    store[res] = recs!.AsArray().Select(r => (JsonObject)Clone(r)!).Where(r => r.Count >= 0).ToList(); // Count: built now, not lazily on a later read
+var routes = new Dictionary<string, JsonNode?>(ci);
+var files = new Dictionary<string, byte[]>(ci);
+var access = new Dictionary<string, int>();
+var refresh = new Dictionary<string, int>();
+var gate = new object();
+
+var app = builder.Build();
+app.Use(async (c, next) =>
+{
+    try { await next(); }
+    catch (Exception ex) when (!c.Response.HasStarted)
+    {
+        // The clients read a 500 body as HandleException and show its Error.
+        c.Response.StatusCode = 500;
+        await c.Response.WriteAsJsonAsync(new { Error = ex.Message, Type = ex.GetType().FullName, Stack = ex.StackTrace, Code = "" }, json);
+    }
+    Console.WriteLine($"{DateTime.Now:HH:mm:ss} {c.Request.Method} {c.Request.Path}{c.Request.QueryString} -> {c.Response.StatusCode}");
+});
+
+// AppSetting: every address points here. SecurityApiUrl has no trailing slash (LocprivaViable.SecurityApi appends
+// "/api"), nor MediaApiUrl (MediaAPI appends "/File", "/Find/{id}"...). Socket.IO addresses name this server, which
+// serves no Socket.IO: /socket.io answers 404.
+app.MapGet("/settings", (HttpContext c) =>
+{
+    var b = BaseOf(c);
+    return Results.Json(new
+    {
+        CoreApiUrl = b + "/core", SecurityApiUrl = b + "/security", LocationApiUrl = b + "/location", MediaApiUrl = b + "/media",
+        LoggerApiUrl = b + "/logger", MonitorApiUrl = b + "/monitor", SocketIoUrl = b, ReportApiUrl = b + "/report/",
+        CCCoreApiUrl = b + "/cc/", ONRCoreApiUrl = b + "/onr/", CCSocketIO = b, DIApiUrl = b + "/di/", DISocketIO = b,
+        ProductionMode = false, ActiveDirectory = ""
+    }, json);
+});
+app.MapPost("/security/api/security/authorize", (Delegate)(async (HttpContext c) => Authorize(c, await ReadJson(c.Request) as JsonObject, false)));
+app.MapPost("/security/api/security/authorize/appId", (Delegate)(async (HttpContext c) => Authorize(c, await ReadJson(c.Request) as JsonObject, true)));
+app.Map("/{**path}", (Delegate)Handle); // (Delegate): so the IResult is written, not dropped as by RequestDelegate
+
+await app.StartAsync();
+var bound = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>()!.Addresses.ToList();
+if (bound.FirstOrDefault(a => !IsLoopback(a)) is { } wide)
+{
+    Console.WriteLine($"refusing to serve: {wide} is not a loopback address");
+    await app.StopAsync();
+    return 1;
+}
+Console.WriteLine($"settings at {bound.First()}/settings; users from {seedPath}");
+await app.WaitForShutdownAsync();
+return 0;
+
+// Sign-in by user name and password, by refresh token, or (MelneDor's appId) by the user's own token; answers
+// AuthorizeModel, or 400 with HandleException for a wrong password or an unknown token.
+IResult Authorize(HttpContext c, JsonObject? a, bool appId)
+{
+    lock (gate)
+    {
+        string? name = S(a?["Username"]), rt = S(a?["RefreshToken"]), bearer = c.Request.Headers.Authorization.ToString().Replace("Bearer ", "").Trim();
+        JsonObject? user = null;
+        if (appId)
+            user = (access.TryGetValue(bearer, out var uid) || refresh.TryGetValue(rt ?? "", out uid)) && S(a?["UserId"]) == uid.ToString() ? UserById(uid) : null;
+        else if (!string.IsNullOrEmpty(name))
+            user = users.FirstOrDefault(u => ci.Equals(S(u["Username"]), name) && S(u["Password"]) == (S(a?["Password"]) ?? ""));
+        else if (refresh.TryGetValue(rt ?? "", out var uid))
+            user = UserById(uid);
+        if (user == null)
+            return Results.Json(new
+            {
+                Error = string.IsNullOrEmpty(name) ? "The session has expired, please sign in again." : "Invalid user name or password.",
+                Type = "Zentalia.Domain.Exceptions.LogicException", Code = "InvalidLogin", Stack = ""
+            }, json, statusCode: 400);
+        var result = (JsonObject)Clone(user)!;
+        result.Remove("Password");
+        int id = int.Parse(S(user["UserId"])!);
+        string token = Guid.NewGuid().ToString("N"), newRefresh = Guid.NewGuid().ToString("N");
+        access[token] = refresh[newRefresh] = id;
+        result["Token"] = token;
+        result["RefreshToken"] = newRefresh;
+        result["TokenExpireTime"] = DateTime.Now.AddHours(8).ToString("yyyy-MM-ddTHH:mm:ss"); // local time, as the client compares with DateTime.Now
+        result["Issuer"] = BaseOf(c);
+        return Results.Json(result, json);
+    }
+}
+
+async Task<IResult> Handle(HttpContext c)
+{
+    var raw = c.Request.Path.Value!.Split('/', StringSplitOptions.RemoveEmptyEntries).Select(Uri.UnescapeDataString).ToList();
+    if (raw.Count == 0 || !servers.Contains(raw[0], ci)) return Results.NotFound();
+    var server = raw[0].ToLowerInvariant();
+    raw.RemoveAt(0);
+    if (server == "security" && raw.Count > 0 && ci.Equals(raw[0], "api")) raw.RemoveAt(0);
+    var m = c.Request.Method.ToUpperInvariant();
+    if (c.Request.HasFormContentType && (await c.Request.ReadFormAsync()).Files.Count > 0)
+    {
+        // A multipart upload (MediaAPI.UploadFile: "File"; DI's MediaAPI: "file") keeps the bytes as a Media record.
+        var form = c.Request.Form;
+        var f = form.Files[0];
+        using var ms = new MemoryStream();
+        await f.CopyToAsync(ms);
+        var name = string.IsNullOrWhiteSpace(form["FileName"]) ? f.FileName : form["FileName"].ToString();
+        return Results.Json(NewMedia(BaseOf(c), name, f.ContentType, ms.ToArray(), c.Request.Query["app"].FirstOrDefault(), form["Note"], form["MediaTypeId"]), json);
+    }
+    var body = m is "POST" or "PUT" or "DELETE" ? await ReadJson(c.Request) : null;
+    lock (gate) return server == "media" ? Media(BaseOf(c), raw, m, c.Request.Query, body) : Dispatch(server, raw, m, c.Request.Query, body);
+}
+
+// The media server's own routes (MediaAPI), over the "Media" records of the store.
+IResult Media(string b, List<string> p, string m, IQueryCollection q, JsonNode? body)
+{
+    var verb = p.FirstOrDefault() ?? "";
+    var media = Records("Media");
+    if (m == "POST" && ci.Equals(verb, "Base64") && body is JsonObject o)
+        return Results.Json(NewMedia(b, S(o["FileName"]) is { Length: > 0 } n ? n : "file", S(o["MimeType"]) ?? "application/octet-stream",
+            Convert.FromBase64String(S(o["Base64"]) ?? ""), q["app"].FirstOrDefault(), S(o["Note"]), S(o["MediaTypeId"])), json);
+    if (m == "GET" && ci.Equals(verb, "Download") && p.Count > 1 && files.TryGetValue(p[1], out var bytes))
+        return Results.File(bytes, S(media.FirstOrDefault(r => Same(S(r["Id"]), p[1]))?["MimeType"]) ?? "application/octet-stream");
+    if (m == "GET" && ci.Equals(verb, "FindByUrl"))
+        return One(media.FirstOrDefault(r => ci.Equals(S(r["Url"]), q["Url"].ToString())));
+    if (m == "POST" && ci.Equals(verb, "GetMultipleMedias"))
+    {
+        var wanted = new[] { "Ids", "Urls" }.SelectMany(k => body?[k] as JsonArray ?? []).Select(S).ToList();
+        return Results.Json(media.Where(r => wanted.Any(w => Same(w, S(r["Id"])) || ci.Equals(w, S(r["Url"])))).ToList(), json);
+    }
+    if (m == "DELETE" && ci.Equals(verb, "Url"))
+    {
+        var gone = media.FirstOrDefault(r => ci.Equals(S(r["Url"]), S(body?["Url"])));
+        if (gone != null) { media.Remove(gone); files.Remove(S(gone["Id"])!); }
+        return One(gone);
+    }
+    if (m == "DELETE" && p.Count == 1) files.Remove(p[0]);
+    if (ci.Equals(verb, "Find")) p.RemoveAt(0);
+    return Dispatch("media", p.Prepend("Media").ToList(), m, q, body);
+}
+
+JsonObject NewMedia(string b, string name, string mime, byte[] bytes, string? app, string? note, string? mediaTypeId)
+{
+    var id = Guid.NewGuid().ToString();
+    var now = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss");
+    var url = $"{b}/media/Download/{id}/{Uri.EscapeDataString(name)}";
+    var rec = new JsonObject(nodeOpts)
+    {
+        ["Id"] = id, ["RowDate"] = now, ["Name"] = name, ["MimeType"] = mime, ["MediaTypeId"] = int.TryParse(mediaTypeId, out var t) ? t : 0,
+        ["PublicUrl"] = url, ["Size"] = Math.Round(bytes.Length / 1048576m, 4), ["Path"] = $"{app ?? "media"}/{id}/{name}", ["App"] = app ?? "media",
+        ["Url"] = url, ["UploadDate"] = now, ["UploadBy"] = "", ["Note"] = note ?? "", ["Active"] = true, ["ExtDataString"] = ""
+    };
+    lock (gate) { Records("Media").Add(rec); files[id] = bytes; }
+    return rec;
+}
+
+// The generic store. {res} is one path segment (the entity name); {res}/{id}, {res}/{id}/CanRemove, {res}/List,
+// {res}/IsExists... address its records; {res}/{code} and {res}/{field}/{value} find by Code or by a field; any
+// other route keeps what was last posted (or put) to it.
+IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, JsonNode? body)
+{
+    var key = string.Join('/', raw);
+    if (m == "GET" && raw.Count == 3 && !IsId(raw[1]) && store.TryGetValue(raw[0], out var byField))
+    {
+        var field = new[] { raw[1], raw[1] + "Id" }.FirstOrDefault(n => byField.Any(r => r.ContainsKey(n)));
+        if (field != null) return One(byField.FirstOrDefault(r => Same(S(r[field]), raw[2])));
+    }
+    var p = raw.ToList();
+    var verb = p.Count > 1 && verbs.Contains(p[^1], ci) ? p[^1].ToLowerInvariant() : "";
+    if (verb != "") p.RemoveAt(p.Count - 1);
+    var id = p.Count > 1 && IsId(p[^1]) ? p[^1] : null;
+    if (id != null) p.RemoveAt(p.Count - 1);
+    if (p.Count == 2 && id == null && verb == "" && m is "GET" or "DELETE" && store.TryGetValue(p[0], out var byCode)
+        && byCode.FirstOrDefault(r => ci.Equals(S(r["Code"]), p[1])) is { } coded)
+    {
+        id = S(coded["Id"]);
+        p.RemoveAt(1);
+    }
+    if (p.Count != 1) return Other(key, m, body);
+    var recs = Records(p[0]);
+    JsonObject? Find() => recs.FirstOrDefault(r => Same(S(r["Id"]), id));
+    switch (verb, m)
+    {
+        case ("list", "GET") or ("", "GET") when id == null: return List(server, recs, q.Select(kv => (kv.Key, kv.Value.Select(v => (v ?? "").Trim('"')).ToArray())));
+        case ("getsearch" or "query", "POST"):
+            return List(server, recs, (body as JsonObject ?? new JsonObject()).Where(kv => kv.Value is JsonValue or JsonArray)
+                .Select(kv => (kv.Key, kv.Value is JsonArray a ? a.Select(x => S(x) ?? "").ToArray() : [S(kv.Value) ?? ""])));
+        case ("isexists", "POST"): return Results.Json(body is JsonObject probe && IsExists(recs, probe, id), json);
+        case ("canremove", "GET"): return Results.Json(Find() != null, json);
+        case ("true" or "false" or "", "GET"): return One(Find());
+        case ("", "POST") when id == null && body is JsonObject e: return Results.Json(Upsert(recs, e, null), json);
+        case ("", "PUT") when body is JsonObject e: return Results.Json(Upsert(recs, e, id), json);
+        case ("", "DELETE") when id != null:
+            var gone = Find();
+            if (gone != null) recs.Remove(gone);
+            return One(gone);
+    }
+    return Other(key, m, body);
+}
+
+IResult Other(string key, string m, JsonNode? body)
+{
+    if (m is "POST" or "PUT") routes[key] = body;
+    else if (m == "DELETE") return routes.Remove(key, out var old) ? One(old) : Results.NoContent();
+    return One(routes.GetValueOrDefault(key));
+}
+
+// Records whose fields match the named values (case-insensitive names; values naming no field, empty values and
+// the unset 0 are ignored; "Search" looks into every text field); Paging.* pages when IsPaging is true. DI reads a
+// PaginatedResult (Result = the rows), the others a plain list.
+IResult List(string server, List<JsonObject> recs, IEnumerable<(string Key, string[] Values)> criteria)
+{
+    var crit = criteria.Select(k => (k.Key, Values: k.Values.Where(v => !Blank(v)).ToArray())).Where(k => k.Values.Length > 0).ToList();
+    string? P(string n) => crit.FirstOrDefault(k => ci.Equals(k.Key, n)).Values?.FirstOrDefault();
+    var found = recs.Where(r => crit.All(k => Match(r, k.Key, k.Values))).ToList();
+    var total = found.Count;
+    if (ci.Equals(P("Paging.IsPaging"), "true") && int.TryParse(P("Paging.PageSize"), out var size) && size > 0)
+        found = found.Skip((Math.Max(1, int.TryParse(P("Paging.CurrentPage"), out var page) ? page : 1) - 1) * size).Take(size).ToList();
+    return server == "di" ? Results.Json(new { Result = found, TotalCount = total }, json) : Results.Json(found, json);
+}
+
+bool Match(JsonObject r, string key, string[] values)
+{
+    if (ci.Equals(key, "Search"))
+        return r.Any(kv => kv.Value is JsonValue v && v.GetValueKind() == JsonValueKind.String && values.Any(s => S(v)!.Contains(s, StringComparison.OrdinalIgnoreCase)));
+    if (!r.TryGetPropertyValue(key, out var f) || f is not JsonValue) return true;
+    if (f.GetValueKind() == JsonValueKind.Number && !values.Any(v => decimal.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out _))) return true; // an enum name
+    return values.Any(v => Same(S(f), v));
+}
+
+// Another record has the same Code, else the same serial, else the same Name.
+bool IsExists(List<JsonObject> recs, JsonObject e, string? id)
+{
+    id ??= S(e["Id"]);
+    string[][] tiers = [["Code"], e.Select(kv => kv.Key).Where(k => k.Contains("Serial", StringComparison.OrdinalIgnoreCase)).ToArray(), ["Name"]];
+    var keys = tiers.FirstOrDefault(t => t.Length > 0 && t.All(k => !string.IsNullOrWhiteSpace(S(e[k]))));
+    return keys != null && recs.Any(r => !Same(S(r["Id"]), id) && keys.All(k => ci.Equals(S(r[k])?.Trim(), S(e[k])?.Trim())));
+}
+
+// Adds (Id 0 or an empty Guid gets the next integer or a new Guid) or replaces the record with the same Id.
+JsonObject Upsert(List<JsonObject> recs, JsonObject e, string? id)
+{
+    var given = id ?? S(e["Id"]);
+    if (Guid.TryParse(given, out var g)) e["Id"] = (g == Guid.Empty ? Guid.NewGuid() : g).ToString();
+    else if (long.TryParse(given, out var n) && n != 0) e["Id"] = n;
+    else e["Id"] = recs.Select(r => long.TryParse(S(r["Id"]), out var x) ? x : 0).DefaultIfEmpty(0).Max() + 1;
+    var i = recs.FindIndex(r => Same(S(r["Id"]), S(e["Id"])));
+    if (i >= 0) recs[i] = e; else recs.Add(e);
+    return e;
+}
+
+List<JsonObject> Records(string res) => store.TryGetValue(res, out var l) ? l : store[res] = [];
+JsonObject? UserById(int id) => users.FirstOrDefault(u => S(u["UserId"]) == id.ToString());
+IResult One(JsonNode? n) => n == null ? Results.NoContent() : Results.Json(n, json);
+JsonNode? Clone(JsonNode? n) => n == null ? null : JsonNode.Parse(n.ToJsonString(), nodeOpts);
+string BaseOf(HttpContext c) => $"{c.Request.Scheme}://{c.Request.Host}";
+
+async Task<JsonNode?> ReadJson(HttpRequest r)
+{
+    var text = await new StreamReader(r.Body).ReadToEndAsync();
+    if (string.IsNullOrWhiteSpace(text)) return null;
+    try { return JsonNode.Parse(text, nodeOpts); } catch (JsonException) { return JsonValue.Create(text); }
+}
+
+static string? S(JsonNode? n) => n switch { null => null, JsonValue v when v.TryGetValue<string>(out var s) => s, _ => n.ToJsonString() };
+static bool IsId(string s) => long.TryParse(s, out _) || Guid.TryParse(s, out _);
+static bool Blank(string? s) => string.IsNullOrEmpty(s) || s == "0" || s == Guid.Empty.ToString();
+static bool Same(string? a, string? b) =>
+    a != null && b != null && decimal.TryParse(a, NumberStyles.Float, CultureInfo.InvariantCulture, out var x) && decimal.TryParse(b, NumberStyles.Float, CultureInfo.InvariantCulture, out var y)
+        ? x == y : string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
+static bool IsLoopback(string url) =>
+    Uri.TryCreate(url, UriKind.Absolute, out var uri) && IPAddress.TryParse(uri.Host.Trim('[', ']'), out var ip) && IPAddress.IsLoopback(ip);

@@ -1,0 +1,25 @@
+using Xunit;
+using Zentalia.Domain.Helpers;
+
+namespace Zentalia.Tests
+{
+    public class CryptoTests
+    {
+        // GetLinksToServer decrypts the settings address with Crypto.Pwd before downloading it.
+        [Fact]
+        public void SettingsAddressSurvivesEncryptThenDecrypt()
+        {
+            const string url = "http://127.0.0.1:5080/settings";
+            var cipher = Crypto.Encrypt(url, Crypto.Pwd);
+            Assert.NotEqual(url, cipher);
+            Assert.Equal(url, Crypto.Decrypt(cipher, Crypto.Pwd));
+        }
+
+        // A plain (not base64) address is encrypted on the fly, so it decrypts to itself.
+        [Fact]
+        public void PlainAddressDecryptsToItself()
+        {
+            Assert.Equal("http://127.0.0.1:5080/settings", Crypto.Decrypt("http://127.0.0.1:5080/settings", Crypto.Pwd));
+        }
+    }
+}
