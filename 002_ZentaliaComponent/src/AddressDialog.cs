@@ -15,6 +15,8 @@ using System.Windows.Threading;
 using System.Threading.Tasks;
 using Zentalia.Base.Helpers;
 using Zentalia.Base;
+using Resources = Zentalia.Component.Properties.Resources;
+using Validator = Zentalia.Component.Helpers.Validator;
 
 namespace Zentalia.Component
 {
@@ -43,7 +45,7 @@ namespace Zentalia.Component
         #region Properties and variables
 
         public Address Model { get; set; }
-        public GeneralProcess Flag { get; set; } = GeneralProcess.Insert;
+        public GeneralProcess Flag { get; set; } = GeneralProcess.Add;
 
         private Address _tmpAddress;
         private DebounceDispatcher _debounce = new DebounceDispatcher();
@@ -551,7 +553,7 @@ namespace Zentalia.Component
             // already typed.
             if (lblAddress_2.Checked && !string.IsNullOrEmpty(txtAddress.Text))
             {
-                var r = Zentalia.Component.Helpers.MsgBox.ShowQuestion(Resources.MsgIsAutoText, Text, false);
+                var r = MsgBox.ShowQuestion(Resources.MsgIsAutoText, Text, false);
                 if (r != DialogResult.Yes)
                 {
                     // Unchecking raises this handler again with Checked false. That makes the text

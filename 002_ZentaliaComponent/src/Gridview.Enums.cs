@@ -266,7 +266,9 @@ namespace Zentalia.Component
         TopLeft = 1,
         TopRight = 2,
         BottomLeft = 3,
-        BottomRight = 4
+        BottomRight = 4,
+        MiddleCenter = 5,
+        BottomCenter = 6
     }
 
     /// <summary>

@@ -1,6 +1,5 @@
 using Microsoft.Office.Interop.Excel;
 using Zentalia.Base;
-using Zentalia.Base.Utilities;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using System.Collections.Generic;

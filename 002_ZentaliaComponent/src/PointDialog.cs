@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Zentalia.Base.DataAccess.Models;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component.Helpers;
@@ -17,7 +16,7 @@ namespace Zentalia.Component
 {
     public partial class PointDialog : ExDialog, ILongDialog<Address>
     {
-        public GeneralProcess Flag { get; set; } = GeneralProcess.Insert;
+        public GeneralProcess Flag { get; set; } = GeneralProcess.Add;
 
         private Address _tmpAddress;
         private LocationType _locationType;
@@ -38,7 +37,7 @@ namespace Zentalia.Component
         {
             List<Location> provinces = new List<Location>();
             List<Location> alls = new List<Location>();
-            List<Location> addresses = await RunAsync(() =>
+            List<Location> addresses = await this.RunAsync(() =>
             {
                 // The province list is always that of "KH", whatever the model holds.
                 provinces = LocationAPI.Instance.Get(LocationLevel.Province, "KH");
@@ -205,7 +204,7 @@ namespace Zentalia.Component
         /// </summary>
         private async Task BindLocation(ComboBox cbo, LocationLevel level, string parentCode, string choose)
         {
-            List<Location> dataSource = await RunAsync(() =>
+            List<Location> dataSource = await this.RunAsync(() =>
             {
                 return LocationAPI.Instance.Get(level, parentCode);
             });

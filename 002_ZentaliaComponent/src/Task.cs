@@ -1,4 +1,3 @@
-using Zentalia.Domain.Data;
 using Zentalia.Domain.Models;
 using System.Windows.Forms;
 

@@ -219,7 +219,7 @@ namespace Zentalia.Component
                     workSheetIndex++;
                 }
                 wb.SaveAs(savePath);
-                Process.Start(savePath);
+                System.Diagnostics.Process.Start(savePath);
                 return true;
             }, false, false, null, null, null, gridViews.Where(x => x.Name != firstGridView.Name).ToArray());
         }

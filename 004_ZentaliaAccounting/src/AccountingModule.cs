@@ -140,8 +140,8 @@ namespace Zentalia.Accounting {
     /// <summary>
     /// Returns an empty list, never null, since this module has no reports.
     /// </summary>
-    public override List<Report> GetReports() {
-      return new List<Report>() {
+    public override List<Base.BaseModules.Report> GetReports() {
+      return new List<Base.BaseModules.Report>() {
       };
     }
 

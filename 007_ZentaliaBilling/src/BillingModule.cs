@@ -403,9 +403,9 @@ namespace Zentalia.Billing
         /// <summary>
         /// Returns an empty list, so the module contributes no reports through this call.
         /// </summary>
-        public override List<Report> GetReports()
+        public override List<Base.BaseModules.Report> GetReports()
         {
-            return new List<Report>();
+            return new List<Base.BaseModules.Report>();
         }
     }
 }

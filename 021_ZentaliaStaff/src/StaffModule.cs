@@ -79,7 +79,7 @@ namespace Zentalia.Staff
         public override List<Base.BaseModules.Report> GetReports()
         {
             // A new empty list on each call, so the module adds no reports.
-            return new List<Report>();
+            return new List<Base.BaseModules.Report>();
         }
     }
 }

@@ -381,6 +381,28 @@ namespace Zentalia.Base.BaseModules
             return Activator.CreateInstance(objType, args);
         }
 
+        /// <summary>
+        /// Creates the dialog class named className from the loaded module assemblies (searched in
+        /// Registries order), passing args to its constructor; a name no module exports throws.
+        /// The key is the entry the caller opens the dialog for and plays no part in the lookup.
+        /// The result is dynamic because the dialog base types live in assemblies that reference
+        /// this one.
+        /// </summary>
+        public dynamic GetDialog(AuthKey key, string className, params object[] args)
+        {
+            var type = Assemblies.Values.SelectMany(a => a.ExportedTypes)
+                .First(x => x.Name == className && typeof(System.Windows.Forms.Form).IsAssignableFrom(x));
+            return Activator.CreateInstance(type, args);
+        }
+
+        /// <summary>
+        /// The dialog for a model type is the class named after it: Meter opens MeterDialog.
+        /// </summary>
+        public dynamic GetDialog(AuthKey key, Type modelType, params object[] args)
+        {
+            return GetDialog(key, modelType.Name + "Dialog", args);
+        }
+
         public void SetMelneDorParameter()
         {
             // LoadModules must already have run, because GetInstanceObject reads Assemblies

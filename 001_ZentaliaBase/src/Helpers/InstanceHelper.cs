@@ -26,7 +26,7 @@ namespace Zentalia.Base.Helpers
         public Tuple<object, System.Reflection.MethodInfo> GetCCInstanceAndMethodInfo(string className, string methodName)
         {
             ModuleManager.Instance.SetMelneDorParameter();
-            var instance = ModuleManager.Instance.GetInstanceObject(AuthKey.MelneDor, className);
+            var instance = ModuleManager.Instance.GetInstanceObject(AuthKey.CustomerCare, className);
             var method = instance.GetType().GetMethod(methodName);
             return new Tuple<object, System.Reflection.MethodInfo>(instance, method);
         }

@@ -11,6 +11,8 @@ namespace Zentalia.Base.Logics
 
         Small = 3,
 
-        Thumbnail = 4
+        Thumbnail = 4,
+
+        Profile = 5
     }
 }

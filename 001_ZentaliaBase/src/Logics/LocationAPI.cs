@@ -4,11 +4,8 @@ using Zentalia.Domain.Models;
 using RestSharp;
 using Newtonsoft.Json;
 using System.Net.Http;
-using Zentalia.Base.Forms;
 using Zentalia.Domain.Enums;
-using Zentalia.Domain.Persistences.Facades;
 using Zentalia.Base.BaseModules;
-using Zentalia.Domain.Persistences.Common;
 
 namespace Zentalia.Base.Logics
 {

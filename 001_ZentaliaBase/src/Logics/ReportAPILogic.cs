@@ -5,6 +5,7 @@ using Zentalia.Domain.Models;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Report = Zentalia.Domain.Enums.Report;
 
 namespace Zentalia.Base.Logics
 {

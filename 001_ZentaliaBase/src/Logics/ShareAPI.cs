@@ -8,8 +8,6 @@ using RestSharp;
 using Newtonsoft.Json;
 using System.Windows.Forms;
 using System.IO;
-using Zentalia.Domain.Persistences.Facades;
-using Zentalia.Domain.Persistences.Common;
 using System.Text;
 using System.Windows;
 using Quobject.SocketIoClientDotNet.Client;
@@ -34,8 +32,8 @@ namespace Zentalia.Base.Logics
         }
 
         #region Company + Branch + User
-        public Company Company { get; set; }
-        public Branch Branch { get; set; }
+        public Company Company { get => AuthorizedUser?.Company; set => AuthorizedUser.Company = value; }
+        public Branch Branch { get => AuthorizedUser?.Branch; set => AuthorizedUser.Branch = value; }
         public List<Branch> AuthorizedBranches { get; set; } = new List<Branch>();
         public List<Branch> AuthorizedBranchesBySelectedCompany { get; set; } = new List<Branch>();
         public List<int> AuthorizedCompanyIds { get; set; } = new List<int>();

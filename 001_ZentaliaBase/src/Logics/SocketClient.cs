@@ -35,7 +35,7 @@ namespace Zentalia.Base.Logics
             };
             // Only long polling is used, and with Upgrade off the transport never switches to
             // websockets.
-            options.Transports = Quobject.Collections.Immutable.ImmutableList.Create("polling");
+            options.Transports = System.Collections.Immutable.ImmutableList.Create("polling");
             var baseSocketUri = new Uri(baseSocketUrl);
             // The namespace comes from the path and query of the configured URL, so the URL
             // decides which server namespace is joined.

@@ -307,6 +307,19 @@ namespace Zentalia.Base.Logics
             return ExecuteRequest<List<TList>>(request);
         }
 
+        /// <summary>
+        /// GET {resource}/{id}; a zero or empty id is an unsaved record and gives null without a
+        /// request.
+        /// </summary>
+        public virtual T Find(TKey id)
+        {
+            if (EqualityComparer<TKey>.Default.Equals(id, default(TKey)))
+                return default(T);
+            var request = new RestRequest(resource + "/{id}", Method.GET);
+            request.AddParameter("id", id, ParameterType.UrlSegment);
+            return ExecuteRequest<T>(request);
+        }
+
         public virtual T Add(T entity)
         {
             var request = new RestRequest(resource, Method.POST);

@@ -1,5 +1,4 @@
 using Zentalia.Component.Helpers;
-using Zentalia.Domain.Data;
 using Zentalia.Domain.Models;
 
 namespace Zentalia.Component.Helpers

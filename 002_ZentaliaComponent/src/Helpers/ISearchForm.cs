@@ -1,5 +1,4 @@
 using Zentalia.Component.Helpers;
-using Zentalia.Domain.Data;
 
 namespace Zentalia.Component.Helpers
 {

@@ -14,6 +14,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Forms;
+using Validator = Zentalia.Component.Helpers.Validator;
 
 namespace Zentalia.Component.Interface
 {
@@ -53,7 +54,7 @@ namespace Zentalia.Component.Interface
             Flag = flag;
 
             // Delete and View show the record read-only.
-            this.SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.View);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
 
             Text = ControlExt.GetTextDialog(Flag, Resources.UserTemplate);
 
@@ -81,7 +82,7 @@ namespace Zentalia.Component.Interface
 
             this.Load += UserTemplateMessageDialog_Load;
 
-            if ((Flag == GeneralProcess.Delete || Flag == GeneralProcess.View))
+            if ((Flag == GeneralProcess.Remove || Flag == GeneralProcess.View))
             {
                 picSignature.ApplyAuthorizeEnable(false, true, false, true);
             }
@@ -148,7 +149,7 @@ namespace Zentalia.Component.Interface
         public void Write()
         {
             // UserId is set only on insert, so an update keeps the existing owner.
-            if (Flag == GeneralProcess.Insert)
+            if (Flag == GeneralProcess.Add)
             {
                 Model.UserId = ShareAPI.Instance.User.Id;
             }
@@ -223,7 +224,7 @@ namespace Zentalia.Component.Interface
             Write();
 
             //Insert or Update
-            if (Flag != GeneralProcess.Delete)
+            if (Flag != GeneralProcess.Remove)
             {
                 // Deleting skips the duplicate-name check; only inserts and updates can clash.
                 bool? isExists = await btnSave.RunAsync(() => TBaseAPILogic<UserTemplate, int, ShareUserTemplateAPI>.Instance.IsExists(Model));
@@ -244,11 +245,11 @@ namespace Zentalia.Component.Interface
             {
                 switch (Flag)
                 {
-                    case GeneralProcess.Insert:
+                    case GeneralProcess.Add:
                         return TBaseAPILogic<UserTemplate, int, ShareUserTemplateAPI>.Instance.Add(Model);
                     case GeneralProcess.Update:
                         return TBaseAPILogic<UserTemplate, int, ShareUserTemplateAPI>.Instance.Update(Model);
-                    case GeneralProcess.Delete:
+                    case GeneralProcess.Remove:
                         return TBaseAPILogic<UserTemplate, int, ShareUserTemplateAPI>.Instance.Remove(Model);
                     default:
                         return null;

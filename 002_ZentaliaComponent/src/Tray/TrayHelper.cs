@@ -152,7 +152,7 @@ namespace Zentalia.Component.Tray
         /// </summary>
         public static void RestartTray()
         {
-            foreach (Process proc in TrayHelper.GetProcess())
+            foreach (System.Diagnostics.Process proc in TrayHelper.GetProcess())
             {
                 proc.Kill();
                 proc.WaitForExit();
@@ -160,7 +160,7 @@ namespace Zentalia.Component.Tray
             }
 
             // Starts the service even when no instance was running before.
-            Process.Start(TrayHelper.TrayFullPathFile);
+            System.Diagnostics.Process.Start(TrayHelper.TrayFullPathFile);
         }
 
         public static bool IsServiceRunning()
@@ -172,10 +172,10 @@ namespace Zentalia.Component.Tray
         /// Filtering by session id leaves the services of other users signed in on the same machine
         /// untouched.
         /// </summary>
-        private static List<Process> GetProcess()
+        private static List<System.Diagnostics.Process> GetProcess()
         {
-            var currenSessionId = Process.GetCurrentProcess().SessionId;
-            var procs = Process.GetProcessesByName(TrayHelper.TrayProcessName)?.Where(x => x.SessionId == currenSessionId)?.ToList() ?? new List<Process>();
+            var currenSessionId = System.Diagnostics.Process.GetCurrentProcess().SessionId;
+            var procs = System.Diagnostics.Process.GetProcessesByName(TrayHelper.TrayProcessName)?.Where(x => x.SessionId == currenSessionId)?.ToList() ?? new List<System.Diagnostics.Process>();
 
             return procs;
         }

@@ -16,7 +16,14 @@ namespace Zentalia.Domain.Enums
         AdjustAmount =4 ,
         TransactionEntry =5,
         MiscInvoice=6,
-        MiscReceipt=7}
+        MiscReceipt=7,
+        Charge = 8,
+        Revenue = 9,
+        AdjustTransaction = 10,
+        WithDrawLoan = 11,
+        BalanceForward = 12,
+        DeductBalance = 13,
+    }
 
     /// <summary>
     /// Audit trail source
@@ -24,6 +31,42 @@ namespace Zentalia.Domain.Enums
     public enum AuditTrailSource
     {
         Billing = 0,
-        BillGateWay = 1
+        BillGateWay = 1,
+        FromOnline = 2,
+        Meter = 3,
+        None = 4,
+        Unknow = 5,
+        Query = 6,
+    }
+}
+
+namespace Zentalia.Domain.Enums
+{
+    /// <summary>
+    /// The currencies by their ids: 1 is the dollar and 2 the riel.
+    /// </summary>
+    public enum CurrencyType
+    {
+        USD = 1,
+        KHR = 2,
+    }
+
+    /// <summary>
+    /// How the inter-company payment summary groups its rows.
+    /// </summary>
+    public enum InterCompanyPaymentSumaryType
+    {
+        BranchGroup = 1,
+        CounterGroup = 2,
+        PaymentTypeGroup = 3,
+    }
+
+    /// <summary>
+    /// The two kinds of miscellaneous income a company keeps default accounts for.
+    /// </summary>
+    public enum MiscIncomeTaxBillCategories
+    {
+        MiscIncome = 1,
+        TaxBill = 2,
     }
 }

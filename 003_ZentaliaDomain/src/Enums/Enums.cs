@@ -42,7 +42,17 @@ namespace Zentalia.Domain.Enums
         /// <summary>
         /// 651 sits inside the 600 block next to PGGeneralSetting.
         /// </summary>
-        BGRequireNotificationChannelId = 651
+        BGRequireNotificationChannelId = 651,
+        DefaultPasswordExpireDays = 652,
+        NotifyDateForChangePassword = 653,
+        UrlDownloadingVersion = 654,
+        Version = 655,
+        MultiDrivePath = 656,
+        BillingSecuritySetting = 657,
+        DigitalBillNotificationChannelIds = 658,
+        CompanyIdForManageBranches = 659,
+        PaymentGateway = 660,
+        template_repository = 661,
     }
 
     public enum AutomateReadingStatus
@@ -97,7 +107,8 @@ namespace Zentalia.Domain.Enums
         Pending = 1,
         SuccessSync = 2,
         FailedSync = 3,
-        NA = 99
+        NA = 99,
+        Sync_Pending_Veify = 100,
     }
 
     /// <summary>
@@ -109,7 +120,8 @@ namespace Zentalia.Domain.Enums
         TypeIgnore = 2,
         Suspended = 3,
         Unlock = 4,
-        NotIgnore = 9
+        NotIgnore = 9,
+        Bonus = 10,
     }
 
     public enum BillingInPlanDetailSearch
@@ -123,7 +135,14 @@ namespace Zentalia.Domain.Enums
         All = 1,
         CurrentBilling = 2,
         NotInCurrentBilling = 3,
-        AllInBillingCycle = 4
+        AllInBillingCycle = 4,
+        Installation = 5,
+        AccessToRun = 6,
+        NotStartDate = 7,
+        OutOfBilling = 8,
+        AfterToDate = 9,
+        Balance = 10,
+        ByBillingOfSelectedRun = 11,
     }
 
     /// <summary>
@@ -134,7 +153,11 @@ namespace Zentalia.Domain.Enums
         NotYetInput = 0,
         AlreadyInput = 1,
         NeedEdit = 2,
-        AlreadyEdit = 3
+        AlreadyEdit = 3,
+        ReadinAlready = 4,
+        OverRegister = 5,
+        ReadingNotYet = 6,
+        NeedtoEdit = 7,
     }
 
     /// <summary>
@@ -153,7 +176,22 @@ namespace Zentalia.Domain.Enums
         Running = 90,
         Runned = 9,
         
-        Reversed = 10
+        Reversed = 10,
+        Pending = 91,
+        Active = 92,
+        Hanging = 93,
+        ActiveForPrintInvoice = 94,
+        ActiveForPayment = 95,
+        ActiveForSendInvoice = 96,
+        ActiveAdjustInstallation = 97,
+        Completed = 98,
+        CompletedUnpaid = 99,
+        UnsetReadingDate = 100,
+        Print = 101,
+        Draft = 102,
+        Suspended = 103,
+        Paused = 104,
+        Preview = 105,
     }
 
     public enum BillingStatusSearchOption
@@ -171,7 +209,8 @@ namespace Zentalia.Domain.Enums
     {
         Invoice = 101,
         Refund = 201,
-        Removed = 401
+        Removed = 401,
+        Deposit = 402,
     }
 
     public enum BoxPosition
@@ -194,7 +233,10 @@ namespace Zentalia.Domain.Enums
         Processing = 3,
         Fail = 4,
         Success = 5,
-        Canceled = 6
+        Canceled = 6,
+        Executing = 7,
+        Progress = 8,
+        Upload = 9,
     }
 
     /// <summary>
@@ -228,13 +270,22 @@ namespace Zentalia.Domain.Enums
         DailyRate = 3,
         Consumption = 4,
         MonthlyRate = 5,
-        OffsetAvg = 6
+        OffsetAvg = 6,
+        BaseOnPercentage = 7,
+        ChargeByTariff = 8,
+        Amount = 9,
+        Percentage = 10,
+        Tariff = 11,
+        Unit = 12,
     }
 
     public enum CollectionType
     {
         Incoming = 1,
-        Outgoing = 2
+        Outgoing = 2,
+        OutGoing = 3,
+        Inbox = 4,
+        Outbox = 5,
     }
     public enum ConfirmationSource
     {
@@ -275,7 +326,10 @@ namespace Zentalia.Domain.Enums
         SOLRAZO = 0,
         BANK = 1,
         BANK_OLD_CODE = 2,
-        JSON = 3
+        JSON = 3,
+        ConsumerList = 4,
+        OldIdToNewId = 5,
+        JSONFormat = 6,
     }
 
     /// <summary>
@@ -285,19 +339,25 @@ namespace Zentalia.Domain.Enums
     {
         Receipt = 102,
         Manual = 301,
-        Misc = 401
+        Misc = 401,
+        Invoice = 402,
+        Deposit = 403,
     }
 
     public enum CounterStatus
     {
         Closed = 1,
-        Opening = 2
+        Opening = 2,
+        Open = 3,
+        Ready = 4,
     }
     public enum CounterTheme
     {
         General = 1,
         Dark = 2,
-        Custom = 3
+        Custom = 3,
+        Default = 4,
+        WithCounterList = 5,
     }
 
     /// <summary>
@@ -354,14 +414,44 @@ namespace Zentalia.Domain.Enums
         CustomerAddress = 14,
         MeterCode= 15,
         OldConsumerCode = 16,
-        ConsumerChannelGroup = 17
+        ConsumerChannelGroup = 17,
+        InstallationNo = 18,
+        CustomerInfo = 19,
+        ConsumerNo = 20,
+        InstallationNumber = 21,
+        PartnerInfo = 22,
+        ConsumerId = 23,
+        Customer = 24,
+        Installation = 25,
+        StatementOfOutstanding = 26,
+        AdvancedFilter = 27,
+        Feeder = 28,
+        Box = 29,
+        TransformCode = 30,
+        BillingCycle = 31,
+        Branch = 32,
+        ConsumerCard = 33,
+        Individual = 34,
+        OldCustomerCode = 35,
+        All = 36,
+        AccountNo = 37,
+        Code = 38,
+        OldCode = 39,
+        Consumer = 40,
+        Main = 41,
+        PaymentCode = 42,
     }
 
     public enum DayStatus
     {
         Working = 0,
         Holiday = 1,
-        WeekendHoliday = 2
+        WeekendHoliday = 2,
+        WorkDay = 3,
+        Saturday = 4,
+        Week = 5,
+        Weekend = 6,
+        Sunday = 7,
     }
 
     /// <summary>
@@ -375,14 +465,17 @@ namespace Zentalia.Domain.Enums
         Transfer = 105,
         ManualReverse = 106,
         Adjustment = 109,
-        ManualEntry = 999
+        ManualEntry = 999,
+        Debt = 1000,
+        Paid = 1001,
     }
 
     public enum DigitalBillHangeFilter
     {
         All = 0,
         Success = 1,
-        Hanged = 2
+        Hanged = 2,
+        NotYetSentOrFailed = 3,
     }
     
     public enum DigitalBillNotifyType
@@ -419,6 +512,9 @@ namespace Zentalia.Domain.Enums
         NotRequired = 1,
         Required = 2,
         Edited = 3,
+        NeedEdit = 4,
+        OverRegisterMeterMatch = 5,
+        Edit = 6,
     }
 
     /// <summary>
@@ -482,7 +578,8 @@ namespace Zentalia.Domain.Enums
         ConsumerList = 1,
         CashPost = 2,
         OfflineCashierSetting = 3,
-        SWMAConsumerList= 4
+        SWMAConsumerList= 4,
+        OfflineConsumer = 5,
     }
 
     public enum FixedChargeStatus
@@ -491,7 +588,9 @@ namespace Zentalia.Domain.Enums
         Active = 2,
         Suspended = 3,
         Closed = 4,
-        New = 5
+        New = 5,
+        Confirm = 6,
+        Finish = 7,
     }
 
     public enum GrantType
@@ -576,7 +675,12 @@ namespace Zentalia.Domain.Enums
     {
         Active = 1,
         Removed = 3,
-        Unlocked = 4
+        Unlocked = 4,
+        Permanantly = 5,
+        End = 6,
+        Running = 7,
+        Stop = 8,
+        Suspend = 9,
     }
 
     /// <summary>
@@ -590,14 +694,48 @@ namespace Zentalia.Domain.Enums
         Closed = 4,
         PendingUpdate = 7,
         Disconnected = 5,
-        Removed = 6
+        Removed = 6,
+        ACTIVE = 8,
+        BlockOutCurrentDebt = 9,
+        Unassigned = 10,
+        Deposit = 11,
+        Activated = 12,
+        Pending = 13,
+        Using = 14,
+        Connected = 15,
+        Reuse = 16,
+        ReConnect = 17,
+        DisConnected = 18,
+        Close = 19,
+        Drafted = 20,
+        None = 21,
+        TimeOut = 22,
+        Terminated = 23,
+        all = 24,
+        Deleted = 25,
+        Installed = 26,
+        On = 27,
+        InService = 28,
+        Accepted = 29,
+        Signed = 30,
+        Activate = 31,
+        Void = 32,
+        Suspend = 33,
+        DisConnect = 34,
+        PaidToCompleteInstallation = 35,
+        CompleteInstallation = 36,
+        VerifyCompletedInstallation = 37,
+        Disturbing = 38,
+        ReadyToUse = 39,
     }
 
     public enum InvoiceAdjustmentType
     {
         Amount = 1,
         Consumption = 2,
-        Reading = 3
+        Reading = 3,
+        Deduct = 4,
+        Adjustment = 5,
     }
 
     public enum InvoiceDetailCode
@@ -627,7 +765,9 @@ namespace Zentalia.Domain.Enums
     {
         Pending = 1,
         Paid = 2,
-        Reversed = 3
+        Reversed = 3,
+        Activated = 4,
+        Outstanding = 5,
     }
 
     public enum InvoiceType
@@ -640,7 +780,25 @@ namespace Zentalia.Domain.Enums
         Reverse = 7,
         Adjustment = 8,
         Transaction = 9,
-        Quotation = 10
+        Quotation = 10,
+        Billing = 11,
+        SubBilling = 12,
+        Received = 13,
+        Transac_Credit = 14,
+        Transac_Debit = 15,
+        Transac_Declare = 16,
+        Single = 17,
+        Normal = 18,
+        Installation = 19,
+        InstallationBond = 20,
+        BondReceived = 21,
+        OutstandingInvoice = 22,
+        AdvancePayment = 23,
+        InvoiceReverse = 24,
+        InvoiceAdjust = 25,
+        Cycle_Recurring = 26,
+        Cycle_Adhoc = 27,
+        Revert = 28,
     }
 
     public enum LedgerReference
@@ -656,7 +814,8 @@ namespace Zentalia.Domain.Enums
         Province = 2,
         District = 3,
         Commune = 4,
-        Village = 5
+        Village = 5,
+        Max = 6,
     }
 
     public enum LogLevel
@@ -696,6 +855,13 @@ namespace Zentalia.Domain.Enums
         HouseHoldItem = 18,
         InstallEquipment = 19,
         DocumentType = 21,
+        CommType = 22,
+        METER_Meter_Position = 23,
+        FeederLinkType = 24,
+        TaskStatus = 25,
+        MeterPositionType = 26,
+        PersonTitleTN = 27,
+        MarriedStatus = 28,
     }
 
     /// <summary>
@@ -706,7 +872,8 @@ namespace Zentalia.Domain.Enums
         Empty = 1,
         Single = 2,
         Married = 3,
-        Other = 4
+        Other = 4,
+        Widowed = 5,
     }
 
     public enum MeasureUnit
@@ -724,7 +891,9 @@ namespace Zentalia.Domain.Enums
         NoHistory = 1,
         NoBill = 2,
         NoStatistics = 3,
-        Removed = 4
+        Removed = 4,
+        NotBill = 5,
+        Billable = 6,
     }
 
     public enum MeterClass
@@ -732,6 +901,12 @@ namespace Zentalia.Domain.Enums
         Any = 0,
         kWh = 1,
         kVar = 2,
+        None = 3,
+        Measure = 4,
+        Energy = 5,
+        TOU = 6,
+        KWH = 7,
+        KVARh = 8,
     }
 
     public enum MeterPosition
@@ -746,7 +921,14 @@ namespace Zentalia.Domain.Enums
         Inused = 2,
         Unavailable = 3,
         Broken = 5,
-        Unknown = 9
+        Unknown = 9,
+        NotUse = 10,
+        Tampered = 11,
+        Removed = 12,
+        Reserved = 13,
+        Active = 14,
+        PermanantStop = 15,
+        Ready = 16,
     }
     public enum MetricLogStatus
     {
@@ -824,7 +1006,15 @@ namespace Zentalia.Domain.Enums
         /// <summary>
         /// Retry keeps 12, matching NotificationChannelOutfaceStatus.Retry.
         /// </summary>
-        Retry = 12
+        Retry = 12,
+        InActive = 13,
+        Success = 14,
+        AccountError = 15,
+        NotYetSend = 16,
+        All = 17,
+        Invalid = 18,
+        Cancelled = 19,
+        SkipSending = 20,
     }
 
     public enum NotificationInquiryType
@@ -853,7 +1043,9 @@ namespace Zentalia.Domain.Enums
         PendingSubmit = 1,
         Processing = 2,
         Success = 4,
-        Fail = 5
+        Fail = 5,
+        Create = 6,
+        Pending = 7,
     }
     public enum NotificationTemplateType
     {
@@ -862,7 +1054,15 @@ namespace Zentalia.Domain.Enums
         Receipt = 3,
         CreditControl = 4,
         SolrazoApp = 5,
-        DigitalBill = 6
+        DigitalBill = 6,
+        BillingInvoice = 7,
+        ReceiptNotification = 8,
+        ReceiptInvoice = 9,
+        Billing = 10,
+        SMS = 11,
+        Default = 12,
+        InformationDigitalBill = 13,
+        SolrazoAppGlobalNews = 14,
     }
     public enum NotificationType
     {
@@ -881,7 +1081,10 @@ namespace Zentalia.Domain.Enums
         kVar = 2,
         Amount = 3,
         AvgKwh = 4,
-        AvgPercentage = 5
+        AvgPercentage = 5,
+        Demand = 6,
+        Unit = 7,
+        NoParam = 8,
     }
     public enum PaymentGatewayLogAction
     {
@@ -897,14 +1100,18 @@ namespace Zentalia.Domain.Enums
         Pending = 1,
         Correct = 2,
         Check = 3,
-        Incorrect = 4
+        Incorrect = 4,
+        Error = 5,
+        Success = 6,
+        Warning = 7,
     }
     public enum PaymentGatewayRerunType
     {
         All = 0,
         Failed = 1,
         Pending = 2,
-        Custom = 3
+        Custom = 3,
+        Payment = 4,
     }
     /// <summary>
     /// Pending is 0 here, unlike most status enums in this file, so an unset field reads as
@@ -957,7 +1164,8 @@ namespace Zentalia.Domain.Enums
         Day = 1,
         Week = 2,
         Month = 3,
-        Year = 4
+        Year = 4,
+        Invoice = 5,
     }
 
     public enum PowerParam
@@ -967,7 +1175,12 @@ namespace Zentalia.Domain.Enums
         Phase = 3,
         Capacity = 4,
         Energy = 5,
-        ReactiveEnergy = 6
+        ReactiveEnergy = 6,
+        KVA = 7,
+        PhasesOrWire = 8,
+        BasicCurrent = 9,
+        Volt = 10,
+        Current = 11,
     }
 
     public enum ProfileCode
@@ -1022,7 +1235,9 @@ namespace Zentalia.Domain.Enums
     public enum ReadingSaveFlag
     {
         Input = 0,
-        Edit = 1
+        Edit = 1,
+        ReplaceTaken = 2,
+        SkipTaken = 3,
     }
 
     public enum ReadingType
@@ -1103,6 +1318,35 @@ namespace Zentalia.Domain.Enums
         InstallationMeterCurrent = 1206,
         InstallationFixedChargeCurrent = 1207,
         DailyInstallationStatus = 1208,
+        PowerLossesByTransformer = 1209,
+        PowerGeneration = 1210,
+        T_R0101 = 1211,
+        MTDPowerStatisticSummary = 1212,
+        ReverseBillDetailReport = 1213,
+        Power_Consumption_Report = 1214,
+        ReadingSummary = 1215,
+        AdjustTransaction = 1216,
+        Installation_Invoice = 1217,
+        PowerReportAccessFeedbackByUnpaidUsageSummary = 1218,
+        InstantBillDetail = 1219,
+        CustomersReportByRIB = 1220,
+        AgeOfDebt = 1221,
+        ConsolidateAgeDebtSummaryByConnectionTypeGroupByConnectionTypeReport = 1222,
+        AgedDebt = 1223,
+        InstallationNotBillReport = 1224,
+        BondSummaryByConnectionType = 1225,
+        BondSummaryByCustomerType = 1226,
+        BondConnection = 1227,
+        InstallationZeroBill = 1228,
+        ConsolidateReport = 1229,
+        ConnectionFee = 1230,
+        AgeDebtSummaryByConnectionTypeReport = 1231,
+        ConsolidateDailyGeneralLedger = 1232,
+        Report_401 = 1233,
+        RetailersPerformance = 1234,
+        ReportCustomerNewInstallation = 1235,
+        InstallNotActivated = 1236,
+        InstallationStatusChangeReport = 1237,
 
     }
     public enum ReportSettingKey
@@ -1110,7 +1354,8 @@ namespace Zentalia.Domain.Enums
         /// <summary>
         /// Three keys share one line; their values are 1, 2 and 3.
         /// </summary>
-        LinkServer = 1, ExportFile = 2, Schedule = 3
+        LinkServer = 1, ExportFile = 2, Schedule = 3,
+        JobScheduleConfigip = 4,
     }
 
     /// <summary>
@@ -1121,7 +1366,8 @@ namespace Zentalia.Domain.Enums
         None = 1,
         RoundDown = 2,
         RoundNearest = 3,
-        RoundUp = 4
+        RoundUp = 4,
+        ArithmeticRounding = 5,
     }
 
     public enum ScheduleStatus
@@ -1154,7 +1400,17 @@ namespace Zentalia.Domain.Enums
         FeedbackNo = 7,
         TranEntryNo = 8,
         MiscIncomeNo = 9,
-        Any = 1
+        Any = 1,
+        CustomerCode = 10,
+        ConsumerCode = 11,
+        InstallationCode = 12,
+        Customer = 13,
+        Consumer = 14,
+        Installation = 15,
+        Invoice = 16,
+        Transaction = 17,
+        Customer_Feedback = 18,
+        Miscellaneous_Income = 19,
     }
 
     public enum SettingLevel
@@ -1195,7 +1451,8 @@ namespace Zentalia.Domain.Enums
     {
         FlatTariff = 1,
         StepTariff = 2,
-        AccumulativeTariff = 3
+        AccumulativeTariff = 3,
+        BlockTariff = 4,
     }
 
     public enum Title
@@ -1235,7 +1492,9 @@ namespace Zentalia.Domain.Enums
     public enum TrialRunType
     {
         OnDemandRun = 1,
-        ScheduleRun = 2
+        ScheduleRun = 2,
+        RunBill = 3,
+        Preview = 4,
     }
     public enum TriggerType
     {
@@ -1278,7 +1537,8 @@ namespace Zentalia.Domain.Enums
     {
         All = 0,
         UserTemplate_Message = 11,
-        UserTemplate_Signature = 12
+        UserTemplate_Signature = 12,
+        UserTemplateSignatureDefault = 13,
     }
     public enum UserTemplateSortType
     {

@@ -1,5 +1,4 @@
 using System;
-using Zentalia.Domain.Resources;
 
 namespace Zentalia.Domain.Exceptions
 {

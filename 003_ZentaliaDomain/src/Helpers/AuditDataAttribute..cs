@@ -12,17 +12,19 @@ namespace Zentalia.Domain.Helpers
         private int _index;
 
         /// <summary>
-        /// Both arguments are optional, so a bare [AuditData] gives a null resource name and index
-        /// 0.
+        /// Every argument is optional, so a bare [AuditData] gives a null resource name and index
+        /// 0. Callers also give the index as order or ordering (or set Order).
         /// </summary>
-        public AuditDataAttribute(string resourceName = null, int index = 0)
+        public AuditDataAttribute(string resourceName = null, int index = 0, int order = 0, int ordering = 0)
         {
             _resourceName = resourceName;
-            _index = index;
+            _index = index != 0 ? index : order != 0 ? order : ordering;
         }
 
         public string ResourceName => _resourceName;
 
         public int Index => _index;
+
+        public int Order { get => _index; set => _index = value; }
     }
 }

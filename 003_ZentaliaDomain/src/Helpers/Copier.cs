@@ -10,7 +10,7 @@ namespace Zentalia.Domain.Helpers
     /// </summary>
     public static class Copier
     {
-        public static TDestination CopyTo<TSource, TDestination>(TSource source, TDestination destination)
+        public static TDestination CopyTo<TSource, TDestination>(this TSource source, TDestination destination)
         {
             var sources = source.GetType().GetProperties();
             // Only properties with the same name and exact same type, and a public setter on the
@@ -49,9 +49,10 @@ namespace Zentalia.Domain.Helpers
         }
 
         /// <summary>
-        /// Copies every public property of T; a read-only property throws on SetValue.
+        /// Copies every public property of T not named in excludeColums; a read-only property
+        /// throws on SetValue.
         /// </summary>
-        public static void CopyTo<T>(this T objSource, T objDes)
+        public static void CopyTo<T>(this T objSource, T objDes, params string[] excludeColums)
         {
             if (objDes == null)
             {
@@ -64,7 +65,7 @@ namespace Zentalia.Domain.Helpers
             // Uses typeof(T), not the runtime type, so properties declared only on a subclass are
             // not copied.
             PropertyInfo[] Ps = Ts.GetProperties();
-            foreach (PropertyInfo Pi in Ps)
+            foreach (PropertyInfo Pi in Ps.Where(x => !excludeColums.Contains(x.Name)))
             {
                 Pi.SetValue(objDes, Pi.GetValue(objSource, null), null);
             }

@@ -7,7 +7,7 @@ using Action = Zentalia.Domain.Enums.Action;
 
 namespace Zentalia.Domain.Helpers
 {
-    public class DomainResourceHelper
+    public static class DomainResourceHelper
     {
         private static List<ResourceManager> resxmgr = new List<ResourceManager>
         {
@@ -16,7 +16,7 @@ namespace Zentalia.Domain.Helpers
         public static void Register(ResourceManager resourceManager)
         {
         }
-        public static string Translate(string key)
+        public static string Translate(this string key)
         {
             object val = key;
 
@@ -41,7 +41,7 @@ namespace Zentalia.Domain.Helpers
             else return "";
         }
 
-        public static string Translate(Enum @enum)
+        public static string Translate(this Enum @enum)
         {
             string key = @enum.GetType().Name + "_" + @enum.ToString();
             return Translate(key);

@@ -5,7 +5,7 @@ namespace Zentalia.Domain.Helpers
 {
     public static class EqualityHelper
     {
-        public static bool ScrambledEquals<T>(IEnumerable<T> list1, IEnumerable<T> list2)
+        public static bool ScrambledEquals<T>(this IEnumerable<T> list1, IEnumerable<T> list2)
         {
             var cnt = new Dictionary<T, int>();
             foreach (T s in list1)

@@ -3,9 +3,9 @@ using Newtonsoft.Json;
 
 namespace Zentalia.Domain.Helpers
 {
-    public class JsonHelper
+    public static class JsonHelper
     {
-        public static T DeserializeObject<T>(string json)
+        public static T DeserializeObject<T>(this string json)
         {
             try{
                 return JsonConvert.DeserializeObject<T>(json);
@@ -13,7 +13,7 @@ namespace Zentalia.Domain.Helpers
                 return default(T);
             }
         }
-        public static string SerializeObject(object obj)
+        public static string SerializeObject(this object obj)
         {
             try{
                 return JsonConvert.SerializeObject(obj);

@@ -8,8 +8,8 @@ namespace Zentalia.Domain.Helpers
         public const string BillingSettleBatchPGPaymentQueueKey = "BillingSettleBatchPGPayment";
         
         public static readonly RMQManualConsumeOption PaymentMergeOption = new RMQManualConsumeOption(
-            waitingTimeoutSeconds: 5,
-            bufferSize: 50, 
-            waitingTimeoutMillisecond: 1500);
+            waitingInSeconds: 5,
+            minMessage: 50, 
+            maxMessage: 1500);
     }
 }

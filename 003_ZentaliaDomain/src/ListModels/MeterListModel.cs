@@ -200,6 +200,8 @@ namespace Zentalia.Domain.ListModels
         public string Current { get; set; }
         public decimal Total { get; set; }
         public InstallationMeterStatus MeterStatus { get; set; }
+        public DateTime ReadingDate { get; set; }
+        public string IssueType { get; set; }
         public MeterHistory() : base() { }
     }
 

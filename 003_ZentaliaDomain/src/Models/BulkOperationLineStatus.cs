@@ -9,6 +9,7 @@ namespace Zentalia.Domain.Models
         Pending = 1,
         Success = 2,
         Processing = 3,
-        Fail = 4
+        Fail = 4,
+        Warning = 5
     }
 }

@@ -1,5 +1,4 @@
 using Zentalia.Domain.Helpers;
-using Zentalia.Domain.Interfaces;
 
 namespace Zentalia.Domain.Models
 {

@@ -36,6 +36,12 @@ namespace Zentalia.Domain.Models
 
         public Address Address { get; set; }
         public List<ExchangeRate> ExchangeRates { get; set; }
+        /// <summary>
+        /// The company's ledgers, and the currencies its bonds and connection fees are taken in.
+        /// </summary>
+        public List<Ledger> Ledgers { get; set; }
+        public List<Currency> BondCurrencies { get; set; }
+        public List<Currency> ConnectionFeeCurrencies { get; set; }
         #endregion
 
         #region Implement IDataModel

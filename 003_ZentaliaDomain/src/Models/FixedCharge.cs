@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
-using Zentalia.Domain.ViewModels;
 
 namespace Zentalia.Domain.Models
 {

@@ -10,5 +10,6 @@ namespace Zentalia.Domain.Models
         public bool Visible { get; set; } = true;
         public string GroupName { get; set; }
         public int CurrencyId { get; set; }
+        public Currency Currency { get; set; }
     }
 }

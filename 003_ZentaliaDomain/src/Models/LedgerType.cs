@@ -13,6 +13,7 @@ namespace Zentalia.Domain.Models
         Receipt = 2,
 
         MiscIncome = 3,
-        Other = 4
+        Other = 4,
+        Item = 5
     }
 }

@@ -84,3 +84,15 @@ namespace Zentalia.Domain.Models
         };
     }
 }
+
+namespace Zentalia.Domain.Models
+{
+    /// <summary>
+    /// Units that consumption is billed in, as MDMSConsts.MeterClassToBillingUnits reads them.
+    /// </summary>
+    public static class ConsumptionUnit
+    {
+        public const string kWh = "kWh";
+        public const string kVar = "kVar";
+    }
+}

@@ -77,3 +77,13 @@ namespace Zentalia.Domain.OutfaceModels
         public string BillAsModelBaseUrl { get; set; } = string.Empty;
     }
 }
+
+namespace Zentalia.Domain.OutfaceModels
+{
+    /// <summary>
+    /// A digital-bill consumer as the bill gateway lists them.
+    /// </summary>
+    public class DigitalBillConsumerListModel : DigitalBillConsumer
+    {
+    }
+}

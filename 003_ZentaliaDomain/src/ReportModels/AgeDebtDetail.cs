@@ -1,6 +1,5 @@
 using System;
 using Zentalia.Domain.Enums;
-using Microsoft.EntityFrameworkCore;
 using Zentalia.Domain.ReportModels;
 
 namespace Zentalia.Domain.ReportModels

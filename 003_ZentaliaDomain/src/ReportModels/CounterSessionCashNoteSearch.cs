@@ -1,4 +1,3 @@
-using Microsoft.EntityFrameworkCore;
 using Zentalia.Domain.Enums;
 using System;
 using Zentalia.Domain.ReportModels;

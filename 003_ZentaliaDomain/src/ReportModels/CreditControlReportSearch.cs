@@ -1,4 +1,3 @@
-using Microsoft.EntityFrameworkCore;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;

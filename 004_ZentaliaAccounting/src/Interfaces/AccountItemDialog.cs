@@ -38,7 +38,7 @@ namespace Zentalia.Accounting.Interfaces
             Model = model;
             Page = page;
             // Delete and View open the dialog with its inputs disabled.
-            this.SetEnabled(flag != GeneralProcess.Delete && (flag != GeneralProcess.View));
+            this.SetEnabled(flag != GeneralProcess.Remove && (flag != GeneralProcess.View));
             Text = ControlExt.GetTextDialog(flag, Zentalia.Domain.Resources.AccountItem);
             Bind();
             // Read returns at its first await, so InitEvent runs before the fields are filled. The
@@ -62,7 +62,7 @@ namespace Zentalia.Accounting.Interfaces
             cboCurrency.SetCurrencyDataSource(ShareAPI.Instance.Currencies);
 
             //Bind Company
-            cboCompany.DataSourceFn = p => ShareAPI.Instance.Search<Company>(p).ToDropDownItemModelList();
+            cboCompany.DataSourceFn = p => ShareAPI.Instance.Search<Domain.Models.Company>(p).ToDropDownItemModelList();
             cboCompany.SearchParamFn = () => new CompanySearch();
             cboCompany.TextAll = Zentalia.Domain.Resources.Company;
 
@@ -93,7 +93,7 @@ namespace Zentalia.Accounting.Interfaces
             dgv.AllowUserToAddRows = true;
             dgv.AllowRowNumber = false;
             //Enabled dgv
-            if (Flag != GeneralProcess.Delete && Flag != GeneralProcess.View)
+            if (Flag != GeneralProcess.Remove && Flag != GeneralProcess.View)
             {
                 dgv.ReadOnly = false;
                 dgv.EditMode = DataGridViewEditMode.EditOnEnter;
@@ -270,7 +270,7 @@ namespace Zentalia.Accounting.Interfaces
             // Picking a type owned by another company switches the company to that owner.
             if (accountType.CompanyId != companyId)
             {
-                var com = accountType?.Company ?? ShareAPI.Instance.Find<Company>(companyId);
+                var com = accountType?.Company ?? ShareAPI.Instance.Find<Domain.Models.Company>(companyId);
                 cboCompany.SetValue(com);
             }
         }
@@ -329,7 +329,7 @@ namespace Zentalia.Accounting.Interfaces
             var isSuccess = await this.RunAsync(() =>
             {
                 if (Model.AccountType == null) { Model.AccountType = AccountTypeAPI.Instance.Find(this.Model.AccountTypeId); }
-                if (Model.Company == null) { Model.Company = ShareAPI.Instance.Find<Company>(Model.CompanyId); }
+                if (Model.Company == null) { Model.Company = ShareAPI.Instance.Find<Domain.Models.Company>(Model.CompanyId); }
                 if (Model.LedgerSettings.Any())
                 {
                     //assign ledger settting's ledger
@@ -486,7 +486,7 @@ namespace Zentalia.Accounting.Interfaces
             //Else Save
             var r = await btnSave.RunAsync(() =>
                {
-                   if (Flag == GeneralProcess.Insert)
+                   if (Flag == GeneralProcess.Add)
                    {
                        return AccountItemAPI.Instance.Add(Model);
                    }
@@ -494,7 +494,7 @@ namespace Zentalia.Accounting.Interfaces
                    {
                        return AccountItemAPI.Instance.Update(Model);
                    }
-                   else if (Flag == GeneralProcess.Delete)
+                   else if (Flag == GeneralProcess.Remove)
                    {
                        return AccountItemAPI.Instance.Remove(Model);
                    }

@@ -118,7 +118,7 @@ namespace Zentalia.Accounting.Interfaces
 
             cboCurrency.SetCurrencyDataSource(ShareAPI.Instance.Currencies, Resources.Currency);
 
-            cboCompany.DataSourceFn = p => ShareAPI.Instance.Search<Company>(p).ToDropDownItemModelList();
+            cboCompany.DataSourceFn = p => ShareAPI.Instance.Search<Domain.Models.Company>(p).ToDropDownItemModelList();
             cboCompany.SearchParamFn = () => new CompanySearch();
             cboCompany.TextAll = Resources.Company;
             cboVisibleType.SetDataSource<VisibleType>(string.Empty);
@@ -141,7 +141,7 @@ namespace Zentalia.Accounting.Interfaces
                 Note = string.Empty,
                 CurrencyId = cboCurrency.SelectedValue.ToInt32(),
                 CompanyId = cboCompany.SelectedValue.ToInt32(),
-            }, GeneralProcess.Insert, this);
+            }, GeneralProcess.Add, this);
 
             if (dialog.ShowDialog() == DialogResult.OK)
             {
@@ -168,7 +168,7 @@ namespace Zentalia.Accounting.Interfaces
                     throw new LogicException(ErrResx.DataConcurrencyConflicts);
                 }
                 return m;
-            }, err: e =>
+            }, onError: e =>
             {
                 // Line endings are normalised to "\n" on both sides so the message still matches
                 // when the thrown text and the resource differ only in line breaks. Only the
@@ -223,7 +223,7 @@ namespace Zentalia.Accounting.Interfaces
                     throw new LogicException(ErrResx.DataConcurrencyConflicts);
                 }
                 return m;
-            }, err: e =>
+            }, onError: e =>
             {
                 if (e.Message.Replace("\r\n", "\n") == ErrResx.DataConcurrencyConflicts.Replace("\r\n", "\n"))
                 {

@@ -46,7 +46,7 @@ namespace Zentalia.Accounting.Interfaces
             Text = this.GetTextDialog(flag, Resources.AccountLedger);
             // Remove and Preview show the record read-only; Save still sends a Remove through the
             // service.
-            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.Preview);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
                 
             // Bind sets the currency search functions before Read puts a value into the combo.
             Bind();
@@ -70,7 +70,7 @@ namespace Zentalia.Accounting.Interfaces
 
         public void InitEvent()
         {
-            this.RegisterPrimaryInput(txtName);
+            txtName.RegisterPrimaryInput();
             this.RegisterEnglishInputWith(txtCode, cboCurrency, txtGroupName);
             this.RegisterKeyEnterNextControlWith(cboCurrency, txtCode, txtName, txtGroupName);
             
@@ -125,7 +125,7 @@ namespace Zentalia.Accounting.Interfaces
 
         public async void Save()
         {
-            if (Flag == GeneralProcess.Preview) 
+            if (Flag == GeneralProcess.View) 
                 Close();
             if (InValid()) 
                 return;
@@ -144,7 +144,7 @@ namespace Zentalia.Accounting.Interfaces
 
             Ledger model = await btnSave.RunAsync(() =>
             {
-                if (Flag == GeneralProcess.Insert)      return LedgerAPI.Instance.Add(Model);
+                if (Flag == GeneralProcess.Add)      return LedgerAPI.Instance.Add(Model);
                 if (Flag == GeneralProcess.Update)      return LedgerAPI.Instance.Update(Model);
                 if (Flag == GeneralProcess.Remove)      return LedgerAPI.Instance.Remove(Model);
 

@@ -183,7 +183,7 @@ namespace Zentalia.Accounting.Interfaces
             txtSearch.Name = "txtSearch";
             txtSearch.Padding = new System.Windows.Forms.Padding(2, 3, 1, 4);
             txtSearch.PlaceHolderText = "";
-            txtSearch.SearchMode = Component.ExTextbox.SearchModes.Search;
+            txtSearch.SearchMode = Component.ExTextbox.SearchModes.QuickSearch;
             txtSearch.Size = new System.Drawing.Size(160, 27);
             txtSearch.TabIndex = 0;
             txtSearch.QuickSearch += txtSearch_QuickSearch;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Zentalia.Base.Helpers;
-using Zentalia.Base.Logics.Builder;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
@@ -96,7 +95,7 @@ namespace Zentalia.Accounting.Interfaces
         public async void AddNew()
         {
             // A new ledger takes the currency from the filter, or 0 when none is chosen.
-            var dig = new LedgerDialog(new Ledger { CurrencyId = (int?)cboCurrency.SelectedValue ?? 0, Name = string.Empty, Code = string.Empty }, GeneralProcess.Insert, this);
+            var dig = new LedgerDialog(new Ledger { CurrencyId = (int?)cboCurrency.SelectedValue ?? 0, Name = string.Empty, Code = string.Empty }, GeneralProcess.Add, this);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -121,7 +120,7 @@ namespace Zentalia.Accounting.Interfaces
                 if (item?.Active == false)
                     throw new LogicException(ErrResx.DataConcurrencyConflicts);
                 return item;
-            }, error: (e) =>
+            }, onError: (e) =>
             {
                 // Line endings are normalised on both sides so the resource text still matches
                 // whatever line breaks the message has. Only a concurrency conflict reloads the
@@ -155,7 +154,7 @@ namespace Zentalia.Accounting.Interfaces
             var check = await btnRemove.RunAsync(() => LedgerAPI.Instance.CanRemove(id));
             if (check == false)
             {
-                MsgBox.ShowWarning(Domain.Resources.RowCannotBeRemoved, GeneralProcess.Delete.GetTextDialog(Properties.Resources.AccountLedger));
+                MsgBox.ShowWarning(Domain.Resources.RowCannotBeRemoved, GeneralProcess.Remove.GetTextDialog(Properties.Resources.AccountLedger));
                 return;
             }
             Model = await btnRemove.RunAsync(() =>
@@ -164,13 +163,13 @@ namespace Zentalia.Accounting.Interfaces
                 if (item?.Active == false)
                     throw new LogicException(ErrResx.DataConcurrencyConflicts);
                 return item;
-            }, error: (e) =>
+            }, onError: (e) =>
             {
                 if (e.Message.Replace("\r\n", "\n") == ErrResx.DataConcurrencyConflicts.Replace("\r\n", "\n"))
                     Reload();
             });
             if (Model == null) return;
-            var dig = new LedgerDialog(Model, GeneralProcess.Delete, this);
+            var dig = new LedgerDialog(Model, GeneralProcess.Remove, this);
             if (dig.ShowDialog() == DialogResult.OK)
                 await Search();
         }

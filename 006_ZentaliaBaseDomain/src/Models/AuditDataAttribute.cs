@@ -10,9 +10,9 @@ namespace Zentalia.Base.Domain.Models
     {
         private readonly int _index;
         private readonly string _resourceName;
-        public AuditDataAttribute( string resourceName = null, int index = 0)
+        public AuditDataAttribute( string resourceName = null, int Order = 0)
         {
-            _index = index;
+            _index = Order;
             _resourceName = resourceName;
         }
         public int Index

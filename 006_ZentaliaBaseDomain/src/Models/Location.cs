@@ -1,4 +1,4 @@
-using Zentalia.Base.Domain.Constants;
+using Zentalia.Domain.Enums;
 using System.Collections.Generic;
 
 namespace Zentalia.Base.Domain.Models

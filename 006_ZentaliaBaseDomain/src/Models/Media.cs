@@ -1,5 +1,7 @@
 using Zentalia.Base.Domain.Enums;
 using Zentalia.Base.Domain.Helps;
+using System;
+using System.Collections.Generic;
 
 namespace Zentalia.Base.Domain.Models
 {

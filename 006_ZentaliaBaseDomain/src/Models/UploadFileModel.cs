@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Zentalia.Base.Domain.Enums;
 
 namespace Zentalia.Base.Domain.Models

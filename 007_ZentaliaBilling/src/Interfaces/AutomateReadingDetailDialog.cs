@@ -1,5 +1,4 @@
 using Zentalia.Base;
-using Zentalia.Base.BaseInterfaces;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Billing.Logics;

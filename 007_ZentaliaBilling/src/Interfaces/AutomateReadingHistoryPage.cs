@@ -6,7 +6,6 @@ using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.ListModels;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.Types;
 using System;
 using System.Collections.Generic;
 using System.Data;

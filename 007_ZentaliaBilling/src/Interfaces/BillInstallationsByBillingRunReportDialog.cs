@@ -2,7 +2,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Billing.Logics;
-using Zentalia.Billing.Logics.InstallationAPI;
+using static Zentalia.Billing.Logics.InstallationAPI;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
-using Zentalia.Base.Forms;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Components;

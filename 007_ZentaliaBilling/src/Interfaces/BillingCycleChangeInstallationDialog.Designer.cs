@@ -7,7 +7,6 @@ namespace Zentalia.Billing.Interfaces
     using Zentalia.Component;
     using Zentalia.Component.Components;
     using Zentalia.Component.Helpers;
-    using Zentalia.Component.Invokers;
     using Zentalia.Domain;
     using Zentalia.Domain.Enums;
     using Zentalia.Domain.Helpers;

@@ -3,7 +3,6 @@ namespace Zentalia.Billing.Interfaces
     using Zentalia.Base;
     using Zentalia.Base.BaseModules;
     using Zentalia.Base.Helpers;
-    using Zentalia.Base.Inerfaces;
     using Zentalia.Base.Logics;
     using Zentalia.Billing.Logics;
     using Zentalia.Component;

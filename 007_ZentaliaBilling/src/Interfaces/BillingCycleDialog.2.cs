@@ -11,13 +11,10 @@ using Zentalia.Report.Helpers;
 using Zentalia.Domain.ListModels;
 using Zentalia.Base.Helpers;
 using Zentalia.Domain.Helpers;
-using Zentalia.Base.Extensions;
-using Zentalia.Report.Bases;
 using Zentalia.Report.Interfaces;
 using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Base;
 using Zentalia.Billing.Logics;
-using Zentalia.Billing.Bases;
 using Zentalia.Report.Logics;
 
 namespace Zentalia.Billing.Interfaces

@@ -9,7 +9,6 @@ using Zentalia.Domain.OutfaceModels;
 using System;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Zentalia.Base.Exceptions;
 
 namespace Zentalia.Billing.Interfaces{
     public partial class BillingCycleDialog : ExDialog, IDialog<BillingCycle>{

@@ -2,24 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Zentalia.Billing.Forms;
 using Zentalia.Billing.Logics;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Components;
-using Zentalia.Component.Forms;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Views;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.ListModels;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.Reports;
-using Zentalia.Helpers;
-using Zentalia.Report.Forms;
 using Zentalia.Report.Reports;
-using Zentalia.Report.Services;
 
 namespace Zentalia.Billing.Interfaces
 {

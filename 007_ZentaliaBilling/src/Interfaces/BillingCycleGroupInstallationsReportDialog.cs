@@ -16,12 +16,12 @@ using System.Windows.Forms;
 using Zentalia.Domain.ListModels;
 using static Zentalia.Billing.Logics.BillingCycleAPI;
 using Zentalia.Domain.Enums;
-using Zentalia.Billing.Logics.InstallationAPI;
+using static Zentalia.Billing.Logics.InstallationAPI;
 using Zentalia.Domain.ReportModels;
+using Zentalia.Domain.ReportModels.BillingCycleInstallationsSummaryBaseModel;
 using Zentalia.Domain;
 using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Company;
-using Zentalia.Company.CrystalReportAPI;
 
 namespace Zentalia.Billing.Interfaces
 {

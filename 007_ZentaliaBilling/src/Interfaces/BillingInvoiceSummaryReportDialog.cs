@@ -11,6 +11,7 @@ using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.ReportModels;
 using Zentalia.Billing.Reports.ReportModels;
+using BillingRunReportBillingCycleModel = Zentalia.Domain.ReportModels.BillingRunReportBillingCycleModel;
 using Zentalia.Report.Helpers;
 
 namespace Zentalia.Billing.Interfaces

@@ -14,10 +14,7 @@ using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Zentalia.Base.Extensions;
 using Zentalia.Domain.Exceptions;
-using Zentalia.Component.Base;
-using Zentalia.Domain.Constants;
 using VisitEventArgs = Zentalia.Component.VisitEventArgs;
 
 namespace Zentalia.Billing.Interfaces

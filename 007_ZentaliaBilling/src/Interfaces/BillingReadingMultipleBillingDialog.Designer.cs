@@ -16,7 +16,7 @@ using Zentalia.Domain.ReportModels;
 using Zentalia.Report.Helpers;
 using Timer = System.Windows.Forms.Timer;
 using Zentalia.Billing.Logics;
-using Zentalia.Billing.Logics.BillingCycleAPI;
+using static Zentalia.Billing.Logics.BillingCycleAPI;
 
 namespace Zentalia.Billing.Interfaces
 {

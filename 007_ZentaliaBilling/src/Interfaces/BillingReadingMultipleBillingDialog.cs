@@ -10,7 +10,7 @@ using Zentalia.Base.Logics;
 using Zentalia.Domain.Enums;
 using Timer = System.Windows.Forms.Timer;
 using Zentalia.Billing.Logics;
-using Zentalia.Billing.Logics.BillingCycleAPI;
+using static Zentalia.Billing.Logics.BillingCycleAPI;
 using Zentalia.Domain.ListModels;
 using Zentalia.Domain.ReportModels;
 

@@ -10,6 +10,7 @@ using Zentalia.Domain.Enums;
 using Zentalia.Domain.ListModels;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
+using Zentalia.Domain.ReportModels.BillingCycleInstallationsSummaryBaseModel;
 using System;
 using System.Collections.Generic;
 using System.Linq;

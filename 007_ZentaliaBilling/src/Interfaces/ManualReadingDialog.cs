@@ -9,7 +9,7 @@ using Zentalia.Domain.ListModels;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
 using Zentalia.Domain.ReportModels;
-using Zentalia.Domain.ReportModels.ReadingReport;
+using static Zentalia.Domain.ReportModels.ReadingReport;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

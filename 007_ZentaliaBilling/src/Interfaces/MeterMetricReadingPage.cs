@@ -1,4 +1,3 @@
-using Zentalia.Base.Forms;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Billing.Logics;

@@ -1,5 +1,4 @@
 using Zentalia.Base.Helpers;
-using Zentalia.Base.Interfaces;
 using Zentalia.Base.Logics;
 using Zentalia.Billing.Helpers;
 using Zentalia.Billing.Logics;
@@ -7,7 +6,6 @@ using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
-using Zentalia.Domain.ConfigModels;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;

@@ -22,6 +22,7 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using Resources = Zentalia.Domain.Resources;
+using EditListReportModel = Zentalia.Domain.ReportModels.EditListReportModel;
 
 namespace Zentalia.Billing.Interfaces
 {

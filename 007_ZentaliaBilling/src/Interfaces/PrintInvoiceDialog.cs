@@ -22,6 +22,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Resources = Zentalia.Domain.Resources;
+using Action = System.Action;
 
 namespace Zentalia.Billing.Interfaces
 {

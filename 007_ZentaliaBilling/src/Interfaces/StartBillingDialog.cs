@@ -1,4 +1,3 @@
-using Zentalia.Base.Common;
 using Zentalia.Base.Helpers;
 using Zentalia.Billing.Logics;
 using Zentalia.Billing.Properties;

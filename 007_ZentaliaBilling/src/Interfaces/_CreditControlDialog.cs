@@ -14,7 +14,6 @@ using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
-using Zentalia.Domain.Logics;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
 

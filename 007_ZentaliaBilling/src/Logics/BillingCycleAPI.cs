@@ -8,6 +8,7 @@ using Zentalia.Domain.ListModels;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
 using Zentalia.Domain.ReportModels;
+using Zentalia.Domain.ReportModels.BillingCycleInstallationsSummaryBaseModel;
 using Zentalia.Report.Helpers;
 using System;
 using System.Collections;

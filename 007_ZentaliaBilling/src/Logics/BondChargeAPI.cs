@@ -9,7 +9,7 @@ namespace Zentalia.Billing.Logics
 {
     using Domain.Exceptions;
     using Domain.ListModels;
-    using Domain.Resources;
+    using Resources = Domain.Resources;
 
     public class BondChargeAPI : BaseAPILogic<BondCharge, BondChargeAPI>
     {

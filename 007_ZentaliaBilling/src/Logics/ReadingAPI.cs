@@ -9,7 +9,7 @@ namespace Zentalia.Billing.Logics
     using Domain.ListModels;
     using Domain.Models;
     using Domain.OutfaceModels;
-    using Domain.ReportModels.ReadingReport;
+    using static Domain.ReportModels.ReadingReport;
 
     public class ReadingAPI : LongBaseAPILogic<Reading, ReadingAPI>
     {

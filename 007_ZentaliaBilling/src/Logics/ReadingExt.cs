@@ -1,5 +1,5 @@
 using Zentalia.Domain.Models;
-using Zentalia.Domain.ReportModels.ReadingReport;
+using static Zentalia.Domain.ReportModels.ReadingReport;
 using System;
 
 namespace Zentalia.Billing.Logics

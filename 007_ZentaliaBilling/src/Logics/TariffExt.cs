@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using Zentalia.Component;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.Resources;
+using Resources = Zentalia.Domain.Resources;
 using System.Windows.Forms;
 
 using Zentalia.Component.Helpers;

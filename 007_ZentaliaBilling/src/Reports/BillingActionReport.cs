@@ -340,7 +340,7 @@ namespace Zentalia.Billing.Reports
     /// miss.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedBillingActionReport : Component, ICachedReport
+    public class CachedBillingActionReport : System.ComponentModel.Component, ICachedReport
     {
         
         public CachedBillingActionReport()

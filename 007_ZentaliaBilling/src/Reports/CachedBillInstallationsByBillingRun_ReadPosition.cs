@@ -9,7 +9,7 @@ namespace Zentalia.Billing.Reports
     /// the setters discard whatever is assigned.
     /// </summary>
     [ToolboxBitmap(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
-    public class CachedBillInstallationsByBillingRun_ReadPosition : Component, ICachedReport
+    public class CachedBillInstallationsByBillingRun_ReadPosition : System.ComponentModel.Component, ICachedReport
     {
         public CachedBillInstallationsByBillingRun_ReadPosition()
         {

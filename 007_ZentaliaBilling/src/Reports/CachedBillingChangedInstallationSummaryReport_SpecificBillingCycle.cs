@@ -13,7 +13,7 @@ namespace Zentalia.Billing.Reports
     /// Cache wrapper the report viewer can use to reuse report instances for the same request.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedBillingChangedInstallationSummaryReport_SpecificBillingCycle : Component, ICachedReport
+    public class CachedBillingChangedInstallationSummaryReport_SpecificBillingCycle : System.ComponentModel.Component, ICachedReport
     {
         
         public CachedBillingChangedInstallationSummaryReport_SpecificBillingCycle()

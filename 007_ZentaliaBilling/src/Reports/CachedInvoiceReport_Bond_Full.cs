@@ -13,7 +13,7 @@ namespace Zentalia.Billing.Reports
 	/// InvoiceReport_Bond_Full instances.
 	/// </summary>
 	[ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-	public class CachedInvoiceReport_Bond_Full : Component, ICachedReport
+	public class CachedInvoiceReport_Bond_Full : System.ComponentModel.Component, ICachedReport
 	{
 		/// <summary>
 		/// A report can be cached if there are no parameter fields present

@@ -9,7 +9,7 @@ namespace Zentalia.Billing.Reports
     /// settings are fixed and the setters do nothing.
     /// </summary>
     [ToolboxBitmap(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
-    public class CachedInvoiceReport_Cycled_Defualt : Component, ICachedReport
+    public class CachedInvoiceReport_Cycled_Defualt : System.ComponentModel.Component, ICachedReport
     {
         public CachedInvoiceReport_Cycled_Defualt()
         {

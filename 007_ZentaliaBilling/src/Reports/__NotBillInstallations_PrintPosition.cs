@@ -7,6 +7,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.Shared;
+using ExportOptions = CrystalDecisions.Shared.ExportOptions;
 
 #pragma warning disable 1591
 
@@ -232,7 +233,7 @@ namespace Zentalia.Billing.Reports
     /// rather than by constructing the report directly.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class Cached__NotBillInstallations_PrintPosition : Component, ICachedReport
+    public class Cached__NotBillInstallations_PrintPosition : System.ComponentModel.Component, ICachedReport
     {
         public Cached__NotBillInstallations_PrintPosition()
         {

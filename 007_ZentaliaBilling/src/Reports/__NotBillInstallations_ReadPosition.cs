@@ -7,6 +7,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.Shared;
+using ExportOptions = CrystalDecisions.Shared.ExportOptions;
 
 #pragma warning disable 1591
 
@@ -227,7 +228,7 @@ namespace Zentalia.Billing.Reports
     /// Cache factory for the read layout, mirroring the print layout's factory.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class Cached__NotBillInstallations_ReadPosition : Component, ICachedReport
+    public class Cached__NotBillInstallations_ReadPosition : System.ComponentModel.Component, ICachedReport
     {
         public Cached__NotBillInstallations_ReadPosition()
         {

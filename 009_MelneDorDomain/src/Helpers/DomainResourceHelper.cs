@@ -18,6 +18,7 @@ namespace MelneDor.Domain.Helpers
 
         public static void Register(ResourceManager resourceManager)
         {
+            resxmgr.Add(resourceManager);
         }
 
         public static string Translate(string key)

@@ -109,7 +109,7 @@ namespace MelneDor.Domain.Helpers
 
         public JsonPropertyMapped(JsonPropertyMapped source)
         {
-            Copier.CopyTo(source, this);
+            source.CopyTo(this);
         }
 
         public string Key { get; set; }

@@ -10,6 +10,10 @@ namespace MelneDor.Domain.Helpers
         RequestNote = 3,
         RequestNo = 4,
         RequestStatus = 5,
-        RequestPriority = 6
+        RequestPriority = 6,
+        ref_no = 7,
+        IsFilled = 8,
+        StatusTransitionId = 9,
+        CanLock = 10
     }
 }

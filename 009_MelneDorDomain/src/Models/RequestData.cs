@@ -100,9 +100,9 @@ namespace MelneDor.Domain.Models
         /// <param name="source"> The request data outface</param>
         public RequestData(SubmitRequestDataOutface source)
         {
-            // Maps the submitted outface model onto this model with the generic CopyTo, naming
-            // both types explicitly.
-            source.CopyTo<SubmitRequestDataOutface, RequestData>(this);
+            // Maps the submitted outface model onto this model through Copier.CopyTo, matching
+            // members by name and type.
+            Copier.CopyTo(source, this);
         }
 
         /// <summary>

@@ -280,9 +280,9 @@ namespace MelneDor.Domain.Models
         /// <param name="source"> The service status transition</param>
         public StatusTransition(ServiceStatusTransitionListModel source)
         {
-            // Builds a transition from a list model with the generic CopyTo, naming both types
-            // explicitly.
-            source.CopyTo<ServiceStatusTransitionListModel, StatusTransition>(this);
+            // Builds a transition from a list model through Copier.CopyTo, matching members by
+            // name and type.
+            Copier.CopyTo(source, this);
         }
 
         /// <summary>

@@ -50,9 +50,9 @@ namespace MelneDor.Domain.OutfaceModels
         public int ConnectionTypeId { get; set; }
         public int CustomerTypeId { get; set; }
         public int InstallationTypeId { get; set; }
-        public Models.CustomerType CustomerType { get; set; }
-        public Models.InstallationType InstallationType { get; set; }
-        public Models.ConnectionType ConnectionType { get; set; }
+        public CustomerType CustomerType { get; set; }
+        public InstallationType InstallationType { get; set; }
+        public ConnectionType ConnectionType { get; set; }
         #endregion
         /// <summary>
         /// Joins Code and Name with one space, for example "C001 John". Because both default to "",

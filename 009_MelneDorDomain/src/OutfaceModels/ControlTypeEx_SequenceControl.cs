@@ -236,16 +236,16 @@ namespace MelneDor.Domain.OutfaceModels
         }
 
         /// <summary>
-        /// The order of checks matters. -1 or a value above the alert threshold gives None. Then 0
-        /// or less gives OutOfStock. Anything else gives Alert. With a threshold of 0, the Alert
-        /// state is never reached.
+        /// The order of checks matters. -1 or a value above the alert threshold gives Remain. Then
+        /// 0 or less gives OutOfRang. Anything else gives SomeRemain. With a threshold of 0, the
+        /// SomeRemain state is never reached.
         /// </summary>
         public SequenceControlRemainStatus GetStatus(long? remainValue = null)
         {
             var remainValueUsable = remainValue ?? GetRemainValue();
 
-            return remainValueUsable == -1 || remainValueUsable > RemainSequenceToAlert ? SequenceControlRemainStatus.None :
-                remainValueUsable <= 0 ? SequenceControlRemainStatus.OutOfStock : SequenceControlRemainStatus.Alert;
+            return remainValueUsable == -1 || remainValueUsable > RemainSequenceToAlert ? SequenceControlRemainStatus.Remain :
+                remainValueUsable <= 0 ? SequenceControlRemainStatus.OutOfRang : SequenceControlRemainStatus.SomeRemain;
         }
     }
 

@@ -11,18 +11,18 @@ namespace MelneDor.Domain.OutfaceModels
         public List<Customer> Customers { get; set; }
         public List<Installation> Installations { get; set; }
         public List<Consumer> Consumers { get; set; }
-        public List<Models.MeterListModel> MeterListModels { get; set; }
-        public List<Models.ConnectionType> ConnectionTypes { get; set; }
-        public List<Models.CustomerType> CustomerTypes { get; set; }
-        public List<Models.InstallationType> InstallationTypes { get; set; }
+        public List<ListModels.MeterListModel> MeterListModels { get; set; }
+        public List<ConnectionType> ConnectionTypes { get; set; }
+        public List<CustomerType> CustomerTypes { get; set; }
+        public List<InstallationType> InstallationTypes { get; set; }
         public List<Models.Transformer> Transformers { get; set; }
         public List<Models.Feeder> Feeders { get; set; }
         public List<Models.BillingCycle> BillingCycles { get; set; }
         public List<Branch> Branches { get; set; }
         public List<Company> Companies { get; set; }
-        public List<Models.UserProfile> UserProfiles { get; set; }
+        public List<UserProfile> UserProfiles { get; set; }
         public List<UserInfo> UserInfos { get; set; }
-        public List<Models.CustomerClass> CustomerClass { get; set; }
+        public List<CustomerClass> CustomerClass { get; set; }
         public List<ExchangeRate> ExchangeRates { get; set; }
         public List<BranchWithUser> BranchWithUsers { get; set; }
     }

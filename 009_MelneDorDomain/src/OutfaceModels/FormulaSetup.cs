@@ -18,7 +18,7 @@ namespace MelneDor.Domain.OutfaceModels
         /// </summary>
         public FormulaSetup(FormulaSetup source)
         {
-            Copier.CopyTo(source, this);
+            source.CopyTo(this);
         }
 
         [JsonProperty("n")]

@@ -37,7 +37,7 @@ namespace MelneDor.Domain.OutfaceModels {
         /// </summary>
         public PreviewFormModel(PreviewFormModel source)
         {
-            Helpers.Copier.CopyTo(source, this);
+            Helpers.Copier.CopyTo<PreviewFormModel>(source, this);
         }
 
         /// <summary>

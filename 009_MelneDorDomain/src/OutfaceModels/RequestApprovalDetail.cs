@@ -16,7 +16,7 @@ namespace MelneDor.Domain.OutfaceModels
         /// </summary>
         public RequestApprovalDetail(RequestApprovalDetail source)
         {
-            Copier.CopyTo(source, this);
+            source.CopyTo(this);
         }
 
         [JsonProperty("signDesc")]

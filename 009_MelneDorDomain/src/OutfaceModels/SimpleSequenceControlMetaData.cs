@@ -24,7 +24,7 @@ namespace MelneDor.Domain.OutfaceModels
 
             if (returnValue == 0)
             {
-                returnValue = Details?.FirstOrDefault(x => x.RefType == SimpleSequenceRefType.None && x.SequenceId != 0)?.SequenceId ?? 0;
+                returnValue = Details?.FirstOrDefault(x => x.RefType == SimpleSequenceRefType.Default && x.SequenceId != 0)?.SequenceId ?? 0;
             }
 
             return returnValue;

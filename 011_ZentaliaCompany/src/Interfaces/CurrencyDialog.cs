@@ -51,7 +51,7 @@ namespace Zentalia.Company.Interfaces
 
             // Delete and View show the record read-only; Save still runs for Delete and validates
             // the values Read filled in.
-            this.SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.View);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
             Text = flag.GetTextDialog(Resources.Currency);
 
             // Bind must run before InValid, which uses the combined _lblSymbolRounding text as the
@@ -163,11 +163,11 @@ namespace Zentalia.Company.Interfaces
                 // set to OK.
                 Currency model = await btnSave.RunAsync(() =>
                 {
-                    if (Flag == GeneralProcess.Save)
+                    if (Flag == GeneralProcess.Add)
                         return CurrencyAPI.Instance.Add(Model);
                     else if (Flag == GeneralProcess.Update)
                         return CurrencyAPI.Instance.Update(Model);
-                    else if (Flag == GeneralProcess.Delete)
+                    else if (Flag == GeneralProcess.Remove)
                         return CurrencyAPI.Instance.Remove(Model);
                     return null;
                 }, Page);

@@ -3,8 +3,6 @@ using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
-using Zentalia.Company.Data;
-using Zentalia.Company.Logic;
 using Zentalia.Company.Logics;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
@@ -33,7 +31,7 @@ namespace Zentalia.Company.Interfaces
             Flag = flag;
             Text = flag.GetTextDialog(Resources.ExchangeRate);
             // Confirm and View show the record read-only.
-            this.SetEnabled(flag != GeneralProcess.Confirm && flag != GeneralProcess.View);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
             // The date is editable only when adding. Update, remove and view keep the stored date.
             dtpExchangeDate.Enabled = Flag == GeneralProcess.Add;
 
@@ -167,7 +165,7 @@ namespace Zentalia.Company.Interfaces
                 {
                     return ((ExchangeRateAPI)ExchangeRateAPI.Instance).Update(Model);
                 }
-                if (Flag == GeneralProcess.Confirm)
+                if (Flag == GeneralProcess.Remove)
                 {
                     return ((ExchangeRateAPI)ExchangeRateAPI.Instance).Remove(Model);
                 }

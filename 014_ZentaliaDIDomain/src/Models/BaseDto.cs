@@ -1,4 +1,3 @@
-using Zentalia.Base.Domain.Extensions;
 
 namespace Zentalia.DI.Domain.Models;
 

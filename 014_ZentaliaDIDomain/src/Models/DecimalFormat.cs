@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Zentalia.DI.Domain.Enums;
 
 namespace Zentalia.DI.Domain.Models;

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Zentalia.DI.Domain.Models;
 
 public class DefaultContextOptions

@@ -1,3 +1,4 @@
+using System;
 using Zentalia.Base.Domain.Models;
 using Zentalia.DI.Domain.Entities;
 

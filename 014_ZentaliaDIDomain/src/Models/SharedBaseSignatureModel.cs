@@ -1,3 +1,4 @@
+using System;
 namespace Zentalia.DI.Domain.Models;
 public class BaseSignatureMetaModel
 {

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using Zentalia.Base.Domain.Helps;
 using Zentalia.DI.Domain.Enums;
 

@@ -1,5 +1,6 @@
+using System;
+using System.Collections.Generic;
 using Zentalia.Base.Domain.Constants;
-using Zentalia.Base.Domain.Extensions;
 using Zentalia.DI.Domain.Entities;
 
 namespace Zentalia.DI.Domain.Models;

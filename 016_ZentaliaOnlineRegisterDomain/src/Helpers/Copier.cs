@@ -5,14 +5,14 @@ namespace Zentalia.OnlineRegister.Domain.Helpers
 {
     public static class Copier
     {
-        public static TDest CopyTo<TSource, TDest>(TSource source, out TDest destination) where TDest : class, new()
+        public static TDest CopyTo<TSource, TDest>(this TSource source, out TDest destination) where TDest : class, new()
         {
             destination = new TDest();
 
             return CopyTo(source, destination);
         }
 
-        public static TDestination CopyTo<TSource, TDestination>(TSource source, TDestination destination)
+        public static TDestination CopyTo<TSource, TDestination>(this TSource source, TDestination destination)
         {
 
            
@@ -27,7 +27,7 @@ namespace Zentalia.OnlineRegister.Domain.Helpers
             return destination;
         }
 
-        public static TDestination CopyTo<TSource, TDestination>(TSource source, TDestination destination,
+        public static TDestination CopyTo<TSource, TDestination>(this TSource source, TDestination destination,
         params string[] excludeColums)
         {
              var sources = source.GetType().GetProperties();

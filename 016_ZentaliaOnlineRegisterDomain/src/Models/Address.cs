@@ -15,7 +15,7 @@ namespace Zentalia.OnlineRegister.Domain.Models
         /// </summary>
         public Address(Address source)
         {
-            Copier.CopyTo(source, this);
+            Copier.CopyTo<Address>(source, this);
         }
 
         public bool IsTextAuto { get; set; } = true;

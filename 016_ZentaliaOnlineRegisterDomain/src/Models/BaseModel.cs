@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using Zentalia.OnlineRegister.Domain.Enums;
 
 namespace Zentalia.OnlineRegister.Domain.Models
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Zentalia.OnlineRegister.Domain.Helpers;
 using System.Linq;
 using System.Security.Cryptography;
-using Microsoft.AspNetCore.Http;
 
 namespace Zentalia.OnlineRegister.Domain.Models
 {
@@ -34,7 +33,7 @@ namespace Zentalia.OnlineRegister.Domain.Models
             Array.Copy(arg, allArg, arg.Length);
             Array.Copy(param, 0, allArg, arg.Length, param.Length);
 
-            return MD5Hash.CreateMD5(string.Join("", allArg));
+            return Zentalia.Base.Domain.Helps.Hash.CalculateMD5Hash(string.Join("", allArg));
         }
 
         /// <summary>

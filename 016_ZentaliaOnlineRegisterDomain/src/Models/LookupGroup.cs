@@ -9,6 +9,6 @@ namespace Zentalia.OnlineRegister.Domain.Models
     {
         public string Name { get; set; }
         public string Note { get; set; } = "";
-        public Enums.ValueType ValueType { get; set; }
+        public ValueType ValueType { get; set; }
     }
 }

@@ -122,7 +122,7 @@ namespace Zentalia.OnlineRegister.Domain.OutfaceModels
 
         public override string CreateHash(params string?[] arg)
         {
-            return HashValidator.CreateMD5Hash(args: arg, ((int)ServiceType).ToString());
+            return HashValidator.CreateMD5Hash(arg: arg, ((int)ServiceType).ToString());
         }
     }
 

@@ -1,3 +1,4 @@
+using Zentalia.OnlineRegister.Domain.Helpers;
 using Zentalia.OnlineRegister.Domain.Models;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using Zentalia.OnlineRegister.Domain.Forms.OnlinePayment;
 using Zentalia.OnlineRegister.Domain.Models;
 using System.Collections.Generic;
 

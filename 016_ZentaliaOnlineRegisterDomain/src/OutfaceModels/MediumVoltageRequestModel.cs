@@ -5,6 +5,7 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Parse = Zentalia.Domain.Helpers.Parse;
 
 namespace Zentalia.OnlineRegister.Domain.OutfaceModels
 {
@@ -32,7 +33,7 @@ namespace Zentalia.OnlineRegister.Domain.OutfaceModels
 
         public override string CreateHash(params string[] arg)
         {
-            return HashValidator.CreateMD5Hash(args: arg, Name, IdentificationRef, NameOfInstallation);
+            return HashValidator.CreateMD5Hash(arg: arg, Name, IdentificationRef, NameOfInstallation);
         }
     }
 

@@ -1,5 +1,4 @@
 using Zentalia.OnlineRegister.Domain.Models;
-using Zentalia.OnlineRegister.Domain.Models.ValidationAttributes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -565,4 +565,22 @@ namespace Zentalia.OnlineRegister.Domain.OutfaceModels
       new ServiceAttachment(){AttachmentId=48, IsRequired=false }
     });
     }
+
+    /// <summary>
+    /// A document a low-voltage request needs, per owner type.
+    /// </summary>
+    public class LowVoltageServiceAttachment : ServiceAttachment
+    {
+        public int OwnerTypeId { get; set; }
+    }
+
+    /// <summary>
+    /// A document a medium-voltage request needs, depending on whether the applicant and a
+    /// representative take part.
+    /// </summary>
+    public class MediumVoltageServiceAttachment : ServiceAttachment
+    {
+        public bool IsApplicant { get; set; }
+        public bool IsRepresentative { get; set; }
+    }
 }

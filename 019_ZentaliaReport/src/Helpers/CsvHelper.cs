@@ -9,6 +9,7 @@ using Zentalia.Domain.OutfaceModels;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
+using Process = System.Diagnostics.Process;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -21,7 +22,7 @@ namespace Zentalia.Report.Helpers
     /// Reads and writes report CSV files, with an export-by line, report name and header block
     /// before the data.
     /// </summary>
-    public class CsvHelper
+    public static class CsvHelper
     {
         public class AgeDebtDetailCsv
         {
@@ -166,7 +167,7 @@ namespace Zentalia.Report.Helpers
         /// async void: the caller cannot await this, and an exception after the await goes to the
         /// synchronization context and not to the caller.
         /// </summary>
-        public static async void ExportToCsv(string sourceFile, IAsyncTask task, string reportName = "")
+        public static async void ExportToCsv(this string sourceFile, IAsyncTask task, string reportName = "")
         {
             SaveFileDialog ofd = new SaveFileDialog();
             ofd.Filter = "csv files (*.csv)|";
@@ -224,7 +225,7 @@ namespace Zentalia.Report.Helpers
 
 
         //-------------------- start write csv
-        public static string WriteCsvToGZip<T>(Dictionary<string, object> header, IEnumerable<T> datasource, string reportname = "")
+        public static string WriteCsvToGZip<T>(this Dictionary<string, object> header, IEnumerable<T> datasource, string reportname = "")
         {
             var jsonCsvHeader = JsonConvert.SerializeObject(header);
             var jsonContent = JsonConvert.SerializeObject(datasource);
@@ -358,6 +359,25 @@ namespace Zentalia.Report.Helpers
 
         //--------------------- end write csv
 
+        /// <summary>
+        /// The number as a CSV field: plain digits with a dot, whatever the current culture.
+        /// </summary>
+        public static string ToStringCsv(this decimal value)
+        {
+            return value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        }
 
+        /// <summary>
+        /// Moves the value under oldKey to newKey (replacing a value newKey had); nothing happens
+        /// when oldKey is absent.
+        /// </summary>
+        public static void RenameDictionaryKey(this Dictionary<string, object> dictionary, string oldKey, string newKey)
+        {
+            if (dictionary.TryGetValue(oldKey, out var value))
+            {
+                dictionary.Remove(oldKey);
+                dictionary[newKey] = value;
+            }
+        }
     }
 }

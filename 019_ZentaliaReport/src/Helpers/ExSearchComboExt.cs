@@ -15,7 +15,7 @@ namespace Zentalia.Report.Helpers
     /// </summary>
     public static class ExSearchComboExt
     {
-        public static List<Zentalia.Domain.Models.DropDownItemModel> DistinctFeederDropDownItemModel(ISearchModel param)
+        public static List<Zentalia.Domain.Models.DropDownItemModel> DistinctFeederDropDownItemModel(this ISearchModel param)
         {
             List<Zentalia.Domain.Models.DropDownItemModel> result
                 = new List<Domain.Models.DropDownItemModel>();

@@ -1,9 +1,8 @@
 using RestSharp;
-using Zentalia.Base.Classes;
-using Zentalia.Base.Extensions;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Domain.Enums;
+using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
 using System.Collections.Generic;

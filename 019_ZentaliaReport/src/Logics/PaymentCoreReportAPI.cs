@@ -8,7 +8,7 @@ using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
 using Zentalia.Report.Helpers;
-using Zentalia.Report.Models.Payment;
+using BondChargeAndConnectionFeeBranchReportModel = Zentalia.Report.Models.Payment.BondChargeAndConnectionFeeBranchReportModel;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -215,7 +215,7 @@ namespace Zentalia.Report.Logics
                 branches,
                 ShareAPI.Instance.GetSameFormatCurrencies()
             }, null, reportHeader);
-            reportDocument.SummaryInfo.ReportTitle = ResourceHelper.Translate(CounterSessionReport.BondChargeAndConnectionFee);
+            reportDocument.SummaryInfo.ReportTitle = CounterSessionReport.BondChargeAndConnectionFeeReport.Translate();
             return reportDocument;
         }
 

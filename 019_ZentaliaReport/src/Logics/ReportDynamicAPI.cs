@@ -1,13 +1,8 @@
 using RestSharp;
-using Zentalia.Base.Classes;
 using Zentalia.Base.Logics;
-using Zentalia.Base.Extensions;
-using Zentalia.Base.Forms;
 using Zentalia.Component;
 using Zentalia.Domain.Enums;
-using Zentalia.Domain.Logging;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.Templates;
 
 namespace Zentalia.Report.Logics
 {

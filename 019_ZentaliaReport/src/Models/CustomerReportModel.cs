@@ -1,7 +1,5 @@
 using Zentalia.Domain.Enums;
-using Zentalia.Domain.Filters;
 using Zentalia.Domain.Helpers;
-using Zentalia.Domain.Managers;
 using Zentalia.Domain.Models;
 using System.Collections.Generic;
 

@@ -2,7 +2,6 @@ namespace Zentalia.Report.Models {
     using Zentalia.Domain.Models;
     using Zentalia.Domain.Enums;
     using Zentalia.Domain.Helpers;
-    using Zentalia.Domain.Managers;
 
     /// <summary>
     /// Adds no members; exposes the domain model of the same name under Zentalia.Report.Models.

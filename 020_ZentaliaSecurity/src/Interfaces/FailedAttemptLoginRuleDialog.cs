@@ -7,7 +7,7 @@ using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.OutfaceModels.BillingSecuritySetting;
+using static Zentalia.Domain.OutfaceModels.BillingSecuritySetting;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Enums;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
-using Zentalia.Report.Forms;
 using Zentalia.Report.Helpers;
 using Zentalia.Report.Logics;
 using System;
@@ -52,7 +51,7 @@ namespace Zentalia.Report.Interfaces.Audit
                 // Every AuditTemplate value needs an entry in ReportFileName, or this indexer
                 // throws KeyNotFoundException.
                 Caching[template].ReportFileName = ReportFileName[template];
-                var doc = ReportHelper.Instance.Load(Caching[template].ReportFileName, dataSource, reportHeader: reportHeader);
+                var doc = ReportHelper.Instance.Load(Caching[template].ReportFileName, dataSource, reportParameters: reportHeader);
                 doc.SummaryInfo.ReportTitle = Caching[template].ReportTitle;
 
                 return doc;
@@ -156,7 +155,7 @@ namespace Zentalia.Report.Interfaces.Audit
 
                 var now = DateTime.Now;
 
-                dtpPeroid.CustomDateRang = Component.CustomDateRang.AsOfTransDate;
+                dtpPeroid.CustomDateRang = Component.CustomDateRang.AsOfDate;
                 var peroids = ExReportDatePicker.GetPeroids(now);
                 var peroidCustom = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, now, false);
 
@@ -166,7 +165,7 @@ namespace Zentalia.Report.Interfaces.Audit
                 // The custom period is added after the preset periods.
                 dtpPeroid.Items.Add(peroidCustom);
 
-                dtpPeroid.SetSelectePeroid();
+                dtpPeroid.SetSelectePeroid(DatePeroid.Today);
             }
         }
 
@@ -216,7 +215,7 @@ namespace Zentalia.Report.Interfaces.Audit
             if (result)
             {
                 var value = Caching[template];
-                CsvHelper.ExportToCsv(value.FileCSV, btnDownLoadCsv, value.ReportTitle);
+                Helpers.CsvHelper.ExportToCsv(value.FileCSV, btnDownLoadCsv, value.ReportTitle);
             }
         }
 
@@ -379,7 +378,7 @@ namespace Zentalia.Report.Interfaces.Audit
                     x.Currency
                 });
 
-                fileCSV = CsvHelper.WriteCsvToGZip(header, model, title);
+                fileCSV = Helpers.CsvHelper.WriteCsvToGZip(header, model, title);
             }
             else
             {
@@ -403,7 +402,7 @@ namespace Zentalia.Report.Interfaces.Audit
                     x.NewValue
                 });
 
-                fileCSV = CsvHelper.WriteCsvToGZip(header, model, title);
+                fileCSV = Helpers.CsvHelper.WriteCsvToGZip(header, model, title);
             }
 
             Caching[template].FileCSV = fileCSV;

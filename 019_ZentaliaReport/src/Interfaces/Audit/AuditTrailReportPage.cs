@@ -37,7 +37,7 @@ namespace Zentalia.Report.Interfaces.Audit
 
         public List<int> _userIds = new List<int>();
         public Dictionary<Enum, ReportCaching> Caching { get; set; } = new Dictionary<Enum, ReportCaching>();
-        public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>() { { AuditTemplate.Default, "AuditTrailReport" }
+        public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>() { { ReportTemplate.General, "AuditTrailReport" }
         };
 
         private bool _isLoaded = false;
@@ -134,13 +134,13 @@ namespace Zentalia.Report.Interfaces.Audit
             {
                 _isLoaded = true;
                 var now = DateTime.Now;
-                dtpPeroid.CustomDateRang = CustomDateRang.ThisMonth;
+                dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
                 var dts = ExReportDatePicker.GetPeroids(now);
                 var sel = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, now);
                 dtpPeroid.SetMaxDate(now);
                 dtpPeroid.Items.AddRange(dts.ToArray());
                 dtpPeroid.Items.Add(sel);
-                dtpPeroid.SetSelectePeroid(DatePeroid.This);
+                dtpPeroid.SetSelectePeroid(DatePeroid.ThisMonth);
             }
         }
 
@@ -218,7 +218,7 @@ namespace Zentalia.Report.Interfaces.Audit
             dynamic userIds;
             // The item with Id 0 is the "all" entry. It expands to the granted user list. When
             // _userIds is null because no grants were found, an empty list is sent instead.
-            if (cboUser.SelectedItems.Any(x => x.Id == 0))
+            if (cboUser.SelectedItems.Any(x => x.Id.Equals(0)))
             {
                 userIds = _userIds?.Select(x => new { UserId = x });
                 if (userIds == null)
@@ -243,7 +243,7 @@ namespace Zentalia.Report.Interfaces.Audit
         }
 
         /// <summary>
-        /// The only key ever written is AuditTemplate.Default, so a new query replaces the earlier
+        /// The only key ever written is ReportTemplate.General, so a new query replaces the earlier
         /// entry. The cache holds a single query at a time.
         /// </summary>
         public List<IEnumerable> GetDataSource(Enum template, string js)
@@ -257,7 +257,7 @@ namespace Zentalia.Report.Interfaces.Audit
             List<IEnumerable> dataSource = new List<IEnumerable>();
             dataSource.Add(AuditReportAPI.Instance.AuditTrail(js));
             // FileCSV starts empty so that DownloadCsv knows the CSV still has to be written.
-            Caching[AuditTemplate.Default] = new ReportCaching { DataSource = dataSource, FileCSV = "", JsonParam = js };
+            Caching[ReportTemplate.General] = new ReportCaching { DataSource = dataSource, FileCSV = "", JsonParam = js };
             return dataSource;
         }
 
@@ -343,9 +343,9 @@ namespace Zentalia.Report.Interfaces.Audit
             this.graPanel1.Controls.Add(this.flowLayoutPanel2);
             this.graPanel1.Controls.Add(this.flowLayoutPanel1);
             this.graPanel1.CornerRadius = 3;
-            this.graPanel1.Corners = ((Zentalia.Component.Corners)((((Zentalia.Component.Corners.NE | Zentalia.Component.Corners.NW) 
-            | Zentalia.Component.Corners.SE) 
-            | Zentalia.Component.Corners.SW)));
+            this.graPanel1.Corners = ((Zentalia.Component.Corners)((((Zentalia.Component.Corners.TopRight | Zentalia.Component.Corners.TopLeft) 
+            | Zentalia.Component.Corners.BottomRight) 
+            | Zentalia.Component.Corners.BottomLeft)));
             this.graPanel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.graPanel1.Gradient = false;
             this.graPanel1.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
@@ -356,7 +356,7 @@ namespace Zentalia.Report.Interfaces.Audit
             this.graPanel1.Image = null;
             this.graPanel1.ImageAlpha = 75;
             this.graPanel1.ImagePadding = new System.Windows.Forms.Padding(0);
-            this.graPanel1.ImagePosition = Zentalia.Component.ImagePositions.RowRight;
+            this.graPanel1.ImagePosition = Zentalia.Component.ImagePositions.BottomRight;
             this.graPanel1.ImageSize = new System.Drawing.Size(48, 48);
             this.graPanel1.Location = new System.Drawing.Point(0, 0);
             this.graPanel1.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);

@@ -1,10 +1,8 @@
 using CrystalDecisions.CrystalReports.Engine;
-using Zentalia.Base.Extensions;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
@@ -203,7 +201,7 @@ namespace Zentalia.Report.Interfaces.Audit
             {
                 _isLoaded = true;
                 DateTime maxDate = DateTime.Now;
-                dtpPeroid.CustomDateRang = CustomDateRang.AuditDays;
+                dtpPeroid.CustomDateRang = CustomDateRang.AsOfDate;
                 var peroids = ExReportDatePicker.GetPeroids(maxDate);
                 var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate, false);
                 dtpPeroid.SetMaxDate(maxDate);
@@ -295,7 +293,7 @@ namespace Zentalia.Report.Interfaces.Audit
                 object branchIds;
                 // An item with Id 0 in the branch selection is expanded to every authorized branch
                 // of the selected company.
-                if (cboBranch.SelectedItems.Any(x=>x.Id == 0))
+                if (cboBranch.SelectedItems.Any(x=>x.Id.Equals(0)))
                 {
                     branchIds = await this.btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { BranchId = x.Id }), false);
                 }
@@ -310,7 +308,7 @@ namespace Zentalia.Report.Interfaces.Audit
                     CustomerTypeIds = cboCustomerType.SelectedItems.Select(x => new { CustomerTypeId = x.Id }),
                     TransFormerIds = cboTransformer.SelectedItems.Select(x => new { TransFormerId = x.Id }),
                     BillingCycleIds = cboBillingCycle.SelectedItems.Select(x => new { BillingCycleId = x.Id }),
-                    Feeders = cboFeeder.SelectedItems.Select(x => new { FeederName = x.Id == 0 ? "" : x.Name })
+                    Feeders = cboFeeder.SelectedItems.Select(x => new { FeederName = x.Id.Equals(0) ? "" : x.Name })
                 };
             // The result doubles as the cache key, so equal filters must serialize to an identical
             // string.

@@ -9,6 +9,8 @@ using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
+using Zentalia.Domain.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
 using Zentalia.Domain.ReportModels;
@@ -44,8 +46,8 @@ namespace Zentalia.Report.Interfaces.Audit
         /// </value>
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>
         {
-            { MonitorReportTemplate.Job, "MonitorReport" },
-            { MonitorReportTemplate.Subystem, "MonitorReportRunReport" },
+            { MonitorReportTemplate.AgentSchedule, "MonitorReport" },
+            { MonitorReportTemplate.ReportRun, "MonitorReportRunReport" },
         };
 
         /// <summary>
@@ -69,7 +71,7 @@ namespace Zentalia.Report.Interfaces.Audit
             if (InValid()) return;
             // If no template is selected, the page falls back to Job. DownloadCsv applies the same
             // fallback.
-            MonitorReportTemplate template = (MonitorReportTemplate)(cboTemplate.SelectedValue ?? MonitorReportTemplate.Job);
+            MonitorReportTemplate template = (MonitorReportTemplate)(cboTemplate.SelectedValue ?? MonitorReportTemplate.AgentSchedule);
             Dictionary<string, object> reportHeader = GetReportHeader(template);
             string js = await GetJsonParamAsync(template);
             // Without a serialized filter the page neither loads data nor touches the cache.
@@ -89,7 +91,7 @@ namespace Zentalia.Report.Interfaces.Audit
                 Caching[template].ReportFileName = ReportFileName[template];
 
                 // Load Report
-                var document = ReportHelper.Instance.Load(Caching[template].ReportFileName, dataSources, reportHeader: reportHeader);
+                var document = ReportHelper.Instance.Load(Caching[template].ReportFileName, dataSources, reportParameters: reportHeader);
                 document.SummaryInfo.ReportTitle = this.Caching[template].ReportTitle;
                 return document;
             });
@@ -122,7 +124,7 @@ namespace Zentalia.Report.Interfaces.Audit
         private async void Bind()
         {
             cboTemplate.SetDataSource<MonitorReportTemplate>();
-            cboTemplate.SelectedValue = MonitorReportTemplate.Job;
+            cboTemplate.SelectedValue = MonitorReportTemplate.AgentSchedule;
             cboStatus.SetDataSource<MonitorReportStatus>(Resources.Status);
 
             var schedule = await viewer.RunAsync(() =>
@@ -133,7 +135,7 @@ namespace Zentalia.Report.Interfaces.Audit
                 return value;
             });
 
-            cboSchedule.SetDataSource<ReportScheduleConfig>(schedule, Resources.Job);
+            cboSchedule.SetDataSource(schedule, textAll: Resources.Job);
 
             // The report combo loads its items on demand through this search delegate rather than
             // from a fixed list.
@@ -191,7 +193,7 @@ namespace Zentalia.Report.Interfaces.Audit
                 _isLoaded = true;
 
                 DateTime maxDate = DateTime.Now;
-                this.dtpPeroid.CustomDateRang = CustomDateRang.LastNDays;
+                this.dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
                 List<DateTimePeroid> peroids = ExReportDatePicker.GetPeroids(maxDate);
                 // The custom period depends on CustomDateRang, so the range must be set first. It
                 // is appended after the standard periods.
@@ -211,7 +213,7 @@ namespace Zentalia.Report.Interfaces.Audit
         public async void DownloadCsv()
         {
             if (InValid()) return;
-            MonitorReportTemplate template = (MonitorReportTemplate)(cboTemplate.SelectedValue ?? MonitorReportTemplate.Job);
+            MonitorReportTemplate template = (MonitorReportTemplate)(cboTemplate.SelectedValue ?? MonitorReportTemplate.AgentSchedule);
             string js = await GetJsonParamAsync(template);
             if (string.IsNullOrEmpty(js))
             {
@@ -281,7 +283,7 @@ namespace Zentalia.Report.Interfaces.Audit
             {
                 return;
             }
-            else if ((MonitorReportTemplate)cboTemplate.SelectedValue == MonitorReportTemplate.Job)
+            else if ((MonitorReportTemplate)cboTemplate.SelectedValue == MonitorReportTemplate.AgentSchedule)
             {
                 // The Job template filters by schedule; the other template filters by report. This
                 // mirrors the fields used in GetJsonParamAsync.
@@ -311,7 +313,7 @@ namespace Zentalia.Report.Interfaces.Audit
 
             // These keys go to the report as header values and are also written into the CSV
             // header. Job and Report are mutually exclusive, matching the template.
-            if((MonitorReportTemplate)template == MonitorReportTemplate.Job)
+            if((MonitorReportTemplate)template == MonitorReportTemplate.AgentSchedule)
             {
                 dict = new Dictionary<string, object>
                 {
@@ -344,7 +346,7 @@ namespace Zentalia.Report.Interfaces.Audit
             string js = "";
             dynamic param = null;
 
-            if ((MonitorReportTemplate)template == MonitorReportTemplate.Job)
+            if ((MonitorReportTemplate)template == MonitorReportTemplate.AgentSchedule)
             {
                 param = new
                 {
@@ -390,7 +392,7 @@ namespace Zentalia.Report.Interfaces.Audit
             }
 
             List<IEnumerable> data = new List<IEnumerable>();
-            if ((MonitorReportTemplate)template == MonitorReportTemplate.Job)
+            if ((MonitorReportTemplate)template == MonitorReportTemplate.AgentSchedule)
             {
                 data.Add(TBaseAPILogic<BaseModel, int, MonitorReportAPI>.Instance.MonitorReport(js));
             }
@@ -420,7 +422,7 @@ namespace Zentalia.Report.Interfaces.Audit
             Dictionary<string, object> header = cache.ReportHeader;
             string ReportTitle = cache.ReportTitle;
             string file = "";
-            if ((MonitorReportTemplate)template == MonitorReportTemplate.Job)
+            if ((MonitorReportTemplate)template == MonitorReportTemplate.AgentSchedule)
             {
                 // The list is picked by element type. If the data source holds no
                 // List<MonitorReportModel>, this yields null and the method returns without

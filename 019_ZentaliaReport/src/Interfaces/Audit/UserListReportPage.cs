@@ -10,11 +10,8 @@ using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
-using Zentalia.Component.Interfaces.Audit;
 using Zentalia.Domain;
-using Zentalia.Domain.BaseInterface;
-using Zentalia.Domain.Constants;
+using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
@@ -53,8 +50,8 @@ namespace Zentalia.Report.Interfaces.Audit
         public Dictionary<Enum, ReportCaching> Caching { get; set; } = new Dictionary<Enum, ReportCaching>();
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>
         {
-            {UserListReportTemplate.UserListReport, "UserListReport"},
-            {UserListReportTemplate.CustomerCareUserListReport, "CustomerCareUserListReport"}
+            {UserListReportTemplate.All, "UserListReport"},
+            {UserListReportTemplate.CustomerCare, "CustomerCareUserListReport"}
         };
 
         #region Advance Filter
@@ -195,7 +192,7 @@ namespace Zentalia.Report.Interfaces.Audit
         {
             // control, DataSource, AllText
             cboTemplate.SetDataSource<UserListReportTemplate>("");
-            cboTemplate.SelectedValue = UserListReportTemplate.UserListReport;
+            cboTemplate.SelectedValue = UserListReportTemplate.All;
             cboTemplate.DropDownWidth = 230;
 
             cboStatus.SetDataSource<UserStatus>(Resources.Status);
@@ -241,12 +238,12 @@ namespace Zentalia.Report.Interfaces.Audit
             cboRole.SearchParamFn = () =>
                 new RoleSearch
                 {
-                    Permissions = template == UserListReportTemplate.UserListReport
+                    Permissions = template == UserListReportTemplate.All
                         ? null
                         : new List<int> { 585 }
                 };
 
-            CustomAdvanceDialog.SetVisibleControl(cboStation, template == UserListReportTemplate.CustomerCareUserListReport);
+            CustomAdvanceDialog.SetVisibleControl(cboStation, template == UserListReportTemplate.CustomerCare);
         }
 
         private void CboCompany_SelectedIndexChanged(object sender, EventArgs e)
@@ -335,7 +332,7 @@ namespace Zentalia.Report.Interfaces.Audit
             };
             // The Station header exists only for the customer-care template, matching its report
             // layout.
-            if ((UserListReportTemplate) template == UserListReportTemplate.CustomerCareUserListReport)
+            if ((UserListReportTemplate) template == UserListReportTemplate.CustomerCare)
             {
                 header.Add("Station", stationText);
             }
@@ -370,7 +367,7 @@ namespace Zentalia.Report.Interfaces.Audit
             }
             // Role
             object roleIds = null;
-            if ((UserListReportTemplate) template == UserListReportTemplate.CustomerCareUserListReport)
+            if ((UserListReportTemplate) template == UserListReportTemplate.CustomerCare)
             {
                 // filter only customer care roles.
                 roleIds = new List<object> { new { Id = 585 } };
@@ -429,7 +426,7 @@ namespace Zentalia.Report.Interfaces.Audit
                     PasswordExpireDate = user.PasswordExpireDate
                 }).ToList();
 
-            if ((UserListReportTemplate) template == UserListReportTemplate.CustomerCareUserListReport)
+            if ((UserListReportTemplate) template == UserListReportTemplate.CustomerCare)
             {
                 var roleParam = new BrideriaCCUserStationParam
                 {
@@ -486,7 +483,7 @@ namespace Zentalia.Report.Interfaces.Audit
                 return;
             }
             IEnumerable<object> csvModel = null;
-            if ((UserListReportTemplate)template == UserListReportTemplate.UserListReport)
+            if ((UserListReportTemplate)template == UserListReportTemplate.All)
             {
                 csvModel = dataSource.Select(x => new
                 {
@@ -505,7 +502,7 @@ namespace Zentalia.Report.Interfaces.Audit
                     x.LastLogin,
                 });
             }
-            else if ((UserListReportTemplate)template == UserListReportTemplate.CustomerCareUserListReport)
+            else if ((UserListReportTemplate)template == UserListReportTemplate.CustomerCare)
             {
                 csvModel = dataSource.Select(x => new
                 {

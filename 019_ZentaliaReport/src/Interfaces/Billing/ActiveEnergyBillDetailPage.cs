@@ -2,7 +2,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
@@ -263,7 +262,7 @@ namespace Zentalia.Report.Interfaces.Billing
                 _isLoaded = true;
                 // The newest selectable date is the last run date of the ReadingSummary report.
                 var maxDate = await viewer.RunAsync(() => TBaseAPILogic<BaseModel, int, BillingReportAPI>.Instance.GetReportLastRunDate(Domain.Enums.Report.ReadingSummary));
-                dtpPeroid.CustomDateRang = CustomDateRang.UntilToday;
+                dtpPeroid.CustomDateRang = CustomDateRang.AsOfDate;
                 var peroids = ExReportDatePicker.GetPeroids(maxDate);
                 var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
                 dtpPeroid.SetMaxDate(maxDate);
@@ -271,7 +270,7 @@ namespace Zentalia.Report.Interfaces.Billing
                 // The custom period is added after the standard periods, and PreviousDay is
                 // selected by default.
                 dtpPeroid.Items.Add(customPeroid);
-                dtpPeroid.SetSelectePeroid(DatePeroid.PreviousDay);
+                dtpPeroid.SetSelectePeroid(DatePeroid.Yesterday);
             }
         }
 
@@ -330,7 +329,7 @@ namespace Zentalia.Report.Interfaces.Billing
             this.graPanel1.Image = null;
             this.graPanel1.ImageAlpha = 75;
             this.graPanel1.ImagePadding = new System.Windows.Forms.Padding(0);
-            this.graPanel1.ImagePosition = Zentalia.Component.ImagePositions.Centered;
+            this.graPanel1.ImagePosition = Zentalia.Component.ImagePositions.Center;
             this.graPanel1.ImageSize = new System.Drawing.Size(48, 48);
             this.graPanel1.Location = new System.Drawing.Point(0, 0);
             this.graPanel1.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
@@ -418,7 +417,7 @@ namespace Zentalia.Report.Interfaces.Billing
             this.viewer.Name = "viewer";
             this.viewer.Size = new System.Drawing.Size(1076, 414);
             this.viewer.TabIndex = 2;
-            this.viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.Normal;
+            this.viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.Crystal;
             // 
             // btnDownLoadCsv
             // 

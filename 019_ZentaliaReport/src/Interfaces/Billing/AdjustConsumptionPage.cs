@@ -12,7 +12,6 @@ using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.ReportModels;
 using Zentalia.Report.Helpers;
@@ -235,7 +234,7 @@ namespace Zentalia.Report.Interfaces.Billing
         // below. The custom period is appended after the standard periods.
         var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
         dtpPeroid.SetMaxDate(maxDate);
-        dtpPeroid.CustomDateRang = CustomDateRang.ThisMonth;
+        dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
         dtpPeroid.Items.AddRange(peroids.ToArray());
         dtpPeroid.Items.Add(customPeroid);
         dtpPeroid.SetSelectePeroid(DatePeroid.ThisMonth);
@@ -310,7 +309,7 @@ namespace Zentalia.Report.Interfaces.Billing
         Caching[template].ReportFileName    = ReportFileName[template];
         Caching[template].ReportTitle       = template.Translate();
         
-        var rpt = ReportHelper.Instance.Load(Caching[template].ReportFileName, datasource, reportHeader: reportHeader);
+        var rpt = ReportHelper.Instance.Load(Caching[template].ReportFileName, datasource, reportParameters: reportHeader);
         rpt.SummaryInfo.ReportTitle = Caching[template].ReportTitle;
         return rpt;
       });

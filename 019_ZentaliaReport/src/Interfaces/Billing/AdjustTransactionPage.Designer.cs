@@ -168,7 +168,7 @@ namespace Zentalia.Report.Interfaces.Billing
             viewer.Name = "viewer";
             viewer.Size = new System.Drawing.Size(928, 456);
             viewer.TabIndex = 2;
-            viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.Separate;
+            viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.Crystal;
             // 
             // AdjustTransactionPage
             // 

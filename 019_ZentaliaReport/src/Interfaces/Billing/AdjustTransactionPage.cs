@@ -8,14 +8,12 @@ using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
 using Zentalia.Domain.Enums;
 using Zentalia.Report.Helpers;
 using Zentalia.Report.Logics;
-using Zentalia.Component.Extensions;
 namespace Zentalia.Report.Interfaces.Billing
 {
     public partial class AdjustTransactionPage : ExPage, IPageReport, ICachedReport
@@ -257,7 +255,7 @@ namespace Zentalia.Report.Interfaces.Billing
                 // _isLoaded is set before the await so a second Reload during the call cannot fill
                 // the picker twice.
                 DateTime maxDate = await viewer.RunAsync(() => BillingReportAPI.Instance.GetReportLastRunDate(Domain.Enums.Report.AdjustTransaction));
-                dtpPeroid.CustomDateRang = CustomDateRang.Custom;
+                dtpPeroid.CustomDateRang = CustomDateRang.None;
                 List<DateTimePeroid> peroids = ExReportDatePicker.GetPeroids(maxDate);
                 DateTimePeroid customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate, false);
                 // The picker cannot go past the report's last run date.
@@ -265,7 +263,7 @@ namespace Zentalia.Report.Interfaces.Billing
                 dtpPeroid.Items.AddRange(peroids.ToArray());
                 // The custom period is added after the standard ones, and ThisDay is the default.
                 dtpPeroid.Items.Add(customPeroid);
-                dtpPeroid.SetSelectePeroid(DatePeroid.ThisDay);
+                dtpPeroid.SetSelectePeroid(DatePeroid.Today);
             }
         }
 

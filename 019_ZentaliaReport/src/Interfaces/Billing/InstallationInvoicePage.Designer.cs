@@ -5,12 +5,10 @@ using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
-using Zentalia.Domain.ReportModels.Items;
 using Zentalia.Report.Helpers;
 using Zentalia.Report.Logics;
 using System;
@@ -252,13 +250,13 @@ namespace Zentalia.Report.Interfaces.Billing
                 var maxDate = await viewer.RunAsync(() =>
                 TBaseAPILogic<BaseModel, int, BillingReportAPI>.Instance.GetReportLastRunDate(Domain.Enums.Report.Installation_Invoice));
 
-                dtpPeroid.CustomDateRang = CustomDateRang.Last_7_Days;
+                dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
                 var peroids = ExReportDatePicker.GetPeroids(maxDate);
                 var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate, false);
                 dtpPeroid.SetMaxDate(maxDate);
                 dtpPeroid.Items.AddRange(peroids.ToArray());
                 dtpPeroid.Items.Add(customPeroid);
-                dtpPeroid.SetSelectePeroid(DatePeroid.Daily);
+                dtpPeroid.SetSelectePeroid(DatePeroid.Today);
             }
         }
 
@@ -473,7 +471,7 @@ namespace Zentalia.Report.Interfaces.Billing
             this.graPanel1.Image = null;
             this.graPanel1.ImageAlpha = 75;
             this.graPanel1.ImagePadding = new System.Windows.Forms.Padding(0);
-            this.graPanel1.ImagePosition = Zentalia.Component.ImagePositions.Default;
+            this.graPanel1.ImagePosition = Zentalia.Component.ImagePositions.Center;
             this.graPanel1.ImageSize = new System.Drawing.Size(48, 48);
             this.graPanel1.Location = new System.Drawing.Point(0, 0);
             this.graPanel1.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);

@@ -10,9 +10,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
-using Zentalia.Component.Dialogs;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
@@ -102,7 +100,7 @@ namespace Zentalia.Report.Interfaces.Billing
         public Dictionary<Enum, ReportCaching> Caching { get; set; } = new Dictionary<Enum, ReportCaching>();
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>()
         {
-            {ReportTemplate.Default,"InstallationNotBillReport"},
+            {ReportTemplate.General,"InstallationNotBillReport"},
         };
 
         private System.ComponentModel.IContainer components = null;
@@ -121,7 +119,7 @@ namespace Zentalia.Report.Interfaces.Billing
             // empty results when it fails.
             if (inValid())
                 return;
-            ReportTemplate template = ReportTemplate.Default;
+            ReportTemplate template = ReportTemplate.General;
             
             var reportHeader = GetReportHeader(template);
 
@@ -139,7 +137,7 @@ namespace Zentalia.Report.Interfaces.Billing
                 Caching[template].ReportHeader = reportHeader;
                 Caching[template].ReportTitle = Resources.InstallationNotBillReport;
                 Caching[template].ReportFileName = ReportFileName[template];
-                var rpt = ReportHelper.Instance.Load(Caching[template].ReportFileName, source, reportHeader: reportHeader);
+                var rpt = ReportHelper.Instance.Load(Caching[template].ReportFileName, source, reportParameters: reportHeader);
                 rpt.SummaryInfo.ReportTitle = Caching[template].ReportTitle;
                 return rpt;
             });
@@ -213,13 +211,13 @@ namespace Zentalia.Report.Interfaces.Billing
                 _isLoaded = true;
 
                 var maxDate = await viewer.RunAsync(() => BillingReportAPI.Instance.GetReportLastRunDate(Zentalia.Domain.Enums.Report.InstallationNotBillReport));
-                dtpPeroid.CustomDateRang = CustomDateRang.Month;
-                var peroids = ExReportDatePicker.GetPeroids();
-                var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang);
+                dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
+                var peroids = ExReportDatePicker.GetPeroids(DateTime.Now);
+                var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, DateTime.Now);
                 dtpPeroid.Items.AddRange(peroids.ToArray());
                 dtpPeroid.Items.Add(customPeroid);
                 // The picker starts on the previous period.
-                dtpPeroid.SetSelectePeroid(DatePeroid.PreviousDate);
+                dtpPeroid.SetSelectePeroid(DatePeroid.Yesterday);
             }
         }
         #region Method
@@ -228,7 +226,7 @@ namespace Zentalia.Report.Interfaces.Billing
         {
             if (inValid())
                 return;
-            var template = ReportTemplate.Default;
+            var template = ReportTemplate.General;
             
             string js = await GetJsonParamAsync(template);
             if (string.IsNullOrEmpty(js))
@@ -317,7 +315,7 @@ namespace Zentalia.Report.Interfaces.Billing
             dynamic branchIds;
             // A selected item with Id 0 is replaced by every branch authorized for the selected
             // company. Otherwise only the picked branches are sent.
-            if (cboBranch.SelectedItems.Any(x => (int) x.Id == 0))
+            if (cboBranch.SelectedItems.Any(x => (int) x.Id.Equals(0)))
                 branchIds = await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x=>new {Id = x.Id}));
             else
                 branchIds = cboBranch.SelectedItems.Select(x=>new {Id = x.Id});

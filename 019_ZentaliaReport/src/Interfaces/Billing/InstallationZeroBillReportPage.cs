@@ -2,6 +2,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
@@ -26,7 +27,7 @@ namespace Zentalia.Report.Interfaces.Billing
 
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>
         {
-            { ReportTemplate.TestRpt_01, "InstallationZeroBillReport" },
+            { ReportTemplate.General, "InstallationZeroBillReport" },
         };
 
         private InstallationZeroBillFilterDialog _filter;
@@ -41,7 +42,7 @@ namespace Zentalia.Report.Interfaces.Billing
         public async void View()
         {
             if (inValid()) return;
-            var template = ReportTemplate.TestRpt_01;
+            var template = ReportTemplate.General;
             var reportHeader = GetReportHeader(template);
 
             string js = await GetJsonParamAsync(template);
@@ -58,7 +59,7 @@ namespace Zentalia.Report.Interfaces.Billing
                 Caching[template].ReportHeader = reportHeader;
                 Caching[template].ReportTitle = Domain.Resources.InstallationZeroBillReport;
                 Caching[template].ReportFileName = ReportFileName[template];
-                var reportDocument = ReportHelper.Instance.Load(Caching[template].ReportFileName, dic, reportHeader: reportHeader);
+                var reportDocument = ReportHelper.Instance.Load(Caching[template].ReportFileName, dic, reportParameters: reportHeader);
                 reportDocument.SummaryInfo.ReportTitle = Caching[template].ReportTitle;
                 return reportDocument;
             });
@@ -131,7 +132,7 @@ namespace Zentalia.Report.Interfaces.Billing
                 {
                     return BillingReportAPI.Instance.GetReportLastRunDate(Domain.Enums.Report.InstallationZeroBill);
                 });             
-                dtpPeroid.CustomDateRang = CustomDateRang.ThisMonth;
+                dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
                 var tmp = ExReportDatePicker.GetPeroids(maxDate);
                 var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
                 // Periods are limited to the last date the report was run, and the default is this
@@ -147,7 +148,7 @@ namespace Zentalia.Report.Interfaces.Billing
         {
             if (inValid()) return;
 
-            var template = ReportTemplate.TestRpt_01;
+            var template = ReportTemplate.General;
             var js = await GetJsonParamAsync(template);
             if (string.IsNullOrEmpty(js))
             {
@@ -245,7 +246,7 @@ namespace Zentalia.Report.Interfaces.Billing
 
             // When any selected branch has Id 0, every authorized branch of the selected company
             // is sent instead of the selection.
-            dynamic branchIds = _filter.cboBranch.SelectedItems.Any(x => x.Id == 0) ?
+            dynamic branchIds = _filter.cboBranch.SelectedItems.Any(x => x.Id.Equals(0)) ?
                                 await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { BranchId = x.Id })) :
                                 _filter.cboBranch.SelectedItems.Select(x => new { BranchId = x.Id });
 

@@ -8,7 +8,6 @@ using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
@@ -287,14 +286,14 @@ namespace Zentalia.Report.Interfaces.Billing
                 _isLoaded = true;
                 DateTime maxDate = await viewer.RunAsync(() => BillingReportAPI.Instance.GetReportLastRunDate(Zentalia.Domain.Enums.Report.InstantBillDetail));
                 // Must be set before GetPeriod, which reads CustomDateRang.
-                dtpPeroid.CustomDateRang = CustomDateRang.Current;
+                dtpPeroid.CustomDateRang = CustomDateRang.AsOfDate;
                 List<DateTimePeroid> peroids = ExReportDatePicker.GetPeroids(maxDate);
                 var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
 
                 dtpPeroid.SetMaxDate(maxDate);
                 dtpPeroid.Items.AddRange(peroids.ToArray());
                 dtpPeroid.Items.Add(customPeroid);
-                dtpPeroid.SetSelectePeroid(DatePeroid.CurrentMonth);
+                dtpPeroid.SetSelectePeroid(DatePeroid.ThisMonth);
             }
         }
         public async void DownloadCsv()

@@ -1,7 +1,6 @@
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
 using Zentalia.Report.Helpers;
@@ -230,7 +229,7 @@ namespace Zentalia.Report.Interfaces.Billing
                 _isLoaded = true;
                 var maxDate = await viewer.RunAsync(() =>
                     BillingReportAPI.Instance.GetReportLastRunDate(Domain.Enums.Report.ReverseBillDetailReport));
-                dtpPeroid.CustomDateRang = CustomDateRang.MonthToMonth;
+                dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
                 List<DateTimePeroid> peroids = ExReportDatePicker.GetPeroids(maxDate);
 
                 DateTimePeroid customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate, false);

@@ -2,7 +2,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
@@ -168,7 +167,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
       if (!_isLoaded)
       {
         _isLoaded = true;
-        dtpPeroid.CustomDateRang = CustomDateRang.TheLastReportTime;
+        dtpPeroid.CustomDateRang = CustomDateRang.AsOfDate;
         // The latest selectable date comes from the last run date of the connection-type report,
         // for every template.
         var maxDate = await viewer.RunAsync(() => AgeOfDebtReportAPI.Instance.GetReportLastRunDate(Domain.Enums.Report.ConsolidateAgeDebtSummaryByConnectionTypeGroupByConnectionTypeReport));
@@ -660,7 +659,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
       this.viewer.Name = "viewer";
       this.viewer.Size = new System.Drawing.Size(1100, 705);
       this.viewer.TabIndex = 2;
-      this.viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.CrystalReportViewer;
+      this.viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.Crystal;
       // 
       // cboTemplate
       // 

@@ -7,8 +7,6 @@ using Zentalia.Component;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
 using Zentalia.Report.Helpers;
-using Zentalia.Report.Logics.ConsolidateBondAndConnectionFee;
-using Zentalia.Report.Logics.Master;
 
 namespace Zentalia.Report.Interfaces.Consolidate
 {

@@ -2,13 +2,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Zentalia.Base.Customs;
-using Zentalia.Base.Extensions;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
-using Zentalia.Component.Extensions;
-using Zentalia.Domain.Extensions;
 using Zentalia.Domain.Models;
 using Zentalia.Report.Helpers;
 

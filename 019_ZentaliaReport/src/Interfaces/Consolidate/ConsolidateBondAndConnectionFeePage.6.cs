@@ -1,13 +1,8 @@
-using ExControl;
-using Zentalia.Base.Action;
 using Zentalia.Base.Logics;
-using Zentalia.Base.String;
 using Zentalia.Component;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.Models.Communication;
 using Zentalia.Report.Helpers;
-using Zentalia.Report.Interfaces.BondAndConnectionFee.LocalReport;
 using Zentalia.Report.Logics;
 using System;
 using System.Linq;

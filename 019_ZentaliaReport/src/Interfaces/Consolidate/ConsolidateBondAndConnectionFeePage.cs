@@ -1,11 +1,9 @@
 using CrystalDecisions.CrystalReports.Engine;
 using RestSharp;
 using Zentalia.Base;
-using Zentalia.Base.Exceptions;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
@@ -165,7 +163,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
                 // built from the picker's previous range setting.
                 var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
 
-                dtpPeroid.CustomDateRang = CustomDateRang.CustomDate;
+                dtpPeroid.CustomDateRang = CustomDateRang.None;
                 // The latest run date caps the selectable range, so no period past the last
                 // processed data can be chosen.
                 dtpPeroid.SetMaxDate(maxDate);

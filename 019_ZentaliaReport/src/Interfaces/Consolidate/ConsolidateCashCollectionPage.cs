@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain.Models;
 using Zentalia.Report.Helpers;
 using static Zentalia.Base.Logics.ShareAPI;
@@ -178,13 +177,13 @@ namespace Zentalia.Report.Interfaces.Consolidate
                 //find period
                 var peroids = ExReportDatePicker.GetPeroids(maxDate);
                 var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate, false);
-                dtpPeroid.CustomDateRang = Component.CustomDateRang.Date1ToDate2;
+                dtpPeroid.CustomDateRang = Component.CustomDateRang.None;
                 dtpPeroid.SetMaxDate(maxDate);
                 // The dated periods are added first and the custom period last, then a month
                 // period is selected by default.
                 dtpPeroid.Items.AddRange(peroids.ToArray());
                 dtpPeroid.Items.Add(customPeroid);
-                dtpPeroid.SetSelectePeroid(DatePeroid.Month);
+                dtpPeroid.SetSelectePeroid(DatePeroid.ThisMonth);
             }
         }
 

@@ -8,10 +8,8 @@ using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
-using Zentalia.Component.Pages;
 using Zentalia.Base.Logics;
 using Zentalia.Domain.ReportModels;
-using Zentalia.Domain.APIModels;
 using Zentalia.Report.Helpers;
 using Zentalia.Report.Logics;
 
@@ -27,7 +25,7 @@ namespace Zentalia.Report.Interfaces.Consolidate {
         public Dictionary<Enum, ReportCaching> Caching { get; set; } = new Dictionary<Enum, ReportCaching>();
 
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string> {
-            {ConsolidateGeneralLedgerTemplate.GeneralLedgerSummary, "ConsolidateDailyGeneralLedgerReport"},
+            {ConsolidateGeneralLedgerTemplate.Daily, "ConsolidateDailyGeneralLedgerReport"},
         };
 
         public ConsolidateGeneralLedgerPage() {
@@ -46,7 +44,7 @@ namespace Zentalia.Report.Interfaces.Consolidate {
             }
 
             // The period is remembered only when both period and company are selected.
-            _reportPeroid[ConsolidateGeneralLedgerTemplate.GeneralLedgerSummary] = dtpPeroid.SelectedPeroid;
+            _reportPeroid[ConsolidateGeneralLedgerTemplate.Daily] = dtpPeroid.SelectedPeroid;
         }
 
         public void Find() {
@@ -57,7 +55,7 @@ namespace Zentalia.Report.Interfaces.Consolidate {
                 return;
             }
 
-            var template = ConsolidateGeneralLedgerTemplate.GeneralLedgerSummary;
+            var template = ConsolidateGeneralLedgerTemplate.Daily;
 
             var reportHeader = this.GetReportHeader(template);
             var js = await this.GetJsonParamAsync(template);
@@ -68,7 +66,7 @@ namespace Zentalia.Report.Interfaces.Consolidate {
             }
 
             // Read here, before RunAsync, so the delegate uses the captured value.
-            var companyId = cboCompany.SelectedValue.ToInt();
+            var companyId = Domain.Helpers.Parse.ToInt(cboCompany.SelectedValue);
             var report = await btnView.RunAsync(() => {
                 var source = this.GetDataSource(template, js);
 
@@ -97,11 +95,11 @@ namespace Zentalia.Report.Interfaces.Consolidate {
                 Caching[template].ReportHeader = reportHeader;
                 Caching[template].ReportTitle = ResourceHelper.Translate(template);
 
-                if (template == ConsolidateGeneralLedgerTemplate.GeneralLedgerSummary) {
+                if (template == ConsolidateGeneralLedgerTemplate.Daily) {
                     Caching[template].ReportFileName = ReportFileName[template];
                 }
 
-                var rp = ReportHelper.Instance.Load(Caching[template].ReportFileName, source, reportHeader: reportHeader);
+                var rp = ReportHelper.Instance.Load(Caching[template].ReportFileName, source, reportParameters: reportHeader);
                 rp.SummaryInfo.ReportTitle = Caching[template].ReportTitle;
 
                 return rp;
@@ -133,13 +131,13 @@ namespace Zentalia.Report.Interfaces.Consolidate {
         }
 
         private async void GeneralLedgerPage_Load(object sender, EventArgs e) {
-            var report = ConsolidateGeneralLedgerTemplate.GeneralLedgerSummary;
+            var report = ConsolidateGeneralLedgerTemplate.Daily;
 
             var maxDate = await viewer.RunAsync(() => PowerReportAPI.Instance.GetReportLastRunDate(Domain.Enums.Report.ConsolidateDailyGeneralLedger));
             // GetPeriod reads CustomDateRang before the next line sets it to Yeserday.
             var peroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
 
-            dtpPeroid.CustomDateRang = CustomDateRang.Yeserday;
+            dtpPeroid.CustomDateRang = CustomDateRang.AsOfDate;
             var peroids = ExReportDatePicker.GetPeroids(maxDate).ToArray();
             dtpPeroid.Items.AddRange(peroids);
 
@@ -164,7 +162,7 @@ namespace Zentalia.Report.Interfaces.Consolidate {
                 return;
             }
 
-            var template = ConsolidateGeneralLedgerTemplate.GeneralLedgerSummary;
+            var template = ConsolidateGeneralLedgerTemplate.Daily;
             var js = await GetJsonParamAsync(template);
 
             if (string.IsNullOrEmpty(js)) {
@@ -177,7 +175,7 @@ namespace Zentalia.Report.Interfaces.Consolidate {
             var isCache = await btnDownLoadCsv.RunAsync(() => {
                 if (cache.Value != null) {
                     if (String.IsNullOrEmpty(cache.Value.FileCSV)) {
-                        if (template == ConsolidateGeneralLedgerTemplate.GeneralLedgerSummary) {
+                        if (template == ConsolidateGeneralLedgerTemplate.Daily) {
                             this.WriteCsvData(template, cache.Value);
                         }
                     }
@@ -187,7 +185,7 @@ namespace Zentalia.Report.Interfaces.Consolidate {
                     Caching[template].ReportHeader = header;
                     Caching[template].ReportTitle = ResourceHelper.Translate(template);
                     var value = Caching[template];
-                    if (template == ConsolidateGeneralLedgerTemplate.GeneralLedgerSummary) {
+                    if (template == ConsolidateGeneralLedgerTemplate.Daily) {
                         this.WriteCsvData(template, value);
                     }
                 }
@@ -220,7 +218,7 @@ namespace Zentalia.Report.Interfaces.Consolidate {
 
             var selectedCompany = cboCompany.Text;
             switch (template) {
-                case ConsolidateGeneralLedgerTemplate.GeneralLedgerSummary:
+                case ConsolidateGeneralLedgerTemplate.Daily:
                     reportHeader = new Dictionary<string, object> {
                         {"SelectedCompany", selectedCompany},
                         { "D1",peroid.FromDate},
@@ -261,7 +259,7 @@ namespace Zentalia.Report.Interfaces.Consolidate {
             var dataSource = new List<IEnumerable>();
 
             switch (template) {
-                case ConsolidateGeneralLedgerTemplate.GeneralLedgerSummary:
+                case ConsolidateGeneralLedgerTemplate.Daily:
                    dataSource.Add(ConsolidateReportAPI.Instance.ConsolidateDailyGeneralLedger(js)); 
                     break;
             }
@@ -292,7 +290,7 @@ namespace Zentalia.Report.Interfaces.Consolidate {
             var fileName = "";
 
             switch (template) {
-                case ConsolidateGeneralLedgerTemplate.GeneralLedgerSummary:
+                case ConsolidateGeneralLedgerTemplate.Daily:
 
                     var Data = (cache.DataSource.OfType<List<ConsolidateDailyGeneralLedgerReportModel>>()).FirstOrDefault();
                     if (Data == null) {
@@ -313,7 +311,7 @@ namespace Zentalia.Report.Interfaces.Consolidate {
 
                     fileName = Zentalia.Report.Helpers.CsvHelper.WriteCsvToGZip(headers, _dataSource, reportName);
 
-                    Caching[ConsolidateGeneralLedgerTemplate.GeneralLedgerSummary].FileCSV = fileName;
+                    Caching[ConsolidateGeneralLedgerTemplate.Daily].FileCSV = fileName;
                     break;
             }
         }

@@ -132,7 +132,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
         var document = ReportHelper.Instance.Load(
           Caching[template].ReportFileName,
           dataSource,
-          reportHeader: reportHeader);
+          reportParameters: reportHeader);
 
         document.SummaryInfo.ReportTitle = Caching[template].ReportTitle;
 
@@ -194,7 +194,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
         // This must run before CustomDateRang is set on the next line, so the custom period is
         // built from the picker's previous range.
         var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
-        dtpPeroid.CustomDateRang = CustomDateRang.AsEndOfMonth;
+        dtpPeroid.CustomDateRang = CustomDateRang.AsOfDate;
         dtpPeroid.SetMaxDate(maxDate);
         dtpPeroid.Items.AddRange(peroids.ToArray());
         dtpPeroid.Items.Add(customPeroid);

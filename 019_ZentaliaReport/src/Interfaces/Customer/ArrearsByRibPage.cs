@@ -1,5 +1,4 @@
 using CrystalDecisions.CrystalReports.Engine;
-using Zentalia.Base.Extensions;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
@@ -127,7 +126,7 @@ namespace Zentalia.Report.Interfaces.Customer
 
                 // Must come before GetPeriod, which is passed this setting. The custom period is
                 // added after the preset ones, and ThisMonth is selected once the list is filled.
-                dtpPeroid.CustomDateRang = CustomDateRang.Both;
+                dtpPeroid.CustomDateRang = CustomDateRang.None;
                 var peroids = ExReportDatePicker.GetPeroids(maxDate);
                 var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate, false);
                 dtpPeroid.SetMaxDate(maxDate);

@@ -4,6 +4,7 @@ using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Models;
+using Zentalia.Domain.Helpers;
 using Zentalia.Domain.ReportModels;
 using Zentalia.Report.Helpers;
 using Zentalia.Report.Logics;

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
-using Zentalia.Base.Extensions;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
@@ -15,7 +14,6 @@ using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.ParamModels;
 using Zentalia.Domain.ReportModels;
 using Zentalia.Report.Helpers;
 using Zentalia.Report.Logics;
@@ -59,9 +57,9 @@ namespace Zentalia.Report.Interfaces.Customer
         /// </summary>
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>
         {
-            {Component.InstallationConsumptionHistoryTemplate.Step6Month, "ConsumptionBillHistoryReport_6_Months"},
-            {Component.InstallationConsumptionHistoryTemplate.Step12Month, "ConsumptionBillHistoryReport_12_Months"},
-            {Component.InstallationConsumptionHistoryTemplate.Step24Month, "ConsumptionBillHistoryReport_24_Months"}
+            {Component.InstallationConsumptionHistoryTemplate.Template6Months, "ConsumptionBillHistoryReport_6_Months"},
+            {Component.InstallationConsumptionHistoryTemplate.Template12Months, "ConsumptionBillHistoryReport_12_Months"},
+            {Component.InstallationConsumptionHistoryTemplate.Template24Months, "ConsumptionBillHistoryReport_24_Months"}
         };
 
         private bool _isAdvanceInvalid = false;
@@ -236,7 +234,7 @@ namespace Zentalia.Report.Interfaces.Customer
             }
             else
             {
-                txtFromLastConsumption.Text = fromLastConsumption.ToString(FormatHelper.Decimal[FormatHelper.DecimalType.Disable]);
+                txtFromLastConsumption.Text = fromLastConsumption.ToString(FormatHelper.Decimal[FormatHelper.DecimalType.General]);
             }
 
             var toLastConsumption = Settings.Default.BillToLastConsumption;
@@ -247,7 +245,7 @@ namespace Zentalia.Report.Interfaces.Customer
             }
             else
             {
-                txtToLastConsumption.Text = toLastConsumption.ToString(FormatHelper.Decimal[FormatHelper.DecimalType.Disable]);
+                txtToLastConsumption.Text = toLastConsumption.ToString(FormatHelper.Decimal[FormatHelper.DecimalType.General]);
             }
         }
 
@@ -348,7 +346,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 _isLoaded = true;
                 // The range must be set before GetPeriod reads it. The latest selectable period is
                 // then capped at the last run date returned by the API.
-                dtpPeroid.CustomDateRang = CustomDateRang._lastMonth;
+                dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
                 var maxDate = await viewer.RunAsync(() => TBaseAPILogic<BaseModel, int, AgeOfDebtReportAPI>.Instance
                     .GetReportLastRunDate(Domain.Enums.Report.RetailersPerformance));
                 var peroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
@@ -501,7 +499,7 @@ namespace Zentalia.Report.Interfaces.Customer
 
             // A selected branch with Id 0 is treated as "all branches". It is replaced by every
             // branch authorised for the selected company, fetched from the API.
-            if (cboBranch.SelectedItems.Any(x => (int) x.Id == 0))
+            if (cboBranch.SelectedItems.Any(x => (int) x.Id.Equals(0)))
             {
                 branchIds = await btnView.RunAsync(()=> ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id }));
             }
@@ -536,13 +534,13 @@ namespace Zentalia.Report.Interfaces.Customer
             var dataSource = new List<IEnumerable>();
 
             // Any template other than the 6- or 12-month one falls through to the 24-month query.
-            if (template.Equals(Component.InstallationConsumptionHistoryTemplate.Step6Month))
+            if (template.Equals(Component.InstallationConsumptionHistoryTemplate.Template6Months))
             {
                 dataSource.Add(
                     TBaseAPILogic<BaseModel, int, InstallationReportAPI>.Instance
                         .ConsumptionBillHistory_6_MonthsDynamicReport(js));
             }
-            else if (template.Equals(Component.InstallationConsumptionHistoryTemplate.Step12Month))
+            else if (template.Equals(Component.InstallationConsumptionHistoryTemplate.Template12Months))
             {
                 dataSource.Add(
                     TBaseAPILogic<BaseModel, int, InstallationReportAPI>.Instance
@@ -577,7 +575,7 @@ namespace Zentalia.Report.Interfaces.Customer
             TempFile tmp = null;
 
 
-            if (template.Equals(InstallationConsumptionHistoryTemplate.Step6Month))
+            if (template.Equals(InstallationConsumptionHistoryTemplate.Template6Months))
             {
                 // The API result must be exactly a List of this model type. Otherwise
                 // FirstOrDefault gives null, and null is returned without touching the cache or
@@ -611,7 +609,7 @@ namespace Zentalia.Report.Interfaces.Customer
                     d.Tariff,
                     Bond = d.Bond.ToStringCsv(),
                     Balance = d.Balance.ToStringCsv(),
-                    LastBillDate = d.LastBillDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.yyyyMMdd]),
+                    LastBillDate = d.LastBillDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.Date]),
                     InstallationStatus = d.InstallationStatus,
                     d.Address,
                     d.M1String,
@@ -627,7 +625,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 dataSource = null;
                 dataCsv = null;
             }
-            else if (template.Equals(InstallationConsumptionHistoryTemplate.Step12Month))
+            else if (template.Equals(InstallationConsumptionHistoryTemplate.Template12Months))
             {
                 var dataSource = cache.DataSource.OfType<List<ConsumptionBillHistory12MReportModel>>()
                     .FirstOrDefault();
@@ -653,7 +651,7 @@ namespace Zentalia.Report.Interfaces.Customer
                     d.Tariff,
                     Bond = d.Bond.ToStringCsv(),
                     Balance = d.Balance.ToStringCsv(),
-                    LastBillDate = d.LastBillDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.yyyyMMdd]),
+                    LastBillDate = d.LastBillDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.Date]),
                     InstallationStatus = d.InstallationStatus,
                     d.Address,
                     d.M1String,
@@ -701,7 +699,7 @@ namespace Zentalia.Report.Interfaces.Customer
                     d.Tariff,
                     Bond = d.Bond.ToStringCsv(),
                     Balance = d.Balance.ToStringCsv(),
-                    LastBillDate = d.LastBillDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.yyyyMMdd]),
+                    LastBillDate = d.LastBillDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.Date]),
                     InstallationStatus = d.InstallationStatus,
                     d.Address,
                     d.M1String,

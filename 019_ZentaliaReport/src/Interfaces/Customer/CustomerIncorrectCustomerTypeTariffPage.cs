@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
@@ -403,7 +402,7 @@ namespace Zentalia.Report.Interfaces.Customer
             this.viewer.Name = "viewer";
             this.viewer.Size = new System.Drawing.Size(928, 308);
             this.viewer.TabIndex = 2;
-            this.viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.NavicateTree;
+            this.viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.Crystal;
             // 
             // CustomerIncorrectCustomerTypeTariffPage
             // 
@@ -507,7 +506,7 @@ namespace Zentalia.Report.Interfaces.Customer
 
             // A selected Id of 0 means "all branches". It is replaced by the branches authorized
             // for the selected company, so the query never receives Id 0.
-            object branchIds = cboBranch.SelectedItems.Any(x => (int) x.Id == 0)
+            object branchIds = cboBranch.SelectedItems.Any(x => (int) x.Id.Equals(0))
                 ? (object) await btnView.RunAsync(() =>
                     ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new {x.Id}))
                 : cboBranch.SelectedItems.Select(x => new {Id = x.Id});
@@ -519,7 +518,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 ConIds = cboConnectionType.SelectedItems.Select(x => new {Id = x.Id}),
                 CusIds = cboCustomerType.SelectedItems.Select(x => new {Id = x.Id}),
                 TranIds = cboTransformer.SelectedItems.Select(x => new {Id = x.Id}),
-                Feeders = cboFeeder.SelectedItems.Select(x => new {Name = (int) x.Id == 0 ? "" : x.Name}),
+                Feeders = cboFeeder.SelectedItems.Select(x => new {Name = (int) x.Id.Equals(0) ? "" : x.Name}),
                 BIds = cboBillingCycle.SelectedItems.Select(x => new {Id = x.Id})
             };
 
@@ -592,7 +591,7 @@ namespace Zentalia.Report.Interfaces.Customer
                         d.Tariff,
                         d.MeterCode
             });
-        csvFile = sortDatas.WriteCsvToGZip(header: header, reportTitle: reportTitle);
+        csvFile = header.WriteCsvToGZip(sortDatas, reportTitle);
                 // With only key A in Caching, this is the same entry passed in as cache.
                 Caching[Caching.First().Key].FileCSV = csvFile;
         }

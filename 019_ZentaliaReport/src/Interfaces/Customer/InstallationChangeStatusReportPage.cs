@@ -2,7 +2,6 @@ using RestSharp;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
@@ -141,7 +140,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 Caching[template].ReportHeader = reportHeader;
                 Caching[template].ReportTitle = template.Translate();
                 Caching[template].ReportFileName = ReportFileName[template];
-                var rp = ReportHelper.Instance.Load(Caching[template].ReportFileName, data, reportHeader: reportHeader);
+                var rp = ReportHelper.Instance.Load(Caching[template].ReportFileName, data, reportParameters: reportHeader);
                 rp.SummaryInfo.ReportTitle = Caching[template].ReportTitle;
                 return rp;
             });
@@ -274,7 +273,7 @@ namespace Zentalia.Report.Interfaces.Customer
             {
                 _isLoaded = true;
                 var currentDate = DateTime.Now;
-                dtpPeroid.CustomDateRang = CustomDateRang.CurrentMonth;
+                dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
                 var periods = ExReportDatePicker.GetPeroids(currentDate);
                 var slecteionPeriod = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, currentDate);
                 dtpPeroid.SetMaxDate(currentDate);

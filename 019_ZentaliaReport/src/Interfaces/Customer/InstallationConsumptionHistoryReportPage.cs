@@ -4,8 +4,6 @@ namespace Zentalia.Report.Interfaces.Customer
     using Zentalia.Base.Logics;
     using Zentalia.Component;
     using Zentalia.Component.Helpers;
-    using Zentalia.Component.Interfaces;
-    using Zentalia.Component.Interfaces.Errors;
     using Zentalia.Domain.Enums;
     using Zentalia.Domain.Helpers;
     using Zentalia.Domain.Models;
@@ -372,7 +370,7 @@ namespace Zentalia.Report.Interfaces.Customer
             if (!_isLoaded)
             {
                 _isLoaded = true;
-                dtpPeroid.CustomDateRang = CustomDateRang.Yearly;
+                dtpPeroid.CustomDateRang = CustomDateRang.YearToDate;
                 // The last run date from the server becomes the latest date the picker allows. The
                 // period built from it is preselected.
                 var maxDate = await viewer.RunAsync(() => TBaseAPILogic<BaseModel, int, AgeOfDebtReportAPI>.Instance.GetReportLastRunDate(Domain.Enums.Report.ReportCustomerNewInstallation));
@@ -415,7 +413,7 @@ namespace Zentalia.Report.Interfaces.Customer
             // downloaded.
             if (result != null)
             {
-                CsvHelper.DownloadCsvAsync(result, btnDownLoadCsv, Caching[template].ReportTitle);
+                Helpers.CsvHelper.DownloadCsvAsync(result, btnDownLoadCsv, Caching[template].ReportTitle);
             }
 
             // This runs a full collection, waits for finalizers, then collects again so that
@@ -518,7 +516,7 @@ namespace Zentalia.Report.Interfaces.Customer
             // A selected item with Id 0 is expanded into every branch the user is authorized for
             // in the selected company. Otherwise only the picked branches are sent. Either way
             // each entry is an object with an Id.
-            object branchIds = cboBranch.SelectedItems.Any(x => x.Id == 0) ? (object)(await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id }))) : cboBranch.SelectedItems.Select(x => new { x.Id });
+            object branchIds = cboBranch.SelectedItems.Any(x => x.Id.Equals(0)) ? (object)(await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id }))) : cboBranch.SelectedItems.Select(x => new { x.Id });
             var fromLastConsumption = Parse.ToDecimal(txtFromLastConsumption.Text);
             // 999999999999999999 is the value that stands for the Unlimited choice, the same one
             // Bind and the TextChanged handler use. Any other text is parsed as a decimal.
@@ -532,7 +530,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 customerTypeIds = cboCustomerType.SelectedItems.Select(x => new { x.Id }),
                 transformerIds = cboTransformer.SelectedItems.Select(x => new { x.Id }),
                 billingCycleIds = cboBillingCycle.SelectedItems.Select(x => new { x.Id }),
-                feeders = cboFeeder.SelectedItems.Select(x => new { Name = x.Id == 0 ? "" : x.Name }),
+                feeders = cboFeeder.SelectedItems.Select(x => new { Name = x.Id.Equals(0) ? "" : x.Name }),
                 installationStatusIds = cboInstallationStatus.SelectedItems.Select(x => new { x.Id }),
                 fromLastConsumption,
                 toLastConsumption
@@ -632,7 +630,7 @@ namespace Zentalia.Report.Interfaces.Customer
                     M6 = d.M6.ToStringCsv()
                 });
 
-                file = CsvHelper.WriteCsv(column, content, title: title);
+                file = Helpers.CsvHelper.WriteCsv(column, content, reportName: title);
                 dataSource.Clear();
                 dataSource = null;
                 content = null;
@@ -681,7 +679,7 @@ namespace Zentalia.Report.Interfaces.Customer
                     M12 = d.M12.ToStringCsv(),
                 });
 
-                file = CsvHelper.WriteCsv(column, content, title: title);
+                file = Helpers.CsvHelper.WriteCsv(column, content, reportName: title);
                 dataSource.Clear();
                 dataSource = null;
                 content = null;
@@ -743,7 +741,7 @@ namespace Zentalia.Report.Interfaces.Customer
                     M24 = d.M24.ToStringCsv()
                 });
 
-                file = CsvHelper.WriteCsv(column, content, title: title);
+                file = Helpers.CsvHelper.WriteCsv(column, content, reportName: title);
                 dataSource.Clear();
                 dataSource = null;
                 content = null;

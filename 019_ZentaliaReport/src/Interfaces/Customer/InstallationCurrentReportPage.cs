@@ -4,9 +4,7 @@ using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 
 using Zentalia.Component;
-using Zentalia.Component.Dialogs;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
@@ -14,7 +12,6 @@ using Zentalia.Domain.ReportModels;
 using Zentalia.Report.Helpers;
 
 using Zentalia.Report.Logics;
-using Zentalia.Report.Printings;
 
 using System;
 using System.Collections;
@@ -343,7 +340,7 @@ namespace Zentalia.Report.Interfaces.Customer
 
                 _isLoaded = true;
 
-                dtpPeroid.CustomDateRang = CustomDateRang.CurrentMonth;
+                dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
 
                 var peroids = ExReportDatePicker.GetPeroids(DateTime.Now);
                 // The current-month period is added after the standard list so that
@@ -352,7 +349,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 dtpPeroid.Items.AddRange(peroids.Cast<object>().ToArray());
                 dtpPeroid.Items.Add(currentPeroid);
 
-                dtpPeroid.SetSelectePeroid(DatePeroid.CurrentMonth);
+                dtpPeroid.SetSelectePeroid(DatePeroid.ThisMonth);
             }
 
 

@@ -2,7 +2,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
@@ -130,7 +129,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 Caching[template].ReportTitle = Resources.InstallationFixedCharge;
                 Caching[template].ReportFileName = ReportFileName[template];
 
-                var doc = ReportHelper.Instance.Load(Caching[template].ReportFileName, data, reportHeader: reportHeader);
+                var doc = ReportHelper.Instance.Load(Caching[template].ReportFileName, data, reportParameters: reportHeader);
                 doc.SummaryInfo.ReportTitle = Caching[template].ReportTitle;
                 return doc;
             });
@@ -271,7 +270,7 @@ namespace Zentalia.Report.Interfaces.Customer
             {
                 
                 _isLoaded = true;
-                dtpPeroid.CustomDateRang = CustomDateRang.These_5_Years;
+                dtpPeroid.CustomDateRang = CustomDateRang.YearToDate;
                 List<DateTimePeroid> list = ExReportDatePicker.GetPeroids(DateTime.Now);
                 DateTimePeroid currentDateRange = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, DateTime.Now);
                 dtpPeroid.Items.AddRange(list.ToArray());

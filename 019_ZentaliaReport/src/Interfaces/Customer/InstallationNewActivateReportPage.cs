@@ -1,7 +1,6 @@
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Domain.ReportModels;
 using Zentalia.Report.Helpers;
@@ -252,9 +251,9 @@ namespace Zentalia.Report.Interfaces.Customer
             {
                 _isLoaded = true;
                 // This must be set before GetPeriod reads it.
-                dtpPeroid.CustomDateRang = CustomDateRang.ThisMonth;
-                var peroids = ExReportDatePicker.GetPeroids();
-                var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang);
+                dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
+                var peroids = ExReportDatePicker.GetPeroids(DateTime.Now);
+                var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, DateTime.Now);
                 dtpPeroid.Items.AddRange(peroids.ToArray());
                 dtpPeroid.Items.Add(customPeroid);
                 dtpPeroid.SetSelectePeroid(DatePeroid.ThisMonth);
@@ -265,7 +264,7 @@ namespace Zentalia.Report.Interfaces.Customer
             // Nothing has been written until a view succeeds, so the call returns without doing
             // anything.
             if (string.IsNullOrEmpty(_tmpFileName)) return;
-            Helpers.CsvHelper.ExportToCsv(tmpFileName: _tmpFileName,btn: btnDownLoadCsv);
+            Helpers.CsvHelper.ExportToCsv(sourceFile: _tmpFileName,task: btnDownLoadCsv);
         }
         public  void WriteCsvData(Dictionary<string, object> reportHeader, object sdata)
         {

@@ -1,5 +1,4 @@
 using CrystalDecisions.CrystalReports.Engine;
-using Zentalia.Base.Extensions;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
@@ -147,7 +146,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 });
 
                 // CustomDateRang must be set before GetPeriod, which receives it.
-                dtpPeroid.CustomDateRang = CustomDateRang.Both;
+                dtpPeroid.CustomDateRang = CustomDateRang.None;
                 var peroids = ExReportDatePicker.GetPeroids(maxDate);
                 var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate, false);
                 dtpPeroid.SetMaxDate(maxDate);

@@ -1,8 +1,9 @@
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
+using Zentalia.Domain.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
@@ -273,7 +274,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 _isLoaded = true;
                 var maxDate = await viewer.RunAsync(() => InstallationReportAPI.Instance.GetReportLastRunDate(Zentalia.Domain.Enums.Report.InstallationStatusChangeReport));
                 // Must be set before GetPeriod, which reads dtpPeroid.CustomDateRang.
-                dtpPeroid.CustomDateRang = CustomDateRang.LastMonth;
+                dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
                 var peroids = ExReportDatePicker.GetPeroids(maxDate);
                 var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
                 // Dates after the last run date are capped.

@@ -38,7 +38,7 @@ namespace Zentalia.Report.Interfaces.Customer
         public Dictionary<Enum, ReportCaching> Caching { get; set; } = new Dictionary<Enum, ReportCaching>();
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>
         {
-            {ReportTemplate.Request,"MeterSummaryByTransformerReport"}
+            {ReportTemplate.General,"MeterSummaryByTransformerReport"}
         };
 
         private IContainer components = null;
@@ -72,7 +72,7 @@ namespace Zentalia.Report.Interfaces.Customer
         {
             if (inValid()) return;
 
-            var template = ReportTemplate.Request;
+            var template = ReportTemplate.General;
             var reportHeader = GetReportHeader(template);
             string js = await GetJsonParamAsync(template);
             // An empty string means the selection failed validation.
@@ -141,7 +141,7 @@ namespace Zentalia.Report.Interfaces.Customer
         {
             if (inValid()) return;
 
-            var template = ReportTemplate.Request;
+            var template = ReportTemplate.General;
             string js = await GetJsonParamAsync(template);
             if (string.IsNullOrEmpty(js))
             {

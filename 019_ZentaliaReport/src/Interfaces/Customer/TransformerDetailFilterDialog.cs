@@ -5,7 +5,6 @@ using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.Securities;
 using Zentalia.Report.Logics;
 using System;
 using System.ComponentModel;

@@ -9,6 +9,7 @@ using CrystalDecisions.Shared;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Domain;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
@@ -47,8 +48,8 @@ namespace Zentalia.Report.Interfaces.Customer
         /// </summary>
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>
         {
-            {TransformerTemplate.Detail, "TransformerDetailReport"},
-            {TransformerTemplate.Summary, "TransformerSummaryReport"},
+            {TransformerTemplate.TransformerDetail, "TransformerDetailReport"},
+            {TransformerTemplate.TransformerSummary, "TransformerSummaryReport"},
         };
 
         public TransformerDetailReportPage()
@@ -65,7 +66,7 @@ namespace Zentalia.Report.Interfaces.Customer
             _filter = new TransformerDetailFilterDialog();
             cboTemplate.SetDataSource<TransformerTemplate>("");
             // Detail is the default layout on open.
-            cboTemplate.SelectedValue = TransformerTemplate.Detail;
+            cboTemplate.SelectedValue = TransformerTemplate.TransformerDetail;
         }
 
         public async void View()
@@ -290,11 +291,11 @@ namespace Zentalia.Report.Interfaces.Customer
             }
             var dataSource = new List<IEnumerable>();
             // A template that is neither Detail nor Summary caches an empty list.
-            if ((TransformerTemplate)template == TransformerTemplate.Detail)
+            if ((TransformerTemplate)template == TransformerTemplate.TransformerDetail)
             {
                 dataSource.Add(Zentalia.Base.Logics.TBaseAPILogic<BaseModel, int, CustomerCoreReportAPI>.Instance.TransformerDetail(js));
             }
-            else if((TransformerTemplate)template == TransformerTemplate.Summary)
+            else if((TransformerTemplate)template == TransformerTemplate.TransformerSummary)
             {
                 dataSource.Add(Zentalia.Base.Logics.TBaseAPILogic<BaseModel, int, CustomerCoreReportAPI>.Instance.TransformerSummary(js));
             }
@@ -318,7 +319,7 @@ namespace Zentalia.Report.Interfaces.Customer
             var temp = cache.ReportHeader.Where(x => x.Key != "AllBranch").ToDictionary(k => k.Key, v => v.Value);
             var reportTitle = cache.ReportTitle;
             var filePath = "";
-            if ((TransformerTemplate)template == TransformerTemplate.Detail)
+            if ((TransformerTemplate)template == TransformerTemplate.TransformerDetail)
             {
                 // DataSource holds one list, and its element type depends on the template. A
                 // mismatch yields null here.
@@ -350,7 +351,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 });
                 filePath = temp.WriteCsvToGZip(datasource, reportTitle);
             }
-            else if ((TransformerTemplate)template == TransformerTemplate.Summary)
+            else if ((TransformerTemplate)template == TransformerTemplate.TransformerSummary)
             {
                 var reports = cache.DataSource.OfType<List<TransformerSummaryReportModel>>().FirstOrDefault();
                 if (reports == null)
@@ -424,7 +425,7 @@ namespace Zentalia.Report.Interfaces.Customer
             this.graPanel1.Image = null;
             this.graPanel1.ImageAlpha = 75;
             this.graPanel1.ImagePadding = new System.Windows.Forms.Padding(0);
-            this.graPanel1.ImagePosition = ((Zentalia.Component.ImagePositions)((Zentalia.Component.ImagePositions.Left | Zentalia.Component.ImagePositions.Fill)));
+            this.graPanel1.ImagePosition = ((Zentalia.Component.ImagePositions)((Zentalia.Component.ImagePositions.TopLeft | Zentalia.Component.ImagePositions.MiddleCenter)));
             this.graPanel1.ImageSize = new System.Drawing.Size(48, 48);
             this.graPanel1.Location = new System.Drawing.Point(0, 0);
             this.graPanel1.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
@@ -528,7 +529,7 @@ namespace Zentalia.Report.Interfaces.Customer
             this.viewer.Name = "viewer";
             this.viewer.Size = new System.Drawing.Size(921, 477);
             this.viewer.TabIndex = 2;
-            this.viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.All;
+            this.viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.Crystal;
             // 
             // TransformerDetailReportPage
             // 

@@ -1,12 +1,10 @@
 using Zentalia.Base.Helpers;
 using Zentalia.Component;
-using Zentalia.Component.Enums;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
-using Zentalia.Domain.Resource;
 using Zentalia.Report.Helpers;
 using Zentalia.Report.Interfaces.GL;
 using Zentalia.Report.Logics;
@@ -41,11 +39,11 @@ namespace Zentalia.Report.Interfaces.GL
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
-        /// Filled by GetDataSource and keyed by template. Only ReportTemplate.Default is used on
+        /// Filled by GetDataSource and keyed by template. Only ReportTemplate.General is used on
         /// this page.
         /// </summary>
         public Dictionary<Enum, ReportCaching> Caching { get; set; } = new Dictionary<Enum, ReportCaching>();
-        public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string> { { ReportTemplate.Default, "JournalEntryReport" } };
+        public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string> { { ReportTemplate.General, "JournalEntryReport" } };
 
         public JournalEntryPage()
         {
@@ -59,7 +57,7 @@ namespace Zentalia.Report.Interfaces.GL
         {
             if (inValid()) return;
 
-            var template = ReportTemplate.Default;
+            var template = ReportTemplate.General;
 
             var reportHeader = GetReportHeader(template);
 
@@ -195,7 +193,7 @@ namespace Zentalia.Report.Interfaces.GL
             if (!_isLoaded)
             {
                 _isLoaded = true;
-                dtpPeroid.CustomDateRang = CustomDateRang.ThisMonth;
+                dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
 
                 // The period defaults to this month, capped at the date returned here.
                 var maxDate = await viewer.RunAsync(() => AgeOfDebtReportAPI.Instance.GetReportLastRunDate(Domain.Enums.Report.AgeOfDebt));
@@ -211,7 +209,7 @@ namespace Zentalia.Report.Interfaces.GL
         {
             if (inValid()) return;
 
-            var template = ReportTemplate.Default;
+            var template = ReportTemplate.General;
 
             var js = await GetJsonParamAsync(template);
             if (string.IsNullOrEmpty(js))
@@ -355,7 +353,7 @@ namespace Zentalia.Report.Interfaces.GL
                          select new
                          {
                              d.CompanyCode,
-                             TransDate = d.TransDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.YearMonthDay]),
+                             TransDate = d.TransDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.Date]),
                              d.RefNo,
                              d.ConsumerCode,
                              d.Consumer,

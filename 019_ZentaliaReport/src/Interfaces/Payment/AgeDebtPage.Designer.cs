@@ -68,7 +68,7 @@ namespace Zentalia.Report.Interfaces.Payment
             graPanel1.Image = null;
             graPanel1.ImageAlpha = 75;
             graPanel1.ImagePadding = new System.Windows.Forms.Padding(0);
-            graPanel1.ImagePosition = ImagePositions.Fill;
+            graPanel1.ImagePosition = ImagePositions.MiddleCenter;
             graPanel1.ImageSize = new System.Drawing.Size(48, 48);
             graPanel1.Location = new System.Drawing.Point(0, 0);
             graPanel1.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
@@ -192,7 +192,7 @@ namespace Zentalia.Report.Interfaces.Payment
             viewer.Name = "viewer";
             viewer.Size = new System.Drawing.Size(928, 705);
             viewer.TabIndex = 1;
-            viewer.Viewer = ExReportViewer.ViewerType.CrystalReportViewer;
+            viewer.Viewer = ExReportViewer.ViewerType.Crystal;
             // 
             // AgeDebtPage
             // 

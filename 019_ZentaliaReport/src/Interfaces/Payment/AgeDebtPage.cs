@@ -2,7 +2,6 @@ using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
@@ -329,7 +328,7 @@ namespace Zentalia.Report.Interfaces.Payment
             if (!_isLoaded)
             {
                 _isLoaded = true;
-                dtpPeroid.CustomDateRang = CustomDateRang.CurrentMonth;
+                dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
                 var maxDate = await viewer.RunAsync(() => AgeOfDebtReportAPI.Instance.GetReportLastRunDate(Zentalia.Domain.Enums.Report.AgedDebt));
                 var peroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
                 // The picker cannot go past the date of the last report run on the server.

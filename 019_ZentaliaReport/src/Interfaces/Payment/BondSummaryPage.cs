@@ -1,9 +1,7 @@
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using Zentalia.Base.Exceptions;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
-using Zentalia.Component.Exceptions;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
@@ -35,8 +33,8 @@ namespace Zentalia.Report.Interfaces.Payment
         public Dictionary<Enum, ReportCaching> Caching { get; set; } = new Dictionary<Enum, ReportCaching>();
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>
         {
-            {BondSummaryReportType.ByConnectionType, "BondSummaryByConnectionTypeReport" },
-            {BondSummaryReportType.ByCustomerType, "BondSummaryByCustomerTypeReport" },
+            {BondSummaryReportType.ByConnectionTypeReport, "BondSummaryByConnectionTypeReport" },
+            {BondSummaryReportType.ByCustomerTypeReport, "BondSummaryByCustomerTypeReport" },
         };
         public BondSummaryPage()
         {
@@ -69,7 +67,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 // entry and discard a header set earlier.
                 Caching[template].ReportHeader = reportHeader;
                 Caching[template].ReportFileName = ReportFileName[template];
-                if (template == BondSummaryReportType.ByCustomerType)
+                if (template == BondSummaryReportType.ByCustomerTypeReport)
                 {
                     Caching[template].ReportTitle = Resources.BondSummaryByCustomerTypeReport;
                     // Rows are grouped across branches by currency and customer type, and both
@@ -95,7 +93,7 @@ namespace Zentalia.Report.Interfaces.Payment
                     report.SummaryInfo.ReportTitle = Caching[template].ReportTitle;
                     return report;
                 }
-                else if (template == BondSummaryReportType.ByConnectionType)
+                else if (template == BondSummaryReportType.ByConnectionTypeReport)
                 {
                     Caching[template].ReportTitle = Resources.BondSummaryByConnectionTypeReport;
                     // This is the same branch-wide grouping as the customer-type report, keyed by
@@ -156,21 +154,21 @@ namespace Zentalia.Report.Interfaces.Payment
             if (cboTemplate.SelectedIndex == -1) return;
             var template = (BondSummaryReportType)cboTemplate.SelectedValue;
             DateTime maxDate = new DateTime();
-            if (template == BondSummaryReportType.ByConnectionType)
+            if (template == BondSummaryReportType.ByConnectionTypeReport)
             {
                 maxDate = await viewer.RunAsync(() =>
                      BondReportAPI.Instance.GetReportLastRunDate(Zentalia.Domain.Enums.Report.BondSummaryByConnectionType)
                  );
             }
 
-            if (template == BondSummaryReportType.ByCustomerType)
+            if (template == BondSummaryReportType.ByCustomerTypeReport)
             {
                 maxDate = await viewer.RunAsync(() =>
                      BondReportAPI.Instance.GetReportLastRunDate(Zentalia.Domain.Enums.Report.BondSummaryByCustomerType)
                  );
             }
 
-            dtpPeroid.CustomDateRang = CustomDateRang.ThisMonthToNowDate;
+            dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
             DateTimePeroid customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
             dtpPeroid.SetMaxDate(maxDate);
             dtpPeroid.Items.Clear();
@@ -189,7 +187,7 @@ namespace Zentalia.Report.Interfaces.Payment
         {
             // The template list comes from the enum, with connection type selected by default.
             cboTemplate.SetDataSource<BondSummaryReportType>("");
-            cboTemplate.SelectedValue = BondSummaryReportType.ByConnectionType;
+            cboTemplate.SelectedValue = BondSummaryReportType.ByConnectionTypeReport;
             cboBranch.DataSourceFn = (p) =>
                  ShareAPI.Instance.Search<Branch>(p).ToDropDownItemModelList();
             cboBranch.SearchParamFn = () => new BranchSearch();
@@ -218,7 +216,7 @@ namespace Zentalia.Report.Interfaces.Payment
             if (!_isLoaded)
             {
                 _isLoaded = true;
-                dtpPeroid.CustomDateRang = CustomDateRang.ThisMonthToNowDate;
+                dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
                 // The latest run date of the report caps the date picker and ends the custom
                 // period.
                 var maxDate = await viewer.RunAsync(() =>
@@ -232,7 +230,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 // month to the max date. ThisMonthToNow is selected by default.
                 dtpPeroid.Items.AddRange(peroids.ToArray());
                 dtpPeroid.Items.Add(customPeroid);
-                dtpPeroid.SetSelectePeroid(DatePeroid.ThisMonthToNow);
+                dtpPeroid.SetSelectePeroid(DatePeroid.ThisMonth);
             }
         }
 
@@ -269,7 +267,7 @@ namespace Zentalia.Report.Interfaces.Payment
                     // As in View, the header and title are set only after GetDataSource, which may
                     // have replaced the entry.
                     Caching[template].ReportHeader = header;
-                    Caching[template].ReportTitle = template == BondSummaryReportType.ByConnectionType ? Resources.BondSummaryByConnectionTypeReport : Resources.BondSummaryByCustomerTypeReport;
+                    Caching[template].ReportTitle = template == BondSummaryReportType.ByConnectionTypeReport ? Resources.BondSummaryByConnectionTypeReport : Resources.BondSummaryByCustomerTypeReport;
                     WriteCsvData(template, Caching[template]);
                 }
                 // This is false when WriteCsvData found no typed row list and left FileCSV empty.
@@ -292,7 +290,7 @@ namespace Zentalia.Report.Interfaces.Payment
             }
             var branch = cboBranch.Text;
             // A selected item with Id 0 stands for all branches.
-            var allBranch = cboBranch.SelectedItems.Any(x => x.Id == 0);
+            var allBranch = cboBranch.SelectedItems.Any(x => x.Id.Equals(0));
 
             header = new Dictionary<string, object>()
                 {
@@ -315,7 +313,7 @@ namespace Zentalia.Report.Interfaces.Payment
             // A selected Id of 0 means all branches, so it is replaced by every authorized branch
             // of the selected company. Both branches of the conditional are cast to object so the
             // two anonymous sequences fit one expression.
-            var branchIds = cboBranch.SelectedItems.Any(x => x.Id == 0) ? (object)await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { Id = x.Id })) : cboBranch.SelectedItems.Select(x => new { Id = x.Id });
+            var branchIds = cboBranch.SelectedItems.Any(x => x.Id.Equals(0)) ? (object)await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { Id = x.Id })) : cboBranch.SelectedItems.Select(x => new { Id = x.Id });
             var param = new
             {
                 D1 = dtpPeroid.SelectedPeroid.FromDate,
@@ -340,12 +338,12 @@ namespace Zentalia.Report.Interfaces.Payment
 
             var data = new List<IEnumerable>();
 
-            if ((BondSummaryReportType)template == BondSummaryReportType.ByConnectionType)
+            if ((BondSummaryReportType)template == BondSummaryReportType.ByConnectionTypeReport)
             {
                 data.Add(BondReportAPI.Instance.BondSummaryByConnectionType(js));
                 data.Add(ShareAPI.Instance.Currencies);
             }
-            else if ((BondSummaryReportType)template == BondSummaryReportType.ByCustomerType)
+            else if ((BondSummaryReportType)template == BondSummaryReportType.ByCustomerTypeReport)
             {
 
                 data.Add(BondReportAPI.Instance.BondSummaryByCustomerType(js));
@@ -371,7 +369,7 @@ namespace Zentalia.Report.Interfaces.Payment
             var header = cache.ReportHeader.Where(x => x.Key != "AllBranch").ToDictionary(k => k.Key, v => v.Value);
             var fileName = cache.ReportTitle;
             var csvFile = "";
-            if ((BondSummaryReportType)template == BondSummaryReportType.ByConnectionType)
+            if ((BondSummaryReportType)template == BondSummaryReportType.ByConnectionTypeReport)
             {
                 var rp = cache.DataSource.OfType<List<BondSummaryByConnectionTypeReportModel>>().FirstOrDefault();
                 if (rp == null) { return; }
@@ -389,7 +387,7 @@ namespace Zentalia.Report.Interfaces.Payment
 
                 csvFile = Helpers.CsvHelper.WriteCsvToGZip(header, data, fileName);
             }
-            else if ((BondSummaryReportType)template == BondSummaryReportType.ByCustomerType)
+            else if ((BondSummaryReportType)template == BondSummaryReportType.ByCustomerTypeReport)
             {
                 var rp = cache.DataSource.OfType<List<BondSummaryByCustomerTypeReportModel>>().FirstOrDefault();
                 if (rp == null) { return; }

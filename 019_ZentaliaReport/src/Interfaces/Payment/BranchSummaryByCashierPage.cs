@@ -178,14 +178,14 @@ namespace Zentalia.Report.Interfaces.Payment
             if (!this._isLoaded)
             {
                 this._isLoaded = true;
-                this.dtpPeroid.CustomDateRang = CustomDateRang.CurrentMonth;
+                this.dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
                 // The standard periods go in first and the current-month custom period last, then
                 // the current month is selected.
                 this.dtpPeroid.Items.Clear();
-                var peroid = ExReportDatePicker.GetPeroids().ToArray();
+                var peroid = ExReportDatePicker.GetPeroids(DateTime.Now).ToArray();
                 this.dtpPeroid.Items.AddRange(peroid);
-                this.dtpPeroid.Items.Add(ExReportDatePicker.GetPeriod(this.dtpPeroid.CustomDateRang));
-                this.dtpPeroid.SetSelectePeroid(DatePeroid.CurrentMonth);
+                this.dtpPeroid.Items.Add(ExReportDatePicker.GetPeriod(this.dtpPeroid.CustomDateRang, DateTime.Now));
+                this.dtpPeroid.SetSelectePeroid(DatePeroid.ThisMonth);
             }
         }
 
@@ -194,7 +194,7 @@ namespace Zentalia.Report.Interfaces.Payment
             // Nothing can be downloaded until a View has written a CSV file.
             if (string.IsNullOrEmpty(this._tmpFileName))
                 return;
-            CsvHelper.ExportToCsv(this._tmpFileName, this.btnDownLoadCsv, Resources.BranchSummaryByCashier);
+            Helpers.CsvHelper.ExportToCsv(this._tmpFileName, this.btnDownLoadCsv, Resources.BranchSummaryByCashier);
         }
 
         private void btnDownLoadCsv_Click(object sender, EventArgs e)
@@ -242,7 +242,7 @@ namespace Zentalia.Report.Interfaces.Payment
                             TransTotal = d.TransTotal,
                             Total = d.Total,
                         };
-            this._tmpFileName = CsvHelper.WriteCsvToGZip(reportHeader, query, Resources.BranchSummaryByCashier);
+            this._tmpFileName = Helpers.CsvHelper.WriteCsvToGZip(reportHeader, query, Resources.BranchSummaryByCashier);
         }
 
         protected override void Dispose(bool disposing)

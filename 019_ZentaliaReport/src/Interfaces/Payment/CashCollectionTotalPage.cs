@@ -95,7 +95,7 @@ namespace Zentalia.Report.Interfaces.Payment
             var isAllBranch = ((int?)cboBranch.SelectedValue ?? 0) == 0;
             ReportDocument report = await btnView.RunAsync(() =>
             {
-                if (template == CashCollectionTotalByCounterReportTemplate.Standard)
+                if (template == CashCollectionTotalByCounterReportTemplate.GeneralTemplate)
                 {
                     var paramJson = PaymentCoreReportAPI.Instance.Serializer.Serialize(param);
                     var reportData = PaymentCoreReportAPI.Instance.CashCollectionTotalByCounterDynamicReport(paramJson).OrderBy(x => x.CounterCode);
@@ -149,7 +149,7 @@ namespace Zentalia.Report.Interfaces.Payment
             var isAllBranch = ((int?)cboBranch.SelectedValue ?? 0) == 0;
             ReportDocument report = await btnView.RunAsync(() =>
             {
-                if (template == CancelCashCollectionTotalByCounterReportTemplate.Standard)
+                if (template == CancelCashCollectionTotalByCounterReportTemplate.GeneralTemplate)
                 {
                     var paramJson = PaymentCoreReportAPI.Instance.Serializer.Serialize(param);
                     var reportData = PaymentCoreReportAPI.Instance.CancelCashCollectionTotalByCounterDynamicReport(paramJson).OrderBy(x => x.CounterCode);
@@ -219,7 +219,7 @@ namespace Zentalia.Report.Interfaces.Payment
             cboReport.SetDataSource<CashCollectionReport>();
             cboTemplate.SetDataSource<CashCollectionTotalByCounterReportTemplate>();
             // The page opens on the by-payment-method layout, not Standard.
-            cboTemplate.SelectedValue = CashCollectionTotalByCounterReportTemplate.Payment;
+            cboTemplate.SelectedValue = CashCollectionTotalByCounterReportTemplate.ByPaymentMethodTemplate;
             cboBranch.DataSourceFn = (p) => ShareAPI.Instance.Search<Branch>(p).ToDropDownItemModelList();
             cboBranch.SearchParamFn = () => new BranchSearch { };
             cboBranch.TextAll = Resources.Branch;
@@ -252,9 +252,9 @@ namespace Zentalia.Report.Interfaces.Payment
             if (!_isLoaded)
             {
                 _isLoaded = true;
-                dtpPeroid.CustomDateRang = CustomDateRang.Custom;
+                dtpPeroid.CustomDateRang = CustomDateRang.None;
                 var date = DateTime.Now;
-                var peroids = ExReportDatePicker.GetPeroids();
+                var peroids = ExReportDatePicker.GetPeroids(DateTime.Now);
 
                 var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, date, true);
                 // Periods cannot extend past the moment the page was first loaded.
@@ -295,7 +295,7 @@ namespace Zentalia.Report.Interfaces.Payment
             reportHeader = reportHeader.Where(x => x.Key != "AllBranch").ToDictionary(k => k.Key, v => v.Value);
             switch (template)
             {
-                case CashCollectionTotalByCounterReportTemplate.Standard:
+                case CashCollectionTotalByCounterReportTemplate.GeneralTemplate:
                     var reportData = Helpers.ReportHelper.Instance.TryCast<List<CashCollectionTotalByCounterReportModel>>(sdata);
                     if (reportData == null) return;
                     // The CSV is ordered by branch, then currency, then counter. The on-screen
@@ -322,7 +322,7 @@ namespace Zentalia.Report.Interfaces.Payment
                         };
                     _tmpFileName = Helpers.CsvHelper.WriteCsvToGZip(reportHeader, dataCsv, reportName);
                     break;
-                case CashCollectionTotalByCounterReportTemplate.Payment:
+                case CashCollectionTotalByCounterReportTemplate.ByPaymentMethodTemplate:
                     var reportDataByPM = Helpers.ReportHelper.Instance.TryCast<List<CashCollectionTotalCounterByPaymentMethodReportModel>>(sdata);
                     if (reportDataByPM == null) return;
                     // Same branch, currency, counter ordering as the Standard layout.
@@ -360,7 +360,7 @@ namespace Zentalia.Report.Interfaces.Payment
             reportHeader = reportHeader.Where(x => x.Key != "AllBranch").ToDictionary(k => k.Key, v => v.Value);
             switch (template)
             {
-                case CancelCashCollectionTotalByCounterReportTemplate.Standard:
+                case CancelCashCollectionTotalByCounterReportTemplate.GeneralTemplate:
                     var reportData = Helpers.ReportHelper.Instance.TryCast<List<CancelCashCollectionTotalByCounterReportModel>>(sdata);
                     if (reportData == null) return;
                     // Same ordering and left join as the collection CSV. Rows with an unknown
@@ -384,7 +384,7 @@ namespace Zentalia.Report.Interfaces.Payment
                         };
                     _tmpFileName = Helpers.CsvHelper.WriteCsvToGZip(reportHeader, dataCsv, reportName);
                     break;
-                case CancelCashCollectionTotalByCounterReportTemplate.Payment:
+                case CancelCashCollectionTotalByCounterReportTemplate.ByPaymentMethodTemplate:
                     var reportDataByPM = Helpers.ReportHelper.Instance.TryCast<List<CancelCashCollectionTotalCounterByPaymentMethodReportModel>>(sdata);
                     if (reportDataByPM == null) return;
                     reportDataByPM = reportDataByPM.OrderBy(x => x.BranchCode).ThenBy(x => x.CurrencyId).ThenBy(x => x.CounterCode).ToList();
@@ -460,7 +460,7 @@ namespace Zentalia.Report.Interfaces.Payment
             this.graPanel1.Image = null;
             this.graPanel1.ImageAlpha = 75;
             this.graPanel1.ImagePadding = new System.Windows.Forms.Padding(0);
-            this.graPanel1.ImagePosition = Zentalia.Component.ImagePositions.Default;
+            this.graPanel1.ImagePosition = Zentalia.Component.ImagePositions.Center;
             this.graPanel1.ImageSize = new System.Drawing.Size(48, 48);
             this.graPanel1.Location = new System.Drawing.Point(0, 0);
             this.graPanel1.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);

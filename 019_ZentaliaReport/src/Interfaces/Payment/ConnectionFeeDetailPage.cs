@@ -54,9 +54,9 @@ namespace Zentalia.Report.Interfaces.Payment
         /// </summary>
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>
         {
-            { ConnectionFeeTemplate.ConnectionFeeDetailReport, "ConnectionFeeDetailReport" },
-            { ConnectionFeeTemplate.ConnectionFeeSummaryByCustomerType, "ConnectionFeeSummaryByCustomerTypeReport" },
-            { ConnectionFeeTemplate.ConnectionFeeSummaryByConnectionType, "ConnectionFeeSummaryByConnectionTypeReport" }
+            { ConnectionFeeTemplate.ConnectionFeeDetail, "ConnectionFeeDetailReport" },
+            { ConnectionFeeTemplate.SummaryByCustomerType, "ConnectionFeeSummaryByCustomerTypeReport" },
+            { ConnectionFeeTemplate.SummaryByConnectionType, "ConnectionFeeSummaryByConnectionTypeReport" }
         };
 
         private IContainer components = null;
@@ -130,7 +130,7 @@ namespace Zentalia.Report.Interfaces.Payment
         private void Bind()
         {
             cboTemplate.SetDataSource<ConnectionFeeTemplate>("");
-            cboTemplate.SelectedValue = ConnectionFeeTemplate.ConnectionFeeDetailReport;
+            cboTemplate.SelectedValue = ConnectionFeeTemplate.ConnectionFeeDetail;
 
             cboConnectionType.DataSourceFn = p => ShareAPI.Instance.Search<Domain.Models.ConnectionType>(p).ToDropDownItemModelList();
             cboConnectionType.SearchParamFn = () => new Domain.Models.ConnectionTypeSearch() ;
@@ -171,7 +171,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 // The flag is set before the await, so a second Reload during the fetch does not
                 // add the periods twice.
                 _isLoaded = true;
-                dtpPeroid.CustomDateRang = CustomDateRang.ConnectionFee;
+                dtpPeroid.CustomDateRang = CustomDateRang.None;
                 // The latest run date of the report sets the upper bound for every period offered.
                 var maxDate = await viewer.RunAsync(() => BondReportAPI.Instance.GetReportLastRunDate(Domain.Enums.Report.ConnectionFee));
 
@@ -253,7 +253,7 @@ namespace Zentalia.Report.Interfaces.Payment
             cboCustomerType.Enabled = cboConnectionType.Enabled = btnDownLoadCsv.Enabled = true;
             // The summary layouts send no customer or connection type ids (see GetJsonParamAsync).
             // Their filters are reset to the all-text and disabled.
-            if (template != ConnectionFeeTemplate.ConnectionFeeDetailReport)
+            if (template != ConnectionFeeTemplate.ConnectionFeeDetail)
             {
                 cboCustomerType.TextAll = Domain.Resources.CustomerType;
                 cboConnectionType.TextAll = Domain.Resources.ConnectionType;
@@ -265,7 +265,7 @@ namespace Zentalia.Report.Interfaces.Payment
         private object getBranchIds()
         {
             object branchIds = null;
-            if (cboBranch.SelectedItems.Any(x => x.Id == 0))
+            if (cboBranch.SelectedItems.Any(x => x.Id.Equals(0)))
             {
                 branchIds = ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { Id = x.Id });
 
@@ -289,9 +289,9 @@ namespace Zentalia.Report.Interfaces.Payment
 
             // Id 0 is the 'all' entry in the branch picker. Only the summary layouts pass this
             // flag on.
-            var allBranch = cboBranch.SelectedItems.Any(x => x.Id == 0);
+            var allBranch = cboBranch.SelectedItems.Any(x => x.Id.Equals(0));
 
-            if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.ConnectionFeeDetailReport)
+            if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.ConnectionFeeDetail)
             {
 
                 header = new Dictionary<string, object>
@@ -303,7 +303,7 @@ namespace Zentalia.Report.Interfaces.Payment
                     {"CustomerType", cust}
                 };
             }
-            else if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.ConnectionFeeSummaryByConnectionType)
+            else if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.SummaryByConnectionType)
             {
                 header = new Dictionary<string, object>
                 {
@@ -315,7 +315,7 @@ namespace Zentalia.Report.Interfaces.Payment
                     {"AllBranch",allBranch}
                 };
             }
-            else if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.ConnectionFeeSummaryByCustomerType)
+            else if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.SummaryByCustomerType)
             {
                 header = new Dictionary<string, object>
                 {
@@ -341,7 +341,7 @@ namespace Zentalia.Report.Interfaces.Payment
             object branchIds;
             // Selecting the 'all' entry (Id 0) is sent as the explicit list of branches authorized
             // for the selected company, never as Id 0 itself.
-            if (cboBranch.SelectedItems.Any(x => x.Id == 0))
+            if (cboBranch.SelectedItems.Any(x => x.Id.Equals(0)))
             {
                 branchIds = await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { Id = x.Id }));
             }
@@ -349,7 +349,7 @@ namespace Zentalia.Report.Interfaces.Payment
 
             // Only the detail layout sends the type filters. Both summary layouts filter by period
             // and branch alone.
-            if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.ConnectionFeeDetailReport)
+            if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.ConnectionFeeDetail)
             {
                 param = new
                 {
@@ -360,7 +360,7 @@ namespace Zentalia.Report.Interfaces.Payment
                     ConnectionTypeId = cboConnectionType.SelectedItems.Select(x => new { Id = x.Id })
                 };
             }
-            else if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.ConnectionFeeSummaryByConnectionType)
+            else if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.SummaryByConnectionType)
             {
                 param = new
                 {
@@ -369,7 +369,7 @@ namespace Zentalia.Report.Interfaces.Payment
                     BranchId = branchIds
                 };
             }
-            else if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.ConnectionFeeSummaryByCustomerType)
+            else if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.SummaryByCustomerType)
             {
                 param = new
                 {
@@ -395,17 +395,17 @@ namespace Zentalia.Report.Interfaces.Payment
             var temp = new List<IEnumerable>();
             // Each layout stores its rows first and the currency list second. WriteCsvData finds
             // the rows by type, not by position.
-            if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.ConnectionFeeDetailReport)
+            if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.ConnectionFeeDetail)
             {
                 temp.Add(BondReportAPI.Instance.ConnectionFeeDetail(js));
                 temp.Add(ShareAPI.Instance.Currencies);
             }
-            else if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.ConnectionFeeSummaryByConnectionType)
+            else if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.SummaryByConnectionType)
             {
                 temp.Add(BondReportAPI.Instance.ConnectionFeeSummaryByConnectionType(js));
                 temp.Add(ShareAPI.Instance.Currencies);
             }
-            else if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.ConnectionFeeSummaryByCustomerType)
+            else if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.SummaryByCustomerType)
             {
                 temp.Add(BondReportAPI.Instance.ConnectionFeeSummaryByCustomerType(js));
                 temp.Add(ShareAPI.Instance.Currencies);
@@ -423,7 +423,7 @@ namespace Zentalia.Report.Interfaces.Payment
             Dictionary<string, object> param = cache.ReportHeader.Where(x => x.Key != "AllBranch").ToDictionary(k => k.Key, v => v.Value);
             var report = cache.ReportTitle;
             var strpath = "";
-            if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.ConnectionFeeDetailReport)
+            if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.ConnectionFeeDetail)
             {
                 // If the stored rows are not a List of this model type, the method returns without
                 // touching FileCSV.
@@ -462,7 +462,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 strpath = Zentalia.Report.Helpers.CsvHelper.WriteCsvToGZip(param, item, report);
             }
 
-            else if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.ConnectionFeeSummaryByConnectionType)
+            else if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.SummaryByConnectionType)
             {
                 var data = cache.DataSource.OfType<List<ConnectionFeeSummaryByConnectionTypeReportModel>>().FirstOrDefault();
                 if (data == null)
@@ -489,7 +489,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 strpath = Zentalia.Report.Helpers.CsvHelper.WriteCsvToGZip(param, item, report);
             }
 
-            else if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.ConnectionFeeSummaryByCustomerType)
+            else if ((ConnectionFeeTemplate)template == ConnectionFeeTemplate.SummaryByCustomerType)
             {
                 var data = cache.DataSource.OfType<List<ConnectionFeeSummaryByCustomerTypeReportModel>>().FirstOrDefault();
                 if (data == null)

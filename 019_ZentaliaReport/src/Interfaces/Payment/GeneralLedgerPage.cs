@@ -2,7 +2,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
-using Zentalia.Component.Events;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
@@ -41,10 +40,10 @@ namespace Zentalia.Report.Interfaces.Payment
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>()
         {
             { GeneralLedgerTemplate.Daily, "DailyGeneralLedgerReport" },
-            { GeneralLedgerTemplate.MonthlyByLedger, "MonthlyGeneralLedgerReport" },
-            { GeneralLedgerTemplate.MonthlyByUSD, "MonthlyGeneralLedgerReport_ByCurrency" },
-            { GeneralLedgerTemplate.YearlyByLedger, "YearlyGeneralLedgerReport" },
-            { GeneralLedgerTemplate.YearlyByUSD, "YearlyGeneralLedgerReport_ByCurrency" },
+            { GeneralLedgerTemplate.MonthlyGenernal, "MonthlyGeneralLedgerReport" },
+            { GeneralLedgerTemplate.MonthlyByCurrency, "MonthlyGeneralLedgerReport_ByCurrency" },
+            { GeneralLedgerTemplate.YearlyGenernal, "YearlyGeneralLedgerReport" },
+            { GeneralLedgerTemplate.YearlyByCurrency, "YearlyGeneralLedgerReport_ByCurrency" },
         };
 
         public GeneralLedgerPage()
@@ -90,14 +89,14 @@ namespace Zentalia.Report.Interfaces.Payment
             DateTimePeroid peroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
             if (report == GeneralLedgerTemplate.Daily)
             {
-                dtpPeroid.CustomDateRang = CustomDateRang.Customize;
+                dtpPeroid.CustomDateRang = CustomDateRang.None;
                 // Daily offers preset periods built from the last run date.
                 DateTimePeroid[] peroids = ExReportDatePicker.GetPeroids(maxDate).ToArray();
                 dtpPeroid.Items.AddRange(peroids);
             }
             else if (report == GeneralLedgerTemplate.Monthly)
             {
-                dtpPeroid.CustomDateRang = CustomDateRang.CurrentMonth;
+                dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
                 peroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
                 // Caps selection at the ToDate of the current-month period worked out from the
                 // last run date.
@@ -105,7 +104,7 @@ namespace Zentalia.Report.Interfaces.Payment
             }
             else
             {
-                dtpPeroid.CustomDateRang = CustomDateRang.CurrentYear;
+                dtpPeroid.CustomDateRang = CustomDateRang.YearToDate;
                 peroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
                 // Same cap, using the current-year period.
                 dtpPeroid.SetMaxDate(peroid.ToDate);
@@ -137,7 +136,7 @@ namespace Zentalia.Report.Interfaces.Payment
                         ? GeneralLedgerTemplate.Daily
                         : (GeneralLedgerTemplate)cboReport.SelectedValue;
             GeneralLedgerGroupTemplate group = cboTemplate.SelectedValue == null
-                        ? GeneralLedgerGroupTemplate.A
+                        ? GeneralLedgerGroupTemplate.GenernalTemplate
                         : (GeneralLedgerGroupTemplate)cboTemplate.SelectedValue;
             var reportHeader = GetReportHeader(template);
             // Empty JSON means validation failed inside GetJsonParamAsync.
@@ -184,21 +183,21 @@ namespace Zentalia.Report.Interfaces.Payment
                 {
                     Caching[template].ReportFileName = ReportFileName[template];
                 }
-                else if (template == GeneralLedgerTemplate.Monthly && group == GeneralLedgerGroupTemplate.A)
+                else if (template == GeneralLedgerTemplate.Monthly && group == GeneralLedgerGroupTemplate.GenernalTemplate)
                 {
-                    Caching[template].ReportFileName = ReportFileName[GeneralLedgerTemplate.MonthlyByLedger];
+                    Caching[template].ReportFileName = ReportFileName[GeneralLedgerTemplate.MonthlyGenernal];
                 }
-                else if (template == GeneralLedgerTemplate.Monthly && group == GeneralLedgerGroupTemplate.B)
+                else if (template == GeneralLedgerTemplate.Monthly && group == GeneralLedgerGroupTemplate.ByCurrencyTemplate)
                 {
-                    Caching[template].ReportFileName = ReportFileName[GeneralLedgerTemplate.MonthlyByUSD];
+                    Caching[template].ReportFileName = ReportFileName[GeneralLedgerTemplate.MonthlyByCurrency];
                 }
-                else if (template == GeneralLedgerTemplate.Yearly && group == GeneralLedgerGroupTemplate.A)
+                else if (template == GeneralLedgerTemplate.Yearly && group == GeneralLedgerGroupTemplate.GenernalTemplate)
                 {
-                    Caching[template].ReportFileName = ReportFileName[GeneralLedgerTemplate.YearlyByLedger];
+                    Caching[template].ReportFileName = ReportFileName[GeneralLedgerTemplate.YearlyGenernal];
                 }
-                else if (template == GeneralLedgerTemplate.Yearly && group == GeneralLedgerGroupTemplate.B)
+                else if (template == GeneralLedgerTemplate.Yearly && group == GeneralLedgerGroupTemplate.ByCurrencyTemplate)
                 {
-                    Caching[template].ReportFileName = ReportFileName[GeneralLedgerTemplate.YearlyByUSD];
+                    Caching[template].ReportFileName = ReportFileName[GeneralLedgerTemplate.YearlyByCurrency];
                 }
                 ReportDocument rp = ReportHelper.Instance.Load(Caching[template].ReportFileName, dataSource, null, reportHeader);
                 rp.SummaryInfo.ReportTitle = Caching[template].ReportTitle;
@@ -226,11 +225,11 @@ namespace Zentalia.Report.Interfaces.Payment
             // The grouped values are passed here too. The rest of the page branches on Daily,
             // Monthly and Yearly and uses the grouped values only as file-name and CSV-layout
             // keys.
-            this.cboReport.SetDataSource<GeneralLedgerTemplate>(string.Empty, GeneralLedgerTemplate.MonthlyByLedger, GeneralLedgerTemplate.MonthlyByUSD, GeneralLedgerTemplate.YearlyByLedger, GeneralLedgerTemplate.YearlyByUSD);
+            this.cboReport.SetDataSource<GeneralLedgerTemplate>(string.Empty, GeneralLedgerTemplate.MonthlyGenernal, GeneralLedgerTemplate.MonthlyByCurrency, GeneralLedgerTemplate.YearlyGenernal, GeneralLedgerTemplate.YearlyByCurrency);
             this.cboReport.SelectedValue = GeneralLedgerTemplate.Daily;
             this.cboReport.DropDownWidth = 230;
             this.cboTemplate.SetDataSource<GeneralLedgerGroupTemplate>(string.Empty);
-            this.cboTemplate.SelectedValue = GeneralLedgerGroupTemplate.A;
+            this.cboTemplate.SelectedValue = GeneralLedgerGroupTemplate.GenernalTemplate;
             this.cboTemplate.Visible = false;
         }
 
@@ -267,7 +266,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 {
                     return TBaseAPILogic<BaseModel, int, PowerReportAPI>.Instance.GetReportLastRunDate(Domain.Enums.Report.Report_401);
                 });
-                dtpPeroid.CustomDateRang = CustomDateRang.Customize;
+                dtpPeroid.CustomDateRang = CustomDateRang.None;
                 DateTimePeroid peroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
                 // Seeds the Daily entry so the handler call below selects this period rather than
                 // its own default.
@@ -284,7 +283,7 @@ namespace Zentalia.Report.Interfaces.Payment
                         ? GeneralLedgerTemplate.Daily
                         : (GeneralLedgerTemplate)cboReport.SelectedValue;
             GeneralLedgerGroupTemplate group = cboTemplate.SelectedValue == null
-                        ? GeneralLedgerGroupTemplate.A
+                        ? GeneralLedgerGroupTemplate.GenernalTemplate
                         : (GeneralLedgerGroupTemplate)cboTemplate.SelectedValue;
             string js = await GetJsonParamAsync(template);
             if (string.IsNullOrEmpty(js))
@@ -307,21 +306,21 @@ namespace Zentalia.Report.Interfaces.Payment
                         {
                             WriteCsvData(template, cache.Value);
                         }
-                        else if (template == GeneralLedgerTemplate.Monthly && group == GeneralLedgerGroupTemplate.A)
+                        else if (template == GeneralLedgerTemplate.Monthly && group == GeneralLedgerGroupTemplate.GenernalTemplate)
                         {
-                            WriteCsvData(GeneralLedgerTemplate.MonthlyByLedger, cache.Value);
+                            WriteCsvData(GeneralLedgerTemplate.MonthlyGenernal, cache.Value);
                         }
-                        else if (template == GeneralLedgerTemplate.Monthly && group == GeneralLedgerGroupTemplate.B)
+                        else if (template == GeneralLedgerTemplate.Monthly && group == GeneralLedgerGroupTemplate.ByCurrencyTemplate)
                         {
-                            WriteCsvData(GeneralLedgerTemplate.MonthlyByUSD, cache.Value);
+                            WriteCsvData(GeneralLedgerTemplate.MonthlyByCurrency, cache.Value);
                         }
-                        else if (template == GeneralLedgerTemplate.Yearly && group == GeneralLedgerGroupTemplate.A)
+                        else if (template == GeneralLedgerTemplate.Yearly && group == GeneralLedgerGroupTemplate.GenernalTemplate)
                         {
-                            WriteCsvData(GeneralLedgerTemplate.YearlyByLedger, cache.Value);
+                            WriteCsvData(GeneralLedgerTemplate.YearlyGenernal, cache.Value);
                         }
-                        else if (template == GeneralLedgerTemplate.Yearly && group == GeneralLedgerGroupTemplate.B)
+                        else if (template == GeneralLedgerTemplate.Yearly && group == GeneralLedgerGroupTemplate.ByCurrencyTemplate)
                         {
-                            WriteCsvData(GeneralLedgerTemplate.YearlyByUSD, cache.Value);
+                            WriteCsvData(GeneralLedgerTemplate.YearlyByCurrency, cache.Value);
                         }
                     }
                 }
@@ -337,21 +336,21 @@ namespace Zentalia.Report.Interfaces.Payment
                     {
                         WriteCsvData(template, currReport);
                     }
-                    else if (template == GeneralLedgerTemplate.Monthly && group == GeneralLedgerGroupTemplate.A)
+                    else if (template == GeneralLedgerTemplate.Monthly && group == GeneralLedgerGroupTemplate.GenernalTemplate)
                     {
-                        WriteCsvData(GeneralLedgerTemplate.MonthlyByLedger, currReport);
+                        WriteCsvData(GeneralLedgerTemplate.MonthlyGenernal, currReport);
                     }
-                    else if (template == GeneralLedgerTemplate.Monthly && group == GeneralLedgerGroupTemplate.B)
+                    else if (template == GeneralLedgerTemplate.Monthly && group == GeneralLedgerGroupTemplate.ByCurrencyTemplate)
                     {
-                        WriteCsvData(GeneralLedgerTemplate.MonthlyByUSD, currReport);
+                        WriteCsvData(GeneralLedgerTemplate.MonthlyByCurrency, currReport);
                     }
-                    else if (template == GeneralLedgerTemplate.Yearly && group == GeneralLedgerGroupTemplate.A)
+                    else if (template == GeneralLedgerTemplate.Yearly && group == GeneralLedgerGroupTemplate.GenernalTemplate)
                     {
-                        WriteCsvData(GeneralLedgerTemplate.YearlyByLedger, currReport);
+                        WriteCsvData(GeneralLedgerTemplate.YearlyGenernal, currReport);
                     }
-                    else if (template == GeneralLedgerTemplate.Yearly && group == GeneralLedgerGroupTemplate.B)
+                    else if (template == GeneralLedgerTemplate.Yearly && group == GeneralLedgerGroupTemplate.ByCurrencyTemplate)
                     {
-                        WriteCsvData(GeneralLedgerTemplate.YearlyByUSD, currReport);
+                        WriteCsvData(GeneralLedgerTemplate.YearlyByCurrency, currReport);
                     }
                 }
                 // Success means a file path was stored. WriteCsvData leaves FileCSV empty when the
@@ -525,15 +524,15 @@ namespace Zentalia.Report.Interfaces.Payment
                 outputFile = Zentalia.Report.Helpers.CsvHelper.WriteCsvToGZip(header, query, reportName);
                 Caching[GeneralLedgerTemplate.Daily].FileCSV = outputFile;
             }
-            else if ((GeneralLedgerTemplate)template == GeneralLedgerTemplate.MonthlyByLedger || (GeneralLedgerTemplate)template == GeneralLedgerTemplate.MonthlyByUSD)
+            else if ((GeneralLedgerTemplate)template == GeneralLedgerTemplate.MonthlyGenernal || (GeneralLedgerTemplate)template == GeneralLedgerTemplate.MonthlyByCurrency)
             {
                 var source = cache.DataSource.OfType<List<MonthlyGeneralLedgerReportModel>>().FirstOrDefault();
                 if (source == null) { return; }
-                if ((GeneralLedgerTemplate)template == GeneralLedgerTemplate.MonthlyByLedger)
+                if ((GeneralLedgerTemplate)template == GeneralLedgerTemplate.MonthlyGenernal)
                 {
                     source = [.. source.OrderBy(x => x.LedgerCode)];
                 }
-                else if ((GeneralLedgerTemplate)template == GeneralLedgerTemplate.MonthlyByUSD)
+                else if ((GeneralLedgerTemplate)template == GeneralLedgerTemplate.MonthlyByCurrency)
                 {
                     // Grouped by currency: currency id first, then ledger code within each
                     // currency.
@@ -587,15 +586,15 @@ namespace Zentalia.Report.Interfaces.Payment
                 // sort order and columns.
                 Caching[GeneralLedgerTemplate.Monthly].FileCSV = outputFile;
             }
-            else if ((GeneralLedgerTemplate)template == GeneralLedgerTemplate.YearlyByLedger || (GeneralLedgerTemplate)template == GeneralLedgerTemplate.YearlyByUSD)
+            else if ((GeneralLedgerTemplate)template == GeneralLedgerTemplate.YearlyGenernal || (GeneralLedgerTemplate)template == GeneralLedgerTemplate.YearlyByCurrency)
             {
                 var source = cache.DataSource.OfType<List<YearlyGeneralLedgerReportModel>>().FirstOrDefault();
                 if (source == null) { return; }
-                if ((GeneralLedgerTemplate)template == GeneralLedgerTemplate.YearlyByLedger)
+                if ((GeneralLedgerTemplate)template == GeneralLedgerTemplate.YearlyGenernal)
                 {
                     source = [.. source.OrderBy(x => x.LedgerCode)];
                 }
-                else if ((GeneralLedgerTemplate)template == GeneralLedgerTemplate.YearlyByUSD)
+                else if ((GeneralLedgerTemplate)template == GeneralLedgerTemplate.YearlyByCurrency)
                 {
                     source = [.. source.OrderBy(x => x.CurrencyId).ThenBy(x => x.LedgerCode)];
                 }

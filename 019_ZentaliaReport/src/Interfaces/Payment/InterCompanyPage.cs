@@ -41,19 +41,19 @@ namespace Zentalia.Report.Interfaces.Payment {
         private void CboTemplate_SelectedIndexChanged(object sender, EventArgs e) {
             // A null SelectedValue is treated as OutGoingPaymentDetail, the same default used in
             // View and inValid.
-            var template = (InterCompanyReportTemplate)(cboTemplate.SelectedValue ?? InterCompanyReportTemplate.OutGoingPaymentDetail);
+            var template = (InterCompanyReportTemplate)(cboTemplate.SelectedValue ?? InterCompanyReportTemplate.OutGoingDetail);
 
-            if (template == InterCompanyReportTemplate.OutGoingPaymentDetail ||
-                 template == InterCompanyReportTemplate.OutGoingByCounter) {
+            if (template == InterCompanyReportTemplate.OutGoingDetail ||
+                 template == InterCompanyReportTemplate.OutGoingByCounterSummary) {
                 pnlOutGoing.Visible = true;
                 pnlIncoming.Visible = false;
                 cboCounter.Visible = true;
                 lblPayTo.Visible = cboCompany.Visible = true;
-            } else if (template == InterCompanyReportTemplate.IncomingPaymentDetail ||
-                        template == InterCompanyReportTemplate.IncomingByCounter) {
+            } else if (template == InterCompanyReportTemplate.IncomingDetail ||
+                        template == InterCompanyReportTemplate.IncomingByCounterSummary) {
                 pnlIncoming.Visible = true;
                 pnlOutGoing.Visible = false;
-            } else if (template == InterCompanyReportTemplate.CollectionSummary) {
+            } else if (template == InterCompanyReportTemplate.CollectionSumary) {
                 // CollectionSummary reuses the outgoing panel but hides counter and company.
                 // inValid does not check them for this template, and getParam does not send them.
                 pnlOutGoing.Visible = true;
@@ -77,7 +77,7 @@ namespace Zentalia.Report.Interfaces.Payment {
 
             var fromDate = dtpPeroid.SelectedPeroid.FromDate;
             var toDate = dtpPeroid.SelectedPeroid.ToDate;
-            var template = (InterCompanyReportTemplate)(cboTemplate.SelectedValue ?? InterCompanyReportTemplate.OutGoingPaymentDetail);
+            var template = (InterCompanyReportTemplate)(cboTemplate.SelectedValue ?? InterCompanyReportTemplate.OutGoingDetail);
             var branch = cboBranch.Text;
             var company = cboCompany.Text;
             var counter = cboCounter.Text;
@@ -85,7 +85,7 @@ namespace Zentalia.Report.Interfaces.Payment {
             // below use only these captured locals and param, never the controls.
             dynamic param = getParam(template);
 
-            if (template == InterCompanyReportTemplate.OutGoingPaymentDetail) {
+            if (template == InterCompanyReportTemplate.OutGoingDetail) {
                 var report = await btnView.RunAsync(() => {
                     CrystalDecisions.CrystalReports.Engine.ReportDocument ReportDoc;
                     var jsonParam = PaymentCoreReportAPI.Instance.Serializer.Serialize(param);
@@ -121,7 +121,7 @@ namespace Zentalia.Report.Interfaces.Payment {
                 // report.
                 viewer.IsNotDrillSubReport = false;
                 viewer.View(report);
-            } else if (template == InterCompanyReportTemplate.OutGoingByCounter) {
+            } else if (template == InterCompanyReportTemplate.OutGoingByCounterSummary) {
                 var report = await btnView.RunAsync(() => {
                     CrystalDecisions.CrystalReports.Engine.ReportDocument ReportDoc;
                     var jsonParam = PaymentCoreReportAPI.Instance.Serializer.Serialize(param);
@@ -151,7 +151,7 @@ namespace Zentalia.Report.Interfaces.Payment {
                 });
                 viewer.IsNotDrillSubReport = false;
                 viewer.View(report);
-            } else if (template == InterCompanyReportTemplate.IncomingPaymentDetail) {
+            } else if (template == InterCompanyReportTemplate.IncomingDetail) {
                 // These are reassigned before RunAsync, and the lambda captures the variables. The
                 // header therefore shows the incoming combos' text, not the outgoing ones read
                 // above.
@@ -189,7 +189,7 @@ namespace Zentalia.Report.Interfaces.Payment {
                 });
                 viewer.IsNotDrillSubReport = false;
                 viewer.View(report);
-            } else if (template == InterCompanyReportTemplate.IncomingByCounter) {
+            } else if (template == InterCompanyReportTemplate.IncomingByCounterSummary) {
                 branch = cboIncomingBranch.Text;
                 company = cboIncomingCompany.Text;
                 counter = cboIncomingCounter.Text;
@@ -222,7 +222,7 @@ namespace Zentalia.Report.Interfaces.Payment {
                 });
                 viewer.IsNotDrillSubReport = false;
                 viewer.View(report);
-            } else if (template == InterCompanyReportTemplate.CollectionSummary) {
+            } else if (template == InterCompanyReportTemplate.CollectionSumary) {
                 var report = await btnView.RunAsync(() => {
                     CrystalDecisions.CrystalReports.Engine.ReportDocument ReportDoc;
                     var jsonParam = PaymentCoreReportAPI.Instance.Serializer.Serialize(param);
@@ -263,24 +263,24 @@ namespace Zentalia.Report.Interfaces.Payment {
             Validator.HideValidations(pnlOutGoing);
             if (!Validator.IsSelected(cboTemplate)) return true;
 
-            var template = (InterCompanyReportTemplate)(cboTemplate.SelectedValue ?? InterCompanyReportTemplate.OutGoingPaymentDetail);
+            var template = (InterCompanyReportTemplate)(cboTemplate.SelectedValue ?? InterCompanyReportTemplate.OutGoingDetail);
 
-            if (template == InterCompanyReportTemplate.OutGoingPaymentDetail ||
-                 template == InterCompanyReportTemplate.OutGoingByCounter) {
+            if (template == InterCompanyReportTemplate.OutGoingDetail ||
+                 template == InterCompanyReportTemplate.OutGoingByCounterSummary) {
 
                 // The non-short-circuit | runs every IsSelected call, so all three combos are
                 // checked in one pass instead of stopping at the first empty one.
                 if (!Validator.IsSelected(cboBranch)
                     | !Validator.IsSelected(cboCounter)
                     | !Validator.IsSelected(cboCompany)) return true;
-            } else if (template == InterCompanyReportTemplate.IncomingPaymentDetail ||
-                        template == InterCompanyReportTemplate.IncomingByCounter) {
+            } else if (template == InterCompanyReportTemplate.IncomingDetail ||
+                        template == InterCompanyReportTemplate.IncomingByCounterSummary) {
 
                 if (!Validator.IsSelected(cboIncomingCompany)
                     | !Validator.IsSelected(cboIncomingBranch)
                     | !Validator.IsSelected(cboIncomingCounter)) return true;
 
-            } else if (template == InterCompanyReportTemplate.CollectionSummary) {
+            } else if (template == InterCompanyReportTemplate.CollectionSumary) {
                 // CollectionSummary requires only a branch, because the counter and company combos
                 // are hidden for it.
                 if (!Validator.IsSelected(cboBranch)) return true;
@@ -291,7 +291,7 @@ namespace Zentalia.Report.Interfaces.Payment {
 
         private void Bind() {
             cboTemplate.SetDataSource<InterCompanyReportTemplate>(string.Empty);
-            cboTemplate.SelectedValue = InterCompanyReportTemplate.OutGoingPaymentDetail;
+            cboTemplate.SelectedValue = InterCompanyReportTemplate.OutGoingDetail;
             cboTemplate.DropDownWidth = 230;
 
             // Branches come from the shared search, with the user's current branch preselected
@@ -367,12 +367,12 @@ namespace Zentalia.Report.Interfaces.Payment {
             // user's period.
             if (!_isLoaded) {
                 _isLoaded = true;
-                dtpPeroid.CustomDateRang = CustomDateRang.ThisMonth;
+                dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
                 dtpPeroid.Items.Clear();
-                dtpPeroid.Items.AddRange(ExReportDatePicker.GetPeroids().ToArray());
+                dtpPeroid.Items.AddRange(ExReportDatePicker.GetPeroids(DateTime.Now).ToArray());
                 // The custom range item is added after the standard periods and is built with the
                 // same AllowTime setting as the picker.
-                dtpPeroid.Items.Add(ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, null, allowTime: dtpPeroid.AllowTime));
+                dtpPeroid.Items.Add(ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, DateTime.Now));
                 // Today is selected even though CustomDateRang is ThisMonth. CustomDateRang only
                 // shapes the extra custom item.
                 dtpPeroid.SetSelectePeroid(DatePeroid.Today);
@@ -384,11 +384,11 @@ namespace Zentalia.Report.Interfaces.Payment {
         #region download csv
 
         public void DownloadCsv() {
-            var template = (InterCompanyReportTemplate)(cboTemplate.SelectedValue ?? InterCompanyReportTemplate.IncomingPaymentDetail);
+            var template = (InterCompanyReportTemplate)(cboTemplate.SelectedValue ?? InterCompanyReportTemplate.IncomingDetail);
 
             // CollectionSummary never writes a CSV in View, so the user gets a message instead of
             // a download.
-            if (template == InterCompanyReportTemplate.CollectionSummary) {
+            if (template == InterCompanyReportTemplate.CollectionSumary) {
                 MsgBox.ShowInformation(string.Format(Resources.Report_NoCsvForm, Resources.InterCompanyReportTemplate_CollectionSumary));
             } else {
                 // This is empty until View has produced a CSV, or after a View whose data did not
@@ -596,8 +596,8 @@ namespace Zentalia.Report.Interfaces.Payment {
             var companyIds = cboCompany.SelectedItems.Select(x => (object)new { Id = x.Id }).ToList();
             var branchIds = cboBranch.SelectedItems.Select(x => (object)new { Id = x.Id }).ToList();
 
-            if (template == InterCompanyReportTemplate.OutGoingPaymentDetail ||
-                        template == InterCompanyReportTemplate.OutGoingByCounter) {
+            if (template == InterCompanyReportTemplate.OutGoingDetail ||
+                        template == InterCompanyReportTemplate.OutGoingByCounterSummary) {
 
                 return new {
                     FromDate = fromDate,
@@ -609,8 +609,8 @@ namespace Zentalia.Report.Interfaces.Payment {
                     ToCompanyIds = companyIds,
                     CounterIds = cboCounter.SelectedItems.Select(x => (object)new { Id = x.Id }).ToList()
                 };
-            } else if (template == InterCompanyReportTemplate.IncomingPaymentDetail ||
-                        template == InterCompanyReportTemplate.IncomingByCounter) {
+            } else if (template == InterCompanyReportTemplate.IncomingDetail ||
+                        template == InterCompanyReportTemplate.IncomingByCounterSummary) {
 
                 // Branch, company and counter ids come only from the incoming combos here.
                 return new {
@@ -623,7 +623,7 @@ namespace Zentalia.Report.Interfaces.Payment {
                     },
                     CounterIds = cboIncomingCounter.SelectedItems.Select(x => (object)new { Id = x.Id } ).ToList()
                 };
-            } else if (template == InterCompanyReportTemplate.CollectionSummary || template == InterCompanyReportTemplate.IncomingByCounter) {
+            } else if (template == InterCompanyReportTemplate.CollectionSumary || template == InterCompanyReportTemplate.IncomingByCounterSummary) {
 
                 // CollectionSummary sends no ToCompanyIds or CounterIds, which matches inValid
                 // requiring only a branch for it.

@@ -38,7 +38,7 @@ namespace Zentalia.Report.Interfaces.Payment
         /// </summary>
         void initDefaultValue()
         {
-            ControlCollection control = this.container.Controls;
+            Control.ControlCollection control = this.container.Controls;
             foreach(Control mControl in control)
             {
                 if(mControl is ExSearchCombo)

@@ -6,14 +6,12 @@ using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
 using Zentalia.Report.Helpers;
-using Zentalia.Report.Interfaces.Customer.Report;
 using Zentalia.Report.Logics;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Zentalia.Report.Interfaces.BaseData;
 
 namespace Zentalia.Report.Interfaces.Payment
 {
@@ -32,10 +30,10 @@ namespace Zentalia.Report.Interfaces.Payment
         /// </summary>
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>()
         {
-            { PowerStatisticSumaryTemplate.PowerDataByTariff, "MTDPowerStatisticByTariffReport" },
-            { PowerStatisticSumaryTemplate.PowerDataByConnectionType, "MTDPowerStatisticByConnectionTypeReport" },
-            { PowerStatisticSumaryTemplate.PowerDataByCustomerType, "MTDPowerStatisticByCustomerTypeReport" },
-            { PowerStatisticSumaryTemplate.PowerDataByTransformer, "MTDPowerStatisticByTransformerReport" }
+            { PowerStatisticSumaryTemplate.Tariff, "MTDPowerStatisticByTariffReport" },
+            { PowerStatisticSumaryTemplate.ConnectionType, "MTDPowerStatisticByConnectionTypeReport" },
+            { PowerStatisticSumaryTemplate.CustomerType, "MTDPowerStatisticByCustomerTypeReport" },
+            { PowerStatisticSumaryTemplate.Transformer, "MTDPowerStatisticByTransformerReport" }
         };
 
         public MTDStatisticSummaryPage()
@@ -53,7 +51,7 @@ namespace Zentalia.Report.Interfaces.Payment
         {
             if (inValid()) return;
 
-            PowerStatisticSumaryTemplate template = (PowerStatisticSumaryTemplate)(cboTemplate.SelectedValue ?? PowerStatisticSumaryTemplate.PowerDataByTariff);
+            PowerStatisticSumaryTemplate template = (PowerStatisticSumaryTemplate)(cboTemplate.SelectedValue ?? PowerStatisticSumaryTemplate.Tariff);
             Dictionary<string, object> reportHeader = GetReportHeader(template);
             var js = await GetJsonParamAsync(template);
             if (string.IsNullOrEmpty(js))
@@ -99,7 +97,7 @@ namespace Zentalia.Report.Interfaces.Payment
         private void Bind()
         {
             cboTemplate.SetDataSource<PowerStatisticSumaryTemplate>();
-            cboTemplate.SelectedValue = PowerStatisticSumaryTemplate.PowerDataByTariff;
+            cboTemplate.SelectedValue = PowerStatisticSumaryTemplate.Tariff;
 
             cboBranch.DataSourceFn = p => ShareAPI.Instance.Search<Branch>(p).ToDropDownItemModelList();
             cboBranch.SearchParamFn = () => new BranchSearch();
@@ -129,7 +127,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 // This is built from CustomDateRang as it stands before the next line sets it to
                 // PrevMonth.
                 var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
-                dtpPeroid.CustomDateRang = CustomDateRang.PrevMonth;
+                dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
                 dtpPeroid.SetMaxDate(maxDate);
                 dtpPeroid.Items.AddRange(peroids.ToArray());
                 dtpPeroid.Items.Add(customPeroid);
@@ -141,7 +139,7 @@ namespace Zentalia.Report.Interfaces.Payment
         public async void DownloadCsv()
         {
             if (inValid()) return;
-            PowerStatisticSumaryTemplate template = (PowerStatisticSumaryTemplate)(cboTemplate.SelectedValue ?? PowerStatisticSumaryTemplate.PowerDataByTariff);
+            PowerStatisticSumaryTemplate template = (PowerStatisticSumaryTemplate)(cboTemplate.SelectedValue ?? PowerStatisticSumaryTemplate.Tariff);
             var js = await GetJsonParamAsync(template);
             if (string.IsNullOrEmpty(js))
             {
@@ -199,7 +197,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 return header;
             }
             // An item with Id 0 stands for all branches.
-            var allBranch = cboBranch.SelectedItems.Any(x => x.Id == 0);
+            var allBranch = cboBranch.SelectedItems.Any(x => x.Id.Equals(0));
             var branchName = cboBranch.Text;
             header = new Dictionary<string, object>
             {
@@ -223,7 +221,7 @@ namespace Zentalia.Report.Interfaces.Payment
 
             // When the all-branches item is picked, the ids of the authorized branches are sent
             // instead of the 0 item. Otherwise only the picked ids are sent.
-            var branchIds = cboBranch.SelectedItems.Any(x => x.Id == 0) ?
+            var branchIds = cboBranch.SelectedItems.Any(x => x.Id.Equals(0)) ?
                              (object)await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id })) :
                              cboBranch.SelectedItems.Select(x => new { Id = (object)x.Id });
             var param = new
@@ -249,22 +247,22 @@ namespace Zentalia.Report.Interfaces.Payment
             else
             {
                 List<System.Collections.IEnumerable> dataSource = new List<System.Collections.IEnumerable>();
-                if ((PowerStatisticSumaryTemplate)template == PowerStatisticSumaryTemplate.PowerDataByTariff)
+                if ((PowerStatisticSumaryTemplate)template == PowerStatisticSumaryTemplate.Tariff)
                 {
                     dataSource.Add(PowerReportAPI.Instance.MTDStatisticByTariff(js));
                     dataSource.Add(ShareAPI.Instance.GetSameFormatCurrencies());
                 }
-                else if ((PowerStatisticSumaryTemplate)template == PowerStatisticSumaryTemplate.PowerDataByConnectionType)
+                else if ((PowerStatisticSumaryTemplate)template == PowerStatisticSumaryTemplate.ConnectionType)
                 {
                     dataSource.Add(PowerReportAPI.Instance.MTDStatisticByConnectionType(js));
                     dataSource.Add(ShareAPI.Instance.GetSameFormatCurrencies());
                 }
-                else if ((PowerStatisticSumaryTemplate)template == PowerStatisticSumaryTemplate.PowerDataByCustomerType)
+                else if ((PowerStatisticSumaryTemplate)template == PowerStatisticSumaryTemplate.CustomerType)
                 {
                     dataSource.Add(PowerReportAPI.Instance.MTDStatisticByCustomerType(js));
                     dataSource.Add(ShareAPI.Instance.GetSameFormatCurrencies());
                 }
-                else if ((PowerStatisticSumaryTemplate)template == PowerStatisticSumaryTemplate.PowerDataByTransformer)
+                else if ((PowerStatisticSumaryTemplate)template == PowerStatisticSumaryTemplate.Transformer)
                 {
                     // The transformer layout gets only its data list and no currency list, and its
                     // file has no currency column.
@@ -283,7 +281,7 @@ namespace Zentalia.Report.Interfaces.Payment
             var header = cache.ReportHeader.Where(x => x.Key != nameof(ReportHeaderBase.AllBranch)).ToDictionary(k => k.Key, v => v.Value);
             var fileName = cache.ReportTitle;
             var text = "";
-            if ((PowerStatisticSumaryTemplate)template == PowerStatisticSumaryTemplate.PowerDataByTariff)
+            if ((PowerStatisticSumaryTemplate)template == PowerStatisticSumaryTemplate.Tariff)
             {
                 var data = cache.DataSource.OfType<List<MTDStatisticByTariffReportModel>>().FirstOrDefault();
                 // If the expected list type is missing, FileCSV stays empty and the download is
@@ -316,7 +314,7 @@ namespace Zentalia.Report.Interfaces.Payment
 
                 text = Zentalia.Report.Helpers.CsvHelper.WriteCsvToGZip(header, dataCSV, fileName);
             }
-            else if ((PowerStatisticSumaryTemplate)template == PowerStatisticSumaryTemplate.PowerDataByTransformer)
+            else if ((PowerStatisticSumaryTemplate)template == PowerStatisticSumaryTemplate.Transformer)
             {
                 var _data = cache.DataSource.OfType<List<MTDStatisticByTransformerReportModel>>().FirstOrDefault();
                 if (_data == null) { return; }
@@ -339,7 +337,7 @@ namespace Zentalia.Report.Interfaces.Payment
 
                 text = Zentalia.Report.Helpers.CsvHelper.WriteCsvToGZip(header, _dataCSV, fileName);
             }
-            else if ((PowerStatisticSumaryTemplate)template == PowerStatisticSumaryTemplate.PowerDataByConnectionType)
+            else if ((PowerStatisticSumaryTemplate)template == PowerStatisticSumaryTemplate.ConnectionType)
             {
                 var _data = cache.DataSource.OfType<List<MTDStatisticByConnectionTypeReportModel>>().FirstOrDefault();
                 if (_data == null) { return; }
@@ -368,7 +366,7 @@ namespace Zentalia.Report.Interfaces.Payment
 
                 text = Zentalia.Report.Helpers.CsvHelper.WriteCsvToGZip(header, _dataCSV, fileName);
             }
-            else if ((PowerStatisticSumaryTemplate)template == PowerStatisticSumaryTemplate.PowerDataByCustomerType)
+            else if ((PowerStatisticSumaryTemplate)template == PowerStatisticSumaryTemplate.CustomerType)
             {
                 var _data = cache.DataSource.OfType<List<MTDStatisticByCustomerTypeReportModel>>().FirstOrDefault();
                 if (_data == null) { return; }

@@ -2,18 +2,14 @@ using CrystalDecisions.CrystalReports.Engine;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Bson;
 using Zentalia.Base.Logics;
-using Zentalia.Base.Models;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Logics;
-using Zentalia.Component.Models;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
 using Zentalia.Report.Helpers;
 using Zentalia.Report.Interfaces.Power;
 using Zentalia.Report.Logics;
-using Zentalia.Report.ViewModels;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -40,9 +36,9 @@ namespace Zentalia.Report.Interfaces.Payment
         /// </summary>
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>
         {
-            { PowerBreakDownTemplate.PowerBreakDownByTransformer,"PowerBreakByTransformerReport"},
-            { PowerBreakDownTemplate.PowerBreakDownByConnectionType,"PowerBreakByConnectionTypeReport"},
-            { PowerBreakDownTemplate.PowerBreakDownByCustomerType,"PowerBreakByCustomerTypeReport"},
+            { PowerBreakDownTemplate.Transformer,"PowerBreakByTransformerReport"},
+            { PowerBreakDownTemplate.ConnectionType,"PowerBreakByConnectionTypeReport"},
+            { PowerBreakDownTemplate.CustomerType,"PowerBreakByCustomerTypeReport"},
         };
 
         private IContainer components = null;
@@ -83,7 +79,7 @@ namespace Zentalia.Report.Interfaces.Payment
 
             // Falls back to the transformer breakdown when nothing is selected, so the cast never
             // sees null.
-            var template = (PowerBreakDownTemplate)(cboTemplate.SelectedValue ?? PowerBreakDownTemplate.PowerBreakDownByTransformer);
+            var template = (PowerBreakDownTemplate)(cboTemplate.SelectedValue ?? PowerBreakDownTemplate.Transformer);
             var reportHeader = GetReportHeader(template);
 
             var js = await GetJsonParamAsync(template);
@@ -150,19 +146,19 @@ namespace Zentalia.Report.Interfaces.Payment
             }
 
             var template = (PowerBreakDownTemplate)cboTemplate.SelectedValue;
-            if (template == PowerBreakDownTemplate.PowerBreakDownByTransformer)
+            if (template == PowerBreakDownTemplate.Transformer)
             {
                 cboTransformer.Visible = true;
                 cboConnectionType.Visible = false;
                 cboCustomerType.Visible = false;
             }
-            else if (template == PowerBreakDownTemplate.PowerBreakDownByConnectionType)
+            else if (template == PowerBreakDownTemplate.ConnectionType)
             {
                 cboTransformer.Visible = false;
                 cboConnectionType.Visible = true;
                 cboCustomerType.Visible = false;
             }
-            else if (template == PowerBreakDownTemplate.PowerBreakDownByCustomerType)
+            else if (template == PowerBreakDownTemplate.CustomerType)
             {
                 cboTransformer.Visible = false;
                 cboConnectionType.Visible = false;
@@ -174,7 +170,7 @@ namespace Zentalia.Report.Interfaces.Payment
         {
             viewer.IsNotDrillSubReport = false;
             cboTemplate.SetDataSource<PowerBreakDownTemplate>("");
-            cboTemplate.SelectedValue = PowerBreakDownTemplate.PowerBreakDownByTransformer;
+            cboTemplate.SelectedValue = PowerBreakDownTemplate.Transformer;
             cboTemplate.DropDownWidth = 230;
 
 
@@ -222,21 +218,21 @@ namespace Zentalia.Report.Interfaces.Payment
                 // the custom entry uses the earlier range.
                 var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate, false);
 
-                dtpPeroid.CustomDateRang = CustomDateRang.Last30Days;
+                dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
                 dtpPeroid.SetMaxDate(maxDate);
 
 
                 dtpPeroid.Items.AddRange(peroids.ToArray());
 
                 dtpPeroid.Items.Add(customPeroid);
-                dtpPeroid.SetSelectePeroid(DatePeroid.Last30Days);
+                dtpPeroid.SetSelectePeroid(DatePeroid.LastMonth);
             }
         }
 
         public async void DownloadCsv()
         {
             if (inValid()) return;
-            var template = (PowerBreakDownTemplate)(cboTemplate.SelectedValue ?? PowerBreakDownTemplate.PowerBreakDownByTransformer);
+            var template = (PowerBreakDownTemplate)(cboTemplate.SelectedValue ?? PowerBreakDownTemplate.Transformer);
             var js = await GetJsonParamAsync(template);
             if (string.IsNullOrEmpty(js))
             {
@@ -320,7 +316,7 @@ namespace Zentalia.Report.Interfaces.Payment
             var Transformer = cboTransformer.Text;
             var ConnectionType = cboConnectionType.Text;
             var CustomerType = cboCustomerType.Text;
-            if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.PowerBreakDownByTransformer)
+            if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.Transformer)
             {
                 reportHeader = new Dictionary<string, object>
                 {
@@ -331,7 +327,7 @@ namespace Zentalia.Report.Interfaces.Payment
                     { "AllBranch",hasAllBranch}
                 };
             }
-            else if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.PowerBreakDownByConnectionType)
+            else if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.ConnectionType)
             {
                 reportHeader = new Dictionary<string, object>
                     {
@@ -342,7 +338,7 @@ namespace Zentalia.Report.Interfaces.Payment
                         { "AllBranch",hasAllBranch}
                 };
             }
-            else if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.PowerBreakDownByCustomerType)
+            else if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.CustomerType)
             {
                 reportHeader = new Dictionary<string, object>
                     {
@@ -385,17 +381,17 @@ namespace Zentalia.Report.Interfaces.Payment
                 branchIds = cboBranch.SelectedItems.Select(x => new { Id = x.Id });
             }
 
-            if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.PowerBreakDownByTransformer)
+            if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.Transformer)
             {
                 // Only the filter for the chosen breakdown is included. The other combos'
                 // selections are ignored even if set.
                 param = new { BillingYear = dtpPeroid.SelectedPeroid.FromDate, Month = dtpPeroid.SelectedPeroid.ToDate, BranchIds = branchIds, Transformers = cboTransformer.SelectedItems.Select(x => new { Id = x.Id }) };
             }
-            else if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.PowerBreakDownByConnectionType)
+            else if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.ConnectionType)
             {
                 param = new { BillingYear = dtpPeroid.SelectedPeroid.FromDate, Month = dtpPeroid.SelectedPeroid.ToDate, BranchIds = branchIds, ConnectionTypes = cboConnectionType.SelectedItems.Select(x => new { Id = x.Id }) };
             }
-            else if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.PowerBreakDownByCustomerType)
+            else if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.CustomerType)
             {
                 param = new { BillingYear = dtpPeroid.SelectedPeroid.FromDate, Month = dtpPeroid.SelectedPeroid.ToDate, BranchIds = branchIds, CustomerTypes = cboCustomerType.SelectedItems.Select(x => new { Id = x.Id }) };
             }
@@ -419,15 +415,15 @@ namespace Zentalia.Report.Interfaces.Payment
                 return cache.Value.DataSource;
             }
             var source = new List<IEnumerable>();
-            if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.PowerBreakDownByTransformer)
+            if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.Transformer)
             {
                 source.Add(PowerReportAPI.Instance.PowerBreakDownByTransformer(js));
             }
-            else if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.PowerBreakDownByConnectionType)
+            else if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.ConnectionType)
             {
                 source.Add(PowerReportAPI.Instance.PowerBreakDownByConnectionType(js));
             }
-            else if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.PowerBreakDownByCustomerType)
+            else if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.CustomerType)
             {
                 source.Add(PowerReportAPI.Instance.PowerBreakDownByCustomerType(js));
             }
@@ -453,7 +449,7 @@ namespace Zentalia.Report.Interfaces.Payment
             string reportTitle = cache.ReportTitle;
 
             string fileName = "";
-            if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.PowerBreakDownByTransformer)
+            if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.Transformer)
             {
                 // The data source must hold a List of this exact model type. Any other sequence
                 // type is skipped by OfType.
@@ -477,7 +473,7 @@ namespace Zentalia.Report.Interfaces.Payment
 
                 fileName = Helpers.CsvHelper.WriteCsvToGZip(header, models, reportTitle);
             }
-            else if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.PowerBreakDownByConnectionType)
+            else if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.ConnectionType)
             {
                 var data = cache.DataSource.OfType<List<PowerBreakDownByConnectionTypeReportModel>>().FirstOrDefault();
                 if (data == null)
@@ -499,7 +495,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 fileName = Helpers.CsvHelper.WriteCsvToGZip(header, models, reportTitle);
 
             }
-            else if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.PowerBreakDownByCustomerType)
+            else if ((PowerBreakDownTemplate)template == PowerBreakDownTemplate.CustomerType)
             {
                 var data = cache.DataSource.OfType<List<PowerBreakDownByCustomerTypeReportModel>>().FirstOrDefault();
                 if (data == null)

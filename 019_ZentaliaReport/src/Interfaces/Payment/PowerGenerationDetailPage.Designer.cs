@@ -179,7 +179,7 @@ namespace Zentalia.Report.Interfaces.Payment
             this.viewer.Name = "viewer";
             this.viewer.Size = new Size(1294, 705);
             this.viewer.TabIndex = 2;
-            this.viewer.Viewer = Component.ExReportViewer.ViewerType.SinglePage;
+            this.viewer.Viewer = Component.ExReportViewer.ViewerType.Crystal;
             //
             // cboTemplate
             // 

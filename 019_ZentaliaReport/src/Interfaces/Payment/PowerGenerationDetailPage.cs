@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
@@ -168,14 +167,14 @@ namespace Zentalia.Report.Interfaces.Payment
                 var maxDate = await viewer.RunAsync(() =>
                     PowerReportAPI.Instance.GetReportLastRunDate(Domain.Enums.Report.PowerGeneration));
                 // GetPeriod below reads CustomDateRang, so it has to be set first.
-                dtpPeroid.CustomDateRang = CustomDateRang.PreviousMonth;
+                dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
                 var peroids = ExReportDatePicker.GetPeroids(maxDate);
                 var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
                 dtpPeroid.SetMaxDate(maxDate);
                 dtpPeroid.Items.AddRange(peroids.ToArray());
                 dtpPeroid.Items.Add(customPeroid);
                 // The current week is selected only after the period list has been filled.
-                dtpPeroid.SetSelectePeroid(DatePeroid.CurrentWeek);
+                dtpPeroid.SetSelectePeroid(DatePeroid.ThisWeek);
             }
         }
 

@@ -4,6 +4,7 @@ using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
+using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
 using Zentalia.Report.Helpers;
@@ -93,14 +94,14 @@ namespace Zentalia.Report.Interfaces.Payment
 
             if (template == PowerLossesTemplate.Summary)
             {
-                dtpPeroid.CustomDateRang = Zentalia.Component.CustomDateRang.CurrentMonth;
+                dtpPeroid.CustomDateRang = Zentalia.Component.CustomDateRang.MonthToDate;
                 dtpPeroid.Items.Clear();
                 List<DateTimePeroid> peroids = ExReportDatePicker.GetPeroids(_maxDate);
                 DateTimePeroid customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, _maxDate, false);
                 dtpPeroid.SetMaxDate(_maxDate);
                 dtpPeroid.Items.AddRange(peroids.ToArray());
                 dtpPeroid.Items.Add(customPeroid);
-                dtpPeroid.SetSelectePeroid(Zentalia.Component.DatePeroid.Month);
+                dtpPeroid.SetSelectePeroid(Zentalia.Component.DatePeroid.ThisMonth);
 
                 // This restores the period last committed for Summary, replacing the month
                 // selected just above.
@@ -114,7 +115,7 @@ namespace Zentalia.Report.Interfaces.Payment
             {
                 // The Detail layout offers only the RealTime custom period plus the remembered
                 // one, or a second copy of the custom one. Index 0 is always the custom period.
-                dtpPeroid.CustomDateRang = Zentalia.Component.CustomDateRang.RealTime;
+                dtpPeroid.CustomDateRang = Zentalia.Component.CustomDateRang.AsOfDate;
 
                 dtpPeroid.Items.Clear();
                 List<DateTimePeroid> peroids = ExReportDatePicker.GetPeroids(_maxDate);
@@ -232,7 +233,7 @@ namespace Zentalia.Report.Interfaces.Payment
                     return PowerReportAPI.Instance.GetReportLastRunDate(Domain.Enums.Report.PowerLossesByTransformer);
                 });
 
-                dtpPeroid.CustomDateRang = Zentalia.Component.CustomDateRang.CurrentMonth;
+                dtpPeroid.CustomDateRang = Zentalia.Component.CustomDateRang.MonthToDate;
 
                 List<DateTimePeroid> peroids = ExReportDatePicker.GetPeroids(_maxDate);
 
@@ -243,7 +244,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 dtpPeroid.Items.AddRange(peroids.ToArray());
                 dtpPeroid.Items.Add(customPeroid);
 
-                dtpPeroid.SetSelectePeroid(Zentalia.Component.DatePeroid.Month);
+                dtpPeroid.SetSelectePeroid(Zentalia.Component.DatePeroid.ThisMonth);
             }
         }
 
@@ -253,7 +254,7 @@ namespace Zentalia.Report.Interfaces.Payment
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>()
         {
             {PowerLossesTemplate.Summary    , "PowerLossesSummaryByTransformerReport"},
-            {PowerLossesTemplate.Detail , "PowerLossesByTransformerReport"}
+            {PowerLossesTemplate.YTD , "PowerLossesByTransformerReport"}
         };
 
         public Dictionary<Enum, ReportCaching> Caching { get; set; } = new Dictionary<Enum, ReportCaching>();
@@ -343,7 +344,7 @@ namespace Zentalia.Report.Interfaces.Payment
                     { "ToDate", dtpPeroid.SelectedPeroid.ToDate },
                 };
             }
-            else if ((PowerLossesTemplate)template == PowerLossesTemplate.Detail)
+            else if ((PowerLossesTemplate)template == PowerLossesTemplate.YTD)
             {
                 // Detail shows a single date, the period end, as LastTranDate.
                 reportHeader = new System.Collections.Generic.Dictionary<string, object>()
@@ -410,7 +411,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 {
                     dt.Add(TBaseAPILogic<BaseModel, int, Logics.PowerReportAPI>.Instance.PowerLossesSummaryByTransformer(js));
                 }
-                else if ((PowerLossesTemplate)template == PowerLossesTemplate.Detail)
+                else if ((PowerLossesTemplate)template == PowerLossesTemplate.YTD)
                 {
                     dt.Add(TBaseAPILogic<BaseModel, int, Logics.PowerReportAPI>.Instance.PowerLossesByTransformer(js));
                 }
@@ -461,7 +462,7 @@ namespace Zentalia.Report.Interfaces.Payment
 
                 csvFile = Zentalia.Report.Helpers.CsvHelper.WriteCsvToGZip(header, dataSource, reportmTitle);
             }
-            else if ((PowerLossesTemplate)template == PowerLossesTemplate.Detail)
+            else if ((PowerLossesTemplate)template == PowerLossesTemplate.YTD)
             {
                 var dt = cache.DataSource.OfType<List<PowerLossesByTransformerReportModel>>().FirstOrDefault();
 

@@ -70,7 +70,7 @@ namespace Zentalia.Report.Interfaces.Payment
             graPanel1.Image = null;
             graPanel1.ImageAlpha = 75;
             graPanel1.ImagePadding = new System.Windows.Forms.Padding(0);
-            graPanel1.ImagePosition = Zentalia.Component.ImagePositions.Left;
+            graPanel1.ImagePosition = Zentalia.Component.ImagePositions.TopLeft;
             graPanel1.ImageSize = new System.Drawing.Size(48, 48);
             graPanel1.Location = new System.Drawing.Point(0, 0);
             graPanel1.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
@@ -187,7 +187,7 @@ namespace Zentalia.Report.Interfaces.Payment
             viewer.Name = "viewer";
             viewer.Size = new System.Drawing.Size(955, 550);
             viewer.TabIndex = 2;
-            viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.Original;
+            viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.Crystal;
             // 
             // ReceiptDetailByCounterPage
             // 

@@ -7,8 +7,6 @@ using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Models;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
 using Zentalia.Domain.Enums;
@@ -50,7 +48,7 @@ namespace Zentalia.Report.Interfaces.Payment
             // Selecting an item with Id 0 sends every branch in
             // AuthorizedBranchesBySelectedCompany instead of the picked items, so the request
             // never carries Id 0 as a branch.
-            object branchIds = cboBranch.SelectedItems.Any(x => x.Id == 0) ? (object)ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id }) : cboBranch.SelectedItems.Select(x => new { x.Id });
+            object branchIds = cboBranch.SelectedItems.Any(x => x.Id.Equals(0)) ? (object)ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id }) : cboBranch.SelectedItems.Select(x => new { x.Id });
             dynamic param = new
             {
                 FromDate = dtpPeroid.SelectedPeroid.FromDate,
@@ -148,15 +146,15 @@ namespace Zentalia.Report.Interfaces.Payment
             // periods a second time.
             if (_isLoaded) return;
             _isLoaded = true;
-            dtpPeroid.CustomDateRang = CustomDateRang.ThisMonth;
+            dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
             DateTime maxDate = DateTime.Now;
-            var peroids = ExReportDatePicker.GetPeroids();
+            var peroids = ExReportDatePicker.GetPeroids(DateTime.Now);
             var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
             dtpPeroid.SetMaxDate(maxDate);
             dtpPeroid.Items.AddRange(peroids.ToArray());
             // The custom period goes after the standard periods from GetPeroids.
             dtpPeroid.Items.Add(customPeroid);
-            dtpPeroid.SetSelectePeroid(DatePeroid.CurrentMonth);
+            dtpPeroid.SetSelectePeroid(DatePeroid.ThisMonth);
         }
 
         string _tmpFileName = null;

@@ -3,7 +3,6 @@ using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
@@ -180,7 +179,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 // append the period items twice.
                 _isLoaded = true;
                 var maxDate = await viewer.RunAsync(() => PowerReportAPI.Instance.GetReportLastRunDate(Enums.Report.PowerStatisticDetail));
-                dtpPeroid.CustomDateRang = Component.CustomDateRang.LastMonth;
+                dtpPeroid.CustomDateRang = Component.CustomDateRang.MonthToDate;
                 var peroids = ExReportDatePicker.GetPeroids(maxDate);
                 var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
                 // The picker is capped at the last date the report was run, so no period after it
@@ -191,7 +190,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 // The custom LastMonth period is appended after the standard periods built from
                 // the same maxDate.
                 dtpPeroid.Items.Add(customPeroid);               
-                dtpPeroid.SetSelectePeroid(DatePeroid.Month);
+                dtpPeroid.SetSelectePeroid(DatePeroid.ThisMonth);
             }
 
         }
@@ -546,7 +545,7 @@ namespace Zentalia.Report.Interfaces.Payment
             this.graPanel1.Image = null;
             this.graPanel1.ImageAlpha = 75;
             this.graPanel1.ImagePadding = new System.Windows.Forms.Padding(0);
-            this.graPanel1.ImagePosition = ((Zentalia.Component.ImagePositions)((Zentalia.Component.ImagePositions.Center | Zentalia.Component.ImagePositions.Tile)));
+            this.graPanel1.ImagePosition = ((Zentalia.Component.ImagePositions)((Zentalia.Component.ImagePositions.Center | Zentalia.Component.ImagePositions.MiddleCenter)));
             this.graPanel1.ImageSize = new System.Drawing.Size(48, 48);
             this.graPanel1.Location = new System.Drawing.Point(0, 0);
             this.graPanel1.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
@@ -650,7 +649,7 @@ namespace Zentalia.Report.Interfaces.Payment
             this.viewer.Name = "viewer";
             this.viewer.Size = new System.Drawing.Size(1294, 705);
             this.viewer.TabIndex = 2;
-            this.viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.Gv_Rpt;
+            this.viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.Crystal;
             // 
             // StatisticsDetailPage
             // 

@@ -3,6 +3,7 @@ using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
+using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.ListModels;
 using Zentalia.Domain.Models;
@@ -66,10 +67,10 @@ namespace Zentalia.Report.Interfaces.Payment
                 TargetCurrencyIds = new List<object> { new { Id = 0 } }
             };
             // With nothing selected, the cast falls back to the by-branch-and-currency layout.
-            var template = (TotalCounterSessionCashNoteReportTemplate)(cboTemplate.SelectedValue ?? TotalCounterSessionCashNoteReportTemplate.ByCurrencyBranch);
+            var template = (TotalCounterSessionCashNoteReportTemplate)(cboTemplate.SelectedValue ?? TotalCounterSessionCashNoteReportTemplate.GroupByBranch);
             // The branch text is read once here and reused in every header built below.
             var branch = cboBranch.Text;
-            if (template == TotalCounterSessionCashNoteReportTemplate.ByCurrencyBranch)
+            if (template == TotalCounterSessionCashNoteReportTemplate.GroupByBranch)
             {
 
                 ReportDocument report = await btnView.RunAsync(()=>
@@ -104,7 +105,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 viewer.IsNotDrillSubReport = false;
                 viewer.View(report);
             }
-            else if (template == TotalCounterSessionCashNoteReportTemplate.ByCounterSession)
+            else if (template == TotalCounterSessionCashNoteReportTemplate.GroupByCounterSession)
             {
                 // This session list uses only the single SelectedValue, or 0 when nothing is
                 // selected. The API request above uses every selected branch.
@@ -133,7 +134,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 });
                 viewer.View(report);
             }
-            else if (template == TotalCounterSessionCashNoteReportTemplate.SummaryByCounterSession)
+            else if (template == TotalCounterSessionCashNoteReportTemplate.SumaryByCounterSession)
             {
                 ReportDocument report = await btnView.RunAsync(() =>
                 {
@@ -201,7 +202,7 @@ namespace Zentalia.Report.Interfaces.Payment
         private void Bind()
         {
             cboTemplate.SetDataSource<TotalCounterSessionCashNoteReportTemplate>("");
-            cboTemplate.SelectedValue = TotalCounterSessionCashNoteReportTemplate.ByCurrencyBranch;
+            cboTemplate.SelectedValue = TotalCounterSessionCashNoteReportTemplate.GroupByBranch;
             cboTemplate.DropDownWidth = 230;
             cboBranch.DataSourceFn = p => ShareAPI.Instance.Search<Branch>(p).ToDropDownItemModelList();
             cboBranch.SearchParamFn = () => new BranchSearch();
@@ -228,10 +229,10 @@ namespace Zentalia.Report.Interfaces.Payment
                 _isLoaded = true;
                 // CustomDateRang must be set before GetPeriod below, which reads it to build the
                 // extra period item.
-                dtpPeroid.CustomDateRang = CustomDateRang.ThisPayment;
+                dtpPeroid.CustomDateRang = CustomDateRang.AsOfDate;
                 dtpPeroid.Items.Clear();
-                dtpPeroid.Items.AddRange(ExReportDatePicker.GetPeroids().ToArray());
-                dtpPeroid.Items.Add(ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang));
+                dtpPeroid.Items.AddRange(ExReportDatePicker.GetPeroids(DateTime.Now).ToArray());
+                dtpPeroid.Items.Add(ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, DateTime.Now));
                 dtpPeroid.SetSelectePeroid(DatePeroid.Today);
             }
         }

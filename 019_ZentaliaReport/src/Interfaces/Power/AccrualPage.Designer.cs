@@ -49,7 +49,7 @@ namespace Zentalia.Report.Interfaces.Power
             graPanel1.Controls.Add(flowLayoutPanel1);
 
             graPanel1.CornerRadius = 3;
-            graPanel1.Corners = Corners.NW | Corners.NE | Corners.NW | Corners.SW | Corners.SE;
+            graPanel1.Corners = Corners.TopLeft | Corners.TopRight | Corners.TopLeft | Corners.BottomLeft | Corners.BottomRight;
             graPanel1.Dock = DockStyle.Top;
             graPanel1.Gradient = false;
             graPanel1.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
@@ -238,7 +238,7 @@ namespace Zentalia.Report.Interfaces.Power
             viewer.Name = "viewer";
             viewer.Size = new System.Drawing.Size(1294, 705);
             viewer.TabIndex = 2;
-            viewer.Viewer = ExReportViewer.ViewerType.Internal;
+            viewer.Viewer = ExReportViewer.ViewerType.Crystal;
             // 
             // AccrualPage
             // 

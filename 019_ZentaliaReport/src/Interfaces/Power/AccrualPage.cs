@@ -8,15 +8,12 @@ using Zentalia.Component;
 using Zentalia.Base.Logics;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
-using Zentalia.Report.Forms;
 using Zentalia.Report.Helpers;
 using Zentalia.Component.Helpers;
 using Zentalia.Base;
 using Zentalia.Base.Helpers;
 using System.IO;
 using CrystalDecisions.CrystalReports.Engine;
-using Zentalia.Base.Services;
-using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Report.Logics;
 

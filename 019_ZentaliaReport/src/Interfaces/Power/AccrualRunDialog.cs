@@ -1,18 +1,11 @@
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
-using Zentalia.Base.Logics.Interfaces;
-using Zentalia.Base.Logics.Interfaces.Powers;
-using Zentalia.Base.ViewModels.Interfaces.Powers;
 using Zentalia.Component;
-using Zentalia.Component.Components.Interfaces;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Styles;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
 using Zentalia.Report.Helpers;
 using Zentalia.Report.Logics;
-using Zentalia.Report.ViewModels.Helpers;
-using Zentalia.Report.ViewModels.Power;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -90,12 +83,12 @@ namespace Zentalia.Report.Interfaces.Power
 			cboCustomerType.TextAll = Resources.CustomerType;
 
 
-            dtpPeroid.CustomDateRang = CustomDateRang.CustomizeRange;
+            dtpPeroid.CustomDateRang = CustomDateRang.None;
             // Periods are built relative to the last second of today. For example, at any time on
             // the 5th, the end point is 23:59:59 on the 5th.
             dtpPeroid.Items.AddRange(ExReportDatePicker.GetPeroids(DateTime.Now.Date.AddDays(1).AddSeconds(-1)).ToArray());
-            dtpPeroid.Items.Add(ExReportDatePicker.GetPeriod(DatePeroid.SomePeroid));
-            dtpPeroid.SetSelectePeroid(DatePeroid.CurrentMonth);
+            dtpPeroid.Items.Add(ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, DateTime.Now.Date.AddDays(1).AddSeconds(-1)));
+            dtpPeroid.SetSelectePeroid(DatePeroid.ThisMonth);
 
             dtpTransDate.CustomFormat = FormatHelper.DateTime[FormatHelper.DateTimeType.ShortDate];
             // Format must be Custom for CustomFormat to take effect.

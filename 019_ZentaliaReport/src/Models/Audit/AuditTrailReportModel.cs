@@ -1,7 +1,5 @@
 using Zentalia.Component;
-using Zentalia.Base.Extensions;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.Templates;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.ReportModels;
 

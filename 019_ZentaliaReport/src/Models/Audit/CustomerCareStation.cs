@@ -1,8 +1,6 @@
-using Zentalia.Base.Extensions;
 using Zentalia.Component;
 using Zentalia.Domain.Models;
 using Zentalia.Report.Logics;
-using Zentalia.Domain.Outface;
 
 using Zentalia.Domain.OutfaceModels;
 

@@ -1,7 +1,6 @@
 using Zentalia.Component;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
-using Zentalia.Domain.Templates;
 
 namespace Zentalia.Report.Models.Audit
 {

@@ -1,4 +1,3 @@
-using Zentalia.Base.Extensions;
 using Zentalia.Component;
 using Zentalia.Domain.Models;
 

@@ -2,7 +2,6 @@ using Zentalia.Component;
 using Zentalia.Domain.Models;
 using Zentalia.Report.Logics;
 using Zentalia.Domain.OutfaceModels;
-using Zentalia.Domain.Templates;
 
 namespace Zentalia.Report.Models.Audit
 {

@@ -1,7 +1,6 @@
 using Zentalia.Component;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
-using Zentalia.Domain.Templates;
 using Zentalia.Report.Logics;
 
 namespace Zentalia.Report.Models.Customer

@@ -1,6 +1,5 @@
 using Zentalia.Component;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.Templates;
 using Zentalia.Report.Logics;
 
 namespace Zentalia.Report.Models.Customer

@@ -2,9 +2,7 @@ using System.Drawing.Printing;
 using Zentalia.Component;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.Outface.MasterModels;
 using Zentalia.Domain.ReportModels;
-using Zentalia.Domain.Templates;
 
 namespace Zentalia.Report.Models.Customer
 {

@@ -1,5 +1,4 @@
 using Zentalia.Domain.ReportModels;
-using Zentalia.Domain.Templates;
 
 namespace Zentalia.Report.Models.Customer
 {

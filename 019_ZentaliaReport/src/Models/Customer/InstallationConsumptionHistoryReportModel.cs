@@ -1,9 +1,7 @@
 using Zentalia.Component;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
-using Zentalia.Domain.Templates;
 using Zentalia.Report.Logics;
-using Zentalia.Base.Extensions;
 
 namespace Zentalia.Report.Models.Customer
 {

@@ -2,7 +2,6 @@ using Zentalia.Component;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
 using Zentalia.Domain.Enums;
-using Zentalia.Domain.Templates;
 
 namespace Zentalia.Report.Models.Customer
 {

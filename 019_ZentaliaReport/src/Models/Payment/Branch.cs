@@ -2,9 +2,7 @@ namespace Zentalia.Report.Models.Payment {
     using Zentalia.Domain.Models;
     using Zentalia.Domain.Enums;
     using Zentalia.Domain.Helpers;
-    using Zentalia.Domain.Managers;
     using Zentalia.Domain.ReportModels;
-    using Zentalia.Domain.Managers.Payment;
     using Zentalia.Report.Models;
 
     /// <summary>

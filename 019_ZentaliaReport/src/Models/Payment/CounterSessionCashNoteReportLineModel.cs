@@ -2,7 +2,6 @@ namespace Zentalia.Report.Models.Payment {
     using Zentalia.Domain.Models;
     using Zentalia.Domain.Enums;
     using Zentalia.Domain.Helpers;
-    using Zentalia.Domain.Managers.Payment;
 
     /// <summary>
     /// Adds no members; exposes the domain model of the same name in the Payment namespace.

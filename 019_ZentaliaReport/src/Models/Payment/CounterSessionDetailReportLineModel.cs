@@ -1,8 +1,6 @@
 namespace Zentalia.Report.Models.Payment {
     using Zentalia.Domain.Enums;
     using Zentalia.Domain.Helpers;
-    using Zentalia.Domain.Managers;
-    using Zentalia.Domain.Managers.Payment;
     using Zentalia.Domain.Models;
     using Zentalia.Report.Models;
 

@@ -1,7 +1,5 @@
 using Zentalia.Domain.Models;
 using Zentalia.Domain.Helpers;
-using Zentalia.Domain.Extensions;
-using Zentalia.Domain.Managers.Payment;
 
 namespace Zentalia.Report.Models.Payment {
     /// <summary>

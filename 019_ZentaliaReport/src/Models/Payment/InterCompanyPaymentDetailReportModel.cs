@@ -1,5 +1,4 @@
 namespace Zentalia.Report.Models.Payment {
-    using Zentalia.Domain.Managers;
     using Zentalia.Domain.Models;
     using Zentalia.Domain.Helpers;
 

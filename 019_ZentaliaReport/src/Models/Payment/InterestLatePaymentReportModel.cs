@@ -1,9 +1,6 @@
 namespace Zentalia.Report.Models.Payment {
     using Zentalia.Domain.Enums;
-    using Zentalia.Domain.Extensions;
-    using Zentalia.Domain.Filters;
     using Zentalia.Domain.Helpers;
-    using Zentalia.Domain.Managers;
     using Zentalia.Domain.Models;
     using Zentalia.Report.Models;
     using Zentalia.Report.Reports.Payment;

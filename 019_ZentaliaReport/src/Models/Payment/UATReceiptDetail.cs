@@ -1,9 +1,7 @@
 namespace Zentalia.Report.Models.Payment {
     using Zentalia.Domain.Models;
     using Zentalia.Domain.Enums;
-    using Zentalia.Domain.Extensions;
     using Zentalia.Domain.Helpers;
-    using Zentalia.Domain.Managers;
     using Zentalia.Report.Models;
 
     /// <summary>

@@ -14,7 +14,7 @@ namespace Zentalia.Report.Reports.AgeOfDebt
     ///    Summary description for CachedAgeDebtSummaryByCustomerType_NewTemplateReport.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedAgeDebtSummaryByCustomerType_NewTemplateReport : Component, ICachedReport
+    public class CachedAgeDebtSummaryByCustomerType_NewTemplateReport : System.ComponentModel.Component, ICachedReport
     {
         /// <summary>
         /// Cache wrapper that gives the report engine a new

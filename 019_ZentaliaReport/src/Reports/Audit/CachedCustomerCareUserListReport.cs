@@ -11,7 +11,7 @@ namespace Zentalia.Report.Reports.Audit {
 	/// setter below ignores its value, so these settings are fixed in code.
 	/// </summary>
 	[ToolboxBitmap(typeof(ExportOptions), "report.bmp")] 
-	public class CachedCustomerCareUserListReport : Component, ICachedReport  {
+	public class CachedCustomerCareUserListReport : System.ComponentModel.Component, ICachedReport  {
 		[Browsable(false)] 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] 
 		public virtual bool IsCacheable {

@@ -11,7 +11,7 @@ namespace Zentalia.Report.Reports.Audit {
 	/// fixed values here are the ones the viewer gets.
 	/// </summary>
 	[ToolboxBitmap(typeof(ExportOptions), "report.bmp")] 
-	public class CachedCustomerChangeNameReport : Component, ICachedReport  {
+	public class CachedCustomerChangeNameReport : System.ComponentModel.Component, ICachedReport  {
 		[Browsable(false)] 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] 
 		public virtual bool IsCacheable {

@@ -11,7 +11,7 @@ namespace Zentalia.Report.Reports.Audit {
 	/// cacheable, never shares logon info and uses the default timeout.
 	/// </summary>
 	[ToolboxBitmap(typeof(ExportOptions), "report.bmp")] 
-	public class CachedUserListReport : Component, ICachedReport  {
+	public class CachedUserListReport : System.ComponentModel.Component, ICachedReport  {
 		[Browsable(false)] 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)] 
 		public virtual bool IsCacheable {

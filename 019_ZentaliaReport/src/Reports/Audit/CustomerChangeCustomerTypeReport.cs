@@ -411,7 +411,7 @@ namespace Zentalia.Report.Reports.Audit
     /// setters ignore input.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedCustomerChangeCustomerTypeReport : Component, CrystalDecisions.ReportSource.ICachedReport
+    public class CachedCustomerChangeCustomerTypeReport : System.ComponentModel.Component, CrystalDecisions.ReportSource.ICachedReport
     {
         public CachedCustomerChangeCustomerTypeReport()
         {

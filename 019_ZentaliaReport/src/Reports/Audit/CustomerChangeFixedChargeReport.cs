@@ -402,7 +402,7 @@ namespace Zentalia.Report.Reports.Audit
     /// property below is fixed, with its setter ignoring input.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedCustomerChangeFixedChargeReport : Component, CrystalDecisions.ReportSource.ICachedReport
+    public class CachedCustomerChangeFixedChargeReport : System.ComponentModel.Component, CrystalDecisions.ReportSource.ICachedReport
     {
         public CachedCustomerChangeFixedChargeReport()
         {

@@ -535,7 +535,7 @@ namespace Zentalia.Report.Reports.Billing
 	/// Cache-aware factory the report engine uses to obtain AdjustTransactionReport instances.
 	/// </summary>
 	[ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-	public class CachedAdjustTransactionReport : Component, ICachedReport
+	public class CachedAdjustTransactionReport : System.ComponentModel.Component, ICachedReport
 	{
 		public CachedAdjustTransactionReport()
 		{

@@ -12,7 +12,7 @@ namespace Zentalia.Report.Reports.Billing
     /// ICachedReport.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedCreditControlReport : Component, ICachedReport
+    public class CachedCreditControlReport : System.ComponentModel.Component, ICachedReport
     {
         public CachedCreditControlReport()
         {

@@ -12,7 +12,7 @@ namespace Zentalia.Report.Reports.Billing
     /// ICachedReport.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedInstallationInvoiceReport : Component, ICachedReport
+    public class CachedInstallationInvoiceReport : System.ComponentModel.Component, ICachedReport
     {
         public CachedInstallationInvoiceReport()
         {

@@ -13,7 +13,7 @@ namespace Zentalia.Report.Reports.Billing
     /// settings from.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedMeterByAgeReport : Component, ICachedReport
+    public class CachedMeterByAgeReport : System.ComponentModel.Component, ICachedReport
     {
         public CachedMeterByAgeReport()
         {

@@ -13,7 +13,7 @@ namespace Zentalia.Report.Reports.Billing
     /// caching settings from.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedOld_CreditControlSumaryReport : Component, ICachedReport
+    public class CachedOld_CreditControlSumaryReport : System.ComponentModel.Component, ICachedReport
     {
         public CachedOld_CreditControlSumaryReport()
         {

@@ -364,7 +364,7 @@ namespace Zentalia.Report.Reports.Billing
 	/// CachedAdjustTransactionReport.
 	/// </summary>
 	[ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-	public class CachedCreditControlIgnoredReport : Component, ICachedReport
+	public class CachedCreditControlIgnoredReport : System.ComponentModel.Component, ICachedReport
 	{
 		public CachedCreditControlIgnoredReport()
 		{

@@ -3,6 +3,7 @@ namespace Zentalia.Report.Reports.Billing {
     using CrystalDecisions.CrystalReports.Engine;
     using CrystalDecisions.ReportSource;
     using CrystalDecisions.Shared;
+    using ExportOptions = CrystalDecisions.Shared.ExportOptions;
     using System.ComponentModel;
     using System.Drawing;
     using System.Drawing.Printing;
@@ -488,7 +489,7 @@ namespace Zentalia.Report.Reports.Billing {
     
     
     [ToolboxBitmapAttribute(typeof(ExportOptions), "report.bmp")]
-    public class CachedInstallationNotBillReport : Component, ICachedReport {
+    public class CachedInstallationNotBillReport : System.ComponentModel.Component, ICachedReport {
         
         public CachedInstallationNotBillReport() {
         }

@@ -345,7 +345,7 @@ namespace Zentalia.Report.Reports.Bond
     /// them are ignored.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedBondDetailByConsumerReport : Component, ICachedReport
+    public class CachedBondDetailByConsumerReport : System.ComponentModel.Component, ICachedReport
     {
         public CachedBondDetailByConsumerReport()
         {

@@ -336,7 +336,7 @@ namespace Zentalia.Report.Reports.Bond
     /// property setters are empty, so the fixed values below cannot be changed by assignment.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedBondDetailReport : Component, ICachedReport
+    public class CachedBondDetailReport : System.ComponentModel.Component, ICachedReport
     {
         public CachedBondDetailReport()
         {

@@ -420,7 +420,7 @@ namespace Zentalia.Report.Reports.Bond
 	[ToolboxBitmapAttribute(typeof(CrystalDecisions.Shared.ExportOptions), 
 			  "report.bmp")]
 	public class CachedConnectionFeeSummaryByConnectionTypeReport : 
-			     Component, ICachedReport				     
+			     System.ComponentModel.Component, ICachedReport				     
 	{
 		public CachedConnectionFeeSummaryByConnectionTypeReport()
 		{

@@ -439,7 +439,7 @@ namespace Zentalia.Report.Reports.Bond
 		[ToolboxBitmapAttribute(typeof(CrystalDecisions.Shared.ExportOptions), 
 			  "report.bmp")]
 	public class CachedConnectionFeeSummaryByCustomerTypeReport : 
-			     Component, ICachedReport				     
+			     System.ComponentModel.Component, ICachedReport				     
 	{
 		public CachedConnectionFeeSummaryByCustomerTypeReport()
 		{

@@ -9,6 +9,7 @@ using System.Resources;
 using CrystalDecisions.CrystalReports;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.Shared;
+using ExportOptions = CrystalDecisions.Shared.ExportOptions;
 using CrystalDecisions.CrystalReports.Engine;
 
 namespace Zentalia.Report.Reports.Consolidate
@@ -17,7 +18,7 @@ namespace Zentalia.Report.Reports.Consolidate
     /// Viewer-facing factory for the by-connection-type report that fixes its caching policy.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedConsolidateConnectionFeeSummaryByConnectionTypeReport : Component, ICachedReport
+    public class CachedConsolidateConnectionFeeSummaryByConnectionTypeReport : System.ComponentModel.Component, ICachedReport
     {
         public CachedConsolidateConnectionFeeSummaryByConnectionTypeReport()
         {

@@ -9,6 +9,7 @@ using System.Resources;
 using CrystalDecisions.CrystalReports;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.Shared;
+using ExportOptions = CrystalDecisions.Shared.ExportOptions;
 using CrystalDecisions.CrystalReports.Engine;
 
 namespace Zentalia.Report.Reports.Consolidate
@@ -18,7 +19,7 @@ namespace Zentalia.Report.Reports.Consolidate
     /// how the report may be cached.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedConsolidateConnectionFeeSummaryReport : Component, ICachedReport
+    public class CachedConsolidateConnectionFeeSummaryReport : System.ComponentModel.Component, ICachedReport
     {
         public CachedConsolidateConnectionFeeSummaryReport()
         {

@@ -393,7 +393,7 @@ namespace Zentalia.Report.Reports.Consolidate {
 	/// Its settings match the counter session wrapper.
 	/// </summary>
 	[ToolboxBitmapAttribute(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
-	public class CachedConsolidateAgeDebtSummaryByConnectionTypeReport : Component, CrystalDecisions.ReportSource.ICachedReport
+	public class CachedConsolidateAgeDebtSummaryByConnectionTypeReport : System.ComponentModel.Component, CrystalDecisions.ReportSource.ICachedReport
 	{
 		public CachedConsolidateAgeDebtSummaryByConnectionTypeReport()
 		{

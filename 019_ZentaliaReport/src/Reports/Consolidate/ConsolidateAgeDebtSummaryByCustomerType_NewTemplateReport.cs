@@ -336,7 +336,7 @@ namespace Zentalia.Report.Reports.Consolidate
 		}
 	}
 		[ToolboxBitmap(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
-	public class CachedConsolidateAgeDebtSummaryByCustomerType_NewTemplateReport : Component, CrystalDecisions.ReportSource.ICachedReport
+	public class CachedConsolidateAgeDebtSummaryByCustomerType_NewTemplateReport : System.ComponentModel.Component, CrystalDecisions.ReportSource.ICachedReport
 	{
 		public CachedConsolidateAgeDebtSummaryByCustomerType_NewTemplateReport() : 
 				base()

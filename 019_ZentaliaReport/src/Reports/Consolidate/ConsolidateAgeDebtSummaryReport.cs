@@ -365,7 +365,7 @@ namespace Zentalia.Report.Reports.Consolidate
 	}
 	
 	[ToolboxBitmap(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
-	public class CachedConsolidateAgeDebtSummaryReport : Component, CrystalDecisions.ReportSource.ICachedReport
+	public class CachedConsolidateAgeDebtSummaryReport : System.ComponentModel.Component, CrystalDecisions.ReportSource.ICachedReport
 	{
 		
 		public CachedConsolidateAgeDebtSummaryReport() : 

@@ -177,7 +177,7 @@ namespace Zentalia.Report.Reports.Consolidate
     }
 
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedConsolidateBondSummaryByConnectionTypeReport : Component, ICachedReport
+    public class CachedConsolidateBondSummaryByConnectionTypeReport : System.ComponentModel.Component, ICachedReport
     {
         public CachedConsolidateBondSummaryByConnectionTypeReport()
         {

@@ -354,7 +354,7 @@ namespace Zentalia.Report.Reports.Consolidate
     /// Component that hands a cacheable cash collection report to a viewer through ICachedReport.
     /// </summary>
     [ToolboxBitmapAttribute(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
-    public class CachedConsolidateCashCollectionReport : Component, ICachedReport
+    public class CachedConsolidateCashCollectionReport : System.ComponentModel.Component, ICachedReport
     {
 
         public CachedConsolidateCashCollectionReport() { }

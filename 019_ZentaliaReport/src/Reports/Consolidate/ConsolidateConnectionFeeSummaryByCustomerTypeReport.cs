@@ -175,7 +175,7 @@ namespace Zentalia.Report.Reports.Consolidate
     }
 
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedConsolidateConnectionFeeSummaryByCustomerTypeReport : Component, ICachedReport
+    public class CachedConsolidateConnectionFeeSummaryByCustomerTypeReport : System.ComponentModel.Component, ICachedReport
     {
         public CachedConsolidateConnectionFeeSummaryByCustomerTypeReport()
         {

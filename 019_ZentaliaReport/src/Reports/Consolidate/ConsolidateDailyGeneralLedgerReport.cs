@@ -313,7 +313,7 @@ namespace Zentalia.Report.Reports.Consolidate
     /// Component that supplies cacheable daily ledger reports to a viewer.
     /// </summary>
     [ToolboxBitmapAttribute(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
-    public class CachedConsolidateDailyGeneralLedgerReport : Component, ICachedReport
+    public class CachedConsolidateDailyGeneralLedgerReport : System.ComponentModel.Component, ICachedReport
     {
 
         public CachedConsolidateDailyGeneralLedgerReport() { }

@@ -12,7 +12,7 @@ namespace Zentalia.Report.Reports.CounterSession
     /// not in this assembly.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedCounterSessionCashNoteReport : Component, ICachedReport
+    public class CachedCounterSessionCashNoteReport : System.ComponentModel.Component, ICachedReport
     {
         public CachedCounterSessionCashNoteReport()
         {

@@ -11,7 +11,7 @@ namespace Zentalia.Report.Reports.CounterSession
     /// Toolbox icon comes from the "report.bmp" resource beside Crystal's ExportOptions type.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedMiscellaneousCashReceipt : Component, ICachedReport
+    public class CachedMiscellaneousCashReceipt : System.ComponentModel.Component, ICachedReport
     {
         public CachedMiscellaneousCashReceipt()
         {

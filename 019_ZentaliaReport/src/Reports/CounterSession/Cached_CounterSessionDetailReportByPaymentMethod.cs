@@ -12,7 +12,7 @@ namespace Zentalia.Report.Reports.CounterSession
     /// cached reports.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class Cached_CounterSessionDetailReportByPaymentMethod : Component, ICachedReport
+    public class Cached_CounterSessionDetailReportByPaymentMethod : System.ComponentModel.Component, ICachedReport
     {
         public Cached_CounterSessionDetailReportByPaymentMethod()
         {

@@ -578,7 +578,7 @@ namespace Zentalia.Report.Reports.CounterSession {
 	/// Cache-aware wrapper that hands out fresh CounterSessionSummaryReport instances.
 	/// </summary>
 	[ToolboxBitmapAttribute(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
-	public class CachedCounterSessionSummaryReport : Component, CrystalDecisions.ReportSource.ICachedReport
+	public class CachedCounterSessionSummaryReport : System.ComponentModel.Component, CrystalDecisions.ReportSource.ICachedReport
 	{
 		public CachedCounterSessionSummaryReport()
 		{

@@ -262,7 +262,7 @@ namespace Zentalia.Report.Reports.Customer {
     /// on it is a no-op.
     /// </summary>
     [global::System.Drawing.ToolboxBitmap(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
-    public class CachedBoxSummaryReport : Component, ICachedReport {
+    public class CachedBoxSummaryReport : System.ComponentModel.Component, ICachedReport {
         
         public CachedBoxSummaryReport() {
         }

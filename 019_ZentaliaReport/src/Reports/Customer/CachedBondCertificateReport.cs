@@ -8,7 +8,7 @@ namespace Zentalia.Report.Reports.Customer
     using System.Drawing;
 
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedBondCertificateReport : Component, ICachedReport
+    public class CachedBondCertificateReport : System.ComponentModel.Component, ICachedReport
     {
         public CachedBondCertificateReport()
         {

@@ -8,7 +8,7 @@ namespace Zentalia.Report.Reports.Customer
     using System.Drawing;
 
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedBoxDetailReport : Component, ICachedReport
+    public class CachedBoxDetailReport : System.ComponentModel.Component, ICachedReport
     {
         public CachedBoxDetailReport()
         {

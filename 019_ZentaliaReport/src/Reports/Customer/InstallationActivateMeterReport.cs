@@ -278,7 +278,7 @@ namespace Zentalia.Report.Reports.Customer
 	/// <para>Represents the strongly-typed resource for class 'InstallationActivateMeterReport'.</para>
 	/// </summary>
 	[ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-	public class CachedInstallationActivateMeterReport : Component, ICachedReport
+	public class CachedInstallationActivateMeterReport : System.ComponentModel.Component, ICachedReport
 	{
 		/// <summary>
 		/// Cache factory for this report. It keeps no state, and its setters discard assigned

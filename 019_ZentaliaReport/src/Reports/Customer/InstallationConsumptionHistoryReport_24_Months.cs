@@ -526,7 +526,7 @@ namespace Zentalia.Report.Reports.Customer
     /// The toolbox bitmap comes from the Crystal Reports Shared assembly resource named report.bmp.
     /// </summary>
     [ToolboxBitmapAttribute(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
-    public class CachedInstallationConsumptionHistoryReport_24_Months : Component, ICachedReport
+    public class CachedInstallationConsumptionHistoryReport_24_Months : System.ComponentModel.Component, ICachedReport
     {
         
         public CachedInstallationConsumptionHistoryReport_24_Months()

@@ -533,7 +533,7 @@ namespace Zentalia.Report.Reports.Customer
     /// from this project.
     /// </summary>
     [ToolboxBitmapAttribute(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
-    public class CachedInstallationConsumptionHistoryReport_6_Months : Component, ICachedReport
+    public class CachedInstallationConsumptionHistoryReport_6_Months : System.ComponentModel.Component, ICachedReport
     {
         
         public CachedInstallationConsumptionHistoryReport_6_Months()

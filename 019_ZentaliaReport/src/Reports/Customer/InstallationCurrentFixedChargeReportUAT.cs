@@ -279,7 +279,7 @@ namespace Zentalia.Report.Reports.Customer
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
     public class CachedInstallationCurrentFixedChargeReportUAT :
-    Component,
+    System.ComponentModel.Component,
     ICachedReport
     {
         public CachedInstallationCurrentFixedChargeReportUAT()

@@ -329,7 +329,7 @@ namespace Zentalia.Report.Reports.Customer
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
     public class CachedInstallationCurrentSummaryReport :
-    Component,
+    System.ComponentModel.Component,
     ICachedReport
     {
         public CachedInstallationCurrentSummaryReport()

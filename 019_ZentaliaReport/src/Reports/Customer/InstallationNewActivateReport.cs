@@ -281,7 +281,7 @@ namespace Zentalia.Report.Reports.Customer
 	/// <para>Represents the strongly-typed resource for class 'InstallationNewActivateReport'.</para>
 	/// </summary>
 	[ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-	public class CachedInstallationNewActivateReport : Component, ICachedReport
+	public class CachedInstallationNewActivateReport : System.ComponentModel.Component, ICachedReport
 	{
 		/// <summary>
 		/// Factory used for caching this report. It holds no state, and every setter below ignores

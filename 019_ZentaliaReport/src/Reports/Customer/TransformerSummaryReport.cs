@@ -311,7 +311,7 @@ namespace Zentalia.Report.Reports.Customer {
     /// Every setter on it is a no-op, so its behaviour is fixed.
     /// </summary>
     [global::System.Drawing.ToolboxBitmap(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
-    public class CachedTransformerSummaryReport : Component, ICachedReport {
+    public class CachedTransformerSummaryReport : System.ComponentModel.Component, ICachedReport {
         
         public CachedTransformerSummaryReport() {
         }

@@ -6,6 +6,7 @@ using Zentalia.Report.Reports.Payment;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
+using ExportOptions = CrystalDecisions.Shared.ExportOptions;
 
 namespace Zentalia.Report.Reports.Payment
 {
@@ -14,7 +15,7 @@ namespace Zentalia.Report.Reports.Payment
 /// value, so the settings below are fixed.
 /// </summary>
 [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-public class CachedCancelCashCollectionTotalCounterByPaymentMethodReport : Component, ICachedReport
+public class CachedCancelCashCollectionTotalCounterByPaymentMethodReport : System.ComponentModel.Component, ICachedReport
 {
 
     public CachedCancelCashCollectionTotalCounterByPaymentMethodReport()

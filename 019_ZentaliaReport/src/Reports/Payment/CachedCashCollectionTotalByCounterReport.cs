@@ -6,6 +6,7 @@ using Zentalia.Report.Reports.Payment;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
+using ExportOptions = CrystalDecisions.Shared.ExportOptions;
 
 namespace Zentalia.Report.Reports.Payment
 {
@@ -13,7 +14,7 @@ namespace Zentalia.Report.Reports.Payment
 /// Cached wrapper through which the viewer creates this report. Every setter ignores its value.
 /// </summary>
 [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-public class CachedCashCollectionTotalByCounterReport : Component, ICachedReport
+public class CachedCashCollectionTotalByCounterReport : System.ComponentModel.Component, ICachedReport
 {
 
     public CachedCashCollectionTotalByCounterReport()

@@ -255,7 +255,7 @@ public class MiscIncomeTransactionReport : ReportClass
   /// value given to its setters.
   /// </summary>
   [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-  public class CachedMiscIncomeTransactionReport : Component, ICachedReport
+  public class CachedMiscIncomeTransactionReport : System.ComponentModel.Component, ICachedReport
   {
     public CachedMiscIncomeTransactionReport()
     {

@@ -255,7 +255,7 @@ public class ReceiptCancelDetailByCounterSessionReport : ReportClass
   /// and every setter ignores its value.
   /// </summary>
   [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-  public class CachedReceiptCancelDetailByCounterSessionReport : Component, ICachedReport
+  public class CachedReceiptCancelDetailByCounterSessionReport : System.ComponentModel.Component, ICachedReport
   {
     public CachedReceiptCancelDetailByCounterSessionReport()
     {

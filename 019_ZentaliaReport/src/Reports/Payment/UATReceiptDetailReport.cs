@@ -396,7 +396,7 @@ namespace Zentalia.Report.Reports.Payment
     /// Cache wrapper that lets a report engine build and reuse instances of the detail report.
     /// </summary>
     [System.Drawing.ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedUATReceiptDetailReport : Component, ICachedReport
+    public class CachedUATReceiptDetailReport : System.ComponentModel.Component, ICachedReport
     {
         
         public CachedUATReceiptDetailReport()

@@ -359,7 +359,7 @@ namespace Zentalia.Report.Reports.Payment
     /// Cache wrapper for the cancelled-receipt totals report.
     /// </summary>
     [System.Drawing.ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class Cached__ReceiptTotalCancelByCounterByPaymentMethodReport : Component, ICachedReport
+    public class Cached__ReceiptTotalCancelByCounterByPaymentMethodReport : System.ComponentModel.Component, ICachedReport
     {
         
         public Cached__ReceiptTotalCancelByCounterByPaymentMethodReport()

@@ -151,7 +151,7 @@ namespace Zentalia.Report.Reports.Power
     /// value, so the caching settings are fixed in code.
     /// </summary>
     [ToolboxBitmapAttribute(typeof(ExportOptions), "report.bmp")]
-    public class CachedAccrualByTariffReport : Component, ICachedReport
+    public class CachedAccrualByTariffReport : System.ComponentModel.Component, ICachedReport
     {
         public CachedAccrualByTariffReport()
         {

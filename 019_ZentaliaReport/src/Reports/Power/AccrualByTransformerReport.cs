@@ -142,7 +142,7 @@ namespace Zentalia.Report.Reports.Power
     /// discards its value, so the caching settings are fixed in code.
     /// </summary>
     [ToolboxBitmapAttribute(typeof(ExportOptions), "report.bmp")]
-    public class CachedAccrualByTransformerReport : Component, ICachedReport
+    public class CachedAccrualByTransformerReport : System.ComponentModel.Component, ICachedReport
     {
         public CachedAccrualByTransformerReport()
         {

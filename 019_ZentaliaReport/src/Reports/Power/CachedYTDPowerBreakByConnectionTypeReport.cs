@@ -12,7 +12,7 @@ namespace Zentalia.Report.Reports.Power
     /// requested.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedYTDPowerBreakByConnectionTypeReport : Component, ICachedReport
+    public class CachedYTDPowerBreakByConnectionTypeReport : System.ComponentModel.Component, ICachedReport
     {
         public CachedYTDPowerBreakByConnectionTypeReport()
         {

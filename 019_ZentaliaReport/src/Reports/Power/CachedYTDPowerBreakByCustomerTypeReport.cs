@@ -12,7 +12,7 @@ namespace Zentalia.Report.Reports.Power
     /// requested.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedYTDPowerBreakByCustomerTypeReport : Component, ICachedReport
+    public class CachedYTDPowerBreakByCustomerTypeReport : System.ComponentModel.Component, ICachedReport
     {
         public CachedYTDPowerBreakByCustomerTypeReport()
         {

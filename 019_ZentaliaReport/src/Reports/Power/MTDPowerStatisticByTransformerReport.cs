@@ -321,7 +321,7 @@ namespace Zentalia.Report.Reports.Power {
     ///A component implementing ICachedReport that creates report documents for caching.
     ///</summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedMTDPowerStatisticByTransformerReport : Component, ICachedReport {
+    public class CachedMTDPowerStatisticByTransformerReport : System.ComponentModel.Component, ICachedReport {
         
         public CachedMTDPowerStatisticByTransformerReport() {
         }

@@ -142,7 +142,7 @@ namespace Zentalia.Report.Reports.Power
     /// Factory and cache settings that let report viewers cache PowerGenerationByTransformer.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedPowerGenerationByTransformer : Component, ICachedReport
+    public class CachedPowerGenerationByTransformer : System.ComponentModel.Component, ICachedReport
     {
         public CachedPowerGenerationByTransformer() { }
 

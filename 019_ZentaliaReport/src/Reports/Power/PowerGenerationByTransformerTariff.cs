@@ -143,7 +143,7 @@ namespace Zentalia.Report.Reports.Power
     /// Gives the report engine a factory and cache settings for PowerGenerationByTransformerTariff.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedPowerGenerationByTransformerTariff : Component, ICachedReport
+    public class CachedPowerGenerationByTransformerTariff : System.ComponentModel.Component, ICachedReport
     {
         public CachedPowerGenerationByTransformerTariff() { }
 

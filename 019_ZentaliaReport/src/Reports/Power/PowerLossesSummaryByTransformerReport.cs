@@ -374,7 +374,7 @@ namespace Zentalia.Report.Reports.Power
     /// is the report.bmp resource in the assembly that defines ExportOptions.
     /// </summary>
     [ToolboxBitmap(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
-    public class CachedPowerLossesSummaryByTransformerReport : Component, ICachedReport
+    public class CachedPowerLossesSummaryByTransformerReport : System.ComponentModel.Component, ICachedReport
     {
         
         public CachedPowerLossesSummaryByTransformerReport()

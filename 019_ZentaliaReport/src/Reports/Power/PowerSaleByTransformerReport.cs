@@ -303,7 +303,7 @@ namespace Zentalia.Report.Reports.Power
 	/// Summary description for CachedPowerSaleByTransformerReport.
 	/// </summary>
 	[ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-	public class CachedPowerSaleByTransformerReport : Component, ICachedReport
+	public class CachedPowerSaleByTransformerReport : System.ComponentModel.Component, ICachedReport
 	{
 		public CachedPowerSaleByTransformerReport()
 		{

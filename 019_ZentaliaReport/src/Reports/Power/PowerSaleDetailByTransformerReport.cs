@@ -364,7 +364,7 @@ namespace Zentalia.Report.Reports.Power
     /// icon is the report.bmp resource in the assembly that defines ExportOptions.
     /// </summary>
     [ToolboxBitmap(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
-    public class CachedPowerSaleDetailByTransformerReport : Component, ICachedReport
+    public class CachedPowerSaleDetailByTransformerReport : System.ComponentModel.Component, ICachedReport
     {
 
         public CachedPowerSaleDetailByTransformerReport()

@@ -446,7 +446,7 @@ namespace Zentalia.Report.Reports.Power {
     ///A component implementing ICachedReport that creates report documents for caching.
     ///</summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-    public class CachedPowerStatisticDetailReport : Component, ICachedReport {
+    public class CachedPowerStatisticDetailReport : System.ComponentModel.Component, ICachedReport {
         
         public CachedPowerStatisticDetailReport() {
         }

@@ -350,7 +350,7 @@ namespace Zentalia.Report.Reports.Power
 	/// Summary description for CachedYTDPowerStatisticByConnectionTypeReport.
 	/// </summary>
 	[ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
-	public class CachedYTDPowerStatisticByConnectionTypeReport : Component, ICachedReport
+	public class CachedYTDPowerStatisticByConnectionTypeReport : System.ComponentModel.Component, ICachedReport
 	{
 		public CachedYTDPowerStatisticByConnectionTypeReport()
 		{

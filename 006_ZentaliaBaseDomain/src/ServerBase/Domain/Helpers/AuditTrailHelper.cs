@@ -1,5 +1,7 @@
 using Zentalia.Base.Domain;
 using Zentalia.Base.Domain.Constants;
+using Zentalia.Domain.Enums;
+using Parse = Zentalia.Domain.Helpers.Parse;
 using Zentalia.Base.Domain.Helps;
 using Zentalia.Base.Domain.Models;
 using System;

@@ -1,0 +1,26 @@
+using System;
+
+namespace Zentalia.Component
+{
+    /// <summary>
+    /// A date column whose picker can have a check box: an unticked date stores NoneValue, which
+    /// shows as an empty cell.
+    /// </summary>
+    public class DataGridViewDateTimePickerColumn : CalendarColumn
+    {
+        public bool ShowCheckBox { get; set; }
+        public bool ShowUpDown { get; set; }
+        public DateTime NoneValue { get; set; } = new DateTime(1900, 1, 1);
+        public string CustomFormat { get; set; }
+
+        public override object Clone()
+        {
+            var column = (DataGridViewDateTimePickerColumn)base.Clone();
+            column.ShowCheckBox = ShowCheckBox;
+            column.ShowUpDown = ShowUpDown;
+            column.NoneValue = NoneValue;
+            column.CustomFormat = CustomFormat;
+            return column;
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System.Windows.Forms;
+
+namespace Zentalia.Component
+{
+    /// <summary>
+    /// The base of every dialog: a form that shows itself busy while RunAsync work runs on it.
+    /// </summary>
+    public class ExDialog : Form, IAsyncTask
+    {
+        public ExDialog()
+        {
+            KeyPreview = true;
+            StartPosition = FormStartPosition.CenterParent;
+            ShowInTaskbar = false;
+            container = new Panel { Name = "container", Dock = DockStyle.Fill };
+            Controls.Add(container);
+        }
+
+        /// <summary>
+        /// The panel that holds the dialog's controls (the designers add them here).
+        /// </summary>
+        protected Panel container;
+
+        public bool Executing { get; set; }
+
+        /// <summary>
+        /// Shows the wait cursor; with block the dialog takes no input until PostExecute.
+        /// </summary>
+        public virtual void PreExecute(bool block = false)
+        {
+            Executing = true;
+            UseWaitCursor = true;
+            if (block) Enabled = false;
+        }
+
+        public virtual void PostExecute(bool block = false)
+        {
+            Executing = false;
+            UseWaitCursor = false;
+            if (block) Enabled = true;
+        }
+
+        /// <summary>
+        /// Dialogs that list records (search dialogs) override this to load them again.
+        /// </summary>
+        public virtual void Reload()
+        {
+        }
+    }
+}

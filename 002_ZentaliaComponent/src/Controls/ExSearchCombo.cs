@@ -1,0 +1,196 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Zentalia.Component.Helpers;
+using Zentalia.Domain.Models;
+
+namespace Zentalia.Component
+{
+    /// <summary>
+    /// A combo box that lists DropDownItemModel items found through DataSourceFn (given
+    /// SearchParamFn's search with the typed text) or ExtDataSourceFn (given ExtSearchParamFn's
+    /// object). With LoadAll the whole list is loaded once when the list first drops down;
+    /// otherwise each Enter (or drop-down) searches the typed text again. ShowAll adds a first
+    /// item TextAll with Id 0. F3 (or the search button) opens CustomSearchForm; an ISearchForm
+    /// closed with OK selects its SelectedObject.
+    /// </summary>
+    public class ExSearchCombo : ComboBox, IAsyncTask
+    {
+        private bool _loaded;
+
+        public ExSearchCombo()
+        {
+            DisplayMember = nameof(DropDownItemModel.Name);
+        }
+
+        public Func<ISearchModel> SearchParamFn { get; set; }
+        public Func<ISearchModel, List<DropDownItemModel>> DataSourceFn { get; set; }
+        public Func<object> ExtSearchParamFn { get; set; }
+        public Func<object, List<DropDownItemModel>> ExtDataSourceFn { get; set; }
+        public Func<Form> CustomSearchForm { get; set; }
+
+        /// <summary>
+        /// The text shown while nothing is selected.
+        /// </summary>
+        public string Choose { get; set; } = string.Empty;
+        public string TextAll { get; set; } = string.Empty;
+        public bool LoadAll { get; set; } = true;
+        public bool ShowAll { get; set; }
+        public bool IsGirdViewColumn { get; set; }
+        public bool Executing { get; set; }
+
+        /// <summary>
+        /// Entries listed after the items that run an action when picked.
+        /// </summary>
+        public List<ItemAction> ItemActions { get; } = new List<ItemAction>();
+
+        public event EventHandler SearchButtonClicked;
+
+        public virtual DropDownItemModel SelectedObject
+        {
+            get => SelectedItem as DropDownItemModel;
+            set => SetValue(value);
+        }
+
+        /// <summary>
+        /// The selected item as a list (empty when nothing is selected). The "all" item has Id 0.
+        /// </summary>
+        public virtual List<DropDownItemModel> SelectedItems
+        {
+            get => SelectedObject == null ? new List<DropDownItemModel>() : new List<DropDownItemModel> { SelectedObject };
+            set => SetValue(value);
+        }
+
+        public virtual bool IsSelected => SelectedObject != null;
+
+        /// <summary>
+        /// A fixed list to search in place of DataSourceFn / ExtDataSourceFn.
+        /// </summary>
+        public List<DropDownItemModel> SourceDataSet { get; set; }
+
+        /// <summary>
+        /// A text value a screen keeps with the selection (e.g. the key of a picked record).
+        /// </summary>
+        public string ValueTag { get; set; }
+
+        /// <summary>
+        /// Any value a screen keeps with the selection (e.g. a search dialog's pick).
+        /// </summary>
+        public object SelectedTag { get; set; }
+
+        /// <summary>
+        /// Selects value on a report filter, where no value means the "all" item (when ShowAll).
+        /// </summary>
+        public void SetValueForReport(object value) => SetValue(value ?? (ShowAll ? GetDropDownForAllText() : null));
+
+        public DropDownItemModel GetDropDownForAllText() => new DropDownItemModel { Id = 0, Code = TextAll, Name = TextAll, DisplayText = TextAll };
+
+        /// <summary>
+        /// Selects value: null clears; a DropDownItemModel (or the first of a list of them) is
+        /// selected, and added when missing; any other object becomes an item with its Id.
+        /// </summary>
+        public virtual void SetValue(object value)
+        {
+            if (value is IEnumerable list && !(value is string)) value = list.Cast<object>().FirstOrDefault();
+            if (value == null)
+            {
+                SelectedIndex = -1;
+                Text = Choose ?? string.Empty;
+                return;
+            }
+            var item = value as DropDownItemModel ?? ToItem(value);
+            var found = Items.OfType<DropDownItemModel>().FirstOrDefault(x => Equals(x.Id, item.Id) || (x.Id != null && item.Id != null && x.Id.ToString() == item.Id.ToString()));
+            if (found == null) Items.Add(found = item);
+            SelectedItem = found;
+        }
+
+        public void SetValue<T>(T value) => SetValue((object)value);
+
+        internal static DropDownItemModel ToItem(object value)
+        {
+            var id = value.GetType().GetProperty("Id")?.GetValue(value) ?? value;
+            var code = value.GetType().GetProperty("Code")?.GetValue(value) as string;
+            return new DropDownItemModel { Id = id, Code = code ?? value.ToString(), Name = value.ToString(), ItemObject = value };
+        }
+
+        /// <summary>
+        /// Loads the items again, keeping the selection when it is still listed.
+        /// </summary>
+        public async Task RefreshItems(string search = null)
+        {
+            var selected = SelectedItems;
+            var items = await this.RunAsync(() => Query(search), invisible: false);
+            if (items == null) return;
+            BeginUpdate();
+            Items.Clear();
+            if (ShowAll) Items.Add(GetDropDownForAllText());
+            Items.AddRange(items.ToArray());
+            Items.AddRange(ItemActions.ToArray());
+            EndUpdate();
+            _loaded = true;
+            if (selected.Any()) SetValue(selected);
+        }
+
+        private List<DropDownItemModel> Query(string search)
+        {
+            if (SourceDataSet != null)
+                return SourceDataSet.Where(x => string.IsNullOrEmpty(search) || (x.Name ?? string.Empty).IndexOf(search, StringComparison.OrdinalIgnoreCase) >= 0 || (x.Code ?? string.Empty).IndexOf(search, StringComparison.OrdinalIgnoreCase) >= 0).ToList();
+            if (ExtDataSourceFn != null) return ExtDataSourceFn(ExtSearchParamFn?.Invoke()) ?? new List<DropDownItemModel>();
+            if (DataSourceFn == null) return new List<DropDownItemModel>();
+            var param = SearchParamFn?.Invoke() ?? new BasicSearchModel();
+            if (search != null) param.Search = search;
+            return DataSourceFn(param) ?? new List<DropDownItemModel>();
+        }
+
+        protected override async void OnDropDown(EventArgs e)
+        {
+            base.OnDropDown(e);
+            if (!LoadAll) await RefreshItems(IsSelected ? string.Empty : Text);
+            else if (!_loaded) await RefreshItems();
+        }
+
+        protected override void OnSelectionChangeCommitted(EventArgs e)
+        {
+            if (SelectedItem is ItemAction action)
+            {
+                SelectedIndex = -1;
+                action.Action?.Invoke();
+                return;
+            }
+            base.OnSelectionChangeCommitted(e);
+        }
+
+        protected override async void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.F3) { e.Handled = true; OnSearchButtonClicked(); }
+            else if (e.KeyCode == Keys.Enter && !LoadAll && !IsSelected)
+            {
+                e.Handled = true;
+                await RefreshItems(Text);
+                if (Items.Count > 0) DroppedDown = true;
+            }
+        }
+
+        /// <summary>
+        /// Raises SearchButtonClicked and opens CustomSearchForm when one is set.
+        /// </summary>
+        public void OnSearchButtonClicked()
+        {
+            SearchButtonClicked?.Invoke(this, EventArgs.Empty);
+            if (CustomSearchForm == null) return;
+            using (var form = CustomSearchForm())
+            {
+                if (form != null && form.ShowDialog(FindForm()) == DialogResult.OK && form is ISearchForm search && search.SelectedObject != null)
+                    SetValue(search.SelectedObject);
+            }
+        }
+
+        public virtual void PreExecute(bool block = false) { Executing = true; UseWaitCursor = true; }
+
+        public virtual void PostExecute(bool block = false) { Executing = false; UseWaitCursor = false; }
+    }
+}

@@ -1,0 +1,88 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Zentalia.Domain.Helpers;
+using Zentalia.Domain.Models;
+
+namespace Zentalia.Component
+{
+    /// <summary>
+    /// Data sources of combo boxes and search combos.
+    /// </summary>
+    public static class ComboBoxExt
+    {
+        /// <summary>
+        /// Lists items as DropDownItemModel: Id and Code from the item's Id and Code properties,
+        /// Name from its text.
+        /// </summary>
+        public static List<DropDownItemModel> ToDropDownItemModelList<T>(this IEnumerable<T> items)
+            => items?.Where(x => x != null).Select(x => ExSearchCombo.ToItem(x)).ToList() ?? new List<DropDownItemModel>();
+
+        /// <summary>
+        /// Binds the combo to items (value: Id, text: the item's text), after an item with Id 0
+        /// named textAll or, without it, an empty item named choose.
+        /// </summary>
+        public static void SetDataSource(this ComboBox cbo, IEnumerable items, string choose = "", string textAll = "")
+        {
+            var list = (items ?? new object[0]).Cast<object>().ToDropDownItemModelList();
+            if (!string.IsNullOrEmpty(textAll)) list.Insert(0, new DropDownItemModel { Id = 0, Code = textAll, Name = textAll });
+            else if (!string.IsNullOrEmpty(choose)) list.Insert(0, new DropDownItemModel { Id = null, Code = choose, Name = choose });
+            cbo.DataSource = null;
+            cbo.DisplayMember = nameof(DropDownItemModel.Name);
+            cbo.ValueMember = nameof(DropDownItemModel.Id);
+            cbo.DataSource = list;
+        }
+
+        /// <summary>
+        /// Binds the combo to the values of the enum T (value: the enum value, text: its
+        /// translation), leaving out ignores, after an "all" item (null value) when all is given.
+        /// </summary>
+        public static void SetDataSource<T>(this ComboBox cbo, string all = "", params T[] ignores) where T : struct
+        {
+            var list = Enum.GetValues(typeof(T)).Cast<T>().Where(x => ignores == null || !ignores.Contains(x))
+                .Select(x => new KeyValuePair<T?, string>(x, Domain.Helpers.DomainResourceHelper.Translate((Enum)(object)x))).ToList();
+            if (!string.IsNullOrEmpty(all)) list.Insert(0, new KeyValuePair<T?, string>(null, string.Format(Domain.Resources.All_, all)));
+            cbo.DataSource = null;
+            cbo.ValueMember = "Key";
+            cbo.DisplayMember = "Value";
+            cbo.DataSource = list;
+        }
+
+        /// <summary>
+        /// Binds the combo to currencies by code, after an "all" item (Id 0) when textAll is given.
+        /// </summary>
+        public static void SetCurrencyDataSource(this ComboBox cbo, IEnumerable<Currency> currencies, string textAll = "")
+        {
+            var list = (currencies ?? new Currency[0]).Select(x => new DropDownItemModel { Id = x.Id, Code = x.Code, Name = x.Code, ItemObject = x }).ToList();
+            if (!string.IsNullOrEmpty(textAll)) list.Insert(0, new DropDownItemModel { Id = 0, Code = textAll, Name = textAll });
+            cbo.DataSource = null;
+            cbo.DisplayMember = nameof(DropDownItemModel.Name);
+            cbo.ValueMember = nameof(DropDownItemModel.Id);
+            cbo.DataSource = list;
+        }
+
+        /// <summary>
+        /// Shows the selected text as the combo's tool tip (useful when the text is cut).
+        /// </summary>
+        public static void RegisterToolTip(this ComboBox cbo)
+        {
+            var tip = new ToolTip();
+            cbo.SelectedIndexChanged += (s, e) => tip.SetToolTip(cbo, cbo.Text);
+            cbo.Disposed += (s, e) => tip.Dispose();
+        }
+
+        /// <summary>
+        /// The values of the enum T as items (Id: the value's number, Code: its name, Name: its
+        /// translation), only showOptions when given, filtered by the search text.
+        /// </summary>
+        public static List<DropDownItemModel> GetDropDownItemModelByEnum<T>(this ISearchModel search, params Enum[] showOptions) where T : struct
+        {
+            var text = search?.Search?.Trim().ToLower() ?? string.Empty;
+            return Enum.GetValues(typeof(T)).Cast<Enum>().Where(x => showOptions == null || showOptions.Length == 0 || showOptions.Contains(x))
+                .Select(x => new DropDownItemModel { Id = Convert.ToInt32(x), Code = x.ToString(), Name = x.Translate(), DisplayText = x.Translate(), ItemObject = x })
+                .Where(x => text.Length == 0 || (x.Name ?? string.Empty).ToLower().Contains(text) || x.Code.ToLower().Contains(text)).ToList();
+        }
+    }
+}

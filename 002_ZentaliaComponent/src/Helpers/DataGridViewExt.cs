@@ -1,0 +1,177 @@
+using System.Collections.Generic;
+
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+
+namespace Zentalia.Component
+{
+    /// <summary>
+    /// Grid helpers the screens call on their grids and columns.
+    /// </summary>
+    public static class DataGridViewExt
+    {
+        /// <summary>
+        /// True when the grid has a current (selected) data row.
+        /// </summary>
+        public static bool RowSelected(this DataGridView dgv)
+            => dgv.CurrentRow != null && dgv.CurrentRow.Index >= 0 && !dgv.CurrentRow.IsNewRow;
+
+        /// <summary>
+        /// Selects the first row whose cell in columnName holds value (compared as text) and
+        /// scrolls to it.
+        /// </summary>
+        public static void RowSelected(this DataGridView dgv, string columnName, object value)
+        {
+            var row = dgv.Rows.OfType<DataGridViewRow>().FirstOrDefault(x => !x.IsNewRow && x.Cells[columnName].Value?.ToString() == value?.ToString());
+            Select(dgv, row);
+        }
+
+        /// <summary>
+        /// Selects a row: an int is a row index; any other object selects the row bound to it, or
+        /// to an item with the same Id.
+        /// </summary>
+        public static void RowSelected(this DataGridView dgv, object model)
+        {
+            if (model is int index)
+            {
+                Select(dgv, index >= 0 && index < dgv.Rows.Count ? dgv.Rows[index] : null);
+                return;
+            }
+            var id = model?.GetType().GetProperty("Id")?.GetValue(model)?.ToString();
+            Select(dgv, dgv.Rows.OfType<DataGridViewRow>().FirstOrDefault(x => x.DataBoundItem != null && (ReferenceEquals(x.DataBoundItem, model)
+                || (id != null && x.DataBoundItem.GetType().GetProperty("Id")?.GetValue(x.DataBoundItem)?.ToString() == id))));
+        }
+
+        private static void Select(DataGridView dgv, DataGridViewRow row)
+        {
+            if (row == null) return;
+            var cell = row.Cells.OfType<DataGridViewCell>().FirstOrDefault(x => x.Visible);
+            if (cell != null) dgv.CurrentCell = cell;
+            dgv.ClearSelection();
+            row.Selected = true;
+            if (row.Index >= 0 && row.Visible) dgv.FirstDisplayedScrollingRowIndex = row.Index;
+        }
+
+        public static void ShowRowNotFound(this DataGridView dgv)
+        {
+            if (dgv is ExDataGridView ex) ex.ShowRowNotFound();
+            else dgv.Invalidate();
+        }
+
+        /// <summary>
+        /// Gives the columns one cell format and alignment.
+        /// </summary>
+        public static void FormatWith(this DataGridView dgv, string format, DataGridViewContentAlignment alignment, params DataGridViewColumn[] columns)
+        {
+            foreach (var column in columns.Where(x => x != null))
+            {
+                column.DefaultCellStyle.Format = format;
+                column.DefaultCellStyle.Alignment = alignment;
+            }
+        }
+
+        public static void FormatWith(this DataGridViewColumn column, string format, DataGridViewContentAlignment alignment = DataGridViewContentAlignment.MiddleLeft, params DataGridViewColumn[] others)
+            => column.DataGridView.FormatWith(format, alignment, new[] { column }.Concat(others).ToArray());
+
+        /// <summary>
+        /// Marks the columns the user can edit with a pencil in their header.
+        /// </summary>
+        public static void EditColumnIcon(this DataGridView dgv, params DataGridViewColumn[] columns)
+        {
+            var marked = new HashSet<DataGridViewColumn>(columns.Where(x => x != null));
+            dgv.CellPainting += (s, e) =>
+            {
+                if (e.RowIndex != -1 || e.ColumnIndex < 0 || !marked.Contains(dgv.Columns[e.ColumnIndex])) return;
+                e.Paint(e.CellBounds, DataGridViewPaintParts.All);
+                var icon = Properties.Resources.img_pencil;
+                if (icon != null)
+                {
+                    var size = System.Math.Min(12, e.CellBounds.Height - 4);
+                    e.Graphics.DrawImage(icon, e.CellBounds.Right - size - 3, e.CellBounds.Top + (e.CellBounds.Height - size) / 2, size, size);
+                }
+                e.Handled = true;
+            };
+        }
+
+        /// <summary>
+        /// Shows cursor while the mouse is over a cell of the columns.
+        /// </summary>
+        public static void ChangeCursor(this DataGridView dgv, Cursor cursor, params DataGridViewColumn[] columns)
+        {
+            dgv.CellMouseEnter += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && columns.Contains(dgv.Columns[e.ColumnIndex])) dgv.Cursor = cursor; };
+            dgv.CellMouseLeave += (s, e) => dgv.Cursor = Cursors.Default;
+        }
+
+        /// <summary>
+        /// Shows the columns first, in the given order.
+        /// </summary>
+        public static void DisplayColumnsIndex(this DataGridView dgv, params DataGridViewColumn[] columns)
+        {
+            for (int i = 0; i < columns.Length; i++) if (columns[i] != null) columns[i].DisplayIndex = i;
+        }
+
+        /// <summary>
+        /// Moves the current cell to the first visible, editable column after columnIndex, in the
+        /// current row (or rowOffset rows below it).
+        /// </summary>
+        public static void MoveToNextEditableColumn(this DataGridView dgv, int columnIndex, int rowOffset = 0)
+        {
+            if (dgv.CurrentCell == null) return;
+            var rowIndex = dgv.CurrentCell.RowIndex + rowOffset;
+            if (rowIndex < 0 || rowIndex >= dgv.Rows.Count) return;
+            var next = dgv.Columns.OfType<DataGridViewColumn>().Where(x => x.Visible && !x.ReadOnly && x.DisplayIndex > dgv.Columns[columnIndex].DisplayIndex).OrderBy(x => x.DisplayIndex).FirstOrDefault();
+            if (next != null) dgv.BeginInvoke(new System.Action(() => dgv.CurrentCell = dgv.Rows[rowIndex].Cells[next.Index]));
+        }
+
+        public static void RegisterEnglishInputColumns(this DataGridView dgv, params DataGridViewColumn[] columns) => RegisterInputColumns(dgv, UI.English, columns);
+
+        public static void RegisterPrimaryInputColumns(this DataGridView dgv, params DataGridViewColumn[] columns) => RegisterInputColumns(dgv, UI.Primary, columns);
+
+        /// <summary>
+        /// Editing a cell of the columns switches the keyboard to the language.
+        /// </summary>
+        private static void RegisterInputColumns(DataGridView dgv, UI ui, DataGridViewColumn[] columns)
+            => dgv.CellBeginEdit += (s, e) => { if (columns.Any(x => x?.Index == e.ColumnIndex)) ControlExt.ChangeInput(ui); };
+
+        /// <summary>
+        /// The items as a table with one column per public property (nullable values in columns
+        /// of their underlying type when allowNull, DBNull for null).
+        /// </summary>
+        public static System.Data.DataTable _ToDataTable<T>(this IEnumerable<T> items, bool allowNull = true)
+        {
+            var table = new System.Data.DataTable(typeof(T).Name);
+            var properties = typeof(T).GetProperties();
+            foreach (var p in properties)
+                table.Columns.Add(p.Name, allowNull ? System.Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType : p.PropertyType).AllowDBNull = allowNull;
+            foreach (var item in items ?? new T[0])
+                table.Rows.Add(properties.Select(p => p.GetValue(item) ?? (object)System.DBNull.Value).ToArray());
+            return table;
+        }
+
+        /// <summary>
+        /// Writes the visible columns and rows to a temporary workbook titled title, and opens it.
+        /// </summary>
+        public static void BulkResultToExcel(this DataGridView dgv, string title)
+        {
+            var columns = dgv.Columns.OfType<DataGridViewColumn>().Where(x => x.Visible).OrderBy(x => x.DisplayIndex).ToList();
+            using (var wb = new XLWorkbook())
+            {
+                var ws = wb.Worksheets.Add("Sheet1");
+                ws.Cell(1, 1).Value = title;
+                for (int c = 0; c < columns.Count; c++) ws.Cell(2, c + 1).Value = columns[c].HeaderText;
+                int r = 3;
+                foreach (var row in dgv.Rows.OfType<DataGridViewRow>().Where(x => !x.IsNewRow && x.Visible))
+                {
+                    for (int c = 0; c < columns.Count; c++) ws.Cell(r, c + 1).Value = row.Cells[columns[c].Index].FormattedValue?.ToString();
+                    r++;
+                }
+                ws.Columns().AdjustToContents();
+                var path = Path.ChangeExtension(Path.GetTempFileName(), ".xlsx");
+                wb.SaveAs(path);
+                System.Diagnostics.Process.Start(path);
+            }
+        }
+    }
+}

@@ -1,0 +1,99 @@
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using Zentalia.Base.Logics;
+using Zentalia.Domain.Models;
+
+namespace Zentalia.Component.Helpers
+{
+    /// <summary>
+    /// The number and date formats every screen uses: FormatHelper.Decimal[DecimalType.X] and
+    /// FormatHelper.DateTime[DateTimeType.X] are .NET format strings.
+    /// </summary>
+    public static class FormatHelper
+    {
+        public enum DecimalType { N, Normal, General, Default, Integer, Quantity, Amount, Money, Currency, Unit, Standard, Float, TwoDecimal, Rate, ExchangeRate, FormatC3, Decimal6, Custom, Total, N7E, Full, Decimal2Digit, Consumption }
+
+        public enum DateTimeType { None, Date, ShortDate, DateTime, ShortDateTime, DateOnly, ReportDate, DateTimeCustom, FullLongDateTime, FullShortDateTime, FullDateWithoutName }
+
+        public static CultureInfo CurrentCulture { get; } = CultureInfo.CurrentCulture;
+
+        public static readonly Dictionary<DecimalType, string> Decimal = new Dictionary<DecimalType, string>
+        {
+            { DecimalType.N, "#,##0.####" },
+            { DecimalType.Normal, "#,##0.##" },
+            { DecimalType.General, "#,##0.####" },
+            { DecimalType.Default, "#,##0.##" },
+            { DecimalType.Integer, "#,##0" },
+            { DecimalType.Quantity, "#,##0.####" },
+            { DecimalType.Amount, "#,##0.00" },
+            { DecimalType.Money, "#,##0.00" },
+            { DecimalType.Currency, "#,##0.00" },
+            { DecimalType.Unit, "#,##0.####" },
+            { DecimalType.Standard, "#,##0.00" },
+            { DecimalType.Float, "#,##0.######" },
+            { DecimalType.TwoDecimal, "#,##0.00" },
+            { DecimalType.Rate, "#,##0.####" },
+            { DecimalType.ExchangeRate, "#,##0.####" },
+            { DecimalType.FormatC3, "#,##0.000" },
+            { DecimalType.Decimal6, "#,##0.000000" },
+            { DecimalType.Custom, "#,##0.########" },
+            { DecimalType.Total, "#,##0.00" },
+            { DecimalType.N7E, "#,##0.#######" },
+            { DecimalType.Full, "#,##0.##########" },
+            { DecimalType.Decimal2Digit, "#,##0.##" },
+            { DecimalType.Consumption, "#,##0.####" },
+        };
+
+        public static readonly Dictionary<DateTimeType, string> DateTime = new Dictionary<DateTimeType, string>
+        {
+            // "None" is the text an empty date picker shows.
+            { DateTimeType.None, " " },
+            { DateTimeType.Date, "dd-MM-yyyy" },
+            { DateTimeType.ShortDate, "dd-MM-yyyy" },
+            { DateTimeType.DateTime, "dd-MM-yyyy hh:mm tt" },
+            { DateTimeType.ShortDateTime, "dd-MM-yyyy HH:mm" },
+            { DateTimeType.DateOnly, "dd-MM-yyyy" },
+            { DateTimeType.ReportDate, "dd-MM-yyyy" },
+            { DateTimeType.DateTimeCustom, "dd-MM-yyyy HH:mm:ss" },
+            { DateTimeType.FullLongDateTime, "dd-MMMM-yyyy hh:mm:ss tt" },
+            { DateTimeType.FullShortDateTime, "dd-MM-yyyy hh:mm:ss tt" },
+            { DateTimeType.FullDateWithoutName, "dd MMMM yyyy" },
+        };
+
+        /// <summary>
+        /// The amount format of a currency: thousand separators and its number of decimal digits.
+        /// </summary>
+        public static string CurrencyFormat(Currency currency)
+            => currency == null ? Decimal[DecimalType.Currency] : currency.DecimalDigit > 0 ? "#,##0." + new string('0', currency.DecimalDigit) : "#,##0";
+
+        /// <summary>
+        /// A unit price keeps two more decimal digits than the currency's amounts.
+        /// </summary>
+        public static string UnitPriceFormat(int currencyId)
+        {
+            var currency = ShareAPI.Instance.Currencies?.FirstOrDefault(x => x.Id == currencyId);
+            return "#,##0." + new string('#', (currency?.DecimalDigit ?? 2) + 2);
+        }
+
+        /// <summary>
+        /// The consumer's type, as "customer type / connection type".
+        /// </summary>
+        public static string TypeFormat(Consumer consumer)
+            => consumer == null ? string.Empty : string.Join(" / ", new[] { consumer.CustomerType?.ToString(), consumer.ConnectionType?.ToString() }.Where(x => !string.IsNullOrEmpty(x)));
+
+        /// <summary>
+        /// The installation's place, as "location code / connection type code".
+        /// </summary>
+        public static string LocationFormat(Installation installation, string connectionTypeCode)
+            => string.Join(" / ", new[] { installation?.LocationCode, connectionTypeCode }.Where(x => !string.IsNullOrEmpty(x)));
+
+        /// <summary>
+        /// A date written out in Khmer: day, month name and year.
+        /// </summary>
+        public static string KhmerFullDate(System.DateTime date)
+            => date.ToString("dd MMMM yyyy", KhmerCulture);
+
+        private static readonly CultureInfo KhmerCulture = CultureInfo.GetCultures(CultureTypes.AllCultures).Any(x => x.Name == "km-KH") ? new CultureInfo("km-KH") : CultureInfo.InvariantCulture;
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Zentalia.Component.Interfaces
+{
+    /// <summary>
+    /// The advance-filter dialog of the report pages: it lays out the page's filter controls (one
+    /// row each, labelled by the control's name without its prefix) and closes with OK only when
+    /// inValid() reports nothing invalid.
+    /// </summary>
+    public class CustomAdvanceFilter : ExDialog
+    {
+        private readonly Func<bool> _inValid;
+
+        public CustomAdvanceFilter(Dictionary<string, Control> advanceFilters, Func<bool> inValid, bool isIniAdFilter = false)
+        {
+            _inValid = inValid;
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            MaximizeBox = MinimizeBox = false;
+            var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true, Padding = new Padding(8) };
+            table.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
+            table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
+            foreach (var filter in advanceFilters)
+            {
+                var label = System.Text.RegularExpressions.Regex.Replace(filter.Key ?? string.Empty, "^(cbo|txt|dtp|chk|rdo|num)", string.Empty);
+                table.Controls.Add(new Label { Text = label, AutoSize = true, Anchor = AnchorStyles.Left, Margin = new Padding(3, 8, 3, 3) });
+                filter.Value.Dock = DockStyle.Fill;
+                table.Controls.Add(filter.Value);
+            }
+            var ok = new ExButtonLoading { Text = "OK", Anchor = AnchorStyles.Right };
+            var close = new ExButtonLoading { Text = "Close", Anchor = AnchorStyles.Right, DialogResult = DialogResult.Cancel };
+            ok.Click += (s, e) => { if (_inValid?.Invoke() != true) DialogResult = DialogResult.OK; };
+            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
+            buttons.Controls.AddRange(new Control[] { close, ok });
+            container.Controls.Add(table);
+            container.Controls.Add(buttons);
+            AcceptButton = ok;
+            CancelButton = close;
+            ClientSize = new System.Drawing.Size(460, Math.Min(600, 60 + advanceFilters.Count * 34));
+            if (isIniAdFilter) advanceFilters.IniAdvanceFilter();
+        }
+
+        /// <summary>
+        /// Shows or hides a filter's row (the control and its label).
+        /// </summary>
+        public void SetVisibleControl(Control control, bool visible)
+        {
+            if (!(control?.Parent is TableLayoutPanel table)) return;
+            control.Visible = visible;
+            var label = table.GetControlFromPosition(0, table.GetRow(control));
+            if (label != null) label.Visible = visible;
+        }
+    }
+}

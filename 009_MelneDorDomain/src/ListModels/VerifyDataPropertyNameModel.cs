@@ -1,0 +1,17 @@
+using System;
+using MelneDor.Domain.Enums;
+using MelneDor.Domain.Models;
+
+namespace MelneDor.Domain.ListModels
+{
+    /// <summary>
+    /// A form field's data property name as the verify dialog lists it.
+    /// </summary>
+    public class VerifyDataPropertyNameModel
+    {
+        public int FormConfigId { get; set; }
+        public int FormId { get; set; }
+        public string DataPropertyName { get; set; }
+        public string DisplayLabel { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using MelneDor.Domain.Enums;
+
+namespace MelneDor.Domain.Models
+{
+    /// <summary>
+    /// A field's input control; MetaData holds the JSON settings of its StaticControlType.
+    /// </summary>
+    public class ControlType : CopyAbleSetupBaseActiveModel
+    {
+        public string Name { get; set; } = string.Empty;
+        public StaticControlType StaticControlType { get; set; }
+        public Enums.ValueType ValueType { get; set; } = Enums.ValueType.Text;
+        public string MetaData { get; set; } = string.Empty;
+    }
+}

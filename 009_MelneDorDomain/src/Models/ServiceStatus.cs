@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using MelneDor.Domain.Enums;
+
+namespace MelneDor.Domain.Models
+{
+    /// <summary>
+    /// A main status as a service shows it, under its own DisplayStatus.
+    /// </summary>
+    public class ServiceStatus : CopyAbleSetupBaseActiveModel
+    {
+        public int ServiceId { get; set; }
+        public int MainStatusId { get; set; }
+        public string DisplayStatus { get; set; } = string.Empty;
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+using MelneDor.Domain.Enums;
+
+namespace MelneDor.Domain.Models
+{
+    public class WarningMessageTemplate : CopyAbleSetupBaseActiveModel
+    {
+        public string Name { get; set; } = string.Empty;
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using MelneDor.Domain.Enums;
+using MelneDor.Domain.Models;
+
+namespace MelneDor.Domain.OutfaceModels
+{
+    /// <summary>
+    /// A new request as a form submits it.
+    /// </summary>
+    public class AddRequestOutfaceModel
+    {
+        public Request Request { get; set; }
+        public long RequestId { get; set; }
+        public int StatusTransitionId { get; set; }
+        public bool DirectStatusTransition { get; set; }
+        public bool SubmitToNextStatus { get; set; }
+        public List<SubmitRequestDataOutface> RequestDatas { get; set; } = new List<SubmitRequestDataOutface>();
+        public BatchRequestSubmit BatchRequestSubmit { get; set; }
+        public int CustomerId { get; set; }
+        public int InstallationId { get; set; }
+        public int ConsumerId { get; set; }
+        public int CurrencyId { get; set; }
+        public string SocketRoomId { get; set; }
+        public DateTime RowDate { get; set; }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using MelneDor.Domain.Enums;
+using MelneDor.Domain.Models;
+
+namespace MelneDor.Domain.OutfaceModels
+{
+    /// <summary>
+    /// The consumer's debt as Zentalia.Domain reads it, shown in customer-care values.
+    /// </summary>
+    public class ConsumerLastDebt : Zentalia.Domain.OutfaceModels.ConsumerLastDebt
+    {
+        /// <summary>
+        /// The debt in the currency's format followed by its sign, e.g. "12,500 ៛".
+        /// </summary>
+        public static string PrepareDisplayText(ConsumerLastDebt debt, Currency currency)
+        {
+            var amount = string.IsNullOrEmpty(currency?.Format) ? debt.ConsumerDebt.ToString(Helpers.Formats.N2) : debt.ConsumerDebt.ToString(currency.Format);
+            return $"{amount} {currency?.Symbol}".Trim();
+        }
+
+        public ValueObject ToValueObject(string displayText)
+        {
+            return new ValueObject
+            {
+                Id = ConsumerId.ToString(),
+                KeyName = nameof(ConsumerDebt),
+                Value = ConsumerDebt.ToString(),
+                ValueType = Enums.ValueType.Decimal,
+                DisplayText = displayText
+            };
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using MelneDor.Domain.Enums;
+using MelneDor.Domain.Models;
+using System.Linq;
+
+namespace MelneDor.Domain.OutfaceModels
+{
+    /// <summary>
+    /// Asks for the values of some data properties of one request.
+    /// </summary>
+    public class GetSpecificRequestDataParam
+    {
+        public long RequestId { get; set; }
+        public List<string> DataPropertyNames { get; set; } = new List<string>();
+
+        public GetSpecificRequestDataParam() { }
+
+        public GetSpecificRequestDataParam(long requestId, IEnumerable<string> dataPropertyNames)
+        {
+            RequestId = requestId;
+            DataPropertyNames = dataPropertyNames?.ToList() ?? new List<string>();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using MelneDor.Domain.Enums;
+using MelneDor.Domain.Models;
+
+namespace MelneDor.Domain.OutfaceModels
+{
+    /// <summary>
+    /// Asks who holds a request for a while.
+    /// </summary>
+    public class IdentifyTemporaryRequest
+    {
+
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using MelneDor.Domain.Enums;
+using MelneDor.Domain.Models;
+
+namespace MelneDor.Domain.OutfaceModels
+{
+    /// <summary>
+    /// A report that can be printed for requests at a transition; VisibleForRequestIds are the requests
+    /// it shows for.
+    /// </summary>
+    public class SpecificTransitionReportSource
+    {
+        public int ReportSourceId { get; set; }
+        public string ReportSourceName { get; set; }
+        public ReportSource ReportSource { get; set; }
+        public int Order { get; set; }
+        public int Index { get; set; }
+        public bool IsCurrentTransition { get; set; }
+        public List<long> VisibleForRequestIds { get; set; } = new List<long>();
+    }
+}

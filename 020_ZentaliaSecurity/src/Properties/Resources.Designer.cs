@@ -1,0 +1,88 @@
+namespace Zentalia.Security.Properties {
+    /// <summary>
+    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "15.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class Resources {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        internal Resources() {
+        }
+        
+        /// <summary>
+        ///   Returns the cached ResourceManager instance used by this class.
+        /// </summary>
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if ((resourceMan == null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("Zentalia.Security.Properties.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
+        /// <summary>
+        ///   Overrides the current thread's CurrentUICulture property for all
+        ///   resource lookups using this strongly typed resource class.
+        /// </summary>
+        internal static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap bullet {
+            get {
+                object obj = ResourceManager.GetObject("bullet", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Are you sure you want to extend the password expire date of every user?
+        /// </summary>
+        internal static string AreYouSureToExtendPassword {
+            get {
+                return ResourceManager.GetString("AreYouSureToExtendPassword", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Sets how long a user must wait before signing in again after a number of failed sign-in attempts.
+        /// </summary>
+        internal static string HintFailedAttemptRuleSetting {
+            get {
+                return ResourceManager.GetString("HintFailedAttemptRuleSetting", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to The company of the chosen branch does not allow receiving payments for other companies.
+        /// </summary>
+        internal static string MsgCompanyForChoosedBranchNotAllowInterCompany {
+            get {
+                return ResourceManager.GetString("MsgCompanyForChoosedBranchNotAllowInterCompany", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to The password expire days cannot be smaller than zero.
+        /// </summary>
+        internal static string PasswordExpireDateCannotSmallerThanZero {
+            get {
+                return ResourceManager.GetString("PasswordExpireDateCannotSmallerThanZero", resourceCulture);
+            }
+        }
+    }
+}
