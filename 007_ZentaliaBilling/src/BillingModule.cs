@@ -104,7 +104,7 @@ namespace Zentalia.Billing
             var mnuCreditControl = new MenuBar
             {
                 DisplayName = Domain.Resources.CreditControl,
-                FormName = typeof(Zentalia.Billing.Interfaces.CreditControlPage).FullName,
+                FormName = "Zentalia.Billing.Interfaces.CreditControlPage" /* out of the build yet: see the csproj */,
                 Index = 0,
                 Icon = Resources.bullet,
                 Level = 3,
@@ -116,7 +116,7 @@ namespace Zentalia.Billing
             var mnuCreditControlConsumerIgnore = new MenuBar
             {
                 DisplayName = Domain.Resources.CreditControlConsumerIgnore,
-                FormName = typeof(Zentalia.Billing.Interfaces.CreditControlCustomerIgnorePage).FullName,
+                FormName = "Zentalia.Billing.Interfaces.CreditControlCustomerIgnorePage" /* out of the build yet: see the csproj */,
                 Index = 0,
                 Icon = Resources.bullet,
                 Level = 3,
@@ -155,7 +155,7 @@ namespace Zentalia.Billing
             var mnuBillingHistory = new MenuBar
                                         {
                                             DisplayName = Domain.Resources.BillingHistory,
-                                            FormName = typeof(Zentalia.Billing.Interfaces.BillingRunPage).FullName,
+                                            FormName = "Zentalia.Billing.Interfaces.BillingRunPage" /* out of the build yet: see the csproj */,
                                             Index = 4,
                                             Icon = Resources.bullet,
                                             Level = 3,
@@ -168,7 +168,7 @@ namespace Zentalia.Billing
             var mnuTrailBillHistory = new MenuBar
                                           {
                                               DisplayName = Resources.TrailBillHistory,
-                                              FormName = typeof(Zentalia.Billing.Interfaces.TrialBillHistoryPage).FullName,
+                                              FormName = "Zentalia.Billing.Interfaces.TrialBillHistoryPage" /* out of the build yet: see the csproj */,
                                               Index = 6,
                                               Icon = Resources.bullet,
                                               Level = 3,
@@ -182,7 +182,7 @@ namespace Zentalia.Billing
                                                   {
                                                       DisplayName = Resources.SplitBillingCycleHistory,
                                                       FormName =
-                                                          typeof(Zentalia.Billing.Interfaces.BillingCycleChangeInstallationHistoryPage).FullName,
+                                                          "Zentalia.Billing.Interfaces.BillingCycleChangeInstallationHistoryPage" /* out of the build yet: see the csproj */,
                                                       Index = 5,
                                                       Icon = Resources.bullet,
                                                       Level = 3,
@@ -196,7 +196,7 @@ namespace Zentalia.Billing
             var mnuAutomateReadingAmendment = new MenuBar
             {
                 DisplayName = Domain.Resources.AutomateReading,
-                FormName = typeof(Zentalia.Billing.Interfaces.AutomateReadingHistoryPage).FullName,
+                FormName = "Zentalia.Billing.Interfaces.AutomateReadingHistoryPage" /* out of the build yet: see the csproj */,
                 Index = 6,
                 Icon = Resources.bullet,
                 Level = 3,
@@ -208,7 +208,7 @@ namespace Zentalia.Billing
             var mnuMeterMetricReading = new MenuBar
             {
                 DisplayName = Domain.Resources.MeterMetricReading,
-                FormName = typeof(Zentalia.Billing.Interfaces.MeterMetricReadingPage).FullName,
+                FormName = "Zentalia.Billing.Interfaces.MeterMetricReadingPage" /* out of the build yet: see the csproj */,
                 Index = 6,
                 Icon = Resources.bullet,
                 Level = 3,
@@ -234,7 +234,7 @@ namespace Zentalia.Billing
             var mnuBillingCycle = new MenuBar
                                       {
                                           DisplayName = Domain.Resources.BillingCycle,
-                                          FormName = typeof(Zentalia.Billing.Interfaces.BillingCyclePage).FullName,
+                                          FormName = "Zentalia.Billing.Interfaces.BillingCyclePage" /* out of the build yet: see the csproj */,
                                           Index = 2,
                                           Icon = Resources.bullet,
                                           Level = 3,
@@ -245,7 +245,7 @@ namespace Zentalia.Billing
             var mnuBillingPlan = new MenuBar
                                      {
                                          DisplayName = Domain.Resources.BillingPlan,
-                                         FormName = typeof(Zentalia.Billing.Interfaces.BillingPlanPage).FullName,
+                                         FormName = "Zentalia.Billing.Interfaces.BillingPlanPage" /* out of the build yet: see the csproj */,
                                          Index = 1,
                                          Icon = Resources.bullet,
                                          Level = 3,
@@ -257,7 +257,7 @@ namespace Zentalia.Billing
             var mnuBillingCenter = new MenuBar
             {
                 DisplayName = Resources.BillingCenter,
-                FormName = typeof(Zentalia.Billing.Interfaces.BillingCenterPage).FullName,
+                FormName = "Zentalia.Billing.Interfaces.BillingCenterPage" /* out of the build yet: see the csproj */,
                 Index = 0,
                 Icon = Resources.bullet,
                 Level = 3,
@@ -333,7 +333,7 @@ namespace Zentalia.Billing
             var mnuBillerModel = new MenuBar
             {
                 DisplayName = Resources.BillerModel,
-                FormName = typeof(Zentalia.Billing.Interfaces.BillerModelDialog).FullName,
+                FormName = "Zentalia.Billing.Interfaces.BillerModelDialog" /* out of the build yet: see the csproj */,
                 Index = 3,
                 Level = 3,
                 Icon = Resources.bullet,
@@ -346,7 +346,7 @@ namespace Zentalia.Billing
             var mnuHangedSyncBGDataDigital = new MenuBar
             {
                 DisplayName = Resources.HangedSyncBGDataDigitalBill,
-                FormName = typeof(Zentalia.Billing.Interfaces.BGHangedSyncBillingDataPage).FullName,
+                FormName = "Zentalia.Billing.Interfaces.BGHangedSyncBillingDataPage" /* out of the build yet: see the csproj */,
                 Index = 1,
                 Level = 3,
                 Icon = Resources.bullet,

@@ -54,7 +54,7 @@ namespace Zentalia.Customer
                  new MenuBar
                 {
                     DisplayName = Resources.Customer,
-                    FormName = typeof(CustomerMasterPage).FullName,
+                    FormName = "Zentalia.Customer.Interfaces.CustomerMasterPage", // typeof(CustomerMasterPage) once that page compiles
                     Index = 0,
                     Icon = Properties.Resources.bullet,
                     Level = 3,
@@ -121,7 +121,7 @@ namespace Zentalia.Customer
                 new MenuBar
                 {
                     DisplayName = Properties.Resources.NotificationRule,
-                    FormName = typeof(NotificationRulePage).FullName,
+                    FormName = "Zentalia.Customer.Interfaces.NotificationRulePage", // typeof(NotificationRulePage) once that page compiles
                     Index = 3,
                     Icon = Properties.Resources.bullet,
                     Level = 3,
@@ -231,7 +231,7 @@ namespace Zentalia.Customer
                 new MenuBar
                 {
                     DisplayName = Resources.InstallationType,
-                    FormName = typeof(InstallationTypePage).FullName,
+                    FormName = "Zentalia.Customer.Interfaces.InstallationTypePage", // typeof(InstallationTypePage) once that page compiles
                     Index = 3,
                     Icon = Properties.Resources.bullet,
                     Level = 3,

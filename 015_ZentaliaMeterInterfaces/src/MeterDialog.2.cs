@@ -13,6 +13,7 @@ using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Domain.ListModels;
 using Zentalia.Domain.Models;
 using static Zentalia.Component.Helpers.FormatHelper;

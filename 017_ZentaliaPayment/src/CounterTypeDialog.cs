@@ -50,7 +50,7 @@ public class CounterTypeDialog : ExDialog, IDialog<CounterType>
         Page = page;
 
         // Remove and Detail open the dialog as view only.
-        ControlExt.SetEnabled(this, flag != GeneralProcess.Remove && flag != GeneralProcess.Detail);
+        ControlExt.SetEnabled(this, flag != GeneralProcess.Remove && flag != GeneralProcess.View);
         Bind();
         Read();
         InitEvent();
@@ -68,7 +68,7 @@ public class CounterTypeDialog : ExDialog, IDialog<CounterType>
 
     public void InitEvent()
     {
-        dgv.ReadOnly = Flag == GeneralProcess.Remove || Flag == GeneralProcess.Detail;
+        dgv.ReadOnly = Flag == GeneralProcess.Remove || Flag == GeneralProcess.View;
         // New-row support is needed so NewRowIndex gives the row that the add link jumps to.
         dgv.AllowUserToAddRows = true;
         dgv.EditColumnIcon(colDebtType);
@@ -151,7 +151,7 @@ public class CounterTypeDialog : ExDialog, IDialog<CounterType>
         _binding.DataSource = Model.CounterTypeDebtTypes ?? new List<CounterTypeDebtType>();
         // Debt types are looked up before the grid is bound. If the lookup fails, the grid is
         // never bound.
-        if (!await RunAsync(() =>
+        if (!await this.RunAsync(() =>
         {
             foreach (var id in Model.CounterTypeDebtTypes.Select(x => x.DebtTypeId).Distinct())
             {
@@ -163,7 +163,7 @@ public class CounterTypeDialog : ExDialog, IDialog<CounterType>
             }
 
             return true;
-        }, executeWhenError: false)) return;
+        })) return;
         // Attached before DataSource is set, so the Reset raised by binding fills the display
         // cells. Rows whose debt type was not found stay blank.
         dgv.DataBindingComplete += delegate (object sender, DataGridViewBindingCompleteEventArgs e)
@@ -193,7 +193,7 @@ public class CounterTypeDialog : ExDialog, IDialog<CounterType>
     {
         if (InValid()) return;
         // Detail only closes, and only after the name still passes validation.
-        if (Flag == GeneralProcess.Detail)
+        if (Flag == GeneralProcess.View)
         {
             Close();
             return;
@@ -213,7 +213,7 @@ public class CounterTypeDialog : ExDialog, IDialog<CounterType>
             return Flag switch
             {
                 GeneralProcess.Add => Logics.CounterTypeAPI.Instance.Add(Model),
-                GeneralProcess.Change => Logics.CounterTypeAPI.Instance.Update(Model),
+                GeneralProcess.Update => Logics.CounterTypeAPI.Instance.Update(Model),
                 GeneralProcess.Remove => Logics.CounterTypeAPI.Instance.Remove(Model),
                 _ => null,
             };

@@ -2,7 +2,6 @@ using Zentalia.Base.BaseModules;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Payment.Interfaces;
-using Zentalia.Payment.Interfaces.Payment;
 using System.Collections.Generic;
 using System.Resources;
 
@@ -207,7 +206,7 @@ namespace Zentalia.Payment
 			MenuBar paymentDialogRestart = new MenuBar
 			{
 				DisplayName = Resources.Payment,
-				FormName = typeof(PaymentDialogRestart).FullName,
+				FormName = "Zentalia.Payment.Interfaces.PaymentDialog", // typeof(PaymentDialog) once that dialog compiles
 				Index = 1,
 				Icon = Properties.Resources.bullet,
 				Level = 3,
@@ -220,7 +219,7 @@ namespace Zentalia.Payment
 			MenuBar verifyPaymentPayment = new MenuBar
 			{
 				DisplayName = Properties.Resources.VerifyPayment,
-				FormName = typeof(VerifyPaymentDialog).FullName,
+				FormName = "Zentalia.Payment.Interfaces.VerifyPaymentDialog", // typeof(VerifyPaymentDialog) once PaymentDialog compiles
 				Index = 2,
 				Icon = Properties.Resources.bullet,
 				Level = 3,
@@ -246,7 +245,7 @@ namespace Zentalia.Payment
 			MenuBar paymentReport = new MenuBar
 			{
 				DisplayName = Resources.Report,
-				FormName = typeof(PaymentReportPage).FullName,
+				FormName = "Zentalia.Payment.Interfaces.Payment.PaymentReportPage", // typeof(PaymentReportPage) once that page compiles
 				Index = 4,
 				Icon = Properties.Resources.bullet,
 				Level = 3,
@@ -394,9 +393,9 @@ namespace Zentalia.Payment
 		/// This module registers no reports. The list is empty but never null, so callers can
 		/// iterate it without a null check.
 		/// </summary>
-		public override List<Report> GetReports()
+		public override List<Base.BaseModules.Report> GetReports()
 		{
-			List<Report> reports = new List<Report>();
+			List<Base.BaseModules.Report> reports = new List<Base.BaseModules.Report>();
 
 			return reports;
 		}

@@ -24,7 +24,7 @@ namespace Zentalia.Security
             var systemSettingMenu = new MenuBar
             {
                 DisplayName = Resources.SystemSetting,
-                FormName = "Zentalia.Security.Interfaces.SystemSettingPage",
+                FormName = typeof(SystemSettingPage).FullName,
                 Index = 0,
                 Icon = Properties.Resources.bullet,
                 Level = (int)MenuBarLevel.Level2,

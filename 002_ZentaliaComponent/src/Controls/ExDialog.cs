@@ -1,3 +1,5 @@
+using System;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace Zentalia.Component
@@ -39,6 +41,23 @@ namespace Zentalia.Component
             UseWaitCursor = false;
             if (block) Enabled = true;
         }
+
+        /// <summary>
+        /// When the dialog loads, InitializeDialog sets it up (after the designer's controls
+        /// exist), then OnInit fills it.
+        /// </summary>
+        protected override async void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            InitializeDialog();
+            await OnInit();
+        }
+
+        protected virtual void InitializeDialog()
+        {
+        }
+
+        protected virtual Task OnInit() => Task.CompletedTask;
 
         /// <summary>
         /// Dialogs that list records (search dialogs) override this to load them again.

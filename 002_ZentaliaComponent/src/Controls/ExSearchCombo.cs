@@ -67,6 +67,25 @@ namespace Zentalia.Component
         public virtual bool IsSelected => SelectedObject != null;
 
         /// <summary>
+        /// The Id of the selected item (of the first one, in a list combo); setting it selects the
+        /// listed item with that Id (0 is the "all" item with ShowAll; null clears). A combo bound
+        /// through DataSource keeps the usual ComboBox behaviour.
+        /// </summary>
+        public new object SelectedValue
+        {
+            get => DataSource != null ? base.SelectedValue : SelectedItems.FirstOrDefault()?.Id;
+            set
+            {
+                if (DataSource != null) { base.SelectedValue = value; return; }
+                // A value already selected changes nothing (a list combo keeps its other items).
+                if (value != null && SelectedItems.Any(x => x.Id?.ToString() == value.ToString())) return;
+                var item = value == null ? null : Items.OfType<DropDownItemModel>().FirstOrDefault(x => x.Id?.ToString() == value.ToString())
+                    ?? (ShowAll && value.ToString() == "0" ? GetDropDownForAllText() : null);
+                SetValue(item);
+            }
+        }
+
+        /// <summary>
         /// A fixed list to search in place of DataSourceFn / ExtDataSourceFn.
         /// </summary>
         public List<DropDownItemModel> SourceDataSet { get; set; }
@@ -121,6 +140,7 @@ namespace Zentalia.Component
         /// </summary>
         public async Task RefreshItems(string search = null)
         {
+            if (DataSource != null) return;
             var selected = SelectedItems;
             var items = await this.RunAsync(() => Query(search), invisible: false);
             if (items == null) return;

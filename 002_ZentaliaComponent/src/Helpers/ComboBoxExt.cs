@@ -37,11 +37,11 @@ namespace Zentalia.Component
 
         /// <summary>
         /// Binds the combo to the values of the enum T (value: the enum value, text: its
-        /// translation), leaving out ignores, after an "all" item (null value) when all is given.
+        /// translation), leaving out removedItems, after an "all" item (null value) when all is given.
         /// </summary>
-        public static void SetDataSource<T>(this ComboBox cbo, string all = "", params T[] ignores) where T : struct
+        public static void SetDataSource<T>(this ComboBox cbo, string all = "", params Enum[] removedItems) where T : struct
         {
-            var list = Enum.GetValues(typeof(T)).Cast<T>().Where(x => ignores == null || !ignores.Contains(x))
+            var list = Enum.GetValues(typeof(T)).Cast<T>().Where(x => removedItems == null || !removedItems.Contains((Enum)(object)x))
                 .Select(x => new KeyValuePair<T?, string>(x, Domain.Helpers.DomainResourceHelper.Translate((Enum)(object)x))).ToList();
             if (!string.IsNullOrEmpty(all)) list.Insert(0, new KeyValuePair<T?, string>(null, string.Format(Domain.Resources.All_, all)));
             cbo.DataSource = null;

@@ -17,6 +17,7 @@ namespace Zentalia.Component.Helpers
         public enum MeterMetricSearchKey { SearchReading }
         public enum TreeGridIcon { MinusSquare, PlusSquare, Line }
         public enum FileExtension { Xlsx, Xls, Csv, Xml, Json, Excel }
+        public enum BulkTemplateName { Transformer, VIPConsumer, TransactionEntry, Licensee, OfflinePaymentConsumerList }
 
         /// <summary>
         /// The shortcut of a search mode: Alt with the digit of the mode's value (its last digit).

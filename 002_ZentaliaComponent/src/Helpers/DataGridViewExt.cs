@@ -76,6 +76,19 @@ namespace Zentalia.Component
             => column.DataGridView.FormatWith(format, alignment, new[] { column }.Concat(others).ToArray());
 
         /// <summary>
+        /// Sets the column's cell format and/or alignment (only what is given).
+        /// </summary>
+        public static void Format(this DataGridViewColumn column, string format = null, DataGridViewContentAlignment? alignment = null)
+        {
+            if (format != null) column.DefaultCellStyle.Format = format;
+            if (alignment.HasValue) column.DefaultCellStyle.Alignment = alignment.Value;
+        }
+
+        public static void AllowRowNumber(ExDataGridView dgv, bool allow) => dgv.AllowRowNumber = allow;
+
+        public static void AllowRowNotFound(ExDataGridView dgv, bool allow) => dgv.AllowRowNotFound = allow;
+
+        /// <summary>
         /// Marks the columns the user can edit with a pencil in their header.
         /// </summary>
         public static void EditColumnIcon(this DataGridView dgv, params DataGridViewColumn[] columns)
@@ -124,16 +137,6 @@ namespace Zentalia.Component
             var next = dgv.Columns.OfType<DataGridViewColumn>().Where(x => x.Visible && !x.ReadOnly && x.DisplayIndex > dgv.Columns[columnIndex].DisplayIndex).OrderBy(x => x.DisplayIndex).FirstOrDefault();
             if (next != null) dgv.BeginInvoke(new System.Action(() => dgv.CurrentCell = dgv.Rows[rowIndex].Cells[next.Index]));
         }
-
-        public static void RegisterEnglishInputColumns(this DataGridView dgv, params DataGridViewColumn[] columns) => RegisterInputColumns(dgv, UI.English, columns);
-
-        public static void RegisterPrimaryInputColumns(this DataGridView dgv, params DataGridViewColumn[] columns) => RegisterInputColumns(dgv, UI.Primary, columns);
-
-        /// <summary>
-        /// Editing a cell of the columns switches the keyboard to the language.
-        /// </summary>
-        private static void RegisterInputColumns(DataGridView dgv, UI ui, DataGridViewColumn[] columns)
-            => dgv.CellBeginEdit += (s, e) => { if (columns.Any(x => x?.Index == e.ColumnIndex)) ControlExt.ChangeInput(ui); };
 
         /// <summary>
         /// The items as a table with one column per public property (nullable values in columns

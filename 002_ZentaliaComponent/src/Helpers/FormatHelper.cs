@@ -12,9 +12,9 @@ namespace Zentalia.Component.Helpers
     /// </summary>
     public static class FormatHelper
     {
-        public enum DecimalType { N, Normal, General, Default, Integer, Quantity, Amount, Money, Currency, Unit, Standard, Float, TwoDecimal, Rate, ExchangeRate, FormatC3, Decimal6, Custom, Total, N7E, Full, Decimal2Digit, Consumption }
+        public enum DecimalType { N, Normal, General, Default, Integer, Quantity, Amount, Money, Currency, Unit, Standard, Float, TwoDecimal, Rate, ExchangeRate, FormatC3, Decimal6, Custom, Total, N7E, Full, Decimal2Digit, Consumption, Medium }
 
-        public enum DateTimeType { None, Date, ShortDate, DateTime, ShortDateTime, DateOnly, ReportDate, DateTimeCustom, FullLongDateTime, FullShortDateTime, FullDateWithoutName }
+        public enum DateTimeType { None, Date, ShortDate, DateTime, ShortDateTime, DateOnly, ReportDate, DateTimeCustom, FullLongDateTime, FullShortDateTime, FullDateWithoutName, Default }
 
         public static CultureInfo CurrentCulture { get; } = CultureInfo.CurrentCulture;
 
@@ -43,6 +43,7 @@ namespace Zentalia.Component.Helpers
             { DecimalType.Full, "#,##0.##########" },
             { DecimalType.Decimal2Digit, "#,##0.##" },
             { DecimalType.Consumption, "#,##0.####" },
+            { DecimalType.Medium, "#,##0.####" },
         };
 
         public static readonly Dictionary<DateTimeType, string> DateTime = new Dictionary<DateTimeType, string>
@@ -59,6 +60,7 @@ namespace Zentalia.Component.Helpers
             { DateTimeType.FullLongDateTime, "dd-MMMM-yyyy hh:mm:ss tt" },
             { DateTimeType.FullShortDateTime, "dd-MM-yyyy hh:mm:ss tt" },
             { DateTimeType.FullDateWithoutName, "dd MMMM yyyy" },
+            { DateTimeType.Default, "dd-MM-yyyy" },
         };
 
         /// <summary>

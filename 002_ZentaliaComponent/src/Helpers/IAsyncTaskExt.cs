@@ -40,6 +40,17 @@ namespace Zentalia.Component
             return Run(task, func == null ? null : new Func<Task<bool>>(async () => { await Task.Run(func); return true; }), block, invisible, title, page, onError, joinWith);
         }
 
+        /// <summary>
+        /// The same runs with the page as the second argument (the page is busy too).
+        /// </summary>
+        public static Task<T> RunAsync<T>(this IAsyncTask task, Func<T> func, IPage page) => task.RunAsync(func, false, false, null, page);
+
+        public static Task<T> RunAsync<T>(this IAsyncTask task, Func<Task<T>> func, IPage page) => task.RunAsync(func, false, false, null, page);
+
+        public static Task<bool> RunAsync(this IAsyncTask task, Action action, IPage page) => task.RunAsync(action, false, false, null, page);
+
+        public static Task<bool> RunAsync(this IAsyncTask task, Func<Task> func, IPage page) => task.RunAsync(func, false, false, null, page);
+
         private static async Task<T> Run<T>(IAsyncTask task, Func<Task<T>> work, bool block, bool invisible, string title, IPage page, Action<Exception> onError, IAsyncTask[] joinWith)
         {
             if (task == null || work == null || task.Executing) return default(T);

@@ -695,7 +695,7 @@ namespace Zentalia.Domain.Enums
         PendingUpdate = 7,
         Disconnected = 5,
         Removed = 6,
-        ACTIVE = 8,
+        ACTIVE = Active,
         BlockOutCurrentDebt = 9,
         Unassigned = 10,
         Deposit = 11,
@@ -705,7 +705,7 @@ namespace Zentalia.Domain.Enums
         Connected = 15,
         Reuse = 16,
         ReConnect = 17,
-        DisConnected = 18,
+        DisConnected = Disconnected,
         Close = 19,
         Drafted = 20,
         None = 21,
@@ -905,8 +905,8 @@ namespace Zentalia.Domain.Enums
         Measure = 4,
         Energy = 5,
         TOU = 6,
-        KWH = 7,
-        KVARh = 8,
+        KWH = kWh,
+        KVARh = kVar,
     }
 
     public enum MeterPosition
@@ -1318,7 +1318,7 @@ namespace Zentalia.Domain.Enums
         InstallationMeterCurrent = 1206,
         InstallationFixedChargeCurrent = 1207,
         DailyInstallationStatus = 1208,
-        PowerLossesByTransformer = 1209,
+        PowerLossesByTransformer = PowerLossesbyTransformer,
         PowerGeneration = 1210,
         T_R0101 = 1211,
         MTDPowerStatisticSummary = 1212,
@@ -1347,6 +1347,7 @@ namespace Zentalia.Domain.Enums
         ReportCustomerNewInstallation = 1235,
         InstallNotActivated = 1236,
         InstallationStatusChangeReport = 1237,
+        PowerStatisticDetail = 1238,
 
     }
     public enum ReportSettingKey

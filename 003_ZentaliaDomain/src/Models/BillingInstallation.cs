@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Zentalia.Domain.Models
 {
@@ -16,5 +17,13 @@ namespace Zentalia.Domain.Models
 
     public class HealthData
     {
+    }
+
+    /// <summary>
+    /// The branches whose billings hanging in a status are run again.
+    /// </summary>
+    public class ReRunHangedStatusBilling
+    {
+        public List<int> BranchIds { get; set; } = new List<int>();
     }
 }

@@ -86,4 +86,27 @@ namespace Zentalia.Domain.Models
         public DateTime FromDate { get; set; } = Consts.MIN_DATE;
         public DateTime ToDate { get; set; } = Consts.MIN_DATE;
     }
+
+    /// <summary>
+    /// A consumer that credit control leaves alone from FromDate to ToDate.
+    /// </summary>
+    public class CreditControlCustomerIgnore : LongBaseModel
+    {
+        public int ConsumerId { get; set; }
+        public string RefNo { get; set; } = "";
+        public CreditControlIgnoreType CreditControlIgnoreType { get; set; }
+        public DateTime FromDate { get; set; } = Consts.MIN_DATE;
+        public DateTime ToDate { get; set; } = Consts.MIN_DATE;
+        public string Note { get; set; } = "";
+        public bool Active { get; set; } = true;
+    }
+
+    /// <summary>
+    /// A customer type as credit control groups by it; ToString shows "Code Name".
+    /// </summary>
+    public class CreditControlCustomerType : BaseModel
+    {
+        public string Code { get; set; } = "";
+        public string Name { get; set; } = "";
+    }
 }

@@ -47,15 +47,15 @@ namespace Zentalia.Domain.ReportModels
     public class BillingReadingMeterReportModel
     {
         public int BillingId { get; set; }
-        public decimal Current { get; set; }
+        public string Current { get; set; }
         public string EditBy { get; set; }
         public DateTime EditDate { get; set; }
         public string InputBy { get; set; }
         public int InstallationId { get; set; }
         public MeterClass MeterClass { get; set; }
-        public int Status { get; set; }
+        public EditStatus Status { get; set; }
         public string MeterCode { get; set; }
-        public decimal Total { get; set; }
+        public string Total { get; set; }
     }
 
     public class BillingReadingReportModel

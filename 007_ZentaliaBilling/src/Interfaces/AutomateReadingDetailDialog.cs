@@ -29,7 +29,7 @@ namespace Zentalia.Billing.Interfaces
 		{
 			InitializeComponent();
 			this.Model = model;
-			this.Flag = GeneralProcess.Read;
+			this.Flag = GeneralProcess.View;
 			this.Text = this.Flag.GetTextDialog(Domain.Resources.AutomateReading);
 			this.SetEnabled(false);
 		}

@@ -18,6 +18,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Validator = Zentalia.Component.Helpers.Validator;
 
 namespace Zentalia.Billing.Interfaces
 {

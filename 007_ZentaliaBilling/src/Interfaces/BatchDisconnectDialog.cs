@@ -175,7 +175,7 @@ namespace Zentalia.Billing.Interfaces
             txtDisConnectBy.Text = ShareAPI.Instance.FormalUserName;
             // The disconnection date defaults to the current time. Note and reference start empty
             // for each run.
-            dtpDisConnectDate.SetValue(DateTime.Now);
+            dtpDisConnectDate.SetValue(DateTime.Now, Consts.MIN_DATE);
         }
 
         public void Remove() { }

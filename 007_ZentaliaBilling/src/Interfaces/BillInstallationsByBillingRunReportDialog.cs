@@ -39,7 +39,7 @@ namespace Zentalia.Billing.Interfaces
             BillingRunId = billingRunId;
             this.InitForm();
             this.OptimizeLoadUI();
-            Flag = GeneralProcess.Report;
+            Flag = GeneralProcess.View;
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace Zentalia.Billing.Interfaces
             InitializeComponent();
             this.InitForm();
             this.OptimizeLoadUI();
-            Flag = GeneralProcess.Report;
+            Flag = GeneralProcess.View;
             ReportModel = billingRunReportModel;
         }
 

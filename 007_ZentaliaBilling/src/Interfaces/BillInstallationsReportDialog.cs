@@ -59,7 +59,7 @@ namespace Zentalia.Billing.Interfaces
             Billing = billing;
             this.InitForm();
             this.OptimizeLoadUI();
-            _flag = GeneralProcess.None;
+            _flag = GeneralProcess.View;
         }
         #endregion
 

@@ -29,7 +29,7 @@ namespace Zentalia.Billing.Interfaces
         public BillerModelDialog()
         {
             InitializeComponent();
-            Flag = GeneralProcess.Edit;
+            Flag = GeneralProcess.Update;
             MaximizeBox = true;
             Text = Properties.Resources.BillerModel;
         }

@@ -262,7 +262,7 @@ namespace Zentalia.Billing.Interfaces
             }); model.Details = new List<BillingPlanDetail>();
             model.StatisticBy = string.Empty;
 
-            var frm = new BillingPlanDialog(model, GeneralProcess.Insert);
+            var frm = new BillingPlanDialog(model, GeneralProcess.Add);
             if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 Model = frm.Model;
@@ -287,7 +287,7 @@ namespace Zentalia.Billing.Interfaces
                 DayOfMonth = 0,
                 Note = string.Empty
             };
-            var frm = new BillingCycleGroupDialog(model, GeneralProcess.Insert, null);
+            var frm = new BillingCycleGroupDialog(model, GeneralProcess.Add, null);
             if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 // The new group is already saved by the dialog. Without a loaded plan it is simply

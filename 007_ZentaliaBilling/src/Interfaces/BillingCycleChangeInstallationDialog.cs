@@ -419,7 +419,7 @@ namespace Zentalia.Billing.Interfaces
                 StartUseDate = DateTime.Now,
                 EndUseDate = Consts.MAX_DATE,
                 Branch = cboBranchObj
-            }, GeneralProcess.Insert, null);
+            }, GeneralProcess.Add, null);
 
             if (form.ShowDialog() == DialogResult.OK)
             {
@@ -468,7 +468,7 @@ namespace Zentalia.Billing.Interfaces
             {
                 TransformerId = transformer?.Id ?? 0,
                 Transformer = transformer
-            }, GeneralProcess.Insert, null);
+            }, GeneralProcess.Add, null);
 
             if (form.ShowDialog() == DialogResult.OK)
             {

@@ -36,7 +36,7 @@ namespace Zentalia.Billing.Interfaces{
             cboBillingCycleGroup.SetValue(Model.BillingCycleGroup ?? await this.RunAsync(() => BillingCycleGroupAPI.Instance.Find(Model.BillingCycleGroupId)));
             // New cycles take the branch's default due-date rule; existing cycles keep their own,
             // loaded by id only when DueDateRule is null.
-            cboDueDateRule.SetValue(await this.RunAsync(() => Flag == GeneralProcess.Insert ? DueDateRuleAPI.Instance.Find(ShareAPI.Instance.Branch.BranchSetting.InvoiceCycledDefaultDueDateRuleId) : (Model.DueDateRule ?? DueDateRuleAPI.Instance.Find(Model.DueDateRuleId))));
+            cboDueDateRule.SetValue(await this.RunAsync(() => Flag == GeneralProcess.Add ? DueDateRuleAPI.Instance.Find(ShareAPI.Instance.Branch.BranchSetting.InvoiceCycledDefaultDueDateRuleId) : (Model.DueDateRule ?? DueDateRuleAPI.Instance.Find(Model.DueDateRuleId))));
         }
     }
 }

@@ -161,7 +161,7 @@ namespace Zentalia.Billing.Interfaces
             Page = page;
             // Delete and Revise open the dialog read-only; every other flag, Insert included,
             // leaves the fields editable.
-            SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.Revise);
+            SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.Revise);
             // A missing resource text falls back to an empty string so the title can still be
             // built.
             this.Text = flag.GetTextDialog(Resources.BillingCycle ?? string.Empty);
@@ -278,7 +278,7 @@ namespace Zentalia.Billing.Interfaces
         {
             // The new group dialog gets a null page, so it has no list page to refresh; the result
             // is fed back to the combo below instead.
-            var form = new BillingCycleGroupDialog(new BillingCycleGroup { BranchId = Model.BranchId }, GeneralProcess.Insert, null);
+            var form = new BillingCycleGroupDialog(new BillingCycleGroup { BranchId = Model.BranchId }, GeneralProcess.Add, null);
             // The combo is set only when the group dialog returns OK. On cancel the current pick
             // stays as it was.
             if (form.ShowDialog() == DialogResult.OK)

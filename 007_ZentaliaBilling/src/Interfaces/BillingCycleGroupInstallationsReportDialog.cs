@@ -50,7 +50,7 @@ namespace Zentalia.Billing.Interfaces
             this.InitForm();
             this.OptimizeLoadUI();
             // Set after form setup, so the dialog always opens in preview mode.
-            Flag = GeneralProcess.Preview;
+            Flag = GeneralProcess.View;
         }
 
         private void Bind()

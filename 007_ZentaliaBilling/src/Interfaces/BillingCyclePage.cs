@@ -134,7 +134,7 @@ namespace Zentalia.Billing.Interfaces
                 LastDate = Consts.MIN_DATE,
                 BranchId = ShareAPI.Instance.Branch.Id,
                 Branch = ShareAPI.Instance.Branch,
-            }, GeneralProcess.Insert, this);
+            }, GeneralProcess.Add, this);
 
             if (dialog.ShowDialog() == DialogResult.OK)
             {
@@ -161,7 +161,7 @@ namespace Zentalia.Billing.Interfaces
                     throw new LogicException(ErrResx.DataConcurrencyConflicts);
                 }
                 return bc;
-            }, exceptionAction: e =>
+            }, onError: e =>
             {
                 // Line endings are made the same on both sides before comparing, so a conflict
                 // message that arrives with LF instead of CRLF still matches and triggers a
@@ -200,7 +200,7 @@ namespace Zentalia.Billing.Interfaces
             var canRemove = await btnRemove.RunAsync(() => BillingCycleAPI.Instance.CanRemove(id));
             if (canRemove == false)
             {
-                MsgBox.ShowWarning(Domain.Resources.RowCannotBeRemoved, ControlExt.GetTextDialog(GeneralProcess.Delete, Domain.Resources.BillingCycle));
+                MsgBox.ShowWarning(Domain.Resources.RowCannotBeRemoved, ControlExt.GetTextDialog(GeneralProcess.Remove, Domain.Resources.BillingCycle));
                 return;
             }
 
@@ -212,7 +212,7 @@ namespace Zentalia.Billing.Interfaces
                     throw new LogicException(ErrResx.DataConcurrencyConflicts);
                 }
                 return bc;
-            }, exceptionAction: e =>
+            }, onError: e =>
             {
                 // Line endings are made the same on both sides before comparing, so a conflict
                 // message that arrives with LF instead of CRLF still matches and triggers a
@@ -225,7 +225,7 @@ namespace Zentalia.Billing.Interfaces
 
             if (Model == null)
                 return;
-            var dig = new BillingCycleDialog(Model, GeneralProcess.Delete, this);
+            var dig = new BillingCycleDialog(Model, GeneralProcess.Remove, this);
 
             if (dig.ShowDialog() == DialogResult.OK)
             {

@@ -53,7 +53,7 @@ namespace Zentalia.Billing.Interfaces
             Billing = billing;
             this.InitForm(20);
             this.OptimizeLoadUI(20);
-            Flag = GeneralProcess.Preview;
+            Flag = GeneralProcess.View;
         }
 
         #endregion CONTRUCTORS

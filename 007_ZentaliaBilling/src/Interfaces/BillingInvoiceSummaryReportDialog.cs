@@ -44,7 +44,7 @@ namespace Zentalia.Billing.Interfaces
             this.Headers = headers;
             this.InitForm(20);
             this.OptimizeLoadUI(20);
-            this.Flag = GeneralProcess.Report;
+            this.Flag = GeneralProcess.View;
         }
 
         #endregion

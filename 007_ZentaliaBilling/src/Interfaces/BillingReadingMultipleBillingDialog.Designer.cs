@@ -40,7 +40,7 @@ namespace Zentalia.Billing.Interfaces
             _billingListModels = billingListModels;
             this.InitForm(20);
             this.OptimizeLoadUI(20);
-            Flag = GeneralProcess.Save;
+            Flag = GeneralProcess.Update;
         }
     
         #region "Private Methods"

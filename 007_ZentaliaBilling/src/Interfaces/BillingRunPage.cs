@@ -731,7 +731,7 @@ namespace Zentalia.Billing.Interfaces
             });
             ws.Columns().AdjustToContents();
             wb.SaveAs(savePath);
-            Process.Start(savePath);
+            System.Diagnostics.Process.Start(savePath);
         }
 
         private async void btnSummaryInvoice_Click(object sender, EventArgs e)

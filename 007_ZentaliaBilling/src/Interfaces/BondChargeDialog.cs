@@ -33,7 +33,7 @@ namespace Zentalia.Billing.Interfaces
             Model = model;
             Page = page;
             // Delete and View open read-only. Delete still submits through Save.
-            ControlExt.SetEnabled(this, (flag != GeneralProcess.Delete && flag != GeneralProcess.View));
+            ControlExt.SetEnabled(this, (flag != GeneralProcess.Remove && flag != GeneralProcess.View));
             Text = ControlExt.GetTextDialog(flag, Resources.BondCharge);
             Bind();
         }
@@ -96,7 +96,7 @@ namespace Zentalia.Billing.Interfaces
             cboCompany.TextAll = Resources.Company;
             cboCompany.DataSourceFn = (ISearchModel p) =>
             {
-                return ShareAPI.Instance.Search<Company>(p).ToDropDownItemModelList();
+                return ShareAPI.Instance.Search<Domain.Models.Company>(p).ToDropDownItemModelList();
             };
             cboCompany.SearchParamFn = () =>
             {
@@ -108,7 +108,7 @@ namespace Zentalia.Billing.Interfaces
         {
             // In Delete or View mode the amount panels get the disabled background, to match the
             // inputs the constructor has disabled.
-            panelBond.BackColor = panelInstallationAmount.BackColor = (Flag == GeneralProcess.Delete || Flag == GeneralProcess.View) ? System.Drawing.SystemColors.Control : System.Drawing.SystemColors.Window;
+            panelBond.BackColor = panelInstallationAmount.BackColor = (Flag == GeneralProcess.Remove || Flag == GeneralProcess.View) ? System.Drawing.SystemColors.Control : System.Drawing.SystemColors.Window;
             // The English input mode is applied to the combos, amounts and dates, and the primary
             // input mode to the note and company.
             cboCustomerClass.RegisterEnglishInputWith(cboInstallationType, cboConectionAccount, cboBondAccount, txtBondAmount, txtInstallationAmount,dtpEffectiveFromDate,dtpEffectiveToDate);
@@ -412,7 +412,7 @@ namespace Zentalia.Billing.Interfaces
 
             var result = await btnSave.RunAsync(() =>
             {
-                if (Flag == GeneralProcess.AddNew)
+                if (Flag == GeneralProcess.Add)
                 {
                     return BondChargeAPI.Instance.Add(this.Model);
                 }
@@ -420,7 +420,7 @@ namespace Zentalia.Billing.Interfaces
                 {
                     return BondChargeAPI.Instance.Update(this.Model);
                 }
-                else if (Flag == GeneralProcess.Delete)
+                else if (Flag == GeneralProcess.Remove)
                 {
                     return BondChargeAPI.Instance.Remove(this.Model);
                 }

@@ -35,7 +35,7 @@ namespace Zentalia.Billing.Interfaces
             this.Model = model;
             this.FixedChargeModel = fixedChargeModel;
             // View and Delete open the dialog read-only; the other modes allow editing.
-            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Delete);
+            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Remove);
             this.Text = this.GetTextDialog(flag, Resources.FixedChargeDetail);
             // Order matters: Bind loads the drop-down sources before Read selects values in them,
             // and InitEvent then attaches handlers and syncs the dependent controls.
@@ -97,8 +97,8 @@ namespace Zentalia.Billing.Interfaces
             this.lblCalculation_.ForeColor = ColorTranslator.FromHtml(Resources.ColorPrimary);
             // A stored max date stands for an open end, so the picker starts from today instead of
             // the sentinel; the same applies to the min date on the start picker below.
-            this.dtpToDate.RegisterChangeValue(this.Model.EffectiveToDate == Consts.MAX_DATE ? DateTime.Now: this.Model.EffectiveToDate, Consts.MAX_DATE, isCheck: true);
-            this.dtpFromDate.RegisterChangeValue(this.Model.EffectiveFromDate == Consts.MIN_DATE ? DateTime.Now : this.Model.EffectiveFromDate, Consts.MIN_DATE, isCheck: true);
+            this.dtpToDate.RegisterChangeValue(this.Model.EffectiveToDate == Consts.MAX_DATE ? DateTime.Now: this.Model.EffectiveToDate, Consts.MAX_DATE, showCheckBox: true);
+            this.dtpFromDate.RegisterChangeValue(this.Model.EffectiveFromDate == Consts.MIN_DATE ? DateTime.Now : this.Model.EffectiveFromDate, Consts.MIN_DATE, showCheckBox: true);
 
             this.txtValue.TextChanged += TxtValue_TextChanged;
             // Each handler is called once right after it is attached so the label, read-only

@@ -13,6 +13,7 @@ using Zentalia.Domain.Enums;
 using Zentalia.Billing.Logics;
 using Zentalia.Domain.Helpers;
 using static Zentalia.Component.Helpers.FormatHelper;
+using DateTime = System.DateTime;
 
 namespace Zentalia.Billing.Interfaces
 {
@@ -28,7 +29,7 @@ namespace Zentalia.Billing.Interfaces
 			Page = page;
 
 			// Remove and Preview open the dialog read-only.
-			this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.Preview);
+			this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
 			this.Text = flag.GetTextDialog(Resources.FixedCharge);
 		}
 
@@ -51,7 +52,7 @@ namespace Zentalia.Billing.Interfaces
 		public void Bind()
 		{
 			cboCompany.TextAll = Resources.Company;
-			cboCompany.DataSourceFn = p => ShareAPI.Instance.Search<Company>(p).ToDropDownItemModelList();
+			cboCompany.DataSourceFn = p => ShareAPI.Instance.Search<Domain.Models.Company>(p).ToDropDownItemModelList();
 			cboCompany.SearchParamFn = () => new CompanySearch();
 			cboCurrency.DataSourceFn = p => ShareAPI.Instance.Search<Currency>(p).ToDropDownItemModelList();
 			cboCurrency.SearchParamFn = () => new CurrencySearch();
@@ -276,7 +277,7 @@ namespace Zentalia.Billing.Interfaces
 
 		public async void Save()
 		{
-			if (Flag == GeneralProcess.Preview)
+			if (Flag == GeneralProcess.View)
 			{
 				Close();
 			}

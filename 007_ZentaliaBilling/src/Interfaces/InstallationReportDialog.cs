@@ -55,7 +55,7 @@ namespace Zentalia.Billing.Interfaces
             this.OptimizeLoadUI(20);
             // The dialog only previews and prints; the IDialog edit members below do nothing and
             // InValid always returns false.
-            Flag = GeneralProcess.Preview;
+            Flag = GeneralProcess.View;
         }
         #endregion
         #region Methods

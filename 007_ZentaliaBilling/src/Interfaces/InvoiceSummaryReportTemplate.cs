@@ -16,6 +16,7 @@ namespace Zentalia.Billing.Interfaces
     public enum InvoiceSummaryReportTemplate
     {
         DetailInScheduleDate,
-        SummaryInScheduleDate
+        SummaryInScheduleDate,
+        ByEndUseDate
     }
 }

@@ -966,7 +966,7 @@ namespace Zentalia.Billing.Interfaces
             _readingList = await this.RunAsync(() =>
             {
                 return BillingAPI.Instance.ReadingLists(printReading);
-            }, invisible: false, lockedPages: dgv);
+            }, invisible: false, joinWith: new IAsyncTask[] { dgv });
 
             // If the list is empty, the form is cleared. If the list is null, this test is false
             // and the code below runs.
@@ -1087,8 +1087,8 @@ namespace Zentalia.Billing.Interfaces
             txtInstallationType.Text = (installation.InstallationType == null ? string.Empty : installation.InstallationType.ToString()) + " " + (installation.CustomerType == null ? string.Empty : installation.CustomerType.ToString());
 
             // MIN_DATE means no date was stored, so the picker keeps its current value.
-            dtpInputDate.SetValue(installation.InputDate == Consts.MIN_DATE ? dtpInputDate.Value : installation.InputDate);
-            dtpReadingDate.SetValue(installation.ReadingDate == Consts.MIN_DATE ? dtpReadingDate.Value : installation.ReadingDate);
+            dtpInputDate.SetValue(installation.InputDate == Consts.MIN_DATE ? dtpInputDate.Value : installation.InputDate, Consts.MIN_DATE);
+            dtpReadingDate.SetValue(installation.ReadingDate == Consts.MIN_DATE ? dtpReadingDate.Value : installation.ReadingDate, Consts.MIN_DATE);
 
             // Rebinding while in EditOnKeystrokeOrF2 stops the grid from opening an editor on the
             // first cell when the source changes. EditOnEnter is restored afterwards.

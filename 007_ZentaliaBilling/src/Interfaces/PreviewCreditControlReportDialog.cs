@@ -251,7 +251,7 @@ namespace Zentalia.Billing.Interfaces
                 // The report receives two data sources in this order, report rows then currencies,
                 // and one "BillingCycle" parameter.
                 return ReportHelper.Instance.Load(reportName, new List<System.Collections.IEnumerable>() { sources, currencies },
-                     paramDitionary: new Dictionary<string, object>()
+                     reportParameters: new Dictionary<string, object>()
                      {
                         {"BillingCycle", billingCycle }
                      });

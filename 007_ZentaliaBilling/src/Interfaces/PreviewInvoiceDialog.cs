@@ -456,13 +456,14 @@ namespace Zentalia.Billing.Interfaces
                     // With 45 details and a page size of 19, this gives 3 chunks of 19, 19 and 7
                     // items. That makes 3 cloned models, numbered ItemPageNumber 1, 2 and 3, each
                     // with ItemPageCount 3.
-                    var pagedDetailModels = model.Details.ChunkList(_internalPageSize);
+                    var pagedDetailModels = InstanceHelper.ChunkList(model.Details, _internalPageSize);
                     foreach (var details in pagedDetailModels)
                     {
                         // Details is left out of the copy and rebuilt below. Each page then holds
                         // only its own chunk, and the model in _model is left unchanged for the
                         // next render.
-                        var cloneModel = model.CopyTo<InvoiceReportModel>(new InvoiceReportModel(), new[] { "Details" });
+                        var cloneModel = new InvoiceReportModel();
+                        model.CopyTo(cloneModel, new[] { "Details" });
                         cloneModel.ItemPageNumber = itemPageNumber++;
                         cloneModel.ItemPageCount = pagedDetailModels.Count;
                         cloneModel.Details = new List<InvoiceReportDetailModel>();

@@ -22,6 +22,7 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using Resources = Zentalia.Domain.Resources;
+using EditListReportInstallationMeterModel = Zentalia.Billing.Reports.ReportModels.EditListReportInstallationMeterModel;
 using EditListReportModel = Zentalia.Domain.ReportModels.EditListReportModel;
 
 namespace Zentalia.Billing.Interfaces

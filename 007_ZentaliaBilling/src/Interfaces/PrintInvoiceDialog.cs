@@ -23,6 +23,8 @@ using System.Threading;
 using System.Windows.Forms;
 using Resources = Zentalia.Domain.Resources;
 using Action = System.Action;
+using DecimalType = Zentalia.Component.Helpers.FormatHelper.DecimalType;
+using DateTimeType = Zentalia.Component.Helpers.FormatHelper.DateTimeType;
 
 namespace Zentalia.Billing.Interfaces
 {
@@ -316,7 +318,7 @@ namespace Zentalia.Billing.Interfaces
                     }
                 }
                 return true;
-            }, _source: _source);
+            });
         }
 
         private void ChangeStatus(DataGridViewRow row, PrintInvoiceProcess status)

@@ -555,7 +555,7 @@ namespace Zentalia.Billing.Interfaces
             // updates. No cancels the close.
             if (this.dgv.Executing && !isDispose)
             {
-                if (MsgBox.ShowQuestion(string.Format(Properties.Resources.PrintingDoesNotCompleteDoYouWantTo_, Domain.Resources.Close), this.Text, withtranslate: false) == DialogResult.Yes)
+                if (MsgBox.ShowQuestion(string.Format(Properties.Resources.PrintingDoesNotCompleteDoYouWantTo_, Domain.Resources.Close), this.Text) == DialogResult.Yes)
                 {
                     isDispose = true;
                     this.Hide();

@@ -79,7 +79,7 @@ namespace Zentalia.Billing.Interfaces
             cboTariffCalculation.SetDataSource<TariffCalculation>();
             cboCurrency.DataSourceFn = (p) => ShareAPI.Instance.Search<Currency>(p).ToDropDownItemModelList();
             cboCurrency.SearchParamFn = () => new CurrencySearch();
-            cboCompany.DataSourceFn = (p) => ShareAPI.Instance.Search<Company>(p).ToDropDownItemModelList();
+            cboCompany.DataSourceFn = (p) => ShareAPI.Instance.Search<Domain.Models.Company>(p).ToDropDownItemModelList();
             cboCompany.SearchParamFn = () => new CompanySearch();
             cboCompany.TextAll = Resources.Company;
         }
@@ -401,7 +401,7 @@ namespace Zentalia.Billing.Interfaces
             chkIsProrate.Checked = Model.IsProrate;
 
             // Do something in edit mode
-            if (Flag == GeneralProcess.Change)
+            if (Flag == GeneralProcess.Update)
             {
                 // CanRemove decides whether currency and meter class may still change. A null
                 // result, when the call did not complete, counts as false and locks both.
@@ -514,7 +514,7 @@ namespace Zentalia.Billing.Interfaces
                 {
                     return TariffAPI.Instance.Add(Model);
                 }
-                if (Flag == GeneralProcess.Change)
+                if (Flag == GeneralProcess.Update)
                 {
                     return TariffAPI.Instance.Update(Model);
                 }
@@ -579,7 +579,7 @@ namespace Zentalia.Billing.Interfaces
                     button.Enabled = false;
                 }
             }
-            if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Change)
+            if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Update)
             {
                 ActiveControl = txtCode;
             }
@@ -660,7 +660,7 @@ namespace Zentalia.Billing.Interfaces
             }
             var tariffExtraCharge = dgvExtraCharged.SelectedRows[0]?.DataBoundItem as TariffExtraCharge;
             var currency = ShareAPI.Instance.Currencies?.FirstOrDefault(x => x.Id == ((int?)cboCurrency.SelectedValue ?? 0));
-            var frm = new TariffExtraChargeDialog(tariffExtraCharge, currency, GeneralProcess.Change);
+            var frm = new TariffExtraChargeDialog(tariffExtraCharge, currency, GeneralProcess.Update);
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 dgvExtraCharged.EndEdit();
@@ -828,7 +828,7 @@ namespace Zentalia.Billing.Interfaces
                 {
                     if (MsgBox.ShowQuestion(Resources.MsgTariffMinimumChargeHasValueMaxDate, Text, false) == DialogResult.Yes)
                     {
-                        var tariffMinChargeDialog = new TariffMinimumChargeDialog(tariffMinimumCharge, Model, GeneralProcess.Change);
+                        var tariffMinChargeDialog = new TariffMinimumChargeDialog(tariffMinimumCharge, Model, GeneralProcess.Update);
                         if (tariffMinChargeDialog.ShowDialog() == DialogResult.OK)
                         {
                             dgvMinimumCharge.EndEdit();
@@ -885,7 +885,7 @@ namespace Zentalia.Billing.Interfaces
                 Currency = ShareAPI.Instance.Currencies?.FirstOrDefault(x => x.Id == (int?)cboCurrency.SelectedValue),
                 TariffMinimumCharges = Model.TariffMinimumCharges ?? new List<TariffMinimumCharge>()
             };
-            var frm = new TariffMinimumChargeDialog(dgvMinimumCharge.SelectedRows[0].DataBoundItem as TariffMinimumCharge, tariff, GeneralProcess.Change);
+            var frm = new TariffMinimumChargeDialog(dgvMinimumCharge.SelectedRows[0].DataBoundItem as TariffMinimumCharge, tariff, GeneralProcess.Update);
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 dgvMinimumCharge.EndEdit();
@@ -1063,7 +1063,7 @@ namespace Zentalia.Billing.Interfaces
                 tariff.TariffDetails = tariffDetails;
                 var td = tariff.TariffDetails?.Select(x => (TariffDetail)x.Clone()).FirstOrDefault();
 
-                var frm = new TariffDetailDialog(tariff, getLastDetail(), GeneralProcess.Change);
+                var frm = new TariffDetailDialog(tariff, getLastDetail(), GeneralProcess.Update);
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     if (td != null)

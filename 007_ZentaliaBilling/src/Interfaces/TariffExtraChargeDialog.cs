@@ -41,7 +41,7 @@ namespace Zentalia.Billing.Interfaces
             Currency = currency;
             // Preview and Approve open the dialog read-only. The Load handler greys panelValue to
             // match, since a panel's colour does not follow Enabled.
-            SetEnabled(flag != GeneralProcess.Preview && flag != GeneralProcess.Approve);
+            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.View);
             Text = flag.GetTextDialog(Resources.TariffExtraCharge);
 
             Bind();
@@ -301,7 +301,7 @@ namespace Zentalia.Billing.Interfaces
 
         public void Save()
         {
-            if (Flag == GeneralProcess.Approve)
+            if (Flag == GeneralProcess.View)
             {
                 Close();
             }
@@ -338,7 +338,7 @@ namespace Zentalia.Billing.Interfaces
 
         private void TariffExtraChargeDialog_Load(object sender, EventArgs e)
         {
-            panelValue.BackColor = Flag == GeneralProcess.Preview || Flag == GeneralProcess.Approve ? SystemColors.Control : SystemColors.Window;
+            panelValue.BackColor = Flag == GeneralProcess.View || Flag == GeneralProcess.View ? SystemColors.Control : SystemColors.Window;
             // Read must come before InitEvent so that loading the model does not fire the change
             // handlers. InitEvent then runs them once on the loaded values.
             Read();

@@ -38,8 +38,8 @@ namespace Zentalia.Billing.Interfaces
             Model = model;
             Tariff = tariff;
             // Delete and Verify open the dialog for viewing only.
-            SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.Verify);
-            Text = GetTextDialog(Flag, Resources.MinimumCharge);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
+            Text = this.GetTextDialog(Flag, Resources.MinimumCharge);
             Bind();
             Read();
             InitEvent();
@@ -173,7 +173,7 @@ namespace Zentalia.Billing.Interfaces
                 dtpEffectiveFrom.HideValidation();
                 // Only inserts must start after the latest period. Edits keep their own dates
                 // without this rule.
-                if (dtpEffectiveFrom.Value.Date <= MinimumCharge.EffectiveToDate.Date && Flag == GeneralProcess.Insert)
+                if (dtpEffectiveFrom.Value.Date <= MinimumCharge.EffectiveToDate.Date && Flag == GeneralProcess.Add)
                 {
                     dtpEffectiveFrom.ShowValidation(string.Format(Resources.MsgPleaseInputGreater_, MinimumCharge.EffectiveToDate.ToDateString()), TabAlignment.Right);
                     return true;
@@ -210,7 +210,7 @@ namespace Zentalia.Billing.Interfaces
 
         public void Read()
         {
-            if (Flag == GeneralProcess.Insert)
+            if (Flag == GeneralProcess.Add)
             {
                 if (Tariff.TariffMinimumCharges?.Any() == true)
                 {

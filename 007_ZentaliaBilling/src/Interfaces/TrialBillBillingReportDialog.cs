@@ -15,6 +15,7 @@ using Zentalia.Domain;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
 using Zentalia.Domain.ReportModels;
+using Resources = Zentalia.Billing.Properties.Resources;
 
 namespace Zentalia.Billing.Interfaces
 {
@@ -38,7 +39,7 @@ namespace Zentalia.Billing.Interfaces
 			this.InitForm(20);
 			this.OptimizeLoadUI(20);
 
-			Flag = GeneralProcess.Preview;
+			Flag = GeneralProcess.View;
 			// Runs after InitializeComponent, so this title replaces the text set by the designer.
 			this.Text = Resources.TrialBillBillingRunReport;
 		}

@@ -25,7 +25,7 @@ namespace Zentalia.Billing.Interfaces
             BillingScheduleList = scheduleList;
             BillingCycle = cycle;
             // Flag was set to Add just above, so this always passes true.
-            SetEnabled(Flag != GeneralProcess.Modify && Flag != GeneralProcess.Detail);
+            this.SetEnabled(Flag != GeneralProcess.Update && Flag != GeneralProcess.View);
             Text = Resources.UnlinkBillingSchedule;
             Bind();
             Read();
@@ -113,7 +113,7 @@ namespace Zentalia.Billing.Interfaces
             Write();
             // If the request throws, the handler only raises _needReloadModel, so the dialog stays
             // open and a later close still reports OK.
-            var result = await btnSave.RunAsync(() => TBaseAPILogic<BillingCycle, int, BillingCycleAPI>.Instance.UnlinkBillingSchedule(BillingCycle.Id, Model), exHandle: e => _needReloadModel = true);
+            var result = await btnSave.RunAsync(() => TBaseAPILogic<BillingCycle, int, BillingCycleAPI>.Instance.UnlinkBillingSchedule(BillingCycle.Id, Model), onError: e => _needReloadModel = true);
             // A null result leaves the dialog open.
             if (result != null)
             {

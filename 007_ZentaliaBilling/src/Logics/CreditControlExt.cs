@@ -116,7 +116,7 @@ namespace Zentalia.Billing.Logics
             // Widths are fitted after all cells are filled, so the data rows count too.
             ws.Columns().AdjustToContents();
             wb.SaveAs(savePath);
-            Process.Start(savePath);
+            System.Diagnostics.Process.Start(savePath);
         }
     }
 }

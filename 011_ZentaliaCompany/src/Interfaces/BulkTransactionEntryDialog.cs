@@ -14,6 +14,7 @@ using Zentalia.Component.Helpers;
 using static Zentalia.Component.Helpers.Conts;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
 

@@ -7,6 +7,7 @@ using Zentalia.Company.Logics;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Domain.Models;
 using System;
 using System.Collections.Generic;

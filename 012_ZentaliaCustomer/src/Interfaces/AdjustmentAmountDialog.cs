@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
-using Zentalia.Component.CommonForms;
 using Zentalia.Component.Helpers;
 using Zentalia.Customer.Logics;
 using Zentalia.Domain;
@@ -15,7 +14,6 @@ using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
-using Zentalia.Domain.ViewModels;
 using Zentalia.Report.Logics;
 
 namespace Zentalia.Customer.Interfaces

@@ -7,6 +7,7 @@ using Zentalia.Component.Helpers;
 using Zentalia.Customer.Logics;
 using Zentalia.Customer.Properties;
 using Zentalia.Domain;
+using Resources = Zentalia.Domain.Resources;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;

@@ -10,6 +10,7 @@ using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Customer.Logics;
 using Zentalia.Customer.Properties;
 using Zentalia.Domain.Helpers;

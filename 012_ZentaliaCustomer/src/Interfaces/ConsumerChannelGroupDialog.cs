@@ -8,7 +8,6 @@ using Zentalia.Customer.Properties;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
-using Zentalia.Payment.Interface;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -88,7 +87,7 @@ namespace Zentalia.Customer.Interfaces
             Model = model;
             Page = page;
             // Detail and Delete open the form as a read-only view.
-            this.SetEnabled(flag != GeneralProcess.Detial && flag != GeneralProcess.Delete);
+            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Remove);
             Text = this.GetTextDialog(Flag, Resources.ConsumerChannelGroup);
             Bind();
             InitEvent();
@@ -127,14 +126,14 @@ namespace Zentalia.Customer.Interfaces
             this.txtSearchPattern.QuickSearch += TxtCustomerSearch_QuickSearch;
             // Remove column and search box exist only in Create and Edit, the modes where the
             // consumer list may change.
-            _colRemove.Visible = txtSearchPattern.Visible = Flag == GeneralProcess.Create || Flag == GeneralProcess.Edit;
+            _colRemove.Visible = txtSearchPattern.Visible = Flag == GeneralProcess.Add || Flag == GeneralProcess.Update;
             // The type is fixed once the group exists, because its details are either consumers or
             // cabins.
-            cboType.Enabled = Flag == GeneralProcess.Create;
+            cboType.Enabled = Flag == GeneralProcess.Add;
             cboStatus.Enabled = true;
             // Exactly one of the consumer and cabin tabs stays. Create starts on the consumer tab,
             // and the type combo can swap it later.
-            if (Flag == GeneralProcess.Create)
+            if (Flag == GeneralProcess.Add)
             {
                 tabMain.TabPages.Remove(tabTransformer);
             }
@@ -157,7 +156,7 @@ namespace Zentalia.Customer.Interfaces
         {
             // Outside Create mode, once the handle exists, this returns early. Setting the type in
             // Read therefore does not undo the tab choice InitEvent made from Model.Type.
-            if (IsHandleCreated && Flag != GeneralProcess.Create)
+            if (IsHandleCreated && Flag != GeneralProcess.Add)
             {
                 return;
             }
@@ -442,9 +441,9 @@ namespace Zentalia.Customer.Interfaces
             // the dialog with OK.
             var model = await this.RunAsync(() => Flag switch
             {
-                GeneralProcess.Create => ((TBaseAPILogic<ConsumerChannelGroup, int, ConsumerChannelGroupAPI>)ConsumerChannelGroupAPI.Instance).Add(Model),
-                GeneralProcess.Edit => ((TBaseAPILogic<ConsumerChannelGroup, int, ConsumerChannelGroupAPI>)ConsumerChannelGroupAPI.Instance).Update(Model),
-                GeneralProcess.Delete => ((TBaseAPILogic<ConsumerChannelGroup, int, ConsumerChannelGroupAPI>)ConsumerChannelGroupAPI.Instance).Remove(Model),
+                GeneralProcess.Add => ((TBaseAPILogic<ConsumerChannelGroup, int, ConsumerChannelGroupAPI>)ConsumerChannelGroupAPI.Instance).Add(Model),
+                GeneralProcess.Update => ((TBaseAPILogic<ConsumerChannelGroup, int, ConsumerChannelGroupAPI>)ConsumerChannelGroupAPI.Instance).Update(Model),
+                GeneralProcess.Remove => ((TBaseAPILogic<ConsumerChannelGroup, int, ConsumerChannelGroupAPI>)ConsumerChannelGroupAPI.Instance).Remove(Model),
                 _ => Model
             }, false, false, null, Page, null, btnSave);
             // A null result leaves the dialog open so the user can retry.

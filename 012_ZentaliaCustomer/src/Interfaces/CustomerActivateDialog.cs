@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Zentalia.Base.AuthorizationService;
 using Zentalia.Base.BaseModules;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
@@ -241,7 +240,7 @@ namespace Zentalia.Customer.Interfaces
                 CompanyId = ShareAPI.Instance.Company.Id,
                 MeterRegisters = new List<MeterRegister>()
             };
-            var meterDialog = ModuleManager.Instance.GetDialog(AuthKey.Meter, typeof(Meter), m, GeneralProcess.Create, null);
+            var meterDialog = ModuleManager.Instance.GetDialog(AuthKey.Meter, typeof(Meter), m, GeneralProcess.Add, null);
             if (meterDialog.ShowDialog() == DialogResult.OK)
             {
                 IDialog<Meter> i = meterDialog as IDialog<Meter>;
@@ -268,7 +267,7 @@ namespace Zentalia.Customer.Interfaces
         private void newFeeder()
         {
             var m = new Feeder { TransformerId = (int?)this.cboTransformer.SelectedValue ?? 0 };
-            var feederDialog = ModuleManager.Instance.GetDialog(AuthKey.Transformer, typeof(Feeder), m, GeneralProcess.Create, null);
+            var feederDialog = ModuleManager.Instance.GetDialog(AuthKey.Transformer, typeof(Feeder), m, GeneralProcess.Add, null);
             if (feederDialog.ShowDialog() == DialogResult.OK)
             {
                 IDialog<Feeder> i = feederDialog as IDialog<Feeder>;
@@ -292,7 +291,7 @@ namespace Zentalia.Customer.Interfaces
                 StartUseDate = DateTime.Now,
                 EndUseDate = Consts.MAX_DATE
             };
-            var transformerDialog = ModuleManager.Instance.GetDialog(AuthKey.Transformer, typeof(Transformer), m, GeneralProcess.Create, null);
+            var transformerDialog = ModuleManager.Instance.GetDialog(AuthKey.Transformer, typeof(Transformer), m, GeneralProcess.Add, null);
             if (transformerDialog.ShowDialog() == DialogResult.OK)
             {
                 IDialog<Transformer> i = transformerDialog as IDialog<Transformer>;
@@ -700,7 +699,7 @@ namespace Zentalia.Customer.Interfaces
             this.Write();
             var model = await this.RunAsync(() =>
             {
-                if (Flag == GeneralProcess.Create)
+                if (Flag == GeneralProcess.Add)
                 {
                     return InstallationAPI.Instance.Activating(Model);
                 }

@@ -1,7 +1,5 @@
 using Zentalia.Base.Helpers;
-using Zentalia.Billing.ReportModels;
 using Zentalia.Component;
-using Zentalia.Component.Extension;
 using Zentalia.Component.Helpers;
 using Zentalia.Customer.Logics;
 using Zentalia.Domain;
@@ -33,7 +31,7 @@ namespace Zentalia.Customer.Interfaces
             Flag = flag;
             Model = model;
             // Read and Approve open the form read-only. Every other flag allows editing.
-            this.SetEnabled(flag != GeneralProcess.Read && flag != GeneralProcess.Approve);
+            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Approve);
             this.Text = flag.GetTextDialog(Resources.Customer);
             this.InitForm(20);
         }
@@ -153,7 +151,7 @@ namespace Zentalia.Customer.Interfaces
             {
                 // Other flags return null on purpose, which the null check below treats the same
                 // as a failed save.
-                return Flag == GeneralProcess.Insert
+                return Flag == GeneralProcess.Add
                            ? InstallationAPILogic.Instance.Activating(Model)
                            : null;
             });

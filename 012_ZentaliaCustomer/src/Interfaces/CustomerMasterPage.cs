@@ -413,7 +413,7 @@ namespace Zentalia.Customer.Interfaces
                 RegisterDate = DateTime.Now,
                 CompanyId = ShareAPI.Instance.Company.Id,
                 Address = address
-            }, installation, GeneralProcess.Insert, CreatingState.Customer);
+            }, installation, GeneralProcess.Add, CreatingState.Customer);
 
             frm.ShowDialog();
 

@@ -6,14 +6,13 @@ using Zentalia.Base.Logics;
 using Zentalia.Billing.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Reports;
 using Zentalia.Customer.Logics;
 using Zentalia.Customer.Properties;
 using Zentalia.Domain;
+using Resources = Zentalia.Domain.Resources;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
-using Zentalia.Domain.ViewModels;
 
 namespace Zentalia.Customer.Interfaces
 {
@@ -72,7 +71,7 @@ namespace Zentalia.Customer.Interfaces
                 {
                     if (InstallationModel.IsInBillingProcess())
                     {
-                        MsgBox.ShowInformation(Resources.MsgInstallationIsInBillingProcess);
+                        MsgBox.ShowInformation(Properties.Resources.MsgInstallationIsInBillingProcess);
                         return;
                     }
 
@@ -110,7 +109,7 @@ namespace Zentalia.Customer.Interfaces
 
                 if (InstallationModel.IsInBillingProcess())
                 {
-                    MsgBox.ShowInformation(Resources.MsgInstallationIsInBillingProcess);
+                    MsgBox.ShowInformation(Properties.Resources.MsgInstallationIsInBillingProcess);
                     return;
                 }
 
@@ -159,7 +158,7 @@ namespace Zentalia.Customer.Interfaces
                 // installation without a cycle is refused the same way.
                 if (billingCycle == null || billingCycle.BillingStatus != BillingStatus.Ready)
                 {
-                    MsgBox.ShowInformation(Resources.MsgBillingCycleNotReadyCannotUpdateMeterPosition);
+                    MsgBox.ShowInformation(Properties.Resources.MsgBillingCycleNotReadyCannotUpdateMeterPosition);
                     return;
                 }
 

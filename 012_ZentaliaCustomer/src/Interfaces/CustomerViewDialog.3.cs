@@ -5,7 +5,6 @@ using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Customer.Helpers;
 using Zentalia.Customer.Logics;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
@@ -13,7 +12,6 @@ using Zentalia.Domain.Helpers;
 using Zentalia.Domain.ListModels;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
-using Zentalia.Report.Invoices;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -539,7 +537,7 @@ namespace Zentalia.Customer.Interfaces
         {
             // Close does not end this method, so display-only mode still runs validation and the
             // save below.
-            if (Flag == GeneralProcess.DisplayOnly)
+            if (Flag == GeneralProcess.View)
             {
                 Close();
             }

@@ -4,7 +4,6 @@ using Zentalia.Billing.Interfaces;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
-using Zentalia.Customer.Helpers;
 using Zentalia.Customer.Logics;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
@@ -12,8 +11,6 @@ using Zentalia.Domain.Helpers;
 using Zentalia.Domain.ListModels;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
-using Zentalia.Payment.OutfaceModels;
-using Zentalia.Payment.Spis.Models;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -161,7 +158,7 @@ namespace Zentalia.Customer.Interfaces
                     blankInvoice.CurrencyId = InstallationModel.Consumer.CurrencyId;
                     blankInvoice.Currency = ShareAPI.Instance.Currencies.FirstOrDefault(x => x.Id == InstallationModel.Consumer.CurrencyId);
 
-                    InvoiceDialog idlg = new InvoiceDialog(blankInvoice, GeneralProcess.Create);
+                    InvoiceDialog idlg = new InvoiceDialog(blankInvoice, GeneralProcess.Add);
 
                     if (idlg.ShowDialog() == DialogResult.OK)
                     {
@@ -298,7 +295,7 @@ namespace Zentalia.Customer.Interfaces
                         return;
                     }
 
-                    InvoiceReverseDialog idlg = new InvoiceReverseDialog(new InvoiceReverse(), invoice, GeneralProcess.Create);
+                    InvoiceReverseDialog idlg = new InvoiceReverseDialog(new InvoiceReverse(), invoice, GeneralProcess.Add);
 
                     if (idlg.ShowDialog() == DialogResult.OK)
                     {

@@ -1,5 +1,4 @@
 using Zentalia.Base.Helpers;
-using Zentalia.Base.Interfaces;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Components;
@@ -134,7 +133,7 @@ public partial class CustomerViewDialog
 				Address = txtCustomerAddress.Address ?? new Address()
 			};
 
-			CustomerDialog d = new CustomerDialog(Model, m, GeneralProcess.Insert, CreatingState.Installation);
+			CustomerDialog d = new CustomerDialog(Model, m, GeneralProcess.Add, CreatingState.Installation);
 			if (d.ShowDialog() == DialogResult.OK)
 			{
 				ModelChanged = true;
@@ -236,7 +235,7 @@ public partial class CustomerViewDialog
 
 					invoiceBond.Consumer = InstallationModel.Consumer;
 					invoiceBond.ConsumerId = InstallationModel.ConsumerId;
-					var d = new InvoiceDialog(invoiceBond, GeneralProcess.Insert);
+					var d = new InvoiceDialog(invoiceBond, GeneralProcess.Add);
 					if (d.ShowDialog() == DialogResult.OK)
 					{
 						ModelChanged = true;
@@ -253,7 +252,7 @@ public partial class CustomerViewDialog
 		private void _activateInstallation()
 		{
 			InstallationModel.ActivateDate = DateTime.Now;
-			CustomerActivateDialog d = new CustomerActivateDialog(InstallationModel, GeneralProcess.Insert);
+			CustomerActivateDialog d = new CustomerActivateDialog(InstallationModel, GeneralProcess.Add);
 			// The dialog may return Cancel, but if a bond invoice was just saved, ModelChanged is
 			// already true. The installation is then still reloaded so the grid shows the new
 			// bond.

@@ -1,10 +1,7 @@
 using ClosedXML.Excel;
 using RestSharp;
 using Zentalia.Base.Helpers;
-using Zentalia.Base.Interfaces;
 using Zentalia.Base.Logics;
-using Zentalia.Base.Models;
-using Zentalia.Base.Services;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;

@@ -7,8 +7,6 @@ using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Customer.Properties;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.RepoInterfaces;
-using Zentalia.Domain.StringHelpers;
 
 namespace Zentalia.Customer.Interfaces {
     public partial class CustomerViewDialog : ExDialog, IDialog<Domain.Models.Customer> {

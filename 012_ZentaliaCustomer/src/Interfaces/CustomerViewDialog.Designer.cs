@@ -2,27 +2,20 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Zentalia.Component.Bases.Table;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Base;
-using Zentalia.Base.Forms;
-using Zentalia.Base.Interfaces;
 using Zentalia.Base.Helpers;
-using Zentalia.Customer.Models;
 using System.Runtime.ConstrainedExecution;
 using System.Text;
 using Zentalia.Report;
 using Zentalia.Report.Models;
 using CrystalDecisions.Shared;
-using Zentalia.Report.LanguageSources;
 using Zentalia.Component.Components;
 using System.Drawing.Printing;
 using CrystalDecisions.Windows.Forms;
-using Zentalia.Report.Base.Models;
 using System.Windows.Forms.DataVisualization.Charting;
-using Zentalia.Report.Base.Helpers;
 
 namespace Zentalia.Customer.Interfaces
 {

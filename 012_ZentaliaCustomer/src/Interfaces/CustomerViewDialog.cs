@@ -7,6 +7,7 @@ using Zentalia.Component.Helpers;
 using Zentalia.Customer.Logics;
 using Zentalia.Customer.Properties;
 using Zentalia.Domain;
+using Resources = Zentalia.Domain.Resources;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
 using Zentalia.Report;
@@ -385,7 +386,7 @@ namespace Zentalia.Customer.Interfaces
 
             // Fields start editable only when the dialog opens for an existing record. Insert and
             // Remove both open it read-only.
-            SetEnabled(flag != GeneralProcess.Insert && flag != GeneralProcess.Remove);
+            SetEnabled(flag != GeneralProcess.Add && flag != GeneralProcess.Remove);
 
             // The title comes from the process flag, with the customer resource as its subject.
             Text = flag.GetTextDialog(Domain.Resources.Customer);

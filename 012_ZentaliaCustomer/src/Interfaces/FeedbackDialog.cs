@@ -11,7 +11,6 @@ using Zentalia.Domain.Enums;
 using Zentalia.Domain.ListModels;
 using Zentalia.Domain.Models;
 using Zentalia.Payment;
-using Zentalia.Payment.Interface;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -38,7 +37,7 @@ namespace Zentalia.Customer.Interfaces
             Flag = flag;
             // Delete and View open the form read-only; Delete still goes through Save, which sends
             // the removal.
-            this.SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.View);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
             Text = this.GetTextDialog(Flag, Resources.Feedback);
 
             Bind();
@@ -128,7 +127,7 @@ namespace Zentalia.Customer.Interfaces
             imgTipPhone.Click += toolTip_Show;
             _btnCopyCustomerInfo.Click += btnUseCustomerInfo_Click;
             // Installation can be changed only while creating a case.
-            cboInstallation.Enabled = txtCustomerSearch.Enabled = Flag == GeneralProcess.New;
+            cboInstallation.Enabled = txtCustomerSearch.Enabled = Flag == GeneralProcess.Add;
             if (Model.InstallationId != 0)
             {
                 // Read ran before this handler was attached, so it is called once by hand to load
@@ -234,7 +233,7 @@ namespace Zentalia.Customer.Interfaces
         private void btnUseCustomerInfo_Click(object sender, EventArgs e)
         {
             // Contact details can be copied only when the case is being created or updated.
-            if(Flag == GeneralProcess.New || Flag == GeneralProcess.Update)
+            if(Flag == GeneralProcess.Add || Flag == GeneralProcess.Update)
             {
                 if (_customer != null)
                 {
@@ -309,7 +308,7 @@ namespace Zentalia.Customer.Interfaces
             txtRecordBy.Text = Model?.RecordBy ?? "-";
             txtCloseBy.Text = Model?.CloseBy ?? "-";
             // New cases always start as Open, whatever the model holds.
-            cboStatus.SelectedValue = Flag != GeneralProcess.New ? Model?.FeedbackStatusId ?? 0 : (int)FeedbackStatus.Open;
+            cboStatus.SelectedValue = Flag != GeneralProcess.Add ? Model?.FeedbackStatusId ?? 0 : (int)FeedbackStatus.Open;
             cboType.SetValue(Model.FeedbackType ?? FeedbackTypeAPI.Instance.Find(Model?.FeedbackTypeId ?? 0));
             cboInstallation.SetValue(Model.Installation ?? InstallationAPI.Instance.Find(Model?.InstallationId ?? 0));
             _installation = Model.Installation;
@@ -366,7 +365,7 @@ namespace Zentalia.Customer.Interfaces
             var result = await this.RunAsync(() =>
             {
 
-                if (Flag == GeneralProcess.New)
+                if (Flag == GeneralProcess.Add)
                 {
                     // The flag is set before the service call and is never cleared, so after the
                     // first attempt, even one that returns null, Save returns early and nothing is
@@ -381,7 +380,7 @@ namespace Zentalia.Customer.Interfaces
                     return FeedbackAPI.Instance.Update(Model);
                 }
 
-                if (Flag == GeneralProcess.Delete)
+                if (Flag == GeneralProcess.Remove)
                 {
                     _isModelUpdate = true;
                     return FeedbackAPI.Instance.Remove(Model);

@@ -198,7 +198,7 @@ namespace Zentalia.Customer.Interfaces
 
         public async void Save()
         {
-            if (this.Flag == GeneralProcess.Read)
+            if (this.Flag == GeneralProcess.View)
             {
                 this.Close();
             }

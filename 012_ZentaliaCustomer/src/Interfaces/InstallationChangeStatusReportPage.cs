@@ -158,13 +158,13 @@ namespace Zentalia.Customer.Interfaces
 
             // If cboTemplate has no selection, the StatusChange template is used. The visibility
             // handler applies the same default.
-            var template = (InstallationStatusTemplate)(cboTemplate.SelectedValue??InstallationStatusTemplate.StatusChange);
+            var template = (InstallationStatusTemplate)(cboTemplate.SelectedValue??InstallationStatusTemplate.InstallationChageStatus);
 
             var report = await btnView.RunAsync(() =>
             {
                 switch (template)
                 {
-                    case InstallationStatusTemplate.StatusChange:
+                    case InstallationStatusTemplate.InstallationChageStatus:
                         {
                             var data = CustomerCoreReportAPI.Instance.InstallationChangeStatusDynamicReport(json);
                             var header = new Dictionary<string, object> {
@@ -224,7 +224,7 @@ namespace Zentalia.Customer.Interfaces
         private void Bind()
         {
             cboTemplate.SetDataSource<InstallationStatusTemplate>("");
-            cboTemplate.SelectedValue = InstallationStatusTemplate.StatusChange;
+            cboTemplate.SelectedValue = InstallationStatusTemplate.InstallationChageStatus;
 
             // Only these statuses can be picked for the status-change report.
             cboStatusChange.DataSourceFn = (p) => p.GetDropDownItemModelByEnum<InstallationStatus>(new Enum[]
@@ -254,7 +254,7 @@ namespace Zentalia.Customer.Interfaces
             this.cboTemplate.SelectedIndexChanged += (s,e) => {
                 // The status combo is shown only for StatusChange. inValid still requires it to
                 // have a selection for both templates.
-                cboStatusChange.Visible= (InstallationStatusTemplate)(cboTemplate.SelectedValue ?? InstallationStatusTemplate.StatusChange)==InstallationStatusTemplate.StatusChange;
+                cboStatusChange.Visible= (InstallationStatusTemplate)(cboTemplate.SelectedValue ?? InstallationStatusTemplate.InstallationChageStatus)==InstallationStatusTemplate.InstallationChageStatus;
             };
             this.Load += installationStatusChangeReportPage_Load;
         }
@@ -364,7 +364,7 @@ namespace Zentalia.Customer.Interfaces
                 return;
             }
 
-            CsvHelper.ExportToCsv(_tmpFileName, btnDownLoadCsv, _reportName);
+            Zentalia.Report.Helpers.CsvHelper.ExportToCsv(_tmpFileName, btnDownLoadCsv, _reportName);
         }
         private void btnDownLoadCsv_Click(object sender, EventArgs e)
         {
@@ -401,7 +401,7 @@ namespace Zentalia.Customer.Interfaces
                    ប្ដូរដោយ = d.ChangeBy,
                    Note = d.Note
                });
-            _tmpFileName = CsvHelper.WriteCsvToGZip(reportHeader, rows, Resources.InstallationStatusChangeReport);
+            _tmpFileName = Zentalia.Report.Helpers.CsvHelper.WriteCsvToGZip(reportHeader, rows, Resources.InstallationStatusChangeReport);
         }
 
         public void WriteInstallationDisconnectReconnectCsvData(string reportName, Dictionary<string, object> reportHeader, object sdata)
@@ -432,7 +432,7 @@ namespace Zentalia.Customer.Interfaces
                 បេសាកម្ម = d.ReconnectBy,
                 Note = d.Note
             });
-            _tmpFileName = CsvHelper.WriteCsvToGZip(reportHeader, rows, reportName);
+            _tmpFileName = Zentalia.Report.Helpers.CsvHelper.WriteCsvToGZip(reportHeader, rows, reportName);
         }
 
         protected override void Dispose(bool disposing)

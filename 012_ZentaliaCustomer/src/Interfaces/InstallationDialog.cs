@@ -234,7 +234,7 @@ namespace Zentalia.Customer.Interfaces
         /// </summary>
         new public async void Save()
         {
-            if (Flag == GeneralProcess.Read)
+            if (Flag == GeneralProcess.View)
             {
                 Close();
             }

@@ -179,7 +179,7 @@ namespace Zentalia.Customer.Interfaces
                         row.Cells[colFixedCharge.Name].ErrorText = Resources.MsgPleaseSelectValue;
                         invalid = true;
                     }
-                    if (Model.FixedCharges.Any(x => x.FixedChargeId == ifix.FixedChargeId) && Flag == GeneralProcess.Insert)
+                    if (Model.FixedCharges.Any(x => x.FixedChargeId == ifix.FixedChargeId) && Flag == GeneralProcess.Add)
                     {
                         MsgBox.ShowWarning(string.Format(Resources.MsgFieldExists, colFixedCharge.HeaderText), Text);
                         invalid = true;
@@ -255,7 +255,7 @@ namespace Zentalia.Customer.Interfaces
 
         public async void Save()
         {
-            if (Flag == GeneralProcess.Delete)
+            if (Flag == GeneralProcess.Remove)
             {
                 Close();
             }
@@ -265,7 +265,7 @@ namespace Zentalia.Customer.Interfaces
 
             var model = await this.RunAsync(() =>
             {
-                if (Flag == GeneralProcess.Insert || Flag == GeneralProcess.Update)
+                if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Update)
                     return TBaseAPILogic<Installation, int, InstallationAPI>.Instance.UpdateInstallationFixedCharge(Model);
                 return null;
             }, okCallback: (e) => _needReloadModel = true);

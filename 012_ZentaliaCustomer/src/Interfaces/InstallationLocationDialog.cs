@@ -7,6 +7,7 @@ using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Customer.Logics;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;

@@ -1,10 +1,10 @@
 using Zentalia.Base.BaseModules;
 using Zentalia.Base.Logics;
-using Zentalia.Billing.BillModels;
 using Zentalia.Billing.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Customer.Logics;
 using Zentalia.Customer.Properties;
 using Zentalia.Domain.Enums;
@@ -134,7 +134,7 @@ namespace Zentalia.Customer.Interfaces
                     CompanyId = ShareAPI.Instance.Company.Id,
                     MeterRegisters = new List<MeterRegister>(),
 
-                }, Zentalia.Base.Helpers.GeneralProcess.Insert, null);
+                }, Zentalia.Base.Helpers.GeneralProcess.Add, null);
 
                 if (dialog.ShowDialog() == DialogResult.OK
                     && dialog is IDialog<Meter> meterDialog)

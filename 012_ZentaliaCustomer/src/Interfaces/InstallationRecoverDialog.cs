@@ -2,15 +2,11 @@ using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Page;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
-using Zentalia.Domain.ViewModels;
 using System;
 using System.Windows.Forms;
-using Zentalia.Component.Configurations;
 using Zentalia.Customer.Logics;
-using Zentalia.Domain.ViewModels.Inf;
 using Zentalia.Customer.Properties;
 
 namespace Zentalia.Customer.Interfaces {

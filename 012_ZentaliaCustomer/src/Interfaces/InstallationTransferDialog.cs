@@ -5,7 +5,6 @@ using Zentalia.Component.Helpers;
 using Zentalia.Customer.Logics;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
-using Zentalia.Payment.Interface;
 using System;
 using System.Linq;
 using System.Windows.Forms;

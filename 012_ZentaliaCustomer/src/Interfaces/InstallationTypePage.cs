@@ -115,7 +115,7 @@ namespace Zentalia.Customer.Interfaces
         {
             // The new type starts with the current phase, amperage and voltage filters. A filter
             // with no selection gives 0.
-            var dig = new InstallationTypeDialog(new InstallationType { Code = string.Empty, Name = string.Empty, Note = string.Empty, VoltageId = (int)(this.cboVoltage.SelectedValue ?? 0), AmpareId = (int)(this.cboAmpare.SelectedValue ?? 0), PhaseId = (int)(this.cboPhase.SelectedValue ?? 0) }, GeneralProcess.Insert, this);
+            var dig = new InstallationTypeDialog(new InstallationType { Code = string.Empty, Name = string.Empty, Note = string.Empty, VoltageId = (int)(this.cboVoltage.SelectedValue ?? 0), AmpareId = (int)(this.cboAmpare.SelectedValue ?? 0), PhaseId = (int)(this.cboPhase.SelectedValue ?? 0) }, GeneralProcess.Add, this);
 
             if (dig.ShowDialog() == DialogResult.OK)
             {
@@ -187,7 +187,7 @@ namespace Zentalia.Customer.Interfaces
             var result = await this.btnRemove.RunAsync(() => InstallationTypeAPI.Instance.CanRemove(id));
             if (result == false)
             {
-                MsgBox.ShowWarning(Domain.Resources.RowCannotBeRemoved, GeneralProcess.Delete.GetTextDialog(Domain.Resources.InstallationType));
+                MsgBox.ShowWarning(Domain.Resources.RowCannotBeRemoved, GeneralProcess.Remove.GetTextDialog(Domain.Resources.InstallationType));
                 return;
             }
 
@@ -213,7 +213,7 @@ namespace Zentalia.Customer.Interfaces
                 return;
             }
 
-            var dig = new InstallationTypeDialog(this.Model, GeneralProcess.Delete, this);
+            var dig = new InstallationTypeDialog(this.Model, GeneralProcess.Remove, this);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await this.Search();

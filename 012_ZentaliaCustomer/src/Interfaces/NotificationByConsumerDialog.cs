@@ -8,7 +8,6 @@ using Zentalia.Domain.Enums;
 using Zentalia.Domain.ListModels;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
-using Zentalia.Payment.Interface;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -218,7 +217,7 @@ namespace Zentalia.Customer.Interfaces
             dgv.Enabled = true;
             txtSearch.Enabled = cboStatus.Enabled = true;
             // Recipients can be added or removed only while creating or remaking.
-            filterPanel.Visible = _colRemove.Visible = (Flag == GeneralProcess.Create || Flag == GeneralProcess.Remake);
+            filterPanel.Visible = _colRemove.Visible = (Flag == GeneralProcess.Add || Flag == GeneralProcess.Copy);
 
             // The sent tab exists only in View mode. Bind also removes it when the user lacks the
             // permission.
@@ -261,7 +260,7 @@ namespace Zentalia.Customer.Interfaces
                 // Picking a template overwrites the rule with the template's rule. In Remake mode
                 // the rule saved on the notification is put back, but only on the first template
                 // load. Later template changes by the user keep the template's rule.
-                if (Flag == GeneralProcess.Remake && _firstReadRule)
+                if (Flag == GeneralProcess.Copy && _firstReadRule)
                 {
                     cboRule.SetValue(Model.Rule);
                     _firstReadRule = false;
@@ -530,7 +529,7 @@ namespace Zentalia.Customer.Interfaces
             cboRule.SetValue(Model.Rule);
             // View loads recipients only when Details has rows. Remake always enters this block
             // and expects Details to be non-null.
-            if ((Details?.Any() == true && Flag == GeneralProcess.View) || Flag == GeneralProcess.Remake)
+            if ((Details?.Any() == true && Flag == GeneralProcess.View) || Flag == GeneralProcess.Copy)
             {
                 Details.OrderBy(x => x.Consumer).ToList().ForEach(line =>
                 {
@@ -543,7 +542,7 @@ namespace Zentalia.Customer.Interfaces
                 });
                 AddGridViewDatasource();
 
-                if (Flag == GeneralProcess.Remake)
+                if (Flag == GeneralProcess.Copy)
                 {
                     // In Remake, account rows are rebuilt only for channels whose consumer is
                     // still in Details, so the two lists stay in step.
@@ -570,7 +569,7 @@ namespace Zentalia.Customer.Interfaces
         {
             // Clearing Id makes the save create a new notification instead of overwriting the one
             // it was copied from.
-            if (Flag == GeneralProcess.Remake)
+            if (Flag == GeneralProcess.Copy)
             {
                 Model.Id = 0;
                 Model.Note = string.Empty;
@@ -627,7 +626,7 @@ namespace Zentalia.Customer.Interfaces
             Write();
             // Only Create and Remake call the API. Other modes return Model unchanged, so the
             // dialog closes with OK without saving. A null result from Add keeps the dialog open.
-            if (await this.RunAsync(() => Flag != GeneralProcess.Create && Flag != GeneralProcess.Remake
+            if (await this.RunAsync(() => Flag != GeneralProcess.Add && Flag != GeneralProcess.Copy
                     ? Model
                     : NotificationAPI.Instance.Add(Model), false, false, null, null, null, btnSave) != null)
             {

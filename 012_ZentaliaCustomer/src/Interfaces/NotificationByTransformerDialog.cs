@@ -48,7 +48,7 @@ namespace Zentalia.Customer.Interfaces
             Model = model;
             Details = details;
             // Inputs are editable only outside Detail and Find modes.
-            SetEnabled(flag != GeneralProcess.Detail && flag != GeneralProcess.Find);
+            SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.View);
             Text = GetTextDialog(Flag, Properties.Resources.NotificationByTransformer);
             Bind();
             InitEvent();
@@ -230,8 +230,8 @@ namespace Zentalia.Customer.Interfaces
             _colRemove.Visible = Flag == GeneralProcess.Add;
             // Adding recipients is hidden in Detail mode, and the sent-history tab is shown only
             // in Detail mode.
-            filterPanel.Visible = Flag != GeneralProcess.Detail;
-            if (Flag != GeneralProcess.Detail)
+            filterPanel.Visible = Flag != GeneralProcess.View;
+            if (Flag != GeneralProcess.View)
             {
                 tabMain.TabPages.Remove(tabNotificationSent);
             }
@@ -264,7 +264,7 @@ namespace Zentalia.Customer.Interfaces
         {
             // Detail mode is read-only, so choosing a template must not overwrite the shown
             // message.
-            if (Flag == GeneralProcess.Detail) return;
+            if (Flag == GeneralProcess.View) return;
             if (cboNotificationTemplate.SelectedValue == null) return;
             var notificationTempId = (int)cboNotificationTemplate.SelectedValue;
             //Get selected notification template 
@@ -283,7 +283,7 @@ namespace Zentalia.Customer.Interfaces
 
             // When replicating, the source notification's rule replaces the template's rule only
             // on the first template change; later template picks keep their own rule.
-            if (Flag == GeneralProcess.Replicate && _firstReadRule)
+            if (Flag == GeneralProcess.Copy && _firstReadRule)
             {
                 cboRule.SetValue(Model.Rule);
                 _firstReadRule = false;
@@ -359,7 +359,7 @@ namespace Zentalia.Customer.Interfaces
             cboNotificationTemplate.SetValue(Model.Template);
             cboRule.SetValue(Model.Rule);
             //tab detail
-            if ((Details?.Any() ?? false) && Flag == GeneralProcess.Detail || Flag == GeneralProcess.Replicate)
+            if ((Details?.Any() ?? false) && Flag == GeneralProcess.View || Flag == GeneralProcess.Copy)
             {
                 //Tab notification recipient
                 foreach (var tranId in Details.Select(x => x.TransformerId).Distinct())
@@ -387,7 +387,7 @@ namespace Zentalia.Customer.Interfaces
                     AddGridViewDatasource();
 
                     //Tab sending history
-                    if (Flag == GeneralProcess.Replicate)
+                    if (Flag == GeneralProcess.Copy)
                     {
                         foreach (var detail in Model.NotificationChannels.Where(x => x.TransformerId == tranId))
                         {
@@ -414,7 +414,7 @@ namespace Zentalia.Customer.Interfaces
         {
             // Resetting Id to 0 makes the save create a new notification instead of overwriting
             // the source. Note is also cleared.
-            if (Flag == GeneralProcess.Replicate)
+            if (Flag == GeneralProcess.Copy)
             {
                 Model.Id = 0;
                 Model.Note = string.Empty;
@@ -470,7 +470,7 @@ namespace Zentalia.Customer.Interfaces
         public async void Save()
         {
             // Prevent not to update data in Detail mode
-            if (Flag == GeneralProcess.Detail)
+            if (Flag == GeneralProcess.View)
             {
                 Close();
             }
@@ -505,7 +505,7 @@ namespace Zentalia.Customer.Interfaces
             Write();
             // Only Add and Replicate call the API. In other modes the model is returned as is, so
             // any non-null result closes the dialog with OK.
-            if (await this.RunAsync(() => Flag == GeneralProcess.Add || Flag == GeneralProcess.Replicate
+            if (await this.RunAsync(() => Flag == GeneralProcess.Add || Flag == GeneralProcess.Copy
                                         ? TBaseAPILogic<Notification, long, NotificationAPI>.Instance.Add(Model)
                                         : Model, false, false, null, null, null, btnSave) != null)
             {
@@ -621,7 +621,7 @@ namespace Zentalia.Customer.Interfaces
             {
                 var id = (long)dgvDetail.SelectedRows[0].Cells[colDetailId.Name].Value;
                 var dialog = new NotificationDetailDialog(await dgvDetail.RunAsync(() => TBaseAPILogic<Notification, long, NotificationAPI>.Instance.FindNotificationDetail(id))
-                , GeneralProcess.Detail);
+                , GeneralProcess.View);
                 dialog.ShowDialog();
             }
         }

@@ -33,7 +33,7 @@ namespace Zentalia.Customer.Interfaces
 			Flag = flag;
 			// View and Delete open the dialog read-only. Every other flag leaves the controls
 			// editable, but nothing is saved.
-			this.SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.View);
+			this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
 			Text = Flag.GetTextDialog(Zentalia.Domain.Resources.Notification);
 			Bind();
 			InitEvent();

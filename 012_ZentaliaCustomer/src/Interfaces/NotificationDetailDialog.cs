@@ -29,7 +29,7 @@ namespace Zentalia.Customer.Interfaces
             Flag = flag;
             // Editing is turned off for Modify and Read, so in those modes the dialog only
             // displays values.
-            SetEnabled(flag != GeneralProcess.Modify && flag != GeneralProcess.Read);
+            SetEnabled(flag != GeneralProcess.Update && flag != GeneralProcess.View);
             Text = Flag.GetTextDialog(Zentalia.Domain.Resources.Notification);
             Bind();
             // InitEvent must run before Read. The TextChanged handlers and the delivered-date

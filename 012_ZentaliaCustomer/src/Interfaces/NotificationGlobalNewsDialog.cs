@@ -26,7 +26,7 @@ namespace Zentalia.Customer.Interfaces
             InitializeComponent();
             Flag = flag;
             Model = model;
-            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Change);
+            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Update);
             Text = Flag.GetTextDialog(Domain.Resources.SolrazoAppGlobalNews);
             Bind();
             InitEvent();

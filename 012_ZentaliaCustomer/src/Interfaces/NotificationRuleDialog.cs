@@ -28,7 +28,7 @@ namespace Zentalia.Customer.Interfaces
             Flag = flag;
 
             // Input is enabled for every flag except Remove and ChangeLog.
-            this.SetEnabled(flag != GeneralProcess.Remove && !flag.IsIn(GeneralProcess.ChangeLog));
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
             Text = ControlExt.GetTextDialog(Flag, Properties.Resources.NotificationRule);
         }
 
@@ -541,8 +541,8 @@ namespace Zentalia.Customer.Interfaces
 
         public async void Save()
         {
-            // ChangeLog only closes; nothing is checked or saved.
-            if (Flag == GeneralProcess.ChangeLog)
+            // View only closes; nothing is checked or saved.
+            if (Flag == GeneralProcess.View)
             {
                 Close();
                 return;

@@ -45,7 +45,7 @@ namespace Zentalia.Customer.Interfaces
         public NotificationRule Model { get; set; }
         public async void AddNew()
         {
-            var dialog = new NotificationRuleDialog(new NotificationRule(), GeneralProcess.Insert, this);
+            var dialog = new NotificationRuleDialog(new NotificationRule(), GeneralProcess.Add, this);
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 // The grid is refreshed first so the saved rule is in the rows before it is

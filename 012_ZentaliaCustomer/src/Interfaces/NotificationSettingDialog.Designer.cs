@@ -10,8 +10,6 @@ using Zentalia.Base.Logics;
 using Zentalia.Customer.Properties;
 using Zentalia.Domain.Models;
 using Zentalia.Component.Helpers;
-using Zentalia.Customer.Statements;
-using Zentalia.Billing.Settings;
 using Zentalia.Domain.Enums;
 
 namespace Zentalia.Customer.Interfaces

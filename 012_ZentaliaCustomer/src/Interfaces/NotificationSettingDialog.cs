@@ -9,8 +9,6 @@ using Zentalia.Base.Logics;
 using Zentalia.Customer.Properties;
 using Zentalia.Domain.Models;
 using Zentalia.Component.Helpers;
-using Zentalia.Customer.Statements;
-using Zentalia.Billing.Settings;
 using Zentalia.Domain.Enums;
 
 namespace Zentalia.Customer.Interfaces
@@ -119,7 +117,7 @@ namespace Zentalia.Customer.Interfaces
 
         public async void Save()
         {
-            if (Flag == GeneralProcess.Deleted)
+            if (Flag == GeneralProcess.Remove)
             {
                 Close();
             }
@@ -165,7 +163,7 @@ namespace Zentalia.Customer.Interfaces
 
         private async void NotificationSettingDialog_Load(object sender, EventArgs e)
         {
-            var setting = await this.RunAsync(() => TBaseAPILogic<Setting, int, SettingAPI>.Instance.GetNotifiSetting(Setting.SettingType.NotificationSetting));
+            var setting = await this.RunAsync(() => TBaseAPILogic<Setting, int, SettingAPI>.Instance.GetNotifiSetting((int)SettingKey.NotificationSetting));
             Model = setting;
             // Read does nothing when Model is null, so the controls keep their defaults.
             Read();

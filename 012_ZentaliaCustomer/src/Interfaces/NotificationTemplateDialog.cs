@@ -9,6 +9,7 @@ using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
+using Resources = Zentalia.Domain.Resources;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
 using Zentalia.Customer.Logics;

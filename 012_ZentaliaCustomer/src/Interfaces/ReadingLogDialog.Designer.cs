@@ -14,6 +14,7 @@ using Zentalia.Domain.Models;
 using Zentalia.Base.Helpers;
 using Zentalia.Component.Components;
 using Zentalia.Domain;
+using Resources = Zentalia.Domain.Resources;
 using Zentalia.Customer.Properties;
 using Zentalia.Component.Helpers;
 

@@ -10,6 +10,7 @@ using Zentalia.Component;
 using System.Drawing;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
+using Resources = Zentalia.Domain.Resources;
 using Zentalia.Base.Logics;
 using Zentalia.Domain.OutfaceModels;
 using Zentalia.Domain.Models;
@@ -28,7 +29,7 @@ namespace Zentalia.Customer.Interfaces
         {
             InitializeComponent();
             Installation = installation;
-            Text = Resources.ReadingLogTransaction;
+            Text = Properties.Resources.ReadingLogTransaction;
             WindowState = FormWindowState.Maximized;
         }
         #region IPage
@@ -300,7 +301,7 @@ namespace Zentalia.Customer.Interfaces
             await dgv.RunAsync(() =>
             {
                 var r1 = ws.Range(1, 1, 1, cols);
-                r1.Value = Resources.ReadingLogTransaction;
+                r1.Value = Properties.Resources.ReadingLogTransaction;
                 r1.Style.Font.FontName = "Khmer OS Muol Light";
                 r1.Style.Font.FontSize = 10;
                 r1.Style.Alignment.WrapText = true;

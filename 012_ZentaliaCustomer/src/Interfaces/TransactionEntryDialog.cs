@@ -13,7 +13,6 @@ using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using System.Windows.Threading;
-using Zentalia.Report.Templates;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Validator = Zentalia.Domain.Helpers.Validator;

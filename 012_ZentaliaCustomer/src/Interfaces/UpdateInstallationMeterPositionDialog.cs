@@ -8,7 +8,6 @@ using Zentalia.Customer.Properties;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.ListModels;
-using Zentalia.Domain.Logics;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
 using System;
@@ -372,7 +371,7 @@ namespace Zentalia.Customer.Interfaces
         {
             // In Detail mode Close is called but the method keeps going, so validation and saving
             // still run.
-            if (this.Flag == GeneralProcess.Detail)
+            if (this.Flag == GeneralProcess.View)
             {
                 this.Close();
             }

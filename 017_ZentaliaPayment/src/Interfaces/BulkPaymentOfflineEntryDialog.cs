@@ -5,6 +5,7 @@ using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
+using Resources = Zentalia.Domain.Resources;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.ListModels;
 using Zentalia.Domain.Models;
@@ -43,7 +44,7 @@ namespace Zentalia.Payment.Interfaces
             this.Model = model;
             this.Flag = flag;
             // Delete and Preview open the dialog read-only.
-            this.SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.Preview);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
             this.Text = flag.GetTextDialog(Domain.Resources.OfflinePaymentList);
             this.Bind();
             this.Read();
@@ -228,7 +229,7 @@ namespace Zentalia.Payment.Interfaces
         /// </summary>
         public async void Save()
         {
-            if (this.Flag == GeneralProcess.Preview)
+            if (this.Flag == GeneralProcess.View)
             {
                 this.Close();
                 return;
@@ -247,7 +248,7 @@ namespace Zentalia.Payment.Interfaces
 
             var next = await this.btnSave.RunAsync(() =>
             {
-                if (this.Flag == GeneralProcess.Insert)
+                if (this.Flag == GeneralProcess.Add)
                 {
                     var valid = true;
                     if (!_bulkPaymentOfflineEntryModelsByFiles.Any())

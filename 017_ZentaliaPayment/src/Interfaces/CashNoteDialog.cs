@@ -3,6 +3,7 @@ using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
@@ -42,7 +43,7 @@ namespace Zentalia.Payment.Interfaces
             Page = page;
 
             // Delete and View show the fields but disable editing.
-            this.SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.View);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
             this.Text = flag.GetTextDialog(Zentalia.Domain.Resources.CashNote);
 
             // Bind runs before Read so the currency list is loaded before its SelectedValue is
@@ -161,7 +162,7 @@ namespace Zentalia.Payment.Interfaces
 
             var data = await btnSave.RunAsync(() =>
             {
-                if (Flag == GeneralProcess.Insert)
+                if (Flag == GeneralProcess.Add)
                 {
                     return CashNoteAPI.Instance.Add(Model);
                 }
@@ -169,13 +170,13 @@ namespace Zentalia.Payment.Interfaces
                 {
                     return CashNoteAPI.Instance.Update(Model);
                 }
-                else if (Flag == GeneralProcess.Delete)
+                else if (Flag == GeneralProcess.Remove)
                 {
                     return CashNoteAPI.Instance.Remove(Model);
                 }
                 // Any other flag saves nothing; data stays null and the dialog stays open.
                 return null;
-            }, Page);
+            }, page: Page);
 
             // Model takes the record the service returned, and setting DialogResult closes the
             // dialog when it is shown modally.
@@ -188,7 +189,7 @@ namespace Zentalia.Payment.Interfaces
 
         public void ViewChangeLog()
         {
-            AuditTrailDialog.ShowChangeLog<CashNote>(Model, "");
+            AuditTrailDialog.ShowChangeLog(Model, "");
         }
 
         private void btnOk_Click(object sender, EventArgs e)

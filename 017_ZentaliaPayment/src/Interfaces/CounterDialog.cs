@@ -36,7 +36,7 @@ namespace Zentalia.Payment.Interfaces
             this.SetEnabled(flag != Base.Helpers.GeneralProcess.Remove && flag != Base.Helpers.GeneralProcess.View);
             Text = ControlExt.GetTextDialog(flag, Zentalia.Domain.Resources.Counter);
             Bind();
-            cboBranch.Enabled = flag == Base.Helpers.GeneralProcess.Save;
+            cboBranch.Enabled = flag == Base.Helpers.GeneralProcess.Add;
         }
 
         public Base.Helpers.GeneralProcess Flag { get; set; }
@@ -257,7 +257,7 @@ namespace Zentalia.Payment.Interfaces
                 cboBranch.SetValue(Model.Branch);
 
             // The opening user is added only when creating, and only when asked for.
-            if (Flag == Base.Helpers.GeneralProcess.Save && AutoAddCurrentUser)
+            if (Flag == Base.Helpers.GeneralProcess.Add && AutoAddCurrentUser)
             {
                 Model.Users.Add(new CounterUser
                 {
@@ -361,11 +361,11 @@ namespace Zentalia.Payment.Interfaces
             {
                 var result = await btnSave.RunAsync(() =>
                 {
-                    if (Flag == Base.Helpers.GeneralProcess.Save)
+                    if (Flag == Base.Helpers.GeneralProcess.Add)
                     {
                         return CounterAPI.Instance.Add(Model);
                     }
-                    else if (Flag == Base.Helpers.GeneralProcess.Edit)
+                    else if (Flag == Base.Helpers.GeneralProcess.Update)
                     {
                         return CounterAPI.Instance.Update(Model);
                     }
@@ -375,7 +375,7 @@ namespace Zentalia.Payment.Interfaces
                     }
                     // Any other flag saves nothing and leaves DialogResult unset.
                     return null;
-                }, Page);
+                }, page: Page);
 
                 if (result != null)
                 {

@@ -4,6 +4,7 @@ using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
+using Resources = Zentalia.Domain.Resources;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Payment.Logics;
@@ -42,14 +43,14 @@ namespace Zentalia.Payment.Interfaces
         public void InitEvent()
         {
             dgv.RegisterEnglishInput();
-            dgv.ReadOnly = this.Flag == GeneralProcess.Consult;
+            dgv.ReadOnly = this.Flag == GeneralProcess.View;
             dgv.Columns[colCurrencySign_.Name].ReadOnly = true;
             dgv.Columns[colCashNote.Name].ReadOnly = true;
             dgv.Columns[colValue.Name].ReadOnly = true;
 
             colValue.FormatWith(FormatHelper.Decimal[FormatHelper.DecimalType.CashValue]);
             colAmount.FormatWith(FormatHelper.Decimal[FormatHelper.DecimalType.Amount], DataGridViewContentAlignment.MiddleRight, this.colCountCash);
-            if (this.Flag != GeneralProcess.Consult)
+            if (this.Flag != GeneralProcess.View)
             {
                 dgv.EditColumnIcon(colCountCash, colAmount);
             }
@@ -371,11 +372,11 @@ namespace Zentalia.Payment.Interfaces
                 // as well.
                 if(row.Cells[colAmount.Name].Value?.ToString().ToDecimal() % 1 != decimal.Zero)
                 {
-                    row.Cells[colAmount.Name].ErrorText = Resources.PleaseInputNumberInInteger;
+                    row.Cells[colAmount.Name].ErrorText = Properties.Resources.PleaseInputNumberInInteger;
                 }
                 if ( count % 1 != decimal.Zero)
                 {
-                    row.Cells[colCountCash.Name].ErrorText = Resources.PleaseInputNumberInInteger;
+                    row.Cells[colCountCash.Name].ErrorText = Properties.Resources.PleaseInputNumberInInteger;
                 }
             }
             else if (colCountCash.Index == e.ColumnIndex)
@@ -396,11 +397,11 @@ namespace Zentalia.Payment.Interfaces
                 row.Cells[colAmount.Name].Value = AssignValue(amount);
                 if (row.Cells[colCountCash.Name].Value?.ToString().ToDecimal() % 1 != decimal.Zero)
                 {
-                    row.Cells[colCountCash.Name].ErrorText = Resources.PleaseInputNumberInInteger;
+                    row.Cells[colCountCash.Name].ErrorText = Properties.Resources.PleaseInputNumberInInteger;
                 }
                 if (amount % 1 != decimal.Zero)
                 {
-                    row.Cells[colAmount.Name].ErrorText = Resources.PleaseInputNumberInInteger;
+                    row.Cells[colAmount.Name].ErrorText = Properties.Resources.PleaseInputNumberInInteger;
                 }
             }
         }

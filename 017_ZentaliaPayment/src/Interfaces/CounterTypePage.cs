@@ -52,7 +52,7 @@ namespace Zentalia.Payment.Interfaces
 
         public async void AddNew()
         {
-            var dig = new CounterTypeDialog(new CounterType(), GeneralProcess.AddNew, this);
+            var dig = new CounterTypeDialog(new CounterType(), GeneralProcess.Add, this);
 
             if (dig.ShowDialog() == DialogResult.OK)
             {
@@ -76,7 +76,7 @@ namespace Zentalia.Payment.Interfaces
                 if (result?.Active == false)
                     throw new LogicException(ErrResx.DataConcurrencyConflicts);
                 return result;
-            }, errorCallback: (e) =>
+            }, onError: (e) =>
             {
                 // Line endings are normalised on both sides, so the resource text matches the
                 // exception message whether it uses CRLF or LF. Only the concurrency conflict
@@ -86,7 +86,7 @@ namespace Zentalia.Payment.Interfaces
             });
 
             if (Model == null) return;
-            var dig = new CounterTypeDialog(Model, GeneralProcess.Edit, this);
+            var dig = new CounterTypeDialog(Model, GeneralProcess.Update, this);
 
             if (dig.ShowDialog() == DialogResult.OK)
             {
@@ -111,7 +111,7 @@ namespace Zentalia.Payment.Interfaces
             if (canRemove == false)
             {
                 MsgBox.ShowWarning(Resources.RowCannotBeRemoved,
-                    GeneralProcess.Delete.GetTextDialog(Resources.CounterType));
+                    GeneralProcess.Remove.GetTextDialog(Resources.CounterType));
                 return;
             }
 
@@ -121,14 +121,14 @@ namespace Zentalia.Payment.Interfaces
                 if (result?.Active == false)
                     throw new LogicException(ErrResx.DataConcurrencyConflicts);
                 return result;
-            }, errorCallback: (e) =>
+            }, onError: (e) =>
             {
                 if (e.Message.Replace("\r\n", "\n") == ErrResx.DataConcurrencyConflicts.Replace("\r\n", "\n"))
                     Reload();
             });
             
             if (Model == null) return;
-            var dig = new CounterTypeDialog(Model, GeneralProcess.Delete, this);
+            var dig = new CounterTypeDialog(Model, GeneralProcess.Remove, this);
 
             if (dig.ShowDialog() == DialogResult.OK)
             {

@@ -42,7 +42,7 @@ namespace Zentalia.Payment.Interfaces
             Flag = flag;
             // Delete and Void open the dialog disabled. Only Active allows loading files and
             // removing rows.
-            this.SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.Void);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.Remove);
             Text = flag.GetTextDialog(Resources.ConvertConsumerCode);
             Bind();
             Read();
@@ -98,7 +98,7 @@ namespace Zentalia.Payment.Interfaces
             dgvFilePaths.CellContentClick += DgvFilePath_CellContentClick;
 
             _colConsumerNo.SortMode = DataGridViewColumnSortMode.Automatic;
-            _colRemove.Visible = (Flag == GeneralProcess.Active);
+            _colRemove.Visible = (Flag == GeneralProcess.Add);
             dgv.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
         }
 
@@ -156,7 +156,7 @@ namespace Zentalia.Payment.Interfaces
         /// </summary>
         public async void Read()
         {
-            if (Flag == GeneralProcess.Void
+            if (Flag == GeneralProcess.Remove
             || (ShareAPI.Instance.Company.CompanySetting?.UsePrefixConsumerCodePaymentOffline ?? false))
             {
                 if (Model.BranchId != 0)
@@ -164,12 +164,12 @@ namespace Zentalia.Payment.Interfaces
                     var item = await this.RunAsync(() => BranchAPI.Instance.Find(Model.BranchId));
                     cboBranch.SetValue(item);
                 }
-                else if (Flag == GeneralProcess.Active)
+                else if (Flag == GeneralProcess.Add)
                 {
                     cboBranch.SetValue(ShareAPI.Instance.Branch);
                 }
             }
-            if (Flag == GeneralProcess.Void)
+            if (Flag == GeneralProcess.Remove)
             {
                 _fileConverts.Add(Model);
                 txtNote.Text = Model.Note;
@@ -188,7 +188,7 @@ namespace Zentalia.Payment.Interfaces
         /// </summary>
         public async void Save()
         {
-            if (Flag == GeneralProcess.Void)
+            if (Flag == GeneralProcess.Remove)
             {
                 Close();
                 return;
@@ -207,7 +207,7 @@ namespace Zentalia.Payment.Interfaces
                 // Must run first. It fills ConvertedContent and DetailContent, and it matches
                 // lines by the full path still held in FileName.
                 write(note, branchId);
-                if (Flag == GeneralProcess.Active)
+                if (Flag == GeneralProcess.Add)
                 {
                     foreach (var fileConvert in _fileConverts)
                     {
@@ -299,7 +299,7 @@ namespace Zentalia.Payment.Interfaces
         /// </summary>
         private async void BtnBrowse__Click(object sender, EventArgs e)
         {
-            if (Flag != GeneralProcess.Active || !cboBranch.IsSelected(TabAlignment.Right))
+            if (Flag != GeneralProcess.Add || !cboBranch.IsSelected(TabAlignment.Right))
             {
                 return;
             }
@@ -560,7 +560,7 @@ namespace Zentalia.Payment.Interfaces
         /// </summary>
         private void DgvFilePath_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Flag != GeneralProcess.Active
+            if (Flag != GeneralProcess.Add
                 || e.ColumnIndex != _colRemove.Index || e.RowIndex < 0)
             {
                 return;

@@ -13,8 +13,6 @@ using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
-using Zentalia.Domain.service;
-using Zentalia.Payment.Interface;
 using Zentalia.Payment.Logics;
 using Zentalia.Payment.Properties;
 using static Zentalia.Component.Helpers.FormatHelper;

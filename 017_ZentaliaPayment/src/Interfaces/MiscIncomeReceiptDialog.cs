@@ -1,12 +1,13 @@
+using Zentalia.Domain.ReportModels;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
+using Resources = Zentalia.Domain.Resources;
 using Zentalia.Domain.Models;
 using Zentalia.Payment.Logics;
 using Zentalia.Payment.Properties;
-using Zentalia.Payment.Reports.ReportModels;
 using Zentalia.Report;
 using Zentalia.Report.Helpers;
 using System;
@@ -224,7 +225,7 @@ namespace Zentalia.Payment.Interfaces
 
                 return data;
                 #endregion Report Data Show . . .
-            }, displayError: false);
+            }, invisible: true);
 
             viewer.View(doc);
         }

@@ -2,7 +2,9 @@ using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Domain;
+using Resources = Zentalia.Domain.Resources;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.ListModels;
@@ -182,7 +184,7 @@ namespace Zentalia.Payment.Interfaces
             // as it was picked.
             string sessionDate = dtpSessinoDate.Value.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.Full]);
 
-            bool interesting = MsgBox.ShowQuestion(string.Format(Resources.DoYouWantToOpenCounter_ForDate_, counterName, sessionDate), Text, true) == DialogResult.Yes;
+            bool interesting = MsgBox.ShowQuestion(string.Format(Properties.Resources.DoYouWantToOpenCounter_ForDate_, counterName, sessionDate), Text, true) == DialogResult.Yes;
 
             if (!interesting) return;
 
@@ -199,7 +201,7 @@ namespace Zentalia.Payment.Interfaces
                     return CounterSessionAPI.Instance.OpenCounterSession(_openCounter);
                 }
 
-            }, caughtHandler: e =>
+            }, onError: e =>
             {
                 // The error text is compared with line endings normalised to "\n", so a message
                 // carrying "\r\n" still matches the resource. On a concurrency conflict the dialog

@@ -1,3 +1,4 @@
+using Zentalia.Domain.ReportModels;
 using ClosedXML.Excel;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
@@ -13,7 +14,6 @@ using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
 using Zentalia.Payment.Logics;
 using Zentalia.Payment.Reports;
-using Zentalia.Payment.Reports.ReportModels;
 using Zentalia.Report.Helpers;
 using System;
 using System.Collections;

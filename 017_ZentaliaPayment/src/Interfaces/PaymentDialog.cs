@@ -1,5 +1,5 @@
+using Zentalia.Domain.ReportModels;
 using Zentalia.Base.Helpers;
-using Zentalia.Base.Interfaces;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Components;
@@ -7,20 +7,15 @@ using Zentalia.Component.Helpers;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ListModels;
-using Zentalia.Domain.Models.BillPublication;
 using Zentalia.Domain.OutfaceModels;
 using Zentalia.Payment.Logics;
-using Zentalia.Payment.Reports.ReportModels;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Zentalia.Payment.Logics.Printing.Model;
-using Zentalia.Payment.Logics.Printing;
 using Newtonsoft.Json.Linq;
-using Zentalia.Payment.Logics.Printing.Model.LastReceipt;
 using Zentalia.Domain;
 
 namespace Zentalia.Payment.Interfaces

@@ -24,7 +24,7 @@ namespace Zentalia.Payment.Interfaces
     /// </summary>
     public class PaymentGatewayOperationDialog : ExDialog, ILongDialog<PaymentGatewayOperation>
     {
-        public GeneralProcess Flag { get; set; } = GeneralProcess.Detail;
+        public GeneralProcess Flag { get; set; } = GeneralProcess.View;
         PGGeneralSetting PGSetting;
 
         public PaymentGatewayOperationDialog(PaymentGatewayOperation model)
@@ -51,9 +51,9 @@ namespace Zentalia.Payment.Interfaces
 
             colStatus.ImageList = Conts.PGOperationImageList;
 
-            colRowDate.Format(FormatHelper.DateTime[FormatHelper.DateTimeType.DateTime4], DataGridViewContentAlignment.MiddleLeft);
+            colRowDate.Format(FormatHelper.DateTime[FormatHelper.DateTimeType.DateTime], DataGridViewContentAlignment.MiddleLeft);
 
-            dtpTransDate.CustomFormatWith(FormatHelper.DateTime[FormatHelper.DateTimeType.DateTime4]);
+            dtpTransDate.CustomFormatWith(FormatHelper.DateTime[FormatHelper.DateTimeType.DateTime]);
 
             colAmount.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 

@@ -3,12 +3,11 @@ using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
-using Zentalia.Domain.Extensions;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.Models.Security;
 using Zentalia.Domain.OutfaceModels;
 using Zentalia.Payment.Helpers;
 using Zentalia.Payment.Logics;
@@ -40,7 +39,7 @@ namespace Zentalia.Payment.Interfaces
         {
             InitializeComponent();
 
-            Text = ControlExt.GetTextDialog(GeneralProcess.Insert, Zentalia.Domain.Resources.PaymentGatewayOperationVerify);
+            Text = ControlExt.GetTextDialog(GeneralProcess.Add, Zentalia.Domain.Resources.PaymentGatewayOperationVerify);
         }
 
         public GeneralProcess Flag { get; set; }
@@ -170,7 +169,7 @@ namespace Zentalia.Payment.Interfaces
             Write();
             var isSaved = await btnSave.RunAsync(() =>
             {
-                if (Flag == GeneralProcess.Insert)
+                if (Flag == GeneralProcess.Add)
                 {
                     List<string> fileErrs = new List<string>();
                     foreach (var model in models)
@@ -234,7 +233,7 @@ namespace Zentalia.Payment.Interfaces
         /// Runs the action on the grid's UI thread when it is called from another thread, and runs
         /// it directly otherwise.
         /// </summary>
-        private void InvokeRequireDatagridview(DataGridView dgv, Action action)
+        private void InvokeRequireDatagridview(DataGridView dgv, System.Action action)
         {
             if (dgv.InvokeRequired)
             {

@@ -33,7 +33,7 @@ namespace Zentalia.Payment.Interfaces
             // This dialog always opens in Add mode, so the controls start out enabled.
             var flag = GeneralProcess.Add;
             Flag = flag;
-            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Delete);
+            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Remove);
             this.Text = flag.GetTextDialog(Domain.Resources.PaymentGatewaySetting);
             Load += PaymentGatewaySettingDialog_Load;
             Bind();
@@ -255,7 +255,7 @@ namespace Zentalia.Payment.Interfaces
             if (Executing || btnSave.Executing)
                 return;
 
-            if (Flag == GeneralProcess.Delete)
+            if (Flag == GeneralProcess.Remove)
                 Close();
 
             if (InValid())

@@ -8,7 +8,6 @@ using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
-using Zentalia.Payment.Interface;
 using Zentalia.Payment.Logics;
 using System;
 using System.Collections.Generic;

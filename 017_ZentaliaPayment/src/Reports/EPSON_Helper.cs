@@ -1,5 +1,4 @@
 using Zentalia.Domain.ReportModels;
-using Zentalia.Payment.Reports.ReportModels;
 using System;
 using System.Linq;
 

@@ -5,6 +5,7 @@ using Zentalia.Base.Helpers;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
 using static Zentalia.Domain.OutfaceModels.BillingSecuritySetting;

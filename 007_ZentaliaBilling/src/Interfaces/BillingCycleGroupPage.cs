@@ -1,0 +1,16 @@
+using Zentalia.Base.Logics;
+using Zentalia.Billing.Logics;
+using Zentalia.Domain.Models;
+
+namespace Zentalia.Billing.Interfaces
+{
+    /// <summary>
+    /// Lists the BillingCycleGroup records and adds, edits, views and removes them.
+    /// </summary>
+    public class BillingCycleGroupPage : RecordPage<BillingCycleGroup, int, BillingCycleGroupAPI>
+    {
+        public BillingCycleGroupPage() : base(Domain.Resources.BillingCycleGroup, () => new BillingCycleGroupSearch { BranchId = ShareAPI.Instance.Branch.Id })
+        {
+        }
+    }
+}

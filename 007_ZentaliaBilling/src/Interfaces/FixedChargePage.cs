@@ -1,0 +1,16 @@
+using Zentalia.Base.Logics;
+using Zentalia.Billing.Logics;
+using Zentalia.Domain.Models;
+
+namespace Zentalia.Billing.Interfaces
+{
+    /// <summary>
+    /// Lists the FixedCharge records and adds, edits, views and removes them.
+    /// </summary>
+    public class FixedChargePage : RecordPage<FixedCharge, int, FixedChargeAPI>
+    {
+        public FixedChargePage() : base(Domain.Resources.FixedCharge, () => new FixedChargeSearch())
+        {
+        }
+    }
+}

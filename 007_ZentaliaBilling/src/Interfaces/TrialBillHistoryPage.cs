@@ -1,0 +1,49 @@
+using System;
+using System.Windows.Forms;
+using Zentalia.Base.Logics;
+using Zentalia.Billing.Logics;
+using Zentalia.Component;
+using Zentalia.Domain.Enums;
+using Zentalia.Domain.Models;
+
+namespace Zentalia.Billing.Interfaces
+{
+    /// <summary>
+    /// Lists the trial bill runs of the current branch over the last year, of one run type when
+    /// given.
+    /// </summary>
+    public class TrialBillHistoryPage : ListPage
+    {
+        public TrialBillHistoryPage() : this(null)
+        {
+        }
+
+        public TrialBillHistoryPage(TrialRunType? runType) : base(Properties.Resources.TrailBillHistory, text => BillingAPI.Instance.TrialRunHistory(new TrialRunSearch
+        {
+            Search = text,
+            BranchId = ShareAPI.Instance.Branch.Id,
+            TrialRunType = runType,
+            FromDate = DateTime.Today.AddYears(-1),
+            ToDate = DateTime.Today.AddDays(1).AddMilliseconds(-1)
+        }))
+        {
+        }
+    }
+
+    /// <summary>
+    /// The trial bill history shown after a trial run (RunBillDialog), limited to that run type.
+    /// </summary>
+    public class TrialBillHistoryDialog : ExDialog
+    {
+        public TrialRun Model { get; }
+
+        public TrialBillHistoryDialog(TrialRun model, TrialRunType runType)
+        {
+            Model = model;
+            Text = Properties.Resources.TrailBillHistory;
+            Width = 900;
+            Height = 500;
+            container.Controls.Add(new TrialBillHistoryPage(runType) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Dock = DockStyle.Fill, Visible = true });
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using Zentalia.Base.BaseModules;
+using Zentalia.Domain.Enums;
+using ComponentResources = Zentalia.Component.Properties.Resources;
+
+namespace Zentalia.Company
+{
+    /// <summary>
+    /// Contributes the geography page under the Company top-level entry, and no reports. The
+    /// currency and exchange-rate pages of this assembly are listed by the accounting module.
+    /// </summary>
+    public class CompanyModule : BaseModule
+    {
+        public override List<MenuBar> GetMenuBars()
+        {
+            var geographyMenu = new MenuBar
+            {
+                DisplayName = Domain.Resources.Location,
+                FormName = "Zentalia.Company.Interfaces.GeographyPage",
+                Index = 0,
+                Icon = ComponentResources.bullet,
+                Level = (int)MenuBarLevel.Level2,
+                Option = MenuOption.Create,
+                ParentKey = AuthKey.Company,
+                Key = AuthKey.Setting_Location,
+            };
+
+            return new List<MenuBar> { geographyMenu };
+        }
+
+        public override string GetDisplayName()
+        {
+            return Domain.Resources.Company;
+        }
+
+        public override string GetDescription()
+        {
+            return Domain.Resources.CompanyInformation;
+        }
+
+        /// <summary>
+        /// Returns an empty list, never null, since this module has no reports.
+        /// </summary>
+        public override List<Base.BaseModules.Report> GetReports()
+        {
+            return new List<Base.BaseModules.Report>();
+        }
+    }
+}

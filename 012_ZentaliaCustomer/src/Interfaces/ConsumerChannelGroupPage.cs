@@ -1,0 +1,28 @@
+using Zentalia.Base.Helpers;
+using Zentalia.Base.Logics;
+using Zentalia.Customer.Logics;
+using Zentalia.Domain;
+using Zentalia.Domain.Enums;
+using Zentalia.Domain.ListModels;
+using Zentalia.Domain.Models;
+using Zentalia.Payment.Interfaces;
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Zentalia.Customer.Interfaces
+{
+    /// <summary>Groups of consumer channels, kept through ConsumerChannelGroupDialog.</summary>
+    public class ConsumerChannelGroupPage : ListPage<ConsumerChannelGroup>
+    {
+        public ConsumerChannelGroupPage() : base(Properties.Resources.ConsumerChannelGroup) { }
+
+        protected override AuthKey ModuleKey => AuthKey.Customers;
+        protected override object List(string search, Paging paging) =>
+            ConsumerChannelGroupAPI.Instance.List<ConsumerChannelGroupListModel>(new ConsumerChannelGroupSearch { Search = search, Paging = paging });
+        protected override ConsumerChannelGroup Find(object id) => ConsumerChannelGroupAPI.Instance.Find(Convert.ToInt32(id));
+        protected override ConsumerChannelGroup NewModel() => new ConsumerChannelGroup();
+        protected override Form CreateDialog(ConsumerChannelGroup model, GeneralProcess flag) =>
+            Dialog("ConsumerChannelGroupDialog", model, flag, this);
+    }
+}

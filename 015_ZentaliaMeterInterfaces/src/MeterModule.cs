@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using Zentalia.Base.BaseModules;
+using Zentalia.Domain.Enums;
+using ComponentResources = Zentalia.Component.Properties.Resources;
+
+namespace Zentalia.Meter
+{
+    /// <summary>
+    /// Contributes the read-device page under the Power (Supply) top-level entry, the one that
+    /// holds the meter section, and no reports.
+    /// </summary>
+    public class MeterModule : BaseModule
+    {
+        public override List<MenuBar> GetMenuBars()
+        {
+            var readDeviceMenu = new MenuBar
+            {
+                DisplayName = Domain.Resources.ReadDevice,
+                FormName = "Zentalia.Meter.Interfaces.ReadDevicePage",
+                Index = 1,
+                Icon = ComponentResources.bullet,
+                Level = (int)MenuBarLevel.Level2,
+                Option = MenuOption.Create,
+                ParentKey = AuthKey.Supply,
+                Key = AuthKey.ReadDevicePage,
+            };
+
+            return new List<MenuBar> { readDeviceMenu };
+        }
+
+        public override string GetDisplayName()
+        {
+            return Domain.Resources.Meter;
+        }
+
+        public override string GetDescription()
+        {
+            return Domain.Resources.Meter;
+        }
+
+        /// <summary>
+        /// Returns an empty list, never null, since this module has no reports.
+        /// </summary>
+        public override List<Base.BaseModules.Report> GetReports()
+        {
+            return new List<Base.BaseModules.Report>();
+        }
+    }
+}
