@@ -30,8 +30,9 @@ namespace Zentalia.Billing
         /// </summary>
         public override List<MenuBar> GetMenuBars()
         {
-            // Group node under the settings area: an empty FormName with no Option means the entry
-            // opens nothing and only holds children such as the period and rule pages.
+            // Group node for the billing settings under the Billing top-level entry: an empty
+            // FormName with no Option means the entry opens nothing and only holds children such as
+            // the period and rule pages.
             var mnuBillingRegister = new MenuBar
                                          {
                                              DisplayName = Domain.Resources.Billing,
@@ -39,8 +40,8 @@ namespace Zentalia.Billing
                                              Index = 1,
                                              Icon = Resources.billing,
                                              Level = 2,
-                                             ParentKey = AuthKey.Setting,
-                                             Key = AuthKey.Billing,
+                                             ParentKey = AuthKey.Billing,
+                                             Key = AuthKey.SettingBillingSection,
                                              IsExpand = false
                                          };
 
@@ -54,7 +55,7 @@ namespace Zentalia.Billing
                                            Icon = Resources.bullet,
                                            Level = 3,
                                            Option = MenuOption.OpenTab,
-                                           ParentKey = AuthKey.Billing,
+                                           ParentKey = AuthKey.SettingBillingSection,
                                            Key = AuthKey.BillingPeriod
                                        };
 
@@ -68,11 +69,11 @@ namespace Zentalia.Billing
                                       Icon = Resources.bullet,
                                       Level = 3,
                                       Option = MenuOption.OpenTab,
-                                      ParentKey = AuthKey.Billing,
+                                      ParentKey = AuthKey.SettingBillingSection,
                                       Key = AuthKey.EditRule
                                   };
 
-            // Sibling indexes under AuthKey.Billing are 0, 1, 7 and 8, leaving gaps; only relative
+            // Sibling indexes under AuthKey.SettingBillingSection are 0, 1, 7 and 8, leaving gaps; only relative
             // order among siblings is set by these values.
             var mnuCreditRule = new MenuBar
                                     {
@@ -82,12 +83,12 @@ namespace Zentalia.Billing
                                         Icon = Resources.bullet,
                                         Level = 3,
                                         Option = MenuOption.OpenTab,
-                                        ParentKey = AuthKey.Billing,
+                                        ParentKey = AuthKey.SettingBillingSection,
                                         Key = AuthKey.CreditRule
                                     };
 
-            // Level 2 group hung under the customer management area rather than billing, so debt
-            // pages appear with customer screens; it carries OpenTab but an empty FormName.
+            // Level 2 group of the debt pages under the Billing top-level entry; it carries OpenTab
+            // but an empty FormName.
             var mnuDebtManagement = new MenuBar
                                         {
                                             DisplayName = Domain.Resources.DebtManagement,
@@ -96,7 +97,7 @@ namespace Zentalia.Billing
                                             Icon = Resources.bullet,
                                             Level = 2,
                                             Option = MenuOption.OpenTab,
-                                            ParentKey = AuthKey.ManageCustomer,
+                                            ParentKey = AuthKey.Billing,
                                             Key = AuthKey.DebtManagement
                                         };
             // Shares Index 0 with the ignore-list page under the same parent, so their relative
@@ -116,7 +117,7 @@ namespace Zentalia.Billing
             var mnuCreditControlConsumerIgnore = new MenuBar
             {
                 DisplayName = Domain.Resources.CreditControlConsumerIgnore,
-                FormName = "Zentalia.Billing.Interfaces.CreditControlCustomerIgnorePage" /* out of the build yet: see the csproj */,
+                FormName = typeof(Zentalia.Billing.Interfaces.CreditControlCustomerIgnorePage).FullName,
                 Index = 0,
                 Icon = Resources.bullet,
                 Level = 3,
@@ -135,7 +136,7 @@ namespace Zentalia.Billing
                                          Icon = Resources.bullet,
                                          Level = 3,
                                          Option = MenuOption.OpenTab,
-                                         ParentKey = AuthKey.Billing,
+                                         ParentKey = AuthKey.SettingBillingSection,
                                          Key = AuthKey.DueDateRule
                                      };
 
@@ -148,7 +149,7 @@ namespace Zentalia.Billing
                                      Index = 2,
                                      Icon = Resources.billing,
                                      Level = 2,
-                                     ParentKey = AuthKey.BillingRegister,
+                                     ParentKey = AuthKey.Billing,
                                      Key = AuthKey.BillingRun
                                  };
             // Index 4 under the billing run group, after cycle group at 3.
@@ -274,7 +275,7 @@ namespace Zentalia.Billing
                                             Index = 3,
                                             Icon = Resources.billing,
                                             Level = 2,
-                                            ParentKey = AuthKey.BillingRegister,
+                                            ParentKey = AuthKey.Billing,
                                             Key = AuthKey.Tariff,
                                             IsExpand = false
                                         };
@@ -324,7 +325,7 @@ namespace Zentalia.Billing
                 Icon = Resources.bullet,
                 Key = AuthKey.DigitalBill,
                 Level = 2,
-                ParentKey = AuthKey.BillingRegister,
+                ParentKey = AuthKey.Billing,
                 IsExpand = true
             };
 

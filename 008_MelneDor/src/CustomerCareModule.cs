@@ -30,12 +30,12 @@ namespace MelneDor
         /// <summary>
         /// ModuleType
         /// </summary>
-        public override ModuleType ModuleType => ModuleType.SOLRAZO;
+        public override ModuleType ModuleType => ModuleType.External;
 
         /// <summary>
         /// EntryFormName
         /// </summary>
-        public override string EntryFormName => typeof(CC.Interfaces.CCMainForm).FullName;
+        public override string EntryFormName => "MelneDor.Interfaces.CCMainForm" /* typeof(Interfaces.CCMainForm).FullName once that page compiles: see the csproj */;
 
         /// <summary>
         /// GetBarment
@@ -50,7 +50,7 @@ namespace MelneDor
             var request = new MenuBar
             {
                 DisplayName = Domain.Resources.Request,
-                FormName = typeof(CC.Interfaces.RequestPage).FullName,
+                FormName = "MelneDor.Interfaces.RequestPage" /* typeof(Interfaces.RequestPage).FullName once that page compiles: see the csproj */,
                 Index = 0,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -62,7 +62,7 @@ namespace MelneDor
             var appRequestNoBranch = new MenuBar
             {
                 DisplayName = Domain.Resources.SolrazoAppRequestNoBranch,
-                FormName = typeof(CC.Interfaces.NoBranchRequestPage).FullName,
+                FormName = "MelneDor.Interfaces.NoBranchRequestPage" /* typeof(Interfaces.NoBranchRequestPage).FullName once that page compiles: see the csproj */,
                 Index = 1,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -74,7 +74,7 @@ namespace MelneDor
             var requestChangeBranchHistory = new MenuBar
             {
                 DisplayName = Properties.Resources.RequestChangeBranchHistory,
-                FormName = typeof(CC.Interfaces.RequestChangeBranchHistoryPage).FullName,
+                FormName = "MelneDor.Interfaces.RequestChangeBranchHistoryPage" /* typeof(Interfaces.RequestChangeBranchHistoryPage).FullName once that page compiles: see the csproj */,
                 Index = 2,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -88,7 +88,7 @@ namespace MelneDor
             var notification = new MenuBar
             {
                 DisplayName = Domain.Resources.Notification,
-                FormName = typeof(CC.Interfaces.CCNotificationDialog).FullName,
+                FormName = "MelneDor.Interfaces.CCNotificationDialog" /* typeof(Interfaces.CCNotificationDialog).FullName once that page compiles: see the csproj */,
                 Index = 3,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -100,7 +100,7 @@ namespace MelneDor
             var sequenceControl = new MenuBar
             {
                 DisplayName = Domain.Resources.SequenceControl,
-                FormName = typeof(CC.Interfaces.SequenceControlPage).FullName,
+                FormName = "MelneDor.Interfaces.SequenceControlPage" /* typeof(Interfaces.SequenceControlPage).FullName once that page compiles: see the csproj */,
                 Index = 4,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -125,7 +125,7 @@ namespace MelneDor
             var sequence = new MenuBar
             {
                 DisplayName = Zentalia.Domain.Resources.Sequence,
-                FormName = typeof(CC.Interfaces.SequencePage).FullName,
+                FormName = "MelneDor.Interfaces.SequencePage" /* typeof(Interfaces.SequencePage).FullName once that page compiles: see the csproj */,
                 Index = 0,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -137,7 +137,7 @@ namespace MelneDor
             var station = new MenuBar
             {
                 DisplayName = Domain.Resources.Station,
-                FormName = typeof(CC.Interfaces.StationPage).FullName,
+                FormName = "MelneDor.Interfaces.StationPage" /* typeof(Interfaces.StationPage).FullName once that page compiles: see the csproj */,
                 Index = 1,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -149,7 +149,7 @@ namespace MelneDor
             var service = new MenuBar
             {
                 DisplayName = Properties.Resources.Service,
-                FormName = typeof(CC.Interfaces.ServicePage).FullName,
+                FormName = "MelneDor.Interfaces.ServicePage" /* typeof(Interfaces.ServicePage).FullName once that page compiles: see the csproj */,
                 Index = 2,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -163,7 +163,7 @@ namespace MelneDor
             var mainStatus = new MenuBar
             {
                 DisplayName = Properties.Resources.MainStatus,
-                FormName = typeof(CC.Interfaces.MainStatusPage).FullName,
+                FormName = "MelneDor.Interfaces.MainStatusPage" /* typeof(Interfaces.MainStatusPage).FullName once that page compiles: see the csproj */,
                 Index = 0,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -175,7 +175,7 @@ namespace MelneDor
             var form = new MenuBar
             {
                 DisplayName = Properties.Resources.Form,
-                FormName = typeof(CC.Interfaces.FormPage).FullName,
+                FormName = "MelneDor.Interfaces.FormPage" /* typeof(Interfaces.FormPage).FullName once that page compiles: see the csproj */,
                 Index = 5,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -187,7 +187,7 @@ namespace MelneDor
             var controlType = new MenuBar
             {
                 DisplayName = Domain.Resources.ControlType,
-                FormName = typeof(CC.Interfaces.ControlTypePage).FullName,
+                FormName = "MelneDor.Interfaces.ControlTypePage" /* typeof(Interfaces.ControlTypePage).FullName once that page compiles: see the csproj */,
                 Index = 6,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -199,7 +199,7 @@ namespace MelneDor
             var updateAbleExtraDataControlType = new MenuBar
             {
                 DisplayName = Properties.Resources.ExtraDataSetting,
-                FormName = typeof(CC.Interfaces.UpdateAbleExtraDataControlTypePage).FullName,
+                FormName = "MelneDor.Interfaces.UpdateAbleExtraDataControlTypePage" /* typeof(Interfaces.UpdateAbleExtraDataControlTypePage).FullName once that page compiles: see the csproj */,
                 Index = 7,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -211,7 +211,7 @@ namespace MelneDor
             var @externalAction = new MenuBar
             {
                 DisplayName = Domain.Resources.ExternalAction,
-                FormName = typeof(CC.Interfaces.ExternalActionPage).FullName,
+                FormName = "MelneDor.Interfaces.ExternalActionPage" /* typeof(Interfaces.ExternalActionPage).FullName once that page compiles: see the csproj */,
                 Index = 8,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -223,7 +223,7 @@ namespace MelneDor
             var templateExport = new MenuBar
             {
                 DisplayName = Domain.Resources.Condition,
-                FormName = typeof(CC.Interfaces.ConditionSetupPage).FullName,
+                FormName = "MelneDor.Interfaces.ConditionSetupPage" /* typeof(Interfaces.ConditionSetupPage).FullName once that page compiles: see the csproj */,
                 Index = 9,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -237,7 +237,7 @@ namespace MelneDor
             var warningMessageSetup = new MenuBar
             {
                 DisplayName = Domain.Resources.WarningMessageSetup,
-                FormName = typeof(CC.Interfaces.WarningMessageSetupPage).FullName,
+                FormName = "MelneDor.Interfaces.WarningMessageSetupPage" /* typeof(Interfaces.WarningMessageSetupPage).FullName once that page compiles: see the csproj */,
                 Index = 10,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -249,7 +249,7 @@ namespace MelneDor
             var temporaryUserStation = new MenuBar
             {
                 DisplayName = Properties.Resources.TemporaryUserStationPage,
-                FormName = typeof(CC.Interfaces.TemporaryUserStationLogForUserPage).FullName,
+                FormName = "MelneDor.Interfaces.TemporaryUserStationLogForUserPage" /* typeof(Interfaces.TemporaryUserStationLogForUserPage).FullName once that page compiles: see the csproj */,
                 Index = 11,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -261,7 +261,7 @@ namespace MelneDor
             var myStation = new MenuBar
             {
                 DisplayName = Properties.Resources.MyStation,
-                FormName = typeof(CC.Interfaces.MyUserStationDialog).FullName,
+                FormName = "MelneDor.Interfaces.MyUserStationDialog" /* typeof(Interfaces.MyUserStationDialog).FullName once that page compiles: see the csproj */,
                 Index = 12,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -273,7 +273,7 @@ namespace MelneDor
             var template = new MenuBar
             {
                 DisplayName = Domain.Resources.Template,
-                FormName = typeof(CC.Interfaces.TemplatePage).FullName,
+                FormName = "MelneDor.Interfaces.TemplatePage" /* typeof(Interfaces.TemplatePage).FullName once that page compiles: see the csproj */,
                 Index = 13,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -285,7 +285,7 @@ namespace MelneDor
             var tag = new MenuBar
             {
                 DisplayName = Domain.Resources.Tag,
-                FormName = typeof(CC.Interfaces.TagPage).FullName,
+                FormName = "MelneDor.Interfaces.TagPage" /* typeof(Interfaces.TagPage).FullName once that page compiles: see the csproj */,
                 Index = 14,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -298,7 +298,7 @@ namespace MelneDor
             var priorityPage = new MenuBar
             {
                 DisplayName = Domain.Resources.Priority,
-                FormName = typeof(CC.Interfaces.PriorityPage).FullName,
+                FormName = "MelneDor.Interfaces.PriorityPage" /* typeof(Interfaces.PriorityPage).FullName once that page compiles: see the csproj */,
                 Index = 15,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -312,7 +312,7 @@ namespace MelneDor
             var reportSource = new MenuBar
             {
                 DisplayName = Domain.Resources.ReportSource,
-                FormName = typeof(CC.Report.Interfaces.ReportSourcePage).AssemblyQualifiedName,
+                FormName = "MelneDor.Report.Interfaces.ReportSourcePage" /* typeof(Report.Interfaces.ReportSourcePage).AssemblyQualifiedName once that page compiles: see the csproj */,
                 Index = 15,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -324,7 +324,7 @@ namespace MelneDor
             var reportObjectTitle = new MenuBar
             {
                 DisplayName = Domain.Resources.ReportObjectTitle,
-                FormName = typeof(CC.Interfaces.ReportObjectTitlePage).AssemblyQualifiedName,
+                FormName = "MelneDor.Interfaces.ReportObjectTitlePage" /* typeof(Interfaces.ReportObjectTitlePage).AssemblyQualifiedName once that page compiles: see the csproj */,
                 Index = 16,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -336,7 +336,7 @@ namespace MelneDor
             var generalSetting = new MenuBar
             {
                 DisplayName = Domain.Resources.GeneralSetting,
-                FormName = typeof(CC.Interfaces.GeneralSettingDialog).AssemblyQualifiedName,
+                FormName = "MelneDor.Interfaces.GeneralSettingDialog" /* typeof(Interfaces.GeneralSettingDialog).AssemblyQualifiedName once that page compiles: see the csproj */,
                 Index = 17,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -348,7 +348,7 @@ namespace MelneDor
             var staffAppIntegrationSetting = new MenuBar
             {
                 DisplayName = Domain.Resources.MobileAppSetting,
-                FormName = typeof(CC.Interfaces.StaffAppIntegrationSettingDialog).AssemblyQualifiedName,
+                FormName = "MelneDor.Interfaces.StaffAppIntegrationSettingDialog" /* typeof(Interfaces.StaffAppIntegrationSettingDialog).AssemblyQualifiedName once that page compiles: see the csproj */,
                 Index = 18,
                 Icon = Properties.Resources.bullet,
                 Level = 3,

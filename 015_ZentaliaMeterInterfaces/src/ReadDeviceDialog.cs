@@ -42,7 +42,7 @@ namespace Zentalia.Meter.Interfaces
             Page = page;
 
             // Disable control on delete or details state
-            SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.Details);
+            SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
 
             // Set text to dialog
             Text = flag.GetTextDialog(Domain.Resources.ReadingDevice);
@@ -111,7 +111,7 @@ namespace Zentalia.Meter.Interfaces
         public async void Save()
         {
             // Begin close on details flag
-            if (Flag == GeneralProcess.Details) { Close(); }
+            if (Flag == GeneralProcess.View) { Close(); }
 
             // Begin validation form
             if (InValid()) { return; }
@@ -135,15 +135,15 @@ namespace Zentalia.Meter.Interfaces
             // Call api async
             var result = await btnSave.RunAsync(() =>
             {
-                if (Flag == GeneralProcess.Create)
+                if (Flag == GeneralProcess.Add)
                 {
                     return ReadDeviceAPI.Instance.Add(Model);
                 }
-                else if (Flag == GeneralProcess.Edit)
+                else if (Flag == GeneralProcess.Update)
                 {
                     return ReadDeviceAPI.Instance.Update(Model);
                 }
-                else if (Flag == GeneralProcess.Delete)
+                else if (Flag == GeneralProcess.Remove)
                 {
                     return ReadDeviceAPI.Instance.Remove(Model);
                 }

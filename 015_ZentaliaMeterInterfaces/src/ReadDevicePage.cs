@@ -48,7 +48,7 @@ namespace Zentalia.Meter.Interfaces
 
         public async void AddNew()
         {
-            ReadDeviceDialog dig = new ReadDeviceDialog(new ReadDevice(), GeneralProcess.Insert, this);
+            ReadDeviceDialog dig = new ReadDeviceDialog(new ReadDevice(), GeneralProcess.Add, this);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -116,7 +116,7 @@ namespace Zentalia.Meter.Interfaces
             var canDelete = await btnRemove.RunAsync(() => ReadDeviceAPI.Instance.CanRemove(id));
             if (canDelete == false)
             {
-                MsgBox.ShowWarning(Domain.Resources.RowCannotBeRemoved, ControlExt.GetTextDialog(GeneralProcess.Delete,
+                MsgBox.ShowWarning(Domain.Resources.RowCannotBeRemoved, ControlExt.GetTextDialog(GeneralProcess.Remove,
                 Domain.Resources.ReadingDevice));
                 return;
             }
@@ -142,7 +142,7 @@ namespace Zentalia.Meter.Interfaces
                 return;
             }
 
-            ReadDeviceDialog dig = new ReadDeviceDialog(Model, GeneralProcess.Delete, this);
+            ReadDeviceDialog dig = new ReadDeviceDialog(Model, GeneralProcess.Remove, this);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -230,7 +230,7 @@ namespace Zentalia.Meter.Interfaces
                 return;
             }
 
-            ReadDeviceDialog dig = new ReadDeviceDialog(Model, GeneralProcess.Delete, this);
+            ReadDeviceDialog dig = new ReadDeviceDialog(Model, GeneralProcess.Remove, this);
             dig.ShowDialog();
         }
     }

@@ -38,6 +38,7 @@ var store = new Dictionary<string, List<JsonObject>>(ci);
 foreach (var (res, recs) in seed["records"]?.AsObject() ?? new JsonObject())
     store[res] = recs!.AsArray().Select(r => (JsonObject)Clone(r)!).Where(r => r.Count >= 0).ToList(); // Count: built now, not lazily on a later read
 var routes = new Dictionary<string, JsonNode?>(ci);
+foreach (var (route, value) in seed["routes"]?.AsObject() ?? new JsonObject()) routes[route] = Clone(value);
 var files = new Dictionary<string, byte[]>(ci);
 var access = new Dictionary<string, int>();
 var refresh = new Dictionary<string, int>();

@@ -7,6 +7,14 @@ namespace Zentalia.Domain.Models
     /// </summary>
     public class DropDownItemModel
     {
+        public DropDownItemModel() { }
+
+        public DropDownItemModel(object id, string name)
+        {
+            Id = id;
+            Name = name;
+        }
+
         public object Id { get; set; }
         public string Code { get; set; }
         public string Name { get; set; }

@@ -538,7 +538,7 @@ namespace Zentalia.Accounting.Interfaces
 
         public void ViewChangeLog()
         {
-            AuditTrailDialog.ShowChangeLog<AccountItem>(Model, "");
+            AuditTrailDialog.ShowChangeLog(Model, "");
         }
 
         #endregion

@@ -160,7 +160,7 @@ namespace Zentalia.Accounting.Interfaces
 
         public void ViewChangeLog()
         {
-            AuditTrailDialog.ShowChangeLog(Model, "", AuditTrailSource.FromOnline);
+            AuditTrailDialog.ShowChangeLog(Model, "");
         }
         #endregion
 

@@ -13,6 +13,9 @@ using System.Linq;
 using Zentalia.Component.Components;
 using System.Windows.Forms;
 using Zentalia.Base.Logics;
+using UserProfile = Zentalia.OnlineRegister.Domain.Models.UserProfile;
+using Consumer = Zentalia.OnlineRegister.Domain.Models.Consumer;
+using Channel = Zentalia.OnlineRegister.Domain.Models.Channel;
 
 namespace Zentalia.AdminOnlineRegister.Interface
 {

@@ -1,7 +1,6 @@
 using Zentalia.AdminOnlineRegister.Logic;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Hooks;
 using Zentalia.OnlineRegister.Domain.Models;
 using Zentalia.OnlineRegister.Domain.OutfaceModels;
 using System;
@@ -158,8 +157,8 @@ namespace Zentalia.AdminOnlineRegister.Interface
                 series.Points.AddXY(ResourceHelper.Translate("LinkConsumer"), data.LinkConsumer);
                 // #AXISLABEL and #VAL are chart keywords filled in per point, with the value in
                 // the integer format.
-                series.LegendText = "#AXISLABEL៖ #VAL{" + FormatHelper.Decimal[FormatHelper.DecimalType.INT32] + "}";
-                series.ToolTip = "#AXISLABEL៖ #VAL{" + FormatHelper.Decimal[FormatHelper.DecimalType.INT32] + "}";
+                series.LegendText = "#AXISLABEL៖ #VAL{" + FormatHelper.Decimal[FormatHelper.DecimalType.Integer] + "}";
+                series.ToolTip = "#AXISLABEL៖ #VAL{" + FormatHelper.Decimal[FormatHelper.DecimalType.Integer] + "}";
             }
         }
 

@@ -1,6 +1,5 @@
 using Zentalia.AdminOnlineRegister.Interface;
 using Zentalia.AdminOnlineRegister.Logic;
-using Zentalia.AdminOnlineRegister.Report;
 using Zentalia.Base;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;

@@ -15,10 +15,12 @@ using System.Text;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Zentalia.Domain.Enums;
+using Setting = Zentalia.OnlineRegister.Domain.Models.Setting;
+using NotificationTemplate = Zentalia.OnlineRegister.Domain.Models.NotificationTemplate;
 
 namespace Zentalia.AdminOnlineRegister.Interface
 {
-    public partial class SolrazoAppSettingDialog : ExDialog, IDialog<Setting, GeneralProcess>
+    public partial class SolrazoAppSettingDialog : ExDialog, IDialogObject<Setting>
     {
         private Dictionary<string, NotificationTemplate> _templates = new Dictionary<string, NotificationTemplate>();
 

@@ -3,7 +3,6 @@ using Zentalia.AdminOnlineRegister.Logic;
 using Zentalia.AdminOnlineRegister.Properties;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
-using Zentalia.Component.Events;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
@@ -21,6 +20,7 @@ using System.Windows.Forms;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.OnlineRegister.Domain.Enums;
+using UserProfile = Zentalia.OnlineRegister.Domain.Models.UserProfile;
 
 namespace Zentalia.AdminOnlineRegister.Interface
 {

@@ -13,6 +13,7 @@ using Zentalia.AdminOnlineRegister.Properties;
 
 namespace Zentalia.AdminOnlineRegister.Interfaces
 {
+    using CsvHelper = Zentalia.Report.Helpers.CsvHelper;
     public class AnnualUserStatusReportPage : ExPage, IPageReport
     {
         private System.ComponentModel.IContainer components = null;
@@ -106,7 +107,7 @@ namespace Zentalia.AdminOnlineRegister.Interfaces
             {
                 var json = TBaseAPILogic<OnlineRegister.Domain.Models.BaseModel, int, DynamicAPILogic>.Instance.Serializer.Serialize(param);
                 var list = TBaseAPILogic<OnlineRegister.Domain.Models.BaseModel, int, DynamicAPILogic>.Instance.ReportAnnualUserStatus(json);
-                var report = ReportHelper.Instance.Load(reportName, datasource: new List<System.Collections.IEnumerable> { list }, parameters: reportHeader);
+                var report = ReportHelper.Instance.Load(reportName, datasource: new List<System.Collections.IEnumerable> { list }, reportParameters: reportHeader);
                 report.SummaryInfo.ReportTitle = reportTitle;
                 return report;
             });
@@ -194,8 +195,8 @@ namespace Zentalia.AdminOnlineRegister.Interfaces
                     TotalLink = d.TotalLink,
                     TotalUnLink = d.TotalUnLink
                 });
-                 var csv = CsvHelper.WriteCsv(reportHeader, csvData: csvData, title: reportTitle, groupKey: "");
-                 CsvHelper.DownloadCsvAsync(csv, this.btnDownLoadCsv, fileName: reportTitle);
+                 var csv = CsvHelper.WriteCsv(reportHeader, csvData, reportTitle);
+                 CsvHelper.DownloadCsvAsync(csv, this.btnDownLoadCsv, reportName: reportTitle);
                  // The second collection reclaims objects whose finalizers ran during
                  // WaitForPendingFinalizers.
                  System.GC.Collect();

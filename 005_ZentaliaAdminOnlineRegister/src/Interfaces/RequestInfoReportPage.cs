@@ -6,7 +6,7 @@ using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Component.Interfaces;
 using Zentalia.Domain.Models;
-using Zentalia.OnlineRegister.Domain.Cache;
+using Zentalia.Domain.Helpers;
 using Zentalia.OnlineRegister.Domain.Enums;
 using Zentalia.OnlineRegister.Domain.ListModels;
 using Zentalia.OnlineRegister.Domain.ReportModels;
@@ -21,6 +21,7 @@ using Resource = Zentalia.Component.Properties.Resources;
 
 namespace Zentalia.AdminOnlineRegister.Interfaces
 {
+    using CsvHelper = Zentalia.Report.Helpers.CsvHelper;
     public class RequestInfoReportPage: ExPage, IPageReport
     {
         private Dictionary<string, Control> _advanceFilters;
@@ -49,7 +50,7 @@ namespace Zentalia.AdminOnlineRegister.Interfaces
         {
             Name = "cboService",
             DataSourceFn = p => 
-                         TBaseAPILogic<Zentalia.OnlineRegister.Domain.Models.IssueTicket, int,
+                         Logic.TBaseAPILogic<Zentalia.OnlineRegister.Domain.Models.IssueTicket, int,
                             IssueTicketAPI>.Instance.
                             GetServices().Select(x => new DropDownItemModel
                             {
@@ -133,8 +134,8 @@ namespace Zentalia.AdminOnlineRegister.Interfaces
             string reportTitle = Resources.RequestInfo;
             var rf = btnView.RunAsync(() =>
             {
-                var json = TBaseAPILogic<Zentalia.OnlineRegister.Domain.Models.BaseModel, int, DynamicAPILogic>.Instance.Serializer.Serialize(param);
-                var dr = TBaseAPILogic<Zentalia.OnlineRegister.Domain.Models.BaseModel, int, DynamicAPILogic>.Instance
+                var json = Logic.TBaseAPILogic<Zentalia.OnlineRegister.Domain.Models.BaseModel, int, DynamicAPILogic>.Instance.Serializer.Serialize(param);
+                var dr = Logic.TBaseAPILogic<Zentalia.OnlineRegister.Domain.Models.BaseModel, int, DynamicAPILogic>.Instance
                          .ReportRequestInfo(json);
                 // The report gets two data sets in this order: request rows first, then
                 // currencies.
@@ -189,7 +190,7 @@ namespace Zentalia.AdminOnlineRegister.Interfaces
                 { cboServiceType.Name, cboServiceType },
             };
 
-            this.IniAdvanceFilter(_advanceFilters);
+            _advanceFilters.IniAdvanceFilter();
             dig = new CustomAdvanceFilter(_advanceFilters, inValidAdvanceFilter, true);
         }
 
@@ -232,7 +233,7 @@ namespace Zentalia.AdminOnlineRegister.Interfaces
                     var search = new ServiceTypeSearch { ServiceIds = mulIds };
                     var serviceTypes = await btnAdvanceSearch.RunAsync(() =>
                     {
-                        return TBaseAPILogic<Zentalia.OnlineRegister.Domain.Models.IssueTicket, int, IssueTicketAPI>.Instance
+                        return Logic.TBaseAPILogic<Zentalia.OnlineRegister.Domain.Models.IssueTicket, int, IssueTicketAPI>.Instance
                             .GetServiceTypeByService(search);
                     });
 
@@ -307,10 +308,10 @@ namespace Zentalia.AdminOnlineRegister.Interfaces
                 { "AllBranch",cboBranch.SelectedItems?.Select(x => (int)x.Id).Any(x => x == 0)},
             };
             string reportTitle = Resources.RequestInfo;
-            var json = TBaseAPILogic<Zentalia.OnlineRegister.Domain.Models.BaseModel, int, DynamicAPILogic>.Instance.Serializer.Serialize(param);
+            var json = Logic.TBaseAPILogic<Zentalia.OnlineRegister.Domain.Models.BaseModel, int, DynamicAPILogic>.Instance.Serializer.Serialize(param);
             var data = await btnDownLoadCsv.RunAsync(() =>
             {
-                return TBaseAPILogic<Zentalia.OnlineRegister.Domain.Models.BaseModel, int, DynamicAPILogic>.Instance.ReportRequestInfo(json);
+                return Logic.TBaseAPILogic<Zentalia.OnlineRegister.Domain.Models.BaseModel, int, DynamicAPILogic>.Instance.ReportRequestInfo(json);
             });
             // A null or empty result produces no file and no message.
             if (data != null && data.Any())
@@ -531,7 +532,7 @@ namespace Zentalia.AdminOnlineRegister.Interfaces
             this.viewer.Name = "viewer";
             this.viewer.Size = new System.Drawing.Size(921, 477);
             this.viewer.TabIndex = 2;
-            this.viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.ReportViewer;
+            this.viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.Crystal;
             // 
             // RequestInfoReportPage
             // 

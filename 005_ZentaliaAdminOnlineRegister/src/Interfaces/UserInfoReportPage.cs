@@ -19,6 +19,7 @@ using Zentalia.OnlineRegister.Domain.ReportModels;
 
 namespace Zentalia.AdminOnlineRegister.Interfaces
 {
+    using CsvHelper = Zentalia.Report.Helpers.CsvHelper;
     /// <summary>
     /// Report page that loads users and their linked accounts for the selected period and shows
     /// them in the viewer or saves them as CSV.
@@ -79,10 +80,10 @@ namespace Zentalia.AdminOnlineRegister.Interfaces
 
             var rpt = await btnView.RunAsync(() =>
             {
-                string json = TBaseAPILogic<BaseModel, int, DynamicAPILogic>.Instance.Serializer.Serialize(param);
+                string json = Logic.TBaseAPILogic<OnlineRegister.Domain.Models.BaseModel, int, DynamicAPILogic>.Instance.Serializer.Serialize(param);
 
                 List<UserInfoReportModel> dt =
-                    TBaseAPILogic<BaseModel, int, DynamicAPILogic>.Instance.ReportUserInfo(json);
+                    Logic.TBaseAPILogic<OnlineRegister.Domain.Models.BaseModel, int, DynamicAPILogic>.Instance.ReportUserInfo(json);
 
                 ReportDocument rptDoc = ReportHelper.Instance.Load(reportName, new List<System.Collections.IEnumerable>
                 {
@@ -135,7 +136,7 @@ namespace Zentalia.AdminOnlineRegister.Interfaces
         private ExSearchListCombo cboBranch = new ExSearchListCombo
         {
             Name = "cboBranch",
-            DataSourceFn = (p) => ShareAPI.Instance.Search<Branch>(p).ToDropDownItemModelList(),
+            DataSourceFn = (p) => ShareAPI.Instance.Search<Zentalia.Domain.Models.Branch>(p).ToDropDownItemModelList(),
             SearchParamFn = () => new BranchSearch(),
             TextAll = Zentalia.Domain.Resources.Branch
         };
@@ -160,7 +161,7 @@ namespace Zentalia.AdminOnlineRegister.Interfaces
                 dtpPeroid.SetMaxDate(maxDate);
                 dtpPeroid.Items.AddRange(peroids.ToArray());
                 dtpPeroid.Items.Add(time);
-                dtpPeroid.SetSelectePeroid(DatePeroid.CurrentMonth);
+                dtpPeroid.SetSelectePeroid(DatePeroid.ThisMonth);
 
             }
         }
@@ -196,11 +197,11 @@ namespace Zentalia.AdminOnlineRegister.Interfaces
 
             string reportTitle = Properties.Resources.UserInfoReport;
 
-            string json = TBaseAPILogic<BaseModel, int, DynamicAPILogic>.Instance.Serializer.Serialize(param);
+            string json = Logic.TBaseAPILogic<OnlineRegister.Domain.Models.BaseModel, int, DynamicAPILogic>.Instance.Serializer.Serialize(param);
 
             var data = await btnDownLoadCsv.RunAsync(() =>
             {
-                return TBaseAPILogic<BaseModel, int, DynamicAPILogic>.Instance.ReportUserInfo(json);
+                return Logic.TBaseAPILogic<OnlineRegister.Domain.Models.BaseModel, int, DynamicAPILogic>.Instance.ReportUserInfo(json);
             });
 
             // A null or empty result downloads nothing and shows no message.

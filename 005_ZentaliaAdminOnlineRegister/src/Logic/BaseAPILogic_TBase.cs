@@ -21,6 +21,8 @@ using Zentalia.Domain.Helpers;
 using Zentalia.Base.Logics;
 using System.Net.NetworkInformation;
 using Zentalia.Domain;
+using ISearchModel = Zentalia.OnlineRegister.Domain.SearchModels.ISearchModel;
+using ReportDynamicParameter = Zentalia.OnlineRegister.Domain.SearchModels.ReportDynamicParameter;
 
 namespace Zentalia.AdminOnlineRegister.Logic
 {

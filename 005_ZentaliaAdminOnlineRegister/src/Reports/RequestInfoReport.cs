@@ -343,6 +343,12 @@ namespace Zentalia.AdminOnlineRegister.Reports {
 
 namespace Zentalia.AdminOnlineRegister.Reports
 {
+    using System.ComponentModel;
+    using System.Drawing;
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.ReportSource;
+    using CrystalDecisions.Shared;
+
     /// <summary>
     /// Cache wrapper used by the report engine's caching; it builds a fresh RequestInfoReport on
     /// each CreateReport call.

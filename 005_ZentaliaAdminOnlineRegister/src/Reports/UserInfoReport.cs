@@ -252,6 +252,12 @@ namespace Zentalia.AdminOnlineRegister.Reports {
 
 namespace Zentalia.AdminOnlineRegister.Reports
 {
+    using System.ComponentModel;
+    using System.Drawing;
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.ReportSource;
+    using CrystalDecisions.Shared;
+
     /// <summary>
     /// Cache wrapper for UserInfoReport; behaves as CachedRequestInfoReport but creates this report
     /// type.

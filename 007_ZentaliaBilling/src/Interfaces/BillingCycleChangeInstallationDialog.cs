@@ -44,7 +44,7 @@ namespace Zentalia.Billing.Interfaces
             this.InitializeComponent();
 
             WindowState = FormWindowState.Maximized;
-            this.Text = $"{Billing.Properties.Resources.SplitBillingCycle}: {billingCycle}";
+            this.Text = $"{Zentalia.Billing.Properties.Resources.SplitBillingCycle}: {billingCycle}";
             this.BillingCycle = billingCycle;
             // Rows are shown in reading order, and the renumbering steps start from this order.
             this.InstallationListModels = installationLists
@@ -118,8 +118,8 @@ namespace Zentalia.Billing.Interfaces
                 // The billing cycle picker is filtered by feeder and branch; 0 or -1 is passed
                 // when nothing is selected.
                 return ModuleManager.Instance.GetDialog(
-                                                    AuthKey.billingCycle,
-                                                    nameof(ChooseBillingCycleDialog),
+                                                    AuthKey.Billing,
+                                                    "ChooseBillingCycleDialog",
                                                     this.cboBillingCycle.Text,
                                                     cboFeeder.SelectedValue == null ? 0 : (int)cboFeeder.SelectedValue,
                                                     BillingCycle.Id,
@@ -412,7 +412,7 @@ namespace Zentalia.Billing.Interfaces
                 cboBranchObj = ShareAPI.Instance.Branch;
             }
 
-            ExDialog form = ModuleManager.Instance.GetDialog(AuthKey.company, typeof(Transformer), new Transformer
+            ExDialog form = ModuleManager.Instance.GetDialog(AuthKey.Company, typeof(Transformer), new Transformer
             {
                 Address = cboBranchObj.Address.CopyAddress(),
                 BranchId = cboBranchObj.Id,
@@ -464,7 +464,7 @@ namespace Zentalia.Billing.Interfaces
                 transformer = null;
             }
 
-            var form = ModuleManager.Instance.GetDialog(AuthKey.company, typeof(Feeder), new Feeder()
+            var form = ModuleManager.Instance.GetDialog(AuthKey.Company, typeof(Feeder), new Feeder()
             {
                 TransformerId = transformer?.Id ?? 0,
                 Transformer = transformer

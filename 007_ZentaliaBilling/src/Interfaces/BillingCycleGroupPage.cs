@@ -1,3 +1,4 @@
+using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Billing.Logics;
 using Zentalia.Domain.Models;
@@ -11,6 +12,13 @@ namespace Zentalia.Billing.Interfaces
     {
         public BillingCycleGroupPage() : base(Domain.Resources.BillingCycleGroup, () => new BillingCycleGroupSearch { BranchId = ShareAPI.Instance.Branch.Id })
         {
+        }
+
+        protected override BillingCycleGroup NewModel() => new BillingCycleGroup { BranchId = ShareAPI.Instance.Branch.Id };
+
+        protected override bool OpenDialog(BillingCycleGroup model, GeneralProcess flag)
+        {
+            return new BillingCycleGroupDialog(model, flag, this).ShowDialog() == System.Windows.Forms.DialogResult.OK;
         }
     }
 }

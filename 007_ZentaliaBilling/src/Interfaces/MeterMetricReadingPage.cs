@@ -312,7 +312,7 @@ namespace Zentalia.Billing.Interfaces
             // list.
             var idsCanRetry = GetSelectedRetries();
 
-            var dialog = new MeterMetricActionDialog(idsCanRetry, GeneralProcess.Retry);
+            var dialog = new MeterMetricActionDialog(idsCanRetry, GeneralProcess.Update);
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 Reload();
@@ -327,7 +327,7 @@ namespace Zentalia.Billing.Interfaces
                 return;
             }
 
-            var dialog = new MeterMetricActionDialog(ids, GeneralProcess.Cancel);
+            var dialog = new MeterMetricActionDialog(ids, GeneralProcess.Remove);
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 Reload();

@@ -174,7 +174,7 @@ namespace Zentalia.Billing.Interfaces
         public async Task Search()
         {
             var template = (CreditControlTemplate)(cboTemplate.SelectedValue ?? CreditControlTemplate.បញ្ជីផលប័ត្រ);
-            string reportName = nameof(CreditControlReport);
+            string reportName = "CreditControlReport";
             var search = new CreditControlReportSearch()
             {
                 CreditControlId = _creditControlId,
@@ -225,7 +225,7 @@ namespace Zentalia.Billing.Interfaces
             var sources = new List<CreditControlReportModel>();
             if (template == CreditControlTemplate.Summary)
             {
-                reportName = nameof(CreditControlSumaryReport);
+                reportName = "CreditControlSumaryReport";
             }
 
             var currencies = ShareAPI.Instance.Currencies;

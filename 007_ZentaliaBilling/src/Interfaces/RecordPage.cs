@@ -34,6 +34,15 @@ namespace Zentalia.Billing.Interfaces
             Controls.Add(txtSearch);
             txtSearch.KeyDown += async (s, e) => { if (e.KeyCode == Keys.Enter) await Search(); };
             dgv.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) Edit(); };
+            // Enum values show their translated name (an unset 0 shows as it is).
+            dgv.CellFormatting += (s, e) =>
+            {
+                if (e.Value is Enum value)
+                {
+                    e.Value = ResourceHelper.Translate(value);
+                    e.FormattingApplied = true;
+                }
+            };
             Load += async (s, e) => await Search();
         }
 
@@ -104,9 +113,14 @@ namespace Zentalia.Billing.Interfaces
             return dialog.ShowDialog() == DialogResult.OK;
         }
 
+        /// <summary>
+        /// The record New starts from.
+        /// </summary>
+        protected virtual T NewModel() => new T();
+
         public override async void AddNew()
         {
-            if (OpenDialog(new T(), GeneralProcess.Add)) await Search();
+            if (OpenDialog(NewModel(), GeneralProcess.Add)) await Search();
         }
 
         public override void Edit() => Open(GeneralProcess.Update);

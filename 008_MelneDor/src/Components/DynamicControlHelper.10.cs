@@ -1,13 +1,10 @@
 using Zentalia.Component;
-using Zentalia.Component.Handle;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Helpers;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Helpers;
-using MelneDor.Helpers.HandleEvents;
 using MelneDor.Properties;
-using MelneDor.WPFComponent;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -5,16 +5,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Zentalia.Component;
-using Zentalia.Domain.Constants;
 using Zentalia.Domain.Models;
 using MelneDor.Domain;
-using MelneDor.Domain.Extensions;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Helpers;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Helpers;
 using MelneDor.Logics;
-using MelneDor.Models;
 using ValueType = MelneDor.Domain.Enums.ValueType;
 
 public static partial class DynamicControlHelper

@@ -10,7 +10,6 @@ using MelneDor.Interfaces;
 using MelneDor.Logics;
 using MelneDor.Properties;
 using Zentalia.Component;
-using Zentalia.Component.Extensions;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Models;
 using System;

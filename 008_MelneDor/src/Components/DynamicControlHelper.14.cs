@@ -8,7 +8,6 @@ using MelneDor.Domain.Helpers;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Domain.SearchModels;
-using MelneDor.WebApiConnector;
 using Zentalia.Component;
 using Zentalia.Customer.Interfaces;
 

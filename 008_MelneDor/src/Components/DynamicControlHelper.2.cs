@@ -1,19 +1,15 @@
-using MelneDor.Components.Views;
 using MelneDor.Domain;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Helpers;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Domain.SearchModels;
-using MelneDor.Extended;
 using MelneDor.Helpers;
-using MelneDor.Infrastructures.Extensions;
 using MelneDor.Logics;
 using MelneDor.Properties;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Infrastructures.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -22,7 +18,6 @@ using System.Linq;
 using System.Windows.Forms;
 using static MelneDor.Helpers.GridViewHelper;
 using static Zentalia.Component.Helpers.FormatHelper;
-using MelneDor.Domain.BaseModels;
 using ValueType = MelneDor.Domain.Enums.ValueType;
 
 namespace MelneDor.Components

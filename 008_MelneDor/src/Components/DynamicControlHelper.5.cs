@@ -8,7 +8,6 @@ using MelneDor.Domain.Enums;
 using MelneDor.Domain.Helpers;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
-using MelneDor.Domain.ResponseModels;
 using MelneDor.Helpers;
 using MelneDor.Properties;
 using Zentalia.Component;

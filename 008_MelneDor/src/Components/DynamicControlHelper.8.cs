@@ -4,7 +4,6 @@ using MelneDor.Domain.Helpers;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Helpers;
-using MelneDor.Net;
 using MelneDor.Components.Components;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
@@ -16,7 +15,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Threading.Tasks;
 using ValueType = MelneDor.Domain.Enums.ValueType;
-using Zentalia.Domain.Extensions;
 using MelneDor.Properties;
 
 namespace MelneDor.Components

@@ -2,7 +2,6 @@ namespace MelneDor.Components
 {
     using MelneDor.Components.Components;
     using MelneDor.Domain.Enums;
-    using MelneDor.Domain.Extensions;
     using MelneDor.Domain.Helpers;
     using MelneDor.Domain.Models;
     using MelneDor.Domain.OutfaceModels;

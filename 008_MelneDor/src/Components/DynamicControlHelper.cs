@@ -1,4 +1,3 @@
-using Zentalia.Component.DynamicControl;
 using System.Collections.Generic;
 using System.Windows.Forms;
 

@@ -12,7 +12,6 @@ using MelneDor.Helpers;
 using MelneDor.Logics;
 using MelneDor.Properties;
 using Zentalia.Component;
-using Zentalia.Component.Domain.Paging.ResponseObjects;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Helpers;
 using MelneDor.Domain.Models;

@@ -1,13 +1,11 @@
 namespace MelneDor.Helpers
 {
-    using Component;
     using Domain;
     using Domain.Enums;
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using System.Windows.Forms;
-    using Component.Helpers;
     using MelneDor.Components;
     using MelneDor.Components.Interface;
     using MelneDor.Domain.OutfaceModels;

@@ -1,4 +1,3 @@
-using Zentalia.Base.Extensions;
 using MelneDor.Domain;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;

@@ -10,7 +10,6 @@ using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Logics;
 using Zentalia.Component;
-using Zentalia.Component.Threading;
 using Zentalia.Domain.Models;
 
 namespace MelneDor.Helpers

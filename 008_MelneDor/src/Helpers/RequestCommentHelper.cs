@@ -3,7 +3,6 @@ namespace MelneDor.Helpers
     using System.Linq;
     using MelneDor.Domain.OutfaceModels;
     using MelneDor.Logics;
-    using MelneDor.WPFComponent.Models;
 
     public static class RequestCommentHelper
     {

@@ -1,4 +1,3 @@
-using MelneDor.Components.Interfaces;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Helpers;
 using MelneDor.Domain.Models;

@@ -1,11 +1,8 @@
-using MelneDor.Component;
 using MelneDor.Components.Interface;
-using MelneDor.Controls;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Helpers;
-using MelneDor.Interfaces.Stanrdard.StareEvent;
 using MelneDor.Interfaces.SystemForm;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;

@@ -16,7 +16,6 @@ using MelneDor.Domain.Helpers;
 using MelneDor.Logics;
 using MelneDor.Domain;
 using MelneDor.Interfaces.SystemForm;
-using MelneDor.Components.Enums;
 using MelneDor.Components;
 using System.Drawing;
 using MelneDor.Components.Interface;

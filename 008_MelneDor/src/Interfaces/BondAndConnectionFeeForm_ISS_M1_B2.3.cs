@@ -7,14 +7,6 @@ using System.Windows.Forms;
 
 using MelneDor.Components.Interface;
 using MelneDor.Domain;
-using MelneDor.Domain.BondAndFeeModel.InvoiceDetailUpdating;
-using MelneDor.Domain.BondAndFeeModel.Pick4Request;
-using MelneDor.Domain.BondSettingModel;
-using MelneDor.Domain.MiniCustomerRegistrationModel;
-using MelneDor.Domain.ModelCheckModel;
-using MelneDor.Domain.Object;
-using MelneDor.Domain.Object.BondInvoice;
-using MelneDor.Domain.Object.cc_WFImportFromOtherPaperPhaseModel;
 
 using MelneDor.Helpers;
 using MelneDor.Report;

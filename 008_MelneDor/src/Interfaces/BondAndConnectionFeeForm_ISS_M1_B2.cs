@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
-using MelneDor.Components.Class;
 using MelneDor.Components.Interface;
-using MelneDor.Contracts;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Helpers;
 using MelneDor.Domain.Models;
@@ -9,7 +7,6 @@ using MelneDor.Domain.OutfaceModels;
 using MelneDor.Helpers;
 using MelneDor.Interfaces.SystemForm;
 using MelneDor.Logics;
-using MelneDor.Logics.ConstValues;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Models;
 using System;

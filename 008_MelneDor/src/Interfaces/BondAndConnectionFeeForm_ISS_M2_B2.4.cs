@@ -7,7 +7,6 @@ using MelneDor.Interfaces.SystemForm;
 using MelneDor.Logics;
 using MelneDor.Properties;
 using Zentalia.Component;
-using Zentalia.Component.Extension;
 using System;
 using System.Collections.Generic;
 using System.Linq;

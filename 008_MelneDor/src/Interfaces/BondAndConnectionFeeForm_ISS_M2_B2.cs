@@ -1,15 +1,9 @@
-using MelneDor.Components.GridEvents;
 using MelneDor.Components.Interface;
-using MelneDor.DAL;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.OutfaceModels;
-using MelneDor.Domain.Resources;
 using MelneDor.Helpers;
 using MelneDor.Interfaces.SystemForm;
 using MelneDor.Report;
-using MelneDor.Report.Model;
-using MelneDor.Report.Report;
-using MelneDor.Services;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;

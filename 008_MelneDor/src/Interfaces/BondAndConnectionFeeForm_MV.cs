@@ -21,7 +21,6 @@ using Zentalia.Domain.Models;
 using MelneDor.Helpers;
 using Request = MelneDor.Domain.Models.Request;
 using System.Threading.Tasks;
-using MelneDor.Components.SystemComponents;
 using ValueType = MelneDor.Domain.Enums.ValueType;
 
 namespace MelneDor.Interfaces

@@ -1,6 +1,5 @@
 using MelneDor.Components.Interface;
 using MelneDor.Helpers;
-using MelneDor.Utilities;
 
 namespace MelneDor.Interfaces
 {

@@ -15,8 +15,6 @@ using MelneDor.Domain.OutfaceModels;
 using MelneDor.Helpers;
 using MelneDor.Logics;
 using MelneDor.Properties;
-using MelneDor.Reports;
-using MelneDor.Utilities;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using MelneDor.Interfaces.SystemForm;

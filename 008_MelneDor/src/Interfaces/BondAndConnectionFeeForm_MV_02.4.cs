@@ -7,7 +7,6 @@ using MelneDor.Interfaces.SystemForm;
 using MelneDor.Logics;
 using MelneDor.Properties;
 using Zentalia.Component;
-using Zentalia.Component.MVVM.ViewModels;
 using System;
 using System.Linq;
 using System.Threading.Tasks;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using MelneDor.Components.Interface;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Helpers;
-using MelneDor.Domain.LookUpTables;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Helpers;

@@ -17,7 +17,6 @@ using MelneDor.Helpers;
 using MelneDor.Logics;
 using MelneDor.Properties;
 using MelneDor.Report;
-using MelneDor.WPFComponent;
 using MelneDor.Interfaces.SystemForm;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;

@@ -24,7 +24,6 @@ using MelneDor.Report.Logics;
 using Zentalia.Component;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.SearchModels;
 using Quobject.SocketIoClientDotNet.Client;
 using System.IO;
 using MelneDor.Report;

@@ -5,12 +5,10 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using MelneDor.Domain;
 using MelneDor.Domain.Helpers;
-using MelneDor.Domain.ModelContext;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Helpers;
 using MelneDor.Logics;
-using MelneDor.WPFComponent.Common;
 using MelneDor.Domain.Enums;
 
 namespace MelneDor.Interfaces

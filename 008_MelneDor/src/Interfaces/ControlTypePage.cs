@@ -3,7 +3,6 @@ using MelneDor.Domain.Helpers;
 using MelneDor.Domain.ListModels;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
-using MelneDor.Domain.OutfaceModels.MetaDatas;
 using MelneDor.Domain.SearchModels;
 using MelneDor.Helpers;
 using MelneDor.Logics;

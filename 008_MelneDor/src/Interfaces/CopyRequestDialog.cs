@@ -1,4 +1,3 @@
-using Zentalia.Base.Extensions;
 using Zentalia.Base.Helpers;
 using MelneDor.Domain;
 using MelneDor.Domain.Helpers;
@@ -7,13 +6,11 @@ using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Domain.SearchModels;
 using MelneDor.Helpers;
-using MelneDor.Interfaces.Inputs;
 using MelneDor.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.Web.RequestParams.ParamBodies;
 using System;
 using System.Collections.Generic;
 using System.Data;

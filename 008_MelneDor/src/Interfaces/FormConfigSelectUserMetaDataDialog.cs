@@ -16,7 +16,6 @@ using MelneDor.Properties;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Message;
 
 namespace MelneDor.Interfaces
 {

@@ -5,8 +5,6 @@ using MelneDor.Domain.Enums;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Helpers;
-using MelneDor.Reports;
-using MelneDor.ServiceProxies;
 using Zentalia.Component;
 using Zentalia.Domain.Models;
 using System;

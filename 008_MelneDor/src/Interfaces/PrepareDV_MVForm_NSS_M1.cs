@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using MelneDor.Components.Interface;
-using MelneDor.Components.DynamicComponent;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Domain.Models;
-using MelneDor.Report.DynamicComponent.DynamicReport;
 
 namespace MelneDor.Interfaces
 {

@@ -6,7 +6,6 @@ using MelneDor.Domain.ListModels;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Domain.SearchModels;
-using MelneDor.Domain.UIModels;
 using MelneDor.Helpers;
 using MelneDor.Logics;
 using MelneDor.Logicss;

@@ -7,7 +7,6 @@ using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Helpers;
 using MelneDor.Properties;
-using MelneDor.WPFComponent;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -6,26 +6,18 @@ using MelneDor.Domain;
 using MelneDor.Domain.Helpers;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
-using MelneDor.Domain.Requests;
 using MelneDor.Helpers;
 using MelneDor.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
-using Zentalia.Domain.Extensions;
-using Zentalia.Domain.Services.Queries;
-using Zentalia.Utilities;
 using System.Collections.Concurrent;
 using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using static MelneDor.Logics.RequestCommentAPILogic;
-using Quobject.Collections.Immutable;
-using MelneDor.WPFComponent;
-using MelneDor.WPFComponent.Models;
 using System.Collections.Generic;
-using MelneDor.Domain.Models.ViewModels;
 
 namespace MelneDor.Interfaces
 {

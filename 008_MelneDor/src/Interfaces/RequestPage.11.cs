@@ -7,37 +7,14 @@ using System.Collections.Generic;
 using System.Drawing.Design;
 using System.Linq;
 using System.Windows.Forms;
-using MelneDor.DBModels;
-using Zentalia.Interfaces;
 using System.Windows;
 using Zentalia.Domain.Models;
 using MelneDor.Domain.ListModels;
-using MelneDor.ExtensionLogics;
 using MelneDor.Components.Interface;
-using MelneDor.Logics.Listers;
-using MelneDor.Controls.FilterControls.Dialog;
-using MelneDor.Enums;
 using MelneDor.Domain.SearchModels;
-using MelneDor.Domain.ReportModels;
 using MelneDor.Helpers;
-using MelneDor.Report.Request.RequestExtra.Actions.Print;
 using MelneDor.Domain;
-using MelneDor.Report.QuestionnaireReports.Others.Packet;
-using MelneDor.Report.QuestionnaireReports.Validation.Factory;
 using MelneDor.Report;
-using MelneDor.Helpers.Actions;
-using MelneDor.Helpers.Actions.Report;
-using MelneDor.Report.Request.RequestExtra.Actions.Print.MultipleReport;
-using MelneDor.Report.Request.RequestExtra.StatusTransitionExcel.Actions;
-using MelneDor.Report.Request.RequestExtra.WithAgreeChartFirstSign;
-using MelneDor.Report.Request.RequestExtra.WithAgreeChartFirstSign.FilterForm;
-using MelneDor.Report.Request.RequestExtra.WithAgreeChartTemplate;
-using MelneDor.Report.Request.RequestExtra.WithAgreeChartTemplate.FilterForm;
-using MelneDor.Report.Request.RequestExtra.WithAgreeChartTemplate.IFilterForm;
-using MelneDor.Report.RequestForce;
-using MelneDor.Report.RequestForce.WithAgreeChartTemplate.FilterForm;
-using MelneDor.Report.RequestForce.WithAgreeChartTemplate.IFilterForm;
-using MelneDor.ExtensionLogics.Helpers;
 
 namespace MelneDor.Interfaces
 {

@@ -10,7 +10,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Helpers;
-using MelneDor.Domain.Interfaces;
 using MelneDor.Domain.ListModels;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;

@@ -1,6 +1,5 @@
 using MelneDor.Components.Interface;
 using MelneDor.Domain;
-using MelneDor.Domain.Base;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Helpers;
 using MelneDor.Domain.ListModels;
@@ -8,9 +7,7 @@ using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Domain.SearchModels;
 using MelneDor.Helpers;
-using MelneDor.Helpers.API;
 using MelneDor.Interfaces;
-using MelneDor.Interfaces.IInput;
 using MelneDor.Logics;
 using Zentalia.Component;
 using Zentalia.Domain;

@@ -1,5 +1,4 @@
 using MelneDor.Components.Interface;
-using MelneDor.Domain.Extensions;
 using MelneDor.Domain.Helpers;
 using MelneDor.Domain.ListModels;
 using MelneDor.Domain.Models;

@@ -1,12 +1,8 @@
 using MelneDor.Domain.Enums;
-using MelneDor.Domain.Extensions;
 using MelneDor.Logics;
-using MelneDor.Resources;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Resources;
 using Zentalia.Domain.Enums;
-using Zentalia.Utilities;
 using System;
 using System.Linq;
 using System.Collections.Generic;
@@ -15,16 +11,7 @@ using Zentalia.Domain.Models;
 using Form = MelneDor.Domain.Models.Form;
 using MelneDor.Domain.Models;
 using MelneDor.Helpers;
-using MelneDor.Search.Dialogs;
-using Zentalia.Domain.Extensions;
-using Zentalia.Session;
-using Zentalia.Component.Controls;
-using Zentalia.Component.TreeGrid;
-using MelneDor.Domain.Models.DatabaseModels;
-using MelneDor.SignalR.Clients;
-using MelneDor.WPFComponent.Dialogs;
 using MelneDor.Domain.ListModels;
-using Zentalia.Domain.Models.Query;
 using MelneDor.Report.Logics;
 
 namespace MelneDor.Interfaces

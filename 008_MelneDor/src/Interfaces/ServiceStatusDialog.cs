@@ -5,7 +5,6 @@ using MelneDor.Domain;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Helpers;
 using MelneDor.Domain.Models;
-using MelneDor.Domain.Resources;
 using MelneDor.Helpers;
 using MelneDor.Logics;
 using System;

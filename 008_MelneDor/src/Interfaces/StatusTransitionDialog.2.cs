@@ -7,10 +7,7 @@ using MelneDor.Domain.Enums;
 using MelneDor.Domain.Models;
 using MelneDor.Helpers;
 using MelneDor.Properties;
-using MelneDor.Report.StatusTransition;
-using MelneDor.WPFComponent.Converters;
 using Zentalia.Component;
-using Zentalia.Component.Base.Common;
 using Zentalia.Component.Helpers;
 using IDialog = Zentalia.Component.Helpers.IDialog;
 

@@ -14,7 +14,6 @@ using MelneDor.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 
-using Zentalia.Component.Caching;
 using MelneDor.Domain.ListModels;
 
 namespace MelneDor.Interfaces

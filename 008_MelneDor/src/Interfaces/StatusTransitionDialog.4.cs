@@ -1,21 +1,13 @@
 using Newtonsoft.Json;
-using MelneDor.Apps.Core.DAL;
-using MelneDor.Apps.Core.Helpers;
-using MelneDor.Apps.Core.Interfaces;
-using MelneDor.Apps.Core.WCFServices;
-using MelneDor.Component.CCAppsComponent;
 using MelneDor.Domain;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
-using MelneDor.Domain.OutfaceModels.MobileOutface;
-using MelneDor.Domain.Service;
 using MelneDor.Helpers;
 using MelneDor.Properties;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Models;
-using Zentalia.DynamicModels;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -25,7 +17,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Zentalia.ExLibrary.System;
 using Parse = MelneDor.Domain.Helpers.Parse;
 
 namespace MelneDor.Interfaces

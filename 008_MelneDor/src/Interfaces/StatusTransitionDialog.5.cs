@@ -17,7 +17,6 @@ using MelneDor.Properties;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Models;
-using Zentalia.Helpers;
 using static Zentalia.Base.Helpers.General;
 
 namespace MelneDor.Interfaces

@@ -1,5 +1,3 @@
-using Zentalia.Base.Exceptions;
-using MelneDor.Businesses;
 using MelneDor.Domain;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Helpers;

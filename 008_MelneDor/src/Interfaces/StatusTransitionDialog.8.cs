@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
-using Zentalia.Base.Extensions;
 using Zentalia.Base.Helpers;
 using MelneDor.Domain;
 using MelneDor.Domain.ListModels;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Zentalia.Component;
 using Zentalia.Component.Components;
-using Zentalia.Base.Extensions;
 using MelneDor.Domain.Models;
 using MelneDor.Logics;
 using MelneDor.Properties;

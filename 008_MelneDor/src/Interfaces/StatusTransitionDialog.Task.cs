@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
-using Zentalia.Base.Extensions;
 using Zentalia.Base.Helpers;
 using MelneDor.Domain.ListModels;
 using MelneDor.Logics;
@@ -16,7 +15,6 @@ using MelneDor.Domain.OutfaceModels;
 using MelneDor.Domain.Helpers;
 using MelneDor.Properties;
 using NLog;
-using MelneDor.Linq;
 namespace MelneDor.Interfaces
 {
     partial class StatusTransitionDialog

@@ -9,7 +9,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zentalia.Base.Helpers;
 using Zentalia.Component.Components;
-using Zentalia.Component.Extensions;
 using Zentalia.Domain;
 using MelneDor.Domain;
 using MelneDor.Domain.Enums;

@@ -7,6 +7,7 @@ using MelneDor.Domain.Models;
 using MelneDor.Helpers;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
+using MessageTemplate = MelneDor.Domain.OutfaceModels.MessageTemplate;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

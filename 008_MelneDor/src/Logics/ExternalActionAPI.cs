@@ -6,7 +6,6 @@ using RestSharp;
 using MelneDor.Domain.ListModels;
 using MelneDor.Domain.SearchModels;
 using MelneDor.Domain.Enums;
-using MelneDor.Domain.DataModels;
 using MelneDor.Properties;
 
 namespace MelneDor.Logics

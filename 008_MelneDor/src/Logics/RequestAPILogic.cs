@@ -1,4 +1,3 @@
-using MelneDor.Business;
 using MelneDor.Domain.ListModels;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
@@ -11,11 +10,6 @@ using MelneDor.Domain.Enums;
 using MelneDor.Domain.Helpers;
 using MelneDor.Domain;
 using MelneDor.Helpers;
-using MelneDor.Common.Logics;
-using MelneDor.Common.Constants;
-using MelneDor.Common.Helpers;
-using MelneDor.Common.Extentions;
-using MelneDor.Common.Extentions.Objects;
 
 namespace MelneDor.Logics
 {

@@ -1,4 +1,3 @@
-using MelneDor.Domain.DataModels;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using RestSharp;

@@ -5,7 +5,6 @@ using RestSharp.Serializers;
 using MelneDor.Domain;
 using MelneDor.Domain.SearchModels;
 using MelneDor.Helpers;
-using MelneDor.Views.Dialog;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.Exceptions;
 using MelneDor.Domain.Helpers;

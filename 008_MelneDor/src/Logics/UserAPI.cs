@@ -1,5 +1,4 @@
 using RestSharp;
-using MelneDor.Domain.Extentions;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.SearchModels;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using MelneDor.Business;
 using MelneDor.Domain.Models;
 
 namespace MelneDor.Logics

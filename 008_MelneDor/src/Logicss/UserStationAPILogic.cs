@@ -4,6 +4,7 @@ using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Domain.SearchModels;
 using MelneDor.Logics;
+using ListUserGrant = Zentalia.Domain.OutfaceModels.ListUserGrant;
 using System.Collections.Generic;
 
 namespace MelneDor.Logicss

@@ -1,6 +1,5 @@
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
-using MelneDor.Attribute;
 using MelneDor.Components.Interface;
 using MelneDor.Domain;
 using MelneDor.Domain.Enums;
@@ -13,7 +12,6 @@ using MelneDor.Logicss;
 using MelneDor.Report.Properties;
 using Zentalia.Component;
 using Zentalia.Component.Components;
-using Zentalia.Component.CustomeDialogs;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;

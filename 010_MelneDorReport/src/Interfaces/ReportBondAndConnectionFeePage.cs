@@ -14,7 +14,6 @@ using MelneDor.Domain.SearchModels;
 using MelneDor.Helpers;
 using MelneDor.Logics;
 using MelneDor.Logics.ZentaliaAPI;
-using MelneDor.Report.Domains.Model;
 using MelneDor.Report.Helpers;
 using MelneDor.Report.Logics;
 using MelneDor.Report.Models;

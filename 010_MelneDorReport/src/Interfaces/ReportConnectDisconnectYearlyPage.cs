@@ -13,7 +13,6 @@ using MelneDor.Domain.Models;
 using MelneDor.Domain.SearchModels;
 using MelneDor.Helpers;
 using MelneDor.Logics;
-using MelneDor.Logics.ListQueries;
 using MelneDor.Report.Helpers;
 using MelneDor.Report.Logics;
 using MelneDor.Report.Properties;

@@ -1,7 +1,6 @@
 using MelneDor.Domain;
 using MelneDor.Helpers;
 using MelneDor.Logics;
-using MelneDor.Report.CrystalReport.Generic;
 using MelneDor.Report.Helpers;
 using MelneDor.Report.Logics;
 using MelneDor.Report.Properties;

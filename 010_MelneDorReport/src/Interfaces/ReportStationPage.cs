@@ -15,7 +15,6 @@ using MelneDor.Report.Helpers;
 using MelneDor.Report.Logics;
 using MelneDor.Report.Properties;
 using Zentalia.Component;
-using Zentalia.Component.Bases;
 using Zentalia.Component.Helpers;
 using Zentalia.Component.Interfaces;
 using Zentalia.Domain.Models;

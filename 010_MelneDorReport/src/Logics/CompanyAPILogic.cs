@@ -1,10 +1,6 @@
 using Newtonsoft.Json;
 using Zentalia.Base.Helpers;
-using Zentalia.Component.Applications;
-using Zentalia.Component.Exceptions;
-using Zentalia.Component.Expressions;
 using Zentalia.Component.Helpers;
-using MelneDor.Domain.Common;
 using MelneDor.Domain.Models;
 using MelneDor.Logics;
 

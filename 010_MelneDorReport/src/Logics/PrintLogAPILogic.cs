@@ -10,7 +10,7 @@ namespace MelneDor.Report.Logics
     /// Client for the print-log endpoints; the route prefix and the request execution come from the
     /// base class, so each method only adds a route suffix and its parameters.
     /// </summary>
-    public class PrintLogAPILogic : BaseAPILogic<PrintLog, PrintLogAPILogic>
+    public class PrintLogAPILogic : LongBaseAPILogic<PrintLog, PrintLogAPILogic>
     {
 
         /// <summary>

@@ -1,9 +1,5 @@
 using Zentalia.Base.Helpers;
-using Zentalia.Component.Applications;
-using Zentalia.Component.Exceptions;
-using Zentalia.Component.Expressions;
 using Zentalia.Component.Helpers;
-using MelneDor.Domain.Common;
 using MelneDor.Domain.ListModels;
 using MelneDor.Domain.Models;
 using MelneDor.Logics;

@@ -5,6 +5,7 @@ using MelneDor.Domain.OutfaceModels;
 using RestSharp;
 using MelneDor.Domain.ListModels;
 using MelneDor.Domain.SearchModels;
+using CustomerClassListModel = Zentalia.Domain.ListModels.CustomerClassListModel;
 
 namespace MelneDor.Report.Logics
 {

@@ -1,9 +1,5 @@
-using Zentalia.Base.AbstractService;
-using Zentalia.Base.LockerManager;
 using Zentalia.Domain;
-using Zentalia.Domain.DataModels;
 using Zentalia.Domain.OutfaceModels;
-using Zentalia.Domain.OutfaceModels.FilterModel;
 using System;
 using System.Collections.Generic;
 using System.Linq;

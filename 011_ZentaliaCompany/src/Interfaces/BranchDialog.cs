@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
-using Zentalia.Company.Logic;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
@@ -35,7 +34,7 @@ namespace Zentalia.Company.Interfaces
 
 			// Delete and View open the dialog read-only. Delete still goes through Save, which
 			// calls BranchAPI.Remove with the loaded Model.
-			this.SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.View);
+			this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
 			Text    = flag.GetTextDialog(Resources.Branch);
 			Bind();
 			cboCompany.Enabled = enableCompany;
@@ -145,7 +144,7 @@ namespace Zentalia.Company.Interfaces
 		/// </summary>
 		private async void cboCompany_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (Flag == GeneralProcess.Create)
+			if (Flag == GeneralProcess.Add)
 			{
 				if (!cboCompany.IsSelected())
 					return;
@@ -396,11 +395,11 @@ namespace Zentalia.Company.Interfaces
 
 			var model = await btnSave.RunAsync(() =>
 			{
-				if (Flag == GeneralProcess.Create)
+				if (Flag == GeneralProcess.Add)
 					return BranchAPI.Instance.Add(Model);
 				if (Flag == GeneralProcess.Update)
 					return BranchAPI.Instance.Update(Model);
-				if (Flag == GeneralProcess.Delete)
+				if (Flag == GeneralProcess.Remove)
 					return BranchAPI.Instance.Remove(Model);
 
 				// For View or any other flag, nothing is persisted and the dialog result stays
@@ -442,7 +441,7 @@ namespace Zentalia.Company.Interfaces
 			await Read();
 			InitEvent();
 
-			if (Flag == GeneralProcess.Create || Flag == GeneralProcess.Update)
+			if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Update)
 				txtCode.Focus();
 		}
 

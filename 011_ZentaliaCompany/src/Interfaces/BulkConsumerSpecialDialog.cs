@@ -1,5 +1,3 @@
-using Zentalia.Base.CellEditors;
-using Zentalia.Base.Enums;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
@@ -69,7 +67,7 @@ namespace Zentalia.Company.Interfaces
             Flag = flag;
 
             // Delete and Detail open the dialog with its inputs disabled.
-            this.SetEnabled(flag != Base.Helpers.GeneralProcess.Delete && flag != Base.Helpers.GeneralProcess.Detail);
+            this.SetEnabled(flag != Base.Helpers.GeneralProcess.Remove && flag != Base.Helpers.GeneralProcess.View);
             Text = Flag.GetTextDialog(Resources.BulkOperation);
 
             Bind();
@@ -194,7 +192,7 @@ namespace Zentalia.Company.Interfaces
         {
 
             // Detail mode is view-only, so Save just closes.
-            if (Flag == GeneralProcess.Detail)
+            if (Flag == GeneralProcess.View)
             {
                 Close();
                 return;
@@ -210,7 +208,7 @@ namespace Zentalia.Company.Interfaces
             {
                 // Only Insert calls the server; any other flag yields null, leaving the dialog
                 // open without a result.
-                return Flag == GeneralProcess.Insert ? BulkOperationAPI.Instance.Add(Model) : null;
+                return Flag == GeneralProcess.Add ? BulkOperationAPI.Instance.Add(Model) : null;
             });
 
             // DialogResult is set only when the server returns the stored model, which replaces

@@ -2,7 +2,6 @@ namespace Zentalia.Company.Interfaces
 {
     using Logics;
     using Zentalia.Base.Helpers;
-    using Zentalia.Base.Interfaces;
     using Zentalia.Base.Logics;
     using Zentalia.Component;
     using Zentalia.Component.Components;

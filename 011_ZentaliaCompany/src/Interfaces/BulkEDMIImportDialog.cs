@@ -242,7 +242,7 @@ namespace Zentalia.Company.Interfaces
         /// </summary>
         public async void Save()
         {
-            if (Flag == GeneralProcess.Delete)
+            if (Flag == GeneralProcess.Remove)
             {
                 Close();
                 return;
@@ -259,7 +259,7 @@ namespace Zentalia.Company.Interfaces
             var isSuccess = await btnSave.RunAsync<bool>(() =>
             {
                 var result = true;
-                if (Flag == GeneralProcess.Insert)
+                if (Flag == GeneralProcess.Add)
                 {
                     foreach (DataGridViewRow row in dgvFilePaths.Rows.OfType<DataGridViewRow>())
                     {

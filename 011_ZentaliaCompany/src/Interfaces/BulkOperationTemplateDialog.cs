@@ -6,7 +6,6 @@ namespace Zentalia.Company.Interfaces
     using Zentalia.Component.Helpers;
     using static Zentalia.Component.Helpers.Conts;
     using Zentalia.Domain;
-    using Zentalia.Domain.Defines;
     using Zentalia.Domain.Enums;
     using Zentalia.Domain.Models;
     using System;

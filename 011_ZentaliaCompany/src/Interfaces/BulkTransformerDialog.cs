@@ -39,7 +39,7 @@ namespace Zentalia.Company.Interfaces
             Flag = flag;
 
             // Display and Cancelled open the dialog without editing.
-            SetEnabled(flag != GeneralProcess.Cancelled && flag != GeneralProcess.Display);
+            SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
             Text = flag.GetTextDialog(Resources.BulkOperation);
 
             Bind();
@@ -154,7 +154,7 @@ namespace Zentalia.Company.Interfaces
         public async void Save()
         {
             // A cancelled operation has nothing to submit, so Save just closes without validating.
-            if (Flag == GeneralProcess.Cancelled)
+            if (Flag == GeneralProcess.Remove)
             { 
                 Close();
                 return;

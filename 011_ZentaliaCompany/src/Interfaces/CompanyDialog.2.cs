@@ -1,8 +1,6 @@
-using Zentalia.Base.Exceptions;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Domain.Extensions;
 using Zentalia.Domain.Models;
 using System;
 using System.Collections.Generic;

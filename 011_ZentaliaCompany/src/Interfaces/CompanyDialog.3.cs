@@ -1,10 +1,7 @@
-using Zentalia.Base.Enums;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
-using Zentalia.Company.Helpers.ListGridComboBoxHandler;
-using Zentalia.Company.Logic;
+using Zentalia.Company.Logics;
 using Zentalia.Component;
-using Zentalia.Component.Controls;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
@@ -168,7 +165,7 @@ namespace Zentalia.Company.Interfaces
                 // In create mode a new Company replaces whatever Model was passed in. The rest of
                 // this method still reads Model.Address and Model.CompanySetting, so they must be
                 // non-null on that new object, or the catch below reports the failure.
-                if (Flag == GeneralProcess.Create) Model = new Domain.Models.Company() { ExchangeRates = new List<ExchangeRate>() };
+                if (Flag == GeneralProcess.Add) Model = new Domain.Models.Company() { ExchangeRates = new List<ExchangeRate>() };
 
                 txtCode.Text = Model.Code;
                 txtName.Text = Model.Name;
@@ -471,9 +468,9 @@ namespace Zentalia.Company.Interfaces
 
             Domain.Models.Company result = await btnSave.RunAsync(() =>
             {
-                if (Flag == GeneralProcess.Create) return CompanyAPI.Instance.Add(Model);
+                if (Flag == GeneralProcess.Add) return CompanyAPI.Instance.Add(Model);
                 else if (Flag == GeneralProcess.Update) return CompanyAPI.Instance.Update(Model);
-                else if (Flag == GeneralProcess.Delete) return CompanyAPI.Instance.Remove(Model);
+                else if (Flag == GeneralProcess.Remove) return CompanyAPI.Instance.Remove(Model);
                 return null;
             }, Page);
 
@@ -486,7 +483,7 @@ namespace Zentalia.Company.Interfaces
                 // copy is replaced so that other screens see the change.
                 if (Model.Id == ShareAPI.Instance.Company.Id)
                     ShareAPI.Instance.Company = Model;
-                if (Flag == GeneralProcess.Create)
+                if (Flag == GeneralProcess.Add)
                 {
                     // A new company is given its first branch straight away, using a copy of the
                     // company address.
@@ -495,7 +492,7 @@ namespace Zentalia.Company.Interfaces
                         Company = Model,
                         CompanyId = Model.Id,
                         Address = Model.Address.CopyAddress(LocationType.TypeA)
-                    }, GeneralProcess.Create, isStandAlone: true);
+                    }, GeneralProcess.Add, isStandAlone: true);
                     dialog.ShowDialog();
                 }
                 DialogResult = DialogResult.OK;
@@ -519,7 +516,7 @@ namespace Zentalia.Company.Interfaces
             // thread.
             await Read().ConfigureAwait(true);
             InitEvent();
-            if (Flag == GeneralProcess.Create || Flag == GeneralProcess.Update) ActiveControl = txtCode;
+            if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Update) ActiveControl = txtCode;
         }
         private void btnOK_Click(object sender, EventArgs e)
         {

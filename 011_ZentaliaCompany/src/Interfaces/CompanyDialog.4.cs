@@ -1,16 +1,10 @@
 using System;
-using Zentalia.Base.DataAccess;
-using Zentalia.Company.Services;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.Models.Search;
-using Zentalia.Component.Formatter.Addons;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Zentalia.Domain.Constants;
-using Zentalia.Domain.Extensions;
 using Models = Zentalia.Domain.Models;
 
 namespace Zentalia.Company.Interfaces

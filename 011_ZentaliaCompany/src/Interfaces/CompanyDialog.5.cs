@@ -1,12 +1,9 @@
 using Zentalia.Base.Logics;
 using Zentalia.Component;
-using Zentalia.Component.Exceptions;
-using Zentalia.Component.Extensions;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.Validators;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;

@@ -2,7 +2,6 @@ namespace Zentalia.Company.Interfaces
 {
     using Zentalia.Component;
     using Zentalia.Component.Helpers;
-    using Zentalia.Domain.Context;
     using Zentalia.Domain.Models;
     using System;
     using System.Collections.Generic;

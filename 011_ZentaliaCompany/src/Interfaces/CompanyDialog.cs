@@ -7,13 +7,11 @@ using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Company.Helper;
 using Zentalia.Component;
-using Zentalia.Component.Gateway;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
 using Zentalia.Company.Properties;
-using Zentalia.Domain.Extensions;
 
 namespace Zentalia.Company.Interfaces
 {
@@ -163,7 +161,7 @@ namespace Zentalia.Company.Interfaces
             this.Flag = flag;
             this.Model = model;
             this.Page = page;
-            this.SetEnabled(flag != GeneralProcess.Detail && flag != GeneralProcess.Remove);
+            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Remove);
             this.Text = flag.GetTextDialog(Domain.Resources.Company);
             this.Bind();
         }
@@ -286,7 +284,7 @@ namespace Zentalia.Company.Interfaces
             dgvFinalRoundAccounts.EditMode = DataGridViewEditMode.EditOnEnter;
             // Edit icons are drawn on the account and ledger columns only when the dialog is
             // editable, matching the SetEnabled rule in the constructor.
-            if (Flag != GeneralProcess.Detail && Flag != GeneralProcess.Remove)
+            if (Flag != GeneralProcess.View && Flag != GeneralProcess.Remove)
             {
                 dgvFinalRoundAccounts.EditColumnIcon(colAccountItem);
                 dgvCollection.EditColumnIcon(colLedger);
@@ -370,7 +368,7 @@ namespace Zentalia.Company.Interfaces
             dgvDefaultConnectionFeeAcc.EditingControlShowing += dgvDefaultConnectionFeeAcc_EditingControlShowing;
             // The invoice-footer grid accepts new rows and edits only outside Detail and Remove.
             // In those two modes it keeps its designer settings.
-            if (Flag != GeneralProcess.Detail && Flag != GeneralProcess.Remove)
+            if (Flag != GeneralProcess.View && Flag != GeneralProcess.Remove)
             {
                 dgvIFAccountItem.ReadOnly = false;
                 dgvIFAccountItem.AllowUserToAddRows = true;

@@ -6,7 +6,6 @@ using Zentalia.Component.Interfaces;
 using Zentalia.Company.Logics;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.Repository;
 using System;
 using System.Collections.Generic;
 using System.Linq;

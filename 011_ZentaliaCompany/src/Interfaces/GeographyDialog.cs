@@ -24,7 +24,7 @@ namespace Zentalia.Company.Interfaces
             // followed by that name.
             Text = ControlExt.GetTextDialog(flag, ResourceHelper.Translate(string.Format("LocationLevel_{0}", locationLevel)));
             // Set state
-            var enable = flag != GeneralProcess.View && flag != GeneralProcess.Delete;
+            var enable = flag != GeneralProcess.View && flag != GeneralProcess.Remove;
             this.SetEnabled(enable);
             // Compares the enum's numeric value, so levels 0 to 2 never get an editable parent.
             cboParentLocation.Enabled = (int)Model.LocationLevel > 2 && enable && flag != GeneralProcess.Add;
@@ -129,7 +129,7 @@ namespace Zentalia.Company.Interfaces
             // ParentCode differs from Parent.Code only after a new parent is picked in the combo,
             // because Write sets it from Parent only on Add. Picking a parent also replaces the
             // code, so the user must accept the new code or enter another.
-            if (Flag == GeneralProcess.Edit && !Model.ParentCode.Equals(Model.Parent.Code))
+            if (Flag == GeneralProcess.Update && !Model.ParentCode.Equals(Model.Parent.Code))
             {
                 txtCode.HideValidation();
                 if (MsgBox.ShowQuestion($"{ResourceHelper.Translate(Model.LocationLevel)} ដែលលោកអ្នកផ្ទេរទៅនឹងប្ដូរទៅលេខកូដថ្មី {Model.Code}\r\nតើលោកអ្នកយល់ព្រមប្រើប្រាស់លេខកូដនេះឬទេ?", Text, false) == DialogResult.No)
@@ -155,11 +155,11 @@ namespace Zentalia.Company.Interfaces
                 {
                     return LocationAPI.Instance.Add(Model);
                 }
-                else if (Flag == GeneralProcess.Edit)
+                else if (Flag == GeneralProcess.Update)
                 {
                     return LocationAPI.Instance.Edit(Model, OldCode);
                 }
-                else if (Flag == GeneralProcess.Delete)
+                else if (Flag == GeneralProcess.Remove)
                 {
                     return LocationAPI.Instance.Remove(Model);
                 }

@@ -228,7 +228,7 @@ namespace Zentalia.Company.Interfaces
 
                 // The dialog opens only when the selected parent has a code.
                 if (!string.IsNullOrEmpty(parent.Code))
-                    showDialog(row, GeneralProcess.Insert, level);
+                    showDialog(row, GeneralProcess.Add, level);
             }
         }
 
@@ -287,7 +287,7 @@ namespace Zentalia.Company.Interfaces
 
                         if (can == false)
                         {
-                            MsgBox.ShowWarning(Zentalia.Domain.Resources.RowCannotBeRemoved, ControlExt.GetTextDialog(GeneralProcess.Delete, Text));
+                            MsgBox.ShowWarning(Zentalia.Domain.Resources.RowCannotBeRemoved, ControlExt.GetTextDialog(GeneralProcess.Remove, Text));
                             return false;
                         }
 
@@ -297,7 +297,7 @@ namespace Zentalia.Company.Interfaces
                     if (!result)
                         return;
 
-                    showDialog(model, GeneralProcess.Delete, location.LocationLevel);
+                    showDialog(model, GeneralProcess.Remove, location.LocationLevel);
                 }
 
             }

@@ -30,7 +30,7 @@ namespace Zentalia.Company.Interfaces
             Model = model;
             Page = page;
             Flag = flag;
-            SetEnabled(flag != GeneralProcess.Detail && flag != GeneralProcess.Delete);
+            SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Remove);
             Text = GetTextDialog(Flag, Resources.Sequence);
 			Size = new System.Drawing.Size(380, 352);
 
@@ -48,7 +48,7 @@ namespace Zentalia.Company.Interfaces
 
         public void Bind()
         {
-			_btnMacro.Enabled = Flag != GeneralProcess.Delete && Flag != GeneralProcess.Detail;
+			_btnMacro.Enabled = Flag != GeneralProcess.Remove && Flag != GeneralProcess.View;
 			txtResult.ReadOnly = true;
             cboSequenctType.SetDataSource<SequenceType>();
             cboReset.SetDataSource<SequenceResetMode>();
@@ -222,7 +222,7 @@ namespace Zentalia.Company.Interfaces
 		public async void Save()
         {
             // In view mode, Save only closes the dialog and skips validation.
-            if (Flag == GeneralProcess.Detail)
+            if (Flag == GeneralProcess.View)
             {
                 Close();
                 return;
@@ -239,7 +239,7 @@ namespace Zentalia.Company.Interfaces
 			{
 				if (Flag == GeneralProcess.Add) { return Logics.SequenceAPI.Instance.Add(Model); }
 				else if (Flag == GeneralProcess.Update) { return Logics.SequenceAPI.Instance.Update(Model); }
-				else if (Flag == GeneralProcess.Delete) { return Logics.SequenceAPI.Instance.Remove(Model); }
+				else if (Flag == GeneralProcess.Remove) { return Logics.SequenceAPI.Instance.Remove(Model); }
 				// Any other flag yields null, which leaves the dialog open without a result.
 				return null;
 			}, Page);

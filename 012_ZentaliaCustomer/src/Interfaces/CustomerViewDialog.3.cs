@@ -1,5 +1,4 @@
 using CrystalDecisions.CrystalReports.Engine;
-using Logics;
 using Zentalia.Base;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;

@@ -1,5 +1,3 @@
-using Component.Helpers;
-using Domain.Models.Types;
 using Zentalia.Base.Helpers;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;

@@ -22,7 +22,7 @@ namespace Zentalia.Customer.Interfaces
     using Properties;
     using System.Windows.Threading;
 
-    public class InstanceBillDialog : ExDialog, IDialog
+    public partial class InstanceBillDialog : ExDialog, IDialog
     {
         private bool _needReloadModel = false;
         private TextBox _txtCurrent;

@@ -31,8 +31,8 @@ namespace Zentalia.Customer.Interfaces
 
             // Inputs are editable only when adding or updating; View and Remove show the template
             // read-only.
-            SetEnabled(flag != GeneralProcess.Remove && !(flag == GeneralProcess.View));
-            this.Text = GetTextDialog(Flag, Domain.Resources.NotificationTemplate);
+            this.SetEnabled(flag != GeneralProcess.Remove && !(flag == GeneralProcess.View));
+            this.Text = this.GetTextDialog(Flag, Domain.Resources.NotificationTemplate);
 
             Bind();
             // Events are wired before Read so that setting the template type in Read already runs
@@ -58,7 +58,7 @@ namespace Zentalia.Customer.Interfaces
             cboRule.DataSourceFn = p => ShareAPI.Instance.Search<NotificationRule>(p).ToDropDownItemModelList();
             cboRule.SearchParamFn = () => new NotificationRuleSearch();
 
-            cboCompany.DataSourceFn = p => ShareAPI.Instance.Search<Company>(p).ToDropDownItemModelList();
+            cboCompany.DataSourceFn = p => ShareAPI.Instance.Search<Domain.Models.Company>(p).ToDropDownItemModelList();
             cboCompany.SearchParamFn = () => new CompanySearch();
             cboCompany.TextAll = Domain.Resources.Company;
 

@@ -485,7 +485,7 @@ namespace Zentalia.Payment.Interfaces
                 // Any failure outside the per-file catch clears the detail grid so no partial data
                 // stays on screen.
                 dgv.DataSource = null;
-                MsgBox.ShowError(ex);
+                MsgBox.ShowException(ex);
             }
         }
         /// <summary>

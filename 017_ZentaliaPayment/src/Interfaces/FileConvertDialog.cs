@@ -430,7 +430,7 @@ namespace Zentalia.Payment.Interfaces
                 // Only the grid is cleared. _detailLinesViewModel and _fileConverts keep what was
                 // already added.
                 dgv.DataSource = null;
-                MsgBox.ShowError(ctt);
+                MsgBox.ShowException(ctt);
             }
             // The branch stays locked while any file is loaded, because its lines were converted
             // against that branch.

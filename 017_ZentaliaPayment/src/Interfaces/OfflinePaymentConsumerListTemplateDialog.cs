@@ -14,6 +14,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Zentalia.Component.Helpers;
+using static Zentalia.Component.Helpers.Conts;
 
 namespace Zentalia.Payment.Interfaces
 {
@@ -45,7 +46,7 @@ namespace Zentalia.Payment.Interfaces
         public void Bind()
         {
             cboCompany.DataSourceFn = (p) => ShareAPI.Instance
-                                     .Search<Company>(p)
+                                     .Search<Domain.Models.Company>(p)
                                      .ToDropDownItemModelList();
 
             cboCompany.SearchParamFn = () => new CompanySearch
@@ -151,7 +152,7 @@ namespace Zentalia.Payment.Interfaces
                 downloadConsumerList();
             }
             catch (Exception ex)
-            { MsgBox.ShowError(ex); }
+            { MsgBox.ShowException(ex); }
         }
 
         private async void downloadConsumerList()

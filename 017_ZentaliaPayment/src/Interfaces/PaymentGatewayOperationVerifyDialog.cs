@@ -529,7 +529,7 @@ namespace Zentalia.Payment.Interfaces
             }
             catch (Exception ex)
             {
-                MsgBox.ShowError(ex);
+                MsgBox.ShowException(ex);
                 models.RemoveAll(x => x.FilesPath == currentFile);
                 DrawFileSummary(); // ReDraw again
             }

@@ -214,7 +214,7 @@ namespace Zentalia.Power.Interfaces
             {
                 BranchId = branch?.Id ?? 0,
                 Branch = branch
-            }, GeneralProcess.Insert, null);
+            }, GeneralProcess.Add, null);
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 IDialog<Area> dialog = frm;

@@ -8,7 +8,6 @@ using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
-using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Domain.Models;
 using Zentalia.Power.Logics;
 using System;
@@ -47,7 +46,7 @@ namespace Zentalia.Power.Interfaces
             Page = page;
             Flag = flag;
             // Remove and ChangeLog show the record without letting the header fields be edited.
-            SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.ChangeLog);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
             Text = flag.GetTextDialog(Resources.Feeder);
             Bind();
         }
@@ -88,7 +87,7 @@ namespace Zentalia.Power.Interfaces
                             BranchId=branch?.Id??0,
                             Branch=branch,
                         },
-                GeneralProcess.Insert, null
+                GeneralProcess.Add, null
                     });
             if (d.ShowDialog() == DialogResult.OK)
             {
@@ -159,7 +158,7 @@ namespace Zentalia.Power.Interfaces
         private void applyPermission()
         {
             // The branch can only be chosen when inserting, and only with the matching right.
-            cboBranch.Enabled = Flag == GeneralProcess.Insert && ShareAPI.Instance.IsAuthorized(AuthKey.Feeder_ManageFeederinBilling);
+            cboBranch.Enabled = Flag == GeneralProcess.Add && ShareAPI.Instance.IsAuthorized(AuthKey.Feeder_ManageFeederinBilling);
             var canEdit = ShareAPI.Instance.IsAuthorized(AuthKey.Feeder_EditBillingStatus);
             // This runs after InitEvent, which first disables both links, so the right decides
             // their final state.
@@ -171,7 +170,7 @@ namespace Zentalia.Power.Interfaces
         private void _bindingFeederBillingCycle_ListChanged(object sender, ListChangedEventArgs e)
         {
             // Outside ChangeLog mode, Save stays visible and this handler does nothing.
-            if (Flag != GeneralProcess.ChangeLog) return;
+            if (Flag != GeneralProcess.View) return;
             // In ChangeLog mode, Save appears only once a row holds a real cycle, or the number of
             // linked rows differs from the count at load.
             if (e.ListChangedType == ListChangedType.ItemChanged &&
@@ -224,7 +223,7 @@ namespace Zentalia.Power.Interfaces
             var currentBranch = Model.Transformer?.Branch ?? ShareAPI.Instance.Branch;
             // On insert, the branch comes from the transformer, else from the current session
             // branch. Otherwise it comes only from the transformer.
-            cboBranch.SetValue(Flag == GeneralProcess.Insert ? currentBranch : Model.Transformer?.Branch);
+            cboBranch.SetValue(Flag == GeneralProcess.Add ? currentBranch : Model.Transformer?.Branch);
             // Shows the length with at most two decimals, e.g. 125.5 metres.
             txtFeederLength.Text = Model.Length.ToString(FormatHelper.Decimal[FormatHelper.DecimalType.Limit_2]);
             Model.FeederBillingCycles = Model.FeederBillingCycles ?? new List<FeederBillingCycle>();
@@ -269,7 +268,7 @@ namespace Zentalia.Power.Interfaces
         }
         public async void Save()
         {
-            if (Flag == GeneralProcess.ChangeLog && !btnSave.Visible) Close();
+            if (Flag == GeneralProcess.View && !btnSave.Visible) Close();
             if (InValid()) return;
             Write();
             // A null result means the check call failed. True means the code already exists for
@@ -279,9 +278,9 @@ namespace Zentalia.Power.Interfaces
             if ((bool)b) { Validator.IsExists(txtCode, txtCode.Text); return; }
             var feeder = await btnSave.RunAsync(() =>
             {
-                if (Flag == GeneralProcess.Insert)
+                if (Flag == GeneralProcess.Add)
                     return FeederAPI.Instance.Add(Model);
-                else if (Flag == GeneralProcess.Update || Flag == GeneralProcess.ChangeLog)
+                else if (Flag == GeneralProcess.Update || Flag == GeneralProcess.View)
                     return FeederAPI.Instance.Update(Model);
                 else if (Flag == GeneralProcess.Remove)
                     return FeederAPI.Instance.Remove(Model);
@@ -465,7 +464,7 @@ namespace Zentalia.Power.Interfaces
             InitEvent();
             // Read-only modes give the length panel the control colour to match the disabled
             // inputs.
-            var color = Flag == GeneralProcess.ChangeLog || Flag == GeneralProcess.Remove ? SystemColors.Control : SystemColors.Window;
+            var color = Flag == GeneralProcess.View || Flag == GeneralProcess.Remove ? SystemColors.Control : SystemColors.Window;
             applyPermission();
             txtCode.Focus();
             pnFeederLength.BackColor = color;

@@ -10,7 +10,6 @@ using Zentalia.Base.Logics;
 using Zentalia.Company.Interfaces;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Helpers.GirdViewModifier;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.ListModels;
@@ -33,7 +32,7 @@ namespace Zentalia.Power.Interfaces
             Model = model;
             Page = page;
             Flag = flag;
-            this.SetEnabled(flag != GeneralProcess.Detail && flag != GeneralProcess.Delete);
+            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Remove);
             Text = this.GetTextDialog(flag, Resources.Transformer);
             Bind();
         }
@@ -109,7 +108,7 @@ namespace Zentalia.Power.Interfaces
         private void newCapacity()
         {
             var dialog = ModuleManager.Instance.GetDialog(AuthKey.Voltages, typeof(PowerUnit),
-                new PowerUnit {Type = PowerParam.KVA}, GeneralProcess.Create, null);
+                new PowerUnit {Type = PowerParam.KVA}, GeneralProcess.Add, null);
 
             if (dialog.ShowDialog() == DialogResult.OK)
                 if (dialog is IDialog<PowerUnit> newModel)
@@ -132,10 +131,10 @@ namespace Zentalia.Power.Interfaces
             // This falls back to the user's own branch when the chosen branch is not one the user
             // may access, or when creating a transformer without the right to pick another branch.
             if (!ShareAPI.Instance.IsAuthorizeBranch(branch?.Id ?? 0) ||
-                (!ShareAPI.Instance.IsAuthorized(AuthKey.Area_Update_Branch) && Flag == GeneralProcess.Create))
+                (!ShareAPI.Instance.IsAuthorized(AuthKey.Area_Update_Branch) && Flag == GeneralProcess.Add))
                 branch = ShareAPI.Instance.Branch;
 
-            var dialog = new AraeDialog(new Area {Branch = branch}, GeneralProcess.Create, null);
+            var dialog = new AraeDialog(new Area {Branch = branch}, GeneralProcess.Add, null);
             if (dialog.ShowDialog() == DialogResult.OK)
                 if (dialog is IDialog<Area> newModel)
                     cboArea.SetValue(newModel.Model);
@@ -178,7 +177,7 @@ namespace Zentalia.Power.Interfaces
             installationPaging.ShowAllOption = true;
             // A transformer that has not been saved has no Id to list installations for, so the
             // installation tab is removed on create.
-            if (Flag == GeneralProcess.Create)
+            if (Flag == GeneralProcess.Add)
                 tabControl.TabPages.RemoveByKey(tabInstallation.Name);
         }
 
@@ -314,7 +313,7 @@ namespace Zentalia.Power.Interfaces
 
             // A new transformer with no branch yet takes the user's current branch. Otherwise the
             // stored branch is shown.
-            cboBranch.SetValue(Flag == GeneralProcess.Create && Model.BranchId == 0
+            cboBranch.SetValue(Flag == GeneralProcess.Add && Model.BranchId == 0
                 ? ShareAPI.Instance.Branch
                 : Model.Branch);
 
@@ -327,9 +326,9 @@ namespace Zentalia.Power.Interfaces
 
             // Only a new record lets the user change the branch, and only with the
             // Transformer_Update_Branch right; updates always keep the branch as stored.
-            cboBranch.Enabled = Flag == GeneralProcess.Create &&
+            cboBranch.Enabled = Flag == GeneralProcess.Add &&
                                 ShareAPI.Instance.IsAuthorized(AuthKey.Transformer_Update_Branch);
-            exAttachments.ApplyAuthorizeEnable(flag: Flag != GeneralProcess.Detail && Flag != GeneralProcess.Delete);
+            exAttachments.ApplyAuthorizeEnable(flag: Flag != GeneralProcess.View && Flag != GeneralProcess.Remove);
         }
 
         public void Write()
@@ -361,7 +360,7 @@ namespace Zentalia.Power.Interfaces
         {
             // In Detail mode the dialog only closes. Save keeps running afterwards but stops at
             // the button check below, since controls are disabled in that mode.
-            if (Flag == GeneralProcess.Detail) Close();
+            if (Flag == GeneralProcess.View) Close();
             if (!btnSave.Visible | !btnSave.Enabled) return;
             if (InValid()) return;
 
@@ -386,11 +385,11 @@ namespace Zentalia.Power.Interfaces
             {
                 switch (Flag)
                 {
-                    case GeneralProcess.Create:
+                    case GeneralProcess.Add:
                         return TransformerAPI.Instance.Add(Model);
                     case GeneralProcess.Update:
                         return TransformerAPI.Instance.Update(Model);
-                    case GeneralProcess.Delete:
+                    case GeneralProcess.Remove:
                         return TransformerAPI.Instance.Remove(Model);
                     default:
                         return null;

@@ -116,7 +116,7 @@ namespace Zentalia.Power.Interfaces
           StartUseDate = Consts.MIN_DATE,
           EndUseDate = Consts.MAX_DATE,
           IsProperty = true
-        }, GeneralProcess.Insert, this);
+        }, GeneralProcess.Add, this);
 
       if (dig.ShowDialog() == DialogResult.OK)
       {
@@ -138,7 +138,7 @@ namespace Zentalia.Power.Interfaces
           throw new LogicException(ErrResx.DataConcurrencyConflicts);
         return model;
       },
-      exAction: (e) =>
+      onError: (e) =>
       {
         if (e.Message.Replace("\r\n", "\n") == ErrResx.DataConcurrencyConflicts.Replace("\r\n", "\n"))
           this.Reload();
@@ -180,7 +180,7 @@ namespace Zentalia.Power.Interfaces
           throw new LogicException(ErrResx.DataConcurrencyConflicts);
         return model;
       },
-      exAction: (e) =>
+      onError: (e) =>
       {
         if (e.Message.Replace("\r\n", "\n") == ErrResx.DataConcurrencyConflicts.Replace("\r\n", "\n"))
           this.Reload();

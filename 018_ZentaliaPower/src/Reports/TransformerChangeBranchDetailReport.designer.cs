@@ -226,7 +226,7 @@ namespace Zentalia.Power.Reports
     }
     
     [ToolboxBitmap(typeof(global::CrystalDecisions.Shared.ExportOptions), "report.bmp")]
-    public class CachedTransformerChangeBranchDetailReport : Component, global::CrystalDecisions.ReportSource.ICachedReport
+    public class CachedTransformerChangeBranchDetailReport : System.ComponentModel.Component, global::CrystalDecisions.ReportSource.ICachedReport
     {
         public CachedTransformerChangeBranchDetailReport()
         {}

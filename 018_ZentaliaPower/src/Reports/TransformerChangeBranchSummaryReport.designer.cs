@@ -250,7 +250,7 @@ namespace Zentalia.Power.Reports
     }
     
     [ToolboxBitmap(typeof(global::CrystalDecisions.Shared.ExportOptions), "report.bmp")]
-    public class CachedTransformerChangeBranchSummaryReport : Component, global::CrystalDecisions.ReportSource.ICachedReport
+    public class CachedTransformerChangeBranchSummaryReport : System.ComponentModel.Component, global::CrystalDecisions.ReportSource.ICachedReport
     {
         public CachedTransformerChangeBranchSummaryReport()
         {}

@@ -6,7 +6,6 @@ using MelneDor.Domain.OutfaceModels;
 using MelneDor.Logics;
 using MelneDor.Properties;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.Search;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Zentalia.Component;
-using MelneDor.Components.Interfaces;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;

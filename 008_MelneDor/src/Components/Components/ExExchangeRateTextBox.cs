@@ -1,6 +1,5 @@
 namespace MelneDor.Components.Components
 {
-    using Component;
     using Helpers;
     using Logics;
     using MelneDor.Domain.Enums;

@@ -2,7 +2,6 @@ using Zentalia.Base;
 using MelneDor.Components;
 using MelneDor.Components.Components;
 using MelneDor.Domain;
-using MelneDor.Domain.Entities;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Helpers;
 using System.Windows.Forms;

@@ -1,7 +1,6 @@
 #region
 
 using Newtonsoft.Json;
-using MelneDor.Components.Interface.Views;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Logics;

@@ -1,17 +1,11 @@
 using Newtonsoft.Json;
-using Zentalia.Base.Domain.OutfaceModels;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Models;
 using MelneDor.Helpers;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Report;
 using MelneDor.Domain.ListModels;
-using MelneDor.Domain.RequestModels;
 using Zentalia.Component;
-using Zentalia.Component.Domain.InpFaceModels;
-using MelneDor.Domain.ViewModels;
-using Zentalia.Component.Domain.OutfaceModels;
-using Zentalia.Component.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,11 +15,7 @@ using DataTable = System.Data.DataTable;
 using Keys = System.Windows.Forms.Keys;
 using MelneDor.Components.Interface;
 using MelneDor.Domain;
-using MelneDor.Domain.Events;
 using MelneDor.Domain.Helpers;
-using MelneDor.Domain.RelationModels;
-using MelneDor.Property;
-using MelneDor.Property.Interface;
 using Zentalia.Component.Helpers;
 
 namespace MelneDor.Components.Interface

@@ -1,4 +1,3 @@
-using Quobject.Collections.Immutable;
 using Quobject.SocketIoClientDotNet.Client;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;

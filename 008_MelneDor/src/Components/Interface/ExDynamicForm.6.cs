@@ -1,10 +1,8 @@
 #pragma warning disable CS0108 // Member hides inherited member; missing new keyword
 #pragma warning disable CS0108 // TextBox.DataBindings hides inherited member. If this is intentional, add the 'new' keyword to hide the inherited member.
 using Quobject.SocketIoClientDotNet.Client;
-using MelneDor.Components.Domain;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.SearchModels;
-using MelneDor.WPFComponent;
 using Zentalia.Component;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
@@ -14,7 +12,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System;
 using System.Windows.Forms.VisualStyles;
-using Zentalia.Component.Base;
 using MelneDor.Domain.Helpers;
 using MelneDor.Domain.ListModels;
 using System.Windows.Forms;

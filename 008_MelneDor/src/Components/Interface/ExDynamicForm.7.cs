@@ -2,7 +2,6 @@ using MelneDor.Domain.Enums;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using Zentalia.Component;
-using Zentalia.Domain.Interfaces;
 using Zentalia.Domain.Models;
 using System;
 using System.CodeDom.Compiler;

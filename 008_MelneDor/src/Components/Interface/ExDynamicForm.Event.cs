@@ -1,17 +1,13 @@
 using MelneDor.Components.Components;
-using MelneDor.Components.Extend;
 using MelneDor.Components.Interface;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Helpers;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
-using MelneDor.Domain.Extensions;
 using MelneDor.Helpers;
 using MelneDor.Interfaces;
 using MelneDor.Logics;
 using MelneDor.Properties;
-using MelneDor.SystemModels;
-using MelneDor.WPFComponent.ViewModels;
 using Zentalia.Component;
 using System;
 using System.Collections.Generic;

@@ -2,6 +2,7 @@ using RestSharp;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Domain.SearchModels;
 using System.Collections.Generic;
+using CounterSearch = Zentalia.Domain.Models.CounterSearch;
 
 namespace MelneDor.Logics.ZentaliaAPI
 {

@@ -3,6 +3,8 @@ using MelneDor.Domain.ListModels;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Domain.SearchModels;
 using Zentalia.Domain.Models;
+using ISearchModel = MelneDor.Domain.SearchModels.ISearchModel;
+using ListUserGrant = Zentalia.Domain.OutfaceModels.ListUserGrant;
 using System;
 using System.Collections.Generic;
 

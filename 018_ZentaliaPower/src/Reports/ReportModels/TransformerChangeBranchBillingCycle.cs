@@ -1,4 +1,3 @@
-using Zentalia.Component.Enums;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Helpers;
 

@@ -1,5 +1,3 @@
-using Zentalia.Component.Converter;
-using Zentalia.Component.Enums;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Helpers;
 

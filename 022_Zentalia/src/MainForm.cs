@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Zentalia.Base.BaseModules;
+using Zentalia.Base.Logics;
+using Zentalia.Component;
+
+namespace Zentalia
+{
+    /// <summary>
+    /// The menu and report trees of the loaded modules, the opened pages in tabs, and a toolbar that
+    /// calls the active page.
+    /// </summary>
+    public class MainForm : Form
+    {
+        // Entries with these options open as modal dialogs; every other entry opens as a page in a tab.
+        private static readonly MenuOption[] DialogOptions =
+            { MenuOption.Dialog, MenuOption.OpenDialog, MenuOption.DIALOG, MenuOption.Save, MenuOption.SaveChange, MenuOption.ViewWithDialog };
+
+        private readonly TreeView _menuTree = new TreeView { Dock = DockStyle.Fill };
+        private readonly TreeView _reportTree = new TreeView { Dock = DockStyle.Fill };
+        private readonly TabControl _pages = new TabControl { Dock = DockStyle.Fill };
+
+        public MainForm()
+        {
+            Text = $"Zentalia - {ShareAPI.Instance.FormalUserName} - {ShareAPI.Instance.Branch?.Name}";
+            WindowState = FormWindowState.Maximized;
+            var trees = new TabControl { Dock = DockStyle.Fill };
+            trees.TabPages.Add(new TabPage("Menu") { Controls = { _menuTree } });
+            trees.TabPages.Add(new TabPage(Domain.Resources.Report) { Controls = { _reportTree } });
+            var split = new SplitContainer { Dock = DockStyle.Fill, SplitterDistance = 280 };
+            split.Panel1.Controls.Add(trees);
+            split.Panel2.Controls.Add(_pages);
+            var tools = new ToolStrip();
+            foreach (var name in new[] { "New", "Edit", "Remove", "View", "Search", "Reload", "Find", "Download CSV" })
+                tools.Items.Add(name, null, (s, e) => CallPage(name));
+            Controls.Add(split);
+            Controls.Add(tools);
+            _menuTree.NodeMouseDoubleClick += (s, e) => Open(e.Node.Tag);
+            _reportTree.NodeMouseDoubleClick += (s, e) => Open(e.Node.Tag);
+            AddNodes(_menuTree.Nodes, ModuleManager.Instance.GetMenubars(), m => m.Children, m => m.DisplayName, m => m.Key, m => m.Index);
+            AddNodes(_reportTree.Nodes, ModuleManager.Instance.GetAllReports(), r => r.Children, r => r.DisplayName, r => r.Key, r => r.Index);
+        }
+
+        /// <summary>Adds the entries the user may open, each with its children, ordered by Index.</summary>
+        private static void AddNodes<T>(TreeNodeCollection nodes, IEnumerable<T> items, Func<T, IEnumerable<T>> children,
+            Func<T, string> text, Func<T, Domain.Enums.AuthKey> key, Func<T, int> index)
+        {
+            foreach (var item in (items ?? Enumerable.Empty<T>()).Where(x => ShareAPI.Instance.IsAuthorized(key(x))).OrderBy(index))
+            {
+                var node = nodes.Add(text(item));
+                node.Tag = item;
+                AddNodes(node.Nodes, children(item), children, text, key, index);
+            }
+        }
+
+        /// <summary>
+        /// Creates the entry's form from its module's assembly: a dialog opens modal, a page opens
+        /// borderless in a new tab.
+        /// </summary>
+        public Form Open(object entry)
+        {
+            string formName, location;
+            var isDialog = false;
+            if (entry is MenuBar menu)
+            {
+                formName = menu.FormName;
+                location = menu.ModuleLocation;
+                isDialog = DialogOptions.Contains(menu.Option);
+            }
+            else if (entry is Base.BaseModules.Report report)
+            {
+                formName = report.ReportFormName;
+                location = report.ModuleLocation;
+            }
+            else return null;
+            if (string.IsNullOrEmpty(formName)) return null;
+            try
+            {
+                var assembly = Assembly.LoadFrom(location);
+                var type = assembly.GetType(formName) ?? assembly.ExportedTypes.FirstOrDefault(x => x.Name == formName);
+                if (type == null) return null;
+                var form = (Form)Activator.CreateInstance(type);
+                if (isDialog)
+                {
+                    form.ShowDialog(this);
+                    return form;
+                }
+                form.TopLevel = false;
+                form.FormBorderStyle = FormBorderStyle.None;
+                form.Dock = DockStyle.Fill;
+                var tab = new TabPage(form.Text) { Tag = form };
+                tab.Controls.Add(form);
+                _pages.TabPages.Add(tab);
+                _pages.SelectedTab = tab;
+                form.Show();
+                return form;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, (ex.InnerException ?? ex).Message, Text);
+                return null;
+            }
+        }
+
+        /// <summary>Calls the toolbar command on the active page.</summary>
+        private void CallPage(string command)
+        {
+            var page = _pages.SelectedTab?.Tag;
+            if (page is IPage p)
+            {
+                if (command == "New") p.AddNew();
+                else if (command == "Edit") p.Edit();
+                else if (command == "Remove") p.Remove();
+                else if (command == "View") p.View();
+                else if (command == "Search") p.Search();
+                else if (command == "Reload") p.Reload();
+            }
+            else if (page is IPageReport r)
+            {
+                if (command == "View") r.View();
+                else if (command == "Find") r.Find();
+                else if (command == "Reload") r.Reload();
+                else if (command == "Download CSV") r.DownloadCsv();
+            }
+        }
+    }
+}
