@@ -1,6 +1,5 @@
 using Zentalia.Base.BaseModules;
 using Zentalia.DI.Domain;
-using Zentalia.DI.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using System;
@@ -41,7 +40,7 @@ namespace Zentalia.DI
             var menubarQuaterReportReportRun = new MenuBar
             {
                 DisplayName = DIResources.QuarterReport_ReportRun,
-                FormName = typeof(ReportRunPage).FullName,
+                FormName = "Zentalia.DI.Interfaces.ReportRunPage",
                 Option = MenuOption.MENU,
                 Index = 1,
                 Icon = Properties.Resources.imgQuarter,
@@ -55,7 +54,7 @@ namespace Zentalia.DI
             var menubarQuarterReport_T01 = new MenuBar
             {
                 DisplayName = DIResources.QuarterReport_T01,
-                FormName = typeof(Quarter_T01Page).FullName,
+                FormName = "Zentalia.DI.Interfaces.Quarter_T01Page",
                 Option = MenuOption.MENU,
                 Index = 2,
                 Icon = Properties.Resources.imgQuarter,
@@ -67,7 +66,7 @@ namespace Zentalia.DI
             var menubarQuarterReport_T02 = new MenuBar
             {
                 DisplayName = DIResources.QuarterReport_T02,
-                FormName = typeof(Quarter_T02Page).FullName,
+                FormName = "Zentalia.DI.Interfaces.Quarter_T02Page",
                 Option = MenuOption.MENU,
                 Index = 3,
                 Icon = Properties.Resources.imgQuarter,
@@ -79,7 +78,7 @@ namespace Zentalia.DI
             var menubarQuarterReport_T03 = new MenuBar
             {
                 DisplayName = DIResources.QuarterReport_T03,
-                FormName = typeof(Quarter_T03Page).FullName,
+                FormName = "Zentalia.DI.Interfaces.Quarter_T03Page",
                 Option = MenuOption.MENU,
                 Index = 4,
                 Icon = Properties.Resources.imgQuarter,
@@ -91,7 +90,7 @@ namespace Zentalia.DI
             var menubarQuarterReport_T04 = new MenuBar
             {
                 DisplayName = DIResources.QuarterReport_T04,
-                FormName = typeof(Quarter_T04Page).FullName,
+                FormName = "Zentalia.DI.Interfaces.Quarter_T04Page",
                 Option = MenuOption.MENU,
                 Index = 5,
                 Icon = Properties.Resources.imgQuarter,
@@ -103,7 +102,7 @@ namespace Zentalia.DI
             var menubarQuarterReport_T05 = new MenuBar
             {
                 DisplayName = DIResources.QuarterReport_T05,
-                FormName = typeof(Quarter_T05Page).FullName,
+                FormName = "Zentalia.DI.Interfaces.Quarter_T05Page",
                 Option = MenuOption.MENU,
                 Index = 6,
                 Icon = Properties.Resources.imgQuarter,
@@ -115,7 +114,7 @@ namespace Zentalia.DI
             var menubarQuarterReport_T06 = new MenuBar
             {
                 DisplayName = DIResources.QuarterReport_T06,
-                FormName = typeof(Quarter_T06Page).FullName,
+                FormName = "Zentalia.DI.Interfaces.Quarter_T06Page",
                 Option = MenuOption.MENU,
                 Index = 7,
                 Icon = Properties.Resources.imgQuarter,
@@ -127,7 +126,7 @@ namespace Zentalia.DI
             var menubarQuarterReport_T07 = new MenuBar
             {
                 DisplayName = DIResources.QuarterReport_T07,
-                FormName = typeof(Quarter_T07Page).FullName,
+                FormName = "Zentalia.DI.Interfaces.Quarter_T07Page",
                 Option = MenuOption.MENU,
                 Index = 8,
                 Icon = Properties.Resources.imgQuarter,
@@ -139,7 +138,7 @@ namespace Zentalia.DI
             var menubarQuarterReport_T08 = new MenuBar
             {
                 DisplayName = DIResources.QuarterReport_T08,
-                FormName = typeof(Quarter_T08Page).FullName,
+                FormName = "Zentalia.DI.Interfaces.Quarter_T08Page",
                 Option = MenuOption.MENU,
                 Index = 9,
                 Icon = Properties.Resources.imgQuarter,
@@ -151,7 +150,7 @@ namespace Zentalia.DI
             var menubarQuarterReport_T09 = new MenuBar
             {
                 DisplayName = DIResources.QuarterReport_T09,
-                FormName = typeof(Quarter_T09Page).FullName,
+                FormName = "Zentalia.DI.Interfaces.Quarter_T09Page",
                 Option = MenuOption.MENU,
                 Index = 10,
                 Icon = Properties.Resources.imgQuarter,
@@ -163,7 +162,7 @@ namespace Zentalia.DI
             var menubarQuarterReport_T10 = new MenuBar
             {
                 DisplayName = DIResources.QuarterReport_T10,
-                FormName = typeof(Quarter_T10Page).FullName,
+                FormName = "Zentalia.DI.Interfaces.Quarter_T10Page",
                 Option = MenuOption.MENU,
                 Index = 11,
                 Icon = Properties.Resources.imgQuarter,
@@ -175,7 +174,7 @@ namespace Zentalia.DI
             var menubarQuarterReport_T11 = new MenuBar
             {
                 DisplayName = DIResources.QuarterReport_T11,
-                FormName = typeof(Quarter_T11Page).FullName,
+                FormName = "Zentalia.DI.Interfaces.Quarter_T11Page",
                 Option = MenuOption.MENU,
                 Index = 12,
                 Icon = Properties.Resources.imgQuarter,
@@ -202,7 +201,7 @@ namespace Zentalia.DI
             var menubarFactory = new MenuBar
             {
                 DisplayName = DIResources.Factory,
-                FormName = typeof(FactoryPage).FullName,
+                FormName = "Zentalia.DI.Interfaces.FactoryPage",
                 Option = MenuOption.MENU,
                 Index = 1,
                 Icon = Properties.Resources.imgQuarter,
@@ -214,7 +213,7 @@ namespace Zentalia.DI
             var menubarGenerator = new MenuBar
             {
                 DisplayName = DIResources.Generator,
-                FormName = typeof(GeneratorPage).FullName,
+                FormName = "Zentalia.DI.Interfaces.GeneratorPage",
                 Option = MenuOption.MENU,
                 Index = 2,
                 Icon = Properties.Resources.imgQuarter,
@@ -226,7 +225,7 @@ namespace Zentalia.DI
             var menubarDistribution = new MenuBar
             {
                 DisplayName = DIResources.Distribution,
-                FormName = typeof(DistributionPage).FullName,
+                FormName = "Zentalia.DI.Interfaces.DistributionPage",
                 Option = MenuOption.MENU,
                 Index = 3,
                 Icon = Properties.Resources.imgQuarter,
@@ -238,7 +237,7 @@ namespace Zentalia.DI
             var menubarCable = new MenuBar
             {
                 DisplayName = DIResources.Cable,
-                FormName = typeof(CablePage).FullName,
+                FormName = "Zentalia.DI.Interfaces.CablePage",
                 Option = MenuOption.MENU,
                 Index = 4,
                 Icon = Properties.Resources.imgQuarter,
@@ -250,7 +249,7 @@ namespace Zentalia.DI
             var menubarTransformer = new MenuBar
             {
                 DisplayName = DIResources.Transformer,
-                FormName = typeof(TransformerPage).FullName,
+                FormName = "Zentalia.DI.Interfaces.TransformerPage",
                 Option = MenuOption.MENU,
                 Index = 5,
                 Icon = Properties.Resources.imgQuarter,
@@ -264,7 +263,7 @@ namespace Zentalia.DI
             var menubarCustomerType = new MenuBar
             {
                 DisplayName = Zentalia.Domain.Resources.CustomerType,
-                FormName = typeof(CustomerTypePage).FullName,
+                FormName = "Zentalia.DI.Interfaces.CustomerTypePage",
                 Option = MenuOption.MENU,
                 Index = 7,
                 Icon = Properties.Resources.imgQuarter,
@@ -276,7 +275,7 @@ namespace Zentalia.DI
             var menubarCustomerConnectType = new MenuBar
             {
                 DisplayName = DIResources.CustomerConnectionType,
-                FormName = typeof(CustomerConnectionTypePage).FullName,
+                FormName = "Zentalia.DI.Interfaces.CustomerConnectionTypePage",
                 Option = MenuOption.MENU,
                 Index = 6,
                 Icon = Properties.Resources.imgQuarter,
@@ -288,7 +287,7 @@ namespace Zentalia.DI
             var menubarLicensee = new MenuBar
             {
                 DisplayName = DIResources.Licensee,
-                FormName = typeof(LicenseePage).FullName,
+                FormName = "Zentalia.DI.Interfaces.LicenseePage",
                 Option = MenuOption.MENU,
                 Index = 8,
                 Icon = Properties.Resources.imgQuarter,
@@ -300,7 +299,7 @@ namespace Zentalia.DI
             var menubarEnergyPurchase = new MenuBar
             {
                 DisplayName = DIResources.EnergyPurchaseSource,
-                FormName = typeof(EnergyPurchaseSourcePage).FullName,
+                FormName = "Zentalia.DI.Interfaces.EnergyPurchaseSourcePage",
                 Option = MenuOption.MENU,
                 Index = 9,
                 Icon = Properties.Resources.imgQuarter,
@@ -312,7 +311,7 @@ namespace Zentalia.DI
             var menubarPowerUnit = new MenuBar
             {
                 DisplayName = Zentalia.Domain.Resources.PowerUnit,
-                FormName = typeof(PowerUnitPage).FullName,
+                FormName = "Zentalia.DI.Interfaces.PowerUnitPage",
                 Option = MenuOption.MENU,
                 Index = 10,
                 Icon = Properties.Resources.imgQuarter,
@@ -324,7 +323,7 @@ namespace Zentalia.DI
             var menubarLookUp = new MenuBar
             {
                 DisplayName = Zentalia.Domain.Resources.LookUp,
-                FormName = typeof(LookUpPage).FullName,
+                FormName = "Zentalia.DI.Interfaces.LookUpPage",
                 Option = MenuOption.MENU,
                 Index = 11,
                 Icon = Properties.Resources.imgQuarter,
@@ -352,7 +351,7 @@ namespace Zentalia.DI
             var menubarBiller = new MenuBar
             {
                 DisplayName = DIResources.Biller,
-                FormName = typeof(BillerDialog).FullName,
+                FormName = "Zentalia.DI.Interfaces.BillerDialog",
                 Option = MenuOption.DIALOG,
                 Index = 1,
                 Icon = Properties.Resources.imgQuarter,
@@ -364,7 +363,7 @@ namespace Zentalia.DI
             var menubarCompany = new MenuBar
             {
                 DisplayName = Zentalia.Domain.Resources.Company,
-                FormName = typeof(CompanyPage).FullName,
+                FormName = "Zentalia.DI.Interfaces.CompanyPage",
                 Option = MenuOption.MENU,
                 Index = 2,
                 Icon = Properties.Resources.imgQuarter,
@@ -377,7 +376,7 @@ namespace Zentalia.DI
             {
                 DisplayName = Zentalia.Domain.Resources.Branch,
                 Option = MenuOption.MENU,
-                FormName = typeof(BranchPage).FullName,
+                FormName = "Zentalia.DI.Interfaces.BranchPage",
                 Index = 3,
                 Icon = Properties.Resources.imgQuarter,
                 Level = 3,
@@ -388,7 +387,7 @@ namespace Zentalia.DI
             var menubarSync = new MenuBar
             {
                 DisplayName = DIResources.SyncExternalData,
-                FormName = typeof(SyncExternalDataPage).FullName,
+                FormName = "Zentalia.DI.Interfaces.SyncExternalDataPage",
                 Option = MenuOption.MENU,
                 Index = 4,
                 Icon = Properties.Resources.imgQuarter,
@@ -402,7 +401,7 @@ namespace Zentalia.DI
             var menubarBulkOperation = new MenuBar
             {
                 DisplayName = Zentalia.Domain.Resources.BulkOperation,
-                FormName = typeof(BulkOperationPage).FullName,
+                FormName = "Zentalia.DI.Interfaces.BulkOperationPage",
                 Index = 5,
                 Icon = Properties.Resources.imgQuarter,
                 Level = 3,
@@ -465,9 +464,9 @@ namespace Zentalia.DI
         /// <summary>
         /// An empty list, not null, so callers can enumerate it without a check.
         /// </summary>
-        public override List<Report> GetReports()
+        public override List<Base.BaseModules.Report> GetReports()
         {
-            var reports = new List<Report>();
+            var reports = new List<Base.BaseModules.Report>();
             return reports;
         }
     }

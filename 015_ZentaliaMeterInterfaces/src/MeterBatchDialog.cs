@@ -124,7 +124,7 @@ namespace Zentalia.Meter.Interfaces
         /// </summary>
         public async void Save()
         {
-            if (Flag == GeneralProcess.Detail)
+            if (Flag == GeneralProcess.View)
             {
                 Close();
             }
@@ -142,7 +142,7 @@ namespace Zentalia.Meter.Interfaces
                 {
                     // Only Insert sends anything to the service. Any other flag returns null, so
                     // the dialog stays open and no result is set.
-                    if (Flag == GeneralProcess.Insert)
+                    if (Flag == GeneralProcess.Add)
                     {
                         return TBaseAPILogic<Domain.Models.Meter, int, MeterAPI>.Instance.AddBatchMeter(Model);
                     }

@@ -42,7 +42,7 @@ namespace Zentalia.Meter.Interfaces
 
             // View and Delete still load the type but must not overwrite what the stored meter
             // shows.
-            if (Flag == GeneralProcess.View || Flag == GeneralProcess.Delete)
+            if (Flag == GeneralProcess.View || Flag == GeneralProcess.Remove)
                 return;
 
             cboPhase.SetValue<PowerUnit>(r.Pharse);
@@ -56,7 +56,7 @@ namespace Zentalia.Meter.Interfaces
 
             // Multiplier and digit counts are copied from the type only on Insert; on Update they
             // keep the meter's saved values.
-            if (Flag == GeneralProcess.Insert)
+            if (Flag == GeneralProcess.Add)
             {
                 txtMultiplier.Text = r.Multiplier.ToString(FormatHelper.Decimal[DecimalType.Default]);
                 txtDecimalDigit.Text = r.DecimalDigit.ToString(FormatHelper.Decimal[DecimalType.Default]);
@@ -291,13 +291,13 @@ namespace Zentalia.Meter.Interfaces
 
             var meter = await this.RunAsync(() =>
             {
-                if (Flag == GeneralProcess.Insert)
+                if (Flag == GeneralProcess.Add)
                     return TBaseAPILogic<Domain.Models.Meter, int, LM.MeterAPI>.Instance.Add(Model);
 
                 if (Flag == GeneralProcess.Update)
                     return TBaseAPILogic<Domain.Models.Meter, int, LM.MeterAPI>.Instance.Update(Model);
 
-                if (Flag == GeneralProcess.Delete)
+                if (Flag == GeneralProcess.Remove)
                     return TBaseAPILogic<Domain.Models.Meter, int, LM.MeterAPI>.Instance.Remove(Model);
 
                 return null;

@@ -12,8 +12,6 @@ using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Meter.Logics;
-using Zentalia.Domain.Models.ParamModels;
-using Zentalia.Domain.Reports;
 using Zentalia.Domain;
 using Zentalia.Domain.ListModels;
 

@@ -59,7 +59,7 @@ namespace Zentalia.Meter.Interfaces
             InitEvent();
 
             // The grid stays editable only when the dialog is neither deleting nor viewing.
-            dgv.ReadOnly = Flag == GeneralProcess.Delete || Flag == GeneralProcess.View;
+            dgv.ReadOnly = Flag == GeneralProcess.Remove || Flag == GeneralProcess.View;
             // When adding, every tab except the one named "tabMeter" is removed. The list is
             // copied with ToList first, because removing pages while enumerating TabPages would
             // break the enumeration.

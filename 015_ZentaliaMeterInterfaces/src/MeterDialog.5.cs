@@ -1,13 +1,10 @@
 using System.Windows.Forms;
-using Zentalia.Base.Repositories.Interfaces;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Domain.Contants;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.ListModels;
 using Zentalia.Domain.Models;
 using Zentalia.Report;
-using Zentalia.Report.Masters;
 
 namespace Zentalia.Meter.Interfaces
 {

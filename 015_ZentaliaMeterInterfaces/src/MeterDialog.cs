@@ -6,14 +6,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Zentalia.Base.Helpers;
-using Zentalia.Base.Interfaces;
 using Zentalia.Base.Logics;
-using Zentalia.Base.Models;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Models;
-using Zentalia.Domain.Common;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
@@ -170,7 +166,7 @@ namespace Zentalia.Meter.Interfaces
 			Text = flag.GetTextDialog(Resources.Meter);
 			// A new meter always starts as NotUse, set before Bind so the status combo and enabled
 			// states follow from it.
-			if (flag == GeneralProcess.Create) model.MeterStatus = MeterStatus.NotUse;
+			if (flag == GeneralProcess.Add) model.MeterStatus = MeterStatus.NotUse;
 			// The tamper and reading issue tabs are always taken out of the dialog here, whatever
 			// the flag.
 			tabContainer.TabPages.Remove(tabMeterTamper);
@@ -260,7 +256,7 @@ namespace Zentalia.Meter.Interfaces
 			cboInstallation.Enabled = cboIssueType.Enabled = true;
 			// A new meter has no registers yet, so it only resolves its communication type from
 			// the id and returns before the register filter is filled.
-			if (Flag == GeneralProcess.Create)
+			if (Flag == GeneralProcess.Add)
 			{
 				var commTypeItem = LookupAPI.Instance.FindByValue(LookupType.CommType, Model.CommTypeId);
 				Model.CommType = commTypeItem;
@@ -280,7 +276,7 @@ namespace Zentalia.Meter.Interfaces
 		private void newMeterType()
 		{
 			// A new meter type starts with multiplier 1, an empty serial format and no registers.
-			var meterType = new MeterTypeDialog(new MeterType {Multiplier = 1, SerialFormat = string.Empty, MeterTypeRegisters = new List<MeterTypeRegister>()}, GeneralProcess.Create, null);
+			var meterType = new MeterTypeDialog(new MeterType {Multiplier = 1, SerialFormat = string.Empty, MeterTypeRegisters = new List<MeterTypeRegister>()}, GeneralProcess.Add, null);
 			if (meterType.ShowDialog() != DialogResult.OK) return;
 			IDialog<MeterType> dialog = meterType;
 			// The meter type just created is selected at once, so the user does not have to search

@@ -67,7 +67,7 @@ namespace Zentalia.Meter.Interfaces
             this.Page = page;
             // View and Delete open the form read-only, so in those modes the record is only shown
             // or confirmed, never edited.
-            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Delete);
+            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Remove);
             this.Text = flag.GetTextDialog(Resources.MeterTamper);
             // Bind must run before Read so the search combos already have their data and search
             // functions when Read sets their values.
@@ -220,7 +220,7 @@ namespace Zentalia.Meter.Interfaces
                 = await this.btnSave.RunAsync(() =>
                 {
                     #region ------------- Add ------------
-                    if (Flag == GeneralProcess.Insert)
+                    if (Flag == GeneralProcess.Add)
                     {
                         return MeterTamperAPI.Instance.Add(Model);
                     }
@@ -234,7 +234,7 @@ namespace Zentalia.Meter.Interfaces
                     #endregion -----------------------------
 
                     #region ------------ Remove -------------
-                    else if (Flag == GeneralProcess.Delete)
+                    else if (Flag == GeneralProcess.Remove)
                     {
                         return MeterTamperAPI.Instance.Remove(Model);
                     }

@@ -11,7 +11,6 @@ using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
-using Zentalia.Domain.Filters;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Meter.Logics;

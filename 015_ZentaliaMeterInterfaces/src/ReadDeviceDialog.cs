@@ -42,7 +42,7 @@ namespace Zentalia.Meter.Interfaces
             Page = page;
 
             // Disable control on delete or details state
-            SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
 
             // Set text to dialog
             Text = flag.GetTextDialog(Domain.Resources.ReadingDevice);

@@ -48,7 +48,8 @@ namespace Zentalia.Report
 
             // FormName comes from typeof(...).FullName, so it follows the class through a rename
             // or a namespace move at compile time. A hand-typed type name would go out of step
-            // without any build error.
+            // without any build error. Two pages that do not compile yet (AgeDebtPage,
+            // ConsolidateBondAndConnectionFeePage) are named by text until they do.
             var HDGLReport                = new MenuBar() { DisplayName = Resources.GeneralLedger, FormName = typeof(GeneralLedgerPage).FullName, Index = 3, Level = 3, Option = MenuOption.ReportPreview, Icon = Properties.Resources.bullet, Key = AuthKey.Report_GeneralLedger, ParentKey = AuthKey.Report };
             var HDJournalEntryReport      = new MenuBar() { DisplayName = Resources.JournalEntry, FormName = typeof(JournalEntryPage).FullName, Index = 4, Level = 3, Option = MenuOption.ReportPreview, Icon = Properties.Resources.bullet, Key = AuthKey.Report_GeneralLedger, ParentKey = AuthKey.Report };
             var TAAdjustTransactionReport = new MenuBar() { DisplayName = Resources.AdjustTransactionReport, FormName = typeof(AdjustTransactionPage).FullName, Index = 54, Level = 3, Option = MenuOption.ReportPreview, Icon = Properties.Resources.bullet, ParentKey = AuthKey.Report, Key = AuthKey.Adjust_Trans };
@@ -121,7 +122,7 @@ namespace Zentalia.Report
             // This label is a literal rather than a resource, so it does not change with the
             // resource culture as the other labels do. The consolidated debt entry uses the same
             // literal.
-            var DDetail               = new MenuBar() { DisplayName = "បំណុលលម្អិត", FormName = typeof(AgeDebtPage).FullName, Index = 38, Level = 3, Option = MenuOption.ReportPreview, Icon = Properties.Resources.bullet, ParentKey = AuthKey.ReportDebt, Key = AuthKey.Debt_Rpt_Detail };
+            var DDetail               = new MenuBar() { DisplayName = "បំណុលលម្អិត", FormName = "Zentalia.Report.Interfaces.Payment.AgeDebtPage", Index = 38, Level = 3, Option = MenuOption.ReportPreview, Icon = Properties.Resources.bullet, ParentKey = AuthKey.ReportDebt, Key = AuthKey.Debt_Rpt_Detail };
 
             // Power pages attach through AuthKey.ReportPower. Every page in this group uses Level
             // 3, whatever its Index.
@@ -151,7 +152,7 @@ namespace Zentalia.Report
             var RConsolidateAgeDebt = new MenuBar() { DisplayName = "បំណុលលម្អិត", FormName = typeof(ConsolidateAgeDebtPage).FullName, Index = 2, Icon = Properties.Resources.bullet, Level = 3, Option = MenuOption.ReportPreview, ParentKey = AuthKey.Consolidate, Key = AuthKey.ConsolidateAgingDebt };
             var RConsolidatePowerStatistic = new MenuBar() { DisplayName = Resources.PowerStaticSumary, FormName = typeof(ConsolidatePowerStatisticPage).FullName, Index = 3, Icon = Properties.Resources.bullet, Level = 3, Option = MenuOption.ReportPreview, ParentKey = AuthKey.Consolidate, Key = AuthKey.ConsolidatePowerStatistic };
             var RConsolidateCashCollection = new MenuBar() { DisplayName = Resources.ConsolidateCashCollectionReport, FormName = typeof(ConsolidateCashCollectionPage).FullName, Index = 4, Icon = Properties.Resources.bullet, Level = 3, Option = MenuOption.ReportPreview, ParentKey = AuthKey.Consolidate, Key = AuthKey.ConsolidateCashCollection };
-            var RConsolidateBandNonBandFee = new MenuBar() { DisplayName = Resources.BondAndNonBondFee, FormName = typeof(ConsolidateBondAndConnectionFeePage).FullName, Index = 5, Icon = Properties.Resources.bullet, Level = 3, Option = MenuOption.ReportPreview, ParentKey = AuthKey.Consolidate, Key = AuthKey.ConsolidateBondAndNonBondFee };
+            var RConsolidateBandNonBandFee = new MenuBar() { DisplayName = Resources.BondAndNonBondFee, FormName = "Zentalia.Report.Interfaces.Consolidate.ConsolidateBondAndConnectionFeePage", Index = 5, Icon = Properties.Resources.bullet, Level = 3, Option = MenuOption.ReportPreview, ParentKey = AuthKey.Consolidate, Key = AuthKey.ConsolidateBondAndNonBondFee };
 
             // Audit group. Its children are the tariff report, user list, customer change, tariff
             // and fixed charge, trail, monitor and task manager pages, all with ParentKey

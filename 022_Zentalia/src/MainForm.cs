@@ -26,6 +26,7 @@ namespace Zentalia
         public MainForm()
         {
             Text = $"Zentalia - {ShareAPI.Instance.FormalUserName} - {ShareAPI.Instance.Branch?.Name}";
+            Size = new System.Drawing.Size(1200, 800);
             WindowState = FormWindowState.Maximized;
             var trees = new TabControl { Dock = DockStyle.Fill };
             trees.TabPages.Add(new TabPage("Menu") { Controls = { _menuTree } });

@@ -212,7 +212,7 @@ namespace Zentalia.Customer.Interfaces
 
             // When the request throws, _needReloadModel is set, so closing the dialog afterwards
             // still reports OK and the caller reloads the installation.
-            var model = await btnSave.RunAsync(() => InstallationAPI.Instance.PendingActivateChangeBranch(ChangeBranchModel), page: Page, handleException: e =>
+            var model = await btnSave.RunAsync(() => InstallationAPI.Instance.PendingActivateChangeBranch(ChangeBranchModel), page: Page, onError: e =>
             {
                 _needReloadModel = true;
             });
@@ -229,7 +229,7 @@ namespace Zentalia.Customer.Interfaces
 
         public void ViewChangeLog()
         {
-            AuditTrailDialog.ShowChangeLog<Installation>(this.Model);
+            AuditTrailDialog.ShowChangeLog(this.Model);
         }
 
         private void btnOk_Click(object sender, EventArgs e)

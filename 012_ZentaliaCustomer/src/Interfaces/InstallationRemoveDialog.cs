@@ -133,7 +133,7 @@ namespace Zentalia.Customer.Interfaces
             // unchanged.
             Write();
             var rs = await btnSave.RunAsync(() => InstallationAPI.Instance.Remove(Model),
-               errorHandler: (e) =>
+               onError: (e) =>
                {
                    // A failed removal sets this flag so that closing the dialog afterwards still
                    // reports OK through FormClosing.

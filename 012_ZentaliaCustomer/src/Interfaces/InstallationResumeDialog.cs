@@ -104,7 +104,7 @@ namespace Zentalia.Customer.Interfaces
 
             // On failure the error handler only marks the data for reload. The dialog closes with
             // OK only when a result comes back.
-            var obj = await btnSave.RunAsync(() => InstallationAPI.Instance.Resume(Model), false, errorHandler: e => _needReloadModel = true);
+            var obj = await btnSave.RunAsync(() => InstallationAPI.Instance.Resume(Model), false, onError: e => _needReloadModel = true);
 
             if (obj != null)
             {

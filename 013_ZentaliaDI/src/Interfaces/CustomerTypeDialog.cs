@@ -13,7 +13,6 @@ using Zentalia.DI.Domain;
 using Zentalia.DI.Domain.Entities;
 using Zentalia.DI.Domain.Models.DTO;
 using Zentalia.DI.Domain.Models.List;
-using Zentalia.DI.Domain.Models.View;
 using Zentalia.DI.Helpers;
 using Zentalia.DI.Logics;
 using Zentalia.DI.Models;

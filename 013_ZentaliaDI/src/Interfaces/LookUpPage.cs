@@ -11,7 +11,6 @@ using Zentalia.DI.Domain.Models.DTO;
 using Zentalia.DI.Domain.Models.List;
 using Zentalia.DI.Logics;
 using Zentalia.Domain;
-using Zentalia.Domain.Constants;
 using Zentalia.Domain.Models;
 using System;
 using System.Collections.Generic;

@@ -17,7 +17,6 @@ using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Component;
 using Zentalia.DI.Domain;
-using Zentalia.DI.Domain.DTO;
 namespace Zentalia.DI.Interfaces
 {
     public partial class Quarter_T05Dialog : ExDialog, IDialog

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zentalia.Base.Domain.Constants;
-using Zentalia.Base.Domain.Data;
 using Zentalia.Base.Domain.Helps;
 using Zentalia.Base.Domain.Models;
 using Zentalia.Base.Helpers;

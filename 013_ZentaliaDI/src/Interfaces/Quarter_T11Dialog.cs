@@ -7,7 +7,6 @@ using Zentalia.Component.Helpers;
 using Zentalia.DI.Domain;
 using Zentalia.DI.Domain.Entities;
 using Zentalia.DI.Domain.Models.DTO;
-using Zentalia.DI.Domain.Models.Search;
 using Zentalia.DI.Helpers;
 using Zentalia.DI.Logics;
 using Zentalia.DI.Logics.QuarterReport;

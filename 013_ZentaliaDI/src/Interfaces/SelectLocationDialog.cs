@@ -1,4 +1,3 @@
-using Zentalia.Base.Enums;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Base.Logics.Services;

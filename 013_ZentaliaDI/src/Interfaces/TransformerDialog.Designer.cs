@@ -1,4 +1,3 @@
-using Zentalia.Base.ExLogic;
 using Zentalia.Base.Helpers;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;

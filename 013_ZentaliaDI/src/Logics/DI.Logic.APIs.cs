@@ -1,11 +1,9 @@
-using Zentalia.DI.Domain.Contracts.Logics;
 using Zentalia.DI.Domain.Entities;
 using Zentalia.DI.Domain.Enums;
 using Zentalia.DI.Domain.Models.DTO;
 using System.Collections.Generic;
 using System.Linq;
 using RestSharp;
-using Zentalia.DI.Domain.Services.Transaction;
 using Zentalia.Base.Domain.Models;
 using Zentalia.DI.Domain.Models.List;
 using Zentalia.DI.Domain.Models;

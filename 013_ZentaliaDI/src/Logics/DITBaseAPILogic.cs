@@ -12,6 +12,11 @@ using Zentalia.Base.Domain.Exceptions;
 using Zentalia.Base.Domain.Helps;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Domain.Models;
+using Zentalia.Base.Domain;
+using Base64 = Zentalia.Domain.Helpers.Base64;
+using Parse = Zentalia.Domain.Helpers.Parse;
+using AuthenticateModel = Zentalia.Domain.Models.AuthenticateModel;
+using AuthorizeModel = Zentalia.Domain.Models.AuthorizeModel;
 using Zentalia.Base.Logics;
 using Zentalia.DI.Domain.Models;
 using Zentalia.DI.Domain.Models.DTO;
@@ -123,7 +128,7 @@ namespace Zentalia.DI.Logics
             // DNS failure, so it is reported as a connection error.
             if ((int)response.StatusCode == 0)
             {
-                throw new LogicException(Zentalia.Base.Domain.Resource.MsgConnectionError, HttpStatusCode.ServiceUnavailable.ToString());
+                throw new LogicException(HttpStatusCode.ServiceUnavailable.ToString(), Zentalia.Base.Domain.Resource.MsgConnectionError);
             }
 
             if (response.StatusCode == HttpStatusCode.NotFound)

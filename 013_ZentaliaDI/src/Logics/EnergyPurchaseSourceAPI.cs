@@ -1,8 +1,6 @@
 using Zentalia.DI.Domain.Entities;
 using Zentalia.DI.Domain.Models.DTO;
 using Zentalia.DI.Domain.Models.List;
-using Zentalia.Domain.Constants;
-using Zentalia.DI.Domain.Models.QueryParam;
 using Zentalia.DI.Helpers;
 
 namespace Zentalia.DI.Logics

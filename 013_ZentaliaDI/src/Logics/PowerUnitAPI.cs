@@ -4,7 +4,6 @@ using Zentalia.DI.Domain.Entities;
 using Zentalia.DI.Domain.Enums;
 using Zentalia.DI.Domain.Models.DTO;
 using Zentalia.DI.Domain.Models.List;
-using Zentalia.DI.Domain.Models.QueryParam;
 using System.Collections.Generic;
 using System.Linq;
 

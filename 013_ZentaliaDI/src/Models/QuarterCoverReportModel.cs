@@ -20,7 +20,7 @@ namespace Zentalia.DI.Models
         /// <summary>
         /// Casting to Enum lets the Find extension resolve the display text for the quarter value.
         /// </summary>
-        public string QuarterName { get { return ((Enum)Quarter).Find(); } }
+        public string QuarterName { get { return Zentalia.Base.Domain.Helps.ResourceHelper.Find((Enum)Quarter); } }
         public string LicenseeCodeKh { get; set; }
         public string LicenseeCodeEn { get; set; }
         public string LicenseeOwner { get; set; }

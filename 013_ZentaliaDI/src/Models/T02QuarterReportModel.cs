@@ -1,7 +1,5 @@
 using Zentalia.Base.Domain.Helps;
 using Zentalia.DI.Helpers;
-using Zentalia.Domain.Extensions;
-
 namespace Zentalia.DI.Models
 {
     /// <summary>

@@ -303,7 +303,7 @@ namespace Zentalia.Report.Helpers
             return tempFile;
         }
 
-        public static async void DownloadCsvAsync(Zentalia.Base.Helpers.TempFile sourceFile, IAsyncTask task, string reportName = "")
+        public static async void DownloadCsvAsync(this Zentalia.Base.Helpers.TempFile sourceFile, IAsyncTask task, string reportName = "")
         {
             using (sourceFile)
             using (SaveFileDialog dig = new SaveFileDialog())

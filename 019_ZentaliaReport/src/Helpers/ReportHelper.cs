@@ -154,8 +154,7 @@ namespace Zentalia.Report.Helpers
             var type = AppDomain.CurrentDomain.GetAssemblies()
                 .Where(x => !x.IsDynamic)
                 .SelectMany(LoadableTypes)
-                .FirstOrDefault(x => typeof(ReportDocument).IsAssignableFrom(x) && !x.IsAbstract
-                    && x.GetConstructor(Type.EmptyTypes) != null && (x.FullName == reportName || x.Name == name));
+                .FirstOrDefault(x => (x.FullName == reportName || x.Name == name) && IsReport(x));
             if (type != null)
             {
                 return (ReportDocument)Activator.CreateInstance(type);
@@ -163,6 +162,22 @@ namespace Zentalia.Report.Helpers
             var report = new ReportDocument();
             report.Load(FindFile(reportName));
             return report;
+        }
+
+        /// <summary>
+        /// A report class that can be made without arguments; a type whose members cannot load
+        /// (a WPF form under Mono) is not one.
+        /// </summary>
+        private static bool IsReport(Type type)
+        {
+            try
+            {
+                return typeof(ReportDocument).IsAssignableFrom(type) && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null;
+            }
+            catch (TypeLoadException)
+            {
+                return false;
+            }
         }
 
         private static IEnumerable<Type> LoadableTypes(System.Reflection.Assembly assembly)

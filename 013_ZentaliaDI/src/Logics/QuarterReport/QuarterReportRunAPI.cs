@@ -1,7 +1,5 @@
-using Zentalia.BaseAPI;
 using Zentalia.DI.Domain.Entities;
 using Zentalia.DI.Domain.Models.DTO;
-using Zentalia.DI.Domain.Services.QuarterReport;
 using RestSharp;
 
 namespace Zentalia.DI.Logics.QuarterReport

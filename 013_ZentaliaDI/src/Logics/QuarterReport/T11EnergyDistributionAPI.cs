@@ -1,8 +1,5 @@
-using Zentalia.BaseAPI;
 using Zentalia.DI.Domain.Entities;
 using Zentalia.DI.Domain.Models.DTO;
-using Zentalia.DI.Domain.Services.QuarterReport;
-
 namespace Zentalia.DI.Logics.QuarterReport
 {
     /// <summary>

@@ -61,7 +61,7 @@ namespace Zentalia.Report.Interfaces.Audit
             this.graPanel1.Image = null;
             this.graPanel1.ImageAlpha = 75;
             this.graPanel1.ImagePadding = new System.Windows.Forms.Padding(0);
-            this.graPanel1.ImagePosition = Zentalia.Component.ImagePositions.Right;
+            this.graPanel1.ImagePosition = Zentalia.Component.ImagePositions.BottomRight;
             this.graPanel1.ImageSize = new System.Drawing.Size(48, 48);
             this.graPanel1.Location = new System.Drawing.Point(0, 0);
             this.graPanel1.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);

@@ -2,6 +2,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
@@ -64,7 +65,7 @@ namespace Zentalia.Report.Interfaces.Audit
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>
         {
             {CustomerChangeInfoTemplate.ChangeName,"CustomerChangeNameReport"},
-            {CustomerChangeInfoTemplate.ChangeType,"CustomerChangeCustomerTypeReport"},
+            {CustomerChangeInfoTemplate.ChangeCustomerType,"CustomerChangeCustomerTypeReport"},
             {CustomerChangeInfoTemplate.ChangeTariff,"CustomerChangeTariffReport"},
             {CustomerChangeInfoTemplate.ChangeFixedCharge,"CustomerChangeFixedChargeReport"},
         };
@@ -330,7 +331,7 @@ namespace Zentalia.Report.Interfaces.Audit
             {
                 source.Add(AuditReportAPI.Instance.CustomerChangeName(js));
             }
-            else if ((CustomerChangeInfoTemplate)(object)template == CustomerChangeInfoTemplate.ChangeType)
+            else if ((CustomerChangeInfoTemplate)(object)template == CustomerChangeInfoTemplate.ChangeCustomerType)
             {
                 source.Add(AuditReportAPI.Instance.CustomerChangeCustomerType(js));
             }
@@ -385,7 +386,7 @@ namespace Zentalia.Report.Interfaces.Audit
                 });
                 csvPath = Zentalia.Report.Helpers.CsvHelper.WriteCsvToGZip(header, dataRow, Title);
             }
-            else if ((CustomerChangeInfoTemplate)(object)template == CustomerChangeInfoTemplate.ChangeType)
+            else if ((CustomerChangeInfoTemplate)(object)template == CustomerChangeInfoTemplate.ChangeCustomerType)
             {
                 var dataForCSV = cache.DataSource.OfType<List<CustomerChangeCustomerTypeReportModel>>().FirstOrDefault();
                 if (dataForCSV == null)

@@ -1,6 +1,7 @@
 using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;

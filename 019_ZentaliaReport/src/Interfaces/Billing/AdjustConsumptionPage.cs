@@ -11,8 +11,10 @@ using CrystalDecisions.Shared;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Enums;
+using Zentalia.Domain.Helpers;
 using Zentalia.Domain.ReportModels;
 using Zentalia.Report.Helpers;
 using Zentalia.Report.Logics;
@@ -103,8 +105,8 @@ namespace Zentalia.Report.Interfaces.Billing
     /// </summary>
     public Dictionary<Enum, string>             ReportFileName { get; set; } = new Dictionary<Enum, string>
     {
-      { AdjustmentReport.AdjustReading, "AdjustReadingReport" },
-      { AdjustmentReport.AdjustConsumtion, "AdjustConsumptionReport" }
+      { AdjustmentReport.ReadingReportTemplate, "AdjustReadingReport" },
+      { AdjustmentReport.ConsumptionReportTemplate, "AdjustConsumptionReport" }
     };
 
     public AdjustConsumptionPage()
@@ -133,7 +135,7 @@ namespace Zentalia.Report.Interfaces.Billing
     private void Bind()
     {
       cboTemplate.SetDataSource<AdjustmentReport>();
-      cboTemplate.SelectedValue = AdjustmentReport.AdjustReading;
+      cboTemplate.SelectedValue = AdjustmentReport.ReadingReportTemplate;
 
       btnAdvanceSearch.Click += btnAdvanceSearch_Click;
 
@@ -246,7 +248,7 @@ namespace Zentalia.Report.Interfaces.Billing
       if (inValid()) return;
 
       // When no template is selected, the download falls back to AdjustReading.
-      var template  = (AdjustmentReport)(cboTemplate.SelectedValue ?? AdjustmentReport.AdjustReading);
+      var template  = (AdjustmentReport)(cboTemplate.SelectedValue ?? AdjustmentReport.ReadingReportTemplate);
       var jsonParam = await GetJsonParamAsync(template);
       if (string.IsNullOrEmpty(jsonParam)) return;
 
@@ -295,7 +297,7 @@ namespace Zentalia.Report.Interfaces.Billing
       }
 
       // When no template is selected, the view falls back to AdjustConsumtion.
-      var template  = (AdjustmentReport)(cboTemplate.SelectedValue ?? AdjustmentReport.AdjustConsumtion);
+      var template  = (AdjustmentReport)(cboTemplate.SelectedValue ?? AdjustmentReport.ConsumptionReportTemplate);
       var jsonParam = await GetJsonParamAsync(template);
       if (string.IsNullOrEmpty(jsonParam)) return;
 
@@ -335,7 +337,7 @@ namespace Zentalia.Report.Interfaces.Billing
 
       // Header values are the filters' display texts. D1 is the from date and D2 is the to date.
       // Other templates get an empty header.
-      if ((AdjustmentReport)template == AdjustmentReport.AdjustReading || (AdjustmentReport)template == AdjustmentReport.AdjustConsumtion)
+      if ((AdjustmentReport)template == AdjustmentReport.ReadingReportTemplate || (AdjustmentReport)template == AdjustmentReport.ConsumptionReportTemplate)
       {
         dicReportHeader = new Dictionary<string, object>
         {
@@ -360,7 +362,7 @@ namespace Zentalia.Report.Interfaces.Billing
       // authorized for the selected company. Each id is wrapped as { Id }, so the JSON holds
       // objects, not bare numbers.
       object branchIds = cboBranch.SelectedItems.Any(x => (int)x.Id == 0) ? (object)await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id })) : cboBranch.SelectedItems.Select(x => new { x.Id });
-      if ((AdjustmentReport)template == AdjustmentReport.AdjustReading || (AdjustmentReport)template == AdjustmentReport.AdjustConsumtion)
+      if ((AdjustmentReport)template == AdjustmentReport.ReadingReportTemplate || (AdjustmentReport)template == AdjustmentReport.ConsumptionReportTemplate)
       {
         param = new{
           FromDate          = dtpPeroid.SelectedPeroid.FromDate,
@@ -390,16 +392,16 @@ namespace Zentalia.Report.Interfaces.Billing
       var dataSource = new List<IEnumerable>();
       // Index 0 holds the report rows and index 1 holds the currencies. WriteCsvData finds the
       // rows by type, not by position.
-      if ((AdjustmentReport)template == AdjustmentReport.AdjustReading)
+      if ((AdjustmentReport)template == AdjustmentReport.ReadingReportTemplate)
       {
         dataSource.Add(BillingReportAPI.Instance.AdjustReadingReport(jsonParam));
       }
-      else if (((AdjustmentReport)template) == AdjustmentReport.AdjustConsumtion)
+      else if (((AdjustmentReport)template) == AdjustmentReport.ConsumptionReportTemplate)
       {
         dataSource.Add(BillingReportAPI.Instance.AdjustConsumptionReport(jsonParam));
       }
 
-      if ((AdjustmentReport)template == AdjustmentReport.AdjustReading || ((AdjustmentReport)template) == AdjustmentReport.AdjustConsumtion)
+      if ((AdjustmentReport)template == AdjustmentReport.ReadingReportTemplate || ((AdjustmentReport)template) == AdjustmentReport.ConsumptionReportTemplate)
       {
         dataSource.Add(ShareAPI.Instance.Currencies);
       }  
@@ -415,7 +417,7 @@ namespace Zentalia.Report.Interfaces.Billing
       var headerparam       = cache.ReportHeader.Where(x => x.Key != "AllBranch").ToDictionary(k => k.Key, v => v.Value);
       var exportFilterTitle = cache.ReportTitle;
       var filePath          = "";
-      if ((AdjustmentReport)template == AdjustmentReport.AdjustConsumtion)
+      if ((AdjustmentReport)template == AdjustmentReport.ConsumptionReportTemplate)
       {
         var AdjCsdata = cache.DataSource.OfType<List<AdjustConsumptionReportModel>>().FirstOrDefault();
         // Returns without setting FileCSV, which leaves it empty.
@@ -440,7 +442,7 @@ namespace Zentalia.Report.Interfaces.Billing
                         d.BoxCode,
                         d.CustomerTypeCode,
                         d.Tariff,
-                        AdjustDate  = d.AdjustDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.D2]),
+                        AdjustDate  = d.AdjustDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.Date]),
                         d.Description,
                         d.AdjustBy,
                         d.MeterSerials,
@@ -450,7 +452,7 @@ namespace Zentalia.Report.Interfaces.Billing
                       });
         filePath = Report.Helpers.CsvHelper.WriteCsvToGZip(headerparam, datasource, exportFilterTitle);
       }
-      else if ((AdjustmentReport)template == AdjustmentReport.AdjustReading)
+      else if ((AdjustmentReport)template == AdjustmentReport.ReadingReportTemplate)
       {
         var AdjCsdata = cache.DataSource.OfType<List<AdjustReadingReportModel>>().FirstOrDefault();
         if (AdjCsdata == null) return;
@@ -471,7 +473,7 @@ namespace Zentalia.Report.Interfaces.Billing
                         d.Feeder,
                         d.BoxCode,
                         d.CustomerTypeCode,
-                        AdjustDate = d.AdjustDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.D2]),
+                        AdjustDate = d.AdjustDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.Date]),
                         d.Description,
                         d.AdjustBy,
                         d.MeterCode,

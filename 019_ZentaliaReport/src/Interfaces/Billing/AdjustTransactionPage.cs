@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
@@ -99,7 +100,7 @@ namespace Zentalia.Report.Interfaces.Billing
         /// </summary>
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>
         {
-            {ReportTemplate.AdjustTransaction , "AdjustTransactionReport" }
+            {ReportTemplate.General , "AdjustTransactionReport" }
         };
         #endregion
 
@@ -113,7 +114,7 @@ namespace Zentalia.Report.Interfaces.Billing
         public async void View()
         {
             if (inValid()) return;
-            const ReportTemplate template = ReportTemplate.AdjustTransaction;
+            const ReportTemplate template = ReportTemplate.General;
             Dictionary<string, object> reportHeader = GetReportHeader(template);
             string js = await GetJsonParamAsync(template);
             if (string.IsNullOrEmpty(js))
@@ -270,7 +271,7 @@ namespace Zentalia.Report.Interfaces.Billing
         public async void DownloadCsv() //for CSV
         {
             if (inValid()) return;
-            const ReportTemplate template = ReportTemplate.AdjustTransaction;
+            const ReportTemplate template = ReportTemplate.General;
             string js = await GetJsonParamAsync(template);
             if (string.IsNullOrEmpty(js))
             {
@@ -441,7 +442,7 @@ namespace Zentalia.Report.Interfaces.Billing
                                  d.BoxCode,
                                  d.CustomerTypeCode,
                                  d.AccountItemCode,
-                                 AdjustDate = d.AdjustDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.DDMMMYYYY]),
+                                 AdjustDate = d.AdjustDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.FullDateWithoutName]),
                                  d.Description,
                                  d.AdjustBy,
                                  d.Balance,

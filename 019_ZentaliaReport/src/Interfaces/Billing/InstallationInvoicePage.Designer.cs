@@ -4,6 +4,7 @@ using CrystalDecisions.Windows.Forms;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
@@ -81,7 +82,7 @@ namespace Zentalia.Report.Interfaces.Billing
 
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>()
         {
-            {ReportTemplate.Collapse_List,  "InstallationInvoiceReport" }          
+            {ReportTemplate.General,  "InstallationInvoiceReport" }          
         };
 
         public InstallationInvoicePage()
@@ -96,7 +97,7 @@ namespace Zentalia.Report.Interfaces.Billing
             if (inValid())
                 return;
 
-            var template = ReportTemplate.Collapse_List;
+            var template = ReportTemplate.General;
 
             var reportHeader = GetReportHeader(template);
             string js;
@@ -265,7 +266,7 @@ namespace Zentalia.Report.Interfaces.Billing
             if (inValid())
                 return;
 
-            var template = ReportTemplate.Collapse_List;
+            var template = ReportTemplate.General;
 
             string js;
             js = await GetJsonParamAsync(template);
@@ -362,7 +363,7 @@ namespace Zentalia.Report.Interfaces.Billing
                 ConnectionTypeIds = cboConnectionType.SelectedItems.Select(x => new { Id = x.Id }),               
             };
 
-            js = await btnView.RunAsync<object>(() => TBaseAPILogic<BaseModel, int, BillingReportAPI>.Instance.Serializer.Serialize(param));
+            js = await btnView.RunAsync<string>(() => (string)TBaseAPILogic<BaseModel, int, BillingReportAPI>.Instance.Serializer.Serialize(param));
             return js;
         }
 

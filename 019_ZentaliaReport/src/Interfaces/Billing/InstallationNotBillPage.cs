@@ -10,6 +10,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
@@ -315,7 +316,7 @@ namespace Zentalia.Report.Interfaces.Billing
             dynamic branchIds;
             // A selected item with Id 0 is replaced by every branch authorized for the selected
             // company. Otherwise only the picked branches are sent.
-            if (cboBranch.SelectedItems.Any(x => (int) x.Id.Equals(0)))
+            if (cboBranch.SelectedItems.Any(x => (int) x.Id == 0))
                 branchIds = await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x=>new {Id = x.Id}));
             else
                 branchIds = cboBranch.SelectedItems.Select(x=>new {Id = x.Id});
@@ -387,7 +388,7 @@ CustomerTypeIds = cboCustomerType.SelectedItems.Select(x => new { Id = x.Id }),
                 Description = d.Description,
                 RequestDate = d.RequestDate.ToShortDateString(),
                 ActivateDate = d.ActivateDate.ToShortDateString(),
-                BillingDate = d.BillingDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.D]),
+                BillingDate = d.BillingDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.Date]),
             Bond = d.Bond,
                 Balance = d.Balance,
                 TotalkVar = d.TotalkVar,
@@ -412,7 +413,7 @@ CustomerTypeIds = cboCustomerType.SelectedItems.Select(x => new { Id = x.Id }),
             cboBranch.SelectedIndexChanged += cbo_SelectedChanged;
             cboTransformer.SelectedIndexChanged += cbo_SelectedChanged;
             // Bonus is left out of the choices for the ignore type.
-            cboBillingIgnoreType.SetDataSource<BillingIgnoreType>(Resources.BillingIgnoreType, removedItems: new Enum[] { BillingIgnoreType.Bonus });
+            cboBillingIgnoreType.SetDataSource<BillingIgnoreType>(Resources.BillingIgnoreType, BillingIgnoreType.Bonus);
             _advanceFilters = new Dictionary<string, Control>
             {
                 {cboBranch.Name, cboBranch},

@@ -44,7 +44,7 @@ namespace Zentalia.Report.Interfaces.Billing
 			this.cboBranch.DataSourceFn = (p => ((IEnumerable<Branch>)ShareAPI.Instance.Search<Branch>(p)).ToDropDownItemModelList<Branch>());
 			this.cboBranch.SearchParamFn = (() => new BranchSearch());
 			this.cboBranch.TextAll = Resources.Branch;
-			this.cboBranch.SetValue<Branch>(ShareAPI.Instance.Branch);
+			this.cboBranch.SetValue(ShareAPI.Instance.Branch);
 			this.cboBranch.Text = ShareAPI.Instance.Branch.ToString();
 			this.cboTransformer.DataSourceFn = (p => ((IEnumerable<Transformer>)ShareAPI.Instance.Search<Transformer>(p)).ToDropDownItemModelList<Transformer>());
 			this.cboTransformer.SearchParamFn = (delegate()
@@ -74,7 +74,7 @@ namespace Zentalia.Report.Interfaces.Billing
 			this.cboCustomerType.DataSourceFn = (p => ((IEnumerable<CustomerType>)ShareAPI.Instance.Search<CustomerType>(p)).ToDropDownItemModelList<CustomerType>());
 			this.cboCustomerType.SearchParamFn = (() => new CustomerTypeSearch());
 			this.cboCustomerType.TextAll = Resources.CustomerType;
-			this.cboInstallationStatus.SetDataSource<InstallationStatus>(Resources.InstallationStatus, new Enum[0]);
+			this.cboInstallationStatus.SetDataSource<InstallationStatus>(Resources.InstallationStatus);
 			this.cboInstallationStatus.SelectedValue = InstallationStatus.Active;
 			// Riel is shown with no decimals and dollars with two, for example 1,500 and 2.50.
 			this.txtDebtFromKHR.Text = Properties.Settings.Default.DebtFromKHR.ToString("N0");

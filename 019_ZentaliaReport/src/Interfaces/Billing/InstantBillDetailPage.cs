@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
@@ -30,7 +31,7 @@ namespace Zentalia.Report.Interfaces.Billing
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>
         {
             {
-                ReportTemplate.Landscape,
+                ReportTemplate.General,
                 "InstantBillDetailReport"
             }
         };
@@ -110,7 +111,7 @@ namespace Zentalia.Report.Interfaces.Billing
         {
             if (inValid()) return;
 
-            ReportTemplate template = ReportTemplate.Landscape;
+            ReportTemplate template = ReportTemplate.General;
             Dictionary<string, object> reportHeader = GetReportHeader(template);
             var js = await GetJsonParamAsync(template);
             if (string.IsNullOrEmpty(js))
@@ -300,7 +301,7 @@ namespace Zentalia.Report.Interfaces.Billing
         {
             if (inValid()) return;
 
-            var template = ReportTemplate.Landscape;
+            var template = ReportTemplate.General;
             var js = await GetJsonParamAsync(template);
             if (string.IsNullOrEmpty(js))
             {
@@ -310,7 +311,7 @@ namespace Zentalia.Report.Interfaces.Billing
             var header = GetReportHeader(template);
             // With no match, FirstOrDefault returns a default KeyValuePair whose Value is null.
             // That is the "not cached" signal.
-            var cache = Caching.FirstOrDefault(x => x.Key == template && x.Value.JsonParam == js);
+            var cache = Caching.FirstOrDefault(x => x.Key.Equals(template) && x.Value.JsonParam == js);
             var isSuccess = await this.btnDownLoadCsv.RunAsync(() =>
             {
                 if (cache.Value != null)

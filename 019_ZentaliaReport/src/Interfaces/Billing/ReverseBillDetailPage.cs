@@ -1,5 +1,6 @@
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
@@ -21,7 +22,7 @@ namespace Zentalia.Report.Interfaces.Billing
         /// </summary>
         public Dictionary<Enum, ReportCaching> Caching { get; set; } = new Dictionary<Enum, ReportCaching>();
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>() {
-            { ReportTemplate.ReportTemplateA,"ReverseBillDetailReport"}
+            { ReportTemplate.General,"ReverseBillDetailReport"}
         };
 
         private Dictionary<String, Control> _advanceFilters;
@@ -81,7 +82,7 @@ namespace Zentalia.Report.Interfaces.Billing
             if (inValid())
                 return;
 
-            var template = ReportTemplate.ReportTemplateA;
+            var template = ReportTemplate.General;
             var reportHeader = GetReportHeader(template);
             var js = await GetJsonParamAsync(template);
 
@@ -246,7 +247,7 @@ namespace Zentalia.Report.Interfaces.Billing
             if (inValid())
                 return;
 
-            var template = ReportTemplate.ReportTemplateA;
+            var template = ReportTemplate.General;
             var js = await GetJsonParamAsync(template);
 
             if (string.IsNullOrEmpty(js))
@@ -432,7 +433,7 @@ namespace Zentalia.Report.Interfaces.Billing
                 x.d.CustomerTypeCode,
                 x.d.Description,
                 x.d.ReverseBy,
-                ReverseDate = x.d.ReverseDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.KhmerDate]),
+                ReverseDate = x.d.ReverseDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.Date]),
                 x.d.Tariff,
                 x.d.MeterSerials,
                 x.d.Consumption2,

@@ -1,6 +1,7 @@
 using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
@@ -36,12 +37,12 @@ namespace Zentalia.Report.Interfaces.Consolidate
     /// </summary>
     public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>
     {
-        { ConsolidateAgeDebtCachingKey.Template1, "ConsolidateAgeDebtSummaryReport" },
-        { ConsolidateAgeDebtCachingKey.Template2, "ConsolidateAgeDebtSummaryByConnectionTypeReport" },
-        { ConsolidateAgeDebtCachingKey.Template3, "ConsolidateAgeDebtSummaryByCustomerTypeReport" },
-         { ConsolidateAgeDebtCachingKey.NewTemplate1, "ConsolidateAgeDebtSummary_NewTemplateReport" },
-        { ConsolidateAgeDebtCachingKey.NewTemplate2, "ConsolidateAgeDebtSummaryByConnectionType_NewTemplateReport" },
-        { ConsolidateAgeDebtCachingKey.NewTemplate3, "ConsolidateAgeDebtSummaryByCustomerType_NewTemplateReport" }
+        { ConsolidateAgeDebtCachingKey.Summary, "ConsolidateAgeDebtSummaryReport" },
+        { ConsolidateAgeDebtCachingKey.SummaryByConnectionType, "ConsolidateAgeDebtSummaryByConnectionTypeReport" },
+        { ConsolidateAgeDebtCachingKey.SummaryByCustomerType, "ConsolidateAgeDebtSummaryByCustomerTypeReport" },
+         { ConsolidateAgeDebtCachingKey.Summary_NewTemplate, "ConsolidateAgeDebtSummary_NewTemplateReport" },
+        { ConsolidateAgeDebtCachingKey.SummaryByConnectionType_NewTemplate, "ConsolidateAgeDebtSummaryByConnectionType_NewTemplateReport" },
+        { ConsolidateAgeDebtCachingKey.SummaryByCustomerType_NewTemplate, "ConsolidateAgeDebtSummaryByCustomerType_NewTemplateReport" }
     };
 
     private void initEvent()
@@ -80,7 +81,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
       var reportType = (ConsolidateAgeDebtTemplate)cboReport.SelectedValue;
       var reportName = ResourceHelper.Translate(reportType);
 
-      if (template == ConsolidateAgeDebtCachingKey.NewTemplate1 || template == ConsolidateAgeDebtCachingKey.NewTemplate2 || template == ConsolidateAgeDebtCachingKey.NewTemplate3)
+      if (template == ConsolidateAgeDebtCachingKey.Summary_NewTemplate || template == ConsolidateAgeDebtCachingKey.SummaryByConnectionType_NewTemplate || template == ConsolidateAgeDebtCachingKey.SummaryByCustomerType_NewTemplate)
       {
         reportName = reportName + " (" + Resources.AgeDebtReportTemplate_NewTemplate + ")";
       }
@@ -137,12 +138,12 @@ namespace Zentalia.Report.Interfaces.Consolidate
     private void Bind()
     {
       cboReport.SetDataSource<ConsolidateAgeDebtTemplate>("");
-      cboReport.SelectedValue = ConsolidateAgeDebtTemplate.AgeDebtSummary;
+      cboReport.SelectedValue = ConsolidateAgeDebtTemplate.Summary;
       cboReport.DropDownWidth = 230;
 
 
       cboTemplate.SetDataSource<AgeDebtReportTemplate>("");
-      cboTemplate.SelectedValue = AgeDebtReportTemplate.Template3;
+      cboTemplate.SelectedValue = AgeDebtReportTemplate.NewTemplate;
 
       cboCompany.DataSourceFn = p => ShareAPI.Instance.Search<Company>(p).ToDropDownItemModelList();
       cboCompany.SearchParamFn = () => new CompanySearch() { IsIgnoredUserAuthorizedCompany = true };
@@ -293,22 +294,22 @@ namespace Zentalia.Report.Interfaces.Consolidate
         var rt = new List<System.Collections.IEnumerable>();
         switch ((ConsolidateAgeDebtCachingKey)template)
         {
-          case ConsolidateAgeDebtCachingKey.Template1:
+          case ConsolidateAgeDebtCachingKey.Summary:
             rt.Add(ConsolidateReportAPI.Instance.ConsolidateAgeDebtSummary(js));
             break;
-          case ConsolidateAgeDebtCachingKey.Template2:
+          case ConsolidateAgeDebtCachingKey.SummaryByConnectionType:
             rt.Add(ConsolidateReportAPI.Instance.ConsolidateAgeDebtSummaryByConnectionType(js));
             break;
-          case ConsolidateAgeDebtCachingKey.Template3:
+          case ConsolidateAgeDebtCachingKey.SummaryByCustomerType:
             rt.Add(ConsolidateReportAPI.Instance.ConsolidateAgeDebtSummaryByCustomerType(js));
             break;
-          case ConsolidateAgeDebtCachingKey.NewTemplate1:
+          case ConsolidateAgeDebtCachingKey.Summary_NewTemplate:
             rt.Add(ConsolidateReportAPI.Instance.ConsolidateAgeDebtSummary_NewTemplate(js));
             break;
-          case ConsolidateAgeDebtCachingKey.NewTemplate2:
+          case ConsolidateAgeDebtCachingKey.SummaryByConnectionType_NewTemplate:
             rt.Add(ConsolidateReportAPI.Instance.ConsolidateAgeDebtSummaryByConnectionType_NewTemplate(js));
             break;
-          case ConsolidateAgeDebtCachingKey.NewTemplate3:
+          case ConsolidateAgeDebtCachingKey.SummaryByCustomerType_NewTemplate:
             rt.Add(ConsolidateReportAPI.Instance.ConsolidateAgeDebtSummaryByCustomerType_NewTemplate(js));
             break;
           default:
@@ -337,7 +338,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
       switch ((ConsolidateAgeDebtCachingKey)template)
       {
 
-        case ConsolidateAgeDebtCachingKey.Template1:
+        case ConsolidateAgeDebtCachingKey.Summary:
           {
             // Takes the first list of the expected row type; if none is present the method returns
             // and FileCSV is left as it was.
@@ -354,7 +355,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
             csvFile = Helpers.CsvHelper.WriteCsvToGZip(head, dataSource, reportTitle);
           }
           break;
-        case ConsolidateAgeDebtCachingKey.NewTemplate1:
+        case ConsolidateAgeDebtCachingKey.Summary_NewTemplate:
           {
             var data = cache.DataSource.OfType<List<ConsolidateAgeDebtSummaryReportModel>>().FirstOrDefault();
             if (data == null) return;
@@ -367,7 +368,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
             csvFile = Helpers.CsvHelper.WriteCsvToGZip(head, dataSource, reportTitle);
           }
           break;
-        case ConsolidateAgeDebtCachingKey.Template2:
+        case ConsolidateAgeDebtCachingKey.SummaryByConnectionType:
           {
             var data = cache.DataSource.OfType<List<ConsolidateAgeDebtSummaryByConnectionTypeReportModel>>().FirstOrDefault();
             if (data == null) return;
@@ -379,7 +380,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
             csvFile = Helpers.CsvHelper.WriteCsvToGZip(head, dataSource, reportTitle);
           }
           break;
-        case ConsolidateAgeDebtCachingKey.NewTemplate2:
+        case ConsolidateAgeDebtCachingKey.SummaryByConnectionType_NewTemplate:
           {
             var data = cache.DataSource.OfType<List<ConsolidateAgeDebtSummaryByConnectionTypeReportModel>>().FirstOrDefault();
             if (data == null) return;
@@ -392,7 +393,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
             csvFile = Helpers.CsvHelper.WriteCsvToGZip(head, dataSource, reportTitle);
           }
           break;
-        case ConsolidateAgeDebtCachingKey.Template3:
+        case ConsolidateAgeDebtCachingKey.SummaryByCustomerType:
           {
             var data = cache.DataSource.OfType<List<ConsolidateAgeDebtSummaryByCustomerTypeReportModel>>().FirstOrDefault();
             if (data == null) return;
@@ -404,7 +405,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
             csvFile = Helpers.CsvHelper.WriteCsvToGZip(head, dataSource, reportTitle);
           }
           break;
-        case ConsolidateAgeDebtCachingKey.NewTemplate3:
+        case ConsolidateAgeDebtCachingKey.SummaryByCustomerType_NewTemplate:
           {
             var data = cache.DataSource.OfType<List<ConsolidateAgeDebtSummaryByCustomerTypeReportModel>>().FirstOrDefault();
             if (data == null) return;
@@ -431,30 +432,30 @@ namespace Zentalia.Report.Interfaces.Consolidate
     {
       // The nullable casts give defaults when nothing is selected instead of throwing on unboxing
       // null.
-      var reportType = (ConsolidateAgeDebtTemplate?)cboReport.SelectedValue ?? ConsolidateAgeDebtTemplate.AgeDebtByConnectionType;
-      var viewType = (AgeDebtReportTemplate?)cboTemplate.SelectedValue ?? AgeDebtReportTemplate.Template3;
+      var reportType = (ConsolidateAgeDebtTemplate?)cboReport.SelectedValue ?? ConsolidateAgeDebtTemplate.SummaryByConnectionType;
+      var viewType = (AgeDebtReportTemplate?)cboTemplate.SelectedValue ?? AgeDebtReportTemplate.NewTemplate;
       // Any view type other than Template1 maps to the new layout, including the default
       // Template3.
-      if (reportType == ConsolidateAgeDebtTemplate.AgeDebtSummary)
+      if (reportType == ConsolidateAgeDebtTemplate.Summary)
       {
-        if (viewType == AgeDebtReportTemplate.Template1)
-          return ConsolidateAgeDebtCachingKey.Template1;
-        return ConsolidateAgeDebtCachingKey.NewTemplate1;
+        if (viewType == AgeDebtReportTemplate.General)
+          return ConsolidateAgeDebtCachingKey.Summary;
+        return ConsolidateAgeDebtCachingKey.Summary_NewTemplate;
       }
-      else if (reportType == ConsolidateAgeDebtTemplate.AgeDebtByConnectionType)
+      else if (reportType == ConsolidateAgeDebtTemplate.SummaryByConnectionType)
       {
-        if (viewType == AgeDebtReportTemplate.Template1)
-          return ConsolidateAgeDebtCachingKey.Template2;
-        return ConsolidateAgeDebtCachingKey.NewTemplate2;
+        if (viewType == AgeDebtReportTemplate.General)
+          return ConsolidateAgeDebtCachingKey.SummaryByConnectionType;
+        return ConsolidateAgeDebtCachingKey.SummaryByConnectionType_NewTemplate;
       }
-      else if (reportType == ConsolidateAgeDebtTemplate.AgeDebtByCustomerType)
+      else if (reportType == ConsolidateAgeDebtTemplate.SummaryByCustomerType)
       {
-        if (viewType == AgeDebtReportTemplate.Template1)
-          return ConsolidateAgeDebtCachingKey.Template3;
-        return ConsolidateAgeDebtCachingKey.NewTemplate3;
+        if (viewType == AgeDebtReportTemplate.General)
+          return ConsolidateAgeDebtCachingKey.SummaryByCustomerType;
+        return ConsolidateAgeDebtCachingKey.SummaryByCustomerType_NewTemplate;
       }
       // A report type outside the three known ones falls back to the new summary layout.
-      return ConsolidateAgeDebtCachingKey.NewTemplate1;
+      return ConsolidateAgeDebtCachingKey.Summary_NewTemplate;
     }
 
     private void btnDownLoadCsv_Click(object sender, EventArgs e)
@@ -536,7 +537,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
       this.graPanel1.Image = null;
       this.graPanel1.ImageAlpha = 75;
       this.graPanel1.ImagePadding = new System.Windows.Forms.Padding(0);
-      this.graPanel1.ImagePosition = Zentalia.Component.ImagePositions.Right;
+      this.graPanel1.ImagePosition = Zentalia.Component.ImagePositions.BottomRight;
       this.graPanel1.ImageSize = new System.Drawing.Size(48, 48);
       this.graPanel1.Location = new System.Drawing.Point(0, 0);
       this.graPanel1.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);

@@ -3,6 +3,7 @@ using RestSharp;
 using Zentalia.Base;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;

@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Report.Helpers;
@@ -37,7 +38,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
         /// </summary>
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>()
                   {
-                       {ConsolidateCashCollectionTemplate.Summary, "ConsolidateCashCollectionReport"},
+                       {ConsolidateCashCollectionTemplate.General, "ConsolidateCashCollectionReport"},
                        {ConsolidateCashCollectionTemplate.ByPaymentMethod, "ConsolidateCashCollectionByPaymentMethodReport" }
                   };
 
@@ -217,7 +218,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
                         Caching[template].ReportHeader = header;
                         // The title is built here because this path skips View, where the title
                         // comes from Translate.
-                        Caching[template].ReportTitle = template == ConsolidateCashCollectionTemplate.Summary ? ConsolidateCashCollectionReport : $"{ConsolidateCashCollectionReport} ({ByPaymentMethod})";                        
+                        Caching[template].ReportTitle = template == ConsolidateCashCollectionTemplate.General ? ConsolidateCashCollectionReport : $"{ConsolidateCashCollectionReport} ({ConsolidateCashCollectionTemplate_ByPaymentMethod})";                        
                         WriteCsvData(template, Caching[template]);
                     }
                     // FileCSV stays empty when WriteCsvData finds no matching data list, and then
@@ -290,7 +291,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
 
             //get data
             var DataSource = new List<IEnumerable>();
-            if ((ConsolidateCashCollectionTemplate)template == ConsolidateCashCollectionTemplate.Summary)
+            if ((ConsolidateCashCollectionTemplate)template == ConsolidateCashCollectionTemplate.General)
             {
                 //get data
                 DataSource.Add(ConsolidateReportAPI.Instance.ConsolidateCashCollection(js));
@@ -323,7 +324,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
             header.RenameDictionaryKey("SelectedCompany", "Company");
             var docName = cache.ReportTitle;
             var fileToZip = "";
-            if ((ConsolidateCashCollectionTemplate)template == ConsolidateCashCollectionTemplate.Summary)
+            if ((ConsolidateCashCollectionTemplate)template == ConsolidateCashCollectionTemplate.General)
             {
                 var data = cache.DataSource.OfType<List<Zentalia.Domain.ReportModels.ConsolidateCashCollectionReportModel>>().FirstOrDefault();
                 if (data == null) return;

@@ -1,5 +1,6 @@
 using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Base.Logics;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
@@ -39,9 +40,9 @@ namespace Zentalia.Report.Interfaces.Consolidate
 
     public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>()
     {
-      { ConsolidatePowerStatisticTemplate.ConsolidatePowerStatisticSummary, nameof(ConsolidatePowerStatisticSummaryReport) },
-      { ConsolidatePowerStatisticTemplate.ConsolidatePowerStatisticSummaryByTariff, nameof(ConsolidatePowerStatisticSummaryByTariffReport) },
-      { ConsolidatePowerStatisticTemplate.ConsolidatePowerStatisticSummaryByCustomerType, nameof(ConsolidatePowerStatisticSummaryByCustomerTypeReport) },
+      { ConsolidatePowerStatisticTemplate.Summary, "ConsolidatePowerStatisticSummaryReport" },
+      { ConsolidatePowerStatisticTemplate.SummaryByTariff, "ConsolidatePowerStatisticSummaryByTariffReport" },
+      { ConsolidatePowerStatisticTemplate.SummaryByCustomerType, "ConsolidatePowerStatisticSummaryByCustomerTypeReport" },
     };
 
     #endregion Properties
@@ -164,7 +165,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
     private void Bind()
     {
       cboTemplate.SetDataSource<ConsolidatePowerStatisticTemplate>("");
-      cboTemplate.SelectedValue = ConsolidatePowerStatisticTemplate.ConsolidatePowerStatisticSummary;
+      cboTemplate.SelectedValue = ConsolidatePowerStatisticTemplate.Summary;
       cboTemplate.DropDownWidth = 230;
 
       cboCompany.DataSourceFn = (p) => ShareAPI.Instance.Search<Company>(p).ToDropDownItemModelList();
@@ -245,7 +246,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
       if (isValid)
       {
         var value = Caching[template];
-        Helpers.CsvHelper.ExportToCsv(value.FileCSV, btnDownLoadCsv, title: value.ReportTitle);
+        Helpers.CsvHelper.ExportToCsv(value.FileCSV, btnDownLoadCsv, reportName: value.ReportTitle);
       }
     }
 
@@ -309,12 +310,12 @@ namespace Zentalia.Report.Interfaces.Consolidate
 
       var dataSource = new List<IEnumerable>();
       // Each template yields two tables, its report rows and then the currencies, in that order.
-      if ((ConsolidatePowerStatisticTemplate)template == ConsolidatePowerStatisticTemplate.ConsolidatePowerStatisticSummary)
+      if ((ConsolidatePowerStatisticTemplate)template == ConsolidatePowerStatisticTemplate.Summary)
       {
         dataSource.Add(ConsolidateReportAPI.Instance.ConsolidatePowerStatisticSummary(js));
         dataSource.Add(ShareAPI.Instance.GetSameFormatCurrencies());
       }
-      else if ((ConsolidatePowerStatisticTemplate)template == ConsolidatePowerStatisticTemplate.ConsolidatePowerStatisticSummaryByTariff)
+      else if ((ConsolidatePowerStatisticTemplate)template == ConsolidatePowerStatisticTemplate.SummaryByTariff)
       {
         dataSource.Add(ConsolidateReportAPI.Instance.ConsolidatePowerStatisticSummaryByTariff(js));
         dataSource.Add(ShareAPI.Instance.GetSameFormatCurrencies());
@@ -345,7 +346,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
       var title = cache.ReportTitle;
       var fileCSV = string.Empty;
 
-      if ((ConsolidatePowerStatisticTemplate)template == ConsolidatePowerStatisticTemplate.ConsolidatePowerStatisticSummary)
+      if ((ConsolidatePowerStatisticTemplate)template == ConsolidatePowerStatisticTemplate.Summary)
       {
         var dataSource = cache.DataSource.OfType<List<ConsolidatePowerStatisticSummaryReportModel>>().FirstOrDefault();
         if (dataSource == null) return;
@@ -371,7 +372,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
 
         fileCSV = Helpers.CsvHelper.WriteCsvToGZip(reportHeader, joined, title);
       }
-      else if ((ConsolidatePowerStatisticTemplate)template == ConsolidatePowerStatisticTemplate.ConsolidatePowerStatisticSummaryByTariff)
+      else if ((ConsolidatePowerStatisticTemplate)template == ConsolidatePowerStatisticTemplate.SummaryByTariff)
       {
         var dataSource = cache.DataSource.OfType<List<ConsolidatePowerStatisticSummaryByTariffReportModel>>().FirstOrDefault();
         if (dataSource == null) return;

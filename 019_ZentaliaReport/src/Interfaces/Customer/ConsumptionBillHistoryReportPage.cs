@@ -499,7 +499,7 @@ namespace Zentalia.Report.Interfaces.Customer
 
             // A selected branch with Id 0 is treated as "all branches". It is replaced by every
             // branch authorised for the selected company, fetched from the API.
-            if (cboBranch.SelectedItems.Any(x => (int) x.Id.Equals(0)))
+            if (cboBranch.SelectedItems.Any(x => (int) x.Id == 0))
             {
                 branchIds = await btnView.RunAsync(()=> ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id }));
             }

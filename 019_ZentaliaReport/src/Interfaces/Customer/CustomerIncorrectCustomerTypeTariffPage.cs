@@ -10,6 +10,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
@@ -95,7 +96,7 @@ namespace Zentalia.Report.Interfaces.Customer
         /// </summary>
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>
         {
-            {DummyReportTemplate.A, "CustomerIncorrectCustomerTypeTariffReport"}
+            {DummyReportTemplate.Template, "CustomerIncorrectCustomerTypeTariffReport"}
         };
 
         private bool _isLoaded = false;
@@ -341,7 +342,7 @@ namespace Zentalia.Report.Interfaces.Customer
             this.btnAdvanceSearch.Location = new System.Drawing.Point(4, 3);
             this.btnAdvanceSearch.Margin = new System.Windows.Forms.Padding(4, 3, 4, 4);
             this.btnAdvanceSearch.Name = "btnAdvanceSearch";
-            this.btnAdvanceSearch.ShortcutAligment = Zentalia.Component.ExButtonLoading.Aligment.LEFT;
+            this.btnAdvanceSearch.ShortcutAligment = Zentalia.Component.ExButtonLoading.Aligment.Left;
             this.btnAdvanceSearch.ShortcutText = null;
             this.btnAdvanceSearch.Size = new System.Drawing.Size(94, 29);
             this.btnAdvanceSearch.TabIndex = 2;
@@ -369,7 +370,7 @@ namespace Zentalia.Report.Interfaces.Customer
             this.btnView.Location = new System.Drawing.Point(94, 4);
             this.btnView.Margin = new System.Windows.Forms.Padding(0, 4, 3, 4);
             this.btnView.Name = "btnView";
-            this.btnView.ShortcutAligment = Zentalia.Component.ExButtonLoading.Aligment.LEFT;
+            this.btnView.ShortcutAligment = Zentalia.Component.ExButtonLoading.Aligment.Left;
             this.btnView.ShortcutText = "O";
             this.btnView.Size = new System.Drawing.Size(90, 27);
             this.btnView.TabIndex = 0;
@@ -385,7 +386,7 @@ namespace Zentalia.Report.Interfaces.Customer
             this.btnDownLoadCsv.Location = new System.Drawing.Point(1, 4);
             this.btnDownLoadCsv.Margin = new System.Windows.Forms.Padding(0, 4, 3, 4);
             this.btnDownLoadCsv.Name = "btnDownLoadCsv";
-            this.btnDownLoadCsv.ShortcutAligment = Zentalia.Component.ExButtonLoading.Aligment.LEFT;
+            this.btnDownLoadCsv.ShortcutAligment = Zentalia.Component.ExButtonLoading.Aligment.Left;
             this.btnDownLoadCsv.ShortcutText = "O";
             this.btnDownLoadCsv.Size = new System.Drawing.Size(90, 27);
             this.btnDownLoadCsv.TabIndex = 1;
@@ -506,7 +507,7 @@ namespace Zentalia.Report.Interfaces.Customer
 
             // A selected Id of 0 means "all branches". It is replaced by the branches authorized
             // for the selected company, so the query never receives Id 0.
-            object branchIds = cboBranch.SelectedItems.Any(x => (int) x.Id.Equals(0))
+            object branchIds = cboBranch.SelectedItems.Any(x => (int) x.Id == 0)
                 ? (object) await btnView.RunAsync(() =>
                     ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new {x.Id}))
                 : cboBranch.SelectedItems.Select(x => new {Id = x.Id});
@@ -518,7 +519,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 ConIds = cboConnectionType.SelectedItems.Select(x => new {Id = x.Id}),
                 CusIds = cboCustomerType.SelectedItems.Select(x => new {Id = x.Id}),
                 TranIds = cboTransformer.SelectedItems.Select(x => new {Id = x.Id}),
-                Feeders = cboFeeder.SelectedItems.Select(x => new {Name = (int) x.Id.Equals(0) ? "" : x.Name}),
+                Feeders = cboFeeder.SelectedItems.Select(x => new {Name = (int) x.Id == 0 ? "" : x.Name}),
                 BIds = cboBillingCycle.SelectedItems.Select(x => new {Id = x.Id})
             };
 
@@ -535,7 +536,7 @@ namespace Zentalia.Report.Interfaces.Customer
 
         public List<IEnumerable> GetDataSource(Enum template, string js)
         {
-            // Only key DummyReportTemplate.A is ever stored. A new parameter set overwrites the
+            // Only key DummyReportTemplate.Template is ever stored. A new parameter set overwrites the
             // previous cache, and a repeat returns the stored data without calling the API.
             var cache = Caching.FirstOrDefault(x => x.Value.JsonParam == js);
             if (cache.Value != null)
@@ -550,7 +551,7 @@ namespace Zentalia.Report.Interfaces.Customer
           
 
             // FileCSV starts empty so that DownloadCsv regenerates the CSV for this data.
-            Caching[DummyReportTemplate.A] = new ReportCaching
+            Caching[DummyReportTemplate.Template] = new ReportCaching
             {
                 DataSource = dataSources,
                 FileCSV = "",

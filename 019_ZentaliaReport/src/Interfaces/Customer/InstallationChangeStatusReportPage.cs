@@ -1,8 +1,10 @@
 using RestSharp;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
+using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
@@ -84,8 +86,8 @@ namespace Zentalia.Report.Interfaces.Customer
         public Dictionary<Enum, ReportCaching> Caching { get; set; } = new Dictionary<Enum, ReportCaching>();
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>()
         {
-            {InstallationStatusTemplate.InstallationChangeStatus, "InstallationChangeStatusReport" },
-            {InstallationStatusTemplate.InstallationDisconnectReconnect,"InstallationDisconnectReconnectReport" },
+            {InstallationStatusTemplate.InstallationChageStatus, "InstallationChangeStatusReport" },
+            {InstallationStatusTemplate.DisconnectReconnect,"InstallationDisconnectReconnectReport" },
         };
         private IContainer components = null;
         public InstallationChangeStatusReportPage()
@@ -152,7 +154,7 @@ namespace Zentalia.Report.Interfaces.Customer
         private void Bind()
         {
             cboTemplate.SetDataSource<InstallationStatusTemplate>("");
-            cboTemplate.SelectedValue = InstallationStatusTemplate.InstallationChangeStatus;
+            cboTemplate.SelectedValue = InstallationStatusTemplate.InstallationChageStatus;
             cboStatusChange.DataSourceFn = p => ComboBoxExt.GetDropDownItemModelByEnum<InstallationStatus>(p);
             cboStatusChange.SearchParamFn = () => new BasicSearchModel();
             cboStatusChange.TextAll = Resources.InstallationStatus;
@@ -187,7 +189,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 // The status combo is shown only for the change-status template. A null selection
                 // counts as that template. inValid still checks cboStatusChange while it is
                 // hidden.
-                cboStatusChange.Visible = (InstallationStatusTemplate)(cboTemplate.SelectedValue ?? InstallationStatusTemplate.InstallationChangeStatus) == InstallationStatusTemplate.InstallationChangeStatus;
+                cboStatusChange.Visible = (InstallationStatusTemplate)(cboTemplate.SelectedValue ?? InstallationStatusTemplate.InstallationChageStatus) == InstallationStatusTemplate.InstallationChageStatus;
             };
             this.Load += installationStatusChangeReportPage_Load;
         }
@@ -356,7 +358,7 @@ namespace Zentalia.Report.Interfaces.Customer
             // Tells the report whether the all-branches entry (Id 0) was chosen. WriteCsvData
             // strips this key from the CSV header.
             var allBranch = cboBranch.SelectedItems.Any(x => (int)x.Id == 0);
-            if ((InstallationStatusTemplate)template == InstallationStatusTemplate.InstallationChangeStatus)
+            if ((InstallationStatusTemplate)template == InstallationStatusTemplate.InstallationChageStatus)
             {
 
                 result = new Dictionary<string, object>(){
@@ -372,7 +374,7 @@ namespace Zentalia.Report.Interfaces.Customer
                     { "AllBranch", allBranch }
                 };
             }
-            else if ((InstallationStatusTemplate)template == InstallationStatusTemplate.InstallationDisconnectReconnect)
+            else if ((InstallationStatusTemplate)template == InstallationStatusTemplate.DisconnectReconnect)
             {
                 // The disconnect/reconnect header has no StatusChange and no AllBranch keys.
                 result = new Dictionary<string, object>(){
@@ -418,11 +420,11 @@ namespace Zentalia.Report.Interfaces.Customer
             // Both templates serialize the same parameter object.
             js = await btnView.RunAsync(() =>
             {
-                if ((InstallationStatusTemplate)template == InstallationStatusTemplate.InstallationChangeStatus)
+                if ((InstallationStatusTemplate)template == InstallationStatusTemplate.InstallationChageStatus)
                 {
                     return TBaseAPILogic<BaseModel, int, CustomerCoreReportAPI>.Instance.Serializer.Serialize(param);
                 }
-                else if ((InstallationStatusTemplate)template == InstallationStatusTemplate.InstallationDisconnectReconnect)
+                else if ((InstallationStatusTemplate)template == InstallationStatusTemplate.DisconnectReconnect)
                 {
                     return TBaseAPILogic<BaseModel, int, CustomerCoreReportAPI>.Instance.Serializer.Serialize(param);
                 }
@@ -444,11 +446,11 @@ namespace Zentalia.Report.Interfaces.Customer
                 return cache.Value.DataSource;
             }
             var rd = new List<IEnumerable>();
-            if ((InstallationStatusTemplate)template == InstallationStatusTemplate.InstallationChangeStatus)
+            if ((InstallationStatusTemplate)template == InstallationStatusTemplate.InstallationChageStatus)
             {
                 rd.Add(CustomerCoreReportAPI.Instance.InstallationChangeStatusDynamicReport(js));
             }
-            else if ((InstallationStatusTemplate)template == InstallationStatusTemplate.InstallationDisconnectReconnect)
+            else if ((InstallationStatusTemplate)template == InstallationStatusTemplate.DisconnectReconnect)
             {
                 rd.Add(CustomerCoreReportAPI.Instance.InstallationDisconnectReconnection(js));
             }
@@ -469,7 +471,7 @@ namespace Zentalia.Report.Interfaces.Customer
             var header = cache.ReportHeader.Where(x => x.Key != "AllBranch").ToDictionary(k => k.Key, v => v.Value);
             var fileName = cache.ReportTitle;
             string file = "";
-            if ((InstallationStatusTemplate)template == InstallationStatusTemplate.InstallationChangeStatus)
+            if ((InstallationStatusTemplate)template == InstallationStatusTemplate.InstallationChageStatus)
             {
                 // DataSource holds one list per template. A list of a different type leaves
                 // FileCSV unchanged, which is empty for a fresh entry.
@@ -503,7 +505,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 file = Zentalia.Report.Helpers.CsvHelper.WriteCsvToGZip(header, d, Resources.InstallationStatusChangeReport);
 
             }
-            else if ((InstallationStatusTemplate)template == InstallationStatusTemplate.InstallationDisconnectReconnect)
+            else if ((InstallationStatusTemplate)template == InstallationStatusTemplate.DisconnectReconnect)
             {
                 var rd = cache.DataSource.OfType<List<InstallationDisconnectReconnectionReportModel>>().FirstOrDefault();
                 if (rd == null)

@@ -3,6 +3,7 @@ namespace Zentalia.Report.Interfaces.Customer
     using Zentalia.Base.Helpers;
     using Zentalia.Base.Logics;
     using Zentalia.Component;
+    using Zentalia.Component.Interfaces;
     using Zentalia.Component.Helpers;
     using Zentalia.Domain.Enums;
     using Zentalia.Domain.Helpers;
@@ -112,9 +113,9 @@ namespace Zentalia.Report.Interfaces.Customer
         /// </summary>
         public Dictionary<System.Enum, string> ReportFileName { get; set; } = new Dictionary<System.Enum, string>
         {
-            { InstallationConsumptionHistoryTemplate.PivotTable6M, "InstallationConsumptionHistoryReport_6_Months" },
-            { InstallationConsumptionHistoryTemplate.PivotTable12M, "InstallationConsumptionHistoryReport_12_Months" },
-            { InstallationConsumptionHistoryTemplate.PivotTable24M, "InstallationConsumptionHistoryReport_24_Months" }
+            { InstallationConsumptionHistoryTemplate.Template6Months, "InstallationConsumptionHistoryReport_6_Months" },
+            { InstallationConsumptionHistoryTemplate.Template12Months, "InstallationConsumptionHistoryReport_12_Months" },
+            { InstallationConsumptionHistoryTemplate.Template24Months, "InstallationConsumptionHistoryReport_24_Months" }
         };
 
         #endregion
@@ -229,10 +230,10 @@ namespace Zentalia.Report.Interfaces.Customer
             // Unlimited is offered as a drop-down choice next to the free-typed upper bound.
             txtToLastConsumption.Items.Add(Domain.Resources.Unlimited);
 
-            txtFromLastConsumption.Text = Report.Properties.Settings.Default.FromLastConsumption
+            txtFromLastConsumption.Text = Properties.Settings.Default.FromLastConsumption
                 .ToString(FormatHelper.Decimal[FormatHelper.DecimalType.Custom]);
 
-            var toLastConsumption = Report.Properties.Settings.Default.ToLastConsumption;
+            var toLastConsumption = Properties.Settings.Default.ToLastConsumption;
             // The saved upper bound 999999999999999999 is the value stored when Unlimited was
             // chosen, so it is shown as that word rather than as a number.
             if (toLastConsumption == 999999999999999999)
@@ -256,12 +257,12 @@ namespace Zentalia.Report.Interfaces.Customer
         private void InitAdvanceFilter()
         {
             // The user's current branch is preselected, and the status defaults to On.
-            cboBranch.SetValue<Branch>(ShareAPI.Instance.Branch);
+            cboBranch.SetValue(ShareAPI.Instance.Branch);
             cboInstallationStatus.SetEnumValue(InstallationStatus.On);
 
             // This is the initial branch filter for the dependent combos, taken from the
             // preselected branch.
-            var branchIds = cboBranch.SelectedItems.Select(x => x.Id).ToList();
+            var branchIds = cboBranch.SelectedItems.Select(x => (int)x.Id).ToList();
             
             // Transformer and billing-cycle searches are limited to the branches selected at this
             // moment. The list is captured now and replaced whenever the branch selection changes.
@@ -278,7 +279,7 @@ namespace Zentalia.Report.Interfaces.Customer
             // follows the current transformers.
             cboFeeder.SearchParamFn = () => new FeederSearch()
             {
-                TransformerIds = cboTransformer.SelectedItems.Select(x => x.Id).ToList()
+                TransformerIds = cboTransformer.SelectedItems.Select(x => (int)x.Id).ToList()
             };
             
             cboBranch.SelectedIndexChanged += cbo_SelectedChanged;
@@ -306,7 +307,7 @@ namespace Zentalia.Report.Interfaces.Customer
             {
                 // The new branch list is captured again here so transformer and billing-cycle
                 // lookups only offer items from the chosen branches.
-                var branchIds = cboBranch.SelectedItems.Select(x => x.Id).ToList();
+                var branchIds = cboBranch.SelectedItems.Select(x => (int)x.Id).ToList();
 
 
                 cboTransformer.SearchParamFn = () => new TransformerSearch()
@@ -325,7 +326,7 @@ namespace Zentalia.Report.Interfaces.Customer
             {
                 cboFeeder.SearchParamFn = () => new FeederSearch()
                 {
-                    TransformerIds = cboTransformer.SelectedItems.Select(x => x.Id).ToList()
+                    TransformerIds = cboTransformer.SelectedItems.Select(x => (int)x.Id).ToList()
                 };
 
                 cboFeeder.TextAll = Domain.Resources.Feeder;
@@ -435,8 +436,8 @@ namespace Zentalia.Report.Interfaces.Customer
             // page opens.
             txtFromLastConsumption.TextChanged += (s, e) =>
             {
-                Report.Properties.Settings.Default.FromLastConsumption = Domain.Helpers.Parse.ToDecimal(txtFromLastConsumption.Text);
-                Report.Properties.Settings.Default.Save();
+                Properties.Settings.Default.FromLastConsumption = Domain.Helpers.Parse.ToDecimal(txtFromLastConsumption.Text);
+                Properties.Settings.Default.Save();
             };
 
             txtToLastConsumption.TextChanged += (s, e) =>
@@ -446,14 +447,14 @@ namespace Zentalia.Report.Interfaces.Customer
                 {
                     // Unlimited is saved as 999999999999999999 so Bind can turn it back into the
                     // word on the next start.
-                    Report.Properties.Settings.Default.ToLastConsumption = 999999999999999999;
-                    Report.Properties.Settings.Default.Save();
+                    Properties.Settings.Default.ToLastConsumption = 999999999999999999;
+                    Properties.Settings.Default.Save();
                 }
                 else
                 {
                     var toLastConsumption = Domain.Helpers.Parse.ToDecimal(txtToLastConsumption.Text);
-                    Report.Properties.Settings.Default.ToLastConsumption = toLastConsumption;
-                    Report.Properties.Settings.Default.Save();
+                    Properties.Settings.Default.ToLastConsumption = toLastConsumption;
+                    Properties.Settings.Default.Save();
                 }
             };
         }
@@ -536,7 +537,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 toLastConsumption
             };
 
-            js = await btnView.RunAsync(() => TBaseAPILogic<Domain.Models.BaseModel, int, Report.Logics.CustomerCoreReportAPI>.Instance.Serializer.Serialize(param));
+            js = await btnView.RunAsync(() => TBaseAPILogic<Domain.Models.BaseModel, int, Logics.CustomerCoreReportAPI>.Instance.Serializer.Serialize(param));
 
             return js;
         }
@@ -546,11 +547,11 @@ namespace Zentalia.Report.Interfaces.Customer
             var dataSource = new List<IEnumerable>();
 
             // Any template other than 6M or 12M is treated as 24 months.
-            if (template.Equals(InstallationConsumptionHistoryTemplate.PivotTable6M))
+            if (template.Equals(InstallationConsumptionHistoryTemplate.Template6Months))
             {
                 dataSource.Add(TBaseAPILogic<BaseModel, int, InstallationReportAPI>.Instance.InstallationConsumptionHistory_6_MonthsDynamicReport(js));
             }
-            else if (template.Equals(InstallationConsumptionHistoryTemplate.PivotTable12M))
+            else if (template.Equals(InstallationConsumptionHistoryTemplate.Template12Months))
             {
                 dataSource.Add(TBaseAPILogic<BaseModel, int, InstallationReportAPI>.Instance.InstallationConsumptionHistory_12_MonthsDynamicReport(js));
             }
@@ -587,7 +588,7 @@ namespace Zentalia.Report.Interfaces.Customer
             var title = cache.ReportTitle;
 
             TempFile file = null;
-            if (template.Equals(InstallationConsumptionHistoryTemplate.PivotTable6M))
+            if (template.Equals(InstallationConsumptionHistoryTemplate.Template6Months))
             {
                 var dataSource = cache.DataSource.OfType<List<InstallationConsumptionHistory6MReportModel>>().FirstOrDefault();
                 // If the cache holds no list of the expected model type, null is returned and the
@@ -635,7 +636,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 dataSource = null;
                 content = null;
             }
-            else if (template.Equals(InstallationConsumptionHistoryTemplate.PivotTable12M))
+            else if (template.Equals(InstallationConsumptionHistoryTemplate.Template12Months))
             {
                 var dataSource = cache.DataSource.OfType<List<InstallationConsumptionHistory12MReportModel>>().FirstOrDefault();
                 if (dataSource == null) return file;

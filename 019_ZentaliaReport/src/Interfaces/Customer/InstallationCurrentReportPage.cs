@@ -4,6 +4,7 @@ using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
@@ -46,10 +47,10 @@ namespace Zentalia.Report.Interfaces.Customer
         /// </summary>
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>()
         {
-            { InstallationCurrentTemplate.InstallationCurrentReport, "InstallationCurrentReportUAT"},
-            { InstallationCurrentTemplate.InstallationNewActivateReport, "UATInstallationActivateMeterReport"},
-            { InstallationCurrentTemplate.InstallationConnectedMeterReport, "UATInstallationActivateMeterReport"},
-            { InstallationCurrentTemplate.InstallationSummaryReport, "InstallationCurrentSummaryReport"},
+            { InstallationCurrentTemplate.InstallationCurrent, "InstallationCurrentReportUAT"},
+            { InstallationCurrentTemplate.InstallationConnect, "UATInstallationActivateMeterReport"},
+            { InstallationCurrentTemplate.InstallationConnectMeter, "UATInstallationActivateMeterReport"},
+            { InstallationCurrentTemplate.InstallationCurrentSummary, "InstallationCurrentSummaryReport"},
         };
 
         ExSearchListCombo cboBranch = new ExSearchListCombo
@@ -203,9 +204,9 @@ namespace Zentalia.Report.Interfaces.Customer
 
 
             // The detail template has no ReportFileName entry, so it is hidden from the list.
-            cboTemplate.SetDataSource<InstallationCurrentTemplate>(ignoreItems: InstallationCurrentTemplate.InstallationCurrentDetailReport);
+            cboTemplate.SetDataSource<InstallationCurrentTemplate>("", InstallationCurrentTemplate.InstallationCurrentFixedCharge);
 
-            cboTemplate.SelectedValue = InstallationCurrentTemplate.InstallationCurrentReport;
+            cboTemplate.SelectedValue = InstallationCurrentTemplate.InstallationCurrent;
             cboTemplate.DropDownWidth = 230;
         }
 
@@ -444,7 +445,7 @@ namespace Zentalia.Report.Interfaces.Customer
             locationCode = InstallationAddressFilterDialog.Instant.LocationCode;
             street = InstallationAddressFilterDialog.Instant.Street;
 
-            if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationCurrentReport)
+            if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationCurrent)
             {
                 reportHeader = new Dictionary<string, object>
             {
@@ -463,7 +464,7 @@ namespace Zentalia.Report.Interfaces.Customer
             };
             }
 
-            if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationNewActivateReport)
+            if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationConnect)
             {
 
                 reportHeader = new Dictionary<string, object>
@@ -482,7 +483,7 @@ namespace Zentalia.Report.Interfaces.Customer
             };
             }
 
-            if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationConnectedMeterReport)
+            if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationConnectMeter)
             {
 
                 reportHeader = new Dictionary<string, object>
@@ -500,7 +501,7 @@ namespace Zentalia.Report.Interfaces.Customer
             };
             }
 
-            if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationSummaryReport)
+            if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationCurrentSummary)
             {
 
                 reportHeader = new Dictionary<string, object>
@@ -579,19 +580,19 @@ namespace Zentalia.Report.Interfaces.Customer
 
             // A template with none of the branches below still caches an empty list under its key.
             var data = new List<IEnumerable>();
-            if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationCurrentReport)
+            if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationCurrent)
             {
                 data.Add(CustomerCoreReportAPI.Instance.InstallationCurrent(js));
             }
-            else if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationNewActivateReport)
+            else if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationConnect)
             {
                 data.Add(CustomerCoreReportAPI.Instance.InstallationNew(js));
             }
-            else if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationConnectedMeterReport)
+            else if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationConnectMeter)
             {
                 data.Add(CustomerCoreReportAPI.Instance.InstallationConnectMeter(js));
             }
-            else if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationSummaryReport)
+            else if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationCurrentSummary)
             {
                 data.Add(CustomerCoreReportAPI.Instance.InstallationSummary(js));
             }
@@ -617,7 +618,7 @@ namespace Zentalia.Report.Interfaces.Customer
 
             string filename = cache.ReportTitle;
             string csv = "";
-            if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationCurrentReport)
+            if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationCurrent)
             {
                 var data = cache.DataSource.OfType<List<InstallationCurrentReportModel>>().FirstOrDefault();
                 if (data == null)
@@ -644,7 +645,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 csv = Helpers.CsvHelper.WriteCsvToGZip(headers, collection, filename);
 
             }
-            if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationNewActivateReport)
+            if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationConnect)
             {
                 var data = cache.DataSource.OfType<List<InstallationActivateMeterReportModel>>().FirstOrDefault();
                 if (data == null)
@@ -668,7 +669,7 @@ namespace Zentalia.Report.Interfaces.Customer
             });
                 csv = Helpers.CsvHelper.WriteCsvToGZip(headers, collection, filename);
             }
-            if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationConnectedMeterReport)
+            if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationConnectMeter)
             {
                 var data = cache.DataSource.OfType<List<InstallationActivateMeterReportModel>>().FirstOrDefault();
                 if (data == null)
@@ -693,7 +694,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 csv = Helpers.CsvHelper.WriteCsvToGZip(headers, collection, filename);
             }
 
-            if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationSummaryReport)
+            if ((InstallationCurrentTemplate)template == InstallationCurrentTemplate.InstallationCurrentSummary)
             {
                 var data = cache.DataSource.OfType<List<InstallationCurrentSummaryReportModel>>().FirstOrDefault();
                 if (data == null)

@@ -1,6 +1,7 @@
 using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
@@ -31,7 +32,7 @@ namespace Zentalia.Report.Interfaces.Customer
         public Dictionary<Enum, ReportCaching> Caching { get; set; } = new Dictionary<Enum, ReportCaching>();
         public Dictionary<Enum, String> ReportFileName { get; set; } = new Dictionary<Enum, string>
         {
-            {ReportTemplate.Register,"InstallationFixedChargeReport"},
+            {ReportTemplate.General,"InstallationFixedChargeReport"},
         };
         #endregion
 
@@ -113,7 +114,7 @@ namespace Zentalia.Report.Interfaces.Customer
         public async void View()
         {
             if (inValid()) return;
-            var template = ReportTemplate.Register;
+            var template = ReportTemplate.General;
             Dictionary<string, object> reportHeader = GetReportHeader(template);
             string js = await GetJsonParamAsync(template);
             if (string.IsNullOrEmpty(js))
@@ -286,7 +287,7 @@ namespace Zentalia.Report.Interfaces.Customer
         public async void DownloadCsv()
         {
             if (inValid()) return;
-          var template = ReportTemplate.Register;
+          var template = ReportTemplate.General;
             string js = await GetJsonParamAsync(template);
             if (string.IsNullOrEmpty(js))
             {

@@ -1,5 +1,6 @@
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.ReportModels;

@@ -35,7 +35,7 @@ namespace Zentalia.Report.Interfaces.Customer
         private ExButtonLoading btnDownLoadCsv;
         private ExReportViewer viewer;
 
-        private MeterAgeReportTemplate _template = MeterAgeReportTemplate.All;
+        private MeterAgeReportTemplate _template = MeterAgeReportTemplate.MeterAgeReport;
 
         public List<BillingCycle> PassBillingCycles { get; set; } = new List<BillingCycle>();
 
@@ -92,7 +92,7 @@ namespace Zentalia.Report.Interfaces.Customer
 
             if (string.IsNullOrEmpty(js)) return;
 
-            var report = await RunAsync(btnView, () =>
+            var report = await btnView.RunAsync(() =>
             {
                 var ds = GetDataSource(_template, js);
 
@@ -251,7 +251,7 @@ namespace Zentalia.Report.Interfaces.Customer
             // filter values causes a fresh fetch.
             var cache = Caching.FirstOrDefault(x => (MeterAgeReportTemplate)x.Key == _template && x.Value.JsonParam == js);
 
-            var isSuccess = await RunAsync(btnDownLoadCsv, () =>
+            var isSuccess = await btnDownLoadCsv.RunAsync(() =>
             {
                 if (cache.Value != null)
                 {
@@ -375,7 +375,7 @@ namespace Zentalia.Report.Interfaces.Customer
             };
 
 
-            return await RunAsync(btnView, () => TBaseAPILogic<BaseModel, int, BillingReportAPI>.Instance.Serializer.Serialize(param));
+            return await btnView.RunAsync(() => TBaseAPILogic<BaseModel, int, BillingReportAPI>.Instance.Serializer.Serialize(param));
         }
 
         public List<IEnumerable> GetDataSource(Enum template, string jsonParam)

@@ -132,7 +132,7 @@ namespace Zentalia.Report.Interfaces.Payment
             btnAdvanceSearch.Location = new System.Drawing.Point(616, 3);
             btnAdvanceSearch.Margin = new System.Windows.Forms.Padding(0, 3, 4, 4);
             btnAdvanceSearch.Name = "btnAdvanceSearch";
-            btnAdvanceSearch.ShortcutAligment = ExButtonLoading.Aligment.LT;
+            btnAdvanceSearch.ShortcutAligment = ExButtonLoading.Aligment.Left;
             btnAdvanceSearch.ShortcutText = "F";
             btnAdvanceSearch.Size = new System.Drawing.Size(94, 29);
             btnAdvanceSearch.TabIndex = 3;
@@ -160,7 +160,7 @@ namespace Zentalia.Report.Interfaces.Payment
             btnView.Location = new System.Drawing.Point(101, 4);
             btnView.Margin = new System.Windows.Forms.Padding(0, 4, 3, 4);
             btnView.Name = "btnView";
-            btnView.ShortcutAligment = ExButtonLoading.Aligment.LT;
+            btnView.ShortcutAligment = ExButtonLoading.Aligment.Left;
             btnView.ShortcutText = "O";
             btnView.Size = new System.Drawing.Size(90, 27);
             btnView.TabIndex = 0;
@@ -175,7 +175,7 @@ namespace Zentalia.Report.Interfaces.Payment
             btnDownLoadCsv.Location = new System.Drawing.Point(11, 3);
             btnDownLoadCsv.Margin = new System.Windows.Forms.Padding(0, 3, 3, 4);
             btnDownLoadCsv.Name = "btnDownLoadCsv";
-            btnDownLoadCsv.ShortcutAligment = ExButtonLoading.Aligment.LT;
+            btnDownLoadCsv.ShortcutAligment = ExButtonLoading.Aligment.Left;
             btnDownLoadCsv.ShortcutText = "D";
             btnDownLoadCsv.Size = new System.Drawing.Size(87, 29);
             btnDownLoadCsv.TabIndex = 1;

@@ -1,6 +1,7 @@
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
@@ -39,10 +40,10 @@ namespace Zentalia.Report.Interfaces.Payment
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>()
         {
             { AgeDebtCachingKey.Detail, "" },
-            { AgeDebtCachingKey.AgeDebtSummaryByConnectionType, "AgeDebtSummaryByConnectionTypeReport" },
-            { AgeDebtCachingKey.AgeDebtSummaryByCustomerType, "AgeDebtSummaryByCustomerTypeReport" },
-            { AgeDebtCachingKey.AgeDebtSummaryByConnectionType_NewTemplate, "AgeDebtSummaryByConnectionType_NewTemplateReport" },
-            { AgeDebtCachingKey.AgeDebtSummaryByCustomerType_NewTemplate, "AgeDebtSummaryByCustomerType_NewTemplateReport" }
+            { AgeDebtCachingKey.SummaryByConnectionType, "AgeDebtSummaryByConnectionTypeReport" },
+            { AgeDebtCachingKey.SummaryByCustomerType, "AgeDebtSummaryByCustomerTypeReport" },
+            { AgeDebtCachingKey.SummaryByConnectionType_NewTemplate, "AgeDebtSummaryByConnectionType_NewTemplateReport" },
+            { AgeDebtCachingKey.SummaryByCustomerType_NewTemplate, "AgeDebtSummaryByCustomerType_NewTemplateReport" }
         };
 
         private CustomAdvanceFilter dig;
@@ -102,8 +103,8 @@ namespace Zentalia.Report.Interfaces.Payment
             if (cboReport.SelectedIndex == -1) return;
             // The CustomerType choice has no CSV form, so the download button is hidden and View
             // is relabelled as Download.
-            btnDownLoadCsv.Visible = ((AgeDebtTemplate)cboReport.SelectedValue != AgeDebtTemplate.CustomerType);
-            if ((AgeDebtTemplate)cboReport.SelectedValue == AgeDebtTemplate.CustomerType)
+            btnDownLoadCsv.Visible = ((AgeDebtTemplate)cboReport.SelectedValue != AgeDebtTemplate.ConsumerDetail);
+            if ((AgeDebtTemplate)cboReport.SelectedValue == AgeDebtTemplate.ConsumerDetail)
             {
                 btnView.Text = Resources.Download;
             }
@@ -155,7 +156,7 @@ namespace Zentalia.Report.Interfaces.Payment
 
             var report = (AgeDebtTemplate)cboReport.SelectedValue;
             var reportName = ResourceHelper.Translate(report);
-            if (template == AgeDebtCachingKey.AgeDebtSummaryByConnectionType_NewTemplate || template == AgeDebtCachingKey.AgeDebtSummaryByCustomerType_NewTemplate)
+            if (template == AgeDebtCachingKey.SummaryByConnectionType_NewTemplate || template == AgeDebtCachingKey.SummaryByCustomerType_NewTemplate)
             {
                 reportName = reportName + " (" + Resources.AgeDebtReportTemplate_NewTemplate + ")";
             }
@@ -251,8 +252,8 @@ namespace Zentalia.Report.Interfaces.Payment
         /// </summary>
         private void Bind()
         {
-            cboReport.SetDataSource<AgeDebtTemplate>(string.Empty, AgeDebtTemplate.CustomerType);
-            cboReport.SelectedValue = AgeDebtTemplate.AgeDebtSummaryByConnectionType;
+            cboReport.SetDataSource<AgeDebtTemplate>(string.Empty, AgeDebtTemplate.ConsumerDetail);
+            cboReport.SelectedValue = AgeDebtTemplate.SummaryByConnectionType;
             cboReport.DropDownWidth = 230;
 
             // The default layout is the new template, and getTemplate falls back to the same
@@ -359,7 +360,7 @@ namespace Zentalia.Report.Interfaces.Payment
             if (inValid()) return;
             var template = getTemplate();
             // Neither of these has a CSV form.
-            if (template == AgeDebtCachingKey.CustomerType || template ==AgeDebtCachingKey.Detail)
+            if (template == AgeDebtCachingKey.ConsumerDetail || template ==AgeDebtCachingKey.Detail)
             {
                 MsgBox.ShowInformation(string.Format(Resources.Report_NoCsvForm, ResourceHelper.Translate(template)));
                 return;
@@ -502,19 +503,19 @@ namespace Zentalia.Report.Interfaces.Payment
 
             var dataSource = new List<IEnumerable>();
             
-            if ((AgeDebtCachingKey)template == AgeDebtCachingKey.AgeDebtSummaryByConnectionType)
+            if ((AgeDebtCachingKey)template == AgeDebtCachingKey.SummaryByConnectionType)
             {
                 dataSource.Add(AgeOfDebtReportAPI.Instance.AgeDebtSummaryByConnectionType(js));
             }
-            else if ((AgeDebtCachingKey)template == AgeDebtCachingKey.AgeDebtSummaryByCustomerType)
+            else if ((AgeDebtCachingKey)template == AgeDebtCachingKey.SummaryByCustomerType)
             {
                 dataSource.Add(AgeOfDebtReportAPI.Instance.AgeDebtSummaryByCustomerType(js));
             }
-            else if ((AgeDebtCachingKey)template == AgeDebtCachingKey.AgeDebtSummaryByConnectionType_NewTemplate)
+            else if ((AgeDebtCachingKey)template == AgeDebtCachingKey.SummaryByConnectionType_NewTemplate)
             {
                 dataSource.Add(AgeOfDebtReportAPI.Instance.AgeDebtSummaryByConnectionType_NewTemplate(js));
             }
-            else if ((AgeDebtCachingKey)template == AgeDebtCachingKey.AgeDebtSummaryByCustomerType_NewTemplate)
+            else if ((AgeDebtCachingKey)template == AgeDebtCachingKey.SummaryByCustomerType_NewTemplate)
             {
                 dataSource.Add(AgeOfDebtReportAPI.Instance.AgeDebtSummaryByCustomerType_NewTemplate(js));
             }
@@ -533,7 +534,7 @@ namespace Zentalia.Report.Interfaces.Payment
             var reportName = cache.ReportTitle;
 
             var csvPath = "";
-            if ((AgeDebtCachingKey)template == AgeDebtCachingKey.AgeDebtSummaryByConnectionType)
+            if ((AgeDebtCachingKey)template == AgeDebtCachingKey.SummaryByConnectionType)
             {
                 // The list is picked by model type. If it is absent the method returns without a
                 // file and FileCSV stays empty.
@@ -569,7 +570,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 csvPath = Helpers.CsvHelper.WriteCsvToGZip(ds, csvRow, reportName);
 
             }
-            else if ((AgeDebtCachingKey)template == AgeDebtCachingKey.AgeDebtSummaryByConnectionType_NewTemplate)
+            else if ((AgeDebtCachingKey)template == AgeDebtCachingKey.SummaryByConnectionType_NewTemplate)
             {
                 var data = cache.DataSource.OfType<List<AgeDebtSummaryByConnectionTypeReportModel>>().FirstOrDefault();
                 if (data == null)
@@ -605,7 +606,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 csvPath = Helpers.CsvHelper.WriteCsvToGZip(ds, csvRow, reportName);
 
             }
-            else if ((AgeDebtCachingKey)template == AgeDebtCachingKey.AgeDebtSummaryByCustomerType)
+            else if ((AgeDebtCachingKey)template == AgeDebtCachingKey.SummaryByCustomerType)
             {
                 var data = cache.DataSource.OfType<List<AgeDebtSummaryByCustomerTypeReportModel>>().FirstOrDefault();
                 if (data == null)
@@ -634,7 +635,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 csvPath = Helpers.CsvHelper.WriteCsvToGZip(ds, csvRow, reportName);
 
             }
-            else if ((AgeDebtCachingKey)template == AgeDebtCachingKey.AgeDebtSummaryByCustomerType_NewTemplate)
+            else if ((AgeDebtCachingKey)template == AgeDebtCachingKey.SummaryByCustomerType_NewTemplate)
             {
                 var data = cache.DataSource.OfType<List<AgeDebtSummaryByCustomerTypeReportModel>>().FirstOrDefault();
                 if (data == null)
@@ -676,15 +677,15 @@ namespace Zentalia.Report.Interfaces.Payment
         private AgeDebtCachingKey getTemplate()
         {
             // The null fallbacks match the defaults chosen in Bind.
-            var type = (AgeDebtTemplate)(cboReport.SelectedValue ?? AgeDebtTemplate.AgeDebtSummaryByConnectionType);
+            var type = (AgeDebtTemplate)(cboReport.SelectedValue ?? AgeDebtTemplate.SummaryByConnectionType);
             var _template = (AgeDebtReportTemplate)(cboTemplate.SelectedValue ?? AgeDebtReportTemplate.NewTemplate);
 
             // CustomerType maps directly. Each summary uses the old key only for the AgeDebt
             // layout and the new-template key otherwise. Any other report type maps to Detail.
             return
-                type == AgeDebtTemplate.CustomerType ? AgeDebtCachingKey.CustomerType :
-                type == AgeDebtTemplate.AgeDebtSummaryByConnectionType ? _template == AgeDebtReportTemplate.AgeDebt ? AgeDebtCachingKey.AgeDebtSummaryByConnectionType : AgeDebtCachingKey.AgeDebtSummaryByConnectionType_NewTemplate :
-                type == AgeDebtTemplate.AgeDebtSummaryByCustomerType ? _template == AgeDebtReportTemplate.AgeDebt ? AgeDebtCachingKey.AgeDebtSummaryByCustomerType : AgeDebtCachingKey.AgeDebtSummaryByCustomerType_NewTemplate :
+                type == AgeDebtTemplate.ConsumerDetail ? AgeDebtCachingKey.ConsumerDetail :
+                type == AgeDebtTemplate.SummaryByConnectionType ? _template == AgeDebtReportTemplate.General ? AgeDebtCachingKey.SummaryByConnectionType : AgeDebtCachingKey.SummaryByConnectionType_NewTemplate :
+                type == AgeDebtTemplate.SummaryByCustomerType ? _template == AgeDebtReportTemplate.General ? AgeDebtCachingKey.SummaryByCustomerType : AgeDebtCachingKey.SummaryByCustomerType_NewTemplate :
                 AgeDebtCachingKey.Detail;
         }
     }

@@ -177,7 +177,7 @@ namespace Zentalia.Report.Interfaces.Payment
             this.cboBranch.DataSourceFn = p => ShareAPI.Instance.Search<Branch>(p).ToDropDownItemModelList();
             this.cboBranch.SearchParamFn = () => new BranchSearch();
             this.cboBranch.TextAll = Domain.Resources.Branch;
-            this.cboBranch.SetValue<Branch>(ShareAPI.Instance.Branch);
+            this.cboBranch.SetValue(ShareAPI.Instance.Branch);
 
 
             this.cboTransformer.DataSourceFn = p => ShareAPI.Instance.Search<Transformer>(p).ToDropDownItemModelList();

@@ -70,7 +70,7 @@ namespace Zentalia.Report.Interfaces.Payment
             this.graPanel1.Image = null;
             this.graPanel1.ImageAlpha = 75;
             this.graPanel1.ImagePadding = new Padding(0);
-            this.graPanel1.ImagePosition = Component.ImagePositions.MiddleLeft;
+            this.graPanel1.ImagePosition = Component.ImagePositions.MiddleCenter;
             this.graPanel1.ImageSize = new Size(48, 48);
             this.graPanel1.Location = new Point(0, 0);
             this.graPanel1.Margin = new Padding(3, 6, 3, 6);

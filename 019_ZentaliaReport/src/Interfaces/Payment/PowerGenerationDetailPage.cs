@@ -7,8 +7,10 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
+using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
 using Zentalia.Report.Helpers;
@@ -71,10 +73,10 @@ namespace Zentalia.Report.Interfaces.Payment
 
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>()
         {
-            {PowerGenerationTemplate.PowerGenerationReport,"PowerGenerationReport" },
-            {PowerGenerationTemplate.PowerGenerationByTariff,"PowerGenerationByTariff" },
-            {PowerGenerationTemplate.PowerGenerationByTransformer,"PowerGenerationByTransformer" },
-            {PowerGenerationTemplate.PowerGenerationByTransformerTariff,"PowerGenerationByTransformerTariff" },
+            {PowerGenerationTemplate.Detail,"PowerGenerationReport" },
+            {PowerGenerationTemplate.Tariff,"PowerGenerationByTariff" },
+            {PowerGenerationTemplate.Transformer,"PowerGenerationByTransformer" },
+            {PowerGenerationTemplate.TransformerTariff,"PowerGenerationByTransformerTariff" },
         };
         private bool _isLoaded = false;
         #endregion
@@ -144,7 +146,7 @@ namespace Zentalia.Report.Interfaces.Payment
         private void Bind()
         {
             cboTemplate.SetDataSource<PowerGenerationTemplate>("");
-            cboTemplate.SelectedValue = PowerGenerationTemplate.PowerGenerationReport;
+            cboTemplate.SelectedValue = PowerGenerationTemplate.Detail;
         }
 
         private void btnView_Click(object sender, EventArgs e)
@@ -195,7 +197,7 @@ namespace Zentalia.Report.Interfaces.Payment
             {
                 // FirstOrDefault on a dictionary returns a default pair on a miss, so a null Value
                 // means nothing is cached.
-                if (cache.Value.IsNotNull())
+                if (cache.Value != null)
                 {
                     if (string.IsNullOrEmpty(cache.Value.FileCSV))
                     {
@@ -367,30 +369,30 @@ namespace Zentalia.Report.Interfaces.Payment
             // filter JSON matches exactly. Any change in dates or selected ids misses the cache,
             // and the entry written below replaces the old one.
             var cache = Caching.FirstOrDefault(x => (PowerGenerationTemplate)x.Key == (PowerGenerationTemplate)template && x.Value.JsonParam == js);
-            if (cache.Value.IsNotNull())
+            if (cache.Value != null)
             {
                 return cache.Value.DataSource;
             }
 
             var dataSource = new List<IEnumerable>();
             // If no template matches, an empty data source is still cached under the same key.
-            if ((PowerGenerationTemplate)template == PowerGenerationTemplate.PowerGenerationReport)
+            if ((PowerGenerationTemplate)template == PowerGenerationTemplate.Detail)
             {
                 dataSource.Add(PowerReportAPI.Instance.PowerGenerationDetail(js));
 
             }
-            else if ((PowerGenerationTemplate)template == PowerGenerationTemplate.PowerGenerationByTariff)
+            else if ((PowerGenerationTemplate)template == PowerGenerationTemplate.Tariff)
             {
                 dataSource.Add(PowerReportAPI.Instance.PowerGenerationByTariff(js));
 
             }
-            else if ((PowerGenerationTemplate)template == PowerGenerationTemplate.PowerGenerationByTransformer)
+            else if ((PowerGenerationTemplate)template == PowerGenerationTemplate.Transformer)
             {
                 dataSource.Add(
                     PowerReportAPI.Instance.PowerGenerationByTransformer(js));
 
             }
-            else if ((PowerGenerationTemplate)template == PowerGenerationTemplate.PowerGenerationByTransformerTariff)
+            else if ((PowerGenerationTemplate)template == PowerGenerationTemplate.TransformerTariff)
             {
                 dataSource.Add(PowerReportAPI.Instance.PowerGenerationByTransformerTariff(js));
             }
@@ -415,7 +417,7 @@ namespace Zentalia.Report.Interfaces.Payment
             var ReportTitle = cache.ReportTitle;
             var fileCSV = "";
 
-            if ((PowerGenerationTemplate)template == PowerGenerationTemplate.PowerGenerationReport)
+            if ((PowerGenerationTemplate)template == PowerGenerationTemplate.Detail)
             {
                 var dataPowerGenerationDetail = cache.DataSource.OfType<List<PowerGenerationDetailReportModel>>()
                     .FirstOrDefault();
@@ -442,7 +444,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 fileCSV = Zentalia.Report.Helpers.CsvHelper.WriteCsvToGZip(reportHeader, dataSource, ReportTitle);
             }
 
-            else if ((PowerGenerationTemplate)template == PowerGenerationTemplate.PowerGenerationByTransformer)
+            else if ((PowerGenerationTemplate)template == PowerGenerationTemplate.Transformer)
             {
                 var dataPowerGenerationByTransformer = cache.DataSource.OfType<List<PowerGenerationByTransformerReportModel>>()
                       ?.FirstOrDefault();
@@ -458,7 +460,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 }).ToList();
                 fileCSV = Zentalia.Report.Helpers.CsvHelper.WriteCsvToGZip(reportHeader, dataSource, ReportTitle);
             }
-            else if ((PowerGenerationTemplate)template == PowerGenerationTemplate.PowerGenerationByTransformerTariff)
+            else if ((PowerGenerationTemplate)template == PowerGenerationTemplate.TransformerTariff)
             {
                 var dataPowerGenerationByTransformerTariff = cache.DataSource.OfType<List<PowerGenerationByTransformerTariffReportModel>>()
                       ?.FirstOrDefault();
@@ -481,7 +483,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 }).ToList();
                 fileCSV = Zentalia.Report.Helpers.CsvHelper.WriteCsvToGZip(reportHeader, dataSource, ReportTitle);
             }
-            else if ((PowerGenerationTemplate)template == PowerGenerationTemplate.PowerGenerationByTariff)
+            else if ((PowerGenerationTemplate)template == PowerGenerationTemplate.Tariff)
             {
                 var dataPowerGenerationByTariff = cache.DataSource.OfType<List<PowerGenerationByTariffReportModel>>()
                       ?.FirstOrDefault();

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.ReportModels;
@@ -180,7 +181,7 @@ namespace Zentalia.Report.Interfaces.Payment
             // Reassigning the parameter builds a new dictionary, so Counter, ReceiptTypeId and
             // MiscTypeId leave only the CSV header; the dictionary given to the report keeps them.
             reportHeader = reportHeader.Where(x => !ignoreParameter.Contains(x.Key)).ToDictionary(k => k.Key, v => v.Value);
-            var data = ReportHelper.Instance.TryCast<List<ReceiptDetailByCounterReportModel>>(sdata);
+            var data = ReportHelper.Instance.TryCast<List<ReceiptDetailByCounterReportModel>>((object)sdata);
             if (data == null) return;
             data = data.OrderBy(x => x.BranchCode).ThenBy(x => x.CounterCode).ThenBy(x => x.CurrencyId).ThenBy(x => x.EntryDate).ToList();
             // The cancel template adds ReceiveBy and Note columns. The left join leaves Cur empty

@@ -2,6 +2,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
@@ -31,7 +32,7 @@ namespace Zentalia.Report.Interfaces.Payment
 
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>
         {
-            { Zentalia.Component.ReportTemplate.Normal,"PowerStatisticDetailReport" },
+            { Zentalia.Component.ReportTemplate.General,"PowerStatisticDetailReport" },
 
         };
         private Dictionary<String, Control> _advanceFilters = null;
@@ -101,7 +102,7 @@ namespace Zentalia.Report.Interfaces.Payment
         {
 
             if (inValid()) return;
-            var template = ReportTemplate.Normal;
+            var template = ReportTemplate.General;
 
             Dictionary<String, Object> reportHeader = GetReportHeader(template);
             var js = await GetJsonParamAsync(template);
@@ -178,7 +179,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 // The flag is set before the await so a second Reload during the fetch cannot
                 // append the period items twice.
                 _isLoaded = true;
-                var maxDate = await viewer.RunAsync(() => PowerReportAPI.Instance.GetReportLastRunDate(Enums.Report.PowerStatisticDetail));
+                var maxDate = await viewer.RunAsync(() => PowerReportAPI.Instance.GetReportLastRunDate(Domain.Enums.Report.StatisticsDetail));
                 dtpPeroid.CustomDateRang = Component.CustomDateRang.MonthToDate;
                 var peroids = ExReportDatePicker.GetPeroids(maxDate);
                 var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
@@ -198,7 +199,7 @@ namespace Zentalia.Report.Interfaces.Payment
         public async void DownloadCsv()
         {
             if (inValid()) return;
-            var template = ReportTemplate.Normal;
+            var template = ReportTemplate.General;
             var js = await GetJsonParamAsync(template);
             if (String.IsNullOrEmpty(js)) {
 

@@ -60,7 +60,7 @@ namespace Zentalia.Report.Interfaces.Power
             graPanel1.Image = null;
             graPanel1.ImageAlpha = 75;
             graPanel1.ImagePadding = new System.Windows.Forms.Padding(0);
-            graPanel1.ImagePosition = ImagePositions.Control;
+            graPanel1.ImagePosition = ImagePositions.Center;
             graPanel1.ImageSize = new System.Drawing.Size(48, 48);
             graPanel1.Location = new System.Drawing.Point(0, 0);
             graPanel1.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);

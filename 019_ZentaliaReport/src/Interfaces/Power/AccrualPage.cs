@@ -5,8 +5,11 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zentalia.Component;
+using Zentalia.Component.Interfaces;
 using Zentalia.Base.Logics;
 using Zentalia.Domain.Models;
+using Zentalia.Domain.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Domain.ReportModels;
 using Zentalia.Report.Helpers;
 using Zentalia.Component.Helpers;
@@ -35,11 +38,11 @@ namespace Zentalia.Report.Interfaces.Power
         /// </summary>
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>
         {
-            { AccrualTemplate.Accrual, "AccrualSummaryReport" },
-            { AccrualTemplate.ByTariff, "AccrualByTariffReport" },
-            { AccrualTemplate.ByConnectionType, "AccrualByConnectionTypeReport" },
-            { AccrualTemplate.ByCustomerType, "AccrualByCustomerTypeReport" },
-            { AccrualTemplate.ByTransformer, "AccrualByTransformerReport" },
+            { AccrualTemplate.Summary, "AccrualSummaryReport" },
+            { AccrualTemplate.SummaryByTariff, "AccrualByTariffReport" },
+            { AccrualTemplate.SummaryByConnectionType, "AccrualByConnectionTypeReport" },
+            { AccrualTemplate.SummaryByCustomerType, "AccrualByCustomerTypeReport" },
+            { AccrualTemplate.SummaryByTransformer, "AccrualByTransformerReport" },
             { AccrualTemplate.Detail, "AccrualDetailReport" },
             { AccrualTemplate.DetailByInstallation, "AccrualDetailByInstallationReport" },
         };
@@ -128,7 +131,7 @@ namespace Zentalia.Report.Interfaces.Power
         {
             btnAdvanceSearch.Visible = false;
             cboTemplate.SetDataSource<AccrualTemplate>("");
-            cboTemplate.SelectedValue = AccrualTemplate.Accrual;
+            cboTemplate.SelectedValue = AccrualTemplate.Summary;
             cboBranch.DataSourceFn = p => ShareAPI.Instance.Search<Branch>(p).ToDropDownItemModelList();
             cboBranch.SearchParamFn = () => new BranchSearch();
             cboBranch.TextAll = Resources.Branch;
@@ -178,9 +181,9 @@ namespace Zentalia.Report.Interfaces.Power
         {
             if (InValid())
                 return;
-            var template = (AccrualTemplate)(cboTemplate.SelectedValue ?? AccrualTemplate.ByTariff);
+            var template = (AccrualTemplate)(cboTemplate.SelectedValue ?? AccrualTemplate.SummaryByTariff);
             // The Accrual summary has no CSV layout, so the user is told and nothing is fetched.
-            if (template == AccrualTemplate.Accrual)
+            if (template == AccrualTemplate.Summary)
             {
                 MsgBox.ShowInformation(string.Format(Resources.Report_NoCsvForm, template.Translate()));
                 return;
@@ -274,7 +277,7 @@ namespace Zentalia.Report.Interfaces.Power
             if (InValid())
                 return;
 
-            var template = (AccrualTemplate)(cboTemplate.SelectedValue ?? AccrualTemplate.ByTariff);
+            var template = (AccrualTemplate)(cboTemplate.SelectedValue ?? AccrualTemplate.SummaryByTariff);
             var reportHeader = GetReportHeader(template);
 
             var js = await GetJsonParamAsync(template);
@@ -310,8 +313,8 @@ namespace Zentalia.Report.Interfaces.Power
                 // After a run, the page switches to the summary for the run's branch and date so
                 // the result shows at once. Setting the template also hides the advance search
                 // through its handler.
-                cboTemplate.SelectedValue = AccrualTemplate.Accrual;
-                cboBranch.Bind(AccrualRunDialog.Instant.SelectedBranch);
+                cboTemplate.SelectedValue = AccrualTemplate.Summary;
+                cboBranch.SetValue(AccrualRunDialog.Instant.SelectedBranch);
                 dtpTransDate.Value = AccrualRunDialog.Instant.TransDate;
                 View();
             }
@@ -330,7 +333,7 @@ namespace Zentalia.Report.Interfaces.Power
             var reportTitle = cache.ReportTitle;
 
             TempFile fileCsv = null;
-            if ((AccrualTemplate)template == AccrualTemplate.ByTariff)
+            if ((AccrualTemplate)template == AccrualTemplate.SummaryByTariff)
             {
                 // OfType selects the rows by element type, so the order of the currency list in
                 // DataSource does not matter. If no list of this type is present, null is returned
@@ -367,7 +370,7 @@ namespace Zentalia.Report.Interfaces.Power
                 dataMasterModel = null;
                 data = null;
             }
-            else if ((AccrualTemplate)template == AccrualTemplate.ByTransformer)
+            else if ((AccrualTemplate)template == AccrualTemplate.SummaryByTransformer)
             {
                 var dataMasterModel = cache.DataSource.OfType<List<MTDStatisticByTransformerReportModel>>().FirstOrDefault();
                 if (dataMasterModel == null)
@@ -395,7 +398,7 @@ namespace Zentalia.Report.Interfaces.Power
                 dataMasterModel = null;
                 data = null;
             }
-            else if ((AccrualTemplate)template == AccrualTemplate.ByConnectionType)
+            else if ((AccrualTemplate)template == AccrualTemplate.SummaryByConnectionType)
             {
                 var dataMasterModel = cache.DataSource.OfType<List<MTDStatisticByConnectionTypeReportModel>>().FirstOrDefault();
                 if (dataMasterModel == null)
@@ -428,7 +431,7 @@ namespace Zentalia.Report.Interfaces.Power
                 dataMasterModel = null;
                 data = null;
             }
-            else if ((AccrualTemplate)template == AccrualTemplate.ByCustomerType)
+            else if ((AccrualTemplate)template == AccrualTemplate.SummaryByCustomerType)
             {
                 var dataMasterModel = cache.DataSource.OfType<List<MTDStatisticByCustomerTypeReportModel>>().FirstOrDefault();
                 if (dataMasterModel == null)
@@ -691,24 +694,24 @@ namespace Zentalia.Report.Interfaces.Power
 
             // This is a separate if, but each template matches exactly one fetch below, so
             // DataSource always starts with a single rows list.
-            if ((AccrualTemplate)template == AccrualTemplate.Accrual)
+            if ((AccrualTemplate)template == AccrualTemplate.Summary)
             {
                 dataSource.Add(TBaseAPILogic<BaseModel, int, AccrualReportCoreReportAPI>.Instance.AccrualSummary(js));
             }
 
-            if ((AccrualTemplate)template == AccrualTemplate.ByTariff)
+            if ((AccrualTemplate)template == AccrualTemplate.SummaryByTariff)
             {
                 dataSource.Add(TBaseAPILogic<BaseModel, int, AccrualReportCoreReportAPI>.Instance.AccrualByTariff(js));
             }
-            else if ((AccrualTemplate)template == AccrualTemplate.ByConnectionType)
+            else if ((AccrualTemplate)template == AccrualTemplate.SummaryByConnectionType)
             {
                 dataSource.Add(TBaseAPILogic<BaseModel, int, AccrualReportCoreReportAPI>.Instance.AccrualByConnectionType(js));
             }
-            else if ((AccrualTemplate)template == AccrualTemplate.ByCustomerType)
+            else if ((AccrualTemplate)template == AccrualTemplate.SummaryByCustomerType)
             {
                 dataSource.Add(TBaseAPILogic<BaseModel, int, AccrualReportCoreReportAPI>.Instance.AccrualByCustomerType(js));
             }
-            else if ((AccrualTemplate)template == AccrualTemplate.ByTransformer)
+            else if ((AccrualTemplate)template == AccrualTemplate.SummaryByTransformer)
             {
                 dataSource.Add(TBaseAPILogic<BaseModel, int, AccrualReportCoreReportAPI>.Instance.AccrualByTransformer(js));
             }
@@ -723,9 +726,9 @@ namespace Zentalia.Report.Interfaces.Power
 
             // Templates whose rows carry a CurrencyId also get the currency list. Accrual and
             // ByTransformer get only their rows.
-            if ((AccrualTemplate)template == AccrualTemplate.ByConnectionType
-                || (AccrualTemplate)template == AccrualTemplate.ByCustomerType
-                || (AccrualTemplate)template == AccrualTemplate.ByTariff
+            if ((AccrualTemplate)template == AccrualTemplate.SummaryByConnectionType
+                || (AccrualTemplate)template == AccrualTemplate.SummaryByCustomerType
+                || (AccrualTemplate)template == AccrualTemplate.SummaryByTariff
                 || (AccrualTemplate)template == AccrualTemplate.Detail
                 || (AccrualTemplate)template == AccrualTemplate.DetailByInstallation)
             {
