@@ -69,6 +69,11 @@ namespace Zentalia.Component
 		}
 
 		/// <summary>
+		/// Sets the date; Consts.MIN_DATE stands for "no date".
+		/// </summary>
+		public static void SetValue(this DateTimePicker dtp, DateTime datDate) => SetValue(dtp, datDate, Zentalia.Domain.Models.Consts.MIN_DATE);
+
+		/// <summary>
 		/// DateTimePicker değerini atama.
 		/// </summary>
 		/// <param name="dtp">DateTimePicker</param>

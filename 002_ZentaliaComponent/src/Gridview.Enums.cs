@@ -209,7 +209,8 @@ namespace Zentalia.Component
         AsOfDate = 2,
         AsOfMonthToDate = 3,
         AsOfYearToDate = 4,
-        None = 5
+        None = 5,
+        LAST2MONTH = 6
     }
     public enum CustomerChangeInfoTemplate
     {
@@ -268,7 +269,8 @@ namespace Zentalia.Component
         BottomLeft = 3,
         BottomRight = 4,
         MiddleCenter = 5,
-        BottomCenter = 6
+        BottomCenter = 6,
+        Fill = 7
     }
 
     /// <summary>
@@ -324,7 +326,15 @@ namespace Zentalia.Component
     {
         Address = 0,
         Location = 1,
-        Point = 2
+        Point = 2,
+        BOTH_ADDRESS = 3,
+        Company = 4,
+        Commune = 5,
+        Border = 6,
+        Village = 7,
+        Text = 8,
+        Transformer = 9,
+        None = 10
     }
     public enum MeterAgeReportTemplate
     {

@@ -30,9 +30,9 @@ namespace Zentalia.Billing
         /// </summary>
         public override List<MenuBar> GetMenuBars()
         {
-            // Group node for the billing settings under the Billing top-level entry: an empty
-            // FormName with no Option means the entry opens nothing and only holds children such as
-            // the period and rule pages.
+            // Group node under the settings area: an empty FormName with no Option means the entry
+            // opens nothing and only holds children such as the period and rule pages. Its key is
+            // SettingBillingSection, as AuthKey.Billing is the Billing top-level entry itself.
             var mnuBillingRegister = new MenuBar
                                          {
                                              DisplayName = Domain.Resources.Billing,
@@ -40,7 +40,7 @@ namespace Zentalia.Billing
                                              Index = 1,
                                              Icon = Resources.billing,
                                              Level = 2,
-                                             ParentKey = AuthKey.Billing,
+                                             ParentKey = AuthKey.Setting,
                                              Key = AuthKey.SettingBillingSection,
                                              IsExpand = false
                                          };
@@ -87,8 +87,8 @@ namespace Zentalia.Billing
                                         Key = AuthKey.CreditRule
                                     };
 
-            // Level 2 group of the debt pages under the Billing top-level entry; it carries OpenTab
-            // but an empty FormName.
+            // Level 2 group hung under the customer management area rather than billing, so debt
+            // pages appear with customer screens; it carries OpenTab but an empty FormName.
             var mnuDebtManagement = new MenuBar
                                         {
                                             DisplayName = Domain.Resources.DebtManagement,
@@ -97,7 +97,7 @@ namespace Zentalia.Billing
                                             Icon = Resources.bullet,
                                             Level = 2,
                                             Option = MenuOption.OpenTab,
-                                            ParentKey = AuthKey.Billing,
+                                            ParentKey = AuthKey.ManageCustomer,
                                             Key = AuthKey.DebtManagement
                                         };
             // Shares Index 0 with the ignore-list page under the same parent, so their relative
@@ -149,7 +149,7 @@ namespace Zentalia.Billing
                                      Index = 2,
                                      Icon = Resources.billing,
                                      Level = 2,
-                                     ParentKey = AuthKey.Billing,
+                                     ParentKey = AuthKey.BillingRegister,
                                      Key = AuthKey.BillingRun
                                  };
             // Index 4 under the billing run group, after cycle group at 3.
@@ -275,7 +275,7 @@ namespace Zentalia.Billing
                                             Index = 3,
                                             Icon = Resources.billing,
                                             Level = 2,
-                                            ParentKey = AuthKey.Billing,
+                                            ParentKey = AuthKey.BillingRegister,
                                             Key = AuthKey.Tariff,
                                             IsExpand = false
                                         };
@@ -325,7 +325,7 @@ namespace Zentalia.Billing
                 Icon = Resources.bullet,
                 Key = AuthKey.DigitalBill,
                 Level = 2,
-                ParentKey = AuthKey.Billing,
+                ParentKey = AuthKey.BillingRegister,
                 IsExpand = true
             };
 
@@ -334,7 +334,7 @@ namespace Zentalia.Billing
             var mnuBillerModel = new MenuBar
             {
                 DisplayName = Resources.BillerModel,
-                FormName = "Zentalia.Billing.Interfaces.BillerModelDialog" /* out of the build yet: see the csproj */,
+                FormName = typeof(Zentalia.Billing.Interfaces.BillerModelDialog).FullName,
                 Index = 3,
                 Level = 3,
                 Icon = Resources.bullet,

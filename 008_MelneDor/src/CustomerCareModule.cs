@@ -61,8 +61,8 @@ namespace MelneDor
 
             var appRequestNoBranch = new MenuBar
             {
-                DisplayName = Domain.Resources.SolrazoAppRequestNoBranch,
-                FormName = "MelneDor.Interfaces.NoBranchRequestPage" /* typeof(Interfaces.NoBranchRequestPage).FullName once that page compiles: see the csproj */,
+                DisplayName = Properties.Resources.SolrazoAppRequestNoBranch,
+                FormName = "MelneDor.Interfaces.NoBranchRequestPage" /* typeof(Interfaces.NoBranchRequestPage).FullName once that page is written (no file holds it yet) */,
                 Index = 1,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -99,8 +99,8 @@ namespace MelneDor
 
             var sequenceControl = new MenuBar
             {
-                DisplayName = Domain.Resources.SequenceControl,
-                FormName = "MelneDor.Interfaces.SequenceControlPage" /* typeof(Interfaces.SequenceControlPage).FullName once that page compiles: see the csproj */,
+                DisplayName = Properties.Resources.SequenceControl,
+                FormName = "MelneDor.Interfaces.SequenceControlPage" /* typeof(Interfaces.SequenceControlPage).FullName once that page is written (no file holds it yet) */,
                 Index = 4,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -125,7 +125,7 @@ namespace MelneDor
             var sequence = new MenuBar
             {
                 DisplayName = Zentalia.Domain.Resources.Sequence,
-                FormName = "MelneDor.Interfaces.SequencePage" /* typeof(Interfaces.SequencePage).FullName once that page compiles: see the csproj */,
+                FormName = "MelneDor.Interfaces.SequencePage" /* typeof(Interfaces.SequencePage).FullName once that page is written (no file holds it yet) */,
                 Index = 0,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -137,7 +137,7 @@ namespace MelneDor
             var station = new MenuBar
             {
                 DisplayName = Domain.Resources.Station,
-                FormName = "MelneDor.Interfaces.StationPage" /* typeof(Interfaces.StationPage).FullName once that page compiles: see the csproj */,
+                FormName = "MelneDor.Interfaces.StationPage" /* typeof(Interfaces.StationPage).FullName once that page is written (no file holds it yet) */,
                 Index = 1,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -149,7 +149,7 @@ namespace MelneDor
             var service = new MenuBar
             {
                 DisplayName = Properties.Resources.Service,
-                FormName = "MelneDor.Interfaces.ServicePage" /* typeof(Interfaces.ServicePage).FullName once that page compiles: see the csproj */,
+                FormName = "MelneDor.Interfaces.ServicePage" /* typeof(Interfaces.ServicePage).FullName once that page is written (no file holds it yet) */,
                 Index = 2,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -163,7 +163,7 @@ namespace MelneDor
             var mainStatus = new MenuBar
             {
                 DisplayName = Properties.Resources.MainStatus,
-                FormName = "MelneDor.Interfaces.MainStatusPage" /* typeof(Interfaces.MainStatusPage).FullName once that page compiles: see the csproj */,
+                FormName = "MelneDor.Interfaces.MainStatusPage" /* typeof(Interfaces.MainStatusPage).FullName once that page is written (no file holds it yet) */,
                 Index = 0,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -175,7 +175,7 @@ namespace MelneDor
             var form = new MenuBar
             {
                 DisplayName = Properties.Resources.Form,
-                FormName = "MelneDor.Interfaces.FormPage" /* typeof(Interfaces.FormPage).FullName once that page compiles: see the csproj */,
+                FormName = "MelneDor.Interfaces.FormPage" /* typeof(Interfaces.FormPage).FullName once that page is written (no file holds it yet) */,
                 Index = 5,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -199,7 +199,7 @@ namespace MelneDor
             var updateAbleExtraDataControlType = new MenuBar
             {
                 DisplayName = Properties.Resources.ExtraDataSetting,
-                FormName = "MelneDor.Interfaces.UpdateAbleExtraDataControlTypePage" /* typeof(Interfaces.UpdateAbleExtraDataControlTypePage).FullName once that page compiles: see the csproj */,
+                FormName = "MelneDor.Interfaces.UpdateAbleExtraDataControlTypePage" /* typeof(Interfaces.UpdateAbleExtraDataControlTypePage).FullName once that page is written (no file holds it yet) */,
                 Index = 7,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -211,7 +211,7 @@ namespace MelneDor
             var @externalAction = new MenuBar
             {
                 DisplayName = Domain.Resources.ExternalAction,
-                FormName = "MelneDor.Interfaces.ExternalActionPage" /* typeof(Interfaces.ExternalActionPage).FullName once that page compiles: see the csproj */,
+                FormName = "MelneDor.Interfaces.ExternalActionPage" /* typeof(Interfaces.ExternalActionPage).FullName once that page is written (no file holds it yet) */,
                 Index = 8,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -222,8 +222,8 @@ namespace MelneDor
 
             var templateExport = new MenuBar
             {
-                DisplayName = Domain.Resources.Condition,
-                FormName = "MelneDor.Interfaces.ConditionSetupPage" /* typeof(Interfaces.ConditionSetupPage).FullName once that page compiles: see the csproj */,
+                DisplayName = Properties.Resources.Condition,
+                FormName = "MelneDor.Interfaces.ConditionSetupPage" /* typeof(Interfaces.ConditionSetupPage).FullName once that page is written (no file holds it yet) */,
                 Index = 9,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -236,8 +236,8 @@ namespace MelneDor
             // permission.
             var warningMessageSetup = new MenuBar
             {
-                DisplayName = Domain.Resources.WarningMessageSetup,
-                FormName = "MelneDor.Interfaces.WarningMessageSetupPage" /* typeof(Interfaces.WarningMessageSetupPage).FullName once that page compiles: see the csproj */,
+                DisplayName = Properties.Resources.WarningMessageSetup,
+                FormName = "MelneDor.Interfaces.WarningMessageSetupPage" /* typeof(Interfaces.WarningMessageSetupPage).FullName once that page is written (no file holds it yet) */,
                 Index = 10,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -249,7 +249,7 @@ namespace MelneDor
             var temporaryUserStation = new MenuBar
             {
                 DisplayName = Properties.Resources.TemporaryUserStationPage,
-                FormName = "MelneDor.Interfaces.TemporaryUserStationLogForUserPage" /* typeof(Interfaces.TemporaryUserStationLogForUserPage).FullName once that page compiles: see the csproj */,
+                FormName = "MelneDor.Interfaces.TemporaryUserStationLogForUserPage" /* typeof(Interfaces.TemporaryUserStationLogForUserPage).FullName once that page is written (no file holds it yet) */,
                 Index = 11,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -261,7 +261,7 @@ namespace MelneDor
             var myStation = new MenuBar
             {
                 DisplayName = Properties.Resources.MyStation,
-                FormName = "MelneDor.Interfaces.MyUserStationDialog" /* typeof(Interfaces.MyUserStationDialog).FullName once that page compiles: see the csproj */,
+                FormName = "MelneDor.Interfaces.MyUserStationDialog" /* typeof(Interfaces.MyUserStationDialog).FullName once that page is written (no file holds it yet) */,
                 Index = 12,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -273,7 +273,7 @@ namespace MelneDor
             var template = new MenuBar
             {
                 DisplayName = Domain.Resources.Template,
-                FormName = "MelneDor.Interfaces.TemplatePage" /* typeof(Interfaces.TemplatePage).FullName once that page compiles: see the csproj */,
+                FormName = "MelneDor.Interfaces.TemplatePage" /* typeof(Interfaces.TemplatePage).FullName once that page is written (no file holds it yet) */,
                 Index = 13,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -284,8 +284,8 @@ namespace MelneDor
 
             var tag = new MenuBar
             {
-                DisplayName = Domain.Resources.Tag,
-                FormName = "MelneDor.Interfaces.TagPage" /* typeof(Interfaces.TagPage).FullName once that page compiles: see the csproj */,
+                DisplayName = Zentalia.Domain.Resources.Tag,
+                FormName = "MelneDor.Interfaces.TagPage" /* typeof(Interfaces.TagPage).FullName once that page is written (no file holds it yet) */,
                 Index = 14,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -297,8 +297,8 @@ namespace MelneDor
             // Index 15 is also used by reportSource, so these two may appear in either order.
             var priorityPage = new MenuBar
             {
-                DisplayName = Domain.Resources.Priority,
-                FormName = "MelneDor.Interfaces.PriorityPage" /* typeof(Interfaces.PriorityPage).FullName once that page compiles: see the csproj */,
+                DisplayName = Zentalia.Domain.Resources.Priority,
+                FormName = "MelneDor.Interfaces.PriorityPage" /* typeof(Interfaces.PriorityPage).FullName once that page is written (no file holds it yet) */,
                 Index = 15,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -311,8 +311,8 @@ namespace MelneDor
             // can be resolved from its own assembly.
             var reportSource = new MenuBar
             {
-                DisplayName = Domain.Resources.ReportSource,
-                FormName = "MelneDor.Report.Interfaces.ReportSourcePage" /* typeof(Report.Interfaces.ReportSourcePage).AssemblyQualifiedName once that page compiles: see the csproj */,
+                DisplayName = Properties.Resources.ReportSource,
+                FormName = "MelneDor.Report.Interfaces.ReportSourcePage" /* typeof(Report.Interfaces.ReportSourcePage).AssemblyQualifiedName once that page is written (no file holds it yet) */,
                 Index = 15,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -324,7 +324,7 @@ namespace MelneDor
             var reportObjectTitle = new MenuBar
             {
                 DisplayName = Domain.Resources.ReportObjectTitle,
-                FormName = "MelneDor.Interfaces.ReportObjectTitlePage" /* typeof(Interfaces.ReportObjectTitlePage).AssemblyQualifiedName once that page compiles: see the csproj */,
+                FormName = "MelneDor.Interfaces.ReportObjectTitlePage" /* typeof(Interfaces.ReportObjectTitlePage).AssemblyQualifiedName once that page is written (no file holds it yet) */,
                 Index = 16,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -335,8 +335,8 @@ namespace MelneDor
 
             var generalSetting = new MenuBar
             {
-                DisplayName = Domain.Resources.GeneralSetting,
-                FormName = "MelneDor.Interfaces.GeneralSettingDialog" /* typeof(Interfaces.GeneralSettingDialog).AssemblyQualifiedName once that page compiles: see the csproj */,
+                DisplayName = Properties.Resources.GeneralSetting,
+                FormName = "MelneDor.Interfaces.GeneralSettingDialog" /* typeof(Interfaces.GeneralSettingDialog).AssemblyQualifiedName once that page is written (no file holds it yet) */,
                 Index = 17,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -347,8 +347,8 @@ namespace MelneDor
 
             var staffAppIntegrationSetting = new MenuBar
             {
-                DisplayName = Domain.Resources.MobileAppSetting,
-                FormName = "MelneDor.Interfaces.StaffAppIntegrationSettingDialog" /* typeof(Interfaces.StaffAppIntegrationSettingDialog).AssemblyQualifiedName once that page compiles: see the csproj */,
+                DisplayName = Properties.Resources.MobileAppSetting,
+                FormName = "MelneDor.Interfaces.StaffAppIntegrationSettingDialog" /* typeof(Interfaces.StaffAppIntegrationSettingDialog).AssemblyQualifiedName once that page is written (no file holds it yet) */,
                 Index = 18,
                 Icon = Properties.Resources.bullet,
                 Level = 3,

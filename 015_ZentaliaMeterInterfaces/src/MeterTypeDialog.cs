@@ -14,7 +14,7 @@ using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Meter.Logics;
-using Resources = Zentalia.Meter.Properties.Resources;
+using Resources = Zentalia.Domain.Resources;
 
 namespace Zentalia.Meter.Interfaces
 {
@@ -83,7 +83,7 @@ namespace Zentalia.Meter.Interfaces
             _meterRegister.AllowNew = true;
             // The register grids become editable only in Add or Change mode. Otherwise they keep
             // the designer's read-only setting.
-            if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Change)
+            if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Update)
             {
                 dgv.ReadOnly = false;
                 dgv.EditColumnIcon(colMeterClass, colNote);
@@ -97,7 +97,7 @@ namespace Zentalia.Meter.Interfaces
 
             _meterRegister.AddingNew += bindingRegister_addingNew;
             dgv.UserDeletingRow += dgv_UserDeletingRow;
-            if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Change)
+            if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Update)
             {
                 dgvParameter.AllowUserToAddRows = true;
                 dgvParameter.AllowUserToDeleteRows = true;
@@ -354,7 +354,7 @@ namespace Zentalia.Meter.Interfaces
             MeterType result = await btnSave.RunAsync(delegate
                     {
                         if (Flag == GeneralProcess.Add) return MeterTypeAPI.Instance.Add(Model);
-                        if (Flag == GeneralProcess.Change) return MeterTypeAPI.Instance.Update(Model);
+                        if (Flag == GeneralProcess.Update) return MeterTypeAPI.Instance.Update(Model);
                         if (Flag == GeneralProcess.Remove) return MeterTypeAPI.Instance.Remove(Model);
                         return null;
                     }, Page);

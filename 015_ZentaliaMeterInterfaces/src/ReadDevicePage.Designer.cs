@@ -106,7 +106,7 @@ namespace Zentalia.Meter.Interfaces
             // txtSearch
             // 
             ((System.Windows.Forms.Control)txtSearch).BackColor = System.Drawing.Color.White;
-            ((System.Windows.Forms.UserControl)txtSearch).BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            txtSearch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             ((System.Windows.Forms.Control)txtSearch).Font = new System.Drawing.Font("Khmer OS System", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
             ((System.Windows.Forms.Control)txtSearch).Location = new System.Drawing.Point(4, 4);
             ((System.Windows.Forms.Control)txtSearch).Margin = new System.Windows.Forms.Padding(4, 4, 3, 3);

@@ -170,7 +170,7 @@ namespace Zentalia.Meter.Interfaces
             cboInstallation.SetValue(installation);
             // A new entry takes its box code from the installation. Other modes keep the stored
             // BoxCode read just above.
-            if (Flag == GeneralProcess.New && installation != null)
+            if (Flag == GeneralProcess.Add && installation != null)
             {
                 txtBoxCode.Text = installation.BoxCode;
             }
@@ -207,7 +207,7 @@ namespace Zentalia.Meter.Interfaces
             {
                 switch (Flag)
                 {
-                    case GeneralProcess.New: return ReadingIssueAPI.Instance.Add(Model);
+                    case GeneralProcess.Add: return ReadingIssueAPI.Instance.Add(Model);
                     case GeneralProcess.Update: return ReadingIssueAPI.Instance.Update(Model);
                     case GeneralProcess.Remove: return ReadingIssueAPI.Instance.Remove(Model);
                     default: return null;

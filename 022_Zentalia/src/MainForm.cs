@@ -31,7 +31,8 @@ namespace Zentalia
             var trees = new TabControl { Dock = DockStyle.Fill };
             trees.TabPages.Add(new TabPage("Menu") { Controls = { _menuTree } });
             trees.TabPages.Add(new TabPage(Domain.Resources.Report) { Controls = { _reportTree } });
-            var split = new SplitContainer { Dock = DockStyle.Fill, SplitterDistance = 280 };
+            var split = new SplitContainer { Dock = DockStyle.Fill };
+            Load += (s, e) => split.SplitterDistance = 300;
             split.Panel1.Controls.Add(trees);
             split.Panel2.Controls.Add(_pages);
             var tools = new ToolStrip();

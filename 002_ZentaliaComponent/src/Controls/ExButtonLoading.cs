@@ -9,7 +9,7 @@ namespace Zentalia.Component
     /// </summary>
     public class ExButtonLoading : Button, IAsyncTask
     {
-        public enum Aligment { Left, Right, Center, TopRight, Bottom, BottomCenter, BottomRight, Horizontal }
+        public enum Aligment { Left, Right, Center, TopRight, Bottom, BottomCenter, BottomRight, Horizontal, Middle, TopCenter, Top, Far, LeftBottom, RightBottom, LEFT }
 
         private readonly Timer _timer = new Timer { Interval = 80 };
         private int _angle;
@@ -82,11 +82,13 @@ namespace Zentalia.Component
                 int x = Width - size.Width - 2, y = (Height - size.Height) / 2;
                 switch (ShortcutAligment)
                 {
-                    case Aligment.Left: x = 2; break;
-                    case Aligment.Center: case Aligment.Horizontal: x = (Width - size.Width) / 2; break;
+                    case Aligment.Left: case Aligment.LEFT: x = 2; break;
+                    case Aligment.LeftBottom: x = 2; y = Height - size.Height - 1; break;
+                    case Aligment.Center: case Aligment.Horizontal: case Aligment.Middle: x = (Width - size.Width) / 2; break;
+                    case Aligment.Top: case Aligment.TopCenter: x = (Width - size.Width) / 2; y = 1; break;
                     case Aligment.TopRight: y = 1; break;
                     case Aligment.Bottom: case Aligment.BottomCenter: x = (Width - size.Width) / 2; y = Height - size.Height - 1; break;
-                    case Aligment.BottomRight: y = Height - size.Height - 1; break;
+                    case Aligment.BottomRight: case Aligment.RightBottom: y = Height - size.Height - 1; break;
                 }
                 TextRenderer.DrawText(e.Graphics, ShortcutText, font, new Point(x, y), Color.Gray);
             }

@@ -50,6 +50,10 @@ namespace Zentalia.Component
         /// <summary>
         /// The standard periods up to maxDate (each ends at the end of its last day, or at maxDate).
         /// </summary>
+        public static List<DateTimePeroid> GetPeroids() => GetPeroids(DateTime.Now);
+
+        public static DateTimePeroid GetPeriod(CustomDateRang rang) => GetPeriod(rang, DateTime.Now);
+
         public static List<DateTimePeroid> GetPeroids(DateTime maxDate)
         {
             var today = maxDate.Date;
@@ -75,12 +79,14 @@ namespace Zentalia.Component
         }
 
         /// <summary>
-        /// The custom period for rang: month to date, year to date, or the max date alone (as of).
+        /// The custom period for rang: month to date, year to date, the last two months (LAST2MONTH),
+        /// or the max date alone (as of).
         /// </summary>
         public static DateTimePeroid GetPeriod(CustomDateRang rang, DateTime maxDate, bool custom = true)
         {
             var from = rang == CustomDateRang.MonthToDate || rang == CustomDateRang.AsOfMonthToDate ? new DateTime(maxDate.Year, maxDate.Month, 1)
-                : rang == CustomDateRang.YearToDate || rang == CustomDateRang.AsOfYearToDate ? new DateTime(maxDate.Year, 1, 1) : maxDate.Date;
+                : rang == CustomDateRang.YearToDate || rang == CustomDateRang.AsOfYearToDate ? new DateTime(maxDate.Year, 1, 1)
+                : rang == CustomDateRang.LAST2MONTH ? maxDate.Date.AddMonths(-2) : maxDate.Date;
             return new DateTimePeroid { Peroid = DatePeroid.Custom, Text = custom ? "Custom" : rang.ToString(), FromDate = from, ToDate = maxDate };
         }
 

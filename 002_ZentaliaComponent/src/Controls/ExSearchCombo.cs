@@ -19,7 +19,8 @@ namespace Zentalia.Component
     /// </summary>
     public class ExSearchCombo : ComboBox, IAsyncTask
     {
-        private bool _loaded;
+        private bool _loaded, _showAll;
+        private string _textAll = string.Empty;
 
         public ExSearchCombo()
         {
@@ -36,9 +37,29 @@ namespace Zentalia.Component
         /// The text shown while nothing is selected.
         /// </summary>
         public string Choose { get; set; } = string.Empty;
-        public string TextAll { get; set; } = string.Empty;
+        public string TextAll
+        {
+            get => _textAll;
+            set
+            {
+                _textAll = value ?? string.Empty;
+                if (ShowAll && Items.Count > 0 && Items[0] is DropDownItemModel all && Equals(all.Id, 0)) all.Code = all.Name = all.DisplayText = _textAll;
+            }
+        }
         public bool LoadAll { get; set; } = true;
-        public bool ShowAll { get; set; }
+
+        /// <summary>
+        /// The "all" item is listed from the start (so it can be selected before any search).
+        /// </summary>
+        public bool ShowAll
+        {
+            get => _showAll;
+            set
+            {
+                _showAll = value;
+                if (value && DataSource == null && Items.Count == 0) Items.Add(GetDropDownForAllText());
+            }
+        }
         public bool IsGirdViewColumn { get; set; }
         public bool Executing { get; set; }
 
@@ -207,6 +228,15 @@ namespace Zentalia.Component
                 if (form != null && form.ShowDialog(FindForm()) == DialogResult.OK && form is ISearchForm search && search.SelectedObject != null)
                     SetValue(search.SelectedObject);
             }
+        }
+
+        /// <summary>
+        /// Focuses the combo and opens its list.
+        /// </summary>
+        public void ShowDropDown()
+        {
+            Focus();
+            DroppedDown = true;
         }
 
         public virtual void PreExecute(bool block = false) { Executing = true; UseWaitCursor = true; }

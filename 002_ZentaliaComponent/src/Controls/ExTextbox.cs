@@ -5,12 +5,13 @@ using System.Windows.Forms;
 namespace Zentalia.Component
 {
     /// <summary>
-    /// A text box with placeholder text that raises QuickSearch: with SearchMode QuickSearch a
-    /// short pause after typing, with Instant at every change, and always when Enter is pressed.
+    /// A text box with placeholder text that raises QuickSearch: with SearchMode QuickSearch (or
+    /// Delay, Auto, SearchOnTyping) a short pause after typing, with Instant at every change, and
+    /// always when Enter is pressed.
     /// </summary>
     public class ExTextbox : TextBox
     {
-        public enum SearchModes { QuickSearch, Enter, Instant }
+        public enum SearchModes { QuickSearch, Enter, Instant, ByEnter, Normal, Search, Text, Delay, Manual, Auto, SearchOnTyping, Dispatch, BorderColor }
 
         private readonly Timer _delay = new Timer { Interval = 400 };
         private readonly Label _placeholder = new Label { ForeColor = Color.Gray, AutoSize = true, BackColor = Color.Transparent, Cursor = Cursors.IBeam, Location = new Point(1, 1) };
@@ -38,7 +39,7 @@ namespace Zentalia.Component
         {
             base.OnTextChanged(e);
             UpdatePlaceholder();
-            if (SearchMode == SearchModes.QuickSearch && Focused) { _delay.Stop(); _delay.Start(); }
+            if ((SearchMode == SearchModes.QuickSearch || SearchMode == SearchModes.Delay || SearchMode == SearchModes.Auto || SearchMode == SearchModes.SearchOnTyping) && Focused) { _delay.Stop(); _delay.Start(); }
             else if (SearchMode == SearchModes.Instant && Focused) OnQuickSearch();
         }
 

@@ -15,7 +15,7 @@ namespace Zentalia.Component
     /// </summary>
     public class ExTextboxIconPattern : UserControl
     {
-        public enum SearchModes { QuickSearch, Enter }
+        public enum SearchModes { QuickSearch, Enter, OneClickEnter, M1, Quick }
 
         private readonly PictureBox _icon = new PictureBox { Dock = DockStyle.Left, Width = 22, SizeMode = PictureBoxSizeMode.CenterImage, Cursor = Cursors.Hand };
         private readonly ContextMenuStrip _menu = new ContextMenuStrip();
@@ -32,7 +32,7 @@ namespace Zentalia.Component
             TextBox.TextChanged += (s, e) =>
             {
                 OnTextChanged(e);
-                if (SearchMode == SearchModes.QuickSearch && TextBox.Focused) { _delay.Stop(); _delay.Start(); }
+                if ((SearchMode == SearchModes.QuickSearch || SearchMode == SearchModes.Quick) && TextBox.Focused) { _delay.Stop(); _delay.Start(); }
             };
             TextBox.KeyDown += (s, e) =>
             {
@@ -80,6 +80,23 @@ namespace Zentalia.Component
         /// Selects the pattern as if it were picked from the menu.
         /// </summary>
         public void ShowMenuPattern(Enum pattern) => Select(pattern);
+
+        /// <summary>
+        /// Adds a separator line to the pattern menu.
+        /// </summary>
+        public void AddSeperator() => _menu.Items.Add(new ToolStripSeparator());
+
+        public void SetDropDownFont(Font font) => _menu.Font = font;
+
+        /// <summary>
+        /// Clears the text (and a pending search); raises CanceledSearch when raiseEvent.
+        /// </summary>
+        public void CancelSearch(bool raiseEvent)
+        {
+            _delay.Stop();
+            TextBox.Clear();
+            if (raiseEvent) CanceledSearch?.Invoke(this, EventArgs.Empty);
+        }
 
         public void ClearMenuPatter()
         {

@@ -85,6 +85,7 @@ namespace Zentalia.Component
             if (ImagePosition == ImagePositions.TopRight || ImagePosition == ImagePositions.BottomRight) x = inner.Right - size.Width;
             if (ImagePosition == ImagePositions.TopLeft || ImagePosition == ImagePositions.TopRight) y = inner.Y;
             if (ImagePosition == ImagePositions.BottomLeft || ImagePosition == ImagePositions.BottomRight) y = inner.Bottom - size.Height;
+            if (ImagePosition == ImagePositions.Fill) { x = inner.X; y = inner.Y; size = inner.Size; }
             var matrix = Grayscale
                 ? new ColorMatrix(new[] { new[] { .3F, .3F, .3F, 0, 0 }, new[] { .59F, .59F, .59F, 0, 0 }, new[] { .11F, .11F, .11F, 0, 0 }, new[] { 0, 0, 0, 1F, 0 }, new[] { 0, 0, 0, 0, 1F } })
                 : new ColorMatrix();

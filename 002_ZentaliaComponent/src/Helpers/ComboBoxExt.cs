@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
 
@@ -19,6 +20,11 @@ namespace Zentalia.Component
         /// </summary>
         public static List<DropDownItemModel> ToDropDownItemModelList<T>(this IEnumerable<T> items)
             => items?.Where(x => x != null).Select(x => ExSearchCombo.ToItem(x)).ToList() ?? new List<DropDownItemModel>();
+
+        /// <summary>
+        /// The record as one drop-down item (as ToDropDownItemModelList makes them).
+        /// </summary>
+        public static DropDownItemModel ToDropDownItemModel(this BaseModel model) => ExSearchCombo.ToItem(model);
 
         /// <summary>
         /// Binds the combo to items (value: Id, text: the item's text), after an item with Id 0
@@ -41,13 +47,67 @@ namespace Zentalia.Component
         /// </summary>
         public static void SetDataSource<T>(this ComboBox cbo, string all = "", params Enum[] removedItems) where T : struct
         {
-            var list = Enum.GetValues(typeof(T)).Cast<T>().Where(x => removedItems == null || !removedItems.Contains((Enum)(object)x))
-                .Select(x => new KeyValuePair<T?, string>(x, Domain.Helpers.DomainResourceHelper.Translate((Enum)(object)x))).ToList();
-            if (!string.IsNullOrEmpty(all)) list.Insert(0, new KeyValuePair<T?, string>(null, string.Format(Domain.Resources.All_, all)));
+            var list = EnumItems<T>(all, removedItems);
             cbo.DataSource = null;
             cbo.ValueMember = "Key";
             cbo.DisplayMember = "Value";
             cbo.DataSource = list;
+        }
+
+        /// <summary>
+        /// The same list of enum values as the cells' choices of a grid's combo box column.
+        /// </summary>
+        public static void SetDataSource<T>(this DataGridViewComboBoxColumn col, string all = "", params Enum[] removedItems) where T : struct
+        {
+            col.DataSource = null;
+            col.ValueMember = "Key";
+            col.DisplayMember = "Value";
+            col.DataSource = EnumItems<T>(all, removedItems);
+        }
+
+        private static List<KeyValuePair<T?, string>> EnumItems<T>(string all, Enum[] removedItems) where T : struct
+        {
+            var list = Enum.GetValues(typeof(T)).Cast<T>().Where(x => removedItems == null || !removedItems.Contains((Enum)(object)x))
+                .Select(x => new KeyValuePair<T?, string>(x, Domain.Helpers.DomainResourceHelper.Translate((Enum)(object)x))).ToList();
+            if (!string.IsNullOrEmpty(all)) list.Insert(0, new KeyValuePair<T?, string>(null, string.Format(Domain.Resources.All_, all)));
+            return list;
+        }
+
+        /// <summary>
+        /// Binds the combo to the items as they are (value: their Id, text: their Name).
+        /// </summary>
+        public static void SetDataSource2(this ComboBox cbo, IEnumerable items)
+        {
+            cbo.DataSource = null;
+            cbo.DisplayMember = "Name";
+            cbo.ValueMember = "Id";
+            cbo.DataSource = items as IList ?? new ArrayList((items ?? new object[0]).Cast<object>().ToList());
+        }
+
+        /// <summary>
+        /// Binds the combo to numbers: value and text are the number.
+        /// </summary>
+        public static void SetIntDatasource(this ComboBox cbo, List<int> numbers)
+            => cbo.SetDataSource2((numbers ?? new List<int>()).Select(x => new DropDownItemModel(x, x.ToString())).ToList());
+
+        /// <summary>
+        /// Lists the power units of one kind (phase, ampere, voltage, ...), after the "all" item
+        /// (Id 0, TextAll) when showAll.
+        /// </summary>
+        public static void PowerUnitToComboBox(this ExSearchCombo cbo, PowerParam param, bool showAll = false)
+        {
+            cbo.ShowAll = showAll;
+            cbo.SearchParamFn = () => new PowerUnitSearch { Type = param };
+            cbo.DataSourceFn = p => Base.Logics.ShareAPI.Instance.Search<PowerUnit>(p).ToDropDownItemModelList();
+        }
+
+        /// <summary>
+        /// Lists the lookup values of one group (value: the lookup's Id, text: its Name).
+        /// </summary>
+        public static void LookupBinding(this ExSearchCombo cbo, LookupType type)
+        {
+            cbo.SearchParamFn = () => new LookupSearch { LookupGroupId = type };
+            cbo.DataSourceFn = p => Base.Logics.LookupAPI.Instance.Search(p)?.Select(x => new DropDownItemModel(x.Id, x.Name) { Code = x.ValueText, ItemObject = x }).ToList();
         }
 
         /// <summary>

@@ -20,6 +20,18 @@ namespace Zentalia.Component.Helpers
         public enum BulkTemplateName { Transformer, VIPConsumer, TransactionEntry, Licensee, OfflinePaymentConsumerList }
 
         /// <summary>
+        /// The columns of an EDMI meter reading csv, in order, named by BulkImportEDMIModel's JSON
+        /// keys: meter serial, meter register, reading date, new reading.
+        /// </summary>
+        public static readonly string[] BulkInputEDMIHeader = { "ms", "mr", "rd", "nr" };
+
+        /// <summary>
+        /// The columns of an offline payment file (tab separated), in order, named by
+        /// BulkPaymentOfflineEntryModel's JSON keys.
+        /// </summary>
+        public static readonly string[] BulkPaymentOfflineHeader = { "RefNo", "User", "ConnectionType", "Currency", "CurrencyId", "Amount", "PayAmount", "ConsumerCode", "ConsumerName", "PayDate", "TranDate", "TranTime" };
+
+        /// <summary>
         /// The shortcut of a search mode: Alt with the digit of the mode's value (its last digit).
         /// </summary>
         public class ShortcutMap

@@ -12,9 +12,9 @@ namespace Zentalia.Component.Helpers
     /// </summary>
     public static class FormatHelper
     {
-        public enum DecimalType { N, Normal, General, Default, Integer, Quantity, Amount, Money, Currency, Unit, Standard, Float, TwoDecimal, Rate, ExchangeRate, FormatC3, Decimal6, Custom, Total, N7E, Full, Decimal2Digit, Consumption, Medium }
+        public enum DecimalType { N, Normal, General, Default, Integer, Quantity, Amount, Money, Currency, Unit, Standard, Float, TwoDecimal, Rate, ExchangeRate, FormatC3, Decimal6, Custom, Total, N7E, Full, Decimal2Digit, Consumption, Medium, AmountBilling, CalculatorValue, D3, D6, DECIMAL_POINT_TWO, Digit_0, Empty4, HyphenZero, MegaWatt, MoneyUSD, NoDecimal, OD, QTY, Round0, SpecialDigits, Ton, Usage, Zero, CashValue, IN, U, Number6, C0, Double, Coordinate, Limit_2, UnitCost, None, Multiplier }
 
-        public enum DateTimeType { None, Date, ShortDate, DateTime, ShortDateTime, DateOnly, ReportDate, DateTimeCustom, FullLongDateTime, FullShortDateTime, FullDateWithoutName, Default }
+        public enum DateTimeType { None, Date, ShortDate, DateTime, ShortDateTime, DateOnly, ReportDate, DateTimeCustom, FullLongDateTime, FullShortDateTime, FullDateWithoutName, Default, DayMonthYear, Display, DisplayDate, EnUSShortDateTime, Full, FullDateTimeSecond, FullDateWithTime, LongDateTime, MonthName, ShortDateTimeWithSecond, V3, DisplayCounterSession, TD, yyyy_MM_dd_hh_mm_ss, LongTimeDayMonthYear, Date_Completed, FullyDate, DateShort }
 
         public static CultureInfo CurrentCulture { get; } = CultureInfo.CurrentCulture;
 
@@ -44,6 +44,37 @@ namespace Zentalia.Component.Helpers
             { DecimalType.Decimal2Digit, "#,##0.##" },
             { DecimalType.Consumption, "#,##0.####" },
             { DecimalType.Medium, "#,##0.####" },
+            { DecimalType.AmountBilling, "#,##0.####" },
+            { DecimalType.CalculatorValue, "#,##0.##" },
+            { DecimalType.D3, "#,##0.000" },
+            { DecimalType.D6, "#,##0.000000" },
+            { DecimalType.DECIMAL_POINT_TWO, "#,##0.00" },
+            { DecimalType.Digit_0, "#,##0" },
+            { DecimalType.Empty4, "#,##0.####" },
+            // A zero shows as a hyphen.
+            { DecimalType.HyphenZero, "#,##0.##;-#,##0.##;-" },
+            { DecimalType.MegaWatt, "#,##0.####" },
+            { DecimalType.MoneyUSD, "#,##0.00" },
+            { DecimalType.NoDecimal, "#,##0" },
+            { DecimalType.OD, "#,##0.00" },
+            { DecimalType.QTY, "#,##0.####" },
+            { DecimalType.Round0, "#,##0" },
+            { DecimalType.SpecialDigits, "#,##0.##" },
+            { DecimalType.Ton, "#,##0.###" },
+            { DecimalType.Usage, "#,##0.####" },
+            { DecimalType.Zero, "#,##0" },
+            { DecimalType.CashValue, "#,##0" },
+            { DecimalType.IN, "#,##0.##" },
+            { DecimalType.U, "#,##0.00" },
+            { DecimalType.Number6, "#,##0.######" },
+            { DecimalType.C0, "#,##0" },
+            { DecimalType.Double, "#,##0.00" },
+            { DecimalType.Coordinate, "#,##0.######" },
+            { DecimalType.Limit_2, "#,##0.##" },
+            { DecimalType.UnitCost, "#,##0.####" },
+            // No format: the number as it is.
+            { DecimalType.None, "" },
+            { DecimalType.Multiplier, "#,##0.####" },
         };
 
         public static readonly Dictionary<DateTimeType, string> DateTime = new Dictionary<DateTimeType, string>
@@ -61,6 +92,24 @@ namespace Zentalia.Component.Helpers
             { DateTimeType.FullShortDateTime, "dd-MM-yyyy hh:mm:ss tt" },
             { DateTimeType.FullDateWithoutName, "dd MMMM yyyy" },
             { DateTimeType.Default, "dd-MM-yyyy" },
+            { DateTimeType.DayMonthYear, "dd-MM-yyyy" },
+            { DateTimeType.Display, "dd-MM-yyyy hh:mm tt" },
+            { DateTimeType.DisplayDate, "dd-MM-yyyy" },
+            { DateTimeType.EnUSShortDateTime, "MM/dd/yyyy hh:mm tt" },
+            { DateTimeType.Full, "dd-MM-yyyy hh:mm:ss tt" },
+            { DateTimeType.FullDateTimeSecond, "dd-MM-yyyy HH:mm:ss" },
+            { DateTimeType.FullDateWithTime, "dd MMMM yyyy hh:mm tt" },
+            { DateTimeType.LongDateTime, "dd-MMMM-yyyy hh:mm tt" },
+            { DateTimeType.MonthName, "MMMM" },
+            { DateTimeType.ShortDateTimeWithSecond, "dd-MM-yy HH:mm:ss" },
+            { DateTimeType.V3, "dd-MM-yyyy" },
+            { DateTimeType.DisplayCounterSession, "dd-MM-yyyy hh:mm tt" },
+            { DateTimeType.TD, "dd-MM-yyyy HH:mm:ss" },
+            { DateTimeType.yyyy_MM_dd_hh_mm_ss, "yyyy-MM-dd hh:mm:ss tt" },
+            { DateTimeType.LongTimeDayMonthYear, "hh:mm:ss tt dd-MM-yyyy" },
+            { DateTimeType.Date_Completed, "dd-MM-yyyy hh:mm tt" },
+            { DateTimeType.FullyDate, "dd MMMM yyyy" },
+            { DateTimeType.DateShort, "dd-MM-yy" },
         };
 
         /// <summary>
@@ -95,6 +144,11 @@ namespace Zentalia.Component.Helpers
         /// </summary>
         public static string KhmerFullDate(System.DateTime date)
             => date.ToString("dd MMMM yyyy", KhmerCulture);
+
+        /// <summary>
+        /// The Khmer culture (month names etc.); the invariant culture where the system lacks it.
+        /// </summary>
+        public static CultureInfo Khmer => KhmerCulture;
 
         private static readonly CultureInfo KhmerCulture = CultureInfo.GetCultures(CultureTypes.AllCultures).Any(x => x.Name == "km-KH") ? new CultureInfo("km-KH") : CultureInfo.InvariantCulture;
     }

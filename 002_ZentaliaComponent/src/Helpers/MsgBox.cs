@@ -19,10 +19,10 @@ namespace Zentalia.Component
             => MessageBox.Show(owner, text ?? string.Empty, title ?? string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
         /// <summary>
-        /// Asks Yes/No; with defaultNo the No button has the focus.
+        /// Asks Yes/No (Yes/No/Cancel with showCancel); with defaultNo the No button has the focus.
         /// </summary>
-        public static DialogResult ShowQuestion(string text, string title = "", bool defaultNo = false)
-            => MessageBox.Show(text ?? string.Empty, title ?? string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, defaultNo ? MessageBoxDefaultButton.Button2 : MessageBoxDefaultButton.Button1);
+        public static DialogResult ShowQuestion(string text, string title = "", bool defaultNo = false, bool showCancel = false)
+            => MessageBox.Show(text ?? string.Empty, title ?? string.Empty, showCancel ? MessageBoxButtons.YesNoCancel : MessageBoxButtons.YesNo, MessageBoxIcon.Question, defaultNo ? MessageBoxDefaultButton.Button2 : MessageBoxDefaultButton.Button1);
 
         /// <summary>
         /// Reports a failure: a LogicException as a warning, an InfoMessage as information, anything

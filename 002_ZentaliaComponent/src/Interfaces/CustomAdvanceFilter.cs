@@ -12,10 +12,12 @@ namespace Zentalia.Component.Interfaces
     public class CustomAdvanceFilter : ExDialog
     {
         private readonly Func<bool> _inValid;
+        private readonly Dictionary<string, Control> _filters;
 
         public CustomAdvanceFilter(Dictionary<string, Control> advanceFilters, Func<bool> inValid, bool isIniAdFilter = false)
         {
             _inValid = inValid;
+            _filters = advanceFilters;
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = false;
             var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true, Padding = new Padding(8) };
@@ -23,7 +25,7 @@ namespace Zentalia.Component.Interfaces
             table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
             foreach (var filter in advanceFilters)
             {
-                var label = System.Text.RegularExpressions.Regex.Replace(filter.Key ?? string.Empty, "^(cbo|txt|dtp|chk|rdo|num)", string.Empty);
+                var label = LabelOf(filter.Key);
                 table.Controls.Add(new Label { Text = label, AutoSize = true, Anchor = AnchorStyles.Left, Margin = new Padding(3, 8, 3, 3) });
                 filter.Value.Dock = DockStyle.Fill;
                 table.Controls.Add(filter.Value);
@@ -39,6 +41,18 @@ namespace Zentalia.Component.Interfaces
             CancelButton = close;
             ClientSize = new System.Drawing.Size(460, Math.Min(600, 60 + advanceFilters.Count * 34));
             if (isIniAdFilter) advanceFilters.IniAdvanceFilter();
+        }
+
+        private static string LabelOf(string key) => System.Text.RegularExpressions.Regex.Replace(key ?? string.Empty, "^(cbo|txt|dtp|chk|rdo|num)", string.Empty);
+
+        /// <summary>
+        /// Shows or hides the rows of the filters named (by their name without prefix, e.g.
+        /// "CustomerType" for cboCustomerType) and fits the dialog to no rows.
+        /// </summary>
+        public void SetVisible(bool visible, int no, params string[] names)
+        {
+            foreach (var filter in _filters) if (Array.IndexOf(names, LabelOf(filter.Key)) >= 0) SetVisibleControl(filter.Value, visible);
+            ClientSize = new System.Drawing.Size(ClientSize.Width, Math.Min(600, 60 + no * 34));
         }
 
         /// <summary>

@@ -144,7 +144,7 @@ namespace MelneDor.Components
                 // The count is of action entries, not distinct requests: two requests with three
                 // actions each show 6.
                 this.lblParallelTransitionAction_.Text = string.Format("{0} ({1} {2})",
-                    Resources.RequestWithProcessParallelAction, this.ParallelActionRequests.ParallelActionRequests.Count, CC.Domain.Resources.Request);
+                    Resources.RequestWithProcessParallelAction, this.ParallelActionRequests.ParallelActionRequests.Count, MelneDor.Domain.Resources.Request);
             }
             else
             {

@@ -18,7 +18,6 @@ using MelneDor.Helpers;
 using MelneDor.Interfaces.SystemForm;
 
 using Parse = MelneDor.Domain.Helpers.Parse;
-using Utilities = MelneDor.Domain.Helpers.Utilities;
 using ValueType = MelneDor.Domain.Enums.ValueType;
 namespace MelneDor.Interfaces
 {

@@ -18,7 +18,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using static MelneDor.Helpers.Enums;
-using Constant = MelneDor.Domain.Constant;
 
 namespace MelneDor.Interfaces
 {

@@ -311,7 +311,7 @@ namespace MelneDor.Interfaces
             // System ids are refused even when CanSelect is true.
             if (!useable || (System.Linq.Enumerable.Contains(Constants.SystemControlTypeIds, id)))
             {
-                MsgBox.ShowInformation(string.Format(Resources.MsgSystemControlTypeCanNot_, Zentalia.Domain.Resources.Edit), string.Format(Zentalia.Domain.Resources.Update_, CC.Domain.Resources.ControlType));
+                MsgBox.ShowInformation(string.Format(Resources.MsgSystemControlTypeCanNot_, Zentalia.Domain.Resources.Edit), string.Format(Zentalia.Domain.Resources.Update_, MelneDor.Domain.Resources.ControlType));
                 return;
             }
 
@@ -392,7 +392,7 @@ namespace MelneDor.Interfaces
             }
             else
             {
-                MsgBox.ShowInformation(string.Format(Resources.MsgSystemControlTypeCanNot_, Zentalia.Domain.Resources.Edit), string.Format(Zentalia.Domain.Resources.Update_, CC.Domain.Resources.ControlType));
+                MsgBox.ShowInformation(string.Format(Resources.MsgSystemControlTypeCanNot_, Zentalia.Domain.Resources.Edit), string.Format(Zentalia.Domain.Resources.Update_, MelneDor.Domain.Resources.ControlType));
                 return;
             }
         }
@@ -566,7 +566,7 @@ namespace MelneDor.Interfaces
             bool useable = Parse.ToBoolean(row.Cells[colCanSelect.Name].Value?.ToString() ?? string.Empty);
             if (!useable || (System.Linq.Enumerable.Contains(Constants.SystemControlTypeIds, id)))
             {
-                MsgBox.ShowInformation(string.Format(Resources.MsgSystemControlTypeCanNot_, Zentalia.Domain.Resources.Remove), string.Format(Zentalia.Domain.Resources.Remove_, CC.Domain.Resources.ControlType));
+                MsgBox.ShowInformation(string.Format(Resources.MsgSystemControlTypeCanNot_, Zentalia.Domain.Resources.Remove), string.Format(Zentalia.Domain.Resources.Remove_, MelneDor.Domain.Resources.ControlType));
                 return;
             }
 
@@ -638,14 +638,14 @@ namespace MelneDor.Interfaces
                 // the removal.
                 if (!canRemove ?? false)
                 {
-                    MsgBox.ShowWarning(Zentalia.Domain.Resources.RowCannotBeRemoved, GeneralProcess.Delete.GetTextDialog(CC.Domain.Resources.ControlType));
+                    MsgBox.ShowWarning(Zentalia.Domain.Resources.RowCannotBeRemoved, GeneralProcess.Delete.GetTextDialog(MelneDor.Domain.Resources.ControlType));
                     return;
                 }
                 await actionFunc();
             }
             else
             {
-                MsgBox.ShowInformation(string.Format(Resources.MsgSystemControlTypeCanNot_, Zentalia.Domain.Resources.Remove), string.Format(Zentalia.Domain.Resources.Remove_, CC.Domain.Resources.ControlType));
+                MsgBox.ShowInformation(string.Format(Resources.MsgSystemControlTypeCanNot_, Zentalia.Domain.Resources.Remove), string.Format(Zentalia.Domain.Resources.Remove_, MelneDor.Domain.Resources.ControlType));
                 return;
             }
         }
@@ -1067,7 +1067,7 @@ namespace MelneDor.Interfaces
             // Copy of a system control type is refused with the same message pattern as Edit.
             if (!useable || (System.Linq.Enumerable.Contains(Constants.SystemControlTypeIds, id)))
             {
-                MsgBox.ShowInformation(string.Format(Resources.MsgSystemControlTypeCanNot_, Zentalia.Domain.Resources.Copy), string.Format(Zentalia.Domain.Resources.Update_, CC.Domain.Resources.ControlType));
+                MsgBox.ShowInformation(string.Format(Resources.MsgSystemControlTypeCanNot_, Zentalia.Domain.Resources.Copy), string.Format(Zentalia.Domain.Resources.Update_, MelneDor.Domain.Resources.ControlType));
                 return;
             }
 
@@ -1234,7 +1234,7 @@ namespace MelneDor.Interfaces
             }
             else
             {
-                MsgBox.ShowInformation(string.Format(Resources.MsgSystemControlTypeCanNot_, Zentalia.Domain.Resources.Copy), string.Format(Zentalia.Domain.Resources.Update_, CC.Domain.Resources.ControlType));
+                MsgBox.ShowInformation(string.Format(Resources.MsgSystemControlTypeCanNot_, Zentalia.Domain.Resources.Copy), string.Format(Zentalia.Domain.Resources.Update_, MelneDor.Domain.Resources.ControlType));
                 return;
             }
         }

@@ -25,6 +25,7 @@ using static MelneDor.Gateway.S;
 using Formatting = Newtonsoft.Json.Formatting;
 using MessageBox = System.Windows.Forms.MessageBox;
 using Timer = System.Threading.Timer;
+using Section = MelneDor.Domain.Enums.Section;
 
 namespace MelneDor.Interfaces
 {

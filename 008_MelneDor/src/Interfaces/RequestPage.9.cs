@@ -58,9 +58,9 @@ namespace MelneDor.Interfaces
 
                 if (objPreviewForm != null)
                 {
-                    Dictionary<Request, CC.Domain.OutfaceModels.PreviewFormModel> requestPreviewForms = await this.dgv.RunAsync(() =>
+                    Dictionary<Request, MelneDor.Domain.OutfaceModels.PreviewFormModel> requestPreviewForms = await this.dgv.RunAsync(() =>
                     {
-                        Dictionary<Request, CC.Domain.OutfaceModels.PreviewFormModel> addRequests = new Dictionary<Request, CC.Domain.OutfaceModels.PreviewFormModel>();
+                        Dictionary<Request, MelneDor.Domain.OutfaceModels.PreviewFormModel> addRequests = new Dictionary<Request, MelneDor.Domain.OutfaceModels.PreviewFormModel>();
                         if (batchRequestSubmit != null)
                         {
                             // Per-request preview forms are built only for the multiple-detail
@@ -79,7 +79,7 @@ namespace MelneDor.Interfaces
 
                                     foreach (var addRequest in detail.AddRequests)
                                     {
-                                        var requestForm = new CC.Domain.OutfaceModels.PreviewFormModel(objPreviewForm);
+                                        var requestForm = new MelneDor.Domain.OutfaceModels.PreviewFormModel(objPreviewForm);
                                         requestForm.Request = addRequest.Request;
                                         requestForm.RequestDataOutfaces = addRequest.RequestDatas.Select(x => new RequestDataOutface(x) { RequestId = addRequest.Request.Id })
                                             .ToList();

@@ -96,10 +96,10 @@ namespace MelneDor.Interfaces
             lblSetting.ForeColor = ColorTranslator.FromHtml(Zentalia.Domain.Resources.ColorPrimary);
             // A null Service means the dialog belongs to a status transition. ReadAsync relies on
             // the same rule, so StatusTransition must then be set.
-            lblParent_.Text = Service == null ? CC.Domain.Resources.StatusTransition : CC.Domain.Resources.Service;
+            lblParent_.Text = Service == null ? MelneDor.Domain.Resources.StatusTransition : MelneDor.Domain.Resources.Service;
             txtParent.ReadOnly = txtForm.ReadOnly = txtFormUsageType.ReadOnly = true;
 
-           _colColumn_Field.HeaderText = $@"Column / {CC.Domain.Resources.Field}";
+           _colColumn_Field.HeaderText = $@"Column / {MelneDor.Domain.Resources.Field}";
            
             // Both setting columns share the true/false images used by the Required and ReadOnly
             // rows.
@@ -252,7 +252,7 @@ namespace MelneDor.Interfaces
         {
             txtParent.Text = Service == null ? this.StatusTransition.ToString() : this.Service.ToString();
             txtForm.Text = this.Form.ToString();
-            txtFormUsageType.Text = InputForm ? Properties.Resources.Form : CC.Domain.Resources.DisplayForm;
+            txtFormUsageType.Text = InputForm ? Properties.Resources.Form : MelneDor.Domain.Resources.DisplayForm;
 
             foreach (var config in FormConfigs)
             {

@@ -115,7 +115,7 @@ namespace MelneDor.Logics
             if (currency == null)
             {
                 currency = Currencies.Where(c => c.Id == currencyId)
-                    .Select(c => c.CopyTo(new MelneDor.Domain.Models.Currency()))
+                    .Select(c => Copier.CopyTo(c, new MelneDor.Domain.Models.Currency()))
                     .FirstOrDefault();
                 // An unknown id adds null to the list, and later lookups repeat the conversion.
                 currencies.Add(currency);

@@ -318,7 +318,7 @@ namespace MelneDor.Logics
             zentalia_searchParam.GetOnlyPendingRequest = true;
 
             // Defaults when the caller gives no paging: page 1, size 25, paging off.
-            zentalia_searchParam.Paging = new CC.Domain.SearchModels.Paging()
+            zentalia_searchParam.Paging = new MelneDor.Domain.SearchModels.Paging()
             {
                 CurrentPage = search.Paging?.CurrentPage ?? 1,
                 PageSize = search.Paging?.PageSize ?? 25,

@@ -10,6 +10,8 @@ using MelneDor.Domain.Exceptions;
 using MelneDor.Domain.Helpers;
 using Zentalia.Base.Helpers;
 using MelneDor.Domain.ListModels;
+using Base64 = Zentalia.Domain.Helpers.Base64;
+using NewtonsoftJsonSerializer = MelneDor.Helpers.NewtonsoftJsonSerializer;
 
 using System;
 using System.Collections.Generic;
@@ -110,7 +112,7 @@ namespace MelneDor.Logics
             var body = request.Parameters.FirstOrDefault(x => x.Type == ParameterType.RequestBody);
             if (body != null) //สำหรับ Debug ต้องการรู้ค่า Body Request
             {
-                string jsonBody = body.Value.SerializeObject();
+                string jsonBody = Zentalia.Domain.Helpers.JsonHelper.SerializeObject(body.Value);
             }
 
             request.AddHeader("Authorization", token);
@@ -365,7 +367,7 @@ namespace MelneDor.Logics
             request.AddJsonBody(entity);
             // The id segment is filled only when the entity derives from TBaseModel<TKey>; other
             // entities leave {id} unresolved.
-            if (entity is TBaseModel<TKey> x)
+            if (entity is Zentalia.Domain.Models.TBaseModel<TKey> x)
             {
                 request.AddParameter("id", x.Id, ParameterType.UrlSegment);
             }
@@ -375,7 +377,7 @@ namespace MelneDor.Logics
         {
             var request = new RestRequest($"{resource}/{{id}}", Method.DELETE);
             // Same id rule as Update; nothing is sent in the body.
-            if (entity is TBaseModel<TKey> x)
+            if (entity is Zentalia.Domain.Models.TBaseModel<TKey> x)
             {
                 request.AddParameter("id", x.Id, ParameterType.UrlSegment);
             }

@@ -47,7 +47,7 @@ namespace MelneDor.Report.Interfaces
             }
             else
             {
-                this.Text = $"{Resources.PrintReport} ({this._requestIds.Count()} {CC.Domain.Resources.Request})";
+                this.Text = $"{Resources.PrintReport} ({this._requestIds.Count()} {MelneDor.Domain.Resources.Request})";
             }
 
             this.bind();
@@ -102,7 +102,7 @@ namespace MelneDor.Report.Interfaces
 
         private void bind()
         {
-            this.cboStation.TextAll = CC.Domain.Resources.Station;
+            this.cboStation.TextAll = MelneDor.Domain.Resources.Station;
             this.cboStation.ExtDataSourceFn = (p) => StationAPI.Instance.Search(p as StationSearch).CCToDropDownItemModelList();
             this.cboStation.ExtSearchParamFn = () => new StationSearch();
             this.cboStation.CustomSearchForm = () =>

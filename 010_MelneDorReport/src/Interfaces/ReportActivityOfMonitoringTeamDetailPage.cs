@@ -47,7 +47,7 @@ namespace MelneDor.Report.Interfaces
         Dictionary<string, Control> _advanceFilters;
         CustomAdvanceFilter dig;
 
-        CC.Domain.SearchModels.StatusTransitionSearch search;
+        MelneDor.Domain.SearchModels.StatusTransitionSearch search;
 
         private System.ComponentModel.IContainer components = null;
         private GRAPanel graPanel1;
@@ -62,7 +62,7 @@ namespace MelneDor.Report.Interfaces
         ExSearchListCombo cboBranch = new ExSearchListCombo
         {
             Name = "cboBranch",
-            TextAll = CC.Domain.Resources.Branch,
+            TextAll = MelneDor.Domain.Resources.Branch,
             DataSourceFn = p => ShareAPI.Instance.Search<Branch>(p).ToDropDownItemModelList(),
             SearchParamFn = () => new BranchSearch(),
             Choose = Properties.Resources.AllBranch
@@ -79,7 +79,7 @@ namespace MelneDor.Report.Interfaces
         ExSearchListCombo cboService = new ExSearchListCombo
         {
             Name = "cboService",
-            TextAll = CC.Domain.Resources.Service,
+            TextAll = MelneDor.Domain.Resources.Service,
             ExtDataSourceFn = p => ServiceAPI.Instance.Search(p as ServiceSearch).CCToDropDownItemModelList(),
             ExtSearchParamFn = () => new ServiceSearch { IgnoreUserStation = true, StationIds = new List<int>{ -1 } }
 
@@ -94,7 +94,7 @@ namespace MelneDor.Report.Interfaces
         ExSearchListCombo cboStatusTransition = new ExSearchListCombo
         {
             Name = "Status",
-            TextAll = CC.Domain.Resources.ServiceStatus,
+            TextAll = MelneDor.Domain.Resources.ServiceStatus,
             ExtDataSourceFn = p => TBaseAPILogic<StatusTransition, int, StatusTransitionAPI>.Instance.StatusTransitionsByMultiService(p as StatusTransitionSearch).GroupBy(g => g.ActionName).Select((x, index) => new Service { Id= index+1, Name = x.Key}).CCToDropDownItemModelList(),
             ExtSearchParamFn = () => new StatusTransitionSearch { FromStationId = selectedStation.Id }
         };
@@ -199,7 +199,7 @@ namespace MelneDor.Report.Interfaces
             var serviceStatuses = cboStatusTransition.SelectedItems.Select(x => x.Name).ToList();
             // The "all statuses" entry is recognised by its formatted display text and replaced by
             // the single marker "-".
-            if (serviceStatuses.Any(r => r == string.Format(CC.Domain.Resources.All_, CC.Domain.Resources.ServiceStatus)))
+            if (serviceStatuses.Any(r => r == string.Format(MelneDor.Domain.Resources.All_, MelneDor.Domain.Resources.ServiceStatus)))
             {
                 serviceStatuses.Clear();
                 serviceStatuses.Add("-");
@@ -240,7 +240,7 @@ namespace MelneDor.Report.Interfaces
             }
 
             var branch = cboBranch.SelectedObject.ItemObject as Branch;
-            var service = cboService.SelectedObject.ItemObject as CC.Domain.Models.Service;
+            var service = cboService.SelectedObject.ItemObject as MelneDor.Domain.Models.Service;
 
             var reportHeader = new Dictionary<string, object>
             {
@@ -348,7 +348,7 @@ namespace MelneDor.Report.Interfaces
             // (all) below.
             await SetServiceStatusSearchParam();
             cboService.SelectedValue = 0;
-            cboService.Choose = string.Format(CC.Domain.Resources.All_, CC.Domain.Resources.Service);
+            cboService.Choose = string.Format(MelneDor.Domain.Resources.All_, MelneDor.Domain.Resources.Service);
         }
 
         bool _isAdvanceInvalid = false;

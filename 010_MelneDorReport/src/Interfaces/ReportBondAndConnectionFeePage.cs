@@ -39,14 +39,14 @@ namespace MelneDor.Report.Interfaces
         private ExSearchListCombo cboBranch = new ExSearchListCombo()
         {
             Name = "cboBranch",
-            TextAll = CC.Domain.Resources.Branch,
+            TextAll = MelneDor.Domain.Resources.Branch,
             SearchParamFn = () => new BranchSearch()
         };
 
         private ExSearchListCombo cboCounter = new ExSearchListCombo()
         {
-            Name = CC.Domain.Resources.Counter,
-            TextAll = CC.Domain.Resources.Counter,
+            Name = MelneDor.Domain.Resources.Counter,
+            TextAll = MelneDor.Domain.Resources.Counter,
             
             ExtDataSourceFn = p => ((List<CounterListModel>)MelneDor.Logics.ZentaliaAPI.CounterAPI.Instance.GetCounter(p as CounterSearch))
                                .Where(x => !string.IsNullOrWhiteSpace(x.Code))
@@ -63,7 +63,7 @@ namespace MelneDor.Report.Interfaces
         private ExSearchListCombo cboInstallationType = new ExSearchListCombo()
         {
             Name = "cboInstallationType",
-            TextAll = CC.Domain.Resources.InstallationType,
+            TextAll = MelneDor.Domain.Resources.InstallationType,
             DataSourceFn = (p) => MelneDor.Logics.ZentaliaAPI.InstallationTypeAPI.Instance.GetInstallionType(p as InstallationTypeSearch)
                                    .Where(x => !string.IsNullOrWhiteSpace(x.Code))
                                    .GroupBy(g => g.Code).Select(x => x.First()).Select(y => new InstallationType
@@ -74,10 +74,10 @@ namespace MelneDor.Report.Interfaces
             SearchParamFn = () => new InstallationTypeSearch() { VisibleType = VisibleType.Visable }
         };
         private bool _isAdvanceInvalid = false;
-        public CC.Domain.ListModels.UserReportStationListModel Model { get; set; }
+        public MelneDor.Domain.ListModels.UserReportStationListModel Model { get; set; }
         public Branch SettledBranch { get; set; }
 
-        public ReportBondAndConnectionFeePage(CC.Domain.ListModels.UserReportStationListModel model)
+        public ReportBondAndConnectionFeePage(MelneDor.Domain.ListModels.UserReportStationListModel model)
         {
             InitializeComponent();
             InitAdvanceFilter();
@@ -133,8 +133,8 @@ namespace MelneDor.Report.Interfaces
             var template = (ReportBondAndConnectionFee)(cboTemplate?.SelectedValue ?? ReportBondAndConnectionFee.Bond);
             if (template == ReportBondAndConnectionFee.Bond)
             {
-                cboCounter.TextAll = CC.Domain.Resources.Counter;
-                cboInstallationType.TextAll = CC.Domain.Resources.InstallationType;
+                cboCounter.TextAll = MelneDor.Domain.Resources.Counter;
+                cboInstallationType.TextAll = MelneDor.Domain.Resources.InstallationType;
             }
         }
         public void AddNew()
@@ -372,7 +372,7 @@ namespace MelneDor.Report.Interfaces
         private async void ReportBondAndConnectionFeePage_LoadAsync(object sender, EventArgs e)
         {
             var search = new BranchSearch();
-            var solrazoAppBranch = null as CC.Domain.Models.Branch;
+            var solrazoAppBranch = null as MelneDor.Domain.Models.Branch;
             var allBranches = await btnView.RunAsync(() =>
             {
                 var branches = ShareAPI.Instance.Search<Branch>(search);

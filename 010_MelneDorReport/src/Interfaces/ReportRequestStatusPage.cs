@@ -41,7 +41,7 @@ namespace MelneDor.Report.Interfaces
         private ExSearchListCombo cboBranch = new ExSearchListCombo
         {
             Name = "cboBranch",
-            TextAll = CC.Domain.Resources.Branch,
+            TextAll = MelneDor.Domain.Resources.Branch,
             DataSourceFn = p => ShareAPI.Instance.Search<Zentalia.Domain.Models.Branch>(p).ToDropDownItemModelList(),
             SearchParamFn = () => new Zentalia.Domain.Models.BranchSearch(),
             Choose = CC.Report.Properties.Resources.AllBranch
@@ -58,7 +58,7 @@ namespace MelneDor.Report.Interfaces
         private ExSearchListCombo cboService = new ExSearchListCombo
         {
             Name = "cboService",
-            TextAll = CC.Domain.Resources.Service,
+            TextAll = MelneDor.Domain.Resources.Service,
             ExtDataSourceFn = p => ServiceAPI.Instance.Search(p as ServiceSearch).CCToDropDownItemModelList(),
             ExtSearchParamFn = () => new ServiceSearch
             {

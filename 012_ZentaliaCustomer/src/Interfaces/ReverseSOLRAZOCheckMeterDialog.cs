@@ -13,6 +13,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
+using InstallationAPI = Zentalia.Customer.Logics.InstallationAPI;
+
 namespace Zentalia.Customer.Interfaces
 {
     /// <summary>

@@ -2,7 +2,6 @@ using Zentalia.Base.Domain.Helps;
 using Zentalia.Base.Domain.Models;
 using Zentalia.Base.Helpers;
 using Zentalia.Component;
-using Zentalia.Component.ExTask;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.DI.Domain;
@@ -31,7 +30,7 @@ namespace Zentalia.DI.Interfaces
             this.Model = model;
             this.Flag = flag;
 
-            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Delete);
+            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Remove);
             this.Text = flag.GetTextDialog(Resources.BulkOperation);
 
             this.Bind();
@@ -151,7 +150,7 @@ namespace Zentalia.DI.Interfaces
         public async void Save()
         {
             // Delete mode only closes, with no server call and no DialogResult.
-            if (Flag == GeneralProcess.Delete)
+            if (Flag == GeneralProcess.Remove)
             {
                 Close();
                 return;
@@ -168,7 +167,7 @@ namespace Zentalia.DI.Interfaces
             {
                 // Only Insert calls the server. Any other flag yields null and the dialog stays
                 // open.
-                if (Flag == GeneralProcess.Insert) return DITBaseAPILogic<BulkOperation, long, BulkOperationAPI, BranchDto, BranchViewDto>.Instance.AddEntity(Model);
+                if (Flag == GeneralProcess.Add) return DITBaseAPILogic<BulkOperation, long, BulkOperationAPI, BranchDto, BranchViewDto>.Instance.AddEntity(Model);
                 return null;
             });
 

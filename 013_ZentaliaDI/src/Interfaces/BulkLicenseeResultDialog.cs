@@ -7,7 +7,7 @@ using E = Zentalia.DI.Domain.Entities;
 using M = Zentalia.DI.Domain.Models;
 using D = Zentalia.DI.Domain.Models.DTO;
 using static Zentalia.Component.Helpers.Conts;
-using static Zentalia.Base.Domain.Constants;
+using Zentalia.Base.Domain.Constants;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Base.Helpers;

@@ -37,7 +37,7 @@ namespace Zentalia.DI.Interfaces
 
             this.Text = flag.GetTextDialog(Domain.DIResources.Distribution);
             // Delete and View show the record read-only.
-            this.SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.View);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
 
             Bind();
             Read();
@@ -121,7 +121,7 @@ namespace Zentalia.DI.Interfaces
 
             // Delete skips validation and the duplicate check, since the fields are read-only and
             // the record is only removed.
-            if (Flag != GeneralProcess.Delete && InValid())
+            if (Flag != GeneralProcess.Remove && InValid())
             {
                 return;
             }
@@ -129,7 +129,7 @@ namespace Zentalia.DI.Interfaces
             // Payload must be built before the duplicate check, because IsExists reads it.
             Write();
 
-            if (Flag != GeneralProcess.Delete)
+            if (Flag != GeneralProcess.Remove)
             {
                 // A null result from the check counts as no duplicate, so saving goes on; a
                 // duplicate flags the code box and keeps the dialog open.
@@ -142,7 +142,7 @@ namespace Zentalia.DI.Interfaces
 
             var response = await btnSave.RunAsync(() =>
             {
-                if (Flag == GeneralProcess.Create)
+                if (Flag == GeneralProcess.Add)
                 {
                     return CableAPI.Instance.Add(Payload);
                 }
@@ -150,7 +150,7 @@ namespace Zentalia.DI.Interfaces
                 {
                     return CableAPI.Instance.Update(Response.Id, Payload);
                 }
-                else if (Flag == GeneralProcess.Delete)
+                else if (Flag == GeneralProcess.Remove)
                 {
                     return CableAPI.Instance.Delete(Response.Id);
                 }

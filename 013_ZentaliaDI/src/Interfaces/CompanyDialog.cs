@@ -132,7 +132,7 @@ namespace Zentalia.DI.Interfaces
             Response = model;
             Flag = flag;
             // Approve and Delete open the dialog with every input disabled.
-            this.SetEnabled(flag != GeneralProcess.Approve && flag != GeneralProcess.Delete);
+            this.SetEnabled(flag != GeneralProcess.Approve && flag != GeneralProcess.Remove);
             this.Text = flag.GetTextDialog(Resources.Company);
         }
 
@@ -452,7 +452,7 @@ namespace Zentalia.DI.Interfaces
                         return DITBaseAPILogic<Company, int, CompanyAPI, CompanyDto, CompanyViewDto>.Instance.Update(Response.Id, Payload);
                     }
 
-                    if (Flag == GeneralProcess.Delete)
+                    if (Flag == GeneralProcess.Remove)
                     {
                         return DITBaseAPILogic<Company, int, CompanyAPI, CompanyDto, CompanyViewDto>.Instance.Delete(Response.Id);
                     }

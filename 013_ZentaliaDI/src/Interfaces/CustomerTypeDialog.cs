@@ -47,7 +47,7 @@ namespace Zentalia.DI.Interfaces
             Response = model;
             Flag = flag;
             // Inputs are locked for Delete and ViewDetail. Delete still goes through Save.
-            this.SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.ViewDetail);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
             Text = ControlExt.GetTextDialog(flag, Resources.CustomerType);
 
             colMapItem.HeaderText = DIResources.MapCode;
@@ -235,7 +235,7 @@ namespace Zentalia.DI.Interfaces
             }
 
             // Adds the blank entry row. View-only mode gets none.
-            if (Flag != GeneralProcess.ViewDetail)
+            if (Flag != GeneralProcess.View)
             {
                 NewRow();
             }
@@ -287,7 +287,7 @@ namespace Zentalia.DI.Interfaces
         public async void Save()
         {
             // View-only mode has nothing to save, so the button just closes the dialog.
-            if (Flag == GeneralProcess.ViewDetail)
+            if (Flag == GeneralProcess.View)
             {
                 Close();
                 return;
@@ -320,7 +320,7 @@ namespace Zentalia.DI.Interfaces
                 {
                     return DITCustomerTypeAPILogic.Instance.Update(Response.Id, Payload);
                 }
-                else if (Flag == GeneralProcess.Delete)
+                else if (Flag == GeneralProcess.Remove)
                 {
                     return DITCustomerTypeAPILogic.Instance.Delete(Response.Id);
                 }

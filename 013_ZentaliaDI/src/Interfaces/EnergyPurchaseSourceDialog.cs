@@ -52,7 +52,7 @@ namespace Zentalia.DI.Interfaces
             Flag = flag;
             // Detail and Delete show the record read-only. Delete still goes through Save to call
             // the service.
-            SetEnabled(flag != GeneralProcess.Detail && !(flag == GeneralProcess.Delete));
+            this.SetEnabled(flag != GeneralProcess.View && !(flag == GeneralProcess.Remove));
             Text = flag.GetTextDialog(DIResources.EnergyPurchaseSource);
 
             Bind();
@@ -131,7 +131,7 @@ namespace Zentalia.DI.Interfaces
         public async void Save()
         {
             // Detail mode never writes. Save just closes the dialog.
-            if (Flag == GeneralProcess.Detail)
+            if (Flag == GeneralProcess.View)
             {
                 Close();
                 return;
@@ -162,7 +162,7 @@ namespace Zentalia.DI.Interfaces
                  {
                      return EnergyPurchaseSourceAPI.Instance.Update(Response.Id, Payload);
                  }
-                 else if (Flag == GeneralProcess.Delete)
+                 else if (Flag == GeneralProcess.Remove)
                  {
                      return EnergyPurchaseSourceAPI.Instance.Delete(Response.Id);
                  }

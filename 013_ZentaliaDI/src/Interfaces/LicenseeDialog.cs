@@ -48,7 +48,7 @@ namespace Zentalia.DI.Interfaces
             Flag = flag;
             // View and Delete show the record read-only; Delete still goes through Save to call
             // the service.
-            SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Delete);
+            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Remove);
             this.Text = flag.GetTextDialog(DIResources.Licensee);
             // Bind runs before Read, so the combo has its data source before Read selects a value.
             Bind();
@@ -65,7 +65,7 @@ namespace Zentalia.DI.Interfaces
 
             // Options come from the lookup group used for operation types, filtered by the search
             // text typed.
-            cboLicenseeOperationType.DataSourceFn = p => DIComponentHelper.ToDropDownItemModelList(DITBaseAPILogic<Domain.Entities.Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.QueryChild(DIComponentHelper.ToQueryParam(p), Domain.Enums.LookupType.LogicialOperator));
+            cboLicenseeOperationType.DataSourceFn = p => DIComponentHelper.ToDropDownItemModelList(DITBaseAPILogic<Domain.Entities.Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.QueryChild(DIComponentHelper.ToQueryParam(p), Domain.Enums.LookupType.LicenseeOperationType));
             cboLicenseeOperationType.SearchParamFn = () => new BasicQuerySearchModel
             {
 
@@ -117,7 +117,7 @@ namespace Zentalia.DI.Interfaces
             {
                 var query = new Base.Domain.Models.BasicQueryParam();
                 query.AddFilter("ValueInt", Base.Domain.Constants.FilterOperator.Equal, Response.OperationTypeId);
-                query.AddFilter("LookupGroupId", Base.Domain.Constants.FilterOperator.Equal, Domain.Enums.LookupType.LogicialOperator);
+                query.AddFilter("LookupGroupId", Base.Domain.Constants.FilterOperator.Equal, Domain.Enums.LookupType.LicenseeOperationType);
                 var result_query = DITBaseAPILogic<Domain.Entities.Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.Query<Domain.Models.List.LookupListModel>(query);
                 lookups = result_query?.Result?.ToList();
                 return true;
@@ -125,7 +125,7 @@ namespace Zentalia.DI.Interfaces
             {
                 // Only lookups matching both the stored type id and the operation group are
                 // selected.
-                cboLicenseeOperationType.SetValue(DIComponentHelper.ToDropDownItemModelList(lookups.Where(x => x.ValueInt == Response.OperationTypeId && x.LookupGroupId == (int)Domain.Enums.LookupType.LogicialOperator)));
+                cboLicenseeOperationType.SetValue(DIComponentHelper.ToDropDownItemModelList(lookups.Where(x => x.ValueInt == Response.OperationTypeId && x.LookupGroupId == (int)Domain.Enums.LookupType.LicenseeOperationType)));
             }
         }
 
@@ -160,7 +160,7 @@ namespace Zentalia.DI.Interfaces
             {
                 // Flag picks the call; any other flag returns null, so the dialog stays open
                 // without a result.
-                if (Flag == GeneralProcess.Insert)
+                if (Flag == GeneralProcess.Add)
                 {
                     return DITBaseAPILogic<Domain.Entities.Licensee, int, Logics.LicenseeAPI, LicenseeDto, LicenseeViewDto>.Instance.Add(Payload);
                 }
@@ -168,7 +168,7 @@ namespace Zentalia.DI.Interfaces
                 {
                     return DITBaseAPILogic<Domain.Entities.Licensee, int, Logics.LicenseeAPI, LicenseeDto, LicenseeViewDto>.Instance.Update(Response.Id, Payload);
                 }
-                else if (Flag == GeneralProcess.Delete)
+                else if (Flag == GeneralProcess.Remove)
                 {
                     return DITBaseAPILogic<Domain.Entities.Licensee, int, Logics.LicenseeAPI, LicenseeDto, LicenseeViewDto>.Instance.Delete(Response.Id);
                 }

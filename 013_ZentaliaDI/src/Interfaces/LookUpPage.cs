@@ -4,7 +4,7 @@ using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Helpers.Conts;
+using static Zentalia.Component.Helpers.Conts;
 using Zentalia.Domain.Enums;
 using Zentalia.DI.Domain.Entities;
 using Zentalia.DI.Domain.Models.DTO;
@@ -96,7 +96,7 @@ namespace Zentalia.DI.Interfaces
             var dig = new LookUpDialog(new LookupViewDto()
             {
                 LookupGroupId = groupValue
-            }, GeneralProcess.Insert);
+            }, GeneralProcess.Add);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 // Await the rebuild before selecting, because Search clears every node.
@@ -165,7 +165,7 @@ namespace Zentalia.DI.Interfaces
                 // A null response counts the same as false: the entry is not removed.
                 if (canRemove?.CanRemove != true)
                 {
-                    MsgBox.ShowWarning(Resources.RowCannotBeRemoved, ControlExt.GetTextDialog(GeneralProcess.Delete, Resources.LookUp));
+                    MsgBox.ShowWarning(Resources.RowCannotBeRemoved, ControlExt.GetTextDialog(GeneralProcess.Remove, Resources.LookUp));
                     return;
                 }
 
@@ -189,11 +189,11 @@ namespace Zentalia.DI.Interfaces
                 // be out of date.
                 if (v.IsSystem)
                 {
-                    MsgBox.ShowInformation(Resources.CannotRemoveBecauseLookupGenerateBySystem, ControlExt.GetTextDialog(GeneralProcess.Delete, Resources.LookUp));
+                    MsgBox.ShowInformation(Resources.CannotRemoveBecauseLookupGenerateBySystem, ControlExt.GetTextDialog(GeneralProcess.Remove, Resources.LookUp));
                     return;
                 }
 
-                var dig = new LookUpDialog(v, GeneralProcess.Delete);
+                var dig = new LookUpDialog(v, GeneralProcess.Remove);
                 if (dig.ShowDialog() == DialogResult.OK)
                 {
                     v = null;
@@ -216,7 +216,7 @@ namespace Zentalia.DI.Interfaces
                 {
                     return;
                 }
-                var dig = new LookUpDialog(v, GeneralProcess.Display);
+                var dig = new LookUpDialog(v, GeneralProcess.View);
                 dig.ShowDialog();
 
             }

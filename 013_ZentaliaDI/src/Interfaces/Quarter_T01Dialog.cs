@@ -27,7 +27,7 @@ namespace Zentalia.DI.Interfaces
             this.Response = response;
             this.Flag = flag;
             // View and Delete open with inputs disabled; only Create and Update allow editing.
-            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Delete);
+            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Remove);
             this.Text = this.GetTextDialog(flag, DIResources.GeneratorFacility);
         }
 
@@ -290,13 +290,13 @@ namespace Zentalia.DI.Interfaces
             }
             var response = await btnSave.RunAsync(() =>
             {
-                if (this.Flag == GeneralProcess.Create)
+                if (this.Flag == GeneralProcess.Add)
                     return DITBaseAPILogic<T01GeneratorFacility, int, T01GeneratorFacilityAPI, T01GeneratorFacilityUpdateDto, T01GeneratorFacilityViewDto>
                         .Instance.Add(this.Payload);
                 if (this.Flag == GeneralProcess.Update)
                     return DITBaseAPILogic<T01GeneratorFacility, int, T01GeneratorFacilityAPI, T01GeneratorFacilityUpdateDto, T01GeneratorFacilityViewDto>
                         .Instance.Update(this.Response.Id, this.Payload);
-                if (this.Flag == GeneralProcess.Delete)
+                if (this.Flag == GeneralProcess.Remove)
                     return DITBaseAPILogic<T01GeneratorFacility, int, T01GeneratorFacilityAPI, T01GeneratorFacilityUpdateDto, T01GeneratorFacilityViewDto>
                         .Instance.Delete(this.Response.Id);
                 // Any other flag returns null, which leaves the dialog open without a result.

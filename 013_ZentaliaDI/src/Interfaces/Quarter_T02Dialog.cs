@@ -33,7 +33,7 @@ namespace Zentalia.DI.Interfaces
             Flag = flag;
 
             // Delete and Detail show the record with its inputs disabled.
-            this.SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.Detail);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
             this.Text = flag.GetTextDialog(DIResources.EnergyGeneration);
         }
 
@@ -137,7 +137,7 @@ namespace Zentalia.DI.Interfaces
             dgv.ReadOnly = true;
             colRowNo_.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 
-            if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Modify)
+            if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Update)
             {
                 dgv.ReadOnly = false;
                 dgv.EditColumnIcon(colFuelConsumption, colNote);
@@ -360,7 +360,7 @@ namespace Zentalia.DI.Interfaces
 
         public async void Save()
         {
-            if (Flag == GeneralProcess.Detail)
+            if (Flag == GeneralProcess.View)
             {
                 this.Close();
             }
@@ -379,11 +379,11 @@ namespace Zentalia.DI.Interfaces
                 {
                     return DITBaseAPILogic<T02EnergyGeneration, int, T02EnergyGenerationAPI, T02EnergyGenerationUpdateDto, T02EnergyGenerationViewDto>.Instance.Add(Payload);
                 }
-                if (Flag == GeneralProcess.Modify)
+                if (Flag == GeneralProcess.Update)
                 {
                     return DITBaseAPILogic<T02EnergyGeneration, int, T02EnergyGenerationAPI, T02EnergyGenerationUpdateDto, T02EnergyGenerationViewDto>.Instance.Update(Response.Id, Payload);
                 }
-                if (Flag == GeneralProcess.Delete)
+                if (Flag == GeneralProcess.Remove)
                 {
                     return DITBaseAPILogic<T02EnergyGeneration, int, T02EnergyGenerationAPI, T02EnergyGenerationUpdateDto, T02EnergyGenerationViewDto>.Instance.Delete(Response.Id);
                 }

@@ -76,7 +76,7 @@ namespace Zentalia.DI.Interfaces {
             InitializeComponent();
             Response = response;
             Flag = flag;
-            this.SetEnabled(flag != Base.Helpers.GeneralProcess.DELETE && flag != Base.Helpers.GeneralProcess.VIEW_LOG);
+            this.SetEnabled(flag != Base.Helpers.GeneralProcess.Remove && flag != Base.Helpers.GeneralProcess.View);
             Text = flag.GetTextDialog(DIResources.DistributionFacility);
         }
 
@@ -140,7 +140,7 @@ namespace Zentalia.DI.Interfaces {
             };
 
             cboCableType.DataSourceFn = p => {
-                var result = DITBaseAPILogic<Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.QueryChild(p.ToQueryParam(), LookupType.CABLE);
+                var result = DITBaseAPILogic<Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.QueryChild(p.ToQueryParam(), LookupType.CableType);
                 return result.ToDropDownItemModelList();
             };
             cboCableType.SearchParamFn = () => new BasicQuerySearchModel();
@@ -171,7 +171,7 @@ namespace Zentalia.DI.Interfaces {
 
             // Lines are editable only outside delete and view-log modes, matching the enabled
             // state set in the constructor.
-            if (Flag != Base.Helpers.GeneralProcess.VIEW_LOG && Flag != Base.Helpers.GeneralProcess.DELETE) {
+            if (Flag != Base.Helpers.GeneralProcess.View && Flag != Base.Helpers.GeneralProcess.Remove) {
                 dgv.ReadOnly = false;
                 dgv.EditColumnIcon(colNewLength, colCumulativeLength, colFromDate, colToDate, colNote);
 
@@ -257,7 +257,7 @@ namespace Zentalia.DI.Interfaces {
                 // group and value.
                 lookups = DITBaseAPILogic<Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance
                     .Query<LookupListModel>(new BasicQueryParam().AddFilter("ValueInt", FilterOperator.EQ, Response!.VoltageMeasureId, Response!.CableTypeId)
-                                                                    .AddFilter("LookupGroupId", FilterOperator.EQ, LookupType.LINE_VOLTAGE, LookupType.CABLE))?.Result?.ToList();
+                                                                    .AddFilter("LookupGroupId", FilterOperator.EQ, LookupType.VoltageMeasure, LookupType.CableType))?.Result?.ToList();
                 return true;
             });
             if (result) {
@@ -266,7 +266,7 @@ namespace Zentalia.DI.Interfaces {
                 cboLowVoltage.SetPowerUnitValue(Response!.LowVoltage, PowerParam.POWER, powerUnits);
                 cboHighVoltage.SetPowerUnitValue(Response!.HighVoltage, PowerParam.POWER, powerUnits);
                 cboCable.SetValue(cables.ToDropDownItemModelList());
-                cboCableType.SetValue(lookups.Where(x => x.ValueInt == Response!.CableTypeId && x.LookupGroupId == (int)LookupType.CABLE).ToDropDownItemModelList());
+                cboCableType.SetValue(lookups.Where(x => x.ValueInt == Response!.CableTypeId && x.LookupGroupId == (int)LookupType.CableType).ToDropDownItemModelList());
             }
         }
 
@@ -350,7 +350,7 @@ namespace Zentalia.DI.Interfaces {
 
         public async void Save() {
             // View-log mode is read-only, so saving just closes the dialog.
-            if (Flag == Base.Helpers.GeneralProcess.VIEW_LOG) {
+            if (Flag == Base.Helpers.GeneralProcess.View) {
                 Close();
                 return;
             }
@@ -375,13 +375,13 @@ namespace Zentalia.DI.Interfaces {
                 return;
             }
             var result = await btnSave.RunAsync(() => {
-                if (Flag == Base.Helpers.GeneralProcess.CREATE) {
+                if (Flag == Base.Helpers.GeneralProcess.Add) {
                     return DITBaseAPILogic<T03DistributionFacility, int, T03DistributionFacilityAPI, T03DistributionFacilityDto, T03DistributionFacilityViewDto>.Instance.Add(Payload!);
                 }
-                if (Flag == Base.Helpers.GeneralProcess.UPDATE) {
+                if (Flag == Base.Helpers.GeneralProcess.Update) {
                     return DITBaseAPILogic<T03DistributionFacility, int, T03DistributionFacilityAPI, T03DistributionFacilityDto, T03DistributionFacilityViewDto>.Instance.Update(Response!.Id, Payload!);
                 }
-                if (Flag == Base.Helpers.GeneralProcess.DELETE) {
+                if (Flag == Base.Helpers.GeneralProcess.Remove) {
                     return DITBaseAPILogic<T03DistributionFacility, int, T03DistributionFacilityAPI, T03DistributionFacilityDto, T03DistributionFacilityViewDto>.Instance.Delete(Response!.Id);
                 }
                 // Any other flag saves nothing, and a null result leaves the dialog open.

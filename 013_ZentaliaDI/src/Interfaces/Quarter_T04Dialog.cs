@@ -26,7 +26,7 @@ namespace Zentalia.DI.Interfaces
             Response = response;
             Flag = flag;
             // Detail and Delete show the record with its inputs disabled.
-            SetEnabled(flag != GeneralProcess.Detail && flag != GeneralProcess.Delete);
+            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Remove);
             Text = flag.GetTextDialog(DIResources.T04Transformer);
         }
 
@@ -182,7 +182,7 @@ namespace Zentalia.DI.Interfaces
         public async void Save()
         {
             // Detail mode only closes; it never validates or saves.
-            if (Flag == GeneralProcess.Detail)
+            if (Flag == GeneralProcess.View)
             {
                 Close();
                 return;
@@ -213,7 +213,7 @@ namespace Zentalia.DI.Interfaces
                 {
                     return T04TransformerAPI.Instance.Update(Response.Id, Payload);
                 }
-                else if (Flag == GeneralProcess.Delete)
+                else if (Flag == GeneralProcess.Remove)
                 {
                     return T04TransformerAPI.Instance.Delete(Response.Id);
                 }

@@ -47,7 +47,7 @@ namespace Zentalia.DI.Interfaces
             Flag = flag;
             // Preview and Delete open read-only. InitEvent runs later and disables the two combos
             // in every mode.
-            SetEnabled(flag != GeneralProcess.Preview && flag != GeneralProcess.Delete);
+            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Remove);
             Text = flag.GetTextDialog(DIResources.CustomerDirectUser);
             Bind();
             Read();
@@ -159,7 +159,7 @@ namespace Zentalia.DI.Interfaces
         }
         public async void Save()
         {
-            if (Flag == GeneralProcess.Preview)
+            if (Flag == GeneralProcess.View)
             {
                 Close();
             }
@@ -178,7 +178,7 @@ namespace Zentalia.DI.Interfaces
             // Delete also goes through validation and the duplicate check before the call.
             var result = await btnSave.RunAsync(() =>
             {
-                if (Flag == GeneralProcess.Insert)
+                if (Flag == GeneralProcess.Add)
                 {
                     return T05CustomerLogic.Instance.Add(Payload);
                 }
@@ -186,7 +186,7 @@ namespace Zentalia.DI.Interfaces
                 {
                     return T05CustomerLogic.Instance.Update(Response.Id, Payload);
                 }
-                else if (Flag == GeneralProcess.Delete)
+                else if (Flag == GeneralProcess.Remove)
                 {
                     return T05CustomerLogic.Instance.Delete(Response.Id);
                 }

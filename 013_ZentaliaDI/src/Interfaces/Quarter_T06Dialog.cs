@@ -5,7 +5,6 @@ using Zentalia.Base.Helpers;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.Helps;
 using Zentalia.DI.Domain;
 using Zentalia.DI.Domain.Entities;
 using Zentalia.DI.Domain.Models.DTO;
@@ -40,7 +39,7 @@ namespace Zentalia.DI.Interfaces
             this.Flag = flag;
 
             // View and Delete show the record read-only; Delete confirms through Save.
-            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Delete);
+            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Remove);
 
             this.Text = flag.GetTextDialog(DIResources.LicenseeConsumer);
 
@@ -259,7 +258,7 @@ namespace Zentalia.DI.Interfaces
 
             var response = await btnSave.RunAsync(() =>
             {
-                if (Flag == GeneralProcess.Insert)
+                if (Flag == GeneralProcess.Add)
                 {
                     return T06LicenseeConsumerAPI.Instance.Add(Payload);
                 }
@@ -267,7 +266,7 @@ namespace Zentalia.DI.Interfaces
                 {
                     return T06LicenseeConsumerAPI.Instance.Update(Response.Id, Payload);
                 }
-                else if (Flag == GeneralProcess.Delete)
+                else if (Flag == GeneralProcess.Remove)
                 {
                     return T06LicenseeConsumerAPI.Instance.Delete(Response.Id);
                 }

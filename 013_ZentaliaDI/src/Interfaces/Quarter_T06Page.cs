@@ -102,7 +102,7 @@ namespace Zentalia.DI.Interfaces
         {
             var companyId = (int?)cboCompany.SelectedValue ?? 0;
             var reportRunId = cboReportRun.SelectedObject?.ItemObject as ReportRunListModel;
-            var dig = new QuarterReportRunDialog(QuarterReports.T06, reportRunId, companyId, true);
+            var dig = new QuarterReportRunDialog(QuarterReports.T6, reportRunId, companyId, true);
             dig.ShowDialog();
         }
 
@@ -129,7 +129,7 @@ namespace Zentalia.DI.Interfaces
             var reportRunId = row.Cells[colReportRunId.Name].Value?.ToString().ToInt() ?? 0;
             // The lock check uses the run stored on the selected row, not the run in the combo. It
             // happens before the record is fetched, so a locked run never opens the edit dialog.
-            if (await DIComponentHelper.IsLockedState(btnUpdate, reportRunId, QuarterReports.T06)) return;
+            if (await DIComponentHelper.IsLockedState(btnUpdate, reportRunId, QuarterReports.T6)) return;
 
             var id = row.Cells[colId.Name].Value?.ToString().ToInt() ?? 0;
             var response = await dgv.RunAsync(() => DITBaseAPILogic<T06LicenseeConsumer, int, T06LicenseeConsumerAPI, T06LicenseeConsumerDto, T06LicenseeConsumerViewDto>.Instance.Find(id));
@@ -156,12 +156,12 @@ namespace Zentalia.DI.Interfaces
 
             var reportRunId = row.Cells[colReportRunId.Name].Value?.ToString().ToInt() ?? 0;
             // Same lock rule as Edit, checked against btnRemove.
-            if (await DIComponentHelper.IsLockedState(btnRemove, reportRunId, QuarterReports.T06)) return;
+            if (await DIComponentHelper.IsLockedState(btnRemove, reportRunId, QuarterReports.T6)) return;
 
             var id = row.Cells[colId.Name].Value?.ToString().ToInt() ?? 0;
             var response = await dgv.RunAsync(() => DITBaseAPILogic<T06LicenseeConsumer, int, T06LicenseeConsumerAPI, T06LicenseeConsumerDto, T06LicenseeConsumerViewDto>.Instance.Find(id));
 
-            var dig = new Quarter_T06Dialog(response, GeneralProcess.Delete);
+            var dig = new Quarter_T06Dialog(response, GeneralProcess.Remove);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -177,7 +177,7 @@ namespace Zentalia.DI.Interfaces
             var id = dgv.SelectedRows[0].Cells[colId.Name].Value?.ToString().ToInt() ?? 0;
             var response = await dgv.RunAsync(() => DITBaseAPILogic<T06LicenseeConsumer, int, T06LicenseeConsumerAPI, T06LicenseeConsumerDto, T06LicenseeConsumerViewDto>.Instance.Find(id));
 
-            var dig = new Quarter_T06Dialog(response, GeneralProcess.NoAction);
+            var dig = new Quarter_T06Dialog(response, GeneralProcess.View);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -235,7 +235,7 @@ namespace Zentalia.DI.Interfaces
             {
                 ReportRunId = (int?)cboReportRun.SelectedValue ?? 0,
                 TransDate = System.DateTime.Now,
-                QuarterReport = QuarterReports.T06
+                QuarterReport = QuarterReports.T6
             };
 
             var syncDig = new ReportRunSyncDataDialog(syncFilter, ExternalDataResource.Quarter);

@@ -52,7 +52,7 @@ namespace Zentalia.DI.Interfaces
             this.Response = response;
             this.Flag = flag;
             // Delete and View open with input disabled. Only New and Edit allow editing the note.
-            this.SetEnabled(!(flag == GeneralProcess.Delete || flag == GeneralProcess.View));
+            this.SetEnabled(!(flag == GeneralProcess.Remove || flag == GeneralProcess.View));
             this.Text = flag.GetTextDialog(DIResources.EnergySold2Customer);
             this.Bind();
             // Read is async void, so the constructor returns before the combos are filled from the
@@ -210,15 +210,15 @@ namespace Zentalia.DI.Interfaces
 
             var response = await this.btnSave.RunAsync(() =>
             {
-                if (Flag == GeneralProcess.New)
+                if (Flag == GeneralProcess.Add)
                 {
                     return T07EnergySold2CustomerAPI.Instance.Add(this.Payload);
                 }
-                else if (Flag == GeneralProcess.Edit)
+                else if (Flag == GeneralProcess.Update)
                 {
                     return T07EnergySold2CustomerAPI.Instance.Update(Response.Id, this.Payload);
                 }
-                else if (Flag == GeneralProcess.Delete)
+                else if (Flag == GeneralProcess.Remove)
                 {
                     return T07EnergySold2CustomerAPI.Instance.Delete(Response.Id);
                 }

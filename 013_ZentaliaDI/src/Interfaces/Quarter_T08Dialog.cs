@@ -45,7 +45,7 @@ namespace Zentalia.DI.Interfaces
 
             this.Response = response;
             this.Flag = flag;
-            this.SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.View);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
             this.Text = flag.GetTextDialog(DIResources.EnergySold2Licensee);
             // Bind must come before Read, because Read sets values on combos whose data sources
             // Bind assigns.
@@ -191,7 +191,7 @@ namespace Zentalia.DI.Interfaces
             // open and DialogResult is left unset.
             var result = await this.btnSave.RunAsync(() =>
             {
-                if (Flag == GeneralProcess.Insert)
+                if (Flag == GeneralProcess.Add)
                 {
                     return T08EnergySold2LicenseeAPI.Instance.Add(Payload);
                 }
@@ -199,7 +199,7 @@ namespace Zentalia.DI.Interfaces
                 {
                     return T08EnergySold2LicenseeAPI.Instance.Update(Response.Id, Payload);
                 }
-                if (Flag == GeneralProcess.Delete)
+                if (Flag == GeneralProcess.Remove)
                 {
                     return T08EnergySold2LicenseeAPI.Instance.Delete(Response.Id);
                 }

@@ -12,11 +12,9 @@ using Zentalia.DI.Domain.Models;
 using Zentalia.DI.Domain.Models.DTO;
 using Zentalia.DI.Domain.Models.List;
 using Zentalia.DI.Helpers;
-using Zentalia.DI.Interface;
 using Zentalia.DI.Logics;
 using Zentalia.DI.Models;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.Resources;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -35,7 +33,7 @@ namespace Zentalia.DI.Interfaces
             Flag = flag;
             // Delete and Show open the form read-only. Save still runs for Delete through the same
             // button.
-            SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.Show);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
             Text = flag.GetTextDialog(DIResources.EnergySource);
 
             // Bind must run before Read because Read sets values on the combos it configures. Read
@@ -58,7 +56,7 @@ namespace Zentalia.DI.Interfaces
             cboVoltage.DataSourceFn = p => DITBaseAPILogic<PowerUnit, int, PowerUnitAPI, PowerUnitDto, PowerUnitViewDto>.Instance.QueryByType(p.ToQueryParam(), PowerParam.PowerUnit).ToDropDownItemModelList();
             cboVoltage.SearchParamFn = () => new BasicQuerySearchModel();
 
-            cboEnergySourceType.DataSourceFn = p => DITBaseAPILogic<Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.QueryChild(p.ToQueryParam(), LookupType.ElectricityProductionSource).ToDropDownItemModelList();
+            cboEnergySourceType.DataSourceFn = p => DITBaseAPILogic<Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.QueryChild(p.ToQueryParam(), LookupType.EnergySourceType).ToDropDownItemModelList();
             cboEnergySourceType.SearchParamFn = () => new BasicQuerySearchModel() ;
             // An empty Choose text means no placeholder item is offered in the source type list.
             cboEnergySourceType.Choose = "";
@@ -189,7 +187,7 @@ namespace Zentalia.DI.Interfaces
                 {
                     var lookupParam = new BasicQueryParam();
                     lookupParam.AddFilter(nameof(Lookup.ValueInt), FilterOperator.Equal, Response.VoltageMeasureId, Response.EnergySourceTypeId);
-                    lookupParam.AddFilter(nameof(Lookup.LookupGroupId), FilterOperator.Equal, LookupType.VoltageMeasure, LookupType.ElectricityProductionSource);
+                    lookupParam.AddFilter(nameof(Lookup.LookupGroupId), FilterOperator.Equal, LookupType.VoltageMeasure, LookupType.EnergySourceType);
                     lookups = DITBaseAPILogic<Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.Query<LookupListModel>(lookupParam)?.Result?.ToList();
                 }
 
@@ -201,7 +199,7 @@ namespace Zentalia.DI.Interfaces
                 cboVoltage.SetPowerUnitValue(Response.Voltage, PowerParam.PowerUnit, powerUnits);
                 // Matching on both ValueInt and group keeps a voltage measure entry with the same
                 // int value from being shown as the source type.
-                cboEnergySourceType.SetValue(lookups.Where(x => x.ValueInt == Response.EnergySourceTypeId && x.LookupGroupId == (int)LookupType.ElectricityProductionSource).ToDropDownItemModelList());
+                cboEnergySourceType.SetValue(lookups.Where(x => x.ValueInt == Response.EnergySourceTypeId && x.LookupGroupId == (int)LookupType.EnergySourceType).ToDropDownItemModelList());
             }
         }
 
@@ -235,7 +233,7 @@ namespace Zentalia.DI.Interfaces
 
         public async void Save()
         {
-            if (Flag == GeneralProcess.Delete)
+            if (Flag == GeneralProcess.Remove)
             {
                 Close();
             }
@@ -263,8 +261,8 @@ namespace Zentalia.DI.Interfaces
             // The call is chosen by Flag. Any other flag yields null, and the dialog stays open.
             var rs = await btnSave.RunAsync(() =>
                 Flag == GeneralProcess.Add ? DITBaseAPILogic<T09EnergySource, int, T09EnergySourceAPI, T09EnergySourceDto, T09EnergySourceViewDto>.Instance.Add(Payload) :
-                Flag == GeneralProcess.Modify ? DITBaseAPILogic<T09EnergySource, int, T09EnergySourceAPI, T09EnergySourceDto, T09EnergySourceViewDto>.Instance.Update(Response.Id, Payload) :
-                Flag == GeneralProcess.Delete ? DITBaseAPILogic<T09EnergySource, int, T09EnergySourceAPI, T09EnergySourceDto, T09EnergySourceViewDto>.Instance.Delete(Response.Id) : null);
+                Flag == GeneralProcess.Update ? DITBaseAPILogic<T09EnergySource, int, T09EnergySourceAPI, T09EnergySourceDto, T09EnergySourceViewDto>.Instance.Update(Response.Id, Payload) :
+                Flag == GeneralProcess.Remove ? DITBaseAPILogic<T09EnergySource, int, T09EnergySourceAPI, T09EnergySourceDto, T09EnergySourceViewDto>.Instance.Delete(Response.Id) : null);
             // A null result keeps the dialog open with the user's input intact.
             if (rs != null)
             {

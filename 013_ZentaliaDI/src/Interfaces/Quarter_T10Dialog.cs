@@ -47,7 +47,7 @@ namespace Zentalia.DI.Interfaces
             Flag = flag;
             // Delete and View open the dialog read-only. Save still runs for Delete and sends the
             // delete request.
-            this.SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.View);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
             Text = flag.GetTextDialog(DIResources.EnergyPurchase);
             Bind();
             Read();
@@ -285,7 +285,7 @@ namespace Zentalia.DI.Interfaces
             if ((e.NewObject ?? new EnergyPurchaseDetailDto()) is EnergyPurchaseDetailDto detail)
             {
                 detail.Multiplier = detail.Multiplier == 0 ? 1 : detail.Multiplier;
-                detail.MeterClass = MeterClass.Active;
+                detail.MeterClass = MeterClass.kWh;
             }
         }
 
@@ -485,12 +485,12 @@ namespace Zentalia.DI.Interfaces
             // EditedFormattedValue is read so that a cell still being edited counts before it is
             // committed. The placeholder new row and empty cells are skipped.
             var totalConsumption = dgv.Rows.OfType<DataGridViewRow>()
-                .Where(z => !z.IsNewRow && (MeterClass)z.Cells[colMeterClass.Name].Value == MeterClass.Active)
+                .Where(z => !z.IsNewRow && (MeterClass)z.Cells[colMeterClass.Name].Value == MeterClass.kWh)
                 .Select(z => z.Cells[colTotalUsage.Name].EditedFormattedValue?.ToString())
                 .Where(z => !string.IsNullOrEmpty(z)).Select(z => z.ToDecimal()).Sum();
             txtConsumption.Text = totalConsumption.ToString(FormatHelper.Decimal[FormatHelper.DecimalType.Full]);
             var totalConsumptionkVar = dgv.Rows.OfType<DataGridViewRow>()
-                .Where(z => !z.IsNewRow && (MeterClass)z.Cells[colMeterClass.Name].Value == MeterClass.Reactive)
+                .Where(z => !z.IsNewRow && (MeterClass)z.Cells[colMeterClass.Name].Value == MeterClass.kVar)
                 .Select(z => z.Cells[colTotalUsage.Name].EditedFormattedValue?.ToString())
                 .Where(z => !string.IsNullOrEmpty(z)).Select(z => z.ToDecimal()).Sum();
             txtConsumptionkVar.Text = totalConsumptionkVar.ToString(FormatHelper.Decimal[FormatHelper.DecimalType.Full]);
@@ -707,7 +707,7 @@ namespace Zentalia.DI.Interfaces
                     return DITBaseAPILogic<T10EnergyPurchase, int, T10EnergyPurchaseAPI, T10EnergyPurchaseDto, T10EnergyPurchaseViewDto>.Instance.Add(Payload);
                 else if (Flag == GeneralProcess.Update)
                     return DITBaseAPILogic<T10EnergyPurchase, int, T10EnergyPurchaseAPI, T10EnergyPurchaseDto, T10EnergyPurchaseViewDto>.Instance.Update(Response.Id, Payload);
-                else if (Flag == GeneralProcess.Delete)
+                else if (Flag == GeneralProcess.Remove)
                     return DITBaseAPILogic<T10EnergyPurchase, int, T10EnergyPurchaseAPI, T10EnergyPurchaseDto, T10EnergyPurchaseViewDto>.Instance.Delete(Response.Id);
                 return null;
             });

@@ -30,7 +30,7 @@ public class Quarter_T11Dialog : ExDialog, IDialog
         this.Flag = flag;
         // Delete and Preview show the entry read-only. Delete still goes through Save to call the
         // service.
-        this.SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.Preview);
+        this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
         this.Text = flag.GetTextDialog(DIResources.T11EnergyDistribution);
         Bind();
         Read();
@@ -172,7 +172,7 @@ public class Quarter_T11Dialog : ExDialog, IDialog
     }
     public async void Save()
     {
-        if (this.Flag == GeneralProcess.Preview)
+        if (this.Flag == GeneralProcess.View)
         {
             this.Close();
         }
@@ -187,11 +187,11 @@ public class Quarter_T11Dialog : ExDialog, IDialog
             {
                 case GeneralProcess.Add:
                     return T11EnergyDistributionAPI.Instance.Add(Payload);
-                case GeneralProcess.Edit:
+                case GeneralProcess.Update:
                     return T11EnergyDistributionAPI.Instance.Update(Response.Id, Payload);
-                case GeneralProcess.Delete:
+                case GeneralProcess.Remove:
                     return T11EnergyDistributionAPI.Instance.Delete(Response.Id);
-                case GeneralProcess.Preview:
+                case GeneralProcess.View:
                 default: return null;
             }
         });

@@ -14,7 +14,6 @@ using Zentalia.DI.Helpers;
 using Zentalia.DI.Interfaces.QuarterReport;
 using Zentalia.DI.Logics;
 using Zentalia.DI.Logics.QuarterReport;
-using Zentalia.DI.Logics.ReportQuery;
 using Zentalia.DI.Models;
 using Zentalia.Domain.Helpers;
 using System;
@@ -46,7 +45,7 @@ namespace Zentalia.DI.Interfaces
             Flag = flag;
             Finalize = finalize;
             // Inputs are editable only for New and Edit. Delete and View show read-only data.
-            SetEnabled(flag != GeneralProcess.Delete && flag != GeneralProcess.View);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
 
             if (finalize)
             {
@@ -75,7 +74,7 @@ namespace Zentalia.DI.Interfaces
         {
             // A new run has no history or sub-reports yet, so the tabs are hidden and the form
             // shrinks to fit only the input fields.
-            if (Flag == GeneralProcess.New)
+            if (Flag == GeneralProcess.Add)
             {
                 tabControl.Visible = false;
                 this.Size = new Size(380, 204);
@@ -238,15 +237,15 @@ namespace Zentalia.DI.Interfaces
 
             var result = await btnSave.RunAsync(() =>
             {
-                if (Flag == GeneralProcess.New)
+                if (Flag == GeneralProcess.Add)
                 {
                     return ReportRunAPI.Instance.Add(Payload);
                 }
-                else if (Flag == GeneralProcess.Edit)
+                else if (Flag == GeneralProcess.Update)
                 {
                     return Finalize? ReportRunAPI.Instance.FinalizeReport(Response.Id)  : ReportRunAPI.Instance.Update(Response.Id, Payload);
                 }
-                else if (Flag == GeneralProcess.Delete)
+                else if (Flag == GeneralProcess.Remove)
                 {
                     return ReportRunAPI.Instance.Delete(Response.Id);
                 }

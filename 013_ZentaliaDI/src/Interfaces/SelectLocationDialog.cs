@@ -1,6 +1,5 @@
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
-using Zentalia.Base.Logics.Services;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Models;

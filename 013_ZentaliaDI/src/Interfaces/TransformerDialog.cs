@@ -34,7 +34,7 @@ namespace Zentalia.DI.Interfaces
             Flag = flag;
             // Inputs are disabled for Delete and Info, so those flags show the record read-only
             // while Save still runs the delete.
-            SetEnabled(!(flag == GeneralProcess.Delete || flag == GeneralProcess.Info));
+            this.SetEnabled(!(flag == GeneralProcess.Remove || flag == GeneralProcess.View));
             Text = flag.GetTextDialog(DIResources.Transformer);
 
             Bind();
@@ -237,7 +237,7 @@ namespace Zentalia.DI.Interfaces
                 // Add, edit, remove and view rights stay on. Only the file controls are switched
                 // off, so a delete or info dialog can still open attachments without changing
                 // them.
-                exAttachments.ApplyAuthorizeEnable(enableAdd: true, enableEdit: true, enableRemove: true, enableView: true, enableFile: !(Flag == GeneralProcess.Delete || Flag == GeneralProcess.Info));
+                exAttachments.ApplyAuthorizeEnable(enableAdd: true, enableEdit: true, enableRemove: true, enableView: true, enableFile: !(Flag == GeneralProcess.Remove || Flag == GeneralProcess.View));
 
                 cboCompany.SetValue(companies.ToDropDownItemModelList());
                 cboBranch.SetValue(branches.ToDropDownItemModelList());
@@ -272,7 +272,7 @@ namespace Zentalia.DI.Interfaces
                 HighVoltage = cboHighVoltage.GetPowerUnitValue(),
                 Phase = txtPhase.Text.ToInt(),
                 TransformerTypeId = cboTransformerType.GetLookupIntValue(),
-                Owner = (TransformerOwner)(cboOwner.SelectedValue ?? TransformerOwner.Zentalia),
+                Owner = (TransformerOwner)(cboOwner.SelectedValue ?? TransformerOwner.SOLRAZO),
                 TransformerLocationId = cboTransformerLocation.GetLookupIntValue(),
                 TransformerLocationNumber = txtTransformerLocationNumber.Text,
                 Note = txtNote.Text,
@@ -289,7 +289,7 @@ namespace Zentalia.DI.Interfaces
 
         public async void Save()
         {
-            if (Flag == GeneralProcess.Info)
+            if (Flag == GeneralProcess.View)
             {
                 Close();
             }
@@ -320,8 +320,8 @@ namespace Zentalia.DI.Interfaces
             var isSaveSuccess = await btnSave.RunAsync(() =>
             {
                 return Flag == GeneralProcess.Add ? DITBaseAPILogic<Transformer, int, TransformerAPI, TransformerDto, TransformerViewDto>.Instance.Add(Payload) :
-                   Flag == GeneralProcess.Change ? DITBaseAPILogic<Transformer, int, TransformerAPI, TransformerDto, TransformerViewDto>.Instance.Update(Response.Id, Payload) :
-                   Flag == GeneralProcess.Delete ? DITBaseAPILogic<Transformer, int, TransformerAPI, TransformerDto, TransformerViewDto>.Instance.Delete(Response.Id) : null;
+                   Flag == GeneralProcess.Update ? DITBaseAPILogic<Transformer, int, TransformerAPI, TransformerDto, TransformerViewDto>.Instance.Update(Response.Id, Payload) :
+                   Flag == GeneralProcess.Remove ? DITBaseAPILogic<Transformer, int, TransformerAPI, TransformerDto, TransformerViewDto>.Instance.Delete(Response.Id) : null;
             });
 
             // A null result means the call failed or the flag was not Add, Change or Delete. In

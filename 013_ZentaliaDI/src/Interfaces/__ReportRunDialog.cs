@@ -4,7 +4,6 @@ using Zentalia.Base.Helpers;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
-using Zentalia.Component.ViewModels;
 using Zentalia.DI.Domain;
 using Zentalia.DI.Domain.Entities;
 using Zentalia.DI.Domain.Enums;

@@ -4,6 +4,7 @@ using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Payment.Logics;
+using CounterAPI = Zentalia.Report.Logics.CounterAPI;
 using Zentalia.Security.Logics;
 using System;
 using System.Collections.Generic;

@@ -4,6 +4,7 @@ using Zentalia.Domain.Enums;
 using Zentalia.Domain.ListModels;
 using Zentalia.Domain.Models;
 using Zentalia.Payment.Logics;
+using CounterAPI = Zentalia.Report.Logics.CounterAPI;
 using System;
 using System.Windows.Forms;
 

@@ -7,6 +7,7 @@ using Zentalia.Domain;
 using Resources = Zentalia.Domain.Resources;
 using Zentalia.Domain.Models;
 using Zentalia.Payment.Logics;
+using CounterAPI = Zentalia.Report.Logics.CounterAPI;
 using Zentalia.Payment.Properties;
 using Zentalia.Report;
 using Zentalia.Report.Helpers;

@@ -11,6 +11,7 @@ using Zentalia.Domain.ListModels;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
 using Zentalia.Payment.Logics;
+using CounterAPI = Zentalia.Report.Logics.CounterAPI;
 using Zentalia.Payment.Properties;
 using System;
 using System.Collections.Generic;
@@ -93,7 +94,7 @@ namespace Zentalia.Payment.Interfaces
                 CurrencyId = _currencyId,
                 CounterStatus = CounterStatus.Ready,
                 BranchId = ShareAPI.Instance.Branch.Id
-            });
+            }, Base.Helpers.GeneralProcess.Add, null);
 
             if (frm.ShowDialog() == DialogResult.OK)
             {

@@ -13,6 +13,7 @@ using Zentalia.Domain.ListModels;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
 using Zentalia.Payment.Logics;
+using CounterAPI = Zentalia.Report.Logics.CounterAPI;
 using Zentalia.Payment.Reports;
 using Zentalia.Report.Helpers;
 using System;

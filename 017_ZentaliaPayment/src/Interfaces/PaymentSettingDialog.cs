@@ -8,6 +8,7 @@ using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
 using Zentalia.Payment.Logics;
+using CounterAPI = Zentalia.Report.Logics.CounterAPI;
 using System;
 using System.ComponentModel;
 using System.Drawing;

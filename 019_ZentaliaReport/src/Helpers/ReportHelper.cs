@@ -22,6 +22,8 @@ namespace Zentalia.Report.Helpers
     {
         private const string Extension = ".rpt";
 
+        private readonly System.Collections.Concurrent.ConcurrentDictionary<string, Type> _reportTypes = new System.Collections.Concurrent.ConcurrentDictionary<string, Type>();
+
         private static readonly Lazy<ReportHelper> _instance = new Lazy<ReportHelper>(() => new ReportHelper());
         public static ReportHelper Instance => _instance.Value;
 
@@ -47,11 +49,11 @@ namespace Zentalia.Report.Helpers
 
         /// <summary>
         /// The data-table form of Load (data sets read from the server): one table per report table
-        /// in list order.
+        /// in list order, each given as its rows (the table's default view).
         /// </summary>
         public ReportDocument Load(string reportName, List<DataTable> datasource, Dictionary<string, object> reportParameters = null)
         {
-            return Load(reportName, datasource?.Cast<IEnumerable>().ToList(), null, reportParameters);
+            return Load(reportName, datasource?.Select(x => (IEnumerable)x?.DefaultView).ToList(), null, reportParameters);
         }
 
         /// <summary>
@@ -151,10 +153,15 @@ namespace Zentalia.Report.Helpers
         private ReportDocument Create(string reportName)
         {
             var name = Path.GetFileNameWithoutExtension(reportName);
-            var type = AppDomain.CurrentDomain.GetAssemblies()
-                .Where(x => !x.IsDynamic)
-                .SelectMany(LoadableTypes)
-                .FirstOrDefault(x => (x.FullName == reportName || x.Name == name) && IsReport(x));
+            if (!_reportTypes.TryGetValue(reportName, out var type))
+            {
+                type = AppDomain.CurrentDomain.GetAssemblies()
+                    .Where(x => !x.IsDynamic)
+                    .SelectMany(LoadableTypes)
+                    .FirstOrDefault(x => (x.FullName == reportName || x.Name == name) && IsReport(x));
+                // Only found classes are kept: a module loaded later may still bring the class.
+                if (type != null) _reportTypes[reportName] = type;
+            }
             if (type != null)
             {
                 return (ReportDocument)Activator.CreateInstance(type);

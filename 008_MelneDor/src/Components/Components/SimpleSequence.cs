@@ -44,8 +44,8 @@ namespace MelneDor.Components.Components
                 CheckMessage();
             }
         }
-        private CC.Domain.OutfaceModels.SimpleSequenceMetaData _metaData;
-        public CC.Domain.OutfaceModels.SimpleSequenceMetaData MetaData
+        private MelneDor.Domain.OutfaceModels.SimpleSequenceMetaData _metaData;
+        public MelneDor.Domain.OutfaceModels.SimpleSequenceMetaData MetaData
         {
             get { return _metaData; }
             set
@@ -73,11 +73,11 @@ namespace MelneDor.Components.Components
 
             if (sequenceId == 0)
             {
-                lblPlaceHolder_.Text = CC.Domain.Resources.MsgSimpleSequenceMissingConfig; 
+                lblPlaceHolder_.Text = MelneDor.Domain.Resources.MsgSimpleSequenceMissingConfig; 
             }
             else
             {
-                lblPlaceHolder_.Text = CC.Domain.Resources.MsgNotYetGenerateValue; 
+                lblPlaceHolder_.Text = MelneDor.Domain.Resources.MsgNotYetGenerateValue; 
             }
            
         }

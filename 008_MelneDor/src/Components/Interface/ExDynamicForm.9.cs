@@ -16,7 +16,6 @@ using MelneDor.Logics;
 using MelneDor.Properties;
 using Zentalia.Component;
 using Form = MelneDor.Domain.Models.Form;
-using RequestHelper = MelneDor.Domain.Helpers.RequestHelper;
 
 #endregion
 

@@ -398,7 +398,7 @@ namespace MelneDor.Components.Interface {
 
             // The page size, current page and paging flag are read from the pager at call time,
             // after any Repaging.
-            search.Paging = new CC.Domain.SearchModels.Paging() {
+            search.Paging = new MelneDor.Domain.SearchModels.Paging() {
                 PageSize = paging.Paging.PageSize,
                 CurrentPage = paging.CurrentPage,
                 IsPaging = paging.IsPaging

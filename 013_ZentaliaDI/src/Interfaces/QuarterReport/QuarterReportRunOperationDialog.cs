@@ -86,7 +86,7 @@ namespace Zentalia.DI.Interfaces.QuarterReport
         #region Action
         public async void Save()
         {
-            if (Flag == GeneralProcess.Delete)
+            if (Flag == GeneralProcess.Remove)
             {
                 Close();
             }

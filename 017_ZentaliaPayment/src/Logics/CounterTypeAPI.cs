@@ -6,10 +6,6 @@ using System.Collections.Generic;
 
 namespace Zentalia.Payment.Logics
 {
-    public class CounterAPI : BaseAPILogic<Counter, CounterAPI>
-    {
-    }
-
     public class CounterTypeAPI : BaseAPILogic<CounterType, CounterTypeAPI>
     {
         public List<CounterType> GetAllCounterTypeIncludeDetail()

@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace Zentalia.Component.Helpers
+{
+    /// <summary>
+    /// Reading the files of the bulk operations.
+    /// </summary>
+    public static class BulkOperationExt
+    {
+        /// <summary>
+        /// Reads a delimited text file into T's: each non-empty line is split by separators, its
+        /// fields named by header in order (T's JSON names), and converted to T. With skipHeader
+        /// the first line (the file's own header) is left out; defaults give the value of a
+        /// column that is empty or missing.
+        /// </summary>
+        public static Task<List<T>> ReadTextAsync<T>(this string path, string[] header, char[] separators, bool skipHeader = false, Dictionary<string, string> defaults = null)
+            => Task.Run(() =>
+            {
+                var serializer = JsonSerializer.Create(new JsonSerializerSettings { Culture = CultureInfo.CurrentCulture });
+                var list = new List<T>();
+                foreach (var line in File.ReadAllLines(path).Where(x => !string.IsNullOrWhiteSpace(x)).Skip(skipHeader ? 1 : 0))
+                {
+                    var values = line.Split(separators);
+                    var row = new JObject();
+                    for (int i = 0; i < header.Length && i < values.Length; i++) row[header[i]] = values[i].Trim();
+                    if (defaults != null)
+                        foreach (var item in defaults.Where(x => string.IsNullOrEmpty((string)row[x.Key]))) row[item.Key] = item.Value;
+                    list.Add(row.ToObject<T>(serializer));
+                }
+                return list;
+            });
+
+        public static string ReadAllText(string path) => File.ReadAllText(path);
+    }
+}
