@@ -415,7 +415,8 @@ namespace Zentalia.Component
         Transformer = 4
     }
     /// <summary>
-    /// Stages are numbered in the order they happen, with Ready = 5 and Error = 6 last.
+    /// Stages are numbered in the order they happen, with Ready = 5 and Error = 6; Exception and
+    /// Pending follow.
     /// </summary>
     public enum PrintInvoiceProcess
     {
@@ -424,7 +425,9 @@ namespace Zentalia.Component
         PreparingInvoice = 3,
         SendingToPrinter = 4,
         Ready = 5,
-        Error = 6
+        Error = 6,
+        Exception = 7,
+        Pending = 8
     }
 
     /// <summary>
@@ -438,7 +441,15 @@ namespace Zentalia.Component
         GenerateReport = 3,
         Printing = 4,
         Ready = 5,
-        Error = 6
+        Error = 6,
+        Billed = 7,
+        Completed = 8,
+        Exception = 9,
+        Loading = 10,
+        Modifying = 11,
+        None = 12,
+        Prepare = 13,
+        Reading = 14
     }
     public enum PrintReportProcess
     {

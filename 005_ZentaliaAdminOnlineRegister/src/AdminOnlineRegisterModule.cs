@@ -58,7 +58,31 @@ namespace Zentalia.AdminOnlineRegister
                 Key = AuthKey.SolrazoApp_Report_UserInfo,
             };
 
-            return new List<MenuBar> { dashboardMenu, reportMenu, userInfoReportMenu };
+            var requestInfoReportMenu = new MenuBar
+            {
+                DisplayName = Properties.Resources.RequestInfo,
+                FormName = typeof(RequestInfoReportPage).FullName,
+                Index = 0,
+                Icon = Properties.Resources.bullet,
+                Level = 3,
+                Option = MenuOption.ReportPreview,
+                ParentKey = AuthKey.SolrazoApp_Report,
+                Key = AuthKey.SolrazoApp_Report_RequestInfo,
+            };
+
+            var annualUserStatusReportMenu = new MenuBar
+            {
+                DisplayName = Properties.Resources.AnnualUserStatusReport,
+                FormName = typeof(AnnualUserStatusReportPage).FullName,
+                Index = 2,
+                Icon = Properties.Resources.bullet,
+                Level = 3,
+                Option = MenuOption.ReportPreview,
+                ParentKey = AuthKey.SolrazoApp_Report,
+                Key = AuthKey.SolrazoApp_Report_AnnualUserStatus,
+            };
+
+            return new List<MenuBar> { dashboardMenu, reportMenu, requestInfoReportMenu, userInfoReportMenu, annualUserStatusReportMenu };
         }
 
         public override string GetDisplayName()

@@ -16,7 +16,7 @@ namespace Zentalia.Company
             var geographyMenu = new MenuBar
             {
                 DisplayName = Domain.Resources.Location,
-                FormName = "Zentalia.Company.Interfaces.GeographyPage",
+                FormName = typeof(Interfaces.GeographyPage).FullName,
                 Index = 0,
                 Icon = ComponentResources.bullet,
                 Level = (int)MenuBarLevel.Level2,

@@ -82,7 +82,7 @@ namespace Zentalia
             try
             {
                 var assembly = Assembly.LoadFrom(location);
-                var type = assembly.GetType(formName) ?? assembly.ExportedTypes.FirstOrDefault(x => x.Name == formName);
+                var type = assembly.GetType(formName) ?? Type.GetType(formName) ?? assembly.ExportedTypes.FirstOrDefault(x => x.Name == formName);
                 if (type == null) return null;
                 var form = (Form)Activator.CreateInstance(type);
                 if (isDialog)

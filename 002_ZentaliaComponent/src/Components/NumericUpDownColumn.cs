@@ -26,14 +26,28 @@ namespace Zentalia.Component.Components
         public override Type ValueType => typeof(decimal);
         public override object DefaultNewRowValue => (OwningColumn as NumericUpDownColumn)?.Minimum ?? 0m;
 
+        /// <summary>
+        /// This cell's bounds; unset, the column's Minimum and no maximum.
+        /// </summary>
+        public decimal? Minimum { get; set; }
+        public decimal? Maximum { get; set; }
+
+        public override object Clone()
+        {
+            var cell = (NumericUpDownCell)base.Clone();
+            cell.Minimum = Minimum;
+            cell.Maximum = Maximum;
+            return cell;
+        }
+
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
             base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             if (!(DataGridView.EditingControl is NumericUpDownEditingControl control)) return;
-            control.Minimum = (OwningColumn as NumericUpDownColumn)?.Minimum ?? 0m;
-            control.Maximum = decimal.MaxValue;
+            control.Minimum = Minimum ?? (OwningColumn as NumericUpDownColumn)?.Minimum ?? 0m;
+            control.Maximum = Maximum ?? decimal.MaxValue;
             var value = Value == null || Value == DBNull.Value ? control.Minimum : Convert.ToDecimal(Value);
-            control.Value = Math.Max(control.Minimum, value);
+            control.Value = Math.Min(control.Maximum, Math.Max(control.Minimum, value));
         }
     }
 

@@ -94,7 +94,7 @@ namespace Zentalia.Component
 
         private void UpdateBar()
         {
-            var count = (_listModel as ICollection)?.Count ?? (_listModel as IEnumerable)?.Cast<object>().Count() ?? 0;
+            var count = (_listModel as ICollection)?.Count ?? (_listModel as System.ComponentModel.IListSource)?.GetList().Count ?? (_listModel as IEnumerable)?.Cast<object>().Count() ?? 0;
             var paging = _paging.IsPaging;
             var hasNext = TotalPage.HasValue ? CurrentPage < TotalPage.Value : count >= PageSize && PageSize > 0;
             _first.Enabled = _prev.Enabled = paging && CurrentPage > 1;

@@ -37,5 +37,25 @@ namespace Zentalia.Component.Helpers
             });
 
         public static string ReadAllText(string path) => File.ReadAllText(path);
+
+        /// <summary>
+        /// Downloads the image at url (e.g. a notification channel's icon); null when there is no
+        /// url or nothing readable is there.
+        /// </summary>
+        public static System.Drawing.Image GetImageFromUrl(this string url)
+        {
+            if (string.IsNullOrEmpty(url)) return null;
+            try
+            {
+                using (var client = new System.Net.WebClient())
+                using (var stream = new MemoryStream(client.DownloadData(url)))
+                using (var image = System.Drawing.Image.FromStream(stream))
+                    return new System.Drawing.Bitmap(image);
+            }
+            catch (System.Exception ex) when (ex is System.Net.WebException || ex is System.ArgumentException || ex is System.NotSupportedException)
+            {
+                return null;
+            }
+        }
     }
 }

@@ -91,14 +91,19 @@ namespace Zentalia.Component
         /// <summary>
         /// Marks the columns the user can edit with a pencil in their header.
         /// </summary>
-        public static void EditColumnIcon(this DataGridView dgv, params DataGridViewColumn[] columns)
+        public static void EditColumnIcon(this DataGridView dgv, params DataGridViewColumn[] columns) => EditColumnIcon(dgv, Properties.Resources.img_pencil, columns);
+
+        /// <summary>
+        /// Marks the columns with icon in their header; RemoveEditColumnIcon unmarks them.
+        /// </summary>
+        public static void EditColumnIcon(this DataGridView dgv, System.Drawing.Image icon, params DataGridViewColumn[] columns)
         {
             var marked = new HashSet<DataGridViewColumn>(columns.Where(x => x != null));
+            EditIconColumns.GetValue(dgv, x => new List<HashSet<DataGridViewColumn>>()).Add(marked);
             dgv.CellPainting += (s, e) =>
             {
                 if (e.RowIndex != -1 || e.ColumnIndex < 0 || !marked.Contains(dgv.Columns[e.ColumnIndex])) return;
                 e.Paint(e.CellBounds, DataGridViewPaintParts.All);
-                var icon = Properties.Resources.img_pencil;
                 if (icon != null)
                 {
                     var size = System.Math.Min(12, e.CellBounds.Height - 4);
@@ -106,6 +111,15 @@ namespace Zentalia.Component
                 }
                 e.Handled = true;
             };
+        }
+
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<DataGridView, List<HashSet<DataGridViewColumn>>> EditIconColumns = new System.Runtime.CompilerServices.ConditionalWeakTable<DataGridView, List<HashSet<DataGridViewColumn>>>();
+
+        public static void RemoveEditColumnIcon(this DataGridView dgv, params DataGridViewColumn[] columns)
+        {
+            if (!EditIconColumns.TryGetValue(dgv, out var sets)) return;
+            foreach (var set in sets) set.ExceptWith(columns);
+            dgv.Invalidate();
         }
 
         /// <summary>
@@ -156,6 +170,33 @@ namespace Zentalia.Component
         /// <summary>
         /// Writes the visible columns and rows to a temporary workbook titled title, and opens it.
         /// </summary>
+        /// <summary>
+        /// Writes the visible columns and rows to a workbook (title, then who exported it and
+        /// when) in the background, and opens it.
+        /// </summary>
+        public static System.Threading.Tasks.Task ToExcelAsync(this DataGridView dgv, string title, string user)
+        {
+            var columns = dgv.Columns.OfType<DataGridViewColumn>().Where(x => x.Visible).OrderBy(x => x.DisplayIndex).ToList();
+            var headers = columns.Select(x => x.HeaderText).ToList();
+            var rows = dgv.Rows.OfType<DataGridViewRow>().Where(x => !x.IsNewRow && x.Visible).Select(row => columns.Select(c => row.Cells[c.Index].FormattedValue?.ToString()).ToList()).ToList();
+            return System.Threading.Tasks.Task.Run(() =>
+            {
+                using (var wb = new XLWorkbook())
+                {
+                    var ws = wb.Worksheets.Add("Sheet1");
+                    ws.Cell(1, 1).Value = title;
+                    ws.Cell(2, 1).Value = $"{user} {System.DateTime.Now:dd-MM-yyyy HH:mm}";
+                    for (int c = 0; c < headers.Count; c++) ws.Cell(3, c + 1).Value = headers[c];
+                    for (int r = 0; r < rows.Count; r++)
+                        for (int c = 0; c < headers.Count; c++) ws.Cell(r + 4, c + 1).Value = rows[r][c];
+                    ws.Columns().AdjustToContents();
+                    var path = Path.ChangeExtension(Path.GetTempFileName(), ".xlsx");
+                    wb.SaveAs(path);
+                    System.Diagnostics.Process.Start(path);
+                }
+            });
+        }
+
         public static void BulkResultToExcel(this DataGridView dgv, string title)
         {
             var columns = dgv.Columns.OfType<DataGridViewColumn>().Where(x => x.Visible).OrderBy(x => x.DisplayIndex).ToList();

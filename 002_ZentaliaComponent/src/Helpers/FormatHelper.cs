@@ -121,7 +121,7 @@ namespace Zentalia.Component.Helpers
         /// <summary>
         /// A unit price keeps two more decimal digits than the currency's amounts.
         /// </summary>
-        public static string UnitPriceFormat(int currencyId)
+        public static string UnitPriceFormat(this int currencyId)
         {
             var currency = ShareAPI.Instance.Currencies?.FirstOrDefault(x => x.Id == currencyId);
             return "#,##0." + new string('#', (currency?.DecimalDigit ?? 2) + 2);

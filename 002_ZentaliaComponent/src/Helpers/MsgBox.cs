@@ -15,6 +15,8 @@ namespace Zentalia.Component
         public static DialogResult ShowWarning(string text, string title = "", IWin32Window owner = null)
             => MessageBox.Show(owner, text ?? string.Empty, title ?? string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
+        public static DialogResult ShowError(this Exception ex, string title = "") => ShowException(ex, title);
+
         public static DialogResult ShowError(string text, string title = "", IWin32Window owner = null)
             => MessageBox.Show(owner, text ?? string.Empty, title ?? string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
 

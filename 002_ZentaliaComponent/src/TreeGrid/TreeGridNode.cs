@@ -25,6 +25,11 @@ namespace Zentalia.Component
         public bool IsExpanded { get; private set; }
         public Image Image { get; set; }
         public TreeGridView Grid => _grid;
+
+        /// <summary>
+        /// The node's row index in the grid (-1 while not shown).
+        /// </summary>
+        public int RowIndex => Index;
         internal bool IsRoot => Parent == null && _grid != null && _grid.Root == this;
 
         /// <summary>

@@ -21,7 +21,6 @@ using Zentalia.Billing.Logics;
 using Invoice = Zentalia.Domain.Models.Invoice;
 using Tariff = Zentalia.Domain.Models.Tariff;
 using System.Windows.Threading;
-using MeterClass = Zentalia.Domain.Models.MeterClass;
 
 namespace Zentalia.Customer.Interfaces {
 

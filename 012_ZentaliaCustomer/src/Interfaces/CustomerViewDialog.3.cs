@@ -20,7 +20,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Resources = Zentalia.Domain.Resources;
 using Validator = Zentalia.Component.Helpers.Validator;
-using ValidationHelper = Zentalia.Customer.Helpers.ValidationHelper;
 
 namespace Zentalia.Customer.Interfaces
 {

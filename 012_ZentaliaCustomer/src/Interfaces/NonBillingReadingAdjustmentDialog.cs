@@ -9,6 +9,7 @@ using Zentalia.Customer.Logics;
 using Zentalia.Domain;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
+using ReadingReportItem = Zentalia.Domain.ReportModels.ReadingReport.ReadingReportItem;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

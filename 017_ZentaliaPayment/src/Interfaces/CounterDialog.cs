@@ -114,7 +114,7 @@ namespace Zentalia.Payment.Interfaces
                 // typed in this editor. With no branch selected, -1 is sent.
                 colUser.SearchParamFn = () =>
                 {
-                    var search = new UserGrantSearch { GrantType = (int)Domain.Enums.Grant.Branch };
+                    var search = new UserGrantSearch { GrantType = (int)Domain.Enums.GrantType.BranchGranted };
                     search.GrantId = (int?)cboBranch.SelectedValue ?? -1;
                     search.Search = cbo.Text;
 
@@ -515,7 +515,7 @@ namespace Zentalia.Payment.Interfaces
                     {
                         var users = UserGrantAPI.Instance.GrantedUserByBranch(new UserGrantSearch
                         {
-                            GrantType = (int)Domain.Enums.Grant.Branch,
+                            GrantType = (int)Domain.Enums.GrantType.BranchGranted,
                             GrantId = branchId,
                             UserId = cu.UserId
                         });

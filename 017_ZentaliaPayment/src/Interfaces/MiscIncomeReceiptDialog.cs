@@ -117,17 +117,17 @@ namespace Zentalia.Payment.Interfaces
 
             // Cash builds its own slip model from fetched records; the other templates print
             // ReportModel as it was passed in.
-            if (type == MiscIncomeReceiptType.Cash)
+            if (type == MiscIncomeReceiptType.POSReceipt)
             {
                 await viewMiscIncomeSlipReceipt();
                 return;
             }
 
-            if (type == MiscIncomeReceiptType.Cheque)
+            if (type == MiscIncomeReceiptType.Normal)
             {
                 reportName = "MiscIncomeReciept";
             }
-            else if (type == MiscIncomeReceiptType.TransferCheque)
+            else if (type == MiscIncomeReceiptType.Cheque)
             {
                 reportName = "MiscIncomeRecieptCheque";
             }
@@ -239,7 +239,7 @@ namespace Zentalia.Payment.Interfaces
             {
                 // A null selection is stored as Cash, so the next open always has a valid template
                 // to restore.
-                Settings.Default.PreviewMiscTemplate = (MiscIncomeReceiptType?)cboTemplate.SelectedValue ?? MiscIncomeReceiptType.Cash;
+                Settings.Default.PreviewMiscTemplate = (MiscIncomeReceiptType?)cboTemplate.SelectedValue ?? MiscIncomeReceiptType.POSReceipt;
                 Settings.Default.Save();
                 ViewReport();
             };

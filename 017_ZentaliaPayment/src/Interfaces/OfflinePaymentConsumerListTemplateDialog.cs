@@ -57,7 +57,7 @@ namespace Zentalia.Payment.Interfaces
 
 
 
-            _selectedCompanyIds = cboCompany.SelectedItems.Select(x => x.Id).ToList();
+            _selectedCompanyIds = cboCompany.SelectedItems.Select(x => Convert.ToInt32(x.Id)).ToList();
             // An id of 0 in the selection turns the whole list into null, so the branch search
             // gets no company ids rather than a list holding 0.
             if (_selectedCompanyIds?.Contains(0) ?? false)
@@ -100,7 +100,7 @@ namespace Zentalia.Payment.Interfaces
         private void CboCompany_SelectedValueChanged(object sender, EventArgs e)
         {
             cboBranch.DataSourceFn = null;
-            _selectedCompanyIds = cboCompany.SelectedItems.Select(x => x.Id).ToList();
+            _selectedCompanyIds = cboCompany.SelectedItems.Select(x => Convert.ToInt32(x.Id)).ToList();
 
             if (_selectedCompanyIds?.Contains(0) ?? false)
             {
@@ -180,13 +180,13 @@ namespace Zentalia.Payment.Interfaces
             {
                 string savepath = string.Empty;
 
-                _selectedCompanyIds = cboCompany.SelectedItems.Select(x => x.Id).ToList();
+                _selectedCompanyIds = cboCompany.SelectedItems.Select(x => Convert.ToInt32(x.Id)).ToList();
                 if (_selectedCompanyIds?.Contains(0) ?? false)
                 {
                     _selectedCompanyIds = null;
                 }
                 // A branch id of 0 likewise sends null instead of the list.
-                var branchIds = cboBranch.SelectedItems.Select(x => x.Id).ToList();
+                var branchIds = cboBranch.SelectedItems.Select(x => Convert.ToInt32(x.Id)).ToList();
                 if (branchIds.Contains(0))
                 {
                     branchIds = null;

@@ -456,7 +456,7 @@ namespace Zentalia.Power.Interfaces
                 Id = x.FirstOrDefault()?.Id ?? 0,
                 Name = x.FirstOrDefault()?.Name
             }).OrderBy(x => x.Name).ToList();
-            cboBillingCycleGroup_1.SetDataSource<BillingCycleGroup>(billingCycleGroups.ToList(), Zentalia.Domain.Resources.BillingCycleGroup);
+            cboBillingCycleGroup_1.SetDataSource(billingCycleGroups.ToList(), textAll: Zentalia.Domain.Resources.BillingCycleGroup);
         }
         private void searchBillingCycleLocal()
         {

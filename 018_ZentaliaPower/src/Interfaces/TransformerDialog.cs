@@ -169,7 +169,7 @@ namespace Zentalia.Power.Interfaces
             cboBranch.SelectedIndexChanged += cboBranch_SelectedIndexChanged;
 
             tabControl.SelectedIndexChanged += tabControl_TabIndexChanged;
-            installationPaging.Action = InitInstallation;
+            installationPaging.Action = async () => await InitInstallation();
             cboFeeder.SelectedIndexChanged += cboFeeder_SelectedIndexChanged;
             cboInstallationStatus.SelectedIndexChanged += cboFeeder_SelectedIndexChanged;
             installationTxtSearch.QuickSearch += cboFeeder_SelectedIndexChanged;
@@ -328,7 +328,8 @@ namespace Zentalia.Power.Interfaces
             // Transformer_Update_Branch right; updates always keep the branch as stored.
             cboBranch.Enabled = Flag == GeneralProcess.Add &&
                                 ShareAPI.Instance.IsAuthorized(AuthKey.Transformer_Update_Branch);
-            exAttachments.ApplyAuthorizeEnable(flag: Flag != GeneralProcess.View && Flag != GeneralProcess.Remove);
+            var canChange = Flag != GeneralProcess.View && Flag != GeneralProcess.Remove;
+            exAttachments.ApplyAuthorizeEnable(true, canChange, canChange, canChange);
         }
 
         public void Write()

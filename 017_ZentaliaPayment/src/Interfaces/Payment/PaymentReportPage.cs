@@ -52,7 +52,7 @@ namespace Zentalia.Payment.Interfaces.Payment
 
             var selectedReport = (CounterSessionReport)cboReport.SelectedValue;
 
-            if (selectedReport == CounterSessionReport.CounterSessionSummaryReport)
+            if (selectedReport == CounterSessionReport.CounterSessionSumaryReport)
             {
                 ViewCounterSessionSummaryReport();
 
@@ -62,23 +62,23 @@ namespace Zentalia.Payment.Interfaces.Payment
                 ViewCounterSessionDetailReport();
 
             }
-            else if (selectedReport == CounterSessionReport.CashCollectionTotalByCounterReport)
+            else if (selectedReport == CounterSessionReport.ReceiptTotalByCashierReport)
             {
                 ViewCashCashCollectionTotalByCounterReport();
             }
-            else if (selectedReport == CounterSessionReport.CancelCashCollectionTotalByCounterReport)
+            else if (selectedReport == CounterSessionReport.ReceiptTotalCancelByCashierReport)
             {
                 ViewCancelCashCashCollectionTotalByCounterReport();
             }
-            else if (selectedReport == CounterSessionReport.TotalCounterSessionCashNoteByBranch)
+            else if (selectedReport == CounterSessionReport.CounterSessionCashNoteReport)
             {
                 ViewTotalCounterSessionCashNoteByBranch();
             }
-            else if (selectedReport == CounterSessionReport.TotalCounterSessionCashNoteSumaryReport)
+            else if (selectedReport == CounterSessionReport.CounterSessionCashNoteSumaryReport)
             {
                 ViewTotalCounterSessionCashNoteSumaryReport();
             }
-            else if (selectedReport == CounterSessionReport.BondChargeAndConeectionFeeReport)
+            else if (selectedReport == CounterSessionReport.BondChargeAndConnectionFeeReport)
             {
                 ViewBondChargeAndConeectionFeeReport();
             }
@@ -154,7 +154,7 @@ namespace Zentalia.Payment.Interfaces.Payment
 
             // The payment-method template swaps both the report file and the title; every other
             // template uses the plain detail layout.
-            if (reportTemplate == CashierReportTemplate.GroupByPaymentMethod)
+            if (reportTemplate == CashierReportTemplate.ByPaymentMethod)
             {
                 title = Resources.CounterSessionDetailReport + " (" + Resources.GroupBy + Resources.PaymentMethod + ")";
 
@@ -210,7 +210,7 @@ namespace Zentalia.Payment.Interfaces.Payment
             {
                 string json = string.Empty;
 
-                if (template == CashierReportTemplate.Normal)
+                if (template == CashierReportTemplate.General)
                 {
                     json = PaymentCoreReportAPI.Instance.Serializer.Serialize(param);
                     var data = PaymentCoreReportAPI.Instance.CashCollectionTotalByCounterDynamicReport(json).OrderBy(x => x.CounterCode);
@@ -270,7 +270,7 @@ namespace Zentalia.Payment.Interfaces.Payment
             {
                 string json = string.Empty;
 
-                if (template == CashierReportTemplate.Normal)
+                if (template == CashierReportTemplate.General)
                 {
                     json = PaymentCoreReportAPI.Instance.Serializer.Serialize(param);
                     var data = PaymentCoreReportAPI.Instance.CancelCashCollectionTotalByCounterDynamicReport(json).OrderBy(x => x.CounterCode);
@@ -396,7 +396,7 @@ namespace Zentalia.Payment.Interfaces.Payment
                         data.OrderBy(x=>x.CounterCode).ToList(), ShareAPI.Instance.GetSameFormatCurrencies(),branches
                 }, null, dataSouces);
 
-                doc.SummaryInfo.ReportTitle = ResourceHelper.Translate(TotalCounterSessionCashNoteReportTemplate.TotalCounterSessionCashNoteSumaryReport);
+                doc.SummaryInfo.ReportTitle = ResourceHelper.Translate(TotalCounterSessionCashNoteReportTemplate.SumaryByCounterSession);
 
                 return doc;
 
@@ -526,7 +526,7 @@ namespace Zentalia.Payment.Interfaces.Payment
                 isFail = true;
                 return isFail;
             }
-            if ((CounterSessionReport)cboReport.SelectedValue == CounterSessionReport.BondChargeAndConeectionFeeReport)
+            if ((CounterSessionReport)cboReport.SelectedValue == CounterSessionReport.BondChargeAndConnectionFeeReport)
             {
                 if (!cboCounter.IsSelected(TabAlignment.Right)) { isFail = true; }
                 invalidAdvanceSearch();
@@ -556,15 +556,15 @@ namespace Zentalia.Payment.Interfaces.Payment
             }
             else
             {
-                cboReport.SetDataSource<CounterSessionReport>("", CounterSessionReport.TotalCounterSessionCashNoteByBranch, CounterSessionReport.TotalCounterSessionCashNoteSumaryReport);
+                cboReport.SetDataSource<CounterSessionReport>("", CounterSessionReport.CounterSessionCashNoteReport, CounterSessionReport.CounterSessionCashNoteSumaryReport);
             }
 
-            cboReport.SelectedValue = CounterSessionReport.CounterSessionSummaryReport;
+            cboReport.SelectedValue = CounterSessionReport.CounterSessionSumaryReport;
 
 
             cboReportTemplate.SetDataSource<CashierReportTemplate>("");
 
-            cboReportTemplate.SelectedValue = CashierReportTemplate.Normal;
+            cboReportTemplate.SelectedValue = CashierReportTemplate.General;
 
             //cboBranch
             cboBranch.DataSourceFn = (param) => ShareAPI.Instance.Search<Branch>(param).ToDropDownItemModelList();
@@ -639,7 +639,7 @@ namespace Zentalia.Payment.Interfaces.Payment
             // View.
             if (dig.ShowDialog() == DialogResult.OK)
             {
-                if ((CounterSessionReport)cboReport.SelectedValue == CounterSessionReport.BondChargeAndConeectionFeeReport)
+                if ((CounterSessionReport)cboReport.SelectedValue == CounterSessionReport.BondChargeAndConnectionFeeReport)
                 {
                     ViewBondChargeAndConeectionFeeReport();
                 }
@@ -681,27 +681,27 @@ namespace Zentalia.Payment.Interfaces.Payment
             btnAdvanceSearch.Visible = false;
 
 
-            if (reportType == CounterSessionReport.CounterSessionSummaryReport ||
-                reportType == CounterSessionReport.TotalCounterSessionCashNoteByBranch)
+            if (reportType == CounterSessionReport.CounterSessionSumaryReport ||
+                reportType == CounterSessionReport.CounterSessionCashNoteReport)
             {
                 cboReportTemplate.Visible = false;
                 cboCounter.Visible = true;
             }
-            else if (reportType == CounterSessionReport.TotalCounterSessionCashNoteSumaryReport)
+            else if (reportType == CounterSessionReport.CounterSessionCashNoteSumaryReport)
             {
                 cboReportTemplate.Visible = false;
                 cboCounter.Visible = false;
 
             }
-            else if (reportType == CounterSessionReport.CashCollectionTotalByCounterReport ||
-                reportType == CounterSessionReport.CancelCashCollectionTotalByCounterReport)
+            else if (reportType == CounterSessionReport.ReceiptTotalByCashierReport ||
+                reportType == CounterSessionReport.ReceiptTotalCancelByCashierReport)
             {
                 cboReportTemplate.Visible = true;
                 cboCounter.Visible = false;
                 
                 
             }
-            else if (reportType == CounterSessionReport.BondChargeAndConeectionFeeReport)
+            else if (reportType == CounterSessionReport.BondChargeAndConnectionFeeReport)
             {
                 cboReportTemplate.Visible = false;
                 cboCounter.Visible = true;
@@ -727,17 +727,14 @@ namespace Zentalia.Payment.Interfaces.Payment
             if (!_isLoaded)
             {
                 _isLoaded = true;
-                dtpPeroid.CustomDateRang = CustomDateRang.CustomDateRang;
+                dtpPeroid.CustomDateRang = CustomDateRang.None;
                 dtpPeroid.Items.AddRange(
                   ExReportDatePicker.GetPeroids().ToArray()
                 );
 
-                // The custom range item goes after the preset periods, and SetSelectePeroid(None)
-                // starts with no period chosen.
+                // The custom range item goes after the preset periods; no period is chosen at start.
                 dtpPeroid.Items.Add(ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang));
                 dtpPeroid.DropDownWidth = 260;
-
-                dtpPeroid.SetSelectePeroid(DatePeroid.None);
             }
         }
 
@@ -758,7 +755,7 @@ namespace Zentalia.Payment.Interfaces.Payment
         {
             // F3 opens the advance filter only for the bond report. The key is still passed on to
             // the base handler either way.
-            if (keyData == Keys.F3 && ((CounterSessionReport)cboReport.SelectedValue == CounterSessionReport.BondChargeAndConeectionFeeReport))
+            if (keyData == Keys.F3 && ((CounterSessionReport)cboReport.SelectedValue == CounterSessionReport.BondChargeAndConnectionFeeReport))
             {
                 this.btnAdvanceSearch_Click(btnAdvanceSearch, EventArgs.Empty);
             }

@@ -1,0 +1,8 @@
+namespace Zentalia.Domain.Enums
+{
+    public enum ReadDeviceStatus
+    {
+        Unblock,
+        Blocked
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Xunit;
+using Zentalia.Component;
+using Zentalia.Component.Helpers;
+using Zentalia.Domain.Exceptions;
+using Zentalia.Domain.Models;
+
+namespace Zentalia.Tests
+{
+    public class ComponentTests
+    {
+        // No message loop here: awaits must not wait on the WinForms context a new control installs.
+        public ComponentTests() => WindowsFormsSynchronizationContext.AutoInstall = false;
+
+        // As the pages do: rows handed back as a DataTable (_ToDataTable), a new search goes back to page 1.
+        [Fact]
+        public void PagingOffersNextWhileALoadFillsAPageAndShowAllTurnsPagingOff()
+        {
+            var calls = 0;
+            var pager = new ExPaging { PageSize = 2, Action = () => calls++ };
+            var next = pager.Controls[0].Controls.OfType<Button>().Single(x => x.Text == ">");
+            pager.ListModel = new[] { new { Id = 1 }, new { Id = 2 } }._ToDataTable(true);
+            Assert.True(next.Enabled);
+            pager.CurrentPage = 3;
+            pager.ListModel = new[] { new { Id = 5 } }._ToDataTable(true);
+            Assert.False(next.Enabled);
+            pager.Repaging();
+            Assert.Equal(1, pager.Paging.CurrentPage);
+
+            pager.CurrentPage = 2;
+            pager.Controls[0].Controls.OfType<CheckBox>().Single().Checked = true;
+            Assert.Equal(1, calls);
+            Assert.False(pager.Paging.IsPaging);
+            Assert.Equal(1, pager.Paging.CurrentPage);
+        }
+
+        // As AccountItemDialog wires its company combo: DataSourceFn(SearchParamFn()) with the typed text.
+        [Fact]
+        public async Task SearchComboSearchesTypedTextListsAllFirstAndSelectsById()
+        {
+            ISearchModel asked = null;
+            var combo = new ExSearchCombo { ShowAll = true, TextAll = "All", LoadAll = false, SearchParamFn = () => new CompanySearch(),
+                DataSourceFn = p => { asked = p; return new List<DropDownItemModel> { new DropDownItemModel(5, "Phnom Penh") }; } };
+            await combo.RefreshItems("phn");
+            Assert.IsType<CompanySearch>(asked);
+            Assert.Equal("phn", asked.Search);
+            Assert.Equal(0, ((DropDownItemModel)combo.Items[0]).Id);
+            Assert.False(combo.IsValidRequired());
+
+            combo.SelectedValue = 5;
+            Assert.Equal("Phnom Penh", combo.SelectedObject.Name);
+            Assert.True(combo.IsValidRequired());
+            combo.SelectedValue = 0;
+            Assert.Equal(0, combo.SelectedValue);
+        }
+
+        // Pages load through button.RunAsync(..., onError: ...); a second click while busy does nothing.
+        [Fact]
+        public async Task RunAsyncReturnsTheResultOrDefaultOnFailureAndIgnoresABusyControl()
+        {
+            var button = new ExButtonLoading();
+            Assert.Equal(7, await button.RunAsync(() => 7, invisible: true));
+
+            Exception error = null;
+            var failed = await button.RunAsync((Func<int>)(() => throw new LogicException("conflict")), invisible: true, onError: e => error = e);
+            Assert.Equal(0, failed);
+            Assert.Equal("conflict", error.Message);
+
+            var gate = new ManualResetEventSlim();
+            var first = button.RunAsync(() => { gate.Wait(); return 1; }, invisible: true);
+            Assert.Equal(0, await button.RunAsync(() => 2, invisible: true));
+            gate.Set();
+            Assert.Equal(1, await first);
+            Assert.False(button.Executing);
+        }
+
+        // Amount columns follow the currency's DecimalDigit.
+        [Fact]
+        public void CurrencyFormatFollowsDecimalDigit()
+        {
+            var culture = System.Globalization.CultureInfo.InvariantCulture;
+            Assert.Equal("1,235", 1234.5m.ToString(FormatHelper.CurrencyFormat(new Currency { DecimalDigit = 0 }), culture));
+            Assert.Equal("1,234.500", 1234.5m.ToString(FormatHelper.CurrencyFormat(new Currency { DecimalDigit = 3 }), culture));
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using Xunit;
+using Zentalia.Domain;
+using Zentalia.Domain.Enums;
+using Zentalia.Domain.Helpers;
+
+namespace Zentalia.Tests
+{
+    public class DomainTests
+    {
+        // The embedded .resources names must equal what the designers pass to ResourceManager.
+        [Fact]
+        public void ErrResxAndResourcesResolveUnderMono()
+        {
+            Assert.Equal("Connection Error", ErrResx.MsgConnectionError);
+            Assert.Equal("Day(s) Late", Resources._DaysLate);
+        }
+
+        // Grids and combos show an enum as Resources["Type_Value"], or the key when there is none.
+        [Fact]
+        public void EnumTranslatesThroughResourcesOrFallsBackToItsKey()
+        {
+            Assert.Equal("Adjust Amount", AccountOperationType.AdjustAmount.Translate());
+            Assert.Equal("BillingStatus_Ready", BillingStatus.Ready.Translate());
+        }
+    }
+}
