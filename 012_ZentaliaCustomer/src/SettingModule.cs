@@ -121,7 +121,7 @@ namespace Zentalia.Customer
                 new MenuBar
                 {
                     DisplayName = Properties.Resources.NotificationRule,
-                    FormName = "Zentalia.Customer.Interfaces.NotificationRulePage", // typeof(NotificationRulePage) once that page compiles
+                    FormName = typeof(NotificationRulePage).FullName,
                     Index = 3,
                     Icon = Properties.Resources.bullet,
                     Level = 3,

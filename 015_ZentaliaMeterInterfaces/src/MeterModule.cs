@@ -16,7 +16,7 @@ namespace Zentalia.Meter
             var readDeviceMenu = new MenuBar
             {
                 DisplayName = Domain.Resources.ReadDevice,
-                FormName = "Zentalia.Meter.Interfaces.ReadDevicePage",
+                FormName = typeof(Interfaces.ReadDevicePage).FullName,
                 Index = 1,
                 Icon = ComponentResources.bullet,
                 Level = (int)MenuBarLevel.Level2,

@@ -98,7 +98,7 @@ namespace Zentalia.Meter.Interfaces
                 p =>MeterAPI.Instance.Search(p).ToDropDownItemModelList();
             cboMeter.SearchParamFn = () => new MeterSearch(); 
             cboTamperType.DataSourceFn =
-                p => TamperTypeAPI.Instance.Search(p).ToDropDownItemModelList();
+                p => ShareAPI.Instance.Search<TamperType>(p).ToDropDownItemModelList();
             cboTamperType.SearchParamFn = () => new TamperTypeSearch();
             cboInstallation.DataSourceFn = 
                 p => ShareAPI.Instance.Search<Installation>(p).ToDropDownItemModelList();
@@ -165,7 +165,7 @@ namespace Zentalia.Meter.Interfaces
             // Uses the attached related object when present, otherwise loads it by id, so a model
             // that carries only ids still shows its selections.
             this.cboMeter.SetValue(Model.Meter ?? MeterAPI.Instance.Find(Model.MeterId));
-            this.cboTamperType.SetValue(Model.TamperType ?? TamperTypeAPI.Instance.Find(Model.TamperTypeId));
+            this.cboTamperType.SetValue(Model.TamperType ?? ShareAPI.Instance.Find<TamperType>(Model.TamperTypeId));
             this.cboInstallation.SetValue(Model.Installation ?? ShareAPI.Instance.Find<Installation>(Model.InstallationId));
             this.cboFixEmployee.SetValue(Model.FixEmployee ?? ShareAPI.Instance.Find<Employee>(Model.FixEmployeeId));
             this.cboCustomer.SetValue(Model.Customer ?? ShareAPI.Instance.Find<Customer>(Model.CustomerId));

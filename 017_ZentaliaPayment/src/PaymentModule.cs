@@ -245,7 +245,7 @@ namespace Zentalia.Payment
 			MenuBar paymentReport = new MenuBar
 			{
 				DisplayName = Resources.Report,
-				FormName = "Zentalia.Payment.Interfaces.Payment.PaymentReportPage", // typeof(PaymentReportPage) once that page compiles
+				FormName = typeof(Interfaces.Payment.PaymentReportPage).FullName,
 				Index = 4,
 				Icon = Properties.Resources.bullet,
 				Level = 3,

@@ -15,7 +15,7 @@ namespace Zentalia.Power
             var transformerMenu = new MenuBar
             {
                 DisplayName = Domain.Resources.Transformer,
-                FormName = "Zentalia.Power.Interfaces.TransformerPage",
+                FormName = typeof(Interfaces.TransformerPage).FullName,
                 Index = 0,
                 Icon = ComponentResources.bullet,
                 Level = (int)MenuBarLevel.Level2,

@@ -89,6 +89,7 @@ namespace Zentalia.Component.Helpers
         public static ImageList PGOperationImageList => Of("PaymentGatewayStatus");
         public static ImageList PGOperationVerifyImageList => Of("PaymentGatewayOperationVerifyStatus");
         public static ImageList MeterImageList => Of("MeterStatus");
+        public static ImageList ReadDeviceStatusImageList => Of("ReadDeviceStatus");
         public static ImageList MeterMetricReadingStatusImageList => Of("MetricStatus");
         public static ImageList FixedChargeImageList => Of("FixedChargeStatus");
         public static ImageList UserConsumerImageList => Of("DigitalBillConsumerStatus");

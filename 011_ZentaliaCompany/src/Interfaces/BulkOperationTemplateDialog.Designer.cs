@@ -90,7 +90,7 @@ namespace Zentalia.Company.Interfaces
             this.btnClose.Location = new System.Drawing.Point(348, 3);
             this.btnClose.Margin = new System.Windows.Forms.Padding(2, 3, 2, 2);
             this.btnClose.Name = "btnClose";
-            this.btnClose.ShortcutAligment = Zentalia.Component.ExButtonLoading.Aligment.RT;
+            this.btnClose.ShortcutAligment = Zentalia.Component.ExButtonLoading.Aligment.TopRight;
             this.btnClose.ShortcutText = "Q";
             this.btnClose.Size = new System.Drawing.Size(75, 27);
             this.btnClose.TabIndex = 1;
@@ -106,7 +106,7 @@ namespace Zentalia.Company.Interfaces
             this.btnDownload.Location = new System.Drawing.Point(244, 3);
             this.btnDownload.Margin = new System.Windows.Forms.Padding(2);
             this.btnDownload.Name = "btnDownload";
-            this.btnDownload.ShortcutAligment = Zentalia.Component.ExButtonLoading.Aligment.RT;
+            this.btnDownload.ShortcutAligment = Zentalia.Component.ExButtonLoading.Aligment.TopRight;
             this.btnDownload.ShortcutText = "D";
             this.btnDownload.Size = new System.Drawing.Size(100, 27);
             this.btnDownload.TabIndex = 0;

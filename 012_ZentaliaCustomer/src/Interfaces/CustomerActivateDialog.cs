@@ -16,6 +16,8 @@ using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
 using Zentalia.Customer.Logics;
+using InstallationAPI = Zentalia.Customer.Logics.InstallationAPI;
+using TimeOfUseAPI = Zentalia.Billing.Logics.TimeOfUseAPI;
 
 namespace Zentalia.Customer.Interfaces
 {

@@ -7,6 +7,7 @@ using Zentalia.Billing.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Customer.Logics;
+using InstallationAPI = Zentalia.Customer.Logics.InstallationAPI;
 using Zentalia.Customer.Properties;
 using Zentalia.Domain;
 using Resources = Zentalia.Domain.Resources;

@@ -4,6 +4,7 @@ using Zentalia.Billing.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Customer.Logics;
+using InstallationAPI = Zentalia.Customer.Logics.InstallationAPI;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
@@ -180,7 +181,7 @@ namespace Zentalia.Customer.Interfaces
             // Callers must pass InValid first, because an empty selection would fail this cast.
             int selectedConnectionTypeId = (int)cboConnectionType.SelectedValue;
 
-            var customerTypes = await RunAsync(() => CustomerTypeAPI.Instance.Search(new CustomerTypeSearch { ConnectionTypeId = selectedConnectionTypeId }), false);
+            var customerTypes = await this.RunAsync(() => CustomerTypeAPI.Instance.Search(new CustomerTypeSearch { ConnectionTypeId = selectedConnectionTypeId }), false);
             if (customerTypes != null && customerTypes.Any())
             {
                 var selectedCustomerTypeId = (int)cboCustomerType.SelectedValue;
@@ -258,7 +259,7 @@ namespace Zentalia.Customer.Interfaces
 
             // Any flag other than Update yields null, so nothing is saved and the dialog stays
             // open.
-            var result = await RunAsync(() =>
+            var result = await this.RunAsync(() =>
             {
                 if (Flag == GeneralProcess.Update)
                 {
@@ -296,14 +297,14 @@ namespace Zentalia.Customer.Interfaces
                     var result = MsgBox.ShowQuestion(Resx.MsgRequireFinalBillBeforeChangeCurrency, Text, false);
                     if (result == DialogResult.Yes)
                     {
-                        bool isInBillingSchedule = await RunAsync(() => InstallationAPI.Instance.IsInBillingSchedule(Model.Id), false);
+                        bool isInBillingSchedule = await this.RunAsync(() => InstallationAPI.Instance.IsInBillingSchedule(Model.Id), false);
                         if (isInBillingSchedule)
                         {
                             MsgBox.ShowInformation(Resx.MsgInstallationIsInBillingProcess);
                             return false;
                         }
 
-                        var ondemand = await RunAsync(() => BillingAPI.Instance.GetNewOndemand(InstallationModel.Id), true);
+                        var ondemand = await this.RunAsync(() => BillingAPI.Instance.GetNewOndemand(InstallationModel.Id), true);
                         if (ondemand != null)
                         {
                             var form = new InstanceBillDialog(ondemand, InstallationModel, false);

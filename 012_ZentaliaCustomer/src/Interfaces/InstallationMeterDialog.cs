@@ -6,6 +6,8 @@ using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
 using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Customer.Logics;
+using InstallationAPI = Zentalia.Customer.Logics.InstallationAPI;
+using TimeOfUseAPI = Zentalia.Billing.Logics.TimeOfUseAPI;
 using Zentalia.Customer.Properties;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;

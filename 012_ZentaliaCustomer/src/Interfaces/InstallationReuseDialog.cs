@@ -169,7 +169,7 @@ namespace Zentalia.Customer.Interfaces
             // confirmed both combos have a value.
             var selectedConnectionTypeId = (int)cboConnectionType.SelectedValue;
 
-            var result = await RunAsync(() => ShareAPI.Instance.Search<CustomerType>(new CustomerTypeSearch()
+            var result = await this.RunAsync(() => ShareAPI.Instance.Search<CustomerType>(new CustomerTypeSearch()
             {
                 ConnectionTypeId = selectedConnectionTypeId
             }));

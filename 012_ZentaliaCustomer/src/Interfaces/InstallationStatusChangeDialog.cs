@@ -5,6 +5,7 @@ using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
 using Zentalia.Customer.Logics;
+using InstallationAPI = Zentalia.Customer.Logics.InstallationAPI;
 using Zentalia.Customer.Properties;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
@@ -55,7 +56,7 @@ namespace Zentalia.Customer.Interfaces
             // Re-fetch the connection by Id so the dialog works from current data rather than the
             // object passed in. If the lookup returns null, the dialog stays open with empty
             // fields, no history and every action link hidden.
-            Installation = await RunAsync(() => InstallationAPI.Instance.Find(Installation.Id));
+            Installation = await this.RunAsync(() => InstallationAPI.Instance.Find(Installation.Id));
 
             if (Installation == null)
             {
@@ -152,7 +153,7 @@ namespace Zentalia.Customer.Interfaces
         /// </summary>
         private async void reloadInstallationStatus()
         {
-            Installation = await RunAsync(() => InstallationAPI.Instance.Find(Installation.Id));
+            Installation = await this.RunAsync(() => InstallationAPI.Instance.Find(Installation.Id));
             if (Installation != null)
             {
                 Read();
@@ -188,20 +189,20 @@ namespace Zentalia.Customer.Interfaces
             {
                 // A false result returns without any message here, so any explanation has to come
                 // from the call itself.
-                if (await RunAsync(() => InstallationAPI.Instance.CanClose(Installation.Id)) == false)
+                if (await this.RunAsync(() => InstallationAPI.Instance.CanClose(Installation.Id)) == false)
                 {
                     return;
                 }
                 else
                 {
-                    if (await RunAsync(() => InstallationAPI.Instance.IsInBillingSchedule(Installation.Id)))
+                    if (await this.RunAsync(() => InstallationAPI.Instance.IsInBillingSchedule(Installation.Id)))
                     {
                         MsgBox.ShowInformation(Resources.MsgInstallationIsInBillingProcess);
                         return;
                     }
                     else
                     {
-                        var ond = await RunAsync(() => BillingAPI.Instance.GetNewOndemand(Installation.Id), forceAwaitForCompletion: true);
+                        var ond = await this.RunAsync(() => BillingAPI.Instance.GetNewOndemand(Installation.Id), forceAwaitForCompletion: true);
                         // A null bill ends the close with no message and no reload.
                         if (ond != null)
                         {

@@ -105,7 +105,7 @@ namespace Zentalia.Customer.Interfaces
             graPanel1.Controls.Add(flowLayoutPanel2);
             graPanel1.Controls.Add(flowLayoutPanel1);
             graPanel1.CornerRadius = 3;
-            graPanel1.Corners = Corners.LeftTop | Corners.RightTop | Corners.LeftBottom | Corners.RightBottom;
+            graPanel1.Corners = Corners.TopLeft | Corners.TopRight | Corners.BottomLeft | Corners.BottomRight;
             graPanel1.Dock = System.Windows.Forms.DockStyle.Top;
             graPanel1.Gradient = false;
             graPanel1.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;

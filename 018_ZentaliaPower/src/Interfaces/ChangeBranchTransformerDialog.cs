@@ -210,7 +210,7 @@ namespace Zentalia.Power.Interfaces
             {
                 branch = ShareAPI.Instance.Branch;
             }
-            var frm = new AraeDialog(new Area()
+            var frm = new AreaDialog(new Area()
             {
                 BranchId = branch?.Id ?? 0,
                 Branch = branch

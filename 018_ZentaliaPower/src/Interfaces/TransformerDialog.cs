@@ -134,7 +134,7 @@ namespace Zentalia.Power.Interfaces
                 (!ShareAPI.Instance.IsAuthorized(AuthKey.Area_Update_Branch) && Flag == GeneralProcess.Add))
                 branch = ShareAPI.Instance.Branch;
 
-            var dialog = new AraeDialog(new Area {Branch = branch}, GeneralProcess.Add, null);
+            var dialog = new AreaDialog(new Area {Branch = branch}, GeneralProcess.Add, null);
             if (dialog.ShowDialog() == DialogResult.OK)
                 if (dialog is IDialog<Area> newModel)
                     cboArea.SetValue(newModel.Model);
