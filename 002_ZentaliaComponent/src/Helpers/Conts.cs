@@ -74,6 +74,22 @@ namespace Zentalia.Component.Helpers
 
         public static readonly Color ReportViewerBackColor = Color.FromArgb(235, 235, 235);
 
+        /// <summary>
+        /// The colours of the counter screen's preset themes (every theme but Custom, whose colours
+        /// the user picks): light themes dark text on white or control grey, Dark light text on
+        /// near black.
+        /// </summary>
+        public static readonly Dictionary<Domain.Enums.CounterTheme, Domain.Models.CounterSetting> CounterSetting = new[]
+        {
+            Theme(Domain.Enums.CounterTheme.General, Color.White, Color.Black, Color.DimGray),
+            Theme(Domain.Enums.CounterTheme.Dark, Color.FromArgb(30, 30, 30), Color.White, Color.Silver),
+            Theme(Domain.Enums.CounterTheme.Default, SystemColors.Control, SystemColors.ControlText, SystemColors.GrayText),
+            Theme(Domain.Enums.CounterTheme.WithCounterList, Color.White, Color.Black, Color.DimGray),
+        }.ToDictionary(x => x.CounterTheme);
+
+        private static Domain.Models.CounterSetting Theme(Domain.Enums.CounterTheme theme, Color back, Color text, Color second)
+            => new Domain.Models.CounterSetting { CounterTheme = theme, BackgroundColor = Domain.Models.ThemeColor.FromColor(back), PrimaryTextColor = Domain.Models.ThemeColor.FromColor(text), SecondTextColor = Domain.Models.ThemeColor.FromColor(second) };
+
         public static ImageList InstallationImageList => Of("InstallationStatus");
         public static ImageList InstallationMeterImageList => Of("InstallationMeterStatus");
         public static ImageList BillingStatusImageList => Of("BillingStatus");

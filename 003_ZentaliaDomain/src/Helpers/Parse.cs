@@ -23,6 +23,13 @@ namespace Zentalia.Domain.Helpers
             return int.TryParse(value.ToString(), NumberStyles.Any, CultureInfo.CurrentCulture, out var result) ? result : 0;
         }
 
+        public static long ToLong(object value)
+        {
+            if (value == null) return 0L;
+            if (value is long l) return l;
+            return long.TryParse(value.ToString(), NumberStyles.Any, CultureInfo.CurrentCulture, out var result) ? result : 0L;
+        }
+
         public static double ToDouble(object value)
         {
             if (value == null) return 0d;
