@@ -169,7 +169,7 @@ namespace Zentalia.Billing
             var mnuTrailBillHistory = new MenuBar
                                           {
                                               DisplayName = Resources.TrailBillHistory,
-                                              FormName = "Zentalia.Billing.Interfaces.TrialBillHistoryPage" /* out of the build yet: see the csproj */,
+                                              FormName = typeof(Zentalia.Billing.Interfaces.TrialBillHistoryPage).FullName,
                                               Index = 6,
                                               Icon = Resources.bullet,
                                               Level = 3,
@@ -347,7 +347,7 @@ namespace Zentalia.Billing
             var mnuHangedSyncBGDataDigital = new MenuBar
             {
                 DisplayName = Resources.HangedSyncBGDataDigitalBill,
-                FormName = "Zentalia.Billing.Interfaces.BGHangedSyncBillingDataPage" /* out of the build yet: see the csproj */,
+                FormName = typeof(Zentalia.Billing.Interfaces.BGHangedSyncBillingDataPage).FullName,
                 Index = 1,
                 Level = 3,
                 Icon = Resources.bullet,

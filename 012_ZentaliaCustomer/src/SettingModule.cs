@@ -231,7 +231,7 @@ namespace Zentalia.Customer
                 new MenuBar
                 {
                     DisplayName = Resources.InstallationType,
-                    FormName = "Zentalia.Customer.Interfaces.InstallationTypePage", // typeof(InstallationTypePage) once that page compiles
+                    FormName = typeof(InstallationTypePage).FullName,
                     Index = 3,
                     Icon = Properties.Resources.bullet,
                     Level = 3,

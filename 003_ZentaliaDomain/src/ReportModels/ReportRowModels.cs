@@ -37,11 +37,35 @@ namespace Zentalia.Domain.ReportModels
         public List<BillingCycleChangeInstallationDetailReportModel> Installations { get; set; }
     }
 
-    public class BillingInstallationsByBillingRun : BillingInstallationListModel
+    // A Crystal report row filled with display text (007 BillingAPI.GetBillingInstallationForRunReportByBilling).
+    public class BillingInstallationsByBillingRun
     {
+        public int Id { get; set; }
+        public string InstallationNo { get; set; }
+        public string Customer { get; set; }
+        public string CustomerType { get; set; }
+        public string ConnectionType { get; set; }
+        public string InstallationType { get; set; }
+        public string StartUseDate { get; set; }
+        public string InstallationStatus { get; set; }
+        public int ReadingPosition { get; set; }
+        public int PrintingPosition { get; set; }
+        public string TotalDay { get; set; }
+        public string TotalReading1 { get; set; }
+        public string TotalReading2 { get; set; }
+        public string TotalAmount { get; set; }
+        public string Note { get; set; }
+        public string BoxCode { get; set; }
+        public string Feeder { get; set; }
+        public string Transformer { get; set; }
+        public string AddressText { get; set; }
         public int BillingId { get; set; }
+        public string Balance { get; set; }
         public bool DigitalBill { get; set; }
+        public bool BGIsPrintBill { get; set; }
+        public bool IsZeroBill { get; set; }
         public bool IsPrintBill { get; set; }
+        public bool NotPrintBillINs() => Models.BillingInstallation.NotPrintBillINs(IsZeroBill, DigitalBill, BGIsPrintBill);
     }
 
     public class BillingReadingMeterReportModel

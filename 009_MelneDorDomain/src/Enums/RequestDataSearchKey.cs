@@ -8,6 +8,11 @@ namespace MelneDor.Domain.Enums
         DataPropertyName = 1,
         DisplayLabel = 2,
         Value = 3,
-        AdvanceSearch = 4
+        AdvanceSearch = 4,
+        // shortcut actions of the request data page (Constants.RequestDataKeyShortcut)
+        TriggerService = 5,
+        Save = 6,
+        Cancel = 7,
+        Refresh = 8
     }
 }

@@ -10,5 +10,11 @@ namespace MelneDor.Domain.Enums
         Tag = 3,
         RequestGroupNo = 4,
         AdvanceSearch = 5,
+        // shortcut actions of the request page (Constants.KeyShortcut)
+        ChangeStatusData = 6,
+        Save = 7,
+        AddFix = 8,
+        Cancel = 9,
+        Refresh = 10,
     }
 }

@@ -13,5 +13,7 @@ namespace MelneDor.Domain.ListModels
         public DateTime LogDate { get; set; }
         public string Action { get; set; }
         public string ChangeBy { get; set; }
+        public string ChangeJson { get; set; }
+        public System.Collections.Generic.List<RequestChangeLog> RequestChangeLogs { get; set; }
     }
 }

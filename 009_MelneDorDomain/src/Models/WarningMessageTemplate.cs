@@ -7,5 +7,8 @@ namespace MelneDor.Domain.Models
     public class WarningMessageTemplate : CopyAbleSetupBaseActiveModel
     {
         public string Name { get; set; } = string.Empty;
+        public string Title { get; set; } = string.Empty;
+        public string Body { get; set; } = string.Empty;
+        public WarningMessageType Type { get; set; }
     }
 }

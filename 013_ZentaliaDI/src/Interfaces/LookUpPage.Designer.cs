@@ -111,7 +111,7 @@ namespace Zentalia.DI.Interfaces
             txtSearch.Name = "txtSearch";
             txtSearch.Padding = new System.Windows.Forms.Padding(2, 3, 1, 4);
             txtSearch.PlaceHolderText = "";
-            txtSearch.SearchMode = Zentalia.Component.ExTextbox.SearchModes.Enable;
+            txtSearch.SearchMode = Zentalia.Component.ExTextbox.SearchModes.QuickSearch;
             txtSearch.Size = new System.Drawing.Size(160, 27);
             txtSearch.TabIndex = 0;
             // 

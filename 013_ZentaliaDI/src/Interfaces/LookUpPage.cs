@@ -18,6 +18,8 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Lookup = Zentalia.DI.Domain.Entities.Lookup;
+using LookupAPI = Zentalia.DI.Logics.LookupAPI;
 
 namespace Zentalia.DI.Interfaces
 {
@@ -124,7 +126,7 @@ namespace Zentalia.DI.Interfaces
                     var result = DITBaseAPILogic<Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.Find(model.Id);
                     _lookupGroupId = result.LookupGroupId;
                     return result;
-                }, action: (e) =>
+                }, onError: (e) =>
                 {
                     // Line endings are normalised on both sides so CRLF and LF versions of the
                     // concurrency message compare equal.
@@ -174,7 +176,7 @@ namespace Zentalia.DI.Interfaces
                     var result = DITBaseAPILogic<Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.Find(model.Id);
                     _lookupGroupId = result.LookupGroupId;
                     return result;
-                }, action: (e) =>
+                }, onError: (e) =>
                 {
                     if (e.Message.Replace("\r\n", "\n") == ErrResx.DataConcurrencyConflicts.Replace("\r\n", "\n"))
                     {
@@ -239,7 +241,7 @@ namespace Zentalia.DI.Interfaces
             {
                 var mn = dgv.Nodes.Add();
                 mn.Height = dgv.RowTemplate.Height;
-                mn.Image = TreeGridIcons.Images[TreeGridIcon.Find.ToString()];
+                mn.Image = TreeGridIcons.Images["Find"];
                 mn.Cells[colLookupGroupAndLookup.Name].Value = model.Name;
                 mn.Cells[colValueType.Name].Value = ResourceHelper.Translate(model.ValueType);
                 mn.Cells[colGroupValue.Name].Value = model.Id;
@@ -256,7 +258,7 @@ namespace Zentalia.DI.Interfaces
                     // WhiteSmoke (0+1), so the colours keep alternating from one group to the
                     // next.
                     sm.DefaultCellStyle.BackColor = _alternative[(sm.Index + mn.Index) % 2];
-                    sm.Image = TreeGridIcons.Images[TreeGridIcon.File.ToString()];
+                    sm.Image = TreeGridIcons.Images["File"];
                     sm.Cells[dgv.Columns[colLookupGroupAndLookup.Name].Index].Style.Font = font;
                     sm.Cells[dgv.Columns[colId.Name].Index].Value = item.Id;
                     sm.Cells[dgv.Columns[colLookupGroupAndLookup.Name].Index].Value = item.Name;
