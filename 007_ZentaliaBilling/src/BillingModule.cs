@@ -183,7 +183,7 @@ namespace Zentalia.Billing
                                                   {
                                                       DisplayName = Resources.SplitBillingCycleHistory,
                                                       FormName =
-                                                          "Zentalia.Billing.Interfaces.BillingCycleChangeInstallationHistoryPage" /* out of the build yet: see the csproj */,
+                                                          typeof(Zentalia.Billing.Interfaces.BillingCycleChangeInstallationHistoryPage).FullName,
                                                       Index = 5,
                                                       Icon = Resources.bullet,
                                                       Level = 3,
@@ -209,7 +209,7 @@ namespace Zentalia.Billing
             var mnuMeterMetricReading = new MenuBar
             {
                 DisplayName = Domain.Resources.MeterMetricReading,
-                FormName = "Zentalia.Billing.Interfaces.MeterMetricReadingPage" /* out of the build yet: see the csproj */,
+                FormName = typeof(Zentalia.Billing.Interfaces.MeterMetricReadingPage).FullName,
                 Index = 6,
                 Icon = Resources.bullet,
                 Level = 3,

@@ -323,7 +323,7 @@ namespace Zentalia.DI
             var menubarLookUp = new MenuBar
             {
                 DisplayName = Zentalia.Domain.Resources.LookUp,
-                FormName = "Zentalia.DI.Interfaces.LookUpPage",
+                FormName = typeof(Interfaces.LookUpPage).FullName,
                 Option = MenuOption.MENU,
                 Index = 11,
                 Icon = Properties.Resources.imgQuarter,

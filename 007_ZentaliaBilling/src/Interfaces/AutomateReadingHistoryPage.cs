@@ -89,8 +89,8 @@ namespace Zentalia.Billing.Interfaces
             cboStatus.SelectedIndexChanged += params_ValueChanged;
             cboAutomatedDetailStatus.SelectedIndexChanged += params_ValueChanged;
 
-            colDate_1.FormatWith(FormatHelper.DateTime[FormatHelper.DateTimeType.datetime], DataGridViewContentAlignment.MiddleCenter, colDate);
-            colBillingCenterDate.FormatWith(FormatHelper.DateTime[FormatHelper.DateTimeType.date], DataGridViewContentAlignment.MiddleCenter, colReadDate);
+            colDate_1.FormatWith(FormatHelper.DateTime[FormatHelper.DateTimeType.DateTime], DataGridViewContentAlignment.MiddleCenter, colDate);
+            colBillingCenterDate.FormatWith(FormatHelper.DateTime[FormatHelper.DateTimeType.Date], DataGridViewContentAlignment.MiddleCenter, colReadDate);
 
             colTotalRecord.Format(FormatHelper.Decimal[FormatHelper.DecimalType.Digit_0], DataGridViewContentAlignment.MiddleRight);
 

@@ -169,7 +169,7 @@ namespace Zentalia.Billing.Interfaces
 
         public void Read() {
             txtRunBy.Text = Model.RunBy ?? String.Empty;
-            txtRunDate.Text = Model.RunDate.ToString(Zentalia.Component.Helpers.FormatHelper.DateTime[FormatHelper.DateTimeType.FULL]);
+            txtRunDate.Text = Model.RunDate.ToString(Zentalia.Component.Helpers.FormatHelper.DateTime[FormatHelper.DateTimeType.Full]);
             txtNote.Text = String.Empty;
             txtRefNo.Text = string.Empty;
             txtDisConnectBy.Text = ShareAPI.Instance.FormalUserName;

@@ -35,7 +35,7 @@ namespace Zentalia.Billing.Interfaces
 
         private void Bind()
         {
-            this.rdtp.Value = ReportDatePicker.DateRanges.ThisYear;
+            this.rdtp.Value = ReportDatePicker.DateRanges.Year;
 
             cboBillingCycle.DataSourceFn = p =>
                 BillingCycleAPI.Instance.Search(p)

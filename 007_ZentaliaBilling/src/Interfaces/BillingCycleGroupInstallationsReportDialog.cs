@@ -492,7 +492,7 @@ namespace Zentalia.Billing.Interfaces
             this.viewer.Name = "viewer";
             this.viewer.Size = new System.Drawing.Size(1063, 619);
             this.viewer.TabIndex = 1;
-            this.viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.Report;
+            this.viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.Crystal;
             // 
             // BillingCycleGroupInstallationsReportDialog
             // 

@@ -176,7 +176,7 @@ namespace Zentalia.Billing.Interfaces
             this.viewer.Name = "viewer";
             this.viewer.Size = new System.Drawing.Size(898, 525);
             this.viewer.TabIndex = 2;
-            this.viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.PdfViewer;
+            this.viewer.Viewer = Zentalia.Component.ExReportViewer.ViewerType.Default;
             // 
             // InstallationReportDialog
             // 

@@ -1,3 +1,4 @@
+using Zentalia.Domain.Helpers;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Billing.Logics;

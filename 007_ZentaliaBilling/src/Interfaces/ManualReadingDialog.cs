@@ -157,7 +157,7 @@ namespace Zentalia.Billing.Interfaces
             {
                 txtInstallation.Focus();
             }
-            else if (keyData == Conts.DialogKey[DialogProcess.OK])
+            else if (keyData == Conts.DialogKey[DialogProcess.Save])
             {
                 btnSave.Focus();
                 // Moves focus to the Save button before calling its handler, so any pending cell

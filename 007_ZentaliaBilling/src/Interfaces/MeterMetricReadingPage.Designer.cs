@@ -144,7 +144,7 @@ namespace Zentalia.Billing.Interfaces
             this.rdtp.Size = new System.Drawing.Size(200, 27);
             this.rdtp.TabIndex = 1;
             this.rdtp.ToDate = new System.DateTime(2026, 1, 26, 23, 59, 59, 0);
-            this.rdtp.Value = Zentalia.Component.ReportDatePicker.DateRanges.Custom;
+            this.rdtp.Value = Zentalia.Component.ReportDatePicker.DateRanges.LastCustom;
             // 
             // cboBranch
             // 

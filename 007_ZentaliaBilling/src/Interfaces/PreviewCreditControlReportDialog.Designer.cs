@@ -206,7 +206,7 @@ namespace Zentalia.Billing.Interfaces
             viewer.Name = "viewer";
             viewer.Size = new System.Drawing.Size(918, 525);
             viewer.TabIndex = 48;
-            viewer.Viewer = Component.ExReportViewer.ViewerType.All;
+            viewer.Viewer = Component.ExReportViewer.ViewerType.Default;
             // 
             // pnlTop
             // 

@@ -214,14 +214,14 @@ namespace Zentalia.Billing.Interfaces
       // An empty result means the server has nothing for this cycle.
       if (data != null && !data.Any())
       {
-        row1.Cells[colStatus.Name].Value = PrintReadingProcess.NoData;
+        row1.Cells[colStatus.Name].Value = PrintReadingProcess.NoDatasToPrint;
         return;
       }
       var reportModel = data.FirstOrDefault(x => x.BillingId == billingId);
       // Both installations and meters must be present, or the template has nothing to print.
       if (reportModel?.InstallationMeters?.Any() != true || reportModel?.Installations?.Any() != true)
       {
-        ChangeStatus(row1, PrintReadingProcess.NoData);
+        ChangeStatus(row1, PrintReadingProcess.NoDatasToPrint);
         return;
       }
       var reportName = cboTemplates.SelectedValue?.ToString();
@@ -329,7 +329,7 @@ namespace Zentalia.Billing.Interfaces
             RefreshAfterPrint = true;
             if (reportModel?.InstallationMeters?.Any() != true || reportModel?.Installations?.Any() != true)
             {
-              ChangeStatus(row, PrintReadingProcess.NoData);
+              ChangeStatus(row, PrintReadingProcess.NoDatasToPrint);
               continue;
             }
             ChangeStatus(row, PrintReadingProcess.Modifying);

@@ -115,7 +115,7 @@ namespace Zentalia.Billing.Interfaces
                 DataGridViewRow currentRow = dgv.Rows[e.RowIndex];
                 // A null status is treated as Pending, so only rows that really failed open the
                 // error message.
-                if (((PrintInvoiceProcess)(currentRow.Cells[colStatus.Name].Value ?? PrintInvoiceProcess.Pending)) == PrintInvoiceProcess.EException)
+                if (((PrintInvoiceProcess)(currentRow.Cells[colStatus.Name].Value ?? PrintInvoiceProcess.Pending)) == PrintInvoiceProcess.Exception)
                 {
                     MsgBox.ShowWarning(((Exception)(currentRow.Cells[colException.Name].Value ?? new Exception())).Message, Text);
                 }
@@ -296,7 +296,7 @@ namespace Zentalia.Billing.Interfaces
                                                             optionalParams);
                             }
                             // Finished is set only after Print returns. If Print throws, the catch
-                            // below marks the row with EException instead.
+                            // below marks the row with Exception instead.
                             ChangeStatus(row, PrintInvoiceProcess.Finished);
                             updateLastPrint(row);
                             // This is set after any single row finishes, even if later rows fail
@@ -311,7 +311,7 @@ namespace Zentalia.Billing.Interfaces
                                 // stored in the hidden column so clicking the status cell can show
                                 // its message.
                                 updateLastPrint(row, true);
-                                row.Cells[colStatus.Name].Value = PrintInvoiceProcess.EException;
+                                row.Cells[colStatus.Name].Value = PrintInvoiceProcess.Exception;
                                 row.Cells[colException.Name].Value = ex;
                             });
                         }
@@ -515,7 +515,7 @@ namespace Zentalia.Billing.Interfaces
             DataGridViewRow currentRow = dgv.Rows[e.RowIndex];
             if (e.ColumnIndex == colStatus.Index)
             {
-                if (((PrintInvoiceProcess)(currentRow.Cells[colStatus.Name].Value ?? PrintInvoiceProcess.Pending)) == PrintInvoiceProcess.EException)
+                if (((PrintInvoiceProcess)(currentRow.Cells[colStatus.Name].Value ?? PrintInvoiceProcess.Pending)) == PrintInvoiceProcess.Exception)
                 {
                     dgv.Cursor = Cursors.Default;
                 }
@@ -529,7 +529,7 @@ namespace Zentalia.Billing.Interfaces
             DataGridViewRow currentRow = dgv.Rows[e.RowIndex];
             if (e.ColumnIndex == colStatus.Index)
             {
-                if (((PrintInvoiceProcess)(currentRow.Cells[colStatus.Name].Value ?? PrintInvoiceProcess.Pending)) == PrintInvoiceProcess.EException)
+                if (((PrintInvoiceProcess)(currentRow.Cells[colStatus.Name].Value ?? PrintInvoiceProcess.Pending)) == PrintInvoiceProcess.Exception)
                 {
                     dgv.Cursor = Cursors.Hand;
                     return;

@@ -1,3 +1,5 @@
+using Zentalia.Domain.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using CrystalDecisions.CrystalReports.Engine;
 using Zentalia.Base.Helpers;
 using Zentalia.Billing.Logics;
@@ -88,7 +90,7 @@ namespace Zentalia.Billing.Interfaces
             _colStartPage.Minimum = 1;
             _colEndPage.Minimum = 1;
 
-            colTotalInstallation.Format(FormatHelper.Decimal[FormatHelper.DecimalType.Moneys], DataGridViewContentAlignment.MiddleRight);
+            colTotalInstallation.Format(FormatHelper.Decimal[FormatHelper.DecimalType.Money], DataGridViewContentAlignment.MiddleRight);
 
             FormClosing += PrintInvoiceDialog_FormClosing;
             FormClosed += PrintEditReportDialog_FormClosed;
@@ -129,7 +131,7 @@ namespace Zentalia.Billing.Interfaces
 
                 // A status cell is clickable only in the error state; it shows the exception kept
                 // in the hidden exception column.
-                if (status == PrintReadingProcess._Error)
+                if (status == PrintReadingProcess.Error)
                     MsgBox.ShowWarning(((Exception)(row.Cells[colException.Name].Value ?? new Exception())).Message, this.Text);
                 return;
             }
@@ -145,7 +147,7 @@ namespace Zentalia.Billing.Interfaces
             // status click can show.
             if (billingId == 0)
             {
-                row1.Cells[colStatus.Name].Value = PrintReadingProcess._Error;
+                row1.Cells[colStatus.Name].Value = PrintReadingProcess.Error;
                 row1.Cells[colException.Name].Value = new Exception("BillingId = 0");
                 return;
             }
@@ -282,7 +284,7 @@ namespace Zentalia.Billing.Interfaces
 
                         if (billingId == 0)
                         {
-                            row.Cells[colStatus.Name].Value = PrintReadingProcess._Error;
+                            row.Cells[colStatus.Name].Value = PrintReadingProcess.Error;
                             row.Cells[colException.Name].Value = new Exception("BillingId = 0");
                             continue;
                         }
@@ -340,7 +342,7 @@ namespace Zentalia.Billing.Interfaces
                         InvokeRequireDatagridview(() =>
                         {
                             updateLastPrint(row, true);
-                            row.Cells[colStatus.Name].Value = PrintReadingProcess._Error;
+                            row.Cells[colStatus.Name].Value = PrintReadingProcess.Error;
                             row.Cells[colException.Name].Value = ex;
                         });
                     }
@@ -428,7 +430,7 @@ namespace Zentalia.Billing.Interfaces
             // Cycles are counted by distinct name, so two cycles sharing a name count once.
             var totalGroup = Billings.Select(x => x.GroupId).Distinct().Count();
             var totalBillingCycle = Billings.Select(x => x.BillingCycleName).Distinct().Count();
-            var totalInstallation = Billings.Sum(x => x.TotalInstallation).ToString(FormatHelper.Decimal[FormatHelper.DecimalType.Moneys]);
+            var totalInstallation = Billings.Sum(x => x.TotalInstallation).ToString(FormatHelper.Decimal[FormatHelper.DecimalType.Money]);
 
             this.lblDescription.Text = string.Format(Properties.Resources.TotalBillingCycleGroup_TotalBillingCycle_TotalInstallation_, totalGroup, totalBillingCycle, totalInstallation);
 
@@ -520,7 +522,7 @@ namespace Zentalia.Billing.Interfaces
             if (e.ColumnIndex == colStatus.Index)
             {
                 var status = (PrintInvoiceProcess?)row.Cells[colStatus.Name].Value ?? PrintInvoiceProcess.Pending;
-                if (status == PrintInvoiceProcess._Error)
+                if (status == PrintInvoiceProcess.Error)
                     dgv.Cursor = Cursors.Default;
             }
         }
@@ -536,7 +538,7 @@ namespace Zentalia.Billing.Interfaces
             if (e.ColumnIndex == colStatus.Index)
             {
                 var status = (PrintInvoiceProcess?)row.Cells[colStatus.Name].Value ?? PrintInvoiceProcess.Pending;
-                if (status == PrintInvoiceProcess._Error)
+                if (status == PrintInvoiceProcess.Error)
                 {
                     dgv.Cursor = Cursors.Hand;
                     return;

@@ -1,3 +1,5 @@
+using Zentalia.Domain.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Billing.Logics;

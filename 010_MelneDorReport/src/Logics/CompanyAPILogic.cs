@@ -3,6 +3,7 @@ using Zentalia.Base.Helpers;
 using Zentalia.Component.Helpers;
 using MelneDor.Domain.Models;
 using MelneDor.Logics;
+using Company = Zentalia.Domain.Models.Company;
 
 namespace MelneDor.Report.Logics
 {

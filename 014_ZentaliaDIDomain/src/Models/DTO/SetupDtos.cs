@@ -143,6 +143,11 @@ public class EnergyPurchaseSourceViewDto : LicenseeViewDto { }
 public class LookupDto : BaseDto<int>
 {
     public int LookupGroupId { get; set; }
+    public string Name { get; set; } = string.Empty;
+    public int ValueInt { get; set; }
+    public string ValueText { get; set; } = string.Empty;
+    public string Note { get; set; } = string.Empty;
+    public bool IsSystem { get; set; }
 }
 
 public class LookupViewDto : LookupDto, IBaseViewDto<int> { }

@@ -63,6 +63,8 @@ public class LookupListModel : TBasicListModel<int>
     public int LookupGroupId { get; set; }
     public string Name { get; set; } = string.Empty;
     public int ValueInt { get; set; }
+    public string ValueText { get; set; } = string.Empty;
+    public string Note { get; set; } = string.Empty;
     public TypeOfValue ValueType { get; set; }
     /// <summary>
     /// As a query filter, asks for the lookups grouped under their group rows (in Children).

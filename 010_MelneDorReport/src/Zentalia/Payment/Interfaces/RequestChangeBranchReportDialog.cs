@@ -7,6 +7,7 @@ using MelneDor.Report.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Domain.Models;
+using Zentalia.Report.Helpers;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -117,8 +118,8 @@ namespace Zentalia.Payment.Interfaces
 
             var report = await btnView.RunAsync(() =>
             {
-                var jsonData = TBaseAPILogic<ReportSource, int, SystemReportAPILogic>.Instance.Serializer.Serialize(param);
-                var result = TBaseAPILogic<ReportSource, int, SystemReportAPILogic>.Instance.RequestChangeBranchSummaryLineReport(jsonData);
+                var jsonData = MelneDor.Logics.TBaseAPILogic<ReportSource, int, SystemReportAPILogic>.Instance.Serializer.Serialize(param);
+                var result = MelneDor.Logics.TBaseAPILogic<ReportSource, int, SystemReportAPILogic>.Instance.RequestChangeBranchSummaryLineReport(jsonData);
 
                 var reportParam = new Dictionary<string, object>();
                 reportParam.Add("FromBranch", fromBranch);
