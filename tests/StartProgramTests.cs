@@ -1,7 +1,9 @@
+using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 using Zentalia.Base.BaseModules;
 using Zentalia.Base.Logics;
+using Zentalia.Domain.Models;
 
 namespace Zentalia.Tests
 {
@@ -12,6 +14,7 @@ namespace Zentalia.Tests
         public void LoginRejectsWrongPasswordThenSignsInAndLoadsModules()
         {
             LocprivaViable.ServerEncryptUrl = "http://127.0.0.1:5080/settings";
+            ShareAPI.Instance.AuthorizedUser = null;
             Assert.NotNull(LoginDialog.SignIn("admin", ""));
             var wrong = LoginDialog.SignIn("admin", "wrong-password");
             Assert.False(string.IsNullOrEmpty(wrong));
@@ -24,5 +27,23 @@ namespace Zentalia.Tests
             Assert.NotEmpty(ModuleManager.Instance.Modules);
             Assert.Contains(ModuleManager.Instance.GetMenubars(), x => x.Children.Any());
         }
+
+        // An entry opens its form from the module's assembly: a page lands in a tab of the main window.
+        [Fact]
+        public void MenuEntryOpensItsPage()
+        {
+            LocprivaViable.ServerEncryptUrl = "http://127.0.0.1:5080/settings";
+            Assert.Null(LoginDialog.SignIn("admin", "admin"));
+            ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
+            Program.LoadModules();
+            using (var main = new MainForm())
+            {
+                var entry = Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith(".PositionPage") == true);
+                Assert.Equal("PositionPage", main.Open(entry)?.GetType().Name);
+            }
+        }
+
+        private static IEnumerable<MenuBar> Flatten(IEnumerable<MenuBar> bars) =>
+            (bars ?? Enumerable.Empty<MenuBar>()).SelectMany(x => new[] { x }.Concat(Flatten(x.Children)));
     }
 }

@@ -105,7 +105,7 @@ namespace Zentalia.Billing
             var mnuCreditControl = new MenuBar
             {
                 DisplayName = Domain.Resources.CreditControl,
-                FormName = "Zentalia.Billing.Interfaces.CreditControlPage" /* out of the build yet: see the csproj */,
+                FormName = typeof(Zentalia.Billing.Interfaces.CreditControlPage).FullName,
                 Index = 0,
                 Icon = Resources.bullet,
                 Level = 3,

@@ -74,7 +74,7 @@ namespace MelneDor
             var requestChangeBranchHistory = new MenuBar
             {
                 DisplayName = Properties.Resources.RequestChangeBranchHistory,
-                FormName = "MelneDor.Interfaces.RequestChangeBranchHistoryPage" /* typeof(Interfaces.RequestChangeBranchHistoryPage).FullName once that page compiles: see the csproj */,
+                FormName = typeof(Interfaces.RequestChangeBranchHistoryPage).FullName,
                 Index = 2,
                 Icon = Properties.Resources.bullet,
                 Level = 3,

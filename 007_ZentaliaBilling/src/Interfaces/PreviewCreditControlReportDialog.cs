@@ -1,3 +1,4 @@
+using Zentalia.Domain.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Billing.Logics;
 using Zentalia.Component;
@@ -43,7 +44,7 @@ namespace Zentalia.Billing.Interfaces
         {
             // CreditControlTemplate
             cboTemplate.SetDataSource<CreditControlTemplate>("");
-            cboTemplate.SelectedValue = CreditControlTemplate.បញ្ជីផលប័ត្រ;
+            cboTemplate.SelectedValue = CreditControlTemplate.CreditControl;
 
             // CreditControlType
             cboType.SetDataSource<CreditControlType>(Resources.Status);
@@ -128,10 +129,10 @@ namespace Zentalia.Billing.Interfaces
         private void cboTemplate_SelectedIndexChanged(object sender, EventArgs e)
         {
             // A null selection falls back to the list layout, matching the default chosen in bind.
-            var template = (CreditControlTemplate)(cboTemplate.SelectedValue ?? CreditControlTemplate.បញ្ជីផលប័ត្រ);
+            var template = (CreditControlTemplate)(cboTemplate.SelectedValue ?? CreditControlTemplate.CreditControl);
             // The status combo applies only to the summary layout, so it is shown only while that
             // layout is selected.
-            cboType.Visible = template == CreditControlTemplate.Summary;
+            cboType.Visible = template == CreditControlTemplate.CreditControlSumary;
         }
 
         private async void previewCreditControlReportDialog_Load(object sender, EventArgs e)
@@ -173,7 +174,7 @@ namespace Zentalia.Billing.Interfaces
 
         public async Task Search()
         {
-            var template = (CreditControlTemplate)(cboTemplate.SelectedValue ?? CreditControlTemplate.បញ្ជីផលប័ត្រ);
+            var template = (CreditControlTemplate)(cboTemplate.SelectedValue ?? CreditControlTemplate.CreditControl);
             string reportName = "CreditControlReport";
             var search = new CreditControlReportSearch()
             {
@@ -187,7 +188,7 @@ namespace Zentalia.Billing.Interfaces
             // goes out with only the group, customer type and detail filters.
             if (_creditControlId != 0)
             {
-                if (template == CreditControlTemplate.បញ្ជីផលប័ត្រ)
+                if (template == CreditControlTemplate.CreditControl)
                 {
                     // For the list layout, opening from the run view (no detail id) excludes
                     // ignored rows, while opening for one detail leaves the ignored flag unset so
@@ -200,17 +201,17 @@ namespace Zentalia.Billing.Interfaces
                         search.GroupId = 0;
                     }
                 }
-                else if (template == CreditControlTemplate.Summary)
+                else if (template == CreditControlTemplate.CreditControlSumary)
                 {
                     // The status filter is read only for the summary layout, and only when a
                     // status is picked; with no status the ignored flag stays unset.
                     if (cboType.SelectedValue != null)
                     {
-                        if ((CreditControlType)cboType.SelectedValue == CreditControlType.ខូច)
+                        if ((CreditControlType)cboType.SelectedValue == CreditControlType.Ignored)
                         {
                             search.IsIgnored = true;
                         }
-                        else if ((CreditControlType)cboType.SelectedValue == CreditControlType.បានទូទាត់)
+                        else if ((CreditControlType)cboType.SelectedValue == CreditControlType.UnIgnored)
                         {
                             search.IsIgnored = false;
                         }
@@ -223,7 +224,7 @@ namespace Zentalia.Billing.Interfaces
             }
 
             var sources = new List<CreditControlReportModel>();
-            if (template == CreditControlTemplate.Summary)
+            if (template == CreditControlTemplate.CreditControlSumary)
             {
                 reportName = "CreditControlSumaryReport";
             }
@@ -238,7 +239,7 @@ namespace Zentalia.Billing.Interfaces
             // and the document shown only after that task completes.
             var reportDoc = await this.viewer.RunAsync(() =>
             {
-                if (template == CreditControlTemplate.បញ្ជីផលប័ត្រ)
+                if (template == CreditControlTemplate.CreditControl)
                 {
                     sources = CreditControlAPI.Instance.CreditControlSlipReport(search);
                 }

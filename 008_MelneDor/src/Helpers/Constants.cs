@@ -95,25 +95,25 @@ namespace MelneDor.Helpers
         //สถานะใบงาน
         public static Dictionary<RequestStatusTransitionLogType, System.Drawing.Color> RequestListColor => new Dictionary<RequestStatusTransitionLogType, System.Drawing.Color>
         {
-            {RequestStatusTransitionLogType.Inprocess, Color.Black },
-            {RequestStatusTransitionLogType.Cancelled, Color.DarkGreen },
-            {RequestStatusTransitionLogType.UnComplete, Color.Blue },
-            {RequestStatusTransitionLogType.UnCompleteWFA, Color.Orange },
-            {RequestStatusTransitionLogType.Completed, Color.Red },
+            {RequestStatusTransitionLogType.Process, Color.Black },
+            {RequestStatusTransitionLogType.Undo, Color.DarkGreen },
+            {RequestStatusTransitionLogType.Rejected, Color.Blue },
+            {RequestStatusTransitionLogType.Fail, Color.Orange },
+            {RequestStatusTransitionLogType.Finish, Color.Red },
         };
 
         public static Dictionary<SequenceControlRemainStatus, Color> SequenceControlListColor => new Dictionary<SequenceControlRemainStatus, System.Drawing.Color>
         {
-            {SequenceControlRemainStatus.Normal, Color.Black },
-            {SequenceControlRemainStatus.LowSequence, Color.Orange },
-            {SequenceControlRemainStatus.OutOfSequece, Color.Red },
+            {SequenceControlRemainStatus.Remain, Color.Black },
+            {SequenceControlRemainStatus.SomeRemain, Color.Orange },
+            {SequenceControlRemainStatus.OutOfRang, Color.Red },
 
         };
 
         public static Dictionary<RequestChangeBranchSearchType, Keys> RequestChangeBranchSearchShortcut => new Lazy<Dictionary<RequestChangeBranchSearchType, Keys>>(() => new Dictionary<RequestChangeBranchSearchType, Keys>
         {
-            {RequestChangeBranchSearchType.BranchFrom, Keys.F3},
-            {RequestChangeBranchSearchType.BranchTo, Keys.F4},
+            {RequestChangeBranchSearchType.Normal, Keys.F3},
+            {RequestChangeBranchSearchType.Request, Keys.F4},
         }).Value;
 
         /// <summary>

@@ -20,7 +20,7 @@ using MelneDor.Properties;
 
 namespace MelneDor.Helpers
 {
-    public class RequestPageAndActionHelper
+    public partial class RequestPageAndActionHelper
     {
         /// <summary>
         /// Most fields shown in the preview above the action items; the rest are reached through
@@ -338,22 +338,6 @@ namespace MelneDor.Helpers
             return (showTotalRequest) ? $"{request_range} ({requestListModel.TotalRequest} {Domain.Resources.Request})" : request_range;
         }
 
-        /// <summary>
-        /// A non-empty newRequestBy takes precedence; "-" is shown when neither value is set.
-        /// </summary>
-        public static string DisplayRequestBy(string requestBy, string newRequestBy)
-        {
-            if (!string.IsNullOrEmpty(newRequestBy))
-            {
-                return newRequestBy;
-            }
-            return string.IsNullOrEmpty(requestBy) ? "-" : requestBy;
-        }
-
-        public static string DisplayRequestBy(RequestListModel listModel)
-        {
-            return RequestPageAndActionHelper.DisplayRequestBy(listModel.RequestBy, listModel.NewRequestBy);
-        }
 
         /// <summary>
         /// A setting that deserializes to null yields default sort values.

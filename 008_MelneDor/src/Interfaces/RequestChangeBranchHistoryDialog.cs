@@ -152,7 +152,7 @@ namespace MelneDor.Interfaces
             txtFromBranch.Text = Model.FromBranch;
             txtToBranch.Text = Model.ToBranch;
             chkChangeSequence.Checked = Model.ChangeSequence;
-            txtDoDate.Text = Model.ChangeDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.KhmerDate]);
+            txtDoDate.Text = Model.ChangeDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.FullDateWithoutName]);
 
             txtRefNo.Text = Model.RefNo;
 
@@ -253,7 +253,7 @@ namespace MelneDor.Interfaces
                     var childNode = nodeLVL1.Nodes.Add();
                     childNode.Visible = false;
 
-                    var queyHistory2 = Model.Details.Where(x => x.Type == RequestChangeBranchDetailType.GroupCode && x.ParentRefId == lvl1.RefId);
+                    var queyHistory2 = Model.Details.Where(x => x.Type == RequestChangeBranchDetailType.RequestGroupRange && x.ParentRefId == lvl1.RefId);
 
                     if (queyHistory2 != null && queyHistory2.Any())
                     {

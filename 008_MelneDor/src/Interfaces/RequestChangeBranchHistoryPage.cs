@@ -80,7 +80,7 @@ namespace MelneDor.Interfaces
         {
             pagination.ForceShowAll(false);
             cboToBranch.DataSourceFn = p => ((IEnumerable<Branch>)ShareAPI.Instance.Search<Branch>(p)).ToDropDownItemModelList();
-            cboToBranch.SearchParamFn = () => new BranchSearch() { IgnoreUserGrantBranch = true, CompanyId = CCShareValue.Instance.Company.Id };
+            cboToBranch.SearchParamFn = () => new Zentalia.Domain.Models.BranchSearch() { IgnoreUserGrantBranch = true, CompanyId = CCShareValue.Instance.Company.Id };
             cboToBranch.TextAll = MelneDor.Domain.Resources.ToBranch;
             cboFromBranch.DataSourceFn = p =>
             {
@@ -98,7 +98,7 @@ namespace MelneDor.Interfaces
                 });
                 return lstData;
             };
-            cboFromBranch.SearchParamFn = () => new BranchSearch() { IgnoreUserGrantBranch = true, CompanyId = CCShareValue.Instance.Company.Id };
+            cboFromBranch.SearchParamFn = () => new Zentalia.Domain.Models.BranchSearch() { IgnoreUserGrantBranch = true, CompanyId = CCShareValue.Instance.Company.Id };
             cboFromBranch.TextAll = MelneDor.Domain.Resources.FromBranch;
         }
 
@@ -111,8 +111,8 @@ namespace MelneDor.Interfaces
             pagination.ForceShowAll(false);
             // Totals show with no decimals and right-aligned; the group-count column gets the same
             // format.
-            colTotalRequest.FormatWith(FormatHelper.Decimal[FormatHelper.DecimalType._0], DataGridViewContentAlignment.MiddleRight, colTotalRequestGroup);
-            colDoDate.FormatWith(FormatHelper.DateTime[FormatHelper.DateTimeType.DateOnly_ShortKh], DataGridViewContentAlignment.MiddleCenter);
+            colTotalRequest.FormatWith(FormatHelper.Decimal[FormatHelper.DecimalType.Integer], DataGridViewContentAlignment.MiddleRight, colTotalRequestGroup);
+            colDoDate.FormatWith(FormatHelper.DateTime[FormatHelper.DateTimeType.DateOnly], DataGridViewContentAlignment.MiddleCenter);
             registerSearchMenu();
             txtSearch.QuickSearch += txtSearch_QuickSearch;
             txtSearch.PatternChanged += txtSearch_PatternChanged;
@@ -126,8 +126,8 @@ namespace MelneDor.Interfaces
         private void registerSearchMenu()
         {
             #region By request no, Id
-            txtSearch.AddMenuPattern(RequestChangeBranchSearchType.RequestNo.ToString(),
-                RequestChangeBranchSearchType.RequestNo, Resources.recent, Resources.RecentInformation, Constants.RequestChangeBranchSearchShortcut[RequestChangeBranchSearchType.RequestNo]
+            txtSearch.AddMenuPattern(RequestChangeBranchSearchType.Normal.ToString(),
+                RequestChangeBranchSearchType.Normal, Resources.recent, Resources.RecentInformation, Constants.RequestChangeBranchSearchShortcut[RequestChangeBranchSearchType.Normal]
                 , (s, e) =>
                 {
                     InputLanguage.CurrentInputLanguage = UI.English;
@@ -136,8 +136,8 @@ namespace MelneDor.Interfaces
             #endregion
 
             #region By old request no, new request no and ref no
-            txtSearch.AddMenuPattern(RequestChangeBranchSearchType.OldRequestNoAndNewReqeustNoAndRef.ToString(), RequestChangeBranchSearchType.OldRequestNoAndNewReqeustNoAndRef,
-                Resources.imgRequestNo, Resources.RequestNo, Constants.RequestChangeBranchSearchShortcut[RequestChangeBranchSearchType.OldRequestNoAndNewReqeustNoAndRef],
+            txtSearch.AddMenuPattern(RequestChangeBranchSearchType.Request.ToString(), RequestChangeBranchSearchType.Request,
+                Resources.imgRequestNo, Resources.RequestNo, Constants.RequestChangeBranchSearchShortcut[RequestChangeBranchSearchType.Request],
                 (s, e) =>
                 {
                     InputLanguage.CurrentInputLanguage = UI.English;
@@ -146,7 +146,7 @@ namespace MelneDor.Interfaces
             #endregion
 
             // The request-number pattern is the starting selection.
-            txtSearch.ShowMenuPattern(RequestChangeBranchSearchType.RequestNo);
+            txtSearch.ShowMenuPattern(RequestChangeBranchSearchType.Normal);
         }
         public async void AddNew()
         {
@@ -247,7 +247,7 @@ namespace MelneDor.Interfaces
         private void checkControlWhenChangeSearchPattern()
         {
             var selectedPattern = (RequestChangeBranchSearchType)txtSearch.SelectedPattern;
-            if (selectedPattern == RequestChangeBranchSearchType.RequestNo)
+            if (selectedPattern == RequestChangeBranchSearchType.Normal)
             {
 
                 // The request-number pattern shows only the total counts and hides the per-request
@@ -286,18 +286,18 @@ namespace MelneDor.Interfaces
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Constants.RequestChangeBranchSearchShortcut[RequestChangeBranchSearchType.RequestNo])
+            if (keyData == Constants.RequestChangeBranchSearchShortcut[RequestChangeBranchSearchType.Normal])
             {
                 InputLanguage.CurrentInputLanguage = UI.English;
                 txtSearch.ReadOnly = false;
-                txtSearch.ShowMenuPattern(RequestChangeBranchSearchType.RequestNo);
+                txtSearch.ShowMenuPattern(RequestChangeBranchSearchType.Normal);
                 return false;
             }
-            else if (keyData == Constants.RequestChangeBranchSearchShortcut[RequestChangeBranchSearchType.OldRequestNoAndNewReqeustNoAndRef])
+            else if (keyData == Constants.RequestChangeBranchSearchShortcut[RequestChangeBranchSearchType.Request])
             {
                 InputLanguage.CurrentInputLanguage = UI.English;
                 txtSearch.ReadOnly = false;
-                txtSearch.ShowMenuPattern(RequestChangeBranchSearchType.OldRequestNoAndNewReqeustNoAndRef);
+                txtSearch.ShowMenuPattern(RequestChangeBranchSearchType.Request);
                 return false;
             }
             else

@@ -543,7 +543,7 @@ namespace MelneDor.Logics
         }
     }
 
-    public class BaseAPILogic<T, TSelf> : TBaseAPILogic<T, int, TSelf> where T : BaseModel, new() where TSelf : new() { public BaseAPILogic() { } }
+    public class BaseAPILogic<T, TSelf> : TBaseAPILogic<T, int, TSelf> where T : Zentalia.Domain.Models.BaseModel, new() where TSelf : new() { public BaseAPILogic() { } }
 
     /// <summary>
     /// Field names are lower-case, matching the JSON error body they are read from.

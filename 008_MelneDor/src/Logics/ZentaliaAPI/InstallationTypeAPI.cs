@@ -3,6 +3,8 @@ using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Domain.SearchModels;
 using System.Collections.Generic;
+using InstallationType = Zentalia.Domain.Models.InstallationType;
+using InstallationTypeSearch = Zentalia.Domain.Models.InstallationTypeSearch;
 
 namespace MelneDor.Logics.ZentaliaAPI
 {
