@@ -49,7 +49,7 @@ namespace Zentalia.Billing.Interfaces
 
             this.cboBillingCycle.TextAll = Resources.BillingCycle;
 
-            cboInstallationChangeBillingCycleHistoryType.SetDataSource(Resources.InstallationChangeBillingCycleType);
+            cboInstallationChangeBillingCycleHistoryType.SetDataSource<InstallationChangeBillingCycleType>(Resources.InstallationChangeBillingCycleType);
 
             // The link column has no data property, so this null text is what every row shows as
             // the link.
