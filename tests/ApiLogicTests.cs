@@ -8,7 +8,7 @@ namespace Zentalia.Tests
     // Through the project's own TBaseAPILogic classes against the stand-in server.
     public class ApiLogicTests
     {
-        public ApiLogicTests() => LocprivaViable.ServerEncryptUrl = "http://127.0.0.1:5080/settings";
+        public ApiLogicTests() => LocprivaViable.ServerEncryptUrl = TestServer.Settings;
 
         [Fact]
         public void RecordIsAddedFoundSearchedUpdatedAndRemoved()

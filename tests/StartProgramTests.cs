@@ -13,7 +13,7 @@ namespace Zentalia.Tests
         [Fact]
         public void LoginRejectsWrongPasswordThenSignsInAndLoadsModules()
         {
-            LocprivaViable.ServerEncryptUrl = "http://127.0.0.1:5080/settings";
+            LocprivaViable.ServerEncryptUrl = TestServer.Settings;
             ShareAPI.Instance.AuthorizedUser = null;
             Assert.NotNull(LoginDialog.SignIn("admin", ""));
             var wrong = LoginDialog.SignIn("admin", "wrong-password");
@@ -32,7 +32,7 @@ namespace Zentalia.Tests
         [Fact]
         public void MenuEntryOpensItsPage()
         {
-            LocprivaViable.ServerEncryptUrl = "http://127.0.0.1:5080/settings";
+            LocprivaViable.ServerEncryptUrl = TestServer.Settings;
             Assert.Null(LoginDialog.SignIn("admin", "admin"));
             ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
             Program.LoadModules();

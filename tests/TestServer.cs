@@ -1,0 +1,11 @@
+using System;
+
+namespace Zentalia.Tests
+{
+    // The stand-in server's settings address: .ci/test starts it on ZENTALIA_PORT (5080 unless set).
+    public static class TestServer
+    {
+        public static readonly string Settings =
+            $"http://127.0.0.1:{Environment.GetEnvironmentVariable("ZENTALIA_PORT") ?? "5080"}/settings";
+    }
+}
