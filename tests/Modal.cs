@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Zentalia.Tests
+{
+    // Runs code that opens modal windows (message boxes, dialogs) so that a test never waits on a modal loop:
+    // a timer hands each new modal form to `handle` (posted, so boxes it opens are seen too), closes message
+    // boxes and any form that `handle` is not given for, and keeps the text each one showed.
+    public static class Modal
+    {
+        public static List<string> Run(Action action, Action<Form> handle = null)
+        {
+            var seen = new List<string>();
+            var handled = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && handled.Add(f)).ToList())
+                    {
+                        seen.Add(TextOf(form));
+                        if (handle == null || form.GetType().Name == "MessageBoxForm") form.Close();
+                        else form.BeginInvoke(handle, form);
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return seen;
+        }
+
+        // Mono's message box keeps its text in a field; any other form shows its title.
+        private static string TextOf(Form form) =>
+            form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form) as string ?? form.Text;
+    }
+}
