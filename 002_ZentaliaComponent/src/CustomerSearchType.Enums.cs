@@ -9,7 +9,10 @@ namespace Zentalia.Component
 	{
 		Customer,
 		Consumer,
-		Installation
+		Installation,
+		Payment,
+		MVCustomer,
+		Contract
 	}
 
 	#endregion Enums

@@ -206,7 +206,7 @@ namespace Zentalia.Payment
 			MenuBar paymentDialogRestart = new MenuBar
 			{
 				DisplayName = Resources.Payment,
-				FormName = "Zentalia.Payment.Interfaces.PaymentDialog", // typeof(PaymentDialog) once that dialog compiles
+				FormName = typeof(PaymentDialog).FullName,
 				Index = 1,
 				Icon = Properties.Resources.bullet,
 				Level = 3,
@@ -219,7 +219,7 @@ namespace Zentalia.Payment
 			MenuBar verifyPaymentPayment = new MenuBar
 			{
 				DisplayName = Properties.Resources.VerifyPayment,
-				FormName = "Zentalia.Payment.Interfaces.VerifyPaymentDialog", // typeof(VerifyPaymentDialog) once PaymentDialog compiles
+				FormName = typeof(VerifyPaymentDialog).FullName,
 				Index = 2,
 				Icon = Properties.Resources.bullet,
 				Level = 3,

@@ -16,7 +16,7 @@ namespace Zentalia.Component.Helpers
         public enum AutomateReadingSearchKey { BillingCycle, Automated_Reading, Meter }
         public enum MeterMetricSearchKey { SearchReading }
         public enum TreeGridIcon { MinusSquare, PlusSquare, Line, Find, File }
-        public enum FileExtension { Xlsx, Xls, Csv, Xml, Json, Excel }
+        public enum FileExtension { Xlsx, Xls, Csv, Xml, Json, Excel, xls, csv }
         public enum BulkTemplateName { Transformer, VIPConsumer, TransactionEntry, Licensee, OfflinePaymentConsumerList }
 
         /// <summary>

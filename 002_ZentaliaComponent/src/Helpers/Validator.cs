@@ -55,13 +55,15 @@ namespace Zentalia.Component.Helpers
         }
 
         /// <summary>
-        /// Clears the marks of the container and of every control inside it.
+        /// Clears the marks of the container and of every control inside it (a tab page has none:
+        /// its tab control holds nothing but tab pages, so no mark can be placed beside it).
         /// </summary>
         public static void HideValidations(this Control container)
         {
             if (container == null) return;
-            container.HideValidation();
-            foreach (Control child in container.Controls) child.HideValidations();
+            if (!(container is TabPage)) container.HideValidation();
+            // A copy: Mono's error provider adds its mark windows to the parent while it is walked.
+            foreach (Control child in container.Controls.Cast<Control>().ToList()) child.HideValidations();
         }
 
         private static bool Check(Control control, bool valid, string message, TabAlignment alignment)

@@ -14,6 +14,7 @@ using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
 using Zentalia.Payment.Logics;
+using InvoiceAPI = Zentalia.Billing.Logics.InvoiceAPI;
 using Zentalia.Payment.Properties;
 using static Zentalia.Component.Helpers.FormatHelper;
 using Parse = Zentalia.Domain.Helpers.Parse;
@@ -30,7 +31,7 @@ namespace Zentalia.Payment.Interfaces
         public Consumer Consumer { get; set; } = new Consumer();
         private Currency _currency { get; set; } = new Currency();
         public TransactionEntryModel EntryModel { get; set; } = new TransactionEntryModel();
-        private string _defaultFormat { get; set; } = Decimal[DecimalType.Number];
+        private string _defaultFormat { get; set; } = FormatHelper.Decimal[DecimalType.Number];
 
         public List<TransactionEntryModel> TransactionEntries { get; set; } =
             new List<TransactionEntryModel>();
@@ -356,7 +357,7 @@ namespace Zentalia.Payment.Interfaces
             txtNote.Text = string.Empty;
             txtRefNo.Text = string.Empty;
             txtTransactionBy.Text = ShareAPI.Instance.FormalUserName;
-            dtpTransaction.SetValue(DateTime.Now);
+            dtpTransaction.SetValue(System.DateTime.Now);
         }
 
         public async void Save()

@@ -167,7 +167,7 @@ namespace Zentalia.Payment.Interfaces
                 return taskResult;
             }
             
-            cboCounterSession.SetDataSource2(_counterSessionListModels.ToDropDownItemBaseListModel());
+            cboCounterSession.SetDataSource2(_counterSessionListModels.ToDropDownItemModelList());
             
             // In verify-payment mode no session is preselected.
             if (chkVerifyPayment_.Checked)

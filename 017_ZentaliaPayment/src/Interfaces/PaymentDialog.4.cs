@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using SocketIOClient;
+using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Validator = Zentalia.Component.Helpers.Validator;
@@ -93,7 +94,7 @@ namespace Zentalia.Payment.Interfaces
                 {
                     if (counterSessions == null && MsgBox.ShowQuestion(Resources.HaveNotCounterSessionAvailableForThisConsumerPleaseOpenCounterFirst, Resources.OpenCounterSession) == DialogResult.Yes)
                     {
-                        var openCounter = new OpenCounterSessionDialog();
+                        var openCounter = new OpenCounterSessionDialog(null, _currentCurrency?.Id ?? 0);
                         if (openCounter.ShowDialog() == DialogResult.OK)
                         {
                             // Assigning SelectedValue in code does not raise

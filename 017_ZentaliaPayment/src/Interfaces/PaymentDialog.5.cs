@@ -35,12 +35,12 @@ public partial class PaymentDialog : ExDialog
         // reach this handler.
         if (!string.IsNullOrEmpty(txtSearch.Text) && !txtSearch.ReadOnly && !dgvInvoice.Executing)
         {
-            if ((CustomerSearchKey)(object)txtSearch.SelectedPattern == CustomerSearchKey.Code)
+            if ((CustomerSearchKey)(object)txtSearch.SelectedPattern == CustomerSearchKey.ConsumerCard)
             {
                 var code = txtSearch?.Text?.Trim() ?? string.Empty;
                 _payableModel = await dgvInvoice.RunAsync(() => PaymentAPI.Instance.GetInvoicesByConsumer(code));
             }
-            else if ((CustomerSearchKey)(object)txtSearch.SelectedPattern == CustomerSearchKey.OldCode)
+            else if ((CustomerSearchKey)(object)txtSearch.SelectedPattern == CustomerSearchKey.OldCustomerCode)
             {
                 var code = txtSearch?.Text?.Trim() ?? string.Empty;
                 _payableModel = await dgvInvoice.RunAsync(() => PaymentAPI.Instance.GetInvoicesByOldConsumerCode(code));
@@ -50,7 +50,7 @@ public partial class PaymentDialog : ExDialog
                 var code = txtSearch?.Text?.Trim() ?? string.Empty;
                 _payableModel = await dgvInvoice.RunAsync(() => PaymentAPI.Instance.GetInvoicesByInstallation(code));
             }
-            else if ((CustomerSearchKey)(object)txtSearch.SelectedPattern == CustomerSearchKey.Consumer)
+            else if ((CustomerSearchKey)(object)txtSearch.SelectedPattern == CustomerSearchKey.Individual)
             {
                 if (!string.IsNullOrEmpty(txtSearch.Text))
                 {

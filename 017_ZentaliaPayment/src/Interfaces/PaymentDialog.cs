@@ -287,7 +287,7 @@ namespace Zentalia.Payment.Interfaces
 
 			// Debt history
 			cboViewType.SetDataSource<ConsumerDebtHistory>();
-			cboViewType.SelectedValue = ConsumerDebtHistory.Debt;
+			cboViewType.SelectedValue = ConsumerDebtHistory.Detail;
 
 			// Kept so that if choosing Cash throws, the combo falls back to the selection
 			// SetDataSource left, provided there was one.
@@ -302,7 +302,7 @@ namespace Zentalia.Payment.Interfaces
 				}
 				else
 				{
-					cboPaymentMethod.SelectedValue = (int)PaymentMethodEnum.Cash;
+					cboPaymentMethod.SelectedValue = (int)PaymentMethodType.Cash;
 				}				
 			}
 			catch (Exception)
@@ -381,7 +381,7 @@ namespace Zentalia.Payment.Interfaces
 		private bool InitEvent()
 		{
 			txtSearch.CanceledSearch += (s, e) => ClearAllControlValue();
-			txtSearch.QuickSearch += txtSearch_QuickSearch;
+			txtSearch.QuickSearch += txtSearch__ValueChanged;
 			txtActualAmount.TextChanged += txtActualAmount_TextChanged;
 			txtActualAmount.KeyDown += txtActualAmount_KeyDown;
 			cboCounterSession.SelectionChangeCommitted += cboCounterSession_SelectionChangeCommitted;

@@ -439,7 +439,7 @@ namespace Zentalia.Payment.Interfaces
                             }
 
                             return true;
-                        }, isLoadingControl: false);
+                        }, invisible: true);
                     }
                     catch (Exception)
                     {

@@ -9,6 +9,8 @@ using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
 using Zentalia.Payment.Logics;
+using InstallationAPI = Zentalia.Billing.Logics.InstallationAPI;
+using InvoiceAPI = Zentalia.Billing.Logics.InvoiceAPI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -9,12 +9,23 @@ using System.Windows.Forms;
 
 namespace Zentalia.Payment.Interfaces
 {
-    /// <summary>Transaction entries (invoices entered by hand); New enters one through TransactionDialog.</summary>
+    /// <summary>
+    /// Transaction entries (invoices entered by hand); New enters one through TransactionDialog,
+    /// Batch add one account item on many consumers through MassTransactionEntryDialog.
+    /// </summary>
     public class TransactionPage : ListPage<Invoice>
     {
+        protected readonly Component.ExButtonLoading btnBatchAdd = new Component.ExButtonLoading { Text = Properties.Resources.BatchAdd, AutoSize = true };
+
         public TransactionPage() : base(Resources.Transaction, Domain.Enums.AuthKey.Transaction_Entry)
         {
             btnUpdate.Visible = btnRemove.Visible = false;
+            btnAdd.Parent.Controls.Add(btnBatchAdd);
+            btnBatchAdd.Enabled = btnAdd.Enabled;
+            btnBatchAdd.Click += async (s, e) =>
+            {
+                if (Dialog("MassTransactionEntryDialog").ShowDialog() == DialogResult.OK) await Search();
+            };
         }
 
         protected override object List(string search, Paging paging) =>

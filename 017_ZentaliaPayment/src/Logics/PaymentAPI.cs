@@ -7,7 +7,7 @@ namespace Zentalia.Payment.Logics
 {
     /// <summary>
     /// Payment requests: the payable invoices of a consumer (by code, old code, installation or Id)
-    /// and posting a payment, which answers with its receipt.
+    /// posting a payment, which answers with its receipt, and reversing one.
     /// </summary>
     public class PaymentAPI : LongBaseAPILogic<Receipt, PaymentAPI>
     {
@@ -30,6 +30,14 @@ namespace Zentalia.Payment.Logics
         {
             var request = new RestRequest(resource + "/Payment", Method.POST);
             request.AddJsonBody(payment);
+            return ExecuteRequest<Receipt>(request);
+        }
+
+        /// <summary>Reverses a payment; answers the reversed receipt.</summary>
+        public Receipt ReverseReceipt(long receiptId)
+        {
+            var request = new RestRequest(resource + "/Reverse/{id}", Method.POST);
+            request.AddParameter("id", receiptId, ParameterType.UrlSegment);
             return ExecuteRequest<Receipt>(request);
         }
     }
