@@ -17,9 +17,6 @@ using Zentalia.Payment.Logics;
 using Zentalia.Payment.Reports;
 using CounterAPI = Zentalia.Report.Logics.CounterAPI;
 
-// The tests share one signed-in ShareAPI, one module list and one store: they run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Zentalia.Tests
 {
     // The payment part's jobs from the menu against the stand-in: the consumer PAY-001 (901) has its payable
@@ -46,7 +43,7 @@ namespace Zentalia.Tests
         }
 
         [Fact]
-        public void OpensSessionThenRefusesZeroAndEmptyAmountAndTakesPaymentWithReceipt()
+        public void OpensSessionThenRefusesZeroAndEmptyAmountAndTakesPaymentWithReceipt() => Ui.Run(() =>
         {
             var session = OpenSession();
             using (var main = new MainForm())
@@ -88,10 +85,10 @@ namespace Zentalia.Tests
                 EPSON_Helper.PrintReceipt(slip, "Receipt");
                 Assert.Contains("PAY-001", File.ReadAllText("escpos-printer.txt"));
             }
-        }
+        });
 
         [Fact]
-        public void VerifyPaymentShowsTheConsumersDebtHistoryAndSavesNothing()
+        public void VerifyPaymentShowsTheConsumersDebtHistoryAndSavesNothing() => Ui.Run(() =>
         {
             OpenSession();
             using (var main = new MainForm())
@@ -111,10 +108,10 @@ namespace Zentalia.Tests
                 }));
                 Assert.Equal(new[] { true, true, true }, state);
             }
-        }
+        });
 
         [Fact]
-        public void MiscIncomeIsTakenAtTheCounterAndShowsItsChequeReceipt()
+        public void MiscIncomeIsTakenAtTheCounterAndShowsItsChequeReceipt() => Ui.Run(() =>
         {
             var session = OpenSession();
             var item = Accounting.Logic.AccountItemAPI.Instance.Add(new AccountItem { Code = "MISC1", Name = "Meter test fee", CurrencyId = 1, CompanyId = 1 });
@@ -152,10 +149,10 @@ namespace Zentalia.Tests
             }
             Assert.Equal(25, MiscIncomeAPI.Instance.Find(income.Id).Total);
             Assert.Equal(nameof(MiscIncomeRecieptCheque), report);
-        }
+        });
 
         [Fact]
-        public void PaymentSettingsSaveAndReadBack()
+        public void PaymentSettingsSaveAndReadBack() => Ui.Run(() =>
         {
             var session = OpenSession();
             PaymentSettingDialog reopened = null;
@@ -190,7 +187,7 @@ namespace Zentalia.Tests
                 Assert.Equal(CounterTheme.Dark, F<ComboBox>(reopened, "cboForm").SelectedValue);
                 Assert.False(F<CheckBox>(reopened, "chkPrintReceiptInTextFormat").Checked);
             }
-        }
+        });
 
         private static void Loaded(PaymentDialog dialog) => Pump(() => F<Lazy<bool>>(dialog, "LazyInitEvent").IsValueCreated);
 
