@@ -8,9 +8,9 @@ using Zentalia.Domain.Enums;
 namespace Zentalia.AdminOnlineRegister
 {
     /// <summary>
-    /// Contributes the SOLRAZO App pages under the SOLRAZOApp top-level entry that ModuleManager
-    /// keeps; the report pages hang under the SolrazoApp_Report group. No reports through
-    /// GetReports.
+    /// Contributes the SOLRAZO App pages (dashboard, app users, requests) and the app's setting
+    /// dialog under the SOLRAZOApp top-level entry that ModuleManager keeps; the report pages hang
+    /// under the SolrazoApp_Report group. No reports through GetReports.
     /// </summary>
     public class AdminOnlineRegisterModule : BaseModule
     {
@@ -82,7 +82,43 @@ namespace Zentalia.AdminOnlineRegister
                 Key = AuthKey.SolrazoApp_Report_AnnualUserStatus,
             };
 
-            return new List<MenuBar> { dashboardMenu, reportMenu, requestInfoReportMenu, userInfoReportMenu, annualUserStatusReportMenu };
+            var userConsumerMenu = new MenuBar
+            {
+                DisplayName = OnlineRegister.Domain.Resources.UserConsumer,
+                FormName = typeof(UserConsumerPage).FullName,
+                Index = 2,
+                Icon = Properties.Resources.bullet,
+                Level = (int)MenuBarLevel.Level2,
+                Option = MenuOption.Create,
+                ParentKey = AuthKey.SOLRAZOApp,
+                Key = AuthKey.SolrazoApp_UserConsumer,
+            };
+
+            var requestMenu = new MenuBar
+            {
+                DisplayName = OnlineRegister.Domain.Resources.Request,
+                FormName = typeof(IssueTicketPage).FullName,
+                Index = 3,
+                Icon = Properties.Resources.bullet,
+                Level = (int)MenuBarLevel.Level2,
+                Option = MenuOption.Create,
+                ParentKey = AuthKey.SOLRAZOApp,
+                Key = AuthKey.SolrazoApp_Request,
+            };
+
+            var settingMenu = new MenuBar
+            {
+                DisplayName = Domain.Resources.SolrazoAppSetting,
+                FormName = typeof(SolrazoAppSettingDialog).FullName,
+                Index = 4,
+                Icon = Properties.Resources.bullet,
+                Level = (int)MenuBarLevel.Level2,
+                Option = MenuOption.Dialog,
+                ParentKey = AuthKey.SOLRAZOApp,
+                Key = AuthKey.SolrazoApp_Setting,
+            };
+
+            return new List<MenuBar> { dashboardMenu, reportMenu, requestInfoReportMenu, userInfoReportMenu, annualUserStatusReportMenu, userConsumerMenu, requestMenu, settingMenu };
         }
 
         public override string GetDisplayName()

@@ -207,6 +207,10 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
         id = S(coded["Id"]);
         p.RemoveAt(1);
     }
+    // The report server's dynamic procedure (POST Report/ReportDynamic { Report, JsonParam }) answers the records stored
+    // under the procedure's name, as a JSON text (the client reads a string and parses it).
+    if (m == "POST" && raw.Count == 2 && ci.Equals(raw[1], "ReportDynamic") && body is JsonObject call && S(call["Report"]) is { Length: > 0 } proc)
+        return Results.Json(JsonSerializer.Serialize(Records(proc), json), json);
     if (p.Count != 1) return Other(key, m, body);
     var recs = Records(p[0]);
     JsonObject? Find() => recs.FirstOrDefault(r => Same(S(r["Id"]), id));

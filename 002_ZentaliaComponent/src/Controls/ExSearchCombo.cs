@@ -58,6 +58,7 @@ namespace Zentalia.Component
             {
                 _showAll = value;
                 if (value && DataSource == null && Items.Count == 0) Items.Add(GetDropDownForAllText());
+                if (!value && DataSource == null && Items.Count > 0 && Items[0] is DropDownItemModel all && Equals(all.Id, 0)) Items.RemoveAt(0);
             }
         }
         public bool IsGirdViewColumn { get; set; }

@@ -17,6 +17,14 @@ namespace Zentalia.Component
     {
         private readonly List<DropDownItemModel> _selected = new List<DropDownItemModel>();
 
+        /// <summary>
+        /// The "all" item is listed unless AllowShowAll is turned off.
+        /// </summary>
+        public ExSearchListCombo()
+        {
+            AllowShowAll = true;
+        }
+
         public bool AllowShowAll { get => ShowAll; set => ShowAll = value; }
         public bool AllowNoSelected { get; set; } = true;
 

@@ -13,7 +13,7 @@ namespace Zentalia.Component
     {
         public enum DateRanges { Today, ThisWeek, ThisMonth, Year, LastCustom }
 
-        public enum DateFilterType { None, Date, DateTimeFilter, Default }
+        public enum DateFilterType { None, Date, DateTimeFilter, Default, All }
 
         private static readonly Dictionary<string, DateRanges> Saved = new Dictionary<string, DateRanges>();
         private readonly ComboBox _combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Dock = DockStyle.Fill };

@@ -61,6 +61,7 @@ namespace Zentalia.Component.Helpers
         public static readonly ShortcutMap UserProfiletSearchShortcut = new ShortcutMap();
         public static readonly ShortcutMap AutomateReadingSearchShorcutKey = new ShortcutMap();
         public static readonly ShortcutMap MeterMetricReadingSearchShorcutKey = new ShortcutMap();
+        public static readonly ShortcutMap RequestSearchShortcut = new ShortcutMap();
         public static readonly FilterMap FileExtensionFilter = new FilterMap();
 
         public static readonly Dictionary<DialogProcess, Keys> DialogKey = new Dictionary<DialogProcess, Keys>

@@ -62,8 +62,9 @@ namespace Zentalia.Component.Interfaces
         {
             if (!(control?.Parent is TableLayoutPanel table)) return;
             control.Visible = visible;
-            var label = table.GetControlFromPosition(0, table.GetRow(control));
-            if (label != null) label.Visible = visible;
+            // Each row is added as its label then its control, so the label comes just before it.
+            var index = table.Controls.GetChildIndex(control);
+            if (index > 0) table.Controls[index - 1].Visible = visible;
         }
     }
 }

@@ -15,7 +15,7 @@ using System.Windows.Forms;
 using Zentalia.Base.Logics;
 using UserProfile = Zentalia.OnlineRegister.Domain.Models.UserProfile;
 using Consumer = Zentalia.OnlineRegister.Domain.Models.Consumer;
-using Channel = Zentalia.OnlineRegister.Domain.Models.Channel;
+using Channel = Zentalia.Domain.Models.Channel;
 
 namespace Zentalia.AdminOnlineRegister.Interface
 {

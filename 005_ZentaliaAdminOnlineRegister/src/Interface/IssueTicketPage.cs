@@ -79,20 +79,20 @@ namespace Zentalia.AdminOnlineRegister.Interface
 
         private void Bind()
         {
-            txtSearch.AddMenuPattern(RequestSearchKey.Search.ToString(), RequestSearchKey.Search,
+            txtSearch.AddMenuPattern(RequestSearchKey.RequestNo.ToString(), RequestSearchKey.RequestNo,
                 Zentalia.AdminOnlineRegister.Properties.Resources.img_request_no,
                 Zentalia.AdminOnlineRegister.Properties.Resources.RequestNo,
-                RequestSearchShortcut[RequestSearchKey.Search], (_, e) =>
+                RequestSearchShortcut[RequestSearchKey.RequestNo], (_, e) =>
                 {
                     InputLanguage.CurrentInputLanguage = UI.English;
                     txtSearch.ReadOnly = false;
                 });
 
-            txtSearch.AddMenuPattern(RequestSearchKey.Filter.ToString(),
-                RequestSearchKey.Filter,
+            txtSearch.AddMenuPattern(RequestSearchKey.AdvancedFilter.ToString(),
+                RequestSearchKey.AdvancedFilter,
                 Zentalia.AdminOnlineRegister.Properties.Resources.filter,
                 Zentalia.AdminOnlineRegister.Properties.Resources.AdvancedFilter,
-                RequestSearchShortcut[RequestSearchKey.Filter], (_, e) =>
+                RequestSearchShortcut[RequestSearchKey.AdvancedFilter], (_, e) =>
                 {
                     InputLanguage.CurrentInputLanguage = UI.English;
                     // In filter mode the text box is read-only, since the criteria come from the
@@ -101,7 +101,7 @@ namespace Zentalia.AdminOnlineRegister.Interface
                     AdvanceFilter();
                 });
 
-            txtSearch.ShowMenuPattern(RequestSearchKey.Search);
+            txtSearch.ShowMenuPattern(RequestSearchKey.RequestNo);
         }
 
         public async void Reload()
@@ -151,9 +151,9 @@ namespace Zentalia.AdminOnlineRegister.Interface
             // criteria are never combined.
             switch ((RequestSearchKey)txtSearch.SelectedPattern)
             {
-                case RequestSearchKey.Search:
+                case RequestSearchKey.RequestNo:
                     search.Search = txtSearch.Text ?? ""; break;
-                case RequestSearchKey.Filter:
+                case RequestSearchKey.AdvancedFilter:
                     search.ServiceId = d.ServiceId;
                     // AddressText is sent only once the dialog reports it has loaded, otherwise it
                     // is an empty string.
@@ -311,7 +311,7 @@ namespace Zentalia.AdminOnlineRegister.Interface
 
             // In Search mode the children are narrowed the same way as the main list, by a
             // case-insensitive substring match on RequestNo.
-            if (nodeKey == RequestSearchKey.Search && !string.IsNullOrEmpty(txtSearch.Text))
+            if (nodeKey == RequestSearchKey.RequestNo && !string.IsNullOrEmpty(txtSearch.Text))
             {
                 issueTickets = issueTickets.Where(x => x.RequestNo.ToLower().Contains(txtSearch.Text.ToLower())).ToList();
             }
@@ -413,14 +413,14 @@ namespace Zentalia.AdminOnlineRegister.Interface
             {
                 // F2 returns to plain text search and makes the box editable again.
                 txtSearch.ReadOnly = false;
-                txtSearch.ShowMenuPattern(RequestSearchKey.Search);
+                txtSearch.ShowMenuPattern(RequestSearchKey.RequestNo);
                 return true;
             }
             else if (keyData == (Keys.Control | Keys.F)) //---/ Focus To Search Textbox With Advance Filter
             {
                 // Ctrl+F makes the box read-only because the criteria come from the dialog.
                 txtSearch.ReadOnly = true;
-                txtSearch.ShowMenuPattern(RequestSearchKey.Filter);
+                txtSearch.ShowMenuPattern(RequestSearchKey.AdvancedFilter);
                 AdvanceFilter();
                 return true;
             }

@@ -9,6 +9,7 @@ using Zentalia.OnlineRegister.Domain.Models;
 using Zentalia.OnlineRegister.Domain.OutfaceModels;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Security.Cryptography;
 using System.Text;
@@ -16,7 +17,8 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Zentalia.Domain.Enums;
 using Setting = Zentalia.OnlineRegister.Domain.Models.Setting;
-using NotificationTemplate = Zentalia.OnlineRegister.Domain.Models.NotificationTemplate;
+using NotificationTemplate = Zentalia.Domain.Models.NotificationTemplate;
+using SettingAPI = Zentalia.AdminOnlineRegister.Logic.SettingAPI;
 
 namespace Zentalia.AdminOnlineRegister.Interface
 {
@@ -42,6 +44,20 @@ namespace Zentalia.AdminOnlineRegister.Interface
             this.Read();
 
             this.InitEvent();
+        }
+
+        /// <summary>
+        /// The menu's entry: the app's setting (the stored SystemSetting, or a new one when none
+        /// is stored yet) opened for update.
+        /// </summary>
+        public SolrazoAppSettingDialog() : this(FindAppSetting(), GeneralProcess.Update)
+        {
+        }
+
+        private static Setting FindAppSetting()
+        {
+            return SettingAPI.Instance.Search(new Zentalia.OnlineRegister.Domain.SearchModels.SettingSearch { Key = Zentalia.OnlineRegister.Domain.Enums.SettingKey.SystemSetting })?.FirstOrDefault()
+                ?? new Setting { Key = Zentalia.OnlineRegister.Domain.Enums.SettingKey.SystemSetting, Value = "{}" };
         }
 
         public GeneralProcess Flag { get; set; }

@@ -21,6 +21,8 @@ using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.OnlineRegister.Domain.Enums;
 using UserProfile = Zentalia.OnlineRegister.Domain.Models.UserProfile;
+using UserProfileSearch = Zentalia.OnlineRegister.Domain.SearchModels.UserProfileSearch;
+using Resources = Zentalia.AdminOnlineRegister.Properties.Resources;
 
 namespace Zentalia.AdminOnlineRegister.Interface
 {
@@ -160,7 +162,7 @@ namespace Zentalia.AdminOnlineRegister.Interface
                 }
 
                 return x;
-            }, exceptionCallback: e =>
+            }, onError: e =>
             {
                 // Line endings are normalised on both sides so the conflict message still matches
                 // when one side uses CRLF and the other LF. Only that message triggers a reload.

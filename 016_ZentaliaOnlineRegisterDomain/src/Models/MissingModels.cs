@@ -158,6 +158,10 @@ namespace Zentalia.OnlineRegister.Domain.OutfaceModels
         public int BlockBillAsModelNFTemplateId { get; set; }
         public int ResetBillAsModelClientCredentialNFTemplateId { get; set; }
         public OperationAttemptModel ActivateDBillAttempt { get; set; } = new OperationAttemptModel();
+        /// <summary>
+        /// The chosen templates as a JSON list of NotificationTemplateSetting.
+        /// </summary>
+        public string NotificationTemplateData { get; set; } = "";
     }
 
     /// <summary>

@@ -32,7 +32,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
             // InvalidCastException.
             if ((ConsolidateBondAndConnectionFeeReport)_reportTemplate == ConsolidateBondAndConnectionFeeReport.Bond)
             {
-                if ((ConsolidateBondTemplate)template == ConsolidateBondTemplate.SummaryByCompany)
+                if ((ConsolidateBondTemplate)template == ConsolidateBondTemplate.Summary)
                 {
                     var dataSource =
                         cache.DataSource.OfType<List<ConsolidateBondSummaryReportModel>>().FirstOrDefault();
@@ -111,7 +111,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
             }
             else
             {
-                if ((ConsolidateConnectionFeeTemplate)template == ConsolidateConnectionFeeTemplate.SummaryByCompany)
+                if ((ConsolidateConnectionFeeTemplate)template == ConsolidateConnectionFeeTemplate.Summary)
                 {
                     var dataSource =
                         cache.DataSource.OfType<List<ConsolidateConnectionFeeSummaryReportModel>>().FirstOrDefault();

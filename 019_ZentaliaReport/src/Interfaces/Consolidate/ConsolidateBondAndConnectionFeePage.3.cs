@@ -45,7 +45,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
                 // The cache entry for this template must exist before these assignments, since the
                 // indexer result is used directly.
                 Caching[template].ReportHeader = reportHeader;
-                Caching[template].ReportTitle = ResourceHelper.Translate(typeof(ResourceHelper), template);
+                Caching[template].ReportTitle = ResourceHelper.Translate(template);
                 Caching[template].ReportFileName = ReportFileName[template];
                 var reportObject = ReportHelper.Instance.Load(Caching[template].ReportFileName, dataSource, null, reportHeader);
                 // The title is read back from the cache so the report and its cache entry carry

@@ -1,6 +1,7 @@
 using CrystalDecisions.CrystalReports.Engine;
 using RestSharp;
 using Zentalia.Base;
+using Zentalia.Base.BaseModules;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Interfaces;
@@ -15,6 +16,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
+using Process = System.Diagnostics.Process;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -47,12 +49,12 @@ namespace Zentalia.Report.Interfaces.Consolidate
         public Dictionary<Enum, ReportCaching> Caching { get; set; } = new Dictionary<Enum, ReportCaching>();
         public Dictionary<Enum, string> ReportFileName { get; set; } = new Dictionary<Enum, string>
         {
-        {ConsolidateBondTemplate.ConsolidateBondSummaryReport, "ConsolidateBondSummaryReport"},
-        {ConsolidateBondTemplate.ConsolidateBondSummaryReportByConnectionType, "ConsolidateBondSummaryByConnectionTypeReport"},
-        {ConsolidateBondTemplate.ConsolidateBondSummaryReportByCustomerType, "ConsolidateBondSummaryByCustomerTypeReport"},
-        {ConsolidateConnectionFeeTemplate.ConsolidateConnectionFeeSummaryReport, "ConsolidateConnectionFeeSummaryReport"},
-        {ConsolidateConnectionFeeTemplate.ConsolidateConnectionFeeSummaryReportByConnectionType, "ConsolidateConnectionFeeSummaryByConnectionTypeReport"},
-        {ConsolidateConnectionFeeTemplate.ConsolidateConnectionFeeSummaryReportByCustomerType, "ConsolidateConnectionFeeSummaryByCustomerTypeReport"},
+        {ConsolidateBondTemplate.Summary, "ConsolidateBondSummaryReport"},
+        {ConsolidateBondTemplate.SummaryByConnectionType, "ConsolidateBondSummaryByConnectionTypeReport"},
+        {ConsolidateBondTemplate.SummaryByCustomerType, "ConsolidateBondSummaryByCustomerTypeReport"},
+        {ConsolidateConnectionFeeTemplate.Summary, "ConsolidateConnectionFeeSummaryReport"},
+        {ConsolidateConnectionFeeTemplate.SummaryByConnectionType, "ConsolidateConnectionFeeSummaryByConnectionTypeReport"},
+        {ConsolidateConnectionFeeTemplate.SummaryByCustomerType, "ConsolidateConnectionFeeSummaryByCustomerTypeReport"},
         };
 
         private System.ComponentModel.IContainer components = null;
@@ -73,6 +75,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
         private void cboTemplate_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cboReport.SelectedIndex == -1) return;
+            _reportTemplate = (ConsolidateBondAndConnectionFeeReport)cboReport.SelectedValue;
 
         }
 
@@ -92,13 +95,17 @@ namespace Zentalia.Report.Interfaces.Consolidate
                 var jsParams = await this.GetJsonParamAsync(null);
                 btnView.StartLoading();
 
-                dataSource = GetDataSource(_reportTemplate, jsParams);
+                // The template is the one picked for the report kind (bond or connection fee).
+                var template = (ConsolidateBondAndConnectionFeeReport)_reportTemplate == ConsolidateBondAndConnectionFeeReport.Bond
+                    ? (Enum)(ConsolidateBondTemplate)cboBondTemplate.SelectedValue
+                    : (ConsolidateConnectionFeeTemplate)cboConnectionFeeTemplate.SelectedValue;
+                dataSource = GetDataSource(template, jsParams);
 
                 var parameters = new Dictionary<string, object>();
-                parameters = this.GetReportHeader(_reportTemplate);
-                var filename = this.ReportFileName[_reportTemplate];
+                parameters = this.GetReportHeader(template);
+                var filename = this.ReportFileName[template];
                 // The template's full name is passed to the viewer as its cache key.
-                await viewer.ShowReportAsync(filename, dataSource, parameters, cacheKey: _reportTemplate.GetFullName());
+                await viewer.ShowReportAsync(filename, dataSource, parameters, cacheKey: $"{template.GetType().FullName}.{template}");
 
 
             }
@@ -106,7 +113,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
             {
                 // An AbortException is not shown to the user; any other error is alerted.
                 if (!(ex is AbortException))
-                    Alert.Exception(ex);
+                    MsgBox.ShowException(ex);
             }
             finally
             {
@@ -129,13 +136,13 @@ namespace Zentalia.Report.Interfaces.Consolidate
         private void Bind()
         {
             cboReport.SetDataSource<ConsolidateBondAndConnectionFeeReport>("");
-            cboReport.SelectedValue = ConsolidateBondAndConnectionFeeReport.ConsolidateBondReport;
+            cboReport.SelectedValue = ConsolidateBondAndConnectionFeeReport.Bond;
             // The page starts on the bond report kind, matching the value selected just above.
             _reportTemplate = (ConsolidateBondAndConnectionFeeReport)cboReport.SelectedValue;
             cboBondTemplate.SetDataSource<ConsolidateBondTemplate>("");
-            cboBondTemplate.SelectedValue = ConsolidateBondTemplate.ConsolidateBondSummaryReport;
+            cboBondTemplate.SelectedValue = ConsolidateBondTemplate.Summary;
             cboConnectionFeeTemplate.SetDataSource<ConsolidateConnectionFeeTemplate>("");
-            cboConnectionFeeTemplate.SelectedValue = ConsolidateConnectionFeeTemplate.ConsolidateConnectionFeeSummaryReport;
+            cboConnectionFeeTemplate.SelectedValue = ConsolidateConnectionFeeTemplate.Summary;
 
             // The company list is searched on demand through the shared API each time the search
             // function is called.
@@ -178,13 +185,10 @@ namespace Zentalia.Report.Interfaces.Consolidate
 
         public async void DownloadCsv()
         {
-            // With no advanced filter query, "1 = 1" is used as a condition that matches every
-            // row.
-            var rsSpField = $"{this.dig.GetQueryBuilder()?.Offset(0) ?? "1 = 1"}";
             var jsParams = await this.GetJsonParamAsync(null);
 
 
-            if (jsParams == null)
+            if (string.IsNullOrEmpty(jsParams))
             {
                 return;
             }
@@ -192,11 +196,11 @@ namespace Zentalia.Report.Interfaces.Consolidate
             {
                 btnDownLoadCsv.StartLoading();
 
-                var downloadUrl = $"{BaseSettings.WebBase.Url}report/download/";
+                var downloadUrl = $"{LocprivaViable.ReportApi}report/download/";
 
                 RestClient client = new RestClient(downloadUrl);
                 var request = new RestRequest(Method.POST);
-                request.AddHeader(AuthHttpHeader.Default.Name, AuthHttpHeader.Default.Value);
+                request.AddHeader("Authorization", $"Bearer {ShareAPI.Instance.UserToken}");
 
 
                 // The request id also names the saved zip, so every download lands in its own
@@ -222,18 +226,18 @@ namespace Zentalia.Report.Interfaces.Consolidate
                 // Only a 200 response reports success and opens the folder in Explorer.
                 if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
-                    Alert.Information(this.ReportTitle + " " + Resources.SavedSuccess);
+                    MsgBox.ShowInformation(this.Text + " " + Resources.SavedSuccess);
                     Process.Start(path);
                 }
                 else
                 {
-                    Alert.Warning("Cannot download report");
+                    MsgBox.ShowWarning("Cannot download report");
                 }
             }
             catch (Exception ex)
             {
                 if (!(ex is AbortException))
-                    Alert.Exception(ex);
+                    MsgBox.ShowException(ex);
             }
             finally
             {
@@ -304,13 +308,13 @@ namespace Zentalia.Report.Interfaces.Consolidate
             // A cached result is reused only when both the template and the exact serialized
             // filter string match. Any change to period or companies produces a different string
             // and so a fresh fetch.
-            if ((ConsolidateBondAndConnectionFeeReport)this._reportTemplate == ConsolidateBondAndConnectionFeeReport.ConsolidateBondReport)
+            if ((ConsolidateBondAndConnectionFeeReport)this._reportTemplate == ConsolidateBondAndConnectionFeeReport.Bond)
             {
-                cache = this.Caching.FirstOrDefault(x => (ConsolidateBondTemplate)x.Key == (ConsolidateBondTemplate)template && x.Value.JsonParam == js);
+                cache = this.Caching.FirstOrDefault(x => Equals(x.Key, template) && x.Value.JsonParam == js);
             }
             else //connection fee report
             {
-                cache = this.Caching.FirstOrDefault(x => (ConsolidateConnectionFeeTemplate)x.Key == (ConsolidateConnectionFeeTemplate)template && x.Value.JsonParam == js);
+                cache = this.Caching.FirstOrDefault(x => Equals(x.Key, template) && x.Value.JsonParam == js);
             }
 
 
@@ -324,9 +328,9 @@ namespace Zentalia.Report.Interfaces.Consolidate
             {
                 List<IEnumerable> dataSource = new List<IEnumerable>();
 
-                if ((ConsolidateBondAndConnectionFeeReport)this._reportTemplate == ConsolidateBondAndConnectionFeeReport.ConsolidateBondReport)
+                if ((ConsolidateBondAndConnectionFeeReport)this._reportTemplate == ConsolidateBondAndConnectionFeeReport.Bond)
                 {//bond
-                    if ((ConsolidateBondTemplate)template == ConsolidateBondTemplate.ConsolidateBondSummaryReport)
+                    if ((ConsolidateBondTemplate)template == ConsolidateBondTemplate.Summary)
                     {
                         // Each branch supplies two lists in the same order: the summary rows
                         // first, then the currency formats. The report receives them in this
@@ -334,31 +338,31 @@ namespace Zentalia.Report.Interfaces.Consolidate
                         dataSource.Add(ConsolidateReportAPI.Instance.ConsolidateBondSummary(js));
                         dataSource.Add(ShareAPI.Instance.GetSameFormatCurrencies());
                     }
-                    else if ((ConsolidateBondTemplate)template == ConsolidateBondTemplate.ConsolidateBondSummaryReportByConnectionType)
+                    else if ((ConsolidateBondTemplate)template == ConsolidateBondTemplate.SummaryByConnectionType)
                     {
                         dataSource.Add(ConsolidateReportAPI.Instance.ConsolidateBondSummaryByConnectionType(js));
                         dataSource.Add(ShareAPI.Instance.GetSameFormatCurrencies());
                     }
                     else
-                    {// ConsolidateBondTemplate.ConsolidateBondSummaryReportByCustomerType
+                    {// ConsolidateBondTemplate.SummaryByCustomerType
                         dataSource.Add(ConsolidateReportAPI.Instance.ConsolidateBondSummaryByCustomerType(js));
                         dataSource.Add(ShareAPI.Instance.GetSameFormatCurrencies());
                     }
                 }
                 else //connection fee
                 {
-                    if ((ConsolidateConnectionFeeTemplate)template == ConsolidateConnectionFeeTemplate.ConsolidateConnectionFeeSummaryReport)
+                    if ((ConsolidateConnectionFeeTemplate)template == ConsolidateConnectionFeeTemplate.Summary)
                     {
                         dataSource.Add(ConsolidateReportAPI.Instance.ConsolidateConnectionFeeSummary(js));
                         dataSource.Add(ShareAPI.Instance.GetSameFormatCurrencies());
                     }
-                    else if ((ConsolidateConnectionFeeTemplate)template == ConsolidateConnectionFeeTemplate.ConsolidateConnectionFeeSummaryReportByConnectionType)
+                    else if ((ConsolidateConnectionFeeTemplate)template == ConsolidateConnectionFeeTemplate.SummaryByConnectionType)
                     {
                         dataSource.Add(ConsolidateReportAPI.Instance.ConsolidateConnectionFeeSummaryByConnectionType(js));
                         dataSource.Add(ShareAPI.Instance.GetSameFormatCurrencies());
                     }
                     else
-                    {//ConsolidateConnectionFeeTemplate.ConsolidateConnectionFeeSummaryReportByCustomerType
+                    {//ConsolidateConnectionFeeTemplate.SummaryByCustomerType
                         dataSource.Add(ConsolidateReportAPI.Instance.ConsolidateConnectionFeeSummaryByCustomerType(js));
                         dataSource.Add(ShareAPI.Instance.GetSameFormatCurrencies());
                     }
