@@ -206,7 +206,12 @@ namespace Zentalia.Base.Logics
 
         #region Logs
         public AuthorizeModel AuthorizedUser { get; set; }
-        public Socket Socket { get; set; }
+        private Socket _socket;
+        /// <summary>
+        /// The shared Socket.IO client of the session (SocketClient.Instance unless one is set),
+        /// made on first use, when the settings have been read.
+        /// </summary>
+        public Socket Socket { get => _socket ?? (_socket = SocketClient.Instance); set => _socket = value; }
         public Guid SessionId { get; set; }
 
         /// <summary>

@@ -76,6 +76,16 @@ namespace Zentalia.Component
             => column.DataGridView.FormatWith(format, alignment, new[] { column }.Concat(others).ToArray());
 
         /// <summary>
+        /// FormatWith for columns whose cells hold T values: the columns take T as their value type,
+        /// so the number or date format applies to them.
+        /// </summary>
+        public static void FormatWith<T>(this DataGridViewColumn column, string format, DataGridViewContentAlignment alignment = DataGridViewContentAlignment.MiddleLeft, params DataGridViewColumn[] others)
+        {
+            foreach (var c in new[] { column }.Concat(others).Where(x => x != null)) c.ValueType = typeof(T);
+            column.FormatWith(format, alignment, others);
+        }
+
+        /// <summary>
         /// Sets the column's cell format and/or alignment (only what is given).
         /// </summary>
         public static void Format(this DataGridViewColumn column, string format = null, DataGridViewContentAlignment? alignment = null)

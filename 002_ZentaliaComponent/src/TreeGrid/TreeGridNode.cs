@@ -27,9 +27,14 @@ namespace Zentalia.Component
         public TreeGridView Grid => _grid;
 
         /// <summary>
+        /// The node's position among its parent's nodes (its row's index in the grid is RowIndex).
+        /// </summary>
+        public new int Index => Parent != null ? Parent.Nodes.IndexOf(this) : base.Index;
+
+        /// <summary>
         /// The node's row index in the grid (-1 while not shown).
         /// </summary>
-        public int RowIndex => Index;
+        public int RowIndex => base.Index;
         internal bool IsRoot => Parent == null && _grid != null && _grid.Root == this;
 
         /// <summary>
@@ -74,7 +79,7 @@ namespace Zentalia.Component
         internal int EndIndex()
         {
             var last = Nodes.LastOrDefault(x => x.IsShown);
-            return last != null ? last.EndIndex() : IsRoot ? 0 : Index + 1;
+            return last != null ? last.EndIndex() : IsRoot ? 0 : RowIndex + 1;
         }
 
         internal void HideRows()

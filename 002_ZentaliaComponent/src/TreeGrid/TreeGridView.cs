@@ -55,7 +55,7 @@ namespace Zentalia.Component
         {
             if (node.IsShown) return;
             var siblings = node.Parent.Nodes;
-            var index = node.Parent.IsRoot ? 0 : node.Parent.Index + 1;
+            var index = node.Parent.IsRoot ? 0 : node.Parent.RowIndex + 1;
             for (int i = siblings.IndexOf(node) - 1; i >= 0; i--)
                 if (siblings[i].IsShown) { index = siblings[i].EndIndex(); break; }
             if (node.Cells.Count == 0) node.CreateCells(this);

@@ -12,6 +12,8 @@ namespace Zentalia.Domain.OutfaceModels
         public long NotificationChannelId { get; set; }
         public long ParentNotificationId { get; set; }
         public NotificationChannelStatus Status { get; set; }
+        public DateTime SubmitDate { get; set; }
+        public string Note { get; set; }
     }
 
     public class OmmdSpecialDayDetailQueuePayload

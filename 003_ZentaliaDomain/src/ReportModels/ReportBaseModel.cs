@@ -81,6 +81,7 @@ namespace Zentalia.Domain.ReportModels
         /// </summary>
         public string QRCodeUrl { get; set; }
         public int ItemPageNumber { get; set; }
+        public int ItemPageCount { get; set; }
         public List<InvoiceReportDetailModel> Details { get; set; } = new List<InvoiceReportDetailModel>();
         public List<InvoiceReportHistoryModel> Histories { get; set; } = new List<InvoiceReportHistoryModel>();
 

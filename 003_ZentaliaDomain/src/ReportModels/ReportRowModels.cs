@@ -8,6 +8,12 @@ namespace Zentalia.Domain.ReportModels
 {
     public class BillingActionReport
     {
+        public DateTime LastStartBillingDate { get; set; }
+        public DateTime LastPrintReadingListDate { get; set; }
+        public DateTime LastRunEditDate { get; set; }
+        public DateTime LastPrintEditListDate { get; set; }
+        public DateTime LastRunBillDate { get; set; }
+        public DateTime LastPrintBillDate { get; set; }
     }
 
     public class BillingByBillingRun
@@ -73,7 +79,7 @@ namespace Zentalia.Domain.ReportModels
         public int BillingId { get; set; }
         public string Current { get; set; }
         public string EditBy { get; set; }
-        public DateTime EditDate { get; set; }
+        public string EditDate { get; set; }
         public string InputBy { get; set; }
         public int InstallationId { get; set; }
         public MeterClass MeterClass { get; set; }
@@ -87,10 +93,10 @@ namespace Zentalia.Domain.ReportModels
         public List<BillingReadingMeterReportModel> BillingReadingMeters { get; set; }
         public int Id { get; set; }
         public string BillingCycleName { get; set; }
-        public int TotalInstallation { get; set; }
+        public string TotalInstallation { get; set; }
         public string TotalKvar { get; set; }
         public string TotalKwh { get; set; }
-        public decimal TotalMeter { get; set; }
+        public string TotalMeter { get; set; }
     }
 
     public class BondDetailByConsumerReportModel

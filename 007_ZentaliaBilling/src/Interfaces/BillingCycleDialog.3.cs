@@ -5,6 +5,7 @@ using Zentalia.Billing.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Models;
+using Zentalia.Domain.Helpers;
 using Zentalia.Domain.OutfaceModels;
 using System;
 using System.Threading.Tasks;

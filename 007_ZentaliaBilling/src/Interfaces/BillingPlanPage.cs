@@ -15,7 +15,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zentalia.Domain.Exceptions;
-using VisitEventArgs = Zentalia.Component.VisitEventArgs;
 
 namespace Zentalia.Billing.Interfaces
 {
@@ -177,14 +176,10 @@ namespace Zentalia.Billing.Interfaces
 
                 if (columnIndex == null)
                 {
-                    if (this.ShowConfirm($"{Zentalia.Billing.Properties.Resources.DoYouWantToAddReadingTableInPlan}?") == DialogResult.Yes)
+                    if (MsgBox.ShowQuestion($"{Zentalia.Billing.Properties.Resources.DoYouWantToAddReadingTableInPlan}?", Text) == DialogResult.Yes)
                     {
-                        VisitEventArgs visitEventArgs = new VisitEventArgs(new BillingPlanDetail(), this.VisitTitleFn);
-                        // The dialog receives the flag and the current plan through DataForm, in
-                        // this order.
-                        visitEventArgs.DataForm = new object[] { true, this.Model };
-
-                        this.ParentPage().VisitFn(visitEventArgs);
+                        // The group is added to the plan through the add-group entry of this page.
+                        AddNewBillingCycleGroup_Click_1(addNewBillingCycleGroup, EventArgs.Empty);
                     }
                 }
                 else

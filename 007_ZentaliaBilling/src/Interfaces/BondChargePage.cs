@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Billing.Logics;
 using Zentalia.Domain.Models;
@@ -11,6 +13,11 @@ namespace Zentalia.Billing.Interfaces
     {
         public BondChargePage() : base(Domain.Resources.BondCharge, () => new BondChargeSearch())
         {
+        }
+
+        protected override bool OpenDialog(BondCharge model, GeneralProcess flag)
+        {
+            return new BondChargeDialog(model, flag, this).ShowDialog() == DialogResult.OK;
         }
     }
 }

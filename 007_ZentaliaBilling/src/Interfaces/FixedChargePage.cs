@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Zentalia.Billing.Logics;
 using Zentalia.Domain.Models;
@@ -11,6 +13,11 @@ namespace Zentalia.Billing.Interfaces
     {
         public FixedChargePage() : base(Domain.Resources.FixedCharge, () => new FixedChargeSearch())
         {
+        }
+
+        protected override bool OpenDialog(FixedCharge model, GeneralProcess flag)
+        {
+            return new FixedChargeDialog(model, flag, this).ShowDialog() == DialogResult.OK;
         }
     }
 }

@@ -222,7 +222,7 @@ namespace Zentalia.Billing.Interfaces
                     {
                         // Finished rows are skipped, so starting the print again retries only the
                         // pending and failed rows.
-                        if (status == PrintInvoiceProcess.Finished) continue;
+                        if (status == PrintInvoiceProcess.Ready) continue;
                         string printerName = string.Empty;
                         int billingId = 0;
                         string printerJobTitle = string.Empty;
@@ -234,7 +234,7 @@ namespace Zentalia.Billing.Interfaces
                         });
                         try
                         {
-                            ChangeStatus(row, PrintInvoiceProcess.WaitForModel);
+                            ChangeStatus(row, PrintInvoiceProcess.DownloadingInvoice);
                             PrintInvoiceModel model = new PrintInvoiceModel()
                             {
                                 BillingIds = new List<int>() { billingId },
@@ -243,7 +243,7 @@ namespace Zentalia.Billing.Interfaces
                             };
 
                             var Bills = InvoiceReportAPI.Instance.GetInvoiceReportModels(model);
-                            ChangeStatus(row, PrintInvoiceProcess.WaitForPrint);
+                            ChangeStatus(row, PrintInvoiceProcess.PreparingInvoice);
                             //get invoice qr code link from company
                             var qrUrl = ShareAPI.Instance.Company?.CompanySetting?.InvoiceQRCodeLinks ?? string.Empty;
                             bool Suppress = true;
@@ -263,7 +263,7 @@ namespace Zentalia.Billing.Interfaces
                             List<InvoiceReportHistoryModel> history = Bills.SelectMany(x => x.Histories.Where(h => h.GroupNo > 0)).ToList();
                             var currencies = ShareAPI.Instance.Currencies;
 
-                            ChangeStatus(row, PrintInvoiceProcess.Printing);
+                            ChangeStatus(row, PrintInvoiceProcess.SendingToPrinter);
                             // The prefix is added only when it is missing, so a title that already
                             // starts with it is not prefixed twice.
                             if (!printerJobTitle.StartsWith(Resources.BillingCycle))
@@ -297,7 +297,7 @@ namespace Zentalia.Billing.Interfaces
                             }
                             // Finished is set only after Print returns. If Print throws, the catch
                             // below marks the row with Exception instead.
-                            ChangeStatus(row, PrintInvoiceProcess.Finished);
+                            ChangeStatus(row, PrintInvoiceProcess.Ready);
                             updateLastPrint(row);
                             // This is set after any single row finishes, even if later rows fail
                             // or the run is cancelled.

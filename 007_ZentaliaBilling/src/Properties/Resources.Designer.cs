@@ -515,6 +515,15 @@ namespace Zentalia.Billing.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Do you want to add the reading table in the plan.
+        /// </summary>
+        internal static string DoYouWantToAddReadingTableInPlan {
+            get {
+                return ResourceManager.GetString("DoYouWantToAddReadingTableInPlan", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Changed Installation By.
         /// </summary>
         internal static string ChangedInstallationBy {
