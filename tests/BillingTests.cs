@@ -108,6 +108,27 @@ namespace Zentalia.Tests
 
         private static readonly string Run = DateTime.Now.Ticks.ToString().Substring(10);
 
+        // Billing > Billing Center with its first billing selected, and the toolbar button of one of its steps.
+        private static ToolStripItem CenterStep(MainForm main, string step)
+        {
+            var center = (ListPage)OpenEntry(main, "BillingCenterPage");
+            var grid = Field<ExDataGridView>(center, "dgv");
+            center.Reload();
+            Pump(() => grid.Rows.Count > 0);
+            grid.Rows[0].Selected = true;
+            return center.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().First(x => x.Text == step);
+        }
+
+        // What the stand-in kept of the last body posted to a route that is no record resource ("" before any).
+        private static string Posted(string route)
+        {
+            using (var web = new System.Net.WebClient())
+                return web.DownloadString(TestServer.Settings.Replace("/settings", "/core/" + route));
+        }
+
+        private static void Invoke(object form, string handler, params object[] args) =>
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+
         // Billing > Billing Cycle > New: an empty name is refused, a filled one saves the cycle in its group.
         [Fact]
         public void BillingCycleAddRefusesEmptyNameThenSavesTheCycleInItsGroup() => Ui.Run(() =>
@@ -180,12 +201,7 @@ namespace Zentalia.Tests
             {
                 OnUiThread(() =>
                 {
-                    var center = (ListPage)OpenEntry(main, "BillingCenterPage");
-                    var grid = Field<ExDataGridView>(center, "dgv");
-                    center.Reload();
-                    Pump(() => grid.Rows.Count > 0);
-                    grid.Rows[0].Selected = true;
-                    var start = center.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().First(x => x.Text == Domain.Resources.StartBilling);
+                    var start = CenterStep(main, Domain.Resources.StartBilling);
                     var shown = 0;
                     WorkDialog<StartBillingDialog>(start.PerformClick, dialog =>
                     {
@@ -193,8 +209,7 @@ namespace Zentalia.Tests
                         dialog.Save();
                     });
                     Assert.Equal(2, shown);
-                    var posted = new System.Net.WebClient().DownloadString(TestServer.Settings.Replace("/settings", "/core/Billing/StartBilling"));
-                    Assert.Contains("\"BillingCycleId\":1", posted);
+                    Assert.Contains("\"BillingCycleId\":1", Posted("Billing/StartBilling"));
 
                     var history = (BillingRunPage)OpenEntry(main, "BillingRunPage");
                     var runs = Field<TreeGridView>(history, "dgv");
@@ -207,8 +222,7 @@ namespace Zentalia.Tests
                     string billingCycle = null;
                     WorkDialog<BillingDialog>(() =>
                     {
-                        typeof(BillingRunPage).GetMethod("dgv_CellClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                            .Invoke(history, new object[] { runs, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(history, "_colRunDateAndCycle").Index, cycleRow.RowIndex) });
+                        Invoke(history, "dgv_CellClick", runs, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(history, "_colRunDateAndCycle").Index, cycleRow.RowIndex));
                         Pump(() => billingCycle != null);
                     }, dialog =>
                     {
@@ -261,7 +275,7 @@ namespace Zentalia.Tests
                             Field<ComboBox>(dialog, "cboMeterClass").SelectedValue = Domain.Enums.MeterClass.kWh;
                             Field<TextBox>(dialog, "txtCode").Text = "T" + Run;
                             Field<TextBox>(dialog, "txtName").Text = "Tariff " + Run;
-                            typeof(TariffDialog).GetMethod("addDetail", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, null);
+                            Invoke(dialog, "addDetail");
                             dialog.Save();
                             Settle(dialog, () => dialog.DialogResult != DialogResult.None);
                             if (dialog.Visible) dialog.Close();
@@ -300,6 +314,218 @@ namespace Zentalia.Tests
                     var rows = Field<ExDataGridView>(page, "dgv").Rows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).OfType<EditRule>().ToList();
                     Assert.Equal("Rule B" + Run, Assert.Single(rows).Name);
                 });
+            }
+        });
+
+        // Billing > Billing Center > Reading: the billing's installations to read (the reading list the server works out,
+        // from the stand-in's seed) show one at a time; a typed reading is sent for the billing and the next one shows.
+        [Fact]
+        public void ManualReadingShowsTheBillingsInstallationsAndSendsTheTypedReading() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                OnUiThread(() =>
+                {
+                    string first = null, next = null;
+                    Modal.Run(CenterStep(main, Domain.Resources.Reading).PerformClick, form =>
+                    {
+                        if (!(form is ManualReadingDialog dialog))
+                        {
+                            form.Close();
+                            return;
+                        }
+                        try
+                        {
+                            var installation = Field<TextBox>(dialog, "txtInstallation");
+                            Pump(() => installation.Text != "");
+                            first = installation.Text;
+                            var meters = Field<ExDataGridView>(dialog, "dgv");
+                            var current = Field<DataGridViewColumn>(dialog, "colMeterCurrentReading").Index;
+                            meters.CurrentCell = meters.Rows[0].Cells[current];
+                            meters.BeginEdit(true);
+                            meters.EditingControl.Text = "150";
+                            // Mono's EndEdit raises CellValidating again from the handler's own EndEdit, without end: the
+                            // typed text is already in the reading, so the edit is dropped and its end handled as the grid would.
+                            meters.CancelEdit();
+                            Invoke(dialog, "dgv_CellEndEdit", meters, new DataGridViewCellEventArgs(current, 0));
+                            Field<TextBox>(dialog, "txtReadBy").Text = "Reader " + Run;
+                            // The dialog's own setting: send the readings 0.1 s after the last one is saved (10 s by default).
+                            typeof(ManualReadingDialog).GetProperty("_delay", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dialog, 100);
+                            Field<ExButtonLoading>(dialog, "btnSave").PerformClick();
+                            Pump(() => installation.Text != first);
+                            next = installation.Text;
+                            Pump(() => { Thread.Sleep(100); return Posted("Billing/InputReading").Contains("Reader " + Run); });
+                        }
+                        finally
+                        {
+                            // The stand-in answers no saved reading, so closing would keep the input for another try.
+                            dialog.Dispose();
+                        }
+                    });
+                    Assert.Equal(new[] { "IN-0001", "IN-0002" }, new[] { first, next });
+                });
+                var posted = Posted("Billing/InputReading");
+                Assert.Contains("\"BillingId\":1,", posted);
+                Assert.Contains("\"imid\":1,\"prv\":120.0,\"cur\":150.0", posted);
+            }
+        });
+
+        // Billing > Billing Center > Print Invoice: the billing's invoices (from the stand-in's seed) render through the
+        // report in the preview; printing hands the same report to the printer (this machine has none: the row says so).
+        [Fact]
+        public void PrintInvoicePreviewsThroughTheReportAndPrintsToThePrinter() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                OnUiThread(() =>
+                {
+                    string preview = null;
+                    object status = null, error = null;
+                    Modal.Run(CenterStep(main, Domain.Resources.PrintInvoice).PerformClick, form =>
+                    {
+                        if (form is PreviewInvoiceDialog invoice)
+                        {
+                            try
+                            {
+                                var viewer = Field<ExReportViewer>(invoice, "viewer");
+                                Pump(() => viewer.Report != null);
+                                using (var text = new System.IO.StreamReader(viewer.Report.ExportToStream(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat)))
+                                    preview = text.ReadToEnd();
+                            }
+                            finally
+                            {
+                                invoice.Close();
+                            }
+                        }
+                        else if (form is PrintInvoiceDialog dialog)
+                        {
+                            try
+                            {
+                                Settle(dialog);
+                                var dgv = Field<TreeGridView>(dialog, "dgv");
+                                var billing = dgv.Rows.Cast<TreeGridNode>().First(x => x.Level != 1);
+                                dgv.CurrentCell = billing.Cells[0];
+                                Invoke(dialog, "dgv_CellContentClick", dgv, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(dialog, "_colView").Index, billing.RowIndex));
+                                Invoke(dialog, "btnStartPrint_Click", dialog, EventArgs.Empty);
+                                Settle(dgv);
+                                status = billing.Cells[Field<DataGridViewColumn>(dialog, "colStatus").Index].Value;
+                                error = billing.Cells[Field<DataGridViewColumn>(dialog, "colException").Index].Value;
+                            }
+                            finally
+                            {
+                                dialog.Close();
+                            }
+                        }
+                        else form.Close();
+                    });
+                    Assert.Contains("INV-0001\tCU-0001\t1\tIN-0001\tSok Dara", preview);
+                    Assert.True(Equals(status, PrintInvoiceProcess.Ready) || error is System.Drawing.Printing.InvalidPrinterException, $"{status}: {error}");
+                });
+            }
+        });
+
+        // Billing > Fixed Charge > New: an empty name is refused; a filled one saves the charge with the detail added in
+        // its detail dialog, and View shows it read-only.
+        [Fact]
+        public void FixedChargeAddRefusesEmptyNameThenSavesTheChargeWithItsDetail() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                var item = new Logic<AccountItem>().Add(new AccountItem { Code = "FA" + Run, Name = "Service", CurrencyId = 1, CompanyId = 1 });
+                OnUiThread(() =>
+                {
+                    var page = (FixedChargePage)OpenEntry(main, "FixedChargePage");
+                    bool refused = false, readOnly = false, viewed = false;
+                    Modal.Run(() => { page.AddNew(); Pump(() => false, 500); }, form =>
+                    {
+                        if (form is FixedChargeDialog dialog)
+                        {
+                            try
+                            {
+                                Settle(dialog);
+                                Field<ExSearchCombo>(dialog, "cboCompany").SetValue(ShareAPI.Instance.Company);
+                                Field<ExSearchCombo>(dialog, "cboCurrency").SetValue(ShareAPI.Instance.Find<Currency>(1));
+                                Field<TextBox>(dialog, "txtCode").Text = "FC" + Run;
+                                Field<TextBox>(dialog, "txtPrintingName").Text = "Service fee";
+                                dialog.Save();
+                                refused = dialog.DialogResult == DialogResult.None && dialog.InValid();
+                                Field<TextBox>(dialog, "txtName").Text = "Fixed " + Run;
+                                Invoke(dialog, "lblAdd_LinkClicked", null, null);
+                                dialog.Save();
+                                Settle(dialog, () => dialog.DialogResult != DialogResult.None);
+                            }
+                            finally
+                            {
+                                if (dialog.Visible) dialog.Close();
+                            }
+                        }
+                        else if (form is FixedChargeDetailDialog detail)
+                        {
+                            Field<ExSearchCombo>(detail, "cboAccountItem").SetValue(item);
+                            Field<TextBox>(detail, "txtValue").Text = "2.5";
+                            detail.Save();
+                        }
+                        else form.Close();
+                    });
+                    Assert.True(refused);
+                    var dgv = Field<ExDataGridView>(page, "dgv");
+                    Pump(() => dgv.Rows.Cast<DataGridViewRow>().Any(r => (r.DataBoundItem as FixedCharge)?.Code == "FC" + Run));
+                    dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().First(r => ((FixedCharge)r.DataBoundItem).Code == "FC" + Run).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    Modal.Run(() => { page.View(); Pump(() => viewed); }, form =>
+                    {
+                        if (form is FixedChargeDialog view)
+                        {
+                            Settle(view);
+                            readOnly = Field<TextBox>(view, "txtName").ReadOnly && Field<TextBox>(view, "txtName").Text == "Fixed " + Run
+                                && Field<DataGridView>(view, "dgv").Rows.Count == 1;
+                        }
+                        viewed = true;
+                        form.Close();
+                    });
+                    Assert.True(readOnly);
+                });
+                var saved = FixedChargeAPI.Instance.Search(new FixedChargeSearch()).Single(x => x.Code == "FC" + Run);
+                var detailSaved = Assert.Single(FixedChargeAPI.Instance.Find(saved.Id).Details);
+                Assert.Equal(2.5m, detailSaved.Value);
+                Assert.Equal(item.Id, detailSaved.AccountItemId);
+            }
+        });
+
+        // Billing > Bond Charge > New: an empty bond amount is refused; a filled charge is saved open-ended, so it is listed
+        // among the active bond charges.
+        [Fact]
+        public void BondChargeAddRefusesEmptyBondAmountThenSavesAnActiveCharge() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                var bond = new Logic<AccountItem>().Add(new AccountItem { Code = "BA" + Run, Name = "Bond", CurrencyId = 1, CompanyId = 1 });
+                var connection = new Logic<AccountItem>().Add(new AccountItem { Code = "CA" + Run, Name = "Connection", CurrencyId = 1, CompanyId = 1 });
+                var customerClass = new Logic<CustomerClass>().Add(new CustomerClass { Code = "BC" + Run, Name = "Commercial" });
+                var type = new Logic<InstallationType>().Add(new InstallationType { Code = "IT" + Run, Name = "Single phase" });
+                OnUiThread(() =>
+                {
+                    var page = (BondChargePage)OpenEntry(main, "BondChargePage");
+                    var refused = false;
+                    WorkDialog<BondChargeDialog>(() => { page.AddNew(); Pump(() => false, 500); }, dialog =>
+                    {
+                        Field<ExSearchCombo>(dialog, "cboCompany").SetValue(ShareAPI.Instance.Company);
+                        Field<ExSearchCombo>(dialog, "cboCurrency").SetValue(ShareAPI.Instance.Find<Currency>(1));
+                        Field<ExSearchCombo>(dialog, "cboCustomerClass").SetValue(customerClass);
+                        Field<ExSearchCombo>(dialog, "cboInstallationType").SetValue(type);
+                        Field<ExSearchCombo>(dialog, "cboBondAccount").SetValue(bond);
+                        Field<ExSearchCombo>(dialog, "cboConectionAccount").SetValue(connection);
+                        Field<TextBox>(dialog, "txtInstallationAmount").Text = "30";
+                        Field<TextBox>(dialog, "txtBondAmount").Text = "";
+                        dialog.Save();
+                        refused = dialog.DialogResult == DialogResult.None && dialog.InValid();
+                        Field<TextBox>(dialog, "txtBondAmount").Text = "50";
+                        dialog.Save();
+                    });
+                    Assert.True(refused);
+                });
+                var active = BondChargeAPI.Instance.BondChargeLists(new BondChargeSearch(), BondChargeStatus.Active);
+                var saved = Assert.Single(active, x => x.BondAccountId == bond.Id);
+                Assert.Equal(50m, saved.BondAmount);
             }
         });
 

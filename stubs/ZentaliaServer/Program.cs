@@ -211,15 +211,13 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // under the procedure's name, as a JSON text (the client reads a string and parses it).
     if (m == "POST" && raw.Count == 2 && ci.Equals(raw[1], "ReportDynamic") && body is JsonObject call && S(call["Report"]) is { Length: > 0 } proc)
         return Results.Json(JsonSerializer.Serialize(Records(proc), json), json);
-    if (p.Count != 1) return Other(key, m, body);
+    if (p.Count != 1) return Other(server, key, m, body);
     var recs = Records(p[0]);
     JsonObject? Find() => recs.FirstOrDefault(r => Same(S(r["Id"]), id));
     switch (verb, m)
     {
         case ("list", "GET") or ("", "GET") when id == null: return List(server, recs, q.Select(kv => (kv.Key, kv.Value.Select(v => (v ?? "").Trim('"')).ToArray())));
-        case ("getsearch" or "query", "POST"):
-            return List(server, recs, (body as JsonObject ?? new JsonObject()).Where(kv => kv.Value is JsonValue or JsonArray)
-                .Select(kv => (kv.Key, kv.Value is JsonArray a ? a.Select(x => S(x) ?? "").ToArray() : [S(kv.Value) ?? ""])));
+        case ("getsearch" or "query", "POST"): return List(server, recs, Criteria(body));
         case ("isexists", "POST"): return Results.Json(body is JsonObject probe && IsExists(recs, probe, id), json);
         case ("canremove", "GET"): return Results.Json(Find() != null, json);
         case ("true" or "false" or "", "GET"): return One(Find());
@@ -230,15 +228,24 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
             if (gone != null) recs.Remove(gone);
             return One(gone);
     }
-    return Other(key, m, body);
+    return Other(server, key, m, body);
 }
 
-IResult Other(string key, string m, JsonNode? body)
+// A POST of an object to a route that holds a list of records (a query the real server works out) answers the
+// records matching the body's values and keeps the list; any other POST or PUT keeps what was sent.
+IResult Other(string server, string key, string m, JsonNode? body)
 {
+    if (m == "POST" && body is JsonObject && routes.GetValueOrDefault(key) is JsonArray kept)
+        return List(server, kept.OfType<JsonObject>().ToList(), Criteria(body));
     if (m is "POST" or "PUT") routes[key] = body;
     else if (m == "DELETE") return routes.Remove(key, out var old) ? One(old) : Results.NoContent();
     return One(routes.GetValueOrDefault(key));
 }
+
+// The body's plain values and lists, as criteria for List.
+IEnumerable<(string Key, string[] Values)> Criteria(JsonNode? body) =>
+    (body as JsonObject ?? new JsonObject()).Where(kv => kv.Value is JsonValue or JsonArray)
+        .Select(kv => (kv.Key, kv.Value is JsonArray a ? a.Select(x => S(x) ?? "").ToArray() : [S(kv.Value) ?? ""]));
 
 // Records whose fields match the named values (case-insensitive names; values naming no field, empty values and
 // the unset 0 are ignored; "Search" looks into every text field); Paging.* pages when IsPaging is true. DI reads a

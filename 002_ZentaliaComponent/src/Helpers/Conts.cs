@@ -119,8 +119,15 @@ namespace Zentalia.Component.Helpers
         private static ImageList Of(string enumName)
         {
             var type = typeof(Zentalia.Domain.Resources).Assembly.GetTypes().FirstOrDefault(x => x.IsEnum && x.Name == enumName)
-                ?? typeof(Conts).Assembly.GetTypes().FirstOrDefault(x => x.IsEnum && x.Name == enumName);
+                ?? LoadableTypes(typeof(Conts).Assembly).FirstOrDefault(x => x.IsEnum && x.Name == enumName);
             return type == null ? Of(enumName, new string[0]) : Of(type);
+        }
+
+        // Where the library's WPF types cannot load (Mono), its other types still count.
+        private static IEnumerable<Type> LoadableTypes(System.Reflection.Assembly assembly)
+        {
+            try { return assembly.GetTypes(); }
+            catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); }
         }
 
         private static ImageList Of(Type enumType) => Of(enumType.FullName, Enum.GetNames(enumType));

@@ -52,7 +52,7 @@ namespace Zentalia.Component
             var names = AppDomain.CurrentDomain.GetAssemblies()
                 .Where(x => !x.IsDynamic)
                 .SelectMany(x => { try { return x.GetTypes(); } catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
-                .Where(x => typeof(ReportClass).IsAssignableFrom(x) && !x.IsAbstract && x.Name.StartsWith(prefix))
+                .Where(x => x.Name.StartsWith(prefix) && typeof(ReportClass).IsAssignableFrom(x) && !x.IsAbstract)
                 .Select(x => x.Name)
                 .ToList();
             if (Directory.Exists(LocprivaViable.ReportLocation))

@@ -15,6 +15,9 @@ namespace Zentalia.Billing.Interfaces
         {
         }
 
+        // A new charge has no end: the dialog shows MAX_DATE as an unchecked end date.
+        protected override BondCharge NewModel() => new BondCharge { EffectiveTo = Consts.MAX_DATE };
+
         protected override bool OpenDialog(BondCharge model, GeneralProcess flag)
         {
             return new BondChargeDialog(model, flag, this).ShowDialog() == DialogResult.OK;

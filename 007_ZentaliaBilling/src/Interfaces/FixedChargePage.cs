@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
@@ -14,6 +15,8 @@ namespace Zentalia.Billing.Interfaces
         public FixedChargePage() : base(Domain.Resources.FixedCharge, () => new FixedChargeSearch())
         {
         }
+
+        protected override FixedCharge NewModel() => new FixedCharge { Details = new List<FixedChargeDetail>() };
 
         protected override bool OpenDialog(FixedCharge model, GeneralProcess flag)
         {
