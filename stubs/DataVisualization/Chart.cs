@@ -88,6 +88,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Font Font { get; set; }
         public string LegendText { get; set; } = string.Empty;
         public string ToolTip { get; set; } = string.Empty;
+        public bool IsValueShownAsLabel { get; set; }
         public DataPointCollection Points { get; } = new DataPointCollection();
 
         /// <summary>

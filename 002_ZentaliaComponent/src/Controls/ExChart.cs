@@ -7,13 +7,6 @@ namespace Zentalia.Component
     /// </summary>
     public class ExChart : Chart, IAsyncTask
     {
-        public ExChart()
-        {
-            // Mono's chart leaves its legend collection unset; an empty one lets Legends be cleared.
-            if (Legends == null)
-                typeof(Chart).GetProperty(nameof(Legends)).SetValue(this, System.Activator.CreateInstance(typeof(LegendCollection), true));
-        }
-
         public bool Executing { get; set; }
         public virtual void PreExecute(bool block = false) { Executing = true; UseWaitCursor = true; }
         public virtual void PostExecute(bool block = false) { Executing = false; UseWaitCursor = false; }

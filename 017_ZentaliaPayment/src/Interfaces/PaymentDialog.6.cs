@@ -300,17 +300,10 @@ namespace Zentalia.Payment.Interfaces
             }).OrderBy(x => x.CurrentDate).ToList() ?? new List<UsageHistory>();
             dgvUsageHistory_5.DataSource = rows;
             chart.Series.Clear();
-            try
-            {
-                if (chart.ChartAreas.Count == 0) chart.ChartAreas.Add(new ChartArea());
-                var series = new Series(Resources.UsageHistory) { ChartType = SeriesChartType.Column, IsValueShownAsLabel = true };
-                rows.ForEach(x => series.Points.AddXY(x.CurrentDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.DateOnly]), x.Total));
-                chart.Series.Add(series);
-            }
-            catch (NotImplementedException)
-            {
-                // Mono's charting draws nothing: the list (chkList_) still shows the usage.
-            }
+            if (chart.ChartAreas.Count == 0) chart.ChartAreas.Add(new ChartArea());
+            var series = new Series(Resources.UsageHistory) { ChartType = SeriesChartType.Column, IsValueShownAsLabel = true };
+            rows.ForEach(x => series.Points.AddXY(x.CurrentDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.DateOnly]), x.Total));
+            chart.Series.Add(series);
         }
 
         private void CboInstallation_SelectionChangeCommitted(object sender, EventArgs e) => drawUsageHistory();
