@@ -31,13 +31,65 @@ namespace Zentalia.Tests
         private static IEnumerable<MenuBar> Flatten(IEnumerable<MenuBar> bars) =>
             (bars ?? Enumerable.Empty<MenuBar>()).SelectMany(x => new[] { x }.Concat(Flatten(x.Children)));
 
-        private static Form Open(MainForm main, List<MenuBar> entries, string name) =>
-            main.Open(entries.First(x => x.FormName?.EndsWith("." + name) == true));
+        // Opens the entry in the shown main window, as the program does (a page loads once it shows).
+        private static Form Open(MainForm main, List<MenuBar> entries, string name)
+        {
+            if (!main.Visible) main.Show();
+            return main.Open(entries.First(x => x.FormName?.EndsWith("." + name) == true));
+        }
 
         // Lets the page's pending work (awaits, posted calls) finish, up to a few seconds.
-        private static void Until(Func<bool> done)
+        private static void Until(Func<bool> done, int tries = 200)
         {
-            for (var i = 0; i < 200 && !done(); i++) { Application.DoEvents(); Thread.Sleep(50); }
+            for (var i = 0; i < tries && !done(); i++) { Application.DoEvents(); Thread.Sleep(50); }
+        }
+
+        // Keeps a record in the stand-in's store under a route; a report's rows go under its procedure's name, named
+        // as the report server sends them (the short names of the model's JSON attributes).
+        private static void Store(string route, string record)
+        {
+            using (var web = new WebClient())
+            {
+                web.Headers[HttpRequestHeader.ContentType] = "application/json";
+                web.UploadString(TestServer.Settings.Replace("settings", route), record);
+            }
+        }
+
+        // The mark a refused check leaves beside a control.
+        private static string Mark(Control control) =>
+            ((Dictionary<Form, ErrorProvider>)typeof(Component.Helpers.Validator).GetField("Providers", BindingFlags.NonPublic | BindingFlags.Static)
+                .GetValue(null)).TryGetValue(control.FindForm(), out var provider) ? provider.GetError(control) : "";
+
+        // Download CSV as the user runs it: the save dialog gets a file name, and the file then holds the CSV.
+        private static string DownloadCsv(IPageReport page)
+        {
+            var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+            Modal.Run(() =>
+            {
+                page.DownloadCsv();
+                Until(() => System.IO.File.Exists(path) && new System.IO.FileInfo(path).Length > 0);
+                Until(() => false, 10); // the "downloaded" message that follows
+            }, form =>
+            {
+                form.Controls.OfType<ComboBox>().First(x => x.Text.EndsWith(".csv")).Text = path;
+                form.Controls.OfType<Button>().First(x => x.Text == "Save").PerformClick();
+            });
+            return System.IO.File.ReadAllText(path);
+        }
+
+        // Reload as the toolbar runs it, until the page's period picker holds its default period.
+        private static void Reload(IPageReport page)
+        {
+            page.Reload();
+            Until(() => Field<ComboBox>(page, "dtpPeroid").SelectedIndex >= 0);
+        }
+
+        // The advanced-filter dialog (Find) as the user fills it: each empty filter on its "all" item, then OK.
+        private static void AllFilters(Form dialog)
+        {
+            foreach (var combo in dialog.GetAllControls().OfType<ExSearchListCombo>().Where(x => !x.IsSelected))
+                combo.SetValue(combo.GetDropDownForAllText());
+            dialog.AcceptButton.PerformClick();
         }
 
         private static T Field<T>(object page, string name) =>
@@ -70,12 +122,7 @@ namespace Zentalia.Tests
         public void BondAndNonBondFeeViewsTheStoredSummaryAndWritesItsCsv() => Ui.Run(() =>
         {
             var entries = SignIn();
-            using (var web = new WebClient())
-            {
-                web.Headers[HttpRequestHeader.ContentType] = "application/json";
-                web.UploadString(TestServer.Settings.Replace("/settings", "/report/ReportConsolidateBondSummary"),
-                    "{\"Id\":0,\"CurrencyId\":1,\"Company\":\"Bond Co\",\"CompanyCode\":\"C01\",\"Bond\":250,\"UnpaidBond\":40}");
-            }
+            Store("report/ReportConsolidateBondSummary", "{\"Id\":0,\"CurrencyId\":1,\"Company\":\"Bond Co\",\"CompanyCode\":\"C01\",\"Bond\":250,\"UnpaidBond\":40}");
             using (var main = new MainForm())
             {
                 var page = (Report.Interfaces.Consolidate.ConsolidateBondAndConnectionFeePage)Open(main, entries, "ConsolidateBondAndConnectionFeePage");
@@ -99,6 +146,188 @@ namespace Zentalia.Tests
                 page.WriteCsvData(template, page.Caching[template]);
                 using (var csv = new System.IO.StreamReader(new System.IO.Compression.GZipStream(System.IO.File.OpenRead(page.Caching[template].FileCSV), System.IO.Compression.CompressionMode.Decompress)))
                     Assert.Contains("USD,Bond Co,250,40", csv.ReadToEnd());
+            }
+        });
+
+        // General ledger: View asks for a period until Reload gives one; then it renders the day's ledger lines the
+        // report server sends, and Download CSV writes them.
+        [Fact]
+        public void GeneralLedgerViewsAndDownloadsTheDailyLedger() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/ReportDailyGeneralLedger", "{\"cur\":1,\"lCode\":\"L-4100\",\"l\":\"Power sales\",\"tra\":3,\"amt\":420.5}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Payment.GeneralLedgerPage)Open(main, entries, "GeneralLedgerPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                Assert.Empty(Modal.Run(() =>
+                {
+                    Until(() => Field<ComboBox>(page, "cboCompany").SelectedIndex >= 0);
+                    page.View();
+                    Assert.Equal("*", Mark(Field<Control>(page, "dtpPeroid")));
+                    Reload(page);
+                    page.View();
+                    Until(() => viewer.Report != null);
+                }));
+                Assert.Contains("L-4100\tPower sales", Rendered(viewer));
+                Assert.Contains("USD,L-4100,Power sales,3,420.5", DownloadCsv(page));
+            }
+        });
+
+        // Adjust transaction (billing): View is refused until every advanced filter holds a value, which the user
+        // picks in Find; the dialog's OK views the adjustments, and Download CSV writes them.
+        [Fact]
+        public void AdjustTransactionViewsOnceFindFillsItsFilters() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/ReportAdjustTransaction", "{\"brnCode\":\"B01\",\"curId\":1,\"ref\":\"ADJ-9\",\"innCode\":\"I-9\",\"con\":\"Keo Sophal\",\"adjDate\":\"2026-01-05T00:00:00\",\"des\":\"Meter fix\",\"amt\":12.5,\"bal\":30}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Billing.AdjustTransactionPage)Open(main, entries, "AdjustTransactionPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                Modal.Run(() =>
+                {
+                    Reload(page);
+                    page.View();
+                    Assert.Equal("*", Mark(Field<Control>(page, "cboFeeder")));
+                    Assert.Empty(page.Caching);
+                    page.Find();
+                    Until(() => viewer.Report != null);
+                }, AllFilters);
+                Assert.Contains("Keo Sophal\tI-9", Rendered(viewer));
+                Assert.Contains("B01,USD,ADJ-9,I-9,Keo Sophal", DownloadCsv(page));
+            }
+        });
+
+        // Branch summary by cashier (payment): an emptied branch is refused; with the branch, View renders each
+        // counter's takings the report server sends, and Download CSV writes them.
+        [Fact]
+        public void BranchSummaryByCashierViewsAndDownloadsTheCounters() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/ReportBranchSummaryByCashier", "{\"brnCode\":\"B01\",\"curId\":1,\"couCode\":\"K7\",\"cou\":\"Counter 7\",\"tdeb\":2,\"deb\":80,\"tc\":2,\"c\":80,\"tt\":2,\"t\":80}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Payment.BranchSummaryByCashierPage)Open(main, entries, "BranchSummaryByCashierPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                var branch = Field<ExSearchListCombo>(page, "cboBranch");
+                Assert.Empty(Modal.Run(() =>
+                {
+                    page.Reload();
+                    branch.SetValue(null);
+                    page.View();
+                    Assert.Equal("*", Mark(branch));
+                    branch.SetValue(ShareAPI.Instance.Branch);
+                    page.View();
+                    Until(() => viewer.Report != null);
+                }));
+                Assert.Contains("K7\tCounter 7\t80\t2", Rendered(viewer));
+                Assert.Contains("B01,USD,K7,2,80,", DownloadCsv(page));
+            }
+        });
+
+        // Box detail (customer): View marks the empty transformer and feeder filters; on their "all" items it renders
+        // the boxes the report server sends, and Download CSV writes them.
+        [Fact]
+        public void BoxDetailViewsAndDownloadsTheBoxes() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/ReportBoxDetail", "{\"br\":\"Head Office\",\"tr\":\"TR-01\",\"fd\":\"F1\",\"bo\":\"BX-17\",\"solrazo\":1,\"ins\":4}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Customer.BoxDetailReportPage)Open(main, entries, "BoxDetailReportPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                Assert.Empty(Modal.Run(() =>
+                {
+                    page.View();
+                    foreach (var combo in new[] { "cboTransformer", "cboFeeder" }.Select(x => Field<ExSearchListCombo>(page, x)))
+                    {
+                        Assert.Equal("*", Mark(combo));
+                        combo.SetValue(combo.GetDropDownForAllText());
+                    }
+                    page.View();
+                    Until(() => viewer.Report != null);
+                }));
+                Assert.Contains("Head Office\tTR-01\tF1\tBX-17\t1\t4", Rendered(viewer));
+                Assert.Contains("Head Office,TR-01,F1,BX-17,1,4", DownloadCsv(page));
+            }
+        });
+
+        // Aged debt (debt): the summary by connection type asks for its advanced filters in Find; on their "all"
+        // items it renders the aged balances the report server sends, and Download CSV writes them.
+        [Fact]
+        public void AgeDebtViewsAndDownloadsTheSummaryByConnectionType() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/ReportAgeDebtSummaryByConnectionType_NewTemplate", "{\"brnCode\":\"B01\",\"curId\":1,\"conCode\":\"LV\",\"con\":\"Low voltage\",\"p1\":10,\"p2\":20,\"t\":30}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Payment.AgeDebtPage)Open(main, entries, "AgeDebtPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                Modal.Run(() =>
+                {
+                    Reload(page);
+                    page.View();
+                    Assert.Equal("*", Mark(Field<Control>(page, "cboConnectionType")));
+                    page.Find();
+                    Until(() => viewer.Report != null);
+                }, AllFilters);
+                Assert.Contains("LV\tLow voltage", Rendered(viewer));
+                Assert.Contains("B01,USD,LV,Low voltage", DownloadCsv(page));
+            }
+        });
+
+        // Power break down (power): an emptied branch is refused; with the branch, View renders the transformers'
+        // power bands the report server sends, and Download CSV writes them.
+        [Fact]
+        public void PowerBreakDownViewsAndDownloadsTheTransformerBands() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/ReportPowerBreakDownByTransformer", "{\"brnCode\":\"B01\",\"tra\":\"TR-02\",\"brk\":\"0-50 kWh\",\"bil\":12,\"inn\":12,\"tol\":310.5}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Payment.PowerBreakDownPage)Open(main, entries, "PowerBreakDownPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                var branch = Field<ExSearchListCombo>(page, "cboBranch");
+                Assert.Empty(Modal.Run(() =>
+                {
+                    Reload(page);
+                    branch.SetValue(null);
+                    page.View();
+                    Assert.Equal("*", Mark(branch));
+                    Assert.Empty(page.Caching);
+                    branch.SetValue(ShareAPI.Instance.Branch);
+                    page.View();
+                    Until(() => viewer.Report != null);
+                }));
+                Assert.Contains("TR-02\t0-50 kWh", Rendered(viewer));
+                Assert.Contains("B01,TR-02,0-50 kWh,12,310.5", DownloadCsv(page));
+            }
+        });
+
+        // Audit trail (audit): View asks for a user; on the "all" item it renders the changes the report server
+        // sends, and Download CSV writes them.
+        [Fact]
+        public void AuditTrailViewsAndDownloadsTheChanges() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/AuditTrailReport", "{\"oprn\":\"Update\",\"tblsn\":\"Tariff\",\"tblv\":\"T-01\",\"crtb\":\"admin\",\"trnd\":\"2026-01-05T00:00:00\",\"trnt\":\"09:30\",\"disn\":\"Price\",\"olv\":\"0.15\",\"nwv\":\"0.17\"}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Audit.AuditTrailReportPage)Open(main, entries, "AuditTrailReportPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                var user = Field<ExSearchListCombo>(page, "cboUser");
+                Assert.Empty(Modal.Run(() =>
+                {
+                    page.Reload();
+                    page.View();
+                    Assert.Equal("*", Mark(user));
+                    user.SetValue(user.GetDropDownForAllText());
+                    page.View();
+                    Until(() => viewer.Report != null);
+                }));
+                Assert.Contains("Price\t0.15\t0.17", Rendered(viewer));
+                Assert.Contains("UpdateTariff (T-01),admin,", DownloadCsv(page));
             }
         });
 
@@ -169,16 +398,54 @@ namespace Zentalia.Tests
             }
         });
 
-        // The app's setting dialog (a menu dialog) opens on the stored setting and saves it back.
+        // The app's setting dialog (a menu dialog): an empty hotline is refused; filled, it saves the app setting, and
+        // the menu opens on the saved setting again. (The stand-in keeps one Setting list for every server, so the
+        // saved setting is taken away after, for the security pages that read that list.)
         [Fact]
-        public void AppSettingDialogOpensFromTheMenuAndClosesWithoutSaving() => Ui.Run(() =>
+        public void AppSettingDialogSavesTheAppSettingAndReopensOnIt() => Ui.Run(() =>
         {
             var entries = SignIn();
-            using (var main = new MainForm())
+            Store("core/NotificationTemplate", "{\"Name\":\"Digital bill notice\",\"TemplateType\":7,\"Active\":true}");
+            var template = ShareAPI.Instance.Search<NotificationTemplate>(new NotificationTemplateSearch { TemplateType = Domain.Enums.NotificationTemplateType.InformationDigitalBill }).Last();
+            string mark = null, hotline = null, notice = null;
+            var saved = false;
+            try
             {
-                var seen = Modal.Run(() => Open(main, entries, "SolrazoAppSettingDialog"), form => form.Close());
-                Assert.Contains(seen, x => x.Contains(Domain.Resources.SolrazoAppSetting));
+                using (var main = new MainForm())
+                {
+                    Modal.Run(() => Open(main, entries, "SolrazoAppSettingDialog"), form =>
+                    {
+                        var dialog = (AdminOnlineRegister.Interface.SolrazoAppSettingDialog)form;
+                        dialog.Save();
+                        mark = Mark(Field<TextBox>(dialog, "txtHotlineContact"));
+                        foreach (var (box, text) in new[] { ("txtHotlineContact", "023 888 999"), ("txtPrefixInvoiceNo", "APP"), ("txtAppStoreUrl", "https://apps.example/ios"),
+                            ("txtPlayStoreUrl", "https://apps.example/android"), ("txtDefaultPhoneNumber", "012 345 678") })
+                            Field<TextBox>(dialog, box).Text = text;
+                        foreach (var combo in dialog.GetAllControls().OfType<ExSearchCombo>()) combo.SetValue(template);
+                        dialog.Save();
+                        Until(() => dialog.DialogResult == DialogResult.OK);
+                        saved = dialog.DialogResult == DialogResult.OK;
+                        dialog.Close();
+                    });
+                    Modal.Run(() => Open(main, entries, "SolrazoAppSettingDialog"), form =>
+                    {
+                        Until(() => Field<ExSearchCombo>(form, "cboBanNFTemplate").IsSelected);
+                        hotline = Field<TextBox>(form, "txtHotlineContact").Text;
+                        notice = Field<ExSearchCombo>(form, "cboBanNFTemplate").SelectedObject?.Name;
+                        form.Close();
+                    });
+                }
             }
+            finally
+            {
+                var settings = AdminOnlineRegister.Logic.SettingAPI.Instance;
+                foreach (var setting in settings.Search(new OnlineRegister.Domain.SearchModels.SettingSearch()).Where(x => x.Key == OnlineRegister.Domain.Enums.SettingKey.SystemSetting))
+                    settings.Remove(setting);
+            }
+            Assert.False(string.IsNullOrEmpty(mark));
+            Assert.True(saved);
+            Assert.Equal("023 888 999", hotline);
+            Assert.Equal(template.Name, notice);
         });
     }
 }
