@@ -350,5 +350,25 @@ namespace Zentalia.DI.Domain
         ///   Looks up a localized string similar to Transformer Location.
         /// </summary>
         public static string TransformerLocation => ResourceManager.GetString("TransformerLocation", resourceCulture);
+
+        /// <summary>
+        ///   Looks up a localized string similar to The report run {0} is locked: its tables cannot be changed..
+        /// </summary>
+        public static string MsgReportRunIsLocked_ => ResourceManager.GetString("MsgReportRunIsLocked_", resourceCulture);
+
+        /// <summary>
+        ///   Looks up a localized string similar to The request to sync {0} is sent; the data come in when the billing system answers..
+        /// </summary>
+        public static string MsgSyncRequested_ => ResourceManager.GetString("MsgSyncRequested_", resourceCulture);
+
+        /// <summary>
+        ///   Looks up a localized string similar to The server did not take the request to sync {0}..
+        /// </summary>
+        public static string MsgSyncNotAccepted_ => ResourceManager.GetString("MsgSyncNotAccepted_", resourceCulture);
+
+        /// <summary>
+        ///   Looks up a localized string similar to {0} the report run {1}?.
+        /// </summary>
+        public static string MsgConfirmReportRunAction__ => ResourceManager.GetString("MsgConfirmReportRunAction__", resourceCulture);
     }
 }

@@ -191,6 +191,10 @@ JsonObject NewMedia(string b, string name, string mime, byte[] bytes, string? ap
 IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, JsonNode? body)
 {
     var key = string.Join('/', raw);
+    // The report servers' dynamic reports (Report/ReportDynamic, { Report, JsonParam }): the rows kept in the store
+    // under the report's name, none unless seeded.
+    if (m == "POST" && ci.Equals(key, "Report/ReportDynamic") && S(body?["Report"]) is { Length: > 0 } report)
+        return Results.Json(Records(report), json);
     if (m == "GET" && raw.Count == 3 && !IsId(raw[1]) && store.TryGetValue(raw[0], out var byField))
     {
         var field = new[] { raw[1], raw[1] + "Id" }.FirstOrDefault(n => byField.Any(r => r.ContainsKey(n)));
@@ -214,8 +218,8 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     {
         case ("list", "GET") or ("", "GET") when id == null: return List(server, recs, q.Select(kv => (kv.Key, kv.Value.Select(v => (v ?? "").Trim('"')).ToArray())));
         case ("getsearch" or "query", "POST"):
-            return List(server, recs, (body as JsonObject ?? new JsonObject()).Where(kv => kv.Value is JsonValue or JsonArray)
-                .Select(kv => (kv.Key, kv.Value is JsonArray a ? a.Select(x => S(x) ?? "").ToArray() : [S(kv.Value) ?? ""])));
+            return List(server, recs, (body as JsonObject ?? new JsonObject()).Where(kv => kv.Value is JsonValue or JsonArray && !(server == "di" && ci.Equals(kv.Key, "Filter")))
+                .Select(kv => (kv.Key, kv.Value is JsonArray a ? a.Select(x => S(x) ?? "").ToArray() : [S(kv.Value) ?? ""])).Concat(DIFilters(server, body)));
         case ("isexists", "POST"): return Results.Json(body is JsonObject probe && IsExists(recs, probe, id), json);
         case ("canremove", "GET"): return Results.Json(Find() != null, json);
         case ("true" or "false" or "", "GET"): return One(Find());
@@ -227,6 +231,17 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
             return One(gone);
     }
     return Other(key, m, body);
+}
+
+// DI's query body (BasicQueryParam) names its filters in Filter, [{ Field, Operator, Values }]: an equal (1) or
+// in (4) filter counts as the value of its field; the other operators are not applied. Keyword is the search text.
+IEnumerable<(string Key, string[] Values)> DIFilters(string server, JsonNode? body)
+{
+    if (server != "di" || body is not JsonObject o) yield break;
+    if (S(o["Keyword"]) is { Length: > 0 } keyword) yield return ("Search", [keyword]);
+    foreach (var f in (o["Filter"] as JsonArray ?? []).OfType<JsonObject>())
+        if (S(f["Field"]) is { Length: > 0 } field && (S(f["Operator"]) ?? "") is "1" or "4" or "Equal" or "In")
+            yield return (field, (f["Values"] as JsonArray ?? []).Select(x => S(x) ?? "").ToArray());
 }
 
 IResult Other(string key, string m, JsonNode? body)

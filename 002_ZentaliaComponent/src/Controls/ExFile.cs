@@ -16,7 +16,7 @@ namespace Zentalia.Component
     /// </summary>
     public class ExFile : UserControl, IAsyncTask
     {
-        public enum MenuStyles { Toolbar, Detail, ButtonHighlightEnabled, All, Horizontal }
+        public enum MenuStyles { Toolbar, Detail, ButtonHighlightEnabled, All, Horizontal, DropDown }
 
         private class Entry
         {

@@ -26,6 +26,11 @@ namespace Zentalia.Component
         public bool UseNegativeColor { get; set; } = true;
         public Font SymbolFont { get => _symbol.Font; set => _symbol.Font = value; }
 
+        /// <summary>
+        /// The box the number is typed in: the control itself.
+        /// </summary>
+        public TextBox Input => this;
+
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);

@@ -15,8 +15,8 @@ namespace Zentalia.Component.Helpers
         public enum BulkProcessStatus { All, Success, Fail, Total, Process, OK }
         public enum AutomateReadingSearchKey { BillingCycle, Automated_Reading, Meter }
         public enum MeterMetricSearchKey { SearchReading }
-        public enum TreeGridIcon { MinusSquare, PlusSquare, Line, Find, File }
-        public enum FileExtension { Xlsx, Xls, Csv, Xml, Json, Excel }
+        public enum TreeGridIcon { MinusSquare, PlusSquare, Line, Find, File, Parent, Child }
+        public enum FileExtension { Xlsx, Xls, Csv, Xml, Json, Excel, FileCsv, FileExcel }
         public enum BulkTemplateName { Transformer, VIPConsumer, TransactionEntry, Licensee, OfflinePaymentConsumerList }
 
         /// <summary>

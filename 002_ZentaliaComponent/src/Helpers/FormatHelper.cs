@@ -12,9 +12,9 @@ namespace Zentalia.Component.Helpers
     /// </summary>
     public static class FormatHelper
     {
-        public enum DecimalType { N, Normal, General, Default, Integer, Quantity, Amount, Money, Currency, Unit, Standard, Float, TwoDecimal, Rate, ExchangeRate, FormatC3, Decimal6, Custom, Total, N7E, Full, Decimal2Digit, Consumption, Medium, AmountBilling, CalculatorValue, D3, D6, DECIMAL_POINT_TWO, Digit_0, Empty4, HyphenZero, MegaWatt, MoneyUSD, NoDecimal, OD, QTY, Round0, SpecialDigits, Ton, Usage, Zero, CashValue, IN, U, Number6, C0, Double, Coordinate, Limit_2, UnitCost, None, Multiplier }
+        public enum DecimalType { N, Normal, General, Default, Integer, Quantity, Amount, Money, Currency, Unit, Standard, Float, TwoDecimal, Rate, ExchangeRate, FormatC3, Decimal6, Custom, Total, N7E, Full, Decimal2Digit, Consumption, Medium, AmountBilling, CalculatorValue, D3, D6, DECIMAL_POINT_TWO, Digit_0, Empty4, HyphenZero, MegaWatt, MoneyUSD, NoDecimal, OD, QTY, Round0, SpecialDigits, Ton, Usage, Zero, CashValue, IN, U, Number6, C0, Double, Coordinate, Limit_2, UnitCost, None, Multiplier, Number, ThreeDigits, Decimal2, Separator, Real, Reading, Quarter_T05_TotalCustomer, PowerDecimal, Plan, DisplayAmount_5UnitNotZero, Digit6, D2 }
 
-        public enum DateTimeType { None, Date, ShortDate, DateTime, ShortDateTime, DateOnly, ReportDate, DateTimeCustom, FullLongDateTime, FullShortDateTime, FullDateWithoutName, Default, DayMonthYear, Display, DisplayDate, EnUSShortDateTime, Full, FullDateTimeSecond, FullDateWithTime, LongDateTime, MonthName, ShortDateTimeWithSecond, V3, DisplayCounterSession, TD, yyyy_MM_dd_hh_mm_ss, LongTimeDayMonthYear, Date_Completed, FullyDate, DateShort }
+        public enum DateTimeType { None, Date, ShortDate, DateTime, ShortDateTime, DateOnly, ReportDate, DateTimeCustom, FullLongDateTime, FullShortDateTime, FullDateWithoutName, Default, DayMonthYear, Display, DisplayDate, EnUSShortDateTime, Full, FullDateTimeSecond, FullDateWithTime, LongDateTime, MonthName, ShortDateTimeWithSecond, V3, DisplayCounterSession, TD, yyyy_MM_dd_hh_mm_ss, LongTimeDayMonthYear, Date_Completed, FullyDate, DateShort, DATE, yyyy_MM_dd, DateTime_Fixed }
 
         public static CultureInfo CurrentCulture { get; } = CultureInfo.CurrentCulture;
 
@@ -75,6 +75,19 @@ namespace Zentalia.Component.Helpers
             // No format: the number as it is.
             { DecimalType.None, "" },
             { DecimalType.Multiplier, "#,##0.####" },
+            { DecimalType.Number, "#,##0" },
+            { DecimalType.ThreeDigits, "#,##0.000" },
+            { DecimalType.Decimal2, "#,##0.00" },
+            { DecimalType.Separator, "#,##0" },
+            { DecimalType.Real, "#,##0.##########" },
+            { DecimalType.Reading, "#,##0.####" },
+            { DecimalType.Quarter_T05_TotalCustomer, "#,##0" },
+            { DecimalType.PowerDecimal, "#,##0.####" },
+            { DecimalType.Plan, "#,##0.##" },
+            // Five decimal digits at most; a zero shows as a hyphen.
+            { DecimalType.DisplayAmount_5UnitNotZero, "#,##0.#####;-#,##0.#####;-" },
+            { DecimalType.Digit6, "#,##0.######" },
+            { DecimalType.D2, "#,##0.00" },
         };
 
         public static readonly Dictionary<DateTimeType, string> DateTime = new Dictionary<DateTimeType, string>
@@ -110,6 +123,9 @@ namespace Zentalia.Component.Helpers
             { DateTimeType.Date_Completed, "dd-MM-yyyy hh:mm tt" },
             { DateTimeType.FullyDate, "dd MMMM yyyy" },
             { DateTimeType.DateShort, "dd-MM-yy" },
+            { DateTimeType.DATE, "dd-MM-yyyy" },
+            { DateTimeType.yyyy_MM_dd, "yyyy-MM-dd" },
+            { DateTimeType.DateTime_Fixed, "dd-MM-yyyy HH:mm" },
         };
 
         /// <summary>

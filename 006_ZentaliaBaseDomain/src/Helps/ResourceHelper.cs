@@ -33,7 +33,7 @@ namespace Zentalia.Base.Domain.Helps
         /// <summary>
         /// An enum value is looked up as "TypeName_Value", e.g. "BulkOperationStatus_Pending".
         /// </summary>
-        public static string Find(Enum @enum)
+        public static string Find(this Enum @enum)
         {
             return Find(@enum.GetType().Name + "_" + @enum);
         }

@@ -418,6 +418,20 @@ namespace Zentalia.DI.Helpers
 			}
 			return false;
 		}
+		/// <summary>
+		/// Valid when the box is empty or holds a month as 'yyyy-MM'; otherwise the box is marked
+		/// with the message asking for that format.
+		/// </summary>
+		public static bool IsValidDateInput(this TextBox txt, TabAlignment alignment = TabAlignment.Right)
+		{
+			if (string.IsNullOrEmpty(txt.Text) || DateTime.TryParseExact(txt.Text, "yyyy-MM", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out _))
+			{
+				Component.Helpers.Validator.HideValidation(txt);
+				return true;
+			}
+			Component.Helpers.Validator.ShowValidation(txt, Properties.Resources.MsgPleaseInputCorrectDate, alignment);
+			return false;
+		}
 		#endregion
 
 		#region ComponentExt - Data binding function

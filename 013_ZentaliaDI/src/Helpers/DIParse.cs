@@ -1,6 +1,8 @@
 using System;
 using System.Globalization;
 using System.Linq;
+using Zentalia.Base.Logics;
+using Zentalia.Component.Helpers;
 
 namespace Zentalia.DI.Helpers
 {
@@ -13,7 +15,7 @@ namespace Zentalia.DI.Helpers
         /// The month's full name in the current culture; 1 gives January. Out-of-range months give
         /// an empty text.
         /// </summary>
-        public static string ToMonthDisplay(int month)
+        public static string ToMonthDisplay(this int month)
         {
             if (month < 1 || month > 12) return string.Empty;
             return CultureInfo.CurrentCulture.DateTimeFormat.GetMonthName(month);
@@ -25,7 +27,7 @@ namespace Zentalia.DI.Helpers
         /// through TextMaskToTimeSpan. showDays splits whole days off ("1d 02:05:00"); withUnit
         /// writes "26h 05m 00s"; hideSeconds leaves the seconds out.
         /// </summary>
-        public static string ToTimeDisplay(TimeSpan value, bool showDays = false, bool withUnit = false, bool hideSeconds = false, string hourFormat = "00")
+        public static string ToTimeDisplay(this TimeSpan value, bool showDays = false, bool withUnit = false, bool hideSeconds = false, string hourFormat = "00")
         {
             var days = showDays ? (int)value.TotalDays : 0;
             var hours = (long)value.TotalHours - days * 24;
@@ -42,7 +44,7 @@ namespace Zentalia.DI.Helpers
         /// Reads masked "hours:minutes:seconds" text (hours may pass 24, blanks count as 0); empty
         /// or unreadable text gives TimeSpan.Zero.
         /// </summary>
-        public static TimeSpan TextMaskToTimeSpan(string text)
+        public static TimeSpan TextMaskToTimeSpan(this string text)
         {
             if (string.IsNullOrWhiteSpace(text)) return TimeSpan.Zero;
             var parts = text.Split(':').Select(x => x.Replace("_", string.Empty).Trim()).ToArray();
@@ -53,6 +55,16 @@ namespace Zentalia.DI.Helpers
                 if (!long.TryParse(parts[i], out values[i])) return TimeSpan.Zero;
             }
             return TimeSpan.FromHours(values[0]) + TimeSpan.FromMinutes(values[1]) + TimeSpan.FromSeconds(values[2]);
+        }
+
+        /// <summary>
+        /// The tariff in its currency's unit-price format (two more decimal digits than the
+        /// currency's amounts); a currency the session does not know gives three decimal digits.
+        /// </summary>
+        public static string FormatTariffRate(this decimal tariff, string currencyCode)
+        {
+            var currency = ShareAPI.Instance.Currencies?.FirstOrDefault(x => string.Equals(x.Code, currencyCode, StringComparison.OrdinalIgnoreCase));
+            return tariff.ToString(currency == null ? FormatHelper.Decimal[FormatHelper.DecimalType.ThreeDigits] : currency.Id.UnitPriceFormat());
         }
 
         /// <summary>

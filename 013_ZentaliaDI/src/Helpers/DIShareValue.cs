@@ -1,3 +1,4 @@
+using Zentalia.DI.Domain.Models;
 using Zentalia.DI.Domain.Models.DTO;
 
 namespace Zentalia.DI.Helpers
@@ -13,5 +14,10 @@ namespace Zentalia.DI.Helpers
         public CurrentCompanyDto Company { get; set; }
 
         public BranchViewDto Branch { get; set; }
+
+        /// <summary>
+        /// The biller (the billing-system owner) whose data this client integrates.
+        /// </summary>
+        public CurrentBillerProfile Biller { get; set; }
     }
 }

@@ -17,6 +17,8 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Zentalia.Domain.Helpers;
+using JsonHelper = Zentalia.Base.Domain.Helps.JsonHelper;
 
 namespace Zentalia.DI.Interfaces
 {

@@ -7,6 +7,7 @@ using Zentalia.DI.Logics;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Zentalia.Component;
 
 namespace Zentalia.DI.Interfaces
 {
@@ -35,7 +36,7 @@ namespace Zentalia.DI.Interfaces
             this.Response = response;
             this.Flag = flag;
 
-            this.Text = flag.GetTextDialog(Domain.DIResources.Distribution);
+            this.Text = flag.GetTextDialog(Domain.DIResources.Cable);
             // Delete and View show the record read-only.
             this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
 

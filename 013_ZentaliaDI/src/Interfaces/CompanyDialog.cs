@@ -24,6 +24,11 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using static Zentalia.Component.Helpers.Conts;
+using Address = Zentalia.Domain.Models.Address;
+using BasicSearchModel = Zentalia.Domain.Models.BasicSearchModel;
+using Company = Zentalia.DI.Domain.Entities.Company;
+using InstallationStatus = Zentalia.DI.Domain.Enums.InstallationStatus;
+using Location = Zentalia.Domain.Models.Location;
 
 namespace Zentalia.DI.Interfaces
 {
@@ -190,7 +195,7 @@ namespace Zentalia.DI.Interfaces
             txtCode.RegisterKeyEnterNextControlWith(txtPhoneNumber, txtTelegram, txtFacebook, txtAddress, txtLicenseeCodeKh, txtLicenseeCodeEn, txtLicenseeOwner, txtLicenseeAddress);
 
             // Page changes reload the grid through LoadLocDistribution with the new page and size.
-            pagination.Action = LoadLocDistribution;
+            pagination.Action = async () => await LoadLocDistribution();
             cboProvince.SelectedIndexChanged += HandleProvince_SelectedIndexChanged;
             cboDistict.SelectedIndexChanged += async (sender, args) => { await LoadLocDistribution(); };
             // The location list loads only once, on the first tab change after the dialog opens,
@@ -515,11 +520,11 @@ namespace Zentalia.DI.Interfaces
             // province.
             if ((locations?.Count ?? 0) > 0)
             {
-                cboProvince.SetDataSource(locations, emptyItemText: string.Format(Resources.All_, $" {Resources.Province}"));
+                cboProvince.SetDataSource(locations, textAll: string.Format(Resources.All_, $" {Resources.Province}"));
             }
 
             // The district combo is reset to just its "all" item until a province is chosen.
-            cboDistict.SetDataSource(new List<Location>(), emptyItemText: string.Format(Resources.All_, $" {Resources.District}"));
+            cboDistict.SetDataSource(new List<Location>(), textAll: string.Format(Resources.All_, $" {Resources.District}"));
         }
 
         /// <summary>
@@ -658,7 +663,7 @@ namespace Zentalia.DI.Interfaces
                 locations = new List<Location>();
             }
 
-            cboDistict.SetDataSource(locations, emptyItemText: string.Format(Resources.All_, $" {Resources.District}"));
+            cboDistict.SetDataSource(locations, textAll: string.Format(Resources.All_, $" {Resources.District}"));
             await LoadLocDistribution();
         }
 

@@ -25,7 +25,10 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static Zentalia.Component.Helpers.PermissionElement;
+using Zentalia.Domain.Helpers;
+using DITCustomerTypeAPILogic = Zentalia.DI.Logics.DITBaseAPILogic<Zentalia.DI.Domain.Entities.CustomerType, int, Zentalia.DI.Logics.CustomerTypeAPI, Zentalia.DI.Domain.Models.DTO.CustomerTypeUpdateDto, Zentalia.DI.Domain.Models.DTO.CustomerTypeViewDto>;
+using DITCustomerConnectionTypeAPILogic = Zentalia.DI.Logics.DITBaseAPILogic<Zentalia.DI.Domain.Entities.CustomerConnectionType, int, Zentalia.DI.Logics.CustomerConnectionTypeAPI, Zentalia.DI.Domain.Models.DTO.CustomerConnectionTypeDto, Zentalia.DI.Domain.Models.DTO.CustomerConnectionTypeViewDto>;
+using Validator = Zentalia.Component.Helpers.Validator;
 
 #endregion
 

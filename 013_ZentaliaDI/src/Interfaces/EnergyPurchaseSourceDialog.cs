@@ -63,7 +63,7 @@ namespace Zentalia.DI.Interfaces
         {
             // Combo items are loaded on demand from the operation-type lookup group only.
             cboLicenseeOperationType.DataSourceFn = p => LookupAPI.Instance
-                    .QueryChild(p.ToQueryParam(), LookupType.EnergyPurchaseSourceOperationType)
+                    .QueryChild(p.ToQueryParam(), LookupType.EnergySourceType)
                     .ToDropDownItemModelList();
             cboLicenseeOperationType.SearchParamFn = () => new Models.BasicQuerySearchModel();
         }
@@ -104,13 +104,13 @@ namespace Zentalia.DI.Interfaces
             {
                 var queryParam = new Base.Domain.Models.BasicQueryParam();
                 queryParam.AddFilter(nameof(Lookup.ValueInt), Base.Domain.Constants.FilterOperator.Equal, Response.OperationTypeId);
-                queryParam.AddFilter(nameof(Lookup.LookupGroupId), Base.Domain.Constants.FilterOperator.Equal, LookupType.EnergyPurchaseSourceOperationType);
+                queryParam.AddFilter(nameof(Lookup.LookupGroupId), Base.Domain.Constants.FilterOperator.Equal, LookupType.EnergySourceType);
                 lookups = LookupAPI.Instance.Query<LookupListModel>(queryParam)?.Result?.ToList();
                 return true;
             }))
             {
                 cboLicenseeOperationType.SetValue(lookups.Where(x => x.ValueInt == Response.OperationTypeId &&
-                                x.LookupGroupId == (int)LookupType.EnergyPurchaseSourceOperationType).ToDropDownItemModelList());
+                                x.LookupGroupId == (int)LookupType.EnergySourceType).ToDropDownItemModelList());
             }
         }
         public void Write()

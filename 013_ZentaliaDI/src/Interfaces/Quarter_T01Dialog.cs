@@ -16,6 +16,8 @@ using Zentalia.DI.Logics;
 using Zentalia.DI.Models;
 using Zentalia.Domain.Models;
 using DIResources = Zentalia.DI.Domain.DIResources;
+using Zentalia.Domain.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 
 namespace Zentalia.DI.Interfaces
 {
@@ -83,24 +85,27 @@ namespace Zentalia.DI.Interfaces
 
         public void InitEvent()
         {
-            this.RegisterPrimaryInput(txtNote);
+            txtNote.RegisterPrimaryInput();
             this.RegisterEnglishInputWith(dtpStartUseDate, dtpEndUseDate, dtpMeterInstalledDate);
             this.RegisterKeyEnterNextControlWith(cboReportRun, cboFactory, cboGenerator, dtpStartUseDate, dtpEndUseDate,
                 dtpMeterInstalledDate, txtNote);
             // When the stored date is unset (at or before MIN_DATE), today is passed instead of
             // the placeholder.
-            dtpStartUseDate.RegisterChangeValue(this.Response.StartUseDate <= Consts.MIN_DATE ? DateTime.Now : this.Response.StartUseDate, Consts.MIN_DATE, gridViewType: true);
-            dtpEndUseDate.RegisterChangeValue(this.Response.EndUseDate <= Consts.MIN_DATE ? DateTime.Now : this.Response.EndUseDate, Consts.MIN_DATE, gridViewType: true);
-            dtpMeterInstalledDate.RegisterChangeValue(this.Response.MeterInstalledDate <= Consts.MIN_DATE ? DateTime.Now : this.Response.MeterInstalledDate, Consts.MIN_DATE, gridViewType: true);
+            dtpStartUseDate.RegisterChangeValue(this.Response.StartUseDate <= Consts.MIN_DATE ? DateTime.Now : this.Response.StartUseDate, Consts.MIN_DATE);
+            dtpEndUseDate.RegisterChangeValue(this.Response.EndUseDate <= Consts.MIN_DATE ? DateTime.Now : this.Response.EndUseDate, Consts.MIN_DATE);
+            dtpMeterInstalledDate.RegisterChangeValue(this.Response.MeterInstalledDate <= Consts.MIN_DATE ? DateTime.Now : this.Response.MeterInstalledDate, Consts.MIN_DATE);
 
-            this.RegisterEnglishInput(dgv);
+            dgv.RegisterEnglishInput();
             this.colProcessEndTime.ShowCheckBox = true;
             this.colRowNo_.FormatWith(FormatHelper.Decimal[FormatHelper.DecimalType.Number], DataGridViewContentAlignment.MiddleCenter);
             this.colProcessStartTime.FormatWith(FormatHelper.DateTime[FormatHelper.DateTimeType.DateTime_Fixed], DataGridViewContentAlignment.MiddleCenter,
                 this.colProcessEndTime);
             this.colRunningHours.Mask = "#00:00:00";
             this.colRunningHours.Format(this.colRunningHours.Mask, DataGridViewContentAlignment.MiddleCenter);
-            this.colRunningHours.CustomFormat = RunningHoursCustomFormat;
+            dgv.CellFormatting += (s, e) =>
+            {
+                if (e.ColumnIndex == colRunningHours.Index && e.Value != null) { e.Value = RunningHoursCustomFormat(e.Value.ToString()); e.FormattingApplied = true; }
+            };
             if (!dgv.ReadOnly)
                 this.dgv.EditColumnIcon(colProcessStartTime, colProcessEndTime, colRunningHours, colNote);
 

@@ -18,6 +18,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Consts = Zentalia.Base.Domain.Constants.Consts;
+using Lookup = Zentalia.DI.Domain.Entities.Lookup;
+using Zentalia.Base.Domain.Models;
 
 namespace Zentalia.DI.Interfaces
 {
@@ -84,7 +87,7 @@ namespace Zentalia.DI.Interfaces
                 BasicQuerySearchModel model = new BasicQuerySearchModel();
                 // Facilities are filtered by the selected report run, with an empty filter when
                 // none is chosen.
-                model.AddFilter(nameof(GeneratorFacilityListModel.ReportRunId), cboReportRun.SelectedValue?.ToString() ?? string.Empty);
+                model.AddFilter(nameof(GeneratorFacilityListModel.ReportRunId), FilterOperator.Equal, cboReportRun.SelectedValue?.ToString() ?? string.Empty);
 
                 return model;
             };

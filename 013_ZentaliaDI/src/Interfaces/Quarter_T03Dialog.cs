@@ -23,6 +23,10 @@ using Zentalia.DI.Logics;
 using Zentalia.DI.Models;
 using Zentalia.DI.Properties;
 using Zentalia.Domain.Models;
+using Consts = Zentalia.Base.Domain.Constants.Consts;
+using Lookup = Zentalia.DI.Domain.Entities.Lookup;
+using PowerUnit = Zentalia.DI.Domain.Entities.PowerUnit;
+using Zentalia.Domain.Helpers;
 
 namespace Zentalia.DI.Interfaces {
     public class Quarter_T03Dialog : ExDialog, IDialog {
@@ -109,19 +113,19 @@ namespace Zentalia.DI.Interfaces {
                 var param = new BasicQuerySearchModel();
                 var reportRun = cboReportRun.GetReportRunSelectedList();
                 if (reportRun != null) {
-                    param.AddFilter("CompanyId", reportRun.CompanyId.ToString() ?? string.Empty);
+                    param.AddFilter("CompanyId", FilterOperator.Equal, reportRun.CompanyId.ToString() ?? string.Empty);
                 }
                 return param;
             };
 
             cboLowVoltage.DataSourceFn = p => {
-                var result = DITBaseAPILogic<PowerUnit, int, PowerUnitAPI, PowerUnitDto, PowerUnitViewDto>.Instance.QueryByType(p.ToQueryParam(), PowerParam.POWER);
+                var result = DITBaseAPILogic<PowerUnit, int, PowerUnitAPI, PowerUnitDto, PowerUnitViewDto>.Instance.QueryByType(p.ToQueryParam(), PowerParam.Voltage);
                 return result.ToDropDownItemModelList();
             };
             cboLowVoltage.SearchParamFn = () => new BasicQuerySearchModel();
 
             cboHighVoltage.DataSourceFn = p => {
-                var result = DITBaseAPILogic<PowerUnit, int, PowerUnitAPI, PowerUnitDto, PowerUnitViewDto>.Instance.QueryByType(p.ToQueryParam(), PowerParam.POWER);
+                var result = DITBaseAPILogic<PowerUnit, int, PowerUnitAPI, PowerUnitDto, PowerUnitViewDto>.Instance.QueryByType(p.ToQueryParam(), PowerParam.Voltage);
                 return result.ToDropDownItemModelList();
             };
             cboHighVoltage.SearchParamFn = () => new BasicQuerySearchModel();
@@ -134,7 +138,7 @@ namespace Zentalia.DI.Interfaces {
                 var param = new BasicQuerySearchModel();
                 var reportRun = cboReportRun.GetReportRunSelectedList();
                 if (reportRun != null) {
-                    param.AddFilter("CompanyId", reportRun.CompanyId.ToString() ?? string.Empty);
+                    param.AddFilter("CompanyId", FilterOperator.Equal, reportRun.CompanyId.ToString() ?? string.Empty);
                 }
                 return param;
             };
@@ -151,7 +155,7 @@ namespace Zentalia.DI.Interfaces {
             cboReportRun.RegisterKeyEnterNextControlWith(cboDistribution, cboLowVoltage, cboHighVoltage, txtPhase, cboCable, cboCableType, dtpStartUseDate, dtpEndUseDate, txtNote);
             txtPhase.RegisterEnglishInput();
             txtPhase.RegisterDecimalSeparater();
-            RegisterPrimaryInput(txtNote);
+            txtNote.RegisterPrimaryInput();
 
             // A stored MIN_DATE or MAX_DATE means no date was set, so the picker opens on today
             // instead.
@@ -251,7 +255,7 @@ namespace Zentalia.DI.Interfaces {
                 // high voltage.
                 powerUnits = DITBaseAPILogic<PowerUnit, int, PowerUnitAPI, PowerUnitDto, PowerUnitViewDto>.Instance
                     .Query<PowerUnitListModel>(new BasicQueryParam().AddFilter("Value", FilterOperator.EQ, Response!.LowVoltage, Response!.HighVoltage)
-                                                                    .AddFilter("Type", FilterOperator.EQ, PowerParam.POWER))?.Result?.ToList();
+                                                                    .AddFilter("Type", FilterOperator.EQ, PowerParam.Voltage))?.Result?.ToList();
 
                 // Fetches both lookups in one query; the cable type entry is picked out below by
                 // group and value.
@@ -263,8 +267,8 @@ namespace Zentalia.DI.Interfaces {
             if (result) {
                 cboReportRun.SetValue(reportRuns.ToDropDownItemModelList());
                 cboDistribution.SetValue(distributions.ToDropDownItemModelList());
-                cboLowVoltage.SetPowerUnitValue(Response!.LowVoltage, PowerParam.POWER, powerUnits);
-                cboHighVoltage.SetPowerUnitValue(Response!.HighVoltage, PowerParam.POWER, powerUnits);
+                cboLowVoltage.SetPowerUnitValue(Response!.LowVoltage, PowerParam.Voltage, powerUnits);
+                cboHighVoltage.SetPowerUnitValue(Response!.HighVoltage, PowerParam.Voltage, powerUnits);
                 cboCable.SetValue(cables.ToDropDownItemModelList());
                 cboCableType.SetValue(lookups.Where(x => x.ValueInt == Response!.CableTypeId && x.LookupGroupId == (int)LookupType.CableType).ToDropDownItemModelList());
             }
@@ -305,8 +309,8 @@ namespace Zentalia.DI.Interfaces {
                         DistributionFacilityId = Response?.Id ?? 0,
                         NewLength = (row.Cells[colNewLength.Name].Value?.ToString() ?? "").ToDecimal(),
                         CumulativeLength = (row.Cells[colCumulativeLength.Name].Value?.ToString() ?? "").ToDecimal(),
-                        FromDate = Parse.ToDateTime(row.Cells[colFromDate.Name].Value?.ToString(), ""),
-                        ToDate = Parse.ToDateTime(row.Cells[colToDate.Name].Value?.ToString(), ""),
+                        FromDate = Parse.ToDateTime(row.Cells[colFromDate.Name].Value?.ToString()),
+                        ToDate = Parse.ToDateTime(row.Cells[colToDate.Name].Value?.ToString()),
                         Note = row.Cells[colNote.Name].Value?.ToString() ?? "",
                     };
 

@@ -161,7 +161,7 @@ namespace Zentalia.DI.Interfaces
                 RefId = (int)(cboTransformer.SelectedValue ?? 0),
                 StartUseDate = dtpStartUseDate.Value.Date,
                 EndUseDate = dtpEndUseDate.Value.Date,
-                Source = Response?.Source ?? DataSource.M09,
+                Source = Response?.Source ?? DataSource.Manually,
                 Code = Response?.Code ?? string.Empty,
                 Phase = Response?.Phase ?? 0,
                 Note = txtNote.Text,

@@ -17,6 +17,9 @@ using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Component;
 using Zentalia.DI.Domain;
+using CustomerTypeLogic = Zentalia.DI.Logics.DITBaseAPILogic<Zentalia.DI.Domain.Entities.CustomerType, int, Zentalia.DI.Logics.CustomerTypeAPI, Zentalia.DI.Domain.Models.DTO.CustomerTypeUpdateDto, Zentalia.DI.Domain.Models.DTO.CustomerTypeViewDto>;
+using ReportRunLogic = Zentalia.DI.Logics.DITBaseAPILogic<Zentalia.DI.Domain.Entities.ReportRun, int, Zentalia.DI.Logics.ReportRunAPI, Zentalia.DI.Domain.Models.DTO.ReportRunDto, Zentalia.DI.Domain.Models.DTO.ReportRunViewDto>;
+using T05CustomerLogic = Zentalia.DI.Logics.DITBaseAPILogic<Zentalia.DI.Domain.Entities.T05Customer, int, Zentalia.DI.Logics.T05CustomerAPI, Zentalia.DI.Domain.Models.DTO.T05CustomerDto, Zentalia.DI.Domain.Models.DTO.T05CustomerViewDto>;
 namespace Zentalia.DI.Interfaces
 {
     public partial class Quarter_T05Dialog : ExDialog, IDialog
@@ -152,7 +155,7 @@ namespace Zentalia.DI.Interfaces
                 Id = Response?.Id ?? 0,
                 ReportRunId = (int?)cboReportRun.SelectedValue ?? 0,
                 CustomerTypeId = (int?)cboCustomerType.SelectedValue ?? 0,
-                TotalCustomer = Base.Domain.Helps.Parse.ToInt(txtTotalCustomer.Text),
+                TotalCustomer = Zentalia.Domain.Helpers.Parse.ToInt(txtTotalCustomer.Text),
                 SuppliedPeriod = GetSuppliedPeriod(),
                 Note = txtNote.Text
             };

@@ -18,6 +18,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Zentalia.Domain.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 
 namespace Zentalia.DI.Interfaces
 {
@@ -124,7 +126,7 @@ namespace Zentalia.DI.Interfaces
             colVoltage.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
             pagination.ShowAllOption = true;
-            pagination.Action = SearchDetails;
+            pagination.Action = async () => await SearchDetails();
         }
 
         public bool InValid()

@@ -24,6 +24,7 @@ using Zentalia.DI.Logics;
 using Zentalia.DI.Models;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
+using Zentalia.Domain.Helpers;
 
 #endregion
 
@@ -93,7 +94,7 @@ namespace Zentalia.DI.Interfaces
 
             // Starts listening for external Quarter data, the same source that SyncData pulls
             // from.
-            _syncer.StartListener(ExternalDataResource.Quarter);
+            _syncer.StartListener(ExternalDataResource.LicenseeConsumer);
 
             btnMarkFinalized.Click += BtnMarkFinalized_Click;
         }
@@ -110,7 +111,7 @@ namespace Zentalia.DI.Interfaces
         {
             // The new record takes the run currently selected in the combo, or 0 if none is
             // selected.
-            var dig = new Quarter_T06Dialog(new T06LicenseeConsumerViewDto { ReportRunId = (int?)cboReportRun.SelectedValue ?? 0 });
+            var dig = new Quarter_T06Dialog(new T06LicenseeConsumerViewDto { ReportRunId = (int?)cboReportRun.SelectedValue ?? 0 }, GeneralProcess.Add);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -238,7 +239,7 @@ namespace Zentalia.DI.Interfaces
                 QuarterReport = QuarterReports.T6
             };
 
-            var syncDig = new ReportRunSyncDataDialog(syncFilter, ExternalDataResource.Quarter);
+            var syncDig = new ReportRunSyncDataDialog(syncFilter, ExternalDataResource.LicenseeConsumer);
             if (syncDig.ShowDialog() == DialogResult.OK) await Search();
         }
 

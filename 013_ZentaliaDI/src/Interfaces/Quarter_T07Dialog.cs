@@ -9,6 +9,8 @@ namespace Zentalia.DI.Interfaces
     using Zentalia.DI.Helpers;
     using Zentalia.DI.Logics;
     using Zentalia.DI.Models;
+    using Zentalia.Domain.Helpers;
+    using Validator = Zentalia.Component.Helpers.Validator;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -14,6 +14,8 @@ using Zentalia.DI.Models;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Copier = Zentalia.Domain.Helpers.Copier;
+using Validator = Zentalia.Component.Helpers.Validator;
 
 namespace Zentalia.DI.Interfaces
 {

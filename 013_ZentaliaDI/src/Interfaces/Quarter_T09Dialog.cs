@@ -19,6 +19,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Consts = Zentalia.Base.Domain.Constants.Consts;
+using Lookup = Zentalia.DI.Domain.Entities.Lookup;
+using PowerUnit = Zentalia.DI.Domain.Entities.PowerUnit;
+using Zentalia.Domain.Helpers;
+using Zentalia.Domain;
 
 namespace Zentalia.DI.Interfaces
 {
@@ -53,7 +58,7 @@ namespace Zentalia.DI.Interfaces
             cboEnergyPurchaseSource.DataSourceFn = p => DITBaseAPILogic<Licensee, int, EnergyPurchaseSourceAPI, EnergyPurchaseSourceDto, EnergyPurchaseSourceViewDto>.Instance.Query<EnergyPurchaseSourceListModel>(p.ToQueryParam()).ToDropDownItemModelList();
             cboEnergyPurchaseSource.SearchParamFn = () => new BasicQuerySearchModel();
 
-            cboVoltage.DataSourceFn = p => DITBaseAPILogic<PowerUnit, int, PowerUnitAPI, PowerUnitDto, PowerUnitViewDto>.Instance.QueryByType(p.ToQueryParam(), PowerParam.PowerUnit).ToDropDownItemModelList();
+            cboVoltage.DataSourceFn = p => DITBaseAPILogic<PowerUnit, int, PowerUnitAPI, PowerUnitDto, PowerUnitViewDto>.Instance.QueryByType(p.ToQueryParam(), PowerParam.Voltage).ToDropDownItemModelList();
             cboVoltage.SearchParamFn = () => new BasicQuerySearchModel();
 
             cboEnergySourceType.DataSourceFn = p => DITBaseAPILogic<Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.QueryChild(p.ToQueryParam(), LookupType.EnergySourceType).ToDropDownItemModelList();
@@ -176,7 +181,7 @@ namespace Zentalia.DI.Interfaces
 
                 var param = new BasicQueryParam();
                 param.AddFilter(nameof(PowerUnit.Value), FilterOperator.Equal, Response.Voltage);
-                param.AddFilter(nameof(PowerUnit.Type), FilterOperator.Equal, PowerParam.PowerUnit);
+                param.AddFilter(nameof(PowerUnit.Type), FilterOperator.Equal, PowerParam.Voltage);
                 // A null query result leaves powerUnits null. SetPowerUnitValue receives it as is.
                 powerUnits = DITBaseAPILogic<PowerUnit, int, PowerUnitAPI, PowerUnitDto, PowerUnitViewDto>.Instance.Query<PowerUnitListModel>(param)?.Result?.ToList();
 
@@ -196,7 +201,7 @@ namespace Zentalia.DI.Interfaces
             {
                 cboReportRun.SetValue(reportRuns.ToDropDownItemModelList());
                 cboEnergyPurchaseSource.SetValue(energySourceList.ToDropDownItemModelList());
-                cboVoltage.SetPowerUnitValue(Response.Voltage, PowerParam.PowerUnit, powerUnits);
+                cboVoltage.SetPowerUnitValue(Response.Voltage, PowerParam.Voltage, powerUnits);
                 // Matching on both ValueInt and group keeps a voltage measure entry with the same
                 // int value from being shown as the source type.
                 cboEnergySourceType.SetValue(lookups.Where(x => x.ValueInt == Response.EnergySourceTypeId && x.LookupGroupId == (int)LookupType.EnergySourceType).ToDropDownItemModelList());

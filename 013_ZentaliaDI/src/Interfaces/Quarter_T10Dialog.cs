@@ -21,6 +21,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Threading;
+using Zentalia.Domain.Helpers;
 
 namespace Zentalia.DI.Interfaces
 {
@@ -68,7 +69,7 @@ namespace Zentalia.DI.Interfaces
                 .ToDropDownItemModelList();
             cboCurrency.SetDataSource<CurrencyCode>();
             colMeterClass.SetDataSource<MeterClass>();
-            cboMonth.SetMonthDataSource(loadAll: false);
+            cboMonth.SetMonthDataSource(showTextAll: false);
         }
 
         public void InitEvent()
@@ -534,7 +535,7 @@ namespace Zentalia.DI.Interfaces
                 // The month list is narrowed to the quarter of the selected run. The previous
                 // month is reselected so that it survives the reload when it belongs to the new
                 // quarter.
-                cboMonth.SetMonthDataSource(reportRun.Quarter, loadAll: false);
+                cboMonth.SetMonthDataSource(reportRun.Quarter, showTextAll: false);
                 if (month != null)
                 {
                     cboMonth.SelectedValue = month;

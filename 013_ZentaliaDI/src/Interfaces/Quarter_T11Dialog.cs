@@ -14,6 +14,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Zentalia.Domain.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 
 
 /// <summary>

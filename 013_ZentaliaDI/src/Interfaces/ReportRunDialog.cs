@@ -23,6 +23,8 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Validator = Zentalia.Component.Helpers.Validator;
+using Zentalia.Base.Domain.Helps;
 
 namespace Zentalia.DI.Interfaces
 {
@@ -202,13 +204,13 @@ namespace Zentalia.DI.Interfaces
         public void Write()
         {
             // Status is always sent as Available, and IsLocked is copied from Response rather than
-            // from any input. A missing selection falls back to company 0, year 0 or FirstQuarter.
+            // from any input. A missing selection falls back to company 0, year 0 or Q1.
             Payload = new ReportRunDto
             {
                 Id = Response?.Id ?? 0,
                 CompanyId = (int)(cboCompany.SelectedValue??0),
                 Year = cboYear.SelectedValue?.ToString().ToInt() ?? 0,
-                Quarter = (Quarter)(cboQuarter.SelectedValue ?? Quarter.FirstQuarter),
+                Quarter = (Quarter)(cboQuarter.SelectedValue ?? Quarter.Q1),
                 IsLocked = Response.IsLocked,
                 Status = ReportRunStatus.Available
             };

@@ -11,6 +11,7 @@ namespace Zentalia.DI.Interfaces
     using Zentalia.DI.Domain.Models.List;
     using Zentalia.DI.Helpers;
     using Zentalia.DI.Logics;
+    using Zentalia.Domain.Helpers;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -87,7 +88,7 @@ namespace Zentalia.DI.Interfaces
             // instead of a report.
             if (string.IsNullOrEmpty(cboTemplate.SelectedValue?.ToString()))
             {
-                viewer.RefreshViewer();
+                viewer.Close();
                 ChangeMessage(DIResources.MsgNoReportTemplateToShow);
                 return;
             }
@@ -170,7 +171,7 @@ namespace Zentalia.DI.Interfaces
             // again while it is still running. The handler is detached for the refill and then
             // attached again.
             cboTemplate.SelectedValueChanged -= CboTemplate_SelectedValueChanged;
-            cboTemplate.SetQuarterReportTemplatePathDataSource(viewType, template);
+            DIReportHelper.SetQuarterReportTemplatePathDataSource(cboTemplate, viewType, template);
             cboTemplate.SelectedValueChanged += CboTemplate_SelectedValueChanged;
         }
 
@@ -339,7 +340,7 @@ namespace Zentalia.DI.Interfaces
             Bind();
 
             List<ReportRunListModel> reportRuns = new List<ReportRunListModel>();
-            if (await RunAsync(() =>
+            if (await this.RunAsync(() =>
             {
                 // A run id of 0 or less means the current quarter. If there is none, the run list
                 // stays empty.

@@ -17,6 +17,14 @@ using Zentalia.DI.Domain.Models.List;
 using Zentalia.DI.Helpers;
 using Zentalia.DI.Logics;
 using Zentalia.DI.Models;
+using PowerUnit = Zentalia.DI.Domain.Entities.PowerUnit;
+using Branch = Zentalia.DI.Domain.Entities.Branch;
+using Company = Zentalia.DI.Domain.Entities.Company;
+using Lookup = Zentalia.DI.Domain.Entities.Lookup;
+using LookupAPI = Zentalia.DI.Logics.LookupAPI;
+using Transformer = Zentalia.DI.Domain.Entities.Transformer;
+using Zentalia.Domain.Helpers;
+using Zentalia.Base.Domain.Models;
 
 namespace Zentalia.DI.Interfaces
 {
@@ -81,10 +89,10 @@ namespace Zentalia.DI.Interfaces
             cboCapacityMeasure.DataSourceFn = (searchParam) => { return DITBaseAPILogic<Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.QueryChild(searchParam.ToQueryParam(), LookupType.CapacityMeasure).ToDropDownItemModelList(); };
             cboCapacityMeasure.SearchParamFn = () => { return new BasicQuerySearchModel(); };
 
-            cboLowVoltage.DataSourceFn = (searchParam) => { return DITBaseAPILogic<PowerUnit, int, PowerUnitAPI, PowerUnitDto, PowerUnitViewDto>.Instance.QueryByType(searchParam.ToQueryParam(), PowerParam.LowVoltage).ToDropDownItemModelList(); };
+            cboLowVoltage.DataSourceFn = (searchParam) => { return DITBaseAPILogic<PowerUnit, int, PowerUnitAPI, PowerUnitDto, PowerUnitViewDto>.Instance.QueryByType(searchParam.ToQueryParam(), PowerParam.Voltage).ToDropDownItemModelList(); };
             cboLowVoltage.SearchParamFn = () => { return new BasicQuerySearchModel(); };
 
-            cboHighVoltage.DataSourceFn = (searchParam) => { return DITBaseAPILogic<PowerUnit, int, PowerUnitAPI, PowerUnitDto, PowerUnitViewDto>.Instance.QueryByType(searchParam.ToQueryParam(), PowerParam.LowVoltage).ToDropDownItemModelList(); };
+            cboHighVoltage.DataSourceFn = (searchParam) => { return DITBaseAPILogic<PowerUnit, int, PowerUnitAPI, PowerUnitDto, PowerUnitViewDto>.Instance.QueryByType(searchParam.ToQueryParam(), PowerParam.Voltage).ToDropDownItemModelList(); };
             cboHighVoltage.SearchParamFn = () => { return new BasicQuerySearchModel(); };
 
             cboTransformerType.DataSourceFn = (searchParam) => { return DITBaseAPILogic<Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.QueryChild(searchParam.ToQueryParam(), LookupType.TransformerType).ToDropDownItemModelList(); };
@@ -198,7 +206,7 @@ namespace Zentalia.DI.Interfaces
                     {
                         new BasicFilter("Id", Zentalia.Base.Domain.Constants.FilterOperator.Equals,  Response.CompanyId,  DataType.Int)
                     }
-                });
+                })?.Result;
 
                 branches = DITBaseAPILogic<Branch, int, BranchAPI, BranchDto, BranchViewDto>.Instance.Query<BranchListModel>(new BasicQuerySearchModel()
                 {
@@ -206,7 +214,7 @@ namespace Zentalia.DI.Interfaces
                     {
                         new BasicFilter("Id", Zentalia.Base.Domain.Constants.FilterOperator.Equals, Response.BranchId, DataType.Int)
                     }
-                });
+                })?.Result;
 
                 powerUnits = DITBaseAPILogic<PowerUnit, int, PowerUnitAPI, PowerUnitDto, PowerUnitViewDto>.Instance.Query<PowerUnitListModel>(new BasicQuerySearchModel()
                 {
@@ -214,7 +222,7 @@ namespace Zentalia.DI.Interfaces
                     {
                         new BasicFilter("Id", Zentalia.Base.Domain.Constants.FilterOperator.In, new object[]{Response.LowVoltage, Response.HighVoltage},  DataType.Int)
                     }
-                });
+                })?.Result;
 
                 // The lookup ids come from three different lookup groups, but they are fetched in
                 // one call and split by group below.
@@ -224,7 +232,7 @@ namespace Zentalia.DI.Interfaces
                     {
                         new BasicFilter("Id", Zentalia.Base.Domain.Constants.FilterOperator.In, new object[]{Response.TransformerTypeId, Response.TransformerLocationId, Response.CapacityMeasureId}, DataType.Int)
                     }
-                });
+                })?.Result;
 
                 return true;
             });
@@ -234,10 +242,10 @@ namespace Zentalia.DI.Interfaces
             if (result)
             {
                 await exAttachments.SetValueAsync(Response.Attachments);
-                // Add, edit, remove and view rights stay on. Only the file controls are switched
-                // off, so a delete or info dialog can still open attachments without changing
-                // them.
-                exAttachments.ApplyAuthorizeEnable(enableAdd: true, enableEdit: true, enableRemove: true, enableView: true, enableFile: !(Flag == GeneralProcess.Remove || Flag == GeneralProcess.View));
+                // Viewing stays on. Adding and removing files are switched off for a delete or
+                // info dialog, so it can still open attachments without changing them.
+                var fileEnabled = !(Flag == GeneralProcess.Remove || Flag == GeneralProcess.View);
+                exAttachments.ApplyAuthorizeEnable(canView: true, canAdd: fileEnabled, canEdit: true, canRemove: fileEnabled);
 
                 cboCompany.SetValue(companies.ToDropDownItemModelList());
                 cboBranch.SetValue(branches.ToDropDownItemModelList());
@@ -245,8 +253,8 @@ namespace Zentalia.DI.Interfaces
                 // ValueInt and LookupGroupId keeps an id from one group from filling another
                 // group's combo.
                 cboCapacityMeasure.SetValue(lookups.Where(x => x.ValueInt == Response.CapacityMeasureId && x.LookupGroupId == (int)LookupType.CapacityMeasure).ToDropDownItemModelList());
-                DIComponentHelper.SetPowerUnitValue(cboLowVoltage, Response.LowVoltage, PowerParam.LowVoltage, powerUnits);
-                DIComponentHelper.SetPowerUnitValue(cboHighVoltage, Response.HighVoltage, PowerParam.LowVoltage, powerUnits);
+                DIComponentHelper.SetPowerUnitValue(cboLowVoltage, Response.LowVoltage, PowerParam.Voltage, powerUnits);
+                DIComponentHelper.SetPowerUnitValue(cboHighVoltage, Response.HighVoltage, PowerParam.Voltage, powerUnits);
                 cboTransformerType.SetValue(lookups.Where(x => x.ValueInt == Response.TransformerTypeId && x.LookupGroupId == (int)LookupType.TransformerType).ToDropDownItemModelList());
                 cboTransformerLocation.SetValue(lookups.Where(x => x.ValueInt == Response.TransformerLocationId && x.LookupGroupId == (int)LookupType.TransformerLocation).ToDropDownItemModelList());
             }

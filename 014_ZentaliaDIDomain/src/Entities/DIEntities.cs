@@ -47,6 +47,25 @@ public class QuarterReportRun : DIBaseEntity { }
 public class CustomerConnectionType : DIBaseEntity { }
 
 /// <summary>
-/// One change-log entry of an entity.
+/// One change-log entry of an entity: the record (TableName, PrimaryKey), what was done to it,
+/// by whom and when, and the changed fields as text.
 /// </summary>
-public class AuditTrail : LongBaseModel { }
+public class AuditTrail : LongBaseModel
+{
+    public string TableName { get; set; } = string.Empty;
+    public long PrimaryKey { get; set; }
+    public AuditOperation Operation { get; set; }
+    public string ChangedBy { get; set; } = string.Empty;
+    public System.DateTime ChangedDate { get; set; }
+    public string Changes { get; set; } = string.Empty;
+}
+
+/// <summary>
+/// A customer type of a connection type (T05 counts customers by it).
+/// </summary>
+public class CustomerType : DIBaseEntity { }
+
+/// <summary>
+/// The owner of the billing system whose data the DI server integrates (the client's secret names it).
+/// </summary>
+public class Biller : DIBaseEntity { }

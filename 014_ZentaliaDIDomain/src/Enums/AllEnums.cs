@@ -19,7 +19,10 @@ public enum PowerParam
     /// </summary>
     Voltage,//MV
     Phase,
-    Capacity // MVA,KVA
+    Capacity, // MVA,KVA
+    Return_PC_Blackout,
+    Return_PC_BlackoutHaveValue,
+    Change_PowerReservation
 }
 public enum CurrencyCode
 {
@@ -63,12 +66,15 @@ public enum ReportRunStatus
     Created = 1,
     Processing = 2,
     /// <summary>
-    /// No member uses 3. Unlocked, Finalized and Signed use 98 to 100.
+    /// Open for entering the quarter's tables. Unlocked, Finalized and Signed use 98 to 100.
     /// </summary>
+    Available = 3,
     Cancelled = 4,
     Unlocked = 98,
     Finalized = 99,
-    Signed = 100
+    Signed = 100,
+    Approved = 101,
+    Done = 102
 }
 public enum QuarterReportRunStatus
 {

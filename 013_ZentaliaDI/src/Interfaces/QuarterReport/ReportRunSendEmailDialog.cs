@@ -15,6 +15,7 @@ using Zentalia.DI.Helpers;
 using Zentalia.DI.Properties;
 using CrystalDecisions.Shared;
 using globalResource = Zentalia.Domain.Resources;
+using Process = System.Diagnostics.Process;
 
 namespace Zentalia.DI.Interfaces.QuarterReport
 {

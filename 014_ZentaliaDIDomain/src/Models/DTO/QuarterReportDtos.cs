@@ -23,7 +23,10 @@ public class T01GeneratorFacilityUpdateDto : ReportBaseModel
     public List<GeneratorOperationDto> Operations { get; set; } = new();
 }
 
-public class T01GeneratorFacilityViewDto : T01GeneratorFacilityUpdateDto, IBaseViewDto<int> { }
+public class T01GeneratorFacilityViewDto : T01GeneratorFacilityUpdateDto, IBaseViewDto<int>
+{
+    public string Title { get; set; } = string.Empty;
+}
 
 /// <summary>
 /// One operating period of a generator facility; Period is the running time in seconds.
@@ -184,7 +187,11 @@ public class QuarterReportRunDto : BaseDto<int>
     public string Note { get; set; } = string.Empty;
 }
 
-public class QuarterReportRunViewDto : QuarterReportRunDto, IBaseViewDto<int> { }
+public class QuarterReportRunViewDto : QuarterReportRunDto, IBaseViewDto<int>
+{
+    public QuarterReports QuarterReportId { get; set; }
+    public QuarterReportRunStatus LastStatus { get; set; }
+}
 
 /// <summary>
 /// A signature put on a report run.
@@ -192,4 +199,22 @@ public class QuarterReportRunViewDto : QuarterReportRunDto, IBaseViewDto<int> { 
 public class SignReportRunDto : ReportRunSignatureMetaModel
 {
     public int Id { get; set; }
+}
+
+/// <summary>
+/// Answer of a report run's lock check: Message says why its tables cannot be changed.
+/// </summary>
+public class IsLockedOutface
+{
+    public bool IsLocked { get; set; }
+    public string Message { get; set; } = string.Empty;
+}
+
+/// <summary>
+/// Answer of a report run's finalize check: every table of the run is finalized.
+/// </summary>
+public class IsFinalizableOutface
+{
+    public bool IsFinalizable { get; set; }
+    public string Message { get; set; } = string.Empty;
 }

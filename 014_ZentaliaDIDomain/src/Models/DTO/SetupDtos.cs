@@ -102,15 +102,30 @@ public class CableViewDto : CableDto, IBaseViewDto<int>
     public override string ToString() => $"{Code} {Name}";
 }
 
-public class DistributionDto : BaseDto<int> { }
+/// <summary>
+/// A setting kept by code and name (factory, generator, distribution line, connection type).
+/// </summary>
+public class CodeNameDto : BaseDto<int>
+{
+    public string Code { get; set; } = string.Empty;
+    public string Name { get; set; } = string.Empty;
+    public string Note { get; set; } = string.Empty;
+    public override string ToString() => $"{Code} {Name}";
+}
+
+public class BillerDto : CodeNameDto { }
+
+public class BillerViewDto : BillerDto, IBaseViewDto<int> { }
+
+public class DistributionDto : CodeNameDto { }
 
 public class DistributionViewDto : DistributionDto, IBaseViewDto<int> { }
 
-public class FactoryDto : BaseDto<int> { }
+public class FactoryDto : CodeNameDto { }
 
 public class FactoryViewDto : FactoryDto, IBaseViewDto<int> { }
 
-public class GeneratorDto : BaseDto<int> { }
+public class GeneratorDto : CodeNameDto { }
 
 public class GeneratorViewDto : GeneratorDto, IBaseViewDto<int> { }
 
@@ -156,7 +171,7 @@ public class PowerUnitDto : PowerUnit { }
 
 public class PowerUnitViewDto : PowerUnit, IBaseViewDto<int> { }
 
-public class CustomerConnectionTypeDto : BaseDto<int> { }
+public class CustomerConnectionTypeDto : CodeNameDto { }
 
 public class CustomerConnectionTypeViewDto : CustomerConnectionTypeDto, IBaseViewDto<int> { }
 

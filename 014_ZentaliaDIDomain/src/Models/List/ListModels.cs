@@ -15,6 +15,7 @@ public class CodeNameListModel : TBasicListModel<int>
 {
     public string Code { get; set; } = string.Empty;
     public string Name { get; set; } = string.Empty;
+    public string Note { get; set; } = string.Empty;
     public override string ToString() => $"{Code} {Name}";
 }
 
@@ -95,6 +96,7 @@ public class ReportRunListModel : TBasicListModel<int>
 
 public class QuarterReportRunListModel : TBasicListModel<int>
 {
+    public int ReportRunId { get; set; }
     public QuarterReports QuarterReportId { get; set; }
     public string Name { get; set; } = string.Empty;
     public string RefNo { get; set; } = string.Empty;
@@ -192,4 +194,15 @@ public class LocationDistributionListModel : TBasicListModel<int>
     public int TotalFamilies { get; set; }
     public string Note { get; set; } = string.Empty;
     public List<LocationDistributionListModel> Children { get; set; } = new();
+}
+
+/// <summary>
+/// One status change of a report run.
+/// </summary>
+public class ReportRunLogListModel : TBasicListModel<int>
+{
+    public DateTime CreatedDate { get; set; }
+    public ReportRunStatus Status { get; set; }
+    public string CreatedBy { get; set; } = string.Empty;
+    public string Note { get; set; } = string.Empty;
 }
