@@ -218,8 +218,8 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     {
         case ("list", "GET") or ("", "GET") when id == null: return List(server, recs, q.Select(kv => (kv.Key, kv.Value.Select(v => (v ?? "").Trim('"')).ToArray())));
         case ("getsearch" or "query", "POST"):
-            return List(server, recs, (body as JsonObject ?? new JsonObject()).Where(kv => kv.Value is JsonValue or JsonArray)
-                .Select(kv => (kv.Key, kv.Value is JsonArray a ? a.Select(x => S(x) ?? "").ToArray() : [S(kv.Value) ?? ""])));
+            return List(server, recs, (body as JsonObject ?? new JsonObject()).Where(kv => kv.Value is JsonValue or JsonArray && !(server == "di" && ci.Equals(kv.Key, "Filter")))
+                .Select(kv => (kv.Key, kv.Value is JsonArray a ? a.Select(x => S(x) ?? "").ToArray() : [S(kv.Value) ?? ""])).Concat(DIFilters(server, body)));
         case ("isexists", "POST"): return Results.Json(body is JsonObject probe && IsExists(recs, probe, id), json);
         case ("canremove", "GET"): return Results.Json(Find() != null, json);
         case ("true" or "false" or "", "GET"): return One(Find());
@@ -231,6 +231,17 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
             return One(gone);
     }
     return Other(key, m, body);
+}
+
+// DI's query body (BasicQueryParam) names its filters in Filter, [{ Field, Operator, Values }]: an equal (1) or
+// in (4) filter counts as the value of its field; the other operators are not applied. Keyword is the search text.
+IEnumerable<(string Key, string[] Values)> DIFilters(string server, JsonNode? body)
+{
+    if (server != "di" || body is not JsonObject o) yield break;
+    if (S(o["Keyword"]) is { Length: > 0 } keyword) yield return ("Search", [keyword]);
+    foreach (var f in (o["Filter"] as JsonArray ?? []).OfType<JsonObject>())
+        if (S(f["Field"]) is { Length: > 0 } field && (S(f["Operator"]) ?? "") is "1" or "4" or "Equal" or "In")
+            yield return (field, (f["Values"] as JsonArray ?? []).Select(x => S(x) ?? "").ToArray());
 }
 
 IResult Other(string key, string m, JsonNode? body)

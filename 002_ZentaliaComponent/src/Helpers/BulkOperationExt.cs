@@ -42,12 +42,26 @@ namespace Zentalia.Component.Helpers
         public static string ReadAllText(string path) => File.ReadAllText(path);
 
         /// <summary>
-        /// Reads a bulk-operation csv (a header line, then one record a line) through the mapping;
-        /// records the mapping cannot convert are left out.
+        /// Reads a bulk-operation file (a csv, or the first sheet of an Excel workbook: a header row, then one
+        /// record a row) through the mapping, by column position; records the mapping cannot convert are left out.
         /// </summary>
         public static List<T> ToListModel<T>(this FileInfo fileInfo, CsvMapping<T> mapping) where T : class, new()
-            => new CsvParser<T>(new CsvParserOptions(true, ','), mapping).ReadFromFile(fileInfo.FullName, Encoding.UTF8)
+        {
+            var ext = fileInfo.Extension.ToLowerInvariant();
+            if (ext == ".xlsx" || ext == ".xls")
+            {
+                using (var book = new ClosedXML.Excel.XLWorkbook(fileInfo.FullName))
+                {
+                    var sheet = book.Worksheets.First();
+                    var width = sheet.LastColumnUsed()?.ColumnNumber() ?? 0;
+                    return sheet.RowsUsed().Skip(1)
+                        .Select(row => mapping.Map(Enumerable.Range(1, width).Select(i => row.Cell(i).GetFormattedString()).ToArray(), row.RowNumber() - 1))
+                        .Where(x => x.IsValid).Select(x => x.Result).ToList();
+                }
+            }
+            return new CsvParser<T>(new CsvParserOptions(true, ','), mapping).ReadFromFile(fileInfo.FullName, Encoding.UTF8)
                 .Where(x => x.IsValid).Select(x => x.Result).ToList();
+        }
 
         /// <summary>
         /// Downloads the image at url (e.g. a notification channel's icon); null when there is no
