@@ -100,7 +100,7 @@ namespace MelneDor
             var sequenceControl = new MenuBar
             {
                 DisplayName = Properties.Resources.SequenceControl,
-                FormName = "MelneDor.Interfaces.SequenceControlPage" /* typeof(Interfaces.SequenceControlPage).FullName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.SequenceControlPage).FullName,
                 Index = 4,
                 Icon = Properties.Resources.bullet,
                 Level = 3,

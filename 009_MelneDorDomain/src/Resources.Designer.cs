@@ -919,5 +919,320 @@ namespace MelneDor.Domain {
                 return ResourceManager.GetString("YouCannotAccessThis_Station", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to No Print Number.
+        /// </summary>
+        public static string NoPrintNumber {
+            get {
+                return ResourceManager.GetString("NoPrintNumber", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Tag.
+        /// </summary>
+        public static string Tag {
+            get {
+                return ResourceManager.GetString("Tag", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to OK.
+        /// </summary>
+        public static string Ok {
+            get {
+                return ResourceManager.GetString("Ok", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Counter.
+        /// </summary>
+        public static string Counter {
+            get {
+                return ResourceManager.GetString("Counter", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to No Station.
+        /// </summary>
+        public static string NoStation {
+            get {
+                return ResourceManager.GetString("NoStation", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Action Trigger Condition.
+        /// </summary>
+        public static string ActionTriggerCondition {
+            get {
+                return ResourceManager.GetString("ActionTriggerCondition", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Company.
+        /// </summary>
+        public static string Company {
+            get {
+                return ResourceManager.GetString("Company", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Condition.
+        /// </summary>
+        public static string Condition {
+            get {
+                return ResourceManager.GetString("Condition", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Condition Group.
+        /// </summary>
+        public static string ConditionGroup {
+            get {
+                return ResourceManager.GetString("ConditionGroup", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Condition Item.
+        /// </summary>
+        public static string ConditionItem {
+            get {
+                return ResourceManager.GetString("ConditionItem", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Consumer Debt.
+        /// </summary>
+        public static string ConsumerDebt {
+            get {
+                return ResourceManager.GetString("ConsumerDebt", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Mapped String.
+        /// </summary>
+        public static string MappedString {
+            get {
+                return ResourceManager.GetString("MappedString", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to No Status Transition To Undo Back.
+        /// </summary>
+        public static string NoStatusTransitionToUndoBack {
+            get {
+                return ResourceManager.GetString("NoStatusTransitionToUndoBack", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Ascending.
+        /// </summary>
+        public static string OrderType_ASC {
+            get {
+                return ResourceManager.GetString("OrderType_ASC", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Descending.
+        /// </summary>
+        public static string OrderType_DESC {
+            get {
+                return ResourceManager.GetString("OrderType_DESC", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Parallel Transition Action.
+        /// </summary>
+        public static string ParallelTransitionAction {
+            get {
+                return ResourceManager.GetString("ParallelTransitionAction", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Print Report.
+        /// </summary>
+        public static string PrintReport {
+            get {
+                return ResourceManager.GetString("PrintReport", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Read Only.
+        /// </summary>
+        public static string ReadOnly {
+            get {
+                return ResourceManager.GetString("ReadOnly", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Reference Property Name.
+        /// </summary>
+        public static string ReferencePropertyName {
+            get {
+                return ResourceManager.GetString("ReferencePropertyName", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Request By.
+        /// </summary>
+        public static string RequestBy {
+            get {
+                return ResourceManager.GetString("RequestBy", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Request Source.
+        /// </summary>
+        public static string RequestSource {
+            get {
+                return ResourceManager.GetString("RequestSource", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Require.
+        /// </summary>
+        public static string Require {
+            get {
+                return ResourceManager.GetString("Require", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Setting.
+        /// </summary>
+        public static string Setting {
+            get {
+                return ResourceManager.GetString("Setting", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sequence Control.
+        /// </summary>
+        public static string StaticControlType_SequenceControl {
+            get {
+                return ResourceManager.GetString("StaticControlType_SequenceControl", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to User By Station.
+        /// </summary>
+        public static string StaticControlType_UserByStation {
+            get {
+                return ResourceManager.GetString("StaticControlType_UserByStation", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Status.
+        /// </summary>
+        public static string Status {
+            get {
+                return ResourceManager.GetString("Status", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Tab Order.
+        /// </summary>
+        public static string TabOrder {
+            get {
+                return ResourceManager.GetString("TabOrder", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Signature.
+        /// </summary>
+        public static string TemplateType_Signature {
+            get {
+                return ResourceManager.GetString("TemplateType_Signature", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to To Station.
+        /// </summary>
+        public static string ToStation {
+            get {
+                return ResourceManager.GetString("ToStation", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Total Request.
+        /// </summary>
+        public static string TotalRequest {
+            get {
+                return ResourceManager.GetString("TotalRequest", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Display Form.
+        /// </summary>
+        public static string DisplayForm {
+            get {
+                return ResourceManager.GetString("DisplayForm", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Field.
+        /// </summary>
+        public static string Field {
+            get {
+                return ResourceManager.GetString("Field", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Not Yet Generate Value.
+        /// </summary>
+        public static string MsgNotYetGenerateValue {
+            get {
+                return ResourceManager.GetString("MsgNotYetGenerateValue", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Simple Sequence Missing Config.
+        /// </summary>
+        public static string MsgSimpleSequenceMissingConfig {
+            get {
+                return ResourceManager.GetString("MsgSimpleSequenceMissingConfig", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to All.
+        /// </summary>
+        public static string All {
+            get {
+                return ResourceManager.GetString("All", resourceCulture);
+            }
+        }
     }
 }

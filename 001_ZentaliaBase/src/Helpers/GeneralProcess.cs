@@ -9,6 +9,15 @@ namespace Zentalia.Base.Helpers
         Update = 1,
         Remove = 2,
         View = 3,
-        Copy = 4
+        Copy = 4,
+        Approve = 5,
+        Submit = 6,
+        Find = 7,
+        FormConfig = 8,
+        EditRows = 9,
+        Logging = 10,
+        Default = 11,
+        None = 12,
+        Unknown = 13
     }
 }

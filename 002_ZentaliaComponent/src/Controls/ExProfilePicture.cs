@@ -45,6 +45,11 @@ namespace Zentalia.Component
         /// </summary>
         public Media Media { get; private set; }
 
+        /// <summary>
+        /// True while a picked file is being uploaded.
+        /// </summary>
+        public bool IsUploading { get; private set; }
+
         public Image Placeholder
         {
             get => _placeholder;
@@ -99,8 +104,16 @@ namespace Zentalia.Component
             {
                 if (dialog.ShowDialog(FindForm()) != DialogResult.OK) return;
                 var file = dialog.FileName;
-                var media = await Task.Run(() => MediaAPI.Instance.UploadFile(new FileObject { File = file }, MediaAPI.ZentaliaApp));
-                if (media != null) Value = media.Id.ToString();
+                IsUploading = true;
+                try
+                {
+                    var media = await Task.Run(() => MediaAPI.Instance.UploadFile(new FileObject { File = file }, MediaAPI.ZentaliaApp));
+                    if (media != null) Value = media.Id.ToString();
+                }
+                finally
+                {
+                    IsUploading = false;
+                }
             }
         }
 

@@ -54,6 +54,11 @@ namespace Zentalia.Component
 
         public static DateTimePeroid GetPeriod(CustomDateRang rang) => GetPeriod(rang, DateTime.Now);
 
+        /// <summary>
+        /// The listed period of the given kind (today, this month...) up to maxDate.
+        /// </summary>
+        public static DateTimePeroid GetPeriod(DatePeroid peroid, DateTime maxDate) => GetPeroids(maxDate).FirstOrDefault(x => x.Peroid == peroid);
+
         public static List<DateTimePeroid> GetPeroids(DateTime maxDate)
         {
             var today = maxDate.Date;

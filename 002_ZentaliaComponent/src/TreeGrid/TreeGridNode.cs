@@ -23,6 +23,7 @@ namespace Zentalia.Component
         public TreeGridNodeCollection Nodes { get; }
         public new TreeGridNode Parent { get; private set; }
         public bool IsExpanded { get; private set; }
+        public bool HasChildren => Nodes.Count > 0;
         public Image Image { get; set; }
         public TreeGridView Grid => _grid;
 

@@ -24,6 +24,32 @@ namespace Zentalia.Component
         public bool ShowLines { get; set; } = true;
         public bool Executing { get; set; }
 
+        /// <summary>
+        /// Shows the "not found" line while the grid has no rows.
+        /// </summary>
+        public bool AllowRowNotFound { get; set; }
+
+        /// <summary>
+        /// Focuses the grid on its current row (the first row when none is current).
+        /// </summary>
+        public void SetFocus()
+        {
+            Focus();
+            if (CurrentRow == null && Rows.Count > 0 && Columns.Count > 0)
+            {
+                CurrentCell = Rows[0].Cells[FirstDisplayedScrollingColumnIndex < 0 ? 0 : FirstDisplayedScrollingColumnIndex];
+            }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!AllowRowNotFound || Executing || Rows.Count > 0) return;
+            var top = ColumnHeadersVisible ? ColumnHeadersHeight : 0;
+            var bounds = new Rectangle(0, top, ClientSize.Width, System.Math.Max(RowTemplate.Height * 2, 30));
+            TextRenderer.DrawText(e.Graphics, "Not found", Font, bounds, Color.Gray, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
+
         public event ExpandingEventHandler NodeExpanding;
         public event ExpandedEventHandler NodeExpanded;
         public event CollapsingEventHandler NodeCollapsing;

@@ -315,7 +315,7 @@ namespace MelneDor.Components
                             // Line-amount columns are computed as DependOnColumns[0] ×
                             // DependOnColumns[1] into DependOnColumns[2], and each one needs all
                             // three names. Example: quantity 3 and unit price 2.50 give 7.50.
-                            var calLine1 = metaData.DataGridViewProperties.Where(g => g.ValueType == Domain.Enums.ValueType.LineAmount).ToList();
+                            var calLine1 = metaData.DataGridViewProperties.Where(g => g.ValueType == Domain.Enums.ValueType.Decimal).ToList();
                             calLine1.ForEach(g =>
                              {
                                  decimal value_Col_Qty = 0;
@@ -370,7 +370,7 @@ namespace MelneDor.Components
                     var dgvProp = metaData.DataGridViewProperties.FirstOrDefault(x => x.KeyName == col2.Name);
                     var selectedKey = currentCell.Value?.ToString() ?? string.Empty;
                     var comboMetaData = comboBoxDatas[dgvProp.ControlTypeId].Item1;
-                    var comboExtraKeyValues = comboBoxDatas[dgvProp.ControlTypeId].Item2.Where(x => x.KeyName == selectedKey);
+                    var comboExtraKeyValues = comboBoxDatas[dgvProp.ControlTypeId].Item2.Where(x => x.ParentKey == selectedKey);
                     if (dgvProp.StaticControlType == StaticControlType.ExtraValue)
                     {
                         if (!string.IsNullOrEmpty(dgvProp.ControlTypeExtraData))
@@ -390,7 +390,7 @@ namespace MelneDor.Components
                                     {
                                         datasource = comboBoxDatas[refProp.ControlTypeId].Item1.Datasource ?? new List<ValueObject>();
                                     }
-                                    var refValueObject = datasource.FirstOrDefault(x => x.Value.Equals(value) || x.ActualValue.Equals(value));
+                                    var refValueObject = datasource.FirstOrDefault(x => string.Equals(x.Value, value) || string.Equals(x.DisplayText, value));
                                     if (refValueObject != null)
                                     {
                                         dgv.Rows[e.RowIndex].Cells[colName].Value = refValueObject;
@@ -398,7 +398,7 @@ namespace MelneDor.Components
                                 }
                                 else if (refProp.StaticControlType == StaticControlType.AutoValue)
                                 {
-                                    if (refProp.ValueType == MelneDor.Domain.Enums.ValueType.Decimal || refProp.ValueType == MelneDor.Domain.Enums.ValueType.Integer || refProp.ValueType == MelneDor.Domain.Enums.ValueType.Money)
+                                    if (refProp.ValueType == MelneDor.Domain.Enums.ValueType.Decimal || refProp.ValueType == MelneDor.Domain.Enums.ValueType.Int || refProp.ValueType == MelneDor.Domain.Enums.ValueType.Decimal)
                                     {
                                         dgv.Rows[e.RowIndex].Cells[colName].Value = Parse.ToDecimal(value);
                                     }
@@ -422,7 +422,7 @@ namespace MelneDor.Components
                         var strFormula = string.Empty;
                         if (dgvProp != null)
                         {
-                            var formulaProp = metaData.Formulars.FirstOrDefault(x => x.Key == dgvProp.KeyName);
+                            var formulaProp = metaData.Formulars.FirstOrDefault(x => x.ResultKey == dgvProp.KeyName);
                             try
                             {
                                 if (formulaProp != null)

@@ -10,6 +10,8 @@ using MelneDor.Helpers;
 using MelneDor.Interfaces;
 using Zentalia.Component;
 using Zentalia.Domain.Models;
+using ISearchModel = MelneDor.Domain.SearchModels.ISearchModel;
+using Consts = MelneDor.Domain.Helpers.Consts;
 
 namespace MelneDor.Components
 {
@@ -325,7 +327,7 @@ namespace MelneDor.Components
                             Id = property.ControlTypeId,
                             StaticControlType = MelneDor.Domain.Enums.StaticControlType.ComboBox
                         };
-                        var comboBoxDialog = new ComboBoxDialog(controlType, Zentalia.Base.Helpers.GeneralProcess.Edit, true, false);
+                        var comboBoxDialog = new ComboBoxDialog(controlType, Zentalia.Base.Helpers.GeneralProcess.Update, true, false);
                         if (comboBoxDialog.ShowDialog() == DialogResult.OK)
                         {
                             ctMeta.Datasource = JsonHelper.DeserializeObject<ComboBoxMetaData>(comboBoxDialog?.Model?.MetaData)?.Datasource;

@@ -145,7 +145,7 @@ public static partial class DynamicControlHelper
 								KeyName = currentCell.OwningColumn.Name,
 								DisplayText = autoComboBoxTuple.cbo.Text,
 								Value = $"{0}",
-								ValueType = ValueType.INTEGER,
+								ValueType = ValueType.Int,
 								RowIndex = currentCell.RowIndex
 							});
 

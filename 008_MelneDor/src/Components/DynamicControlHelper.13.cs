@@ -21,6 +21,12 @@ using System.Windows.Forms;
 using System.Windows.Forms.Integration;
 using ValueType = MelneDor.Domain.Enums.ValueType;
 using ISearchModel = MelneDor.Domain.SearchModels.ISearchModel;
+using Action = System.Action;
+using Consumer = MelneDor.Domain.OutfaceModels.Consumer;
+using ConsumerSearch = MelneDor.Domain.OutfaceModels.ConsumerSearch;
+using Installation = MelneDor.Domain.OutfaceModels.Installation;
+using InstallationSearch = MelneDor.Domain.OutfaceModels.InstallationSearch;
+using Paging = MelneDor.Domain.SearchModels.Paging;
 
 namespace MelneDor.Components
 {
@@ -117,8 +123,8 @@ namespace MelneDor.Components
                         // returned model, which may leave it null.
                         clickeNewAction = () =>
                         {
-                            var ctData = new ControlType() { Id = controlType.Id, StaticControlType = StaticControlType.UserDefinedCustomValue };
-                            var dig = new ComboBoxDialog(ctData, Zentalia.Base.Helpers.GeneralProcess.InsertNew, true, false);
+                            var ctData = new ControlType() { Id = controlType.Id, StaticControlType = StaticControlType.CustomPair };
+                            var dig = new ComboBoxDialog(ctData, Zentalia.Base.Helpers.GeneralProcess.Add, true, false);
                             if (dig.ShowDialog() == DialogResult.OK)
                             {
                                 ctMeta.Datasource = Domain.Helpers.JsonHelper.DeserializeObject<ComboBoxMetaData>(dig?.Model?.MetaData)?.Datasource;
@@ -294,8 +300,8 @@ namespace MelneDor.Components
                 {
                     clickeNewAction = () =>
                     {
-                        var ctData = new ControlType() { Id = controlType.Id, StaticControlType = StaticControlType.UserDefinedCustomValue };
-                        var dig = new ComboBoxDialog(ctData, Zentalia.Base.Helpers.GeneralProcess.InsertNew, true, false);
+                        var ctData = new ControlType() { Id = controlType.Id, StaticControlType = StaticControlType.CustomPair };
+                        var dig = new ComboBoxDialog(ctData, Zentalia.Base.Helpers.GeneralProcess.Add, true, false);
                         if (dig.ShowDialog() == DialogResult.OK)
                         {
                             ctMeta.Datasource = Domain.Helpers.JsonHelper.DeserializeObject<ComboBoxMetaData>(dig?.Model?.MetaData)?.Datasource;
@@ -452,11 +458,11 @@ namespace MelneDor.Components
                             };
                             // Branch or Company level narrows the search to the current branch or
                             // company. Any other level leaves both ids unset.
-                            if (frm.SelectConsumerLevel == SelectConsumerLevel.Branch)
+                            if (frm.SelectConsumerLevel == SelectConsumerLevel.CurrentBranch)
                             {
                                 model.BranchId = CCShareValue.Instance.Branch.Id;
                             }
-                            else if (frm.SelectConsumerLevel == SelectConsumerLevel.Company)
+                            else if (frm.SelectConsumerLevel == SelectConsumerLevel.CurrentCompany)
                             {
                                 model.CompanyId = CCShareValue.Instance.Company.Id;
                             }
@@ -484,11 +490,11 @@ namespace MelneDor.Components
                                 Codes = new List<string>() { code },
                                 IgnoreAuthorizeBranch = true
                             };
-                            if (frm.SelectConsumerLevel == SelectConsumerLevel.Branch)
+                            if (frm.SelectConsumerLevel == SelectConsumerLevel.CurrentBranch)
                             {
                                 model.BranchId = CCShareValue.Instance.Branch.Id;
                             }
-                            else if (frm.SelectConsumerLevel == SelectConsumerLevel.Company)
+                            else if (frm.SelectConsumerLevel == SelectConsumerLevel.CurrentCompany)
                             {
                                 model.CompanyId = CCShareValue.Instance.Company.Id;
                             }

@@ -16,9 +16,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static MelneDor.Helpers.GridViewHelper;
+
 using static Zentalia.Component.Helpers.FormatHelper;
 using ValueType = MelneDor.Domain.Enums.ValueType;
+using Resources = Zentalia.Domain.Resources;
 
 namespace MelneDor.Components
 {
@@ -306,13 +307,13 @@ namespace MelneDor.Components
                         // Numeric input types set the column ValueType. Integers are centered and
                         // use the integer format. Decimals are right-aligned and use a format only
                         // when property.Format is not None.
-                        if (ctMeta.RegisterEvent == RegisterEvent.KeyPressWithIntOnly)
+                        if (ctMeta.RegisterEvent == RegisterEvent.NumberOnly)
                         {
                             col.ValueType = typeof(int);
                             col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                            col.DefaultCellStyle.Format = GridViewFormats.Formats[DataGridViewColumnFormat.Intger];
+                            col.DefaultCellStyle.Format = GridViewFormats.Formats[DataGridViewColumnFormat.N0];
                         }
-                        else if (ctMeta.RegisterEvent == RegisterEvent.KeyPressWithDecimalOnly)
+                        else if (ctMeta.RegisterEvent == RegisterEvent.DecimalOnly)
                         {
                             col.ValueType = typeof(decimal);
                             col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -321,7 +322,7 @@ namespace MelneDor.Components
                                 col.DefaultCellStyle.Format = GridViewFormats.Formats[(DataGridViewColumnFormat)property.Format];
                             }
                         }
-                        else if (ctMeta.RegisterEvent == RegisterEvent.KeyPressWithIntOrDecimalOnly)
+                        else if (ctMeta.RegisterEvent == RegisterEvent.DecimalSeparater)
                         {
                             col.ValueType = typeof(decimal);
                             col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -333,7 +334,7 @@ namespace MelneDor.Components
                     }
                 }
                 // search combo box
-                else if (property.StaticControlType == StaticControlType.SearchComboBox)
+                else if (property.StaticControlType == StaticControlType.ExSearchCombo)
                 {
                     var col = new ExSearchComboColumn();
                     col.Name = property.KeyName;
@@ -427,7 +428,7 @@ namespace MelneDor.Components
                                     },
                                     new List<Zentalia.Component.Components.ExtColumndDescription>()
                                     {
-                                                new Zentalia.Component.Components.ExtColumndDescription("Id", "", true, null,DataGridViewColumnFormat.Intger),
+                                                new Zentalia.Component.Components.ExtColumndDescription("Id", "", true, null,DataGridViewColumnFormat.N0),
                                                 new Zentalia.Component.Components.ExtColumndDescription("Name", "", true, null),
                                                 new Zentalia.Component.Components.ExtColumndDescription("Desc", "", true, null),
                                                 new Zentalia.Component.Components.ExtColumndDescription("Nationality", "", true, null),
@@ -562,7 +563,7 @@ namespace MelneDor.Components
                     #endregion
                 }
                 // date picker
-                else if (property.StaticControlType == StaticControlType.DateTimePickerBox)
+                else if (property.StaticControlType == StaticControlType.ExDateTimePicker)
                 {
                     var col = new CCCalendarColumn();
                     var ctMeta = JsonHelper.DeserializeObject<DateTimePickerMetaData>(property.ControlTypeMetaData);
@@ -713,7 +714,7 @@ namespace MelneDor.Components
                 colTotal.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                 colTotal.Resizable = DataGridViewTriState.False;
                 colTotal.Width = DefaultSetting.ControlWidthPerColumn;
-                colTotal.Format(FormatHelper.Decimal[DecimalType.TwoDecimalPlacesWithSeparator], 
+                colTotal.Format(FormatHelper.Decimal[DecimalType.TwoDecimal], 
                     DataGridViewContentAlignment.MiddleRight);
                 colTotal.ReadOnly = true;
                 foreach (var item in lstField)

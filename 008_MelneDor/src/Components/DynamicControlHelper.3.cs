@@ -12,6 +12,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using MelneDor.Properties;
+using BasicSearchModel = Zentalia.Domain.Models.BasicSearchModel;
 
 namespace MelneDor.Components
 {
@@ -76,9 +77,9 @@ namespace MelneDor.Components
                     ExSearchComboCell curCell = dgv.CurrentCell as ExSearchComboCell;
                     if (curCell != null)
                     {
-                        if (curCell.SelectedObject != null)
+                        if (curCell.Value is DropDownItemModel)
                         {
-                            tmpSelectedItems = new List<DropDownItemModel> { curCell.SelectedObject };
+                            tmpSelectedItems = new List<DropDownItemModel> { (DropDownItemModel)curCell.Value };
                         }
                     }
                 }
@@ -159,7 +160,6 @@ namespace MelneDor.Components
         /// 未鎖定圖片 Key名稱
         /// </summary>
         public static string ImgUnLock => "imgUnlock";
-        public static ImageList ColUnLockImagList;
         /// <summary>
         /// 取得ol鎖定圖片來源
         /// </summary>

@@ -13,7 +13,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Conts = MelneDor.Domain.Helpers.Conts;
+using Conts = Zentalia.Component.Helpers.Conts;
 using TextBox = System.Windows.Forms.TextBox;
 using ValueType = MelneDor.Domain.Enums.ValueType;
 using Parse = MelneDor.Domain.Helpers.Parse;
@@ -23,6 +23,11 @@ using Zentalia.Domain.Enums;
 using MelneDor.Components.Interface;
 using MelneDor.Properties;
 using OutfaceModels = MelneDor.Domain.OutfaceModels;
+using Action = System.Action;
+using Consumer = MelneDor.Domain.OutfaceModels.Consumer;
+using ConsumerSearch = MelneDor.Domain.OutfaceModels.ConsumerSearch;
+using InstallationSearch = MelneDor.Domain.OutfaceModels.InstallationSearch;
+using Zentalia.Domain.Helpers;
 
 namespace MelneDor.Components
 {
@@ -67,7 +72,7 @@ namespace MelneDor.Components
                             txt.RegisterDecimalSeparater();
                             txt.TextAlign = HorizontalAlignment.Right;
                         }
-                        else if (txtMeta.RegisterEvent == RegisterEvent.Password)
+                        else if (txtMeta.RegisterEvent == RegisterEvent.UsePasswordChar)
                         {
                             char c = '\u2022';
                             txt.PasswordChar = c;
@@ -96,7 +101,7 @@ namespace MelneDor.Components
                         // This check runs after the input-filter branch and overwrites the field's
                         // default text with the signed-in user's formal name, so this type takes
                         // precedence over DefaultValue.
-                        if (txtMeta.TextBoxType == TextBoxType.CurrentFormalUser)
+                        if (txtMeta.TextBoxType == TextBoxType.CurrentUser)
                         {
                             txt.Text = CCShareValue.Instance.UserFormalName;
                         }
@@ -109,7 +114,7 @@ namespace MelneDor.Components
                     txt.RegisterMessageTemplate();
 
                     return txt;
-                case StaticControlType.ExCurrentUser:
+                case StaticControlType.CurrentUser:
                     var currentUser = new ExCurrentUser { AutoRefresh = false };
                     return currentUser;
                 case StaticControlType.XClear:
@@ -228,7 +233,7 @@ namespace MelneDor.Components
                             return cbo;
                         }
                     }
-                case StaticControlType.SearchCombo:
+                case StaticControlType.ExSearchCombo:
                     ExSearchCombo result = new Zentalia.Component.ExSearchCombo();
                     var txtSearchCboMeta = JsonHelper.DeserializeObject<ExSearchComboMetaData>(controlType.MetaData);
                     // If there is no meta data, the search combo is returned with no data source
@@ -240,7 +245,7 @@ namespace MelneDor.Components
 
                     SetExSearchComboDynamicDatasource(result, controlType, field);
                     return result;
-                case StaticControlType.DateTimePicker:
+                case StaticControlType.ExDateTimePicker:
                     // dtpMeta is dereferenced with no null check, so a DateTimePicker control type
                     // needs meta data that deserializes. MinDate is set before MaxDate, so the
                     // stored range must already be ordered.
@@ -254,7 +259,7 @@ namespace MelneDor.Components
 
                     // Values of type FormatDateTime use spin buttons instead of the calendar
                     // drop-down.
-                    if (controlType.ValueType == ValueType.FormatDateTime)
+                    if (controlType.ValueType == ValueType.DateTime)
                     {
                         dtpControl.ShowUpDown = true;
                     }
@@ -303,7 +308,7 @@ namespace MelneDor.Components
                     }
 
                     return groupRadios;
-                case StaticControlType.AddressPicker:
+                case StaticControlType.Address:
                     var addressPicker = new ExAddressPicker();
                     // The picker starts from a copy of the current branch's address, retyped as an
                     // installation address, so edits in the picker do not change the branch's own
@@ -315,28 +320,28 @@ namespace MelneDor.Components
                     }
 
                     return addressPicker;
-                case StaticControlType.PictureBox:
+                case StaticControlType.ProfilePicture:
                     var pictureMeta = JsonHelper.DeserializeObject<OutfaceModels.UploadPictureMetaData>(controlType.MetaData);
                     var pic = new CCExProfilePicture();
                     // Only meta data that names the Logo box type gets the photo placeholder.
                     // Missing meta data falls back to the small generic image.
-                    pic.Placeholder = pictureMeta != null && pictureMeta.PictureBoxType == UploadPictureBoxType.Logo
+                    pic.Placeholder = pictureMeta != null && pictureMeta.PictureBoxType == UploadPictureBoxType.Normal
                         ? Resources.photoPlaceHolder : Resources.img_placeholder_64;
                     pic.TabStop = false;
                     pic.Request = request;
                     return pic;
-                case StaticControlType.UploadFile:
+                case StaticControlType.Attachment:
                     var exFile = new CCExFile();
                     exFile.Request = request;
                     exFile.ApplyAuthorizeEnable(true, true, true, true, true);
                     return exFile;
-                case StaticControlType.Signature:
+                case StaticControlType.ExSignature:
                     var signature = new ExSignature();
                     signature.AutoRefresh = false;
                     return signature;
                 case StaticControlType.DataGridView:
                     return getDataGridViewControl(controlType, request, field);
-                case StaticControlType.TextBoxIconPattern:
+                case StaticControlType.CustomerSearch:
                     var txtSearch = new ExTextboxIconPattern();
                     txtSearch.SearchMode = ExTextboxIconPattern.SearchModes.QuickSearchOnly;
                     txtSearch.SizeIcon = new Size(16, 16);
@@ -418,11 +423,11 @@ namespace MelneDor.Components
                                     // The SelectConsumerLevel of the form limits the search to the
                                     // current branch or company, even though the
                                     // branch-authorization filter is bypassed.
-                                    if (frm.SelectConsumerLevel == SelectConsumerLevel.ConsumerBranch)
+                                    if (frm.SelectConsumerLevel == SelectConsumerLevel.CurrentBranch)
                                     {
                                         installationSearch.BranchId = CCShareValue.Instance.Branch.Id;
                                     }
-                                    else if (frm.SelectConsumerLevel == SelectConsumerLevel.ConsumerCompany)
+                                    else if (frm.SelectConsumerLevel == SelectConsumerLevel.CurrentCompany)
                                     {
                                         installationSearch.CompanyId = CCShareValue.Instance.Company.Id;
                                     }
@@ -445,11 +450,11 @@ namespace MelneDor.Components
                                     var cs = new ConsumerSearch();
                                     cs.Codes = new List<string> { code };
                                     cs.IgnoreAuthorizeBranch = true;
-                                    if (frm.SelectConsumerLevel == SelectConsumerLevel.ConsumerBranch)
+                                    if (frm.SelectConsumerLevel == SelectConsumerLevel.CurrentBranch)
                                     {
                                         cs.BranchId = CCShareValue.Instance.Branch.Id;
                                     }
-                                    else if (frm.SelectConsumerLevel == SelectConsumerLevel.ConsumerCompany)
+                                    else if (frm.SelectConsumerLevel == SelectConsumerLevel.CurrentCompany)
                                     {
                                         cs.CompanyId = CCShareValue.Instance.Company.Id;
                                     }
@@ -515,7 +520,7 @@ namespace MelneDor.Components
                     return txtSearch;
                 case StaticControlType.ExTag:
                     return new ExTag();
-                case StaticControlType.CheckedListBoxDialog:
+                case StaticControlType.UserByStation:
                     var s1 = new ExMultiItemBox();
                     // An empty string is passed as the third argument.
                     SetSelectUserStationsControl(s1, controlType, "");
@@ -551,10 +556,10 @@ namespace MelneDor.Components
                     var ss = new SimpleSequence();
                     ss.MetaData = ssMeta;
                     return ss;
-                case StaticControlType.TextboxExchangeRate:
+                case StaticControlType.ExchangeRate:
                     var extTextboxExRate = new ExExchangeRateTextBox();
                     return extTextboxExRate;
-                case StaticControlType.ExTextboxConsumerDebtAmount:
+                case StaticControlType.ConsumerDebt:
                     var exTbxConsumerDebtAmount = new ExConsumerDebtTextBox();
                     return exTbxConsumerDebtAmount;
                 case StaticControlType.TextBoxExtend:
@@ -572,7 +577,7 @@ namespace MelneDor.Components
                         }
                     }
                     return txtEx;
-                case StaticControlType.PriorityComboBox:
+                case StaticControlType.Priority:
                     var ctrl = new System.Windows.Forms.ComboBox()
                     {
                         DropDownStyle = ComboBoxStyle.DropDownList,

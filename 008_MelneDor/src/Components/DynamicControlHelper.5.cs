@@ -12,6 +12,8 @@ using MelneDor.Helpers;
 using MelneDor.Properties;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
+using Zentalia.Domain.Helpers;
+using JsonHelper = MelneDor.Domain.Helpers.JsonHelper;
 
 namespace MelneDor.Components
 {
@@ -129,15 +131,15 @@ namespace MelneDor.Components
             var metaData = field.MetaData.DeserializeObject<FieldMetaData>();
             if (metaData != null)
             {
-                if (metaData.KeyLanguageInput == KeyLanguageInput.KeyMyanmar)
+                if (metaData.KeyLanguageInput == KeyLanguageInput.PrimaryInput)
                 {
                     control.RegisterPrimaryInput();
                 }
-                else if (metaData.KeyLanguageInput == KeyLanguageInput.KeyEnglish)
+                else if (metaData.KeyLanguageInput == KeyLanguageInput.EnglishInput)
                 {
                     control.RegisterEnglishInput();
                 }
-                else if (metaData.KeyLanguageInput == KeyLanguageInput.EnglishUppercase)
+                else if (metaData.KeyLanguageInput == KeyLanguageInput.EnglishUpperInput)
                 {
                     control.RegisterEnglishInput();
                     // Upper-case input needs both the English registration and CharacterCasing,
@@ -358,7 +360,7 @@ namespace MelneDor.Components
                             RowIndex = 0,
                             DisplayText = meterObject.ToString(),
                             Value = "",
-                            ValueType = Domain.Enums.ValueType.VTTariff
+                            ValueType = Domain.Enums.ValueType.Lookup
                         }.SerializeObject();
                     }
                     else if (searchExtender is Tariff tariff)
@@ -370,7 +372,7 @@ namespace MelneDor.Components
                             RowIndex = 0,
                             DisplayText = tariff.ToString(),
                             Value = "",
-                            ValueType = Domain.Enums.ValueType.VTTariff
+                            ValueType = Domain.Enums.ValueType.Lookup
                         }.SerializeObject();
                     }
                 }
@@ -414,7 +416,7 @@ namespace MelneDor.Components
 
                 // For the time-only format, the value is cut back to its date part before
                 // formatting.
-                if (customFormat == FormatHelper.DateTime[FormatHelper.DateTimeType.Time])
+                if (customFormat == FormatHelper.DateTime[FormatHelper.DateTimeType.LongTimeDayMonthYear])
                 {
                     val = val.Date;
                 }
@@ -478,7 +480,7 @@ namespace MelneDor.Components
                                               RowIndex = index++,
                                               Id = tagItem.TagObject?.Id.ToString() ?? string.Empty,
                                               DisplayText = tagItem.TagObject?.Name ?? string.Empty,
-                                              ValueType = Domain.Enums.ValueType.VTString,
+                                              ValueType = Domain.Enums.ValueType.Text,
                                               Value = "",
                                               KeyName = ""
                                           };
@@ -548,7 +550,7 @@ namespace MelneDor.Components
                                 else if (comboboxCell.SelectedObject?.ItemObject is MeterListModel meterObject)
                                 {
                                     valueObject.Id = meterObject.Id.ToString();
-                                    valueObject.ValueType = Domain.Enums.ValueType.VTMeter;
+                                    valueObject.ValueType = Domain.Enums.ValueType.Lookup;
                                 }
                             }
                         }
@@ -632,11 +634,11 @@ namespace MelneDor.Components
         /// </summary>
         public static string ChangeValueFormat(string value, Domain.Enums.ValueType valueType)
         {
-            if (valueType == Domain.Enums.ValueType.VTInt)
+            if (valueType == Domain.Enums.ValueType.Int)
             {
                 value = Parse.ToInt(value).ToString();
             }
-            else if (valueType == Domain.Enums.ValueType.VTDecimal)
+            else if (valueType == Domain.Enums.ValueType.Decimal)
             {
                 value = Parse.ToDecimal(value).ToString();
             }

@@ -32,6 +32,13 @@ using CCDropDownItemExtension = MelneDor.Helpers.CCDropDownItemExtension;
 using DropDownItemModel = Zentalia.Domain.Models.DropDownItemModel;
 using DataGridViewColumn = System.Windows.Forms.DataGridViewColumn;
 using DataGridViewTextBoxColumn = System.Windows.Forms.DataGridViewTextBoxColumn;
+using ISearchModel = MelneDor.Domain.SearchModels.ISearchModel;
+using JsonHelper = MelneDor.Domain.Helpers.JsonHelper;
+using Lookup = MelneDor.Domain.Models.Lookup;
+using Meter = MelneDor.Domain.Models.Meter;
+using MeterSearch = MelneDor.Domain.SearchModels.MeterSearch;
+using Tariff = MelneDor.Domain.OutfaceModels.Tariff;
+using Resources = Zentalia.Domain.Resources;
 
 namespace MelneDor.Components
 {
@@ -48,7 +55,7 @@ namespace MelneDor.Components
 		{
 			switch (validator)
 			{
-				case ControlValidator.Required:
+				case ControlValidator.Require:
 					switch (control)
 					{
 						case TextBox _:
@@ -224,21 +231,21 @@ namespace MelneDor.Components
 							return false;
 					}
 					break;
-				case ControlValidator.Numeric:
+				case ControlValidator.NumberOnly:
 					{
 						var number = control.GetControlValue();
 						var valid = number.IsNumeric();
 						control.showSpacialInvalidControl(valid, Resources.MsgPleaseInputNumber);
 						return !valid;
 					}
-				case ControlValidator.Decimal:
+				case ControlValidator.DecimalOnly:
 					{
 						var number = control.GetControlValue();
 						var valid = number.IsNumeric();
 						control.showSpacialInvalidControl(valid, Resources.MsgPleaseInputNumber);
 						return !valid;
 					}
-				case ControlValidator.ValidPhone:
+				case ControlValidator.PhoneNumber:
 					// Phone and e-mail rules skip empty text, so an optional field passes; combine
 					// with Required to force a value.
 					if (control is TextBox contTxt && !string.IsNullOrEmpty(contTxt.Text))
@@ -246,7 +253,7 @@ namespace MelneDor.Components
 						return !contTxt.IsValidPhone();
 					}
 					break;
-				case ControlValidator.ValidEmail:
+				case ControlValidator.Email:
 					if (control is TextBox emailTxt && !string.IsNullOrEmpty(emailTxt.Text))
 					{
 						return !emailTxt.IsValidEmail();
@@ -396,7 +403,7 @@ namespace MelneDor.Components
 				return null;
 			}
 
-			if (metaData.ExSearchType == ExSearchType.BasicSearch || metaData.ExSearchType == ExSearchType.AdvanceSearch)
+			if (metaData.ExSearchType == ExSearchType.General || metaData.ExSearchType == ExSearchType.General)
 			{
 				cbo.ExtDataSourceFn = p =>
 				{
@@ -440,10 +447,10 @@ namespace MelneDor.Components
 		{
 			if (searchType == ExSearchType.Meter)
 			{
-				cbo.ExtDataSourceFn = p => TBaseAPILogic<Meter, int, MeterAPI>.Instance.List<MeterListModel>(p as ISearchModel).Select(x => new DropDownItemModel() { Id = x.Id, Code = x.ToString(), Name = x.ToString(), ItemObject = new ValueObject { Id = x.Id.ToString(), Value = "", KeyName = "", DisplayText = x.ToString(), RowIndex = 0, ValueType = Domain.Enums.ValueType.Meter } }).ToList();
+				cbo.ExtDataSourceFn = p => TBaseAPILogic<Meter, int, MeterAPI>.Instance.List<MeterListModel>(p as ISearchModel).Select(x => new DropDownItemModel() { Id = x.Id, Code = x.ToString(), Name = x.ToString(), ItemObject = new ValueObject { Id = x.Id.ToString(), Value = "", KeyName = "", DisplayText = x.ToString(), RowIndex = 0, ValueType = Domain.Enums.ValueType.Lookup } }).ToList();
 				// The same search instance is returned on every request, so changes made to it
 				// persist between searches.
-				var search = new MeterSearch() { MeterStatus = MeterStatus.Ready, CompanyId = CCShareValue.Instance.Company.Id };
+				var search = new MeterSearch() { MeterStatus = MeterStatus.Available, CompanyId = CCShareValue.Instance.Company.Id };
 
 				cbo.ExtSearchParamFn = () => search;
 
@@ -451,7 +458,7 @@ namespace MelneDor.Components
 			}
 			else if (searchType == ExSearchType.Tariff)
 			{
-				cbo.ExtDataSourceFn = p => TBaseAPILogic<PowerTariff, int, PowerTariffAPI>.Instance.List<PowerTariffListModel>(p as ISearchModel).Select(x => new DropDownItemModel() { Id = x.Id, Code = x.ToString(), Name = x.ToString(), ItemObject = new ValueObject { Id = x.Id.ToString(), Value = "", KeyName = "", DisplayText = x.ToString(), RowIndex = 0, ValueType = Domain.Enums.ValueType.PowerTariff } }).ToList();
+				cbo.ExtDataSourceFn = p => TBaseAPILogic<PowerTariff, int, PowerTariffAPI>.Instance.List<PowerTariffListModel>(p as ISearchModel).Select(x => new DropDownItemModel() { Id = x.Id, Code = x.ToString(), Name = x.ToString(), ItemObject = new ValueObject { Id = x.Id.ToString(), Value = "", KeyName = "", DisplayText = x.ToString(), RowIndex = 0, ValueType = Domain.Enums.ValueType.Lookup } }).ToList();
 				var search = new TariffSearch() { CompanyId = CCShareValue.Instance.Company.Id };
 				cbo.CustomSearchForm = () => new ExCommonSearch(typeof(Tariff));
 			}
@@ -461,8 +468,8 @@ namespace MelneDor.Components
 		{
 			if (searchType == ExSearchType.Meter)
 			{
-				col.ExtDataSourceFn = p => TBaseAPILogic<Meter, int, MeterAPI>.Instance.List<MeterListModel>(p as ISearchModel).Select(x => new DropDownItemModel() { Id = x.Id, Code = x.ToString(), Name = x.ToString(), ItemObject = new ValueObject { Id = x.Id.ToString(), Value = "", KeyName = "", DisplayText = x.ToString(), RowIndex = 0, ValueType = Domain.Enums.ValueType.Meter } }).ToList();
-				var search = new MeterSearch() { MeterStatus = MeterStatus.Ready, CompanyId = CCShareValue.Instance.Company.Id };
+				col.ExtDataSourceFn = p => TBaseAPILogic<Meter, int, MeterAPI>.Instance.List<MeterListModel>(p as ISearchModel).Select(x => new DropDownItemModel() { Id = x.Id, Code = x.ToString(), Name = x.ToString(), ItemObject = new ValueObject { Id = x.Id.ToString(), Value = "", KeyName = "", DisplayText = x.ToString(), RowIndex = 0, ValueType = Domain.Enums.ValueType.Lookup } }).ToList();
+				var search = new MeterSearch() { MeterStatus = MeterStatus.Available, CompanyId = CCShareValue.Instance.Company.Id };
 				col.ExtSearchParamFn = () => search;
 				col.CustomSearchForm = () =>
 				{

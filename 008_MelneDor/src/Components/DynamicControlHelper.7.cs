@@ -14,6 +14,12 @@ using System.Windows.Threading;
 using MelneDor.Helpers;
 using MelneDor.Components.Components;
 using ValueType = MelneDor.Domain.Enums.ValueType;
+using Address = Zentalia.Domain.Models.Address;
+using Consts = MelneDor.Domain.Helpers.Consts;
+using Lookup = MelneDor.Domain.Models.Lookup;
+using Zentalia.Domain.Helpers;
+using JsonHelper = MelneDor.Domain.Helpers.JsonHelper;
+using Parse = MelneDor.Domain.Helpers.Parse;
 
 namespace MelneDor.Components
 {
@@ -37,7 +43,7 @@ namespace MelneDor.Components
             {
                 if (valueType == ValueType.Decimal)
                 {
-                    var format = FormatHelper.Decimal[FormatHelper.DecimalType.DOTNET_FORMAT_1234];
+                    var format = FormatHelper.Decimal[FormatHelper.DecimalType.N];
                     txtbox.Text = Parse.ToDecimal(value).ToString(format);
                 }
                 else
@@ -115,7 +121,7 @@ namespace MelneDor.Components
             {
                 // Radios are matched on ValueObject.Value, not Id. If the JSON is unreadable, no
                 // radio matches and the current choice stays.
-                var requestChecklistBoxData = value.ToJsonObject<ValueObject>();
+                var requestChecklistBoxData = value.DeserializeObject<ValueObject>();
 
                 var radio = radios.Controls.OfType<RadioButton>()
                     .FirstOrDefault(x => x.Tag is ValueObject tagValue && tagValue.Value == requestChecklistBoxData?.Value);
@@ -126,7 +132,7 @@ namespace MelneDor.Components
             }
 			else if (control is ExAddressPicker addressPicker)
             {
-                var address = value.ToJsonObject<Address>();
+                var address = value.DeserializeObject<Address>();
                 // Unreadable address JSON keeps the existing address.
                 if (address != null)
                 {
@@ -163,7 +169,7 @@ namespace MelneDor.Components
             {
                 // Tags are appended to those already present. Call ClearControlValue first to
                 // replace them.
-                var tags = value.ToJsonObject<List<ValueObject>>();
+                var tags = value.DeserializeObject<List<ValueObject>>();
                 if (tags != null && tags.Any())
                 {
                     foreach (var tag in tags)
@@ -182,14 +188,14 @@ namespace MelneDor.Components
                 {
                     if (c is ExDataGridView dgv)
                     {
-                        var data = value.ToJsonObject<List<ValueObject>>();
+                        var data = value.DeserializeObject<List<ValueObject>>();
                         SetExDataGridViewValue(dgv, data, true);
                     }
                 }
             }
             else if (control is ExSearchCombo searchCombo)
             {
-                var valueObject = value.ToJsonObject<ValueObject>();
+                var valueObject = value.DeserializeObject<ValueObject>();
                 if (valueObject != null)
                 {
                     searchCombo.SetValue(valueObject.CCToDropDownItemModelList());
@@ -197,7 +203,7 @@ namespace MelneDor.Components
             }
             else if (control is ComboBox cbo)
             {
-                var valueObject = value.ToJsonObject<ValueObject>();
+                var valueObject = value.DeserializeObject<ValueObject>();
                 if (valueObject != null)
                 {
                     cbo.setComboBoxSelectedValueObject(valueObject);
@@ -205,7 +211,7 @@ namespace MelneDor.Components
             }
             else if (control is ExTextboxIconPattern tuukie)
             {
-                var valueObject = value.ToJsonObject<ValueObject>();
+                var valueObject = value.DeserializeObject<ValueObject>();
                 if (valueObject != null)
                 {
                     // The existing CustomerSearchTag is reused when present, so fields not set
@@ -226,17 +232,17 @@ namespace MelneDor.Components
             }
             else if (control is ExMultiItemBox exMultiItemBox)
             {
-                var cms = value.ToJsonObject<List<ValueObject>>();
+                var cms = value.DeserializeObject<List<ValueObject>>();
                 UIHelper.SetValueObjects(exMultiItemBox, cms);
             }
             else if (control is CCReportViewer ccRV)
             {
-                var keyValues = value.ToJsonObject<List<ValueObject>>();
+                var keyValues = value.DeserializeObject<List<ValueObject>>();
                 ccRV.Values = keyValues;
             }
             else if (control is CustomCalculation customCalculation)
             {
-                var keyValues = value.ToJsonObject<List<ValueObject>>();
+                var keyValues = value.DeserializeObject<List<ValueObject>>();
                 customCalculation.Values = keyValues;
             }
             else if(control is ButtonAction btnCloneWeb)
@@ -256,7 +262,7 @@ namespace MelneDor.Components
             }
             else if (control is ExExchangeRateTextBox exchangeRate)
             {
-                exchangeRate.SetValueFromString(value);
+                exchangeRate.SetValueFromString(value, false);
             }
             else if (control is ExConsumerDebtTextBox ccExConsumerDebtTextBox)
             {
@@ -287,7 +293,7 @@ namespace MelneDor.Components
             {
                 // Here the default is read as a Lookup, not as the ValueObject SetControlValue
                 // expects for the same control.
-                var lookup = defaultValue.ToJsonObject<Lookup>();
+                var lookup = defaultValue.DeserializeObject<Lookup>();
                 if (lookup != null)
                 {
                     searchCombo.SetValue(new List<DropDownItemModel>() { lookup.CCToDropDownItemModel() });
@@ -295,7 +301,7 @@ namespace MelneDor.Components
             }
             else if (control is ComboBox cbo)
             {
-                var valueObject = defaultValue.ToJsonObject<ValueObject>();
+                var valueObject = defaultValue.DeserializeObject<ValueObject>();
                 if (valueObject != null)
                 {
                     // Only the Id is used, so the item must already be in the data source.
@@ -313,7 +319,7 @@ namespace MelneDor.Components
             }
             else if (control is GroupRadioButtonFlowLayoutPanel radios)
             {
-                var radioValue = defaultValue.ToJsonObject<ValueObject>();
+                var radioValue = defaultValue.DeserializeObject<ValueObject>();
                 foreach (RadioButton radio in radios.Controls)
                 {
                     // Unlike SetControlValue, radios are matched on Id here.
@@ -325,11 +331,11 @@ namespace MelneDor.Components
             }
             else if (control is CCReportViewer ccRV)
             {
-                ccRV.Values = defaultValue.ToJsonObject<List<ValueObject>>();
+                ccRV.Values = defaultValue.DeserializeObject<List<ValueObject>>();
             }
             else if (control is CustomCalculation customCalculation)
             {
-                customCalculation.Values = defaultValue.ToJsonObject<List<ValueObject>>();
+                customCalculation.Values = defaultValue.DeserializeObject<List<ValueObject>>();
             }
             else if (control is ButtonAction btnCloneWeb)
             {
@@ -404,7 +410,6 @@ namespace MelneDor.Components
             }
             else if (control is CCExProfilePicture ccImage)
             {
-                ccImage.Media = null;
                 ccImage.Value = string.Empty;
             }
             else if (control is ExSignature exSignature)

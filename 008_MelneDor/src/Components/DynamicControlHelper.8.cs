@@ -16,17 +16,13 @@ using System.Windows.Forms;
 using System.Threading.Tasks;
 using ValueType = MelneDor.Domain.Enums.ValueType;
 using MelneDor.Properties;
+using Address = MelneDor.Domain.Models.Address;
+using JsonHelper = MelneDor.Domain.Helpers.JsonHelper;
 
 namespace MelneDor.Components
 {
     public static partial class DynamicControlHelper
     {
-        /// <summary>
-        /// Holds the name of the grid being loaded and whether its load is in progress; set to true
-        /// at the start of SetExDataGridViewValue and false at the end, so it only reflects one
-        /// grid at a time.
-        /// </summary>
-        private static KeyValuePair<string,bool> gridViewFinishLoadData;
         #region Set GridView Value (SetExDataGridViewValue)
         public static void SetExDataGridViewValue(this ExDataGridView dgv, List<ValueObject> values, bool isDynamicControl = true)
         {
@@ -177,7 +173,7 @@ namespace MelneDor.Components
             var totalRow = fields.Sum(x => x.RowCount);
             switch (controlDirection)
             {
-                case ControlDirection.Vertival:
+                case ControlDirection.TopToDown:
                     // In vertical layout the row count is split across the columns, plus one spare
                     // row for the remainder; for example 7 rows over 3 columns gives 3 rows.
                     totalRow = (totalRow / intColumnCount) + 1;
@@ -200,7 +196,7 @@ namespace MelneDor.Components
                 var cells = matrix.Where(x => x.Available && x.Row >= lastAddedRow);
                 switch (controlDirection)
                 {
-                    case ControlDirection.Horizontal:
+                    case ControlDirection.LeftToRight:
                         cells = cells.OrderBy(x => x.Row).ThenBy(x => x.Column);
                         break;
 
@@ -248,7 +244,7 @@ namespace MelneDor.Components
                     ValueType = controlType.ValueType,
                     FieldId = field.Id,
                     Required = field.Required,
-                    ControlValidator = ControlValidator.NoNeed,
+                    ControlValidator = ControlValidator.None,
                     ControlType = controlType,
                     Order=field.DisplayOrder
                 };
@@ -346,7 +342,7 @@ namespace MelneDor.Components
                                 KeyName = string.Empty,
                                 DisplayText = cbo.Text,
                                 Value = "0",
-                                ValueType = ValueType.AutoSuggestion,
+                                ValueType = ValueType.Lookup,
                                 RowIndex = 0
                             };
                             datasource.Insert(0, item);
@@ -443,8 +439,8 @@ namespace MelneDor.Components
                     {
                         if (item.ControlValidator == ControlValidator.String
                             || item.ControlValidator == ControlValidator.Address
-                            || item.ControlValidator == ControlValidator.Int
-                            || item.ControlValidator == ControlValidator.Decimal)
+                            || item.ControlValidator == ControlValidator.NumberOnly
+                            || item.ControlValidator == ControlValidator.DecimalOnly)
                         {
                             // Optional text and number fields left empty are skipped; email is
                             // checked even when empty.
@@ -480,12 +476,12 @@ namespace MelneDor.Components
             if (string.IsNullOrEmpty(value)) return true;
             // List and suggestion values are JSON objects and count as empty when DisplayText is
             // empty or the JSON yields nothing.
-            if (valueType == ValueType.List || valueType == ValueType.AutoSuggestion)
+            if (valueType == ValueType.ValueObject || valueType == ValueType.Lookup)
             {
                 var meta = JsonHelper.DeserializeObject<ValueObject>(value);
                 return string.IsNullOrEmpty(meta?.DisplayText);
             }
-            if (valueType == ValueType.MultiEntry)
+            if (valueType == ValueType.ListValueObject)
             {
                 var meta = JsonHelper.DeserializeObject<List<ValueObject>>(value);
                 // A multi-entry value with no items is empty; any other type with text is treated

@@ -17,7 +17,7 @@ namespace MelneDor.Components
     using System.Linq;
     using System.Windows.Forms;
 
-    public static class DynamicControlHelper
+    public static partial class DynamicControlHelper
     {
         public static bool UseOperateCopyGridView = false;
         /// <summary>
@@ -39,7 +39,7 @@ namespace MelneDor.Components
             var cbxExtraDatas = comboBoxExtraDatas.Where(x => x.Key == controlTypeExtProp.Key);
             if (onlyDefault)
             {
-                cbxExtraDatas = cbxExtraDatas.Where(x => x.Level == ExtraPropertyLevel.Default && x.LevelId == 0);
+                cbxExtraDatas = cbxExtraDatas.Where(x => x.Level == ExtraPropertyLevel.Global && x.LevelId == 0);
             }
             else
             {
@@ -90,7 +90,7 @@ namespace MelneDor.Components
             // configured level has no value or only an empty one for this key.
             var defaultCbxExtData = GetCorrectComboboxExtraDataLevel(extPropkey, comboBoxExtraProperties, comboBoxExtraDatas, true).FirstOrDefault(x => x.ParentKey == comboBoxSelectedKey);
             var def = defaultCbxExtData?.Value ?? string.Empty;
-            if (comboboxExtraProperty.Level == ExtraPropertyLevel.Default)
+            if (comboboxExtraProperty.Level == ExtraPropertyLevel.Global)
             {
                 return def;
             }

@@ -77,6 +77,21 @@ namespace MelneDor.Components
             set { ReadOnly = value; }
         }
 
+        public ExMultiItemBox()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// When false, the add button hides once an entry is in the box.
+        /// </summary>
+        public bool MultiItem { get; set; } = true;
+
+        /// <summary>
+        /// Whether the picker opened from this box lists only the chosen entries.
+        /// </summary>
+        public bool ShowSelected { get; set; }
+
         private List<ExMultiItem> _items = new List<ExMultiItem>();
 
         /// <summary>
@@ -232,6 +247,8 @@ namespace MelneDor.Components
         /// <summary>
         /// The add button shows a spinner while a task runs; PostExecute restores the add image.
         /// </summary>
+        public bool Executing { get; set; }
+
         public void PreExecute(bool block = false)
         {
             picNew.Image = Resources.gifSpin;

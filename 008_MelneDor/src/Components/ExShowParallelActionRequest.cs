@@ -9,6 +9,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Component = Zentalia.Component;
 
 namespace MelneDor.Components
 {
@@ -28,7 +29,7 @@ namespace MelneDor.Components
 
             // Parallel Action Config
             this.dgvParallelAction.AllowRowNotFound = true;
-            this.colRequest_1.FormatWith(Component.Helpers.FormatHelper.Decimal[Component.Helpers.FormatHelper.DecimalType.Int], DataGridViewContentAlignment.MiddleRight);
+            this.colRequest_1.FormatWith(Component.Helpers.FormatHelper.Decimal[Component.Helpers.FormatHelper.DecimalType.Integer], DataGridViewContentAlignment.MiddleRight);
 
             // Parallel Action Request Request
             this.dgvParallelActionRequests.RowsDefaultCellStyle.SelectionBackColor = Color.FromArgb(173, 205, 239);

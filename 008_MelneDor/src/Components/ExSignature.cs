@@ -18,6 +18,7 @@ using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Components.Components;
 using MelneDor.Interfaces;
+using Base = Zentalia.Base;
 
 namespace MelneDor.Components
 {
@@ -293,7 +294,7 @@ namespace MelneDor.Components
                             MetaData = JsonHelper.SerializeObject(signatureMeta),
                             TemplateType = TemplateType.Signature
                         };
-                        var dig = new TemplateSignatureDialog(model);
+                        var dig = new TemplateDialog(model);
                         if (dig.ShowDialog() == DialogResult.OK)
                         {
                             ToastManager.Instance.ShowToast(Resources.MsgSignatureTemplateSaveSuccess, Zentalia.Domain.Resources.Success);
@@ -340,7 +341,7 @@ namespace MelneDor.Components
             {
                 TemplateType = TemplateType.Signature
             };
-            var dig = new TemplateSignatureDialog(model);
+            var dig = new TemplateDialog(model);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 // A new template's media becomes the value through Value, which looks the media up
@@ -389,7 +390,7 @@ namespace MelneDor.Components
 
                 if (model!=null)
                 {
-                    var dig = new TemplateSignatureDialog(model,Base.Helpers.GeneralProcess.Delete);
+                    var dig = new TemplateDialog(model,Base.Helpers.GeneralProcess.Remove);
                     if (dig.ShowDialog() == DialogResult.OK)
                     {
                     }

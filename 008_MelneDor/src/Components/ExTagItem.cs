@@ -31,6 +31,8 @@ namespace MelneDor.Components
         /// </summary>
         private void btnRemove_Click(object sender, EventArgs e) => RemoveClick?.Invoke(this, e);
 
+        public bool Executing { get; set; }
+
         public void PreExecute(bool block = false)
         {
             // block is unused, and the spinning icon still raises RemoveClick when clicked.

@@ -12,6 +12,7 @@ using MelneDor.Domain.OutfaceModels;
 using MelneDor.Logics;
 using MelneDor.Properties;
 using Zentalia.Component;
+using Form = System.Windows.Forms.Form;
 
 namespace MelneDor.Components
 {
@@ -25,6 +26,31 @@ namespace MelneDor.Components
         }
 
         #region property
+
+        private bool _readOnly;
+        private string _value;
+        private string _initReferenceValue;
+
+        public int ControlTypeId { get; set; }
+
+        public SequenceControlMetaData MetaData { get; set; }
+
+        /// <summary>
+        /// The value of the referenced field that the sequence is numbered by.
+        /// </summary>
+        public string ReferenceValue { get; set; }
+
+        /// <summary>
+        /// The value loaded with the request, kept while the reference stays unchanged.
+        /// </summary>
+        public string InitValue { get; set; }
+
+        /// <summary>
+        /// The field's label, used as the title of its messages.
+        /// </summary>
+        public string LabelDisplay { get; set; }
+
+        public int? GenerateSequenceCountFromStatusTransition { get; set; }
 
         public bool ReadOnly
         {
@@ -211,6 +237,8 @@ namespace MelneDor.Components
         #endregion UI
 
         #region Async
+
+        public bool Executing { get; set; }
 
         public void PreExecute(bool block = false)
         {

@@ -8,8 +8,11 @@ using Zentalia.Component;
 
 namespace MelneDor.Components
 {
-    public partial class TagItemCollection : IEnumerable
+    public partial class TagItemCollection : IEnumerable<ExTagItem>
     {
+        private readonly IList<ExTagItem> _list;
+        private readonly ExTag _root;
+
         internal TagItemCollection(ExTag root)
         {
             _list = new List<ExTagItem>();

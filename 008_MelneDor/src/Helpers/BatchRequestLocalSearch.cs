@@ -37,7 +37,7 @@ namespace MelneDor.Helpers
         /// OrderBy only ranks within them.
         /// </summary>
         public bool OrderPriorityFirst { get; set; } = true;
-        public RequestSearchOrderBy OrderBy { get; set; } = RequestSearchOrderBy.Ordinal;
-        public OrderType OrderType { get; set; } = OrderType.Descending;
+        public RequestSearchOrderBy OrderBy { get; set; } = RequestSearchOrderBy.RequestNo;
+        public OrderType OrderType { get; set; } = OrderType.DESC;
     }
 }

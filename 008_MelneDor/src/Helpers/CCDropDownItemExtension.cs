@@ -12,6 +12,9 @@ using MelneDor.Domain.Enums;
 using MelneDor.Properties;
 using System.Collections.Generic;
 using System.Linq;
+using BaseModel = Zentalia.Domain.Models.BaseModel;
+using ISearchModel = MelneDor.Domain.SearchModels.ISearchModel;
+using BaseListModel = Zentalia.Domain.ListModels.BaseListModel;
 
 namespace MelneDor.Helpers
 {
@@ -73,6 +76,23 @@ namespace MelneDor.Helpers
         public static List<DropDownItemModel> CCToDropDownItemModelList(this IEnumerable<BaseModel> baseModels)
         {
             return baseModels.Select(x => x.CCToDropDownItemModel()).ToList();
+        }
+
+        public static DropDownItemModel CCToDropDownItemModel(this MelneDor.Domain.Models.LongBaseModel model, string displayText = "")
+        {
+            return new DropDownItemModel()
+            {
+                Id = model.Id,
+                Name = model.ToString(),
+                DisplayText = displayText,
+                Code = model.ToString(),
+                ItemObject = model,
+            };
+        }
+
+        public static List<DropDownItemModel> CCToDropDownItemModelList(this IEnumerable<MelneDor.Domain.Models.LongBaseModel> models)
+        {
+            return models.Select(x => x.CCToDropDownItemModel()).ToList();
         }
 
         public static DropDownItemModel CCToDropDownItemModel(this BaseListModel model, string displayText = "")

@@ -12,6 +12,12 @@ namespace MelneDor.Helpers
     using MelneDor.Domain.Helpers;
     using MelneDor.Logics;
     using MelneDor.Domain.Models;
+    using Zentalia.Component;
+    using CustomerSearchType = MelneDor.Domain.Enums.CustomerSearchType;
+    using Action = System.Action;
+    using Conts = Zentalia.Component.Helpers.Conts;
+    using Validator = Zentalia.Component.Helpers.Validator;
+    using CustomerSearchKey = Zentalia.Domain.Enums.CustomerSearchKey;
 
     public static class CCTextBoxExtension
     {
@@ -105,8 +111,8 @@ namespace MelneDor.Helpers
                     // formatted value when nothing is selected.
                     if (val is ExSearchComboCell cell)
                     {
-                        var m = cell.SelectedObject;
-                        text = m != null ? m.DisplayText : val.FormattedValue?.ToString() ?? string.Empty;
+                        var m = cell.Value as Zentalia.Domain.Models.DropDownItemModel;
+                        text = m != null ? (m.DisplayText ?? m.Name) : val.FormattedValue?.ToString() ?? string.Empty;
                     }
                     else
                     {
@@ -163,7 +169,7 @@ namespace MelneDor.Helpers
         public class ReigsterMapStringHelperParameter
         {
             public Service Service { get; set; }
-            public List<StaticControlType> IgnoreControlTypeWhenSearch { get; set; } = new List<StaticControlType>() { StaticControlType.Label, StaticControlType.Button };
+            public List<StaticControlType> IgnoreControlTypeWhenSearch { get; set; } = new List<StaticControlType>() { StaticControlType.Label, StaticControlType.ButtonAction };
             public List<StaticControlType> AcceptStaticControlTypeWhenSearch { get; set; }
             public bool ShowMapStringFunction { get; set; } = true;
             public bool ShowExpression { get; set; } = true;
@@ -347,7 +353,7 @@ namespace MelneDor.Helpers
         /// </summary>
         public static void RegisterFindConsumer(this ExTextboxIconPattern txtSearch, CustomerSearchKey searchKey, CustomerSearchType searchType, Action<Consumer> selectedEvent, IAsyncTask asyncContext, SelectConsumerLevel selectConsumerLevel)
         {
-            txtSearch.SearchMode = ExTextboxIconPattern.SearchModes.SelectionPatter;
+            txtSearch.SearchMode = ExTextboxIconPattern.SearchModes.Enter;
             txtSearch.SizeIcon = new System.Drawing.Size(16, 16);
 
             #region == Search Pattern ==
@@ -419,11 +425,11 @@ namespace MelneDor.Helpers
                         };
                         // Branch or Company level narrows the search. Any other level adds no
                         // branch or company filter.
-                        if (selectConsumerLevel == SelectConsumerLevel.Branch)
+                        if (selectConsumerLevel == SelectConsumerLevel.CurrentBranch)
                         {
                             require.BranchId = CCShareValue.Instance.Branch.Id;
                         }
-                        else if (selectConsumerLevel == SelectConsumerLevel.Company)
+                        else if (selectConsumerLevel == SelectConsumerLevel.CurrentCompany)
                         {
                             require.CompanyId = CCShareValue.Instance.Company.Id;
                         }
@@ -444,11 +450,11 @@ namespace MelneDor.Helpers
                             Codes = new List<string>() { code },
                             IgnoreAuthorizeBranch = true,
                         };
-                        if (selectConsumerLevel == SelectConsumerLevel.Branch)
+                        if (selectConsumerLevel == SelectConsumerLevel.CurrentBranch)
                         {
                             require.BranchId = CCShareValue.Instance.Branch.Id;
                         }
-                        else if (selectConsumerLevel == SelectConsumerLevel.Company)
+                        else if (selectConsumerLevel == SelectConsumerLevel.CurrentCompany)
                         {
                             require.CompanyId = CCShareValue.Instance.Company.Id;
                         }

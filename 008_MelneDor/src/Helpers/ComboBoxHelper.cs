@@ -9,6 +9,8 @@ using System.Linq;
 using System.Windows.Forms;
 using ResourcesZentalia = MelneDor.Domain.Resources;
 using ResourcesCore = Zentalia.Domain.Resources;
+using Lookup = MelneDor.Domain.Models.Lookup;
+using MelneDor.Domain.Helpers;
 
 namespace MelneDor.Helpers
 {

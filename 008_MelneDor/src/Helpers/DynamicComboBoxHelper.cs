@@ -11,6 +11,7 @@ using MelneDor.Domain.OutfaceModels;
 using MelneDor.Logics;
 using Zentalia.Component;
 using Zentalia.Domain.Models;
+using Action = System.Action;
 
 namespace MelneDor.Helpers
 {
@@ -38,7 +39,7 @@ namespace MelneDor.Helpers
                     {
                         Key = key,
                         Display = string.Empty,
-                        Level = ExtraPropertyLevel.NoPmc
+                        Level = ExtraPropertyLevel.Global
                     };
                 }
 
@@ -155,7 +156,7 @@ namespace MelneDor.Helpers
                     var extDataItems = extData
                         .Where(x => x.ParentKey == datasource.Value && x.Key == extraProperty.Key);
                     var extDataItem = extDataItems
-                        .FirstOrDefault(x => x.Level == ExtraPropertyLevel.NoPmc);
+                        .FirstOrDefault(x => x.Level == ExtraPropertyLevel.Global);
 
                     // The option's own row always shows the NoPmc value, whatever level the
                     // property is configured at.
@@ -164,7 +165,7 @@ namespace MelneDor.Helpers
 
                     // Level values start one row below the option row, so the option row keeps its
                     // NoPmc value.
-                    if (extraProperty.Level != ExtraPropertyLevel.NoPmc)
+                    if (extraProperty.Level != ExtraPropertyLevel.Global)
                     {
                         levelRowIndex++;
                     }
@@ -336,7 +337,7 @@ namespace MelneDor.Helpers
                                             Id = nextIndex.ToString(),
                                             Value = nextIndex.ToString(),
                                             DisplayText = valueString,
-                                            ValueType = MelneDor.Domain.Enums.ValueType.String
+                                            ValueType = MelneDor.Domain.Enums.ValueType.Text
                                         };
 
                                         datasource.Add(newItem);
@@ -391,7 +392,7 @@ namespace MelneDor.Helpers
                             if (string.IsNullOrEmpty(levelKey) && !isParentRowEmpty)
                             {
                                 var existingSite = extraData.Where(c =>
-                                        c.Key == extKey && c.Level == ExtraPropertyLevel.NoPmc && c.LevelId == 0)
+                                        c.Key == extKey && c.Level == ExtraPropertyLevel.Global && c.LevelId == 0)
                                     .FirstOrDefault();
 
                                 if (existingSite == null)
@@ -400,7 +401,7 @@ namespace MelneDor.Helpers
                                     {
                                         ParentKey = currentItem.Value,
                                         Key = extKey,
-                                        Level = ExtraPropertyLevel.NoPmc,
+                                        Level = ExtraPropertyLevel.Global,
                                         LevelId = 0,
                                         Value = value
                                     });

@@ -1,6 +1,8 @@
 using MelneDor.Domain;
 using Zentalia.Component;
 using System.Windows.Forms;
+using MelneDor.Components.Interface;
+using System.Linq;
 
 namespace MelneDor.Helpers
 {
@@ -19,6 +21,28 @@ namespace MelneDor.Helpers
             return form;
         }
 
+        /// <summary>
+        /// Applies the form's own resources (its .resx, in the current UI culture) to the form and
+        /// every control on it again; a form built without a .resx is left as it is.
+        /// </summary>
+        public static void ApplyResource(this Form form)
+        {
+            var type = form.GetType();
+            if (!type.Assembly.GetManifestResourceNames().Contains(type.FullName + ".resources")) return;
+            var resources = new System.ComponentModel.ComponentResourceManager(type);
+            resources.ApplyResources(form, "$this");
+            applyResources(resources, form.Controls);
+        }
+
+        private static void applyResources(System.ComponentModel.ComponentResourceManager resources, Control.ControlCollection controls)
+        {
+            foreach (Control control in controls)
+            {
+                if (!string.IsNullOrEmpty(control.Name)) resources.ApplyResources(control, control.Name);
+                applyResources(resources, control.Controls);
+            }
+        }
+
         public static void ShowLoadForm(this Panel panel, Form form)
         {
             if (form == null) return;
@@ -35,9 +59,9 @@ namespace MelneDor.Helpers
             // Moves focus into the newly shown form.
             panel.SelectNextControl(panel, true, true, true, true);
         }
-        public static CustomerSearchKeyDialog GetCustomerSearchKeyDialog()
+        public static CustomerSearchDialog GetCustomerSearchKeyDialog()
         {
-            return CustomerSearchKeyDialog.InstanceByKey(Constants.CUSTOMERADVANCESEARCH_KEY);
+            return CustomerSearchDialog.InstanceByKey(Constants.CUSTOMERADVANCESEARCH_KEY);
         }
     }
 }

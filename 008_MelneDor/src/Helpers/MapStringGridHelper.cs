@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using MelneDor.Domain.Enums;
 
 namespace MelneDor.Helpers
 {
@@ -91,7 +92,7 @@ namespace MelneDor.Helpers
                 colDes.Value = data.Description;
                 colValue.Value = data.DisplayValue;
 
-                if (data.Type != CCTypeEnum.String)
+                if (data.Type != GridMappingType.Flat)
                 {
                     node.Image = dgvImageList.Images["folder"];
                     colDes.Style.Font = new Font(font, FontStyle.Bold);

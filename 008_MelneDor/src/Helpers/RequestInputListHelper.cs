@@ -216,10 +216,10 @@ namespace MelneDor.Helpers
                 {
                     _gridViewSpecialViewControlTypes = new List<StaticControlType>()
                     {
-                        StaticControlType.TextBox_CommaSeperated_BindingFieldName,
-                        StaticControlType.TextBox_Money,
-                        StaticControlType.TextBox_Number,
-                        StaticControlType.TextBox_Address
+                        StaticControlType.DataGridView,
+                        StaticControlType.TextBox,
+                        StaticControlType.TextBox,
+                        StaticControlType.Address
                     };
                 }
                 return _gridViewSpecialViewControlTypes;
@@ -229,11 +229,11 @@ namespace MelneDor.Helpers
         public static DataGridViewContentAlignment GetColumnAlignmentByValueType(ValueType valueType)
         {
             var retVal = DataGridViewContentAlignment.MiddleLeft;
-            if (valueType == ValueType.Decimal || valueType == ValueType.WholeNumber || valueType == ValueType.Double || valueType == ValueType.Long)
+            if (valueType == ValueType.Decimal || valueType == ValueType.Int || valueType == ValueType.Decimal || valueType == ValueType.Long)
             {
                 retVal = DataGridViewContentAlignment.MiddleRight;
             }
-            else if (valueType == ValueType.Date || valueType == ValueType.DateAndTime)
+            else if (valueType == ValueType.Date || valueType == ValueType.DateTime)
             {
                 retVal = DataGridViewContentAlignment.MiddleCenter;
             }
@@ -358,7 +358,7 @@ namespace MelneDor.Helpers
                 var column = dgv.Columns[columnIndex];
                 column.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
                 column.MinimumWidth = 120;
-                var alignment = GetColumnAlignmentByValueType(ValueType.UniqueIdentifier);
+                var alignment = GetColumnAlignmentByValueType(ValueType.Long);
                 column.DefaultCellStyle.Alignment = alignment;
                 column.HeaderCell.Style.Alignment = alignment;
                 column.SortMode = DataGridViewColumnSortMode.NotSortable;
@@ -465,7 +465,7 @@ namespace MelneDor.Helpers
             }
         }
 
-        private static void assignDataRowColumnValue(DataRow dataRow, string key, string value, DataTable dataTable, List<Field> fields, List<ControlType> controlTypes, ValueType valueType = ValueType.String)
+        private static void assignDataRowColumnValue(DataRow dataRow, string key, string value, DataTable dataTable, List<Field> fields, List<ControlType> controlTypes, ValueType valueType = ValueType.Text)
         {
             if (dataTable.Columns.Contains(key))
             {
@@ -477,11 +477,11 @@ namespace MelneDor.Helpers
                     {
                         valueType = controlType.ValueType;
                         // An empty Attendance text box shows the current user's formal name.
-                        if (controlType.StaticControlType == StaticControlType.TextBox_Text)
+                        if (controlType.StaticControlType == StaticControlType.TextBox)
                         {
                             var meta = JsonHelper.DeserializeObject<TextBoxMetaData>(controlType.MetaData);
                             if (meta != null) {
-                                value = meta.TextBoxType == TextBoxType.Attendance && string.IsNullOrEmpty(value) ? CCShareValue.Instance.UserFormalName : value;
+                                value = meta.TextBoxType == TextBoxType.CurrentUser && string.IsNullOrEmpty(value) ? CCShareValue.Instance.UserFormalName : value;
                             }
                         }
 
@@ -576,7 +576,7 @@ namespace MelneDor.Helpers
                     .Select(x => new { 
                         x.DefaultPropertyName, 
                         x.ControlTypeId, 
-                        ValueType = controlTypes.FirstOrDefault(c => c.Id == x.ControlTypeId)?.ValueType ?? ValueType.UniqueIdentifier }).ToList();
+                        ValueType = controlTypes.FirstOrDefault(c => c.Id == x.ControlTypeId)?.ValueType ?? ValueType.Long }).ToList();
                 var needReFetchs = new List<string>();
                 if (mandatoryFields.Any())
                 {
@@ -619,38 +619,38 @@ namespace MelneDor.Helpers
                         }
                         // Each typed check runs only while the request is not yet flagged, so the
                         // first check that finds missing data skips the later ones.
-                        if(group.Any(x => x.ValueType == ValueType.Comparevorderliste || x.ValueType == ValueType.CommaSeperated) && !needFetchData)
+                        if(group.Any(x => x.ValueType == ValueType.ValueObject || x.ValueType == ValueType.Lookup) && !needFetchData)
                         {
 
-                            var customJsonObjects = group.Where(x => x.ValueType == ValueType.Comparevorderliste || x.ValueType == ValueType.CommaSeperated)
+                            var customJsonObjects = group.Where(x => x.ValueType == ValueType.ValueObject || x.ValueType == ValueType.Lookup)
                                 .Select(x => JsonHelper.DeserializeObject<ValueObject>(x.Value)).ToList();
                             // A single-choice value counts as missing when both Id and Value parse
                             // to zero or are absent, e.g. {"Id":"0","Value":""}. Invalid JSON
                             // gives null, which also counts as missing.
                             needFetchData = customJsonObjects.Any(x => ((x?.Id ?? string.Empty).ToInt() == 0 && (x?.Value ?? string.Empty).ToInt() == 0));
                         }
-                        if (group.Any(x => x.ValueType == ValueType.Sammelabfrageliste)  && !needFetchData)
+                        if (group.Any(x => x.ValueType == ValueType.ListValueObject)  && !needFetchData)
                         {
-                            var customJsonObjects = group.Where(x => x.ValueType == ValueType.Sammelabfrageliste)
+                            var customJsonObjects = group.Where(x => x.ValueType == ValueType.ListValueObject)
                                 .Select(x => JsonHelper.DeserializeObject<List<ValueObject>>(x.Value)).ToList();
                             // A list value counts as missing when it deserializes to null or to an
                             // empty list.
                             needFetchData = customJsonObjects.Any(x => (x?.Count ?? 0) == 0);
                         }
-                        if (group.Any(x => x.ValueType == ValueType.StreetNo) && !needFetchData)
+                        if (group.Any(x => x.ValueType == ValueType.Address) && !needFetchData)
                         {
-                            var customJsonObjects = group.Where(x => x.ValueType == ValueType.StreetNo)
+                            var customJsonObjects = group.Where(x => x.ValueType == ValueType.Address)
                                 .Select(x => JsonHelper.DeserializeObject<Address>(x.Value)).ToList();
                             // An address counts as missing when it has no LongText.
                             needFetchData = customJsonObjects.Any(x => (x?.LongText ?? string.Empty) == string.Empty);
                         }
-                        if (group.Any(x => x.ValueType == ValueType.Date || x.ValueType == ValueType.DateAndTime)  && !needFetchData)
+                        if (group.Any(x => x.ValueType == ValueType.Date || x.ValueType == ValueType.DateTime)  && !needFetchData)
                         {
                             var result = Consts.MIN_DATE;
                             // Unparseable dates map to MIN_DATE, so both unparseable values and
                             // values at or before MIN_DATE count as missing.
-                            var datetimeValues = group.Where(x => x.ValueType == ValueType.Date || x.ValueType == ValueType.DateAndTime)
-                                .Select(x => DateTime.TryParse(x.Value, out result) ? x.Value.ToDateTime("") : Consts.MIN_DATE);
+                            var datetimeValues = group.Where(x => x.ValueType == ValueType.Date || x.ValueType == ValueType.DateTime)
+                                .Select(x => DateTime.TryParse(x.Value, out result) ? x.Value.ToDateTime() : Consts.MIN_DATE);
                             needFetchData = datetimeValues.Any(x => x <= Consts.MIN_DATE);
                         }
                         if (needFetchData)

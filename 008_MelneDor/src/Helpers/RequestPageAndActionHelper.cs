@@ -65,10 +65,10 @@ namespace MelneDor.Helpers
 
                         List<ValueType> invisibleValueType = new List<ValueType>
                     {
-                        ValueType.File,
-                        ValueType.MultiRowTextBox,
-                        ValueType.FullEditor,
-                        ValueType.HtmlEditor
+                        ValueType.Attachment,
+                        ValueType.ListValueObject,
+                        ValueType.Image,
+                        ValueType.Image
                     };
 
                         // Preview fields: only those whose control type is found by the inner
@@ -96,7 +96,7 @@ namespace MelneDor.Helpers
                             (tf, RequestDataJoin) => new { tf, RequestDataJoin })
                         .SelectMany(
                             b => b.RequestDataJoin.DefaultIfEmpty(),
-                            (b, rd) => $"{b.tf.DisplayLabel} ៖ {RequestDataHelper.GetDisplayValue(rd?.Value ?? string.Empty, rd?.ValueType ?? ValueType.String)}"
+                            (b, rd) => $"{b.tf.DisplayLabel} ៖ {RequestDataHelper.GetDisplayValue(rd?.Value ?? string.Empty, rd?.ValueType ?? ValueType.Text)}"
                         );
 
 
@@ -281,7 +281,7 @@ namespace MelneDor.Helpers
                 LastStatusTransitionId = request.LastTransitionId,
                 ParallelActionId = request.ParallelActionId,
                 RequestIds = requests.Select(x => x.Id).Distinct().ToList(),
-                IncludeShowInformation = request.Type == RequestListModelType.OneRequest
+                IncludeShowInformation = request.Type == RequestListModelType.Request
 
             };
 
@@ -322,12 +322,12 @@ namespace MelneDor.Helpers
         /// </summary>
         public string DisplayRequestNoByRequestListModel(RequestListModel requestListModel, bool showTotalRequest = true, bool showParallelAction = false)
         {
-            if (requestListModel.Type == RequestListModelType.OneRequest)
+            if (requestListModel.Type == RequestListModelType.Request)
             {
                 var text = (!string.IsNullOrEmpty(requestListModel.ParallelAction) && showParallelAction) ? $"{requestListModel.RequestNo} ({ requestListModel.ParallelAction})" : requestListModel.RequestNo;
                 return text;
             }
-            else if (requestListModel.Type == RequestListModelType.GroupRequest)
+            else if (requestListModel.Type == RequestListModelType.RequestGroup)
             {
 
                 var text = (!string.IsNullOrEmpty(requestListModel.ParallelAction) && showParallelAction) ? $"{requestListModel.RequestGroupNo} ({ requestListModel.ParallelAction})" : requestListModel.RequestGroupNo;

@@ -1,6 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using MelneDor.Components;
+using MelneDor.Domain.Models;
 using MelneDor.Logics;
+using Zentalia.Component.Helpers;
 
 namespace MelneDor.Helpers
 {
@@ -21,6 +27,54 @@ namespace MelneDor.Helpers
                 e.Cancel = menu.Items.Count == 0;
             };
             textBox.ContextMenuStrip = menu;
+        }
+
+        public static Guid ToGuid(this string value) => Guid.TryParse(value, out var id) ? id : Guid.Empty;
+
+        /// <summary>
+        /// The picture of a media file; the id names the media the caller shows.
+        /// </summary>
+        public static Image GetImageFromUrl(this string url, Guid id) => string.IsNullOrEmpty(url) ? null : url.GetImageFromUrl();
+
+        /// <summary>
+        /// The signature templates the user may pick, newest first, one popup entry each.
+        /// </summary>
+        public static List<ExPopupItem> GenerateExPopupItems()
+        {
+            return (CCShareValue.Instance.SignatureTemplates ?? new List<SignatureTemplate>())
+                .OrderByDescending(x => x.Id)
+                .Select(x => new ExPopupItem { Title = x.Title, Description = string.Empty, Media = x.Media, ShowImage = true, Tag = x })
+                .ToList();
+        }
+
+        /// <summary>
+        /// The days between two dates as the time lines show them, e.g. "3 days".
+        /// </summary>
+        public static string TotalDays(DateTime from, DateTime to)
+        {
+            var days = (to - from).TotalDays;
+            return days < 0 ? string.Empty : $"{Math.Round(days, 1)} {Zentalia.Domain.Resources.Day}";
+        }
+
+        /// <summary>
+        /// Shows the entries a value of MultiItemToRequestDataValue stands for, replacing the box's
+        /// entries.
+        /// </summary>
+        public static void SetValueObjects(ExMultiItemBox box, List<Domain.OutfaceModels.ValueObject> values)
+        {
+            box.RemoveAllItem();
+            box.AddItems((values ?? new List<Domain.OutfaceModels.ValueObject>())
+                .Select(x => new ExMultiItem { Tag = Domain.Helpers.Parse.ToInt(x.Id ?? string.Empty), Text = x.DisplayText, Description = x.Value, ExtData = x.ExtData })
+                .ToList());
+        }
+
+        /// <summary>
+        /// Runs the action on the control's thread.
+        /// </summary>
+        public static void InvokeRequire(Control control, Action action)
+        {
+            if (control.InvokeRequired) control.Invoke(action);
+            else action();
         }
     }
 }

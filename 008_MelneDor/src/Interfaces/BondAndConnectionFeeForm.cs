@@ -23,6 +23,8 @@ using static MelneDor.Helpers.UIHelper;
 using static MelneDor.Components.DynamicControlHelper;
 using Zentalia.Domain.Models;
 using Zentalia.Component.Helpers;
+using Action = System.Action;
+using Currency = Zentalia.Domain.Models.Currency;
 
 namespace MelneDor.Interfaces
 {
@@ -427,7 +429,7 @@ namespace MelneDor.Interfaces
             var controlType = getControlType(field);
             // Only SearchCombo fields get a dynamic data source; other control types keep the
             // designer's settings.
-            if (controlType?.StaticControlType == Domain.Enums.StaticControlType.SearchCombo)
+            if (controlType?.StaticControlType == Domain.Enums.StaticControlType.ExSearchCombo)
             {
                 DynamicControlHelper.SetExSearchComboDynamicDatasource(cbo, controlType, field);
             }

@@ -18,6 +18,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using ValueType = MelneDor.Domain.Enums.ValueType;
+using Action = System.Action;
 
 #endregion Using
 
@@ -757,25 +758,25 @@ namespace MelneDor.Interfaces
             var format = currency?.Format ?? FormatHelper.Decimal[FormatHelper.DecimalType.Total];
             var values = new List<ValueObject>
             {
-                new ValueObject {RowIndex=index,KeyName=colAccountItemId.Name,ValueType=ValueType.CS,DisplayText=$"{model.AccountItemId}"},
-                new ValueObject {RowIndex=index,KeyName=colAccountItem.Name,ValueType=ValueType.CS,DisplayText=model.ItemName},
-                new ValueObject {RowIndex=index,KeyName=colDescription.Name,ValueType=ValueType.CS,DisplayText=model.ItemNote},
-                new ValueObject {RowIndex=index,KeyName=colOther.Name,ValueType=ValueType.CS,DisplayText=model.Other},
-                new ValueObject {RowIndex=index,KeyName=colQuantity.Name,ValueType=ValueType.CS,DisplayText=model.Quantity},
-                new ValueObject {RowIndex=index,KeyName=colTotalCapacity.Name,ValueType=ValueType.CS,DisplayText=model.TotalCapacity},
-                new ValueObject {RowIndex=index,KeyName=colMaxUsage.Name,ValueType=ValueType.CS,DisplayText=model.MaxUsage},
-                new ValueObject {RowIndex=index,KeyName=colUnit.Name,ValueType=ValueType.CS,DisplayText=model.Unit},
-                new ValueObject {RowIndex=index,KeyName=colUnitPrice.Name,ValueType=ValueType.CS,DisplayText=model.UnitPrice},
-                new ValueObject {RowIndex=index,KeyName=colTotal.Name,ValueType=ValueType.CS,DisplayText=model.Total.ToString(format)},
-                new ValueObject {RowIndex=index,KeyName=colCurrencyId.Name,ValueType=ValueType.CS,DisplayText=$"{model.CurrencyId}"},
-                new ValueObject {RowIndex=index,KeyName=colIsBond.Name,ValueType=ValueType.CS,DisplayText=model.IsBond.ToString()},
-                new ValueObject {RowIndex=index,KeyName=colIsOld.Name,ValueType=ValueType.CS,DisplayText=model.IsOld.ToString()},
-                new ValueObject {RowIndex=index,KeyName=colIsAutoAdd.Name,ValueType=ValueType.CS,DisplayText=model.IsAutoAdd.ToString()}
+                new ValueObject {RowIndex=index,KeyName=colAccountItemId.Name,ValueType=ValueType.Text,DisplayText=$"{model.AccountItemId}"},
+                new ValueObject {RowIndex=index,KeyName=colAccountItem.Name,ValueType=ValueType.Text,DisplayText=model.ItemName},
+                new ValueObject {RowIndex=index,KeyName=colDescription.Name,ValueType=ValueType.Text,DisplayText=model.ItemNote},
+                new ValueObject {RowIndex=index,KeyName=colOther.Name,ValueType=ValueType.Text,DisplayText=model.Other},
+                new ValueObject {RowIndex=index,KeyName=colQuantity.Name,ValueType=ValueType.Text,DisplayText=model.Quantity},
+                new ValueObject {RowIndex=index,KeyName=colTotalCapacity.Name,ValueType=ValueType.Text,DisplayText=model.TotalCapacity},
+                new ValueObject {RowIndex=index,KeyName=colMaxUsage.Name,ValueType=ValueType.Text,DisplayText=model.MaxUsage},
+                new ValueObject {RowIndex=index,KeyName=colUnit.Name,ValueType=ValueType.Text,DisplayText=model.Unit},
+                new ValueObject {RowIndex=index,KeyName=colUnitPrice.Name,ValueType=ValueType.Text,DisplayText=model.UnitPrice},
+                new ValueObject {RowIndex=index,KeyName=colTotal.Name,ValueType=ValueType.Text,DisplayText=model.Total.ToString(format)},
+                new ValueObject {RowIndex=index,KeyName=colCurrencyId.Name,ValueType=ValueType.Text,DisplayText=$"{model.CurrencyId}"},
+                new ValueObject {RowIndex=index,KeyName=colIsBond.Name,ValueType=ValueType.Text,DisplayText=model.IsBond.ToString()},
+                new ValueObject {RowIndex=index,KeyName=colIsOld.Name,ValueType=ValueType.Text,DisplayText=model.IsOld.ToString()},
+                new ValueObject {RowIndex=index,KeyName=colIsAutoAdd.Name,ValueType=ValueType.Text,DisplayText=model.IsAutoAdd.ToString()}
             };
 
             // When the row carries no currency text, the currency's name is stored instead. If
             // that is also missing, the row's own value is kept.
-            values.Add(new ValueObject { RowIndex = index, KeyName = colCurrency.Name, ValueType = ValueType.CS, DisplayText = string.IsNullOrEmpty(model.Currency) ? (currency?.Name ?? model.Currency) : model.Currency });
+            values.Add(new ValueObject { RowIndex = index, KeyName = colCurrency.Name, ValueType = ValueType.Text, DisplayText = string.IsNullOrEmpty(model.Currency) ? (currency?.Name ?? model.Currency) : model.Currency });
             return values;
         }
     }

@@ -20,6 +20,8 @@ using MelneDor.Components;
 using System.Drawing;
 using MelneDor.Components.Interface;
 using ValueType = MelneDor.Domain.Enums.ValueType;
+using Action = System.Action;
+using Currency = Zentalia.Domain.Models.Currency;
 
 namespace MelneDor.Interfaces
 {
@@ -639,21 +641,21 @@ namespace MelneDor.Interfaces
             var format = currency?.Format ?? FormatHelper.Decimal[FormatHelper.DecimalType.TwoDecimal];
             var final = new List<ValueObject>
             {
-                new ValueObject { RowIndex = index, KeyName = colAccountItemId.Name, ValueType = ValueType.String, DisplayText = model.AccountItemId.ToString() },
-                new ValueObject { RowIndex = index, KeyName = colAccountItem.Name, ValueType = ValueType.String, DisplayText = model.ItemName },
-                new ValueObject { RowIndex = index, KeyName = colDescription.Name, ValueType = ValueType.String, DisplayText = model.ItemNote },
-                new ValueObject { RowIndex = index, KeyName = colOther.Name, ValueType = ValueType.String, DisplayText = model.Other },
-                new ValueObject { RowIndex = index, KeyName = colQuantity.Name, ValueType = ValueType.String, DisplayText = model.Quantity },
-                new ValueObject { RowIndex = index, KeyName = colTotalCapacity.Name, ValueType = ValueType.String, DisplayText = model.TotalCapacity },
-                new ValueObject { RowIndex = index, KeyName = colMaxUsage.Name, ValueType = ValueType.String, DisplayText = model.MaxUsage },
-                new ValueObject { RowIndex = index, KeyName = colUnit.Name, ValueType = ValueType.String, DisplayText = model.Unit },
-                new ValueObject { RowIndex = index, KeyName = colUnitPrice.Name, ValueType = ValueType.String, DisplayText = model.UnitPrice },
-                new ValueObject { RowIndex = index, KeyName = colTotal.Name, ValueType = ValueType.String, DisplayText = model.Total.ToString(format) },
-                new ValueObject { RowIndex = index, KeyName = colCurrencyId.Name, ValueType = ValueType.String, DisplayText = $"{model.CurrencyId}" },
-                new ValueObject { RowIndex = index, KeyName = colIsBond.Name, ValueType = ValueType.String, DisplayText = $"{model.IsBond}" },
-                new ValueObject { RowIndex = index, KeyName = colIsOld.Name, ValueType = ValueType.String, DisplayText = $"{model.IsOld}" },
-                new ValueObject { RowIndex = index, KeyName = colIsAutoAdd.Name, ValueType = ValueType.String, DisplayText = $"{model.IsAutoAdd}" },
-                new ValueObject { RowIndex = index, KeyName = colCurrency.Name, ValueType = ValueType.String, DisplayText = !string.IsNullOrEmpty(model.Currency)? model.Currency : currency?.Name ?? model.Currency },
+                new ValueObject { RowIndex = index, KeyName = colAccountItemId.Name, ValueType = ValueType.Text, DisplayText = model.AccountItemId.ToString() },
+                new ValueObject { RowIndex = index, KeyName = colAccountItem.Name, ValueType = ValueType.Text, DisplayText = model.ItemName },
+                new ValueObject { RowIndex = index, KeyName = colDescription.Name, ValueType = ValueType.Text, DisplayText = model.ItemNote },
+                new ValueObject { RowIndex = index, KeyName = colOther.Name, ValueType = ValueType.Text, DisplayText = model.Other },
+                new ValueObject { RowIndex = index, KeyName = colQuantity.Name, ValueType = ValueType.Text, DisplayText = model.Quantity },
+                new ValueObject { RowIndex = index, KeyName = colTotalCapacity.Name, ValueType = ValueType.Text, DisplayText = model.TotalCapacity },
+                new ValueObject { RowIndex = index, KeyName = colMaxUsage.Name, ValueType = ValueType.Text, DisplayText = model.MaxUsage },
+                new ValueObject { RowIndex = index, KeyName = colUnit.Name, ValueType = ValueType.Text, DisplayText = model.Unit },
+                new ValueObject { RowIndex = index, KeyName = colUnitPrice.Name, ValueType = ValueType.Text, DisplayText = model.UnitPrice },
+                new ValueObject { RowIndex = index, KeyName = colTotal.Name, ValueType = ValueType.Text, DisplayText = model.Total.ToString(format) },
+                new ValueObject { RowIndex = index, KeyName = colCurrencyId.Name, ValueType = ValueType.Text, DisplayText = $"{model.CurrencyId}" },
+                new ValueObject { RowIndex = index, KeyName = colIsBond.Name, ValueType = ValueType.Text, DisplayText = $"{model.IsBond}" },
+                new ValueObject { RowIndex = index, KeyName = colIsOld.Name, ValueType = ValueType.Text, DisplayText = $"{model.IsOld}" },
+                new ValueObject { RowIndex = index, KeyName = colIsAutoAdd.Name, ValueType = ValueType.Text, DisplayText = $"{model.IsAutoAdd}" },
+                new ValueObject { RowIndex = index, KeyName = colCurrency.Name, ValueType = ValueType.Text, DisplayText = !string.IsNullOrEmpty(model.Currency)? model.Currency : currency?.Name ?? model.Currency },
             };
             return final;
         }

@@ -16,6 +16,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using ValueType = MelneDor.Domain.Enums.ValueType;
+using Action = System.Action;
 
 namespace MelneDor.Interfaces {
     public partial class BondAndConnectionFeeForm_ISS_M1_B2: ExDynamicForm, IDynamicForm {
@@ -243,85 +244,85 @@ namespace MelneDor.Interfaces {
                     // Every cell of a row shares this index, since the reload groups cells on it.
                     RowIndex = index,
                     KeyName = colAccountItemId.Name,
-                    ValueType = ValueType.Normal,
+                    ValueType = ValueType.Text,
                     DisplayText = model.AccountItemId.ToString()
                 },
                 new ValueObject() {
                     RowIndex = index,
                     KeyName = colAccountItem.Name,
-                    ValueType = ValueType.Normal,
+                    ValueType = ValueType.Text,
                     DisplayText = model.ItemName
                 },
                 new ValueObject() {
                     RowIndex = index,
                     KeyName = colDescription.Name,
-                    ValueType = ValueType.Normal,
+                    ValueType = ValueType.Text,
                     DisplayText = model.ItemNote
                 },
                 new ValueObject() {
                     RowIndex = index,
                     KeyName = colOther.Name,
-                    ValueType = ValueType.Normal,
+                    ValueType = ValueType.Text,
                     DisplayText = model.Other
                 },
                 new ValueObject() {
                     RowIndex = index,
                     KeyName = colQuantity.Name,
-                    ValueType = ValueType.Normal,
+                    ValueType = ValueType.Text,
                     DisplayText = model.Quantity
                 },
                 new ValueObject() {
                     RowIndex = index,
                     KeyName = colTotalCapacity.Name,
-                    ValueType = ValueType.Normal,
+                    ValueType = ValueType.Text,
                     DisplayText = model.TotalCapacity
                 },
                 new ValueObject() {
                     RowIndex = index,
                     KeyName = colMaxUsage.Name,
-                    ValueType = ValueType.Normal,
+                    ValueType = ValueType.Text,
                     DisplayText = model.MaxUsage
                 },
                 new ValueObject() {
                     RowIndex = index,
                     KeyName = colUnit.Name,
-                    ValueType = ValueType.Normal,
+                    ValueType = ValueType.Text,
                     DisplayText = model.Unit
                 },
                 new ValueObject() {
                     RowIndex = index,
                     KeyName = colUnitPrice.Name,
-                    ValueType = ValueType.Normal,
+                    ValueType = ValueType.Text,
                     DisplayText = model.UnitPrice
                 },
                 new ValueObject() {
                     RowIndex = index,
                     KeyName = colTotal.Name,
-                    ValueType = ValueType.Normal,
+                    ValueType = ValueType.Text,
                     DisplayText = model.Total.ToString(format)
                 },
                 new ValueObject() {
                     RowIndex = index,
                     KeyName = colCurrencyId.Name,
-                    ValueType = ValueType.Normal,
+                    ValueType = ValueType.Text,
                     DisplayText = $"{model.CurrencyId}"
                 },
                 new ValueObject() {
                     RowIndex = index,
                     KeyName = colIsBond.Name,
-                    ValueType = ValueType.Normal,
+                    ValueType = ValueType.Text,
                     DisplayText = model.IsBond.ToString()
                 },
                 new ValueObject() {
                     RowIndex = index,
                     KeyName = colIsOld.Name,
-                    ValueType = ValueType.Normal,
+                    ValueType = ValueType.Text,
                     DisplayText = model.IsOld.ToString()
                 },
                 new ValueObject() {
                     RowIndex = index,
                     KeyName = colIsAutoAdd.Name,
-                    ValueType = ValueType.Normal,
+                    ValueType = ValueType.Text,
                     DisplayText = model.IsAutoAdd.ToString()
                 },
             };
@@ -330,7 +331,7 @@ namespace MelneDor.Interfaces {
             values.Add(new ValueObject() {
                 RowIndex = index,
                 KeyName = colCurrency.Name,
-                ValueType = ValueType.Normal,
+                ValueType = ValueType.Text,
                 DisplayText = !string.IsNullOrEmpty(model.Currency) ? model.Currency : currency?.Name ?? model.Currency
             });
             return values;

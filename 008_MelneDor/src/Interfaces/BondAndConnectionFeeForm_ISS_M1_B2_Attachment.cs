@@ -19,6 +19,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Currency = Zentalia.Domain.Models.Currency;
 
 namespace MelneDor.Interfaces
 {

@@ -19,6 +19,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using ValueType = MelneDor.Domain.Enums.ValueType;
+using Action = System.Action;
 
 namespace MelneDor.Interfaces
 {

@@ -22,6 +22,8 @@ using MelneDor.Helpers;
 using Request = MelneDor.Domain.Models.Request;
 using System.Threading.Tasks;
 using ValueType = MelneDor.Domain.Enums.ValueType;
+using Action = System.Action;
+using Currency = Zentalia.Domain.Models.Currency;
 
 namespace MelneDor.Interfaces
 {
@@ -688,98 +690,98 @@ namespace MelneDor.Interfaces
                 {
                     RowIndex = index,
                     KeyName = colAccountItemId.Name,
-                    ValueType = ValueType.String,
+                    ValueType = ValueType.Text,
                     DisplayText = model.AccountItemId.ToString()
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = colAccountItem.Name,
-                    ValueType = ValueType.String,
+                    ValueType = ValueType.Text,
                     DisplayText = model.ItemName
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = colDescription.Name,
-                    ValueType = ValueType.String,
+                    ValueType = ValueType.Text,
                     DisplayText = model.ItemNote
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = colOther.Name,
-                    ValueType = ValueType.String,
+                    ValueType = ValueType.Text,
                     DisplayText = model.Other
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = colQuantity.Name,
-                    ValueType = ValueType.String,
+                    ValueType = ValueType.Text,
                     DisplayText = model.Quantity
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = colTotalCapacity.Name,
-                    ValueType = ValueType.String,
+                    ValueType = ValueType.Text,
                     DisplayText = model.TotalCapacity
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = colMaxUsage.Name,
-                    ValueType = ValueType.String,
+                    ValueType = ValueType.Text,
                     DisplayText = model.MaxUsage
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = colUnit.Name,
-                    ValueType = ValueType.String,
+                    ValueType = ValueType.Text,
                     DisplayText = model.Unit
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = colUnitPrice.Name,
-                    ValueType = ValueType.String,
+                    ValueType = ValueType.Text,
                     DisplayText = model.UnitPrice
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = colTotal.Name,
-                    ValueType = ValueType.String,
+                    ValueType = ValueType.Text,
                     DisplayText = model.Total.ToString(format)
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = colCurrencyId.Name,
-                    ValueType = ValueType.String,
+                    ValueType = ValueType.Text,
                     DisplayText = $"{model.CurrencyId}"
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = colIsBond.Name,
-                    ValueType = ValueType.String,
+                    ValueType = ValueType.Text,
                     DisplayText = model.IsBond.ToString()
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = colIsOld.Name,
-                    ValueType = ValueType.String,
+                    ValueType = ValueType.Text,
                     DisplayText = model.IsOld.ToString()
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = colIsAutoAdd.Name,
-                    ValueType = ValueType.String,
+                    ValueType = ValueType.Text,
                     DisplayText = model.IsAutoAdd.ToString()
                 },
             };
@@ -787,7 +789,7 @@ namespace MelneDor.Interfaces
             {
                 RowIndex = index,
                 KeyName = colCurrency.Name,
-                ValueType = ValueType.String,
+                ValueType = ValueType.Text,
                 DisplayText = string.IsNullOrEmpty(model.Currency) ? currency?.Name ?? model.Currency : model.Currency
             });
 

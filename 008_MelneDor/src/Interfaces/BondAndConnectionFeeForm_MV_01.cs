@@ -22,6 +22,8 @@ using MelneDor.Interfaces.SystemForm;
 using Zentalia.Component.Components;
 using Zentalia.Domain.Models;
 using ValueType = MelneDor.Domain.Enums.ValueType;
+using Action = System.Action;
+using Currency = Zentalia.Domain.Models.Currency;
 
 namespace MelneDor.Interfaces
 {
@@ -751,20 +753,20 @@ namespace MelneDor.Interfaces
             var format = currency?.Format ?? FormatHelper.Decimal[FormatHelper.DecimalType.Currency];
             List<ValueObject> columnsvalue = new List<ValueObject>()
             {
-                    new ValueObject(){ RowIndex = index, KeyName = this.colAccountItemId.Name, ValueType = MelneDor.Domain.Enums.ValueType.Normal, DisplayText = model.AccountItemId.ToString()} ,
-                    new ValueObject(){ RowIndex = index, KeyName = this.colAccountItem.Name, ValueType = MelneDor.Domain.Enums.ValueType.Normal, DisplayText = model.ItemName} ,
-                    new ValueObject(){ RowIndex = index, KeyName = this.colDescription.Name, ValueType = MelneDor.Domain.Enums.ValueType.Normal, DisplayText = model.ItemNote} ,
-                    new ValueObject(){ RowIndex = index, KeyName = this.colOther.Name, ValueType = MelneDor.Domain.Enums.ValueType.Normal, DisplayText = model.Other} ,
-                    new ValueObject(){ RowIndex = index, KeyName = this.colQuantity.Name, ValueType = MelneDor.Domain.Enums.ValueType.Normal, DisplayText = model.Quantity} ,
-                    new ValueObject(){ RowIndex = index, KeyName = this.colTotalCapacity.Name, ValueType = MelneDor.Domain.Enums.ValueType.Normal, DisplayText = model.TotalCapacity} ,
-                    new ValueObject(){ RowIndex = index, KeyName = this.colMaxUsage.Name, ValueType = MelneDor.Domain.Enums.ValueType.Normal, DisplayText = model.MaxUsage} ,
-                    new ValueObject(){ RowIndex = index, KeyName = this.colUnit.Name, ValueType = MelneDor.Domain.Enums.ValueType.Normal, DisplayText = model.Unit} ,
-                    new ValueObject(){ RowIndex = index, KeyName = this.colUnitPrice.Name, ValueType = MelneDor.Domain.Enums.ValueType.Normal, DisplayText = model.UnitPrice} ,
-                    new ValueObject(){ RowIndex = index, KeyName = this.colTotal.Name, ValueType = MelneDor.Domain.Enums.ValueType.Normal, DisplayText = model.Total.ToString(format)} ,
-                    new ValueObject(){ RowIndex = index, KeyName = this.colCurrencyId.Name, ValueType = MelneDor.Domain.Enums.ValueType.Normal, DisplayText = $"{model.CurrencyId}"},
-                    new ValueObject(){ RowIndex = index, KeyName = this.colIsBond.Name, ValueType = MelneDor.Domain.Enums.ValueType.Normal, DisplayText = model.IsBond.ToString()},
-                    new ValueObject(){ RowIndex = index, KeyName = this.colIsOld.Name, ValueType = MelneDor.Domain.Enums.ValueType.Normal, DisplayText = model.IsOld.ToString()},
-                    new ValueObject(){ RowIndex = index, KeyName = this.colIsAutoAdd.Name, ValueType = MelneDor.Domain.Enums.ValueType.Normal, DisplayText = model.IsAutoAdd.ToString()}
+                    new ValueObject(){ RowIndex = index, KeyName = this.colAccountItemId.Name, ValueType = MelneDor.Domain.Enums.ValueType.Text, DisplayText = model.AccountItemId.ToString()} ,
+                    new ValueObject(){ RowIndex = index, KeyName = this.colAccountItem.Name, ValueType = MelneDor.Domain.Enums.ValueType.Text, DisplayText = model.ItemName} ,
+                    new ValueObject(){ RowIndex = index, KeyName = this.colDescription.Name, ValueType = MelneDor.Domain.Enums.ValueType.Text, DisplayText = model.ItemNote} ,
+                    new ValueObject(){ RowIndex = index, KeyName = this.colOther.Name, ValueType = MelneDor.Domain.Enums.ValueType.Text, DisplayText = model.Other} ,
+                    new ValueObject(){ RowIndex = index, KeyName = this.colQuantity.Name, ValueType = MelneDor.Domain.Enums.ValueType.Text, DisplayText = model.Quantity} ,
+                    new ValueObject(){ RowIndex = index, KeyName = this.colTotalCapacity.Name, ValueType = MelneDor.Domain.Enums.ValueType.Text, DisplayText = model.TotalCapacity} ,
+                    new ValueObject(){ RowIndex = index, KeyName = this.colMaxUsage.Name, ValueType = MelneDor.Domain.Enums.ValueType.Text, DisplayText = model.MaxUsage} ,
+                    new ValueObject(){ RowIndex = index, KeyName = this.colUnit.Name, ValueType = MelneDor.Domain.Enums.ValueType.Text, DisplayText = model.Unit} ,
+                    new ValueObject(){ RowIndex = index, KeyName = this.colUnitPrice.Name, ValueType = MelneDor.Domain.Enums.ValueType.Text, DisplayText = model.UnitPrice} ,
+                    new ValueObject(){ RowIndex = index, KeyName = this.colTotal.Name, ValueType = MelneDor.Domain.Enums.ValueType.Text, DisplayText = model.Total.ToString(format)} ,
+                    new ValueObject(){ RowIndex = index, KeyName = this.colCurrencyId.Name, ValueType = MelneDor.Domain.Enums.ValueType.Text, DisplayText = $"{model.CurrencyId}"},
+                    new ValueObject(){ RowIndex = index, KeyName = this.colIsBond.Name, ValueType = MelneDor.Domain.Enums.ValueType.Text, DisplayText = model.IsBond.ToString()},
+                    new ValueObject(){ RowIndex = index, KeyName = this.colIsOld.Name, ValueType = MelneDor.Domain.Enums.ValueType.Text, DisplayText = model.IsOld.ToString()},
+                    new ValueObject(){ RowIndex = index, KeyName = this.colIsAutoAdd.Name, ValueType = MelneDor.Domain.Enums.ValueType.Text, DisplayText = model.IsAutoAdd.ToString()}
             };
 
             // The saved currency text keeps the line's own value when it has one. Otherwise it
@@ -774,7 +776,7 @@ namespace MelneDor.Interfaces
             {
                 RowIndex = index,
                 KeyName = this.colCurrency.Name,
-                ValueType = MelneDor.Domain.Enums.ValueType.Normal,
+                ValueType = MelneDor.Domain.Enums.ValueType.Text,
                 DisplayText = !string.IsNullOrEmpty(model.Currency) ? model.Currency : currency?.Name ?? model.Currency
             });
             return columnsvalue;

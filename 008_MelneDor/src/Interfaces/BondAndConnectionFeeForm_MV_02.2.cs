@@ -19,6 +19,7 @@ using MelneDor.Interfaces.SystemForm;
 
 using Parse = MelneDor.Domain.Helpers.Parse;
 using ValueType = MelneDor.Domain.Enums.ValueType;
+using Action = System.Action;
 namespace MelneDor.Interfaces
 {
     public partial class BondAndConnectionFeeForm_MV_02 : ExDynamicForm, IDynamicForm
@@ -314,98 +315,98 @@ namespace MelneDor.Interfaces
                     // loadSavedBondAndConnectionFee groups them back into a row.
                     RowIndex = index,
                     KeyName = this.colAccountItemId.Name,
-                    ValueType = ValueType.TextBox,
+                    ValueType = ValueType.Text,
                     DisplayText = model.AccountItemId.ToString(),
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = this.colAccountItem.Name,
-                    ValueType = ValueType.TextBox,
+                    ValueType = ValueType.Text,
                     DisplayText = model.ItemName,
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = this.colDescription.Name,
-                    ValueType = ValueType.TextBox,
+                    ValueType = ValueType.Text,
                     DisplayText = model.ItemNote
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = this.colOther.Name,
-                    ValueType = ValueType.TextBox,
+                    ValueType = ValueType.Text,
                     DisplayText = model.Other,
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = this.colQuantity.Name,
-                    ValueType = ValueType.TextBox,
+                    ValueType = ValueType.Text,
                     DisplayText = model.Quantity,
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = this.colTotalCapacity.Name,
-                    ValueType = ValueType.TextBox,
+                    ValueType = ValueType.Text,
                     DisplayText = model.TotalCapacity
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = this.colMaxUsage.Name,
-                    ValueType = ValueType.TextBox,
+                    ValueType = ValueType.Text,
                     DisplayText = model.MaxUsage
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = this.colUnit.Name,
-                    ValueType = ValueType.TextBox,
+                    ValueType = ValueType.Text,
                     DisplayText = model.Unit,
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = this.colUnitPrice.Name,
-                    ValueType = ValueType.TextBox,
+                    ValueType = ValueType.Text,
                     DisplayText = model.UnitPrice,
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = this.colTotal.Name,
-                    ValueType = ValueType.TextBox,
+                    ValueType = ValueType.Text,
                     DisplayText = model.Total.ToString(format),
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = this.colCurrencyId.Name,
-                    ValueType = ValueType.TextBox,
+                    ValueType = ValueType.Text,
                     DisplayText = $"{model.CurrencyId}"
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = this.colIsBond.Name,
-                    ValueType = ValueType.TextBox,
+                    ValueType = ValueType.Text,
                     DisplayText = model.IsBond.ToString(),
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = this.colIsOld.Name,
-                    ValueType = ValueType.TextBox,
+                    ValueType = ValueType.Text,
                     DisplayText = model.IsOld.ToString(),
                 },
                 new ValueObject
                 {
                     RowIndex = index,
                     KeyName = this.colIsAutoAdd.Name,
-                    ValueType = ValueType.TextBox,
+                    ValueType = ValueType.Text,
                     DisplayText = model.IsAutoAdd.ToString(),
                 },
             };
@@ -415,7 +416,7 @@ namespace MelneDor.Interfaces
             {
                 RowIndex = index,
                 KeyName = this.colCurrency.Name,
-                ValueType = ValueType.TextBox,
+                ValueType = ValueType.Text,
                 DisplayText = !string.IsNullOrEmpty(model.Currency) ? model.Currency : (currency?.Name ?? model.Currency),
             });
             return values;

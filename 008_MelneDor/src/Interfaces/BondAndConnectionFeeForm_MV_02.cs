@@ -18,6 +18,7 @@ using Zentalia.Domain.Models;
 using static Zentalia.Domain.Resources;
 using FormatHelper = Zentalia.Component.Helpers.FormatHelper;
 using Zentalia.Component.Components;
+using Currency = Zentalia.Domain.Models.Currency;
 
 namespace MelneDor.Interfaces
 {

@@ -24,6 +24,7 @@ using Zentalia.Domain.Models;
 using MelneDor.Domain.Models;
 using MelneDor.Domain;
 using ValueType = MelneDor.Domain.Enums.ValueType;
+using Action = System.Action;
 
 namespace MelneDor.Interfaces
 {

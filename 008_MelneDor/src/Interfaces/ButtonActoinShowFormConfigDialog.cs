@@ -62,7 +62,7 @@ namespace MelneDor.Interfaces
             dgv.ReadOnly = true;
             // The grid is editable only when Flag is neither View nor Edit. Otherwise it stays
             // read-only.
-            if (Flag != GeneralProcess.View && Flag != GeneralProcess.Edit)
+            if (Flag != GeneralProcess.View && Flag != GeneralProcess.Update)
             {
                 dgv.ReadOnly = false;
                 dgv.EditColumnIcon(colCopy, colDefaultValueOnIgnore);

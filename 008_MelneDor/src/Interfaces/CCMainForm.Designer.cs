@@ -1,3 +1,4 @@
+using Component = Zentalia.Component;
 namespace MelneDor.Interfaces
 {
     partial class CCMainForm

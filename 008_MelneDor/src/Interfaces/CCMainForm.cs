@@ -38,6 +38,8 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Form = System.Windows.Forms.Form;
+using Consts = MelneDor.Domain.Helpers.Consts;
 
 namespace MelneDor.Interfaces
 {
@@ -72,7 +74,7 @@ namespace MelneDor.Interfaces
         public bool Executing { get; set; }
 
         private List<MenuBar> menuBars { get; set; } = new List<MenuBar>();
-        private Dictionary<AuthKey, NavItem> _navSelectedItem = new Dictionary<AuthKey, NavItem>();
+        private Dictionary<AuthKey, WPFNavItem> _navSelectedItem = new Dictionary<AuthKey, NavItem>();
         private Dictionary<string, Form> _forms = new Dictionary<string, Form>();
         private List<WPFNavItem> stationNavItems = new List<WPFNavItem>();
         private int _sequenceControlPending = 0;
@@ -132,7 +134,7 @@ namespace MelneDor.Interfaces
             // Runs on a worker thread through RunAsync. When the call returns null, the cached
             // station and report lists keep their previous values and the menus are rebuilt from
             // them.
-            var startUpData = await this.RunAsync(() => TBaseAPILogic<UserStation, int, UserStationAPILogic>.Instance.GetStartupData(CCShareValue.Instance.User.Id, CCShareValue.Instance.Company.Id));
+            var startUpData = await this.RunAsync(() => MelneDor.Logics.TBaseAPILogic<UserStation, int, UserStationAPILogic>.Instance.GetStartupData(CCShareValue.Instance.User.Id, CCShareValue.Instance.Company.Id));
 
             if (startUpData != null)
             {
@@ -228,7 +230,7 @@ namespace MelneDor.Interfaces
                 {
                     iconStatus = Properties.Resources.img_pending;
                 }
-                else if (userStation.Status == UserStationStatus.Inactive)
+                else if (userStation.Status == UserStationStatus.Away)
                 {
                     iconStatus = Properties.Resources.imgFail;
                 }
@@ -841,13 +843,8 @@ namespace MelneDor.Interfaces
                 if (formSetting.FormName != null)
                 {
                     var assemblyModuleName = @"MelneDor.Report.Interfaces.";
-                    var assemblyPath = Path.Combine(Directory.GetCurrentDirectory(), "MelneDor.Report.dll");
-                    var assemblyPluginPath = Path.Combine(Directory.GetCurrentDirectory(), "Modules", "MelneDor.Report.dll");
-                    Assembly assembly;
-                    // The plugin copy under Modules is preferred. If loading it throws for any
-                    // reason, the copy next to the application is used.
-                    try { assembly = Assembly.LoadFrom(assemblyPluginPath); }
-                    catch (Exception) { assembly = Assembly.LoadFrom(assemblyPath); }
+                    // The report pages (010) build into this assembly, MelneDor.dll.
+                    var assembly = typeof(CCMainForm).Assembly;
                     var type = assembly.GetType(assemblyModuleName + formSetting.FormName);
                     // A missing type makes CreateInstance throw. A type that is not a Form returns
                     // without switching the page.
@@ -1070,21 +1067,21 @@ namespace MelneDor.Interfaces
                 }
 
                 // Loads
-                var startUpData = TBaseAPILogic<UserStation, int, UserStationAPILogic>.Instance.GetStartupData(CCShareValue.Instance.User.Id, CCShareValue.Instance.Company.Id);
+                var startUpData = MelneDor.Logics.TBaseAPILogic<UserStation, int, UserStationAPILogic>.Instance.GetStartupData(CCShareValue.Instance.User.Id, CCShareValue.Instance.Company.Id);
                 // Null startup data gives empty lists, so later LINQ over them does not throw.
                 CCShareValue.UserStations = startUpData?.UserStations ?? new List<UserStationListModel>();
                 CCShareValue.UserReportStations = startUpData?.UserReportStations ?? new List<UserReportStationListModel>();
                 CCShareValue.UserReportServices = startUpData?.UserReportServices ?? new List<UserReportServiceListModel>();
-                CCShareValue.MainStatuses = TBaseAPILogic<MainStatus, int, MainStatusAPI>.Instance.Search(new MainStatusSearch());
+                CCShareValue.MainStatuses = MelneDor.Logics.TBaseAPILogic<MainStatus, int, MainStatusAPI>.Instance.Search(new MainStatusSearch());
 
                 //load total pending request with no branch. This value is used when open CC form first time. It will be show red bubble in navItem.
                 if (this.hasNoBranchMenu)
                 {
-                    this.initTotalPendingNoBranch = TBaseAPILogic<Request, long, RequestAPILogic>.Instance.TotalPendingRequestNoBranch(CCShareValue.Instance.Company.Id);
+                    this.initTotalPendingNoBranch = MelneDor.Logics.TBaseAPILogic<Request, long, RequestAPILogic>.Instance.TotalPendingRequestNoBranch(CCShareValue.Instance.Company.Id);
                 }
 
                 //get sequences pending. This value is used when open CC form first time. It will be show red bubble in navItem.
-                this._sequenceControlPending = TBaseAPILogic<ControlType, int, ControlTypeAPI>.Instance.CountRemainSequneceControl(CCShareValue.Instance.User.Id);
+                this._sequenceControlPending = MelneDor.Logics.TBaseAPILogic<ControlType, int, ControlTypeAPI>.Instance.CountRemainSequneceControl(CCShareValue.Instance.User.Id);
                 
                 //total notification is unseen
                 this.initTotalUnSeenNotification = this.countUnseenNotificaion();
@@ -1568,7 +1565,7 @@ namespace MelneDor.Interfaces
 
         private int countUnseenNotificaion()
         {
-            var count = TBaseAPILogic<MobileNotification, long, MobileNotificationAPILogic>.Instance.CountUnseenNotification(new CountUnSeenNotification()
+            var count = MelneDor.Logics.TBaseAPILogic<MobileNotification, long, MobileNotificationAPILogic>.Instance.CountUnseenNotification(new CountUnSeenNotification()
             {
                 UserId = CCShareValue.Instance.User.Id,
                 BranchIds = CCShareValue.Instance.AuthorizedBranches.Select(x => x.Id).ToList(),
@@ -1725,7 +1722,7 @@ namespace MelneDor.Interfaces
 
                 try
                 {
-                    ShareAPI.Instance.UserProfile = await group.RunAsync(() => TBaseAPILogic<UserProfile, int, UserProfileAPILogic>.Instance.UpdateMenuSetting(menuSetting));
+                    ShareAPI.Instance.UserProfile = await group.RunAsync(() => MelneDor.Logics.TBaseAPILogic<UserProfile, int, UserProfileAPILogic>.Instance.UpdateMenuSetting(menuSetting));
                 }
                 catch (Exception ex)
                 {

@@ -31,6 +31,7 @@ using Zentalia.Domain.Enums;
 using MelneDor.Domain.Enums;
 using Quobject.EngineIoClientDotNet.Client.Transports;
 using System.Reflection;
+using Form = System.Windows.Forms.Form;
 
 namespace MelneDor.Interfaces
 {

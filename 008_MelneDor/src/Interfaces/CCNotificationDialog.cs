@@ -19,6 +19,8 @@ using MelneDor.Domain.Helpers;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Domain.SearchModels;
+using MelneDor.WPFComponent;
+using JsonHelper = MelneDor.Domain.Helpers.JsonHelper;
 
 namespace MelneDor.Interfaces
 {
@@ -98,8 +100,8 @@ namespace MelneDor.Interfaces
             this.InitializeComponent();
 
             // With Create, SetEnabled receives true.
-            this.Flag = GeneralProcess.Create;
-            this.SetEnabled(this.Flag != GeneralProcess.Edit && this.Flag != GeneralProcess.View);
+            this.Flag = GeneralProcess.Add;
+            this.SetEnabled(this.Flag != GeneralProcess.Update && this.Flag != GeneralProcess.View);
 
             this.Text = Resources.Notification;
             // This runs after InitializeComponent, so it overrides the designer's MaximizeBox =
@@ -310,15 +312,15 @@ namespace MelneDor.Interfaces
                 var metaInfo = await this.MarkReadNotificationAsync(notification);
                 var json = JsonHelper.DeserializeObject<MobileNotificationMetaData>(notification.MetaData);
 
-                if (notification.MobileNotificationType == MobileNotificationType.NewRequest ||
-                    notification.MobileNotificationType == MobileNotificationType.ChangeRequest ||
-                    notification.MobileNotificationType == MobileNotificationType.CommentRequest)
+                if (notification.MobileNotificationType == MobileNotificationType.RequestTransition ||
+                    notification.MobileNotificationType == MobileNotificationType.StatusTransitionNotification ||
+                    notification.MobileNotificationType == MobileNotificationType.Comment)
                 {
                     this.SelectedRequest = metaInfo?.Requests?.FirstOrDefault();
                     // This falls back to 0 when there is no request or no log for it.
                     this.SelectedRequestTransitionLogId = metaInfo?.RequestTransitionLogs?.FirstOrDefault(x => x.RequestId == (this.SelectedRequest?.Id ?? 0))?.Id ?? 0;
 
-                    if (notification.MobileNotificationType == MobileNotificationType.CommentRequest)
+                    if (notification.MobileNotificationType == MobileNotificationType.Comment)
                     {
                         // For comments, the comment's own transition log replaces the one matched
                         // by request id above.
@@ -330,7 +332,7 @@ namespace MelneDor.Interfaces
                     // SelectedRequest, SelectedRequestTransitionLogId and SelectedCommentId.
                     this.DialogResult = DialogResult.OK;
                 }
-                else if (notification.MobileNotificationType == MobileNotificationType.TemporaryUserStationAssign)
+                else if (notification.MobileNotificationType == MobileNotificationType.TemporaryAssign)
                 {
                     if (json != null)
                     {
@@ -345,7 +347,7 @@ namespace MelneDor.Interfaces
                         }
                     }
                 }
-                else if (notification.MobileNotificationType == MobileNotificationType.AssignUserToOnlineStatusSchedule)
+                else if (notification.MobileNotificationType == MobileNotificationType.TemporaryStatusSchedule)
                 {
                     if (json == null)
                     {
@@ -417,7 +419,7 @@ namespace MelneDor.Interfaces
                     this.txtRequest.Text = string.Empty;
 
                     this.txtUserName.Text = notification.User;
-                    this.txtDateTime.Text = notification.NotificationDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.Long]);
+                    this.txtDateTime.Text = notification.NotificationDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.LongDateTime]);
                     this.txtFromStation.Text = string.IsNullOrEmpty(notification.Station) ? "-" : notification.Station;
                     this.txtType.Text = ResourceHelper.Translate(notification.MobileNotificationType);
                     this.txtBranch.Text = notification.Branch;
@@ -447,15 +449,15 @@ namespace MelneDor.Interfaces
                         this.txtToUser.Text = "-";
                     }
 
-                    if (notification.MobileNotificationType == MobileNotificationType.NewRequest ||
-                        notification.MobileNotificationType == MobileNotificationType.ChangeRequest ||
-                        notification.MobileNotificationType == MobileNotificationType.CommentRequest)
+                    if (notification.MobileNotificationType == MobileNotificationType.RequestTransition ||
+                        notification.MobileNotificationType == MobileNotificationType.StatusTransitionNotification ||
+                        notification.MobileNotificationType == MobileNotificationType.Comment)
                     {
                         if (metaInfo != null)
                         {
                             var request = metaInfo.Requests?.FirstOrDefault();
                             RequestTransitionLog transitionLog = null;
-                            if (notification.MobileNotificationType == MobileNotificationType.CommentRequest)
+                            if (notification.MobileNotificationType == MobileNotificationType.Comment)
                             {
                                 // A comment notification points at the log its comment belongs to.
                                 // Other request types take the first log of the request itself.
@@ -555,14 +557,14 @@ namespace MelneDor.Interfaces
         /// </summary>
         private void visibleByNotification(MobileNotificationListModel notification)
         {
-            if (notification.MobileNotificationType == MobileNotificationType.NewRequest ||
-                notification.MobileNotificationType == MobileNotificationType.ChangeRequest ||
-                notification.MobileNotificationType == MobileNotificationType.CommentRequest)
+            if (notification.MobileNotificationType == MobileNotificationType.RequestTransition ||
+                notification.MobileNotificationType == MobileNotificationType.StatusTransitionNotification ||
+                notification.MobileNotificationType == MobileNotificationType.Comment)
             {
                 this.notificationDetailHeaderPanel.Visible = this.notificationRequestStatus.Visible = this.panelToStation.Visible = this.txtFromStation.Visible = true;
             }
-            else if (notification.MobileNotificationType == MobileNotificationType.TemporaryUserStationAssign ||
-                notification.MobileNotificationType == MobileNotificationType.AssignUserToOnlineStatusSchedule)
+            else if (notification.MobileNotificationType == MobileNotificationType.TemporaryAssign ||
+                notification.MobileNotificationType == MobileNotificationType.TemporaryStatusSchedule)
             {
                 this.notificationDetailHeaderPanel.Visible = this.notificationRequestStatus.Visible = this.panelToStation.Visible = this.txtFromStation.Visible = false;
             }

@@ -148,7 +148,7 @@ namespace MelneDor.Interfaces
                         if (!(_changedIndices?.Any(x =>
                                 x.Index == row.Cells[colRowIndex.Name].Value?.ToString().ToInt()) ?? false))
                         {
-                            flag = GeneralProcess.Insert;
+                            flag = GeneralProcess.Add;
                         }
                     }
 

@@ -16,6 +16,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Zentalia.Base.Logics;
 using Zentalia.Base.Helpers;
+using VisibleType = MelneDor.Domain.Enums.VisibleType;
 
 namespace MelneDor.Interfaces
 {
@@ -157,7 +158,7 @@ namespace MelneDor.Interfaces
         /// </summary>
         private async void AddNewLookup()
         {
-            LookupDialog dig = new LookupDialog(new ControlType { StaticControlType = StaticControlType.Lookup }, GeneralProcess.Insert);
+            LookupDialog dig = new LookupDialog(new ControlType { StaticControlType = StaticControlType.ComboBox }, GeneralProcess.Add);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -167,7 +168,7 @@ namespace MelneDor.Interfaces
 
         private async void AddNewGroupRadioButton()
         {
-            GroupRadioButtonDialog dig = new GroupRadioButtonDialog(new ControlType { StaticControlType = StaticControlType.GroupRadioButton }, GeneralProcess.Insert);
+            GroupRadioButtonDialog dig = new GroupRadioButtonDialog(new ControlType { StaticControlType = StaticControlType.GroupRadioButton }, GeneralProcess.Add);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -177,7 +178,7 @@ namespace MelneDor.Interfaces
 
         private async void AddNewComboBox()
         {
-            ComboBoxDialog dig = new ComboBoxDialog(new ControlType { StaticControlType = StaticControlType.ComboBox }, GeneralProcess.Insert, false, false);
+            ComboBoxDialog dig = new ComboBoxDialog(new ControlType { StaticControlType = StaticControlType.ComboBox }, GeneralProcess.Add, false, false);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -186,13 +187,13 @@ namespace MelneDor.Interfaces
         }
 
         /// <summary>
-        /// Seeds StaticControlType.Lookup, the same type AddNewLookup uses. Edit, Remove and Copy
+        /// Seeds StaticControlType.ComboBox, the same type AddNewLookup uses. Edit, Remove and Copy
         /// tell the two apart only by ExSearchType in the metadata. The btnExSearch menu item is
         /// created hidden and disabled.
         /// </summary>
         private async void AddNewExSearch()
         {
-            ExSearchComboBoxDialog dig = new ExSearchComboBoxDialog(new ControlType { StaticControlType = StaticControlType.Lookup }, GeneralProcess.Insert);
+            ExSearchComboBoxDialog dig = new ExSearchComboBoxDialog(new ControlType { StaticControlType = StaticControlType.ComboBox }, GeneralProcess.Add);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -203,7 +204,7 @@ namespace MelneDor.Interfaces
         private async void AddNewUserByStation()
         {
             var model = new ControlType { StaticControlType = StaticControlType.UserByStation };
-            UserByStationDialog dig = new UserByStationDialog(model, GeneralProcess.Insert);
+            UserByStationDialog dig = new UserByStationDialog(model, GeneralProcess.Add);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -213,7 +214,7 @@ namespace MelneDor.Interfaces
 
         private async void AddNewDataGridView()
         {
-            ExDataGridViewDialog dig = new ExDataGridViewDialog(new ControlType { StaticControlType = StaticControlType.DataGridView }, GeneralProcess.Insert);
+            ExDataGridViewDialog dig = new ExDataGridViewDialog(new ControlType { StaticControlType = StaticControlType.DataGridView }, GeneralProcess.Add);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -223,7 +224,7 @@ namespace MelneDor.Interfaces
 
         private async void AddNewButtonAction()
         {
-            ButtonActionDialog dig = new ButtonActionDialog(new ControlType { StaticControlType = StaticControlType.ButtonAction }, GeneralProcess.Insert, false);
+            ButtonActionDialog dig = new ButtonActionDialog(new ControlType { StaticControlType = StaticControlType.ButtonAction }, GeneralProcess.Add, false);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -237,7 +238,7 @@ namespace MelneDor.Interfaces
             // reselect do not overlap another search.
             if (dgv.Executing || btnAdd.Executing) return;
 
-            SequenceControlDialog dig = new SequenceControlDialog(new ControlType { StaticControlType = StaticControlType.SequenceControl }, GeneralProcess.Insert, false);
+            SequenceControlDialog dig = new SequenceControlDialog(new ControlType { StaticControlType = StaticControlType.SequenceControl }, GeneralProcess.Add, false);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -249,7 +250,7 @@ namespace MelneDor.Interfaces
         {
             if (dgv.Executing || btnAdd.Executing) return;
 
-            SimpleSequenceDialog dig = new SimpleSequenceDialog(new ControlType { StaticControlType = StaticControlType.Sequence }, GeneralProcess.Insert);
+            SimpleSequenceDialog dig = new SimpleSequenceDialog(new ControlType { StaticControlType = StaticControlType.SequenceControl }, GeneralProcess.Add);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -261,7 +262,7 @@ namespace MelneDor.Interfaces
         {
             if (dgv.Executing || btnAdd.Executing) return;
 
-            ValueFromGridDialog dig = new ValueFromGridDialog(new ControlType { StaticControlType = StaticControlType.CustomCalculation }, GeneralProcess.Insert);
+            ValueFromGridDialog dig = new ValueFromGridDialog(new ControlType { StaticControlType = StaticControlType.CustomCalculation }, GeneralProcess.Add);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -273,7 +274,7 @@ namespace MelneDor.Interfaces
         {
             if (dgv.Executing || btnAdd.Executing) return;
 
-            TextBoxExtendDialog dig = new TextBoxExtendDialog(new ControlType { StaticControlType = StaticControlType.TextBoxExtend }, GeneralProcess.Insert);
+            TextBoxExtendDialog dig = new TextBoxExtendDialog(new ControlType { StaticControlType = StaticControlType.TextBoxExtend }, GeneralProcess.Add);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -284,7 +285,7 @@ namespace MelneDor.Interfaces
         private async void AddNewReportViewer()
         {
             if (dgv.Executing || btnAdd.Executing) return;
-            ReportViewerDialog dig = new ReportViewerDialog(new ControlType { StaticControlType = StaticControlType.Report }, GeneralProcess.Insert);
+            ReportViewerDialog dig = new ReportViewerDialog(new ControlType { StaticControlType = StaticControlType.ReportViewer }, GeneralProcess.Add);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -328,7 +329,7 @@ namespace MelneDor.Interfaces
             {
                 actionFunc = () => EditDataGridView(row, model);
             }
-            else if (controlType == StaticControlType.Lookup)
+            else if (controlType == StaticControlType.ComboBox)
             {
                 actionFunc = () => EditExSearch(row, model);
             }
@@ -352,7 +353,7 @@ namespace MelneDor.Interfaces
             {
                 actionFunc = () => EditSequenceControl(row, model);
             }
-            else if (controlType == StaticControlType.Sequence)
+            else if (controlType == StaticControlType.SequenceControl)
             {
                 actionFunc = () => EditSimpleSequence(row, model);
             }
@@ -362,7 +363,7 @@ namespace MelneDor.Interfaces
                 // the metadata JSON. Unparsable or other subtypes leave actionFunc null and get
                 // the message.
                 CustomCalculationType? type = JsonHelper.DeserializeObject<CustomCalculationMetaData>(model.MetaData)?.CustomCalculationType;
-                if (type == CustomCalculationType.CustomCapacity)
+                if (type == CustomCalculationType.MultipleCapacity)
                 {
                     actionFunc = () => EditMultipleCapacity(row, model);
                 }
@@ -379,7 +380,7 @@ namespace MelneDor.Interfaces
             {
                 actionFunc = () => EditTextBoxExtend(row, model);
             }
-            else if (controlType == StaticControlType.Report)
+            else if (controlType == StaticControlType.ReportViewer)
             {
                 actionFunc = () => EditReportViewer(row, model);
             }
@@ -577,7 +578,7 @@ namespace MelneDor.Interfaces
             if (model == null) return;
 
             Func<Task> actionFunc = null;
-            if (controlType == StaticControlType.Lookup)
+            if (controlType == StaticControlType.ComboBox)
             {
                 actionFunc = () => RemoveExSearch(row, model);
             }
@@ -605,7 +606,7 @@ namespace MelneDor.Interfaces
             {
                 actionFunc = () => RemoveSequenceControl(row, model);
             }
-            else if (controlType == StaticControlType.Sequence)
+            else if (controlType == StaticControlType.SequenceControl)
             {
                 actionFunc = () => RemoveSimpleSequence(row, model);
             }
@@ -623,7 +624,7 @@ namespace MelneDor.Interfaces
             {
                 actionFunc = () => RemoveTextBoxExtend(row, model);
             }
-            else if (controlType == StaticControlType.Report)
+            else if (controlType == StaticControlType.ReportViewer)
             {
                 actionFunc = () => RemoveReportViewer(row, model);
             }
@@ -638,7 +639,7 @@ namespace MelneDor.Interfaces
                 // the removal.
                 if (!canRemove ?? false)
                 {
-                    MsgBox.ShowWarning(Zentalia.Domain.Resources.RowCannotBeRemoved, GeneralProcess.Delete.GetTextDialog(MelneDor.Domain.Resources.ControlType));
+                    MsgBox.ShowWarning(Zentalia.Domain.Resources.RowCannotBeRemoved, GeneralProcess.Remove.GetTextDialog(MelneDor.Domain.Resources.ControlType));
                     return;
                 }
                 await actionFunc();
@@ -662,7 +663,7 @@ namespace MelneDor.Interfaces
             }
             if (metaData.ExSearchType == ExSearchType.Lookup)
             {
-                LookupDialog dig = new LookupDialog(model, GeneralProcess.Delete);
+                LookupDialog dig = new LookupDialog(model, GeneralProcess.Remove);
                 if (dig.ShowDialog() == DialogResult.OK)
                 {
                     await Search();
@@ -677,7 +678,7 @@ namespace MelneDor.Interfaces
 
         private async Task RemoveGroupRadioButton(DataGridViewRow row, ControlType model)
         {
-            GroupRadioButtonDialog dig = new GroupRadioButtonDialog(model, GeneralProcess.Delete);
+            GroupRadioButtonDialog dig = new GroupRadioButtonDialog(model, GeneralProcess.Remove);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -687,7 +688,7 @@ namespace MelneDor.Interfaces
 
         private async Task RemoveComboBox(DataGridViewRow row, ControlType model)
         {
-            ComboBoxDialog dig = new ComboBoxDialog(model, GeneralProcess.Delete, false, false);
+            ComboBoxDialog dig = new ComboBoxDialog(model, GeneralProcess.Remove, false, false);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -697,7 +698,7 @@ namespace MelneDor.Interfaces
 
         private async Task RemoveUserByStation(DataGridViewRow row, ControlType model)
         {
-            UserByStationDialog dig = new UserByStationDialog(model, GeneralProcess.Delete);
+            UserByStationDialog dig = new UserByStationDialog(model, GeneralProcess.Remove);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -707,7 +708,7 @@ namespace MelneDor.Interfaces
 
         private async Task RemoveDataGridView(DataGridViewRow row, ControlType model)
         {
-            ExDataGridViewDialog dig = new ExDataGridViewDialog(model, GeneralProcess.Delete);
+            ExDataGridViewDialog dig = new ExDataGridViewDialog(model, GeneralProcess.Remove);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -717,7 +718,7 @@ namespace MelneDor.Interfaces
 
         private async Task RemoveButtonAction(DataGridViewRow row, ControlType model)
         {
-            ButtonActionDialog dig = new ButtonActionDialog(model, GeneralProcess.Delete, false);
+            ButtonActionDialog dig = new ButtonActionDialog(model, GeneralProcess.Remove, false);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -727,7 +728,7 @@ namespace MelneDor.Interfaces
 
         private async Task RemoveSequenceControl(DataGridViewRow row, ControlType model)
         {
-            SequenceControlDialog dig = new SequenceControlDialog(model, GeneralProcess.Delete, false);
+            SequenceControlDialog dig = new SequenceControlDialog(model, GeneralProcess.Remove, false);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -737,7 +738,7 @@ namespace MelneDor.Interfaces
 
         private async Task RemoveSimpleSequence(DataGridViewRow row, ControlType model)
         {
-            SimpleSequenceDialog dig = new SimpleSequenceDialog(model, GeneralProcess.Delete);
+            SimpleSequenceDialog dig = new SimpleSequenceDialog(model, GeneralProcess.Remove);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -747,7 +748,7 @@ namespace MelneDor.Interfaces
 
         private async Task RemoveValueFromGrid(DataGridViewRow row, ControlType model)
         {
-            ValueFromGridDialog dig = new ValueFromGridDialog(model, GeneralProcess.Delete);
+            ValueFromGridDialog dig = new ValueFromGridDialog(model, GeneralProcess.Remove);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -757,7 +758,7 @@ namespace MelneDor.Interfaces
 
         private async Task RemoveCustomPair(DataGridViewRow row, ControlType model)
         {
-            PairingDialog dig = new PairingDialog(model, GeneralProcess.Delete);
+            PairingDialog dig = new PairingDialog(model, GeneralProcess.Remove);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -767,7 +768,7 @@ namespace MelneDor.Interfaces
 
         private async Task RemoveTextBoxExtend(DataGridViewRow row, ControlType model)
         {
-            TextBoxExtendDialog dig = new TextBoxExtendDialog(model, GeneralProcess.Delete);
+            TextBoxExtendDialog dig = new TextBoxExtendDialog(model, GeneralProcess.Remove);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -777,7 +778,7 @@ namespace MelneDor.Interfaces
 
         private async Task RemoveReportViewer(DataGridViewRow row, ControlType model)
         {
-            ReportViewerDialog dig = new ReportViewerDialog(model, GeneralProcess.Delete);
+            ReportViewerDialog dig = new ReportViewerDialog(model, GeneralProcess.Remove);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -826,7 +827,7 @@ namespace MelneDor.Interfaces
             var row = dgv.SelectedRows[0];
             int id = (int)row.Cells[colId.Name].Value;
             var controlType = (StaticControlType?)row.Cells[colStaticControlType.Name].Value;
-            if (controlType != StaticControlType.Lookup &&
+            if (controlType != StaticControlType.ComboBox &&
                 controlType != StaticControlType.DataGridView &&
                 controlType != StaticControlType.GroupRadioButton &&
                 controlType != StaticControlType.ComboBox &&
@@ -835,8 +836,8 @@ namespace MelneDor.Interfaces
                 controlType != StaticControlType.ButtonAction &&
                 controlType != StaticControlType.SequenceControl &&
                 controlType != StaticControlType.CustomPair &&
-                controlType != StaticControlType.Report &&
-                controlType != StaticControlType.Sequence)
+                controlType != StaticControlType.ReportViewer &&
+                controlType != StaticControlType.SequenceControl)
             {
                 return;
             }
@@ -858,7 +859,7 @@ namespace MelneDor.Interfaces
                     dgv.RowSelected(colId.Name, dig.Model.Id);
                 }
             }
-            else if (controlType == StaticControlType.Lookup)
+            else if (controlType == StaticControlType.ComboBox)
             {
                 // Lookup rows whose metadata is null or not ExSearchType.Lookup open nothing, and
                 // no message is shown.
@@ -907,7 +908,7 @@ namespace MelneDor.Interfaces
             else if (controlType == StaticControlType.CustomCalculation)
             {
                 CustomCalculationType? type = JsonHelper.DeserializeObject<CustomCalculationMetaData>(model.MetaData)?.CustomCalculationType;
-                if (type == CustomCalculationType.CustomCapacity)
+                if (type == CustomCalculationType.MultipleCapacity)
                 {
                     MultipleCapacityDialog dig = new MultipleCapacityDialog(model, GeneralProcess.Update, false);
                     if (dig.ShowDialog() == DialogResult.OK)
@@ -944,7 +945,7 @@ namespace MelneDor.Interfaces
                     dgv.RowSelected(colId.Name, dig.Model.Id);
                 }
             }
-            else if (controlType == StaticControlType.Sequence)
+            else if (controlType == StaticControlType.SequenceControl)
             {
                 SimpleSequenceDialog dig = new SimpleSequenceDialog(model, GeneralProcess.View);
                 if (dig.ShowDialog() == DialogResult.OK)
@@ -962,7 +963,7 @@ namespace MelneDor.Interfaces
                     dgv.RowSelected(colId.Name, dig.Model.Id);
                 }
             }
-            else if (controlType == StaticControlType.Report)
+            else if (controlType == StaticControlType.ReportViewer)
             {
                 ReportViewerDialog dig = new ReportViewerDialog(model, GeneralProcess.View);
                 if (dig.ShowDialog() == DialogResult.OK)
@@ -1087,7 +1088,7 @@ namespace MelneDor.Interfaces
                     }
                 };
             }
-            else if (model.StaticControlType == StaticControlType.Lookup)
+            else if (model.StaticControlType == StaticControlType.ComboBox)
             {
                 actionFunc = async () =>
                 {
@@ -1171,7 +1172,7 @@ namespace MelneDor.Interfaces
                     }
                 };
             }
-            else if (model.StaticControlType == StaticControlType.Sequence)
+            else if (model.StaticControlType == StaticControlType.SequenceControl)
             {
                 actionFunc = async () =>
                 {
@@ -1213,7 +1214,7 @@ namespace MelneDor.Interfaces
                     }
                 };
             }
-            else if (model.StaticControlType == StaticControlType.Report)
+            else if (model.StaticControlType == StaticControlType.ReportViewer)
             {
                 actionFunc = async () =>
                 {

@@ -124,7 +124,7 @@ namespace MelneDor.Interfaces
                     Id = 0,
                     PropertyName = MappingProperty.RequestMapping[Mapping.RequestBy],
                     Value = Model.RequestBy,
-                    ValueType = Domain.Enums.ValueType.Contact,
+                    ValueType = Domain.Enums.ValueType.Text,
                     DisplayLabel = Domain.Resources.RequestBy,
                     DisplayOrder = 0
                 };
@@ -203,7 +203,7 @@ namespace MelneDor.Interfaces
         }
         public void Save()
         {
-            if (Flag == GeneralProcess.Instantiate)
+            if (Flag == GeneralProcess.Add)
             {
                 Close();
             }
@@ -287,9 +287,9 @@ namespace MelneDor.Interfaces
                     row.Cells[colTempValue.Name].Value = x.Value;
                     row.Cells[colValueType.Name].Value = x.ValueType;
                     if (x.StaticControlType == Domain.Enums.StaticControlType.Attachment
-                        || x.StaticControlType == Domain.Enums.StaticControlType.RequestForm
+                        || x.StaticControlType == Domain.Enums.StaticControlType.ProfilePicture
                         || x.ValueType == Domain.Enums.ValueType.Image
-                        || x.StaticControlType == Domain.Enums.StaticControlType.AttachmentMultiple)
+                        || x.StaticControlType == Domain.Enums.StaticControlType.Attachment)
                     {
                         row.Cells[colValue.Name].Value = Zentalia.Domain.Resources.View;
                         // colIsCanView marks the cell as a link for the hand cursor and for

@@ -9,6 +9,7 @@ using Zentalia.Component.Helpers;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using MelneDor.Domain.Helpers;
 
 namespace MelneDor.Interfaces
 {
@@ -94,7 +95,7 @@ namespace MelneDor.Interfaces
             txtAction.Text = ListModel.StatusTransition;
             // A null order shows as an empty box.
             txtOrder.Text = ListModel.StatusTransitionOrder ?? "";
-            txtActionDate.Text = ListModel.ActionDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.DayMonthYearMinusHourMinute]);
+            txtActionDate.Text = ListModel.ActionDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.ShortDateTime]);
             txtActionBy.Text = ListModel.ActionBy;
             txtMessage.Text = ListModel.Message;
             // Without a fetched log there is no parameter, payload or response data, so those tabs

@@ -389,7 +389,7 @@ namespace MelneDor.Interfaces
                                 parallelNode.Cells[this.dgvStatusTransiton.Columns[colToStatus.Name].Index].Value = conditionString;
                             }
 
-                            if (parallel.ActionTriggerCondition == ActionTriggerCondition.ByConditionExpression)
+                            if (parallel.ActionTriggerCondition == ActionTriggerCondition.DefinedCondition)
                             {
                                 parallelNode.Cells[this.dgvStatusTransiton.Columns[colCondition.Name].Index].Value = parallel.ConditionSetupString;
                             }

@@ -14,6 +14,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Action = System.Action;
 
 namespace MelneDor.Interfaces
 {

@@ -13,6 +13,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Action = System.Action;
 
 namespace MelneDor.Interfaces
 {

@@ -1,3 +1,4 @@
+using Component = Zentalia.Component;
 namespace MelneDor.Interfaces
 {
     partial class PrepareDV_MVForm_ISS_M2

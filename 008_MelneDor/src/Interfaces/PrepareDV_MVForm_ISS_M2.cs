@@ -11,6 +11,7 @@ using MelneDor.Domain.Models;
 using MelneDor.Domain.Enums;
 using MelneDor.Helpers;
 using MelneDor.Components;
+using Action = System.Action;
 
 namespace MelneDor.Interfaces
 {

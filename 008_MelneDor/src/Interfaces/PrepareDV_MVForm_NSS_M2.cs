@@ -11,6 +11,7 @@ using MelneDor.Domain.OutfaceModels;
 using MelneDor.Helpers;
 using MelneDor.Components.Interface;
 using MelneDor.Domain.Enums;
+using Action = System.Action;
 
 namespace MelneDor.Interfaces
 {

@@ -18,6 +18,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Action = System.Action;
+using Consts = MelneDor.Domain.Helpers.Consts;
+using Consumer = MelneDor.Domain.OutfaceModels.Consumer;
 
 namespace MelneDor.Interfaces
 {
@@ -79,7 +82,7 @@ namespace MelneDor.Interfaces
                     }
                 }
                 var value = DynamicControlHelper.GetControlValue(control, true);
-                if (tag.ControlType.StaticControlType == StaticControlType.TBaseTextboxIconPattern && tag.ValueType == Domain.Enums.ValueType.Spreadsheet)
+                if (tag.ControlType.StaticControlType == StaticControlType.CustomerSearch && tag.ValueType == Domain.Enums.ValueType.ListValueObject)
                 {
                     // Merging data Request.MetaData  and  RequestData.Value
                     var requestDataOutface = GetRequestData(tag.PropertyName, false);
@@ -117,7 +120,7 @@ namespace MelneDor.Interfaces
                     Value = value,
                     ValueType = tag.ControlType.ValueType,
                     ControlTypeId = tag.ControlType?.Id ?? 0,
-                    StaticControlType = tag.ControlType?.StaticControlType ?? StaticControlType.ExDataGridViewTextbox,
+                    StaticControlType = tag.ControlType?.StaticControlType ?? StaticControlType.DataGridView,
                     CanSearch = field?.CanSearch ?? false,
                     ReferenceDataPropertyName = field?.DefaultReferencePropertyName ?? string.Empty
                 };
@@ -272,7 +275,7 @@ namespace MelneDor.Interfaces
                 }
                 DynamicControlHelper.SetControlValue(control, requestData?.Value, tag.ValueType, "", field?.DefaultValue);
                 // Fill missing customer ids from the Request 
-                if (tag.ControlType?.StaticControlType == StaticControlType.ExCustomerTextboxIconPattern)
+                if (tag.ControlType?.StaticControlType == StaticControlType.CustomerSearch)
                 {
                     if (control != null && control is ExTextboxIconPattern customerTxtIcon)
                     {
@@ -291,7 +294,7 @@ namespace MelneDor.Interfaces
                     }
                 }
                 // Show the minimum date for empty data when auto value is disabled
-                else if (tag.ControlType?.StaticControlType == StaticControlType.ExDateTextboxIconPattern)
+                else if (tag.ControlType?.StaticControlType == StaticControlType.ExDateTimePicker)
                 {
                     if (control is ExDateTimePicker dateTimePicker)
                     {
@@ -302,8 +305,8 @@ namespace MelneDor.Interfaces
                             // minute precision instead of a generated value.
                             if (string.IsNullOrEmpty(requestData?.Value) && dataMetaData?.NotAutoValueForEmptyData == true)
                             {
-                                var dateStr = Consts.MIN_DATE.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.igdDateTimePrecisionMinutes]);
-                                DynamicControlHelper.SetControlValue(control, dateStr, Domain.Enums.ValueType.Datetime, "", "");
+                                var dateStr = Consts.MIN_DATE.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.ShortDateTime]);
+                                DynamicControlHelper.SetControlValue(control, dateStr, Domain.Enums.ValueType.DateTime, "", "");
                             }
                         }
                     }
@@ -488,12 +491,12 @@ namespace MelneDor.Interfaces
 
         private List<CCReportViewer> getReportControls()
         {
-            return _controlTags?.Where(x => x.ControlType?.StaticControlType == StaticControlType.ExCCReportViewer).Select(x => x.Control as CCReportViewer).ToList();
+            return _controlTags?.Where(x => x.ControlType?.StaticControlType == StaticControlType.ReportViewer).Select(x => x.Control as CCReportViewer).ToList();
         }
 
         public async override Task RefreshControlAfterSave()
         {
-            var sequenceControls = _controlTags?.Where(x => x.ControlType?.StaticControlType == StaticControlType.Sequence);
+            var sequenceControls = _controlTags?.Where(x => x.ControlType?.StaticControlType == StaticControlType.SequenceControl);
             if (sequenceControls?.Any() == true)
             {
                 foreach (var tag in sequenceControls)
@@ -534,7 +537,7 @@ namespace MelneDor.Interfaces
                 }
             }
             // Only enabled grid controls are reloaded after a save.
-            var dataGridViewControls = _controlTags?.Where(x => x.ControlType?.StaticControlType == StaticControlType.ExDataGridViewTextbox && x.Control?.Enabled == true);
+            var dataGridViewControls = _controlTags?.Where(x => x.ControlType?.StaticControlType == StaticControlType.DataGridView && x.Control?.Enabled == true);
             if (dataGridViewControls?.Any() == true)
             {
                 var requestIds = new List<long>();

@@ -22,6 +22,10 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Windows.Threading;
+using Address = Zentalia.Domain.Models.Address;
+using BranchSearch = Zentalia.Domain.Models.BranchSearch;
+using Location = Zentalia.Domain.Models.Location;
+using RequestSource = MelneDor.Domain.Enums.RequestSource;
 
 namespace MelneDor.Interfaces
 {
@@ -73,7 +77,7 @@ namespace MelneDor.Interfaces
 
         private List<ControlConfig> _controlConfigs { get; set; }
 
-        public GeneralProcess Flag { get; set; } = GeneralProcess.Insert;
+        public GeneralProcess Flag { get; set; } = GeneralProcess.Add;
 
         #endregion control config
 

@@ -16,6 +16,7 @@ using MelneDor.Domain.Enums;
 using MelneDor.Domain.ListModels;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.Helpers;
+using Action = System.Action;
 using ReportAPI = MelneDor.Logics.TBaseAPILogic<MelneDor.Domain.Models.ReportSource, int, MelneDor.Report.Logics.ReportDynamicAPILogic>;
 
 namespace MelneDor.Interfaces
@@ -69,7 +70,7 @@ namespace MelneDor.Interfaces
         public void InitEvent()
         {
             colPrintStatus.ImageList = Constants.PrintProcessImageList;
-            colRequestDate.Format(FormatHelper.DateTime[FormatHelper.DateTimeType.Minute], DataGridViewContentAlignment.MiddleCenter);
+            colRequestDate.Format(FormatHelper.DateTime[FormatHelper.DateTimeType.ShortDateTime], DataGridViewContentAlignment.MiddleCenter);
             _colView.DefaultCellStyle.NullValue = MelneDor.Properties.Resources.View;
 
             dgv.CellContentClick += Dgv_CellContentClick;
@@ -144,7 +145,7 @@ namespace MelneDor.Interfaces
                     subNode1.Cells[colLastStatusTransitionDate.Name].Value = request.LastStatusTranitionDate;
                     subNode1.Cells[colRequestBy.Name].Value = String.IsNullOrEmpty(request.RequestBy) ? "-" : request.RequestBy;
                     // Dates at or before Consts.MIN_DATE are treated as unset and shown as "-".
-                    subNode1.Cells[colRequestDate.Name].Value = request.RequestDate <= Consts.MIN_DATE ? "-" : request.RequestDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.Minute]);
+                    subNode1.Cells[colRequestDate.Name].Value = request.RequestDate <= Consts.MIN_DATE ? "-" : request.RequestDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.ShortDateTime]);
                     subNode1.Cells[colBranch.Name].Value = request.BranchCode + " " + request.BranchName;
                 }
             }
@@ -222,7 +223,7 @@ namespace MelneDor.Interfaces
                         });
                         if (reportDocument != null)
                         {
-                            var dialog = new DialogReportViewer(reportDocument, Section.Landscape);
+                            var dialog = new DialogReportViewer(reportDocument, Section.LV);
                             dialog.Text = ReportSource.Name;
                             dialog.ShowDialog();
                             dialog = null;
@@ -238,7 +239,7 @@ namespace MelneDor.Interfaces
             }
             catch (Exception ex)
             {
-                dgv.ShowError(ex);
+                ex.ShowError();
             }
         }
 
@@ -320,7 +321,7 @@ namespace MelneDor.Interfaces
                 if (model.Type == RequestListModelType.Request)
                 {
                     row.Cells[colRequestBy.Name].Value = String.IsNullOrEmpty(model.RequestBy) ? "-" : model.RequestBy;
-                    row.Cells[colRequestDate.Name].Value = model.RequestDate <= Consts.MIN_DATE ? "-" : model.RequestDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.Minute]);
+                    row.Cells[colRequestDate.Name].Value = model.RequestDate <= Consts.MIN_DATE ? "-" : model.RequestDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.ShortDateTime]);
                     row.Image = dgvImageList.Images["empty_file"];
                     row.Cells[colRequestGroup_Request.Name].Value = model.RequestNo;
                 }

@@ -16,6 +16,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using CC = MelneDor;
 
 namespace MelneDor.Interfaces
 {
@@ -125,7 +126,7 @@ namespace MelneDor.Interfaces
                 // Without the Clear, each expand would add the rows again.
                 e.Node.Nodes.Clear();
 
-                if (req.Type == RequestListModelType.Master)
+                if (req.Type == RequestListModelType.RequestGroup)
                 {
                     // One child per range in the group, ordered by RequestGroupRangeNo. The first
                     // request of each range supplies the row's data.
@@ -137,7 +138,7 @@ namespace MelneDor.Interfaces
                         foreach (var subMaster in requestGroups)
                         {
                             var node1 = e.Node.Nodes.Add();
-                            subMaster.Type = RequestListModelType.SubMaster;
+                            subMaster.Type = RequestListModelType.RequestGroupRange;
                             node1.Tag = subMaster;
                             node1.Height = dgv.RowTemplate.Height;
 
@@ -152,7 +153,7 @@ namespace MelneDor.Interfaces
                         }
                     }
                 }
-                else if (req.Type == RequestListModelType.SubMaster)
+                else if (req.Type == RequestListModelType.RequestGroupRange)
                 {
                     // Requests of one range, ordered by RequestNo. Each row is tagged with the
                     // listed model itself.
@@ -307,7 +308,7 @@ namespace MelneDor.Interfaces
                         found = true;
                     }
                 }
-                else if (req.Type == RequestListModelType.Master)
+                else if (req.Type == RequestListModelType.RequestGroup)
                 {
                     // A group row turns red when any invalid entry shares its RequestGroupId.
                     if (invalidRequests?.Where(x => x.RequestGroupId == req.RequestGroupId)?.Any() == true)
@@ -315,7 +316,7 @@ namespace MelneDor.Interfaces
                         found = true;
                     }
                 }
-                else if (req.Type == RequestListModelType.SubMaster)
+                else if (req.Type == RequestListModelType.RequestGroupRange)
                 {
                     // A range row turns red when any invalid entry shares its RequestGroupRangeId.
                     if (invalidRequests?.Where(x => x.RequestGroupRangeId == req.RequestGroupRangeId)?.Any() == true)
@@ -348,7 +349,7 @@ namespace MelneDor.Interfaces
                 var alter = _alternative[node.Index % 2];
 
                 // Ids above zero make a group row; zero or below make a plain request row.
-                master.Type = master.RequestGroupId > 0 ? RequestListModelType.Master : RequestListModelType.Request;
+                master.Type = master.RequestGroupId > 0 ? RequestListModelType.RequestGroup : RequestListModelType.Request;
                 node.Tag = master;
                 node.Height = dgv.RowTemplate.Height;
                 node.DefaultCellStyle.BackColor = alter;
@@ -364,7 +365,7 @@ namespace MelneDor.Interfaces
                     node.Cells[colStatus.Name].Value = master.ServiceStatus;
                     node.Cells[colRequestBy.Name].Value = RequestPageAndActionHelper.DisplayRequestBy(master.RequestBy, master.NewRequestBy);
                 }
-                else if (master.Type == RequestListModelType.Master)
+                else if (master.Type == RequestListModelType.RequestGroup)
                 {
                     node.Image = dgvImageList.Images["folder"];
                     node.Cells[colRequestGroup_Request.Name].Value = master.RequestGroupNo;

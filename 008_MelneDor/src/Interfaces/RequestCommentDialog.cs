@@ -18,6 +18,9 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using static MelneDor.Logics.RequestCommentAPILogic;
 using System.Collections.Generic;
+using MelneDor.WPFComponent;
+using System.Collections.Immutable;
+using Component = Zentalia.Component;
 
 namespace MelneDor.Interfaces
 {
@@ -341,14 +344,14 @@ namespace MelneDor.Interfaces
                     requestTransitionId = Request.LastTransitionLogId;
                     if (requestTransitionId == 0 && Request.ParentRequestId != 0)
                     {
-                        var request = TBaseAPILogic<Request, long, RequestAPILogic>.Instance.Find(Request.ParentRequestId);
+                        var request = MelneDor.Logics.TBaseAPILogic<Request, long, RequestAPILogic>.Instance.Find(Request.ParentRequestId);
                         if (request != null)
                         {
                             requestTransitionId = request.LastTransitionLogId;
                         }
                     }
                 }
-                return TBaseAPILogic<RequestTransitionLog, long, RequestTransitionLogAPILogic>.Instance.Find(requestTransitionId);
+                return MelneDor.Logics.TBaseAPILogic<RequestTransitionLog, long, RequestTransitionLogAPILogic>.Instance.Find(requestTransitionId);
             });
 
             // The metadata is set only when a log is found; otherwise MetaDataString is left

@@ -128,7 +128,7 @@ namespace MelneDor.Interfaces
             this.txtSearch.Name = "txtSearch";
             this.txtSearch.Padding = new System.Windows.Forms.Padding(2, 3, 1, 4);
             this.txtSearch.PlaceHolderText = "";
-            this.txtSearch.SearchMode = Zentalia.Component.ExTextbox.SearchModes.Contains;
+            this.txtSearch.SearchMode = Zentalia.Component.ExTextbox.SearchModes.QuickSearch;
             this.txtSearch.Size = new System.Drawing.Size(160, 27);
             this.txtSearch.TabIndex = 0;
             // 

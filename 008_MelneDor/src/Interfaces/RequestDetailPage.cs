@@ -27,6 +27,8 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using MelneDorResource = MelneDor.Domain.Resources;
 using Form = System.Windows.Forms.Form;
+using MelneDor.WPFComponent;
+using System.Collections.Immutable;
 
 namespace MelneDor.Interfaces
 {
@@ -237,7 +239,7 @@ namespace MelneDor.Interfaces
                 };
                 // Titles are clickable for active, completed and inactive entries. Any other
                 // status leaves the title inert.
-                timeLineItem.CanClickTitle = (outface.TimeLineStatus == TimeLineStatus.Active || outface.TimeLineStatus == TimeLineStatus.Completed) || outface.TimeLineStatus == TimeLineStatus.Inactive;
+                timeLineItem.CanClickTitle = (outface.TimeLineStatus == TimeLineStatus.Progress || outface.TimeLineStatus == TimeLineStatus.Complete) || outface.TimeLineStatus == TimeLineStatus.Undo;
                 timeLineItem.Model = item;
                 // Only the item matching the preselected log is highlighted and carries the
                 // preselected comment id down to its comment list.
@@ -280,7 +282,7 @@ namespace MelneDor.Interfaces
                                 var previewModel = FormAPI.Instance.PreviewFormModelByStatusTransactionId(outface.RequestId, outface.GetCorrectFormTransitionId());
                                 templates = TemplateAPI.Instance.Search(new TemplateSearch()
                                 {
-                                    Type = TemplateType.CommentTemplate,
+                                    Type = TemplateType.Message,
                                     FormId = previewModel?.Form?.Id ?? 0,
                                     StatusTransitionId = outface.GetCorrectFormTransitionId()
                                 });
@@ -319,9 +321,9 @@ namespace MelneDor.Interfaces
                                     bool readOnly = !await this.RunAsync(() =>
                                     {
                                         var mainStatus = MainStatusAPI.Instance.Find(Model.MainStatusId, false);
-                                        var mainStatusType = (mainStatus?.Type ?? MainStatusType.Pending);
+                                        var mainStatusType = (mainStatus?.Type ?? MainStatusType.Processing);
 
-                                        if ((mainStatusType == MainStatusType.Finished || mainStatusType == MainStatusType.Closed) && Model.Service.Settings.CantEditFinisedRequest)
+                                        if ((mainStatusType == MainStatusType.Finish || mainStatusType == MainStatusType.Finish) && Model.Service.Settings.CantEditFinisedRequest)
                                         {
                                             return false;
                                         }
@@ -352,7 +354,7 @@ namespace MelneDor.Interfaces
                                     // Full-page forms are embedded in this page, and the parent's
                                     // back action is routed to goBack so it can return to the
                                     // timeline. Other styles open in a modal dialog.
-                                    if (updateRequestPreviewForm != null && previewModel.Form.FormStyle == FormStyle.Form)
+                                    if (updateRequestPreviewForm != null && previewModel.Form.FormStyle == FormStyle.Page)
                                     {
                                         if (ParentPage != null)
                                         {
@@ -475,7 +477,7 @@ namespace MelneDor.Interfaces
                             {
                                 return RequestCommentAPILogic.Instance.Find(commentModel.Id, false);
                             });
-                            RequestCommentSubmitDialog dia = new RequestCommentSubmitDialog(requestComment, this.Model, GeneralProcess.Edit);
+                            RequestCommentSubmitDialog dia = new RequestCommentSubmitDialog(requestComment, this.Model, GeneralProcess.Update);
                             if (dia.ShowDialog() == DialogResult.OK)
                             {
                             }
@@ -508,7 +510,7 @@ namespace MelneDor.Interfaces
                         var model = await Task.Run(() => TemplateAPI.Instance.Find(mes.Id, false));
                         if (model != null)
                         {
-                            TemplateDialog dig = new TemplateDialog(model, GeneralProcess.Delete);
+                            TemplateDialog dig = new TemplateDialog(model, GeneralProcess.Remove);
                             if (dig.ShowDialog() == DialogResult.OK)
                             {
                             }
@@ -899,7 +901,7 @@ namespace MelneDor.Interfaces
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Conts.DialogKey[DialogProcess.ChangeLog] && _btnChangeLog.Visible && _btnChangeLog.Enabled)
+            if (keyData == Conts.DialogKey[DialogProcess.ViewChangeLog] && _btnChangeLog.Visible && _btnChangeLog.Enabled)
             {
                 showChangeLog();
                 return true;

@@ -21,7 +21,6 @@ using System.Data;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
-using static MelneDor.Gateway.S;
 using Formatting = Newtonsoft.Json.Formatting;
 using MessageBox = System.Windows.Forms.MessageBox;
 using Timer = System.Threading.Timer;
@@ -31,7 +30,7 @@ namespace MelneDor.Interfaces
 {
     public partial class RequestPage : ExPage
     {
-        [UsedImplicitly, AsyncEvent]
+        [UsedImplicitly]
         private async void ReportTransitionButton_Click(object sender, EventArgs e)
         {
             if (CurrentFirstSelectedRow == null)
@@ -62,7 +61,7 @@ namespace MelneDor.Interfaces
             DataSet rsDataset = null; 
 
             var requests = new List<Request>();
-            if (model.Type == RequestListModelType.OneBatch || model.Type == RequestListModelType.GroupRequest)
+            if (model.Type == RequestListModelType.RequestGroupRange || model.Type == RequestListModelType.RequestGroup)
             {
                 var param = GetRequestParam();
                 var search = new RequestSearch
@@ -112,7 +111,7 @@ namespace MelneDor.Interfaces
             // with a script sends that script together with the payload.
             if (string.IsNullOrEmpty(reportSource.Script))
             {
-                rsDataset = reportSource.Section == Section.Vehicle
+                rsDataset = reportSource.Section == Section.MV
                     ? await dgv.RunAsync(
                         () => ReportDynamicAPILogic.Instance.DynamicReportMVRequest(json))
                     : await dgv.RunAsync(

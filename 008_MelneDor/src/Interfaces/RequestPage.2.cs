@@ -24,6 +24,10 @@ using Zentalia.Domain.Models;
 using MelneDor.Logicss;
 using Resources = MelneDor.Domain.Resources;
 using MelneDor.Report.Models;
+using Form = System.Windows.Forms.Form;
+using RequestSearchKey = MelneDor.Domain.Enums.RequestSearchKey;
+using Consts = MelneDor.Domain.Helpers.Consts;
+using Paging = MelneDor.Domain.SearchModels.Paging;
 
 namespace MelneDor.Interfaces
 {
@@ -393,7 +397,7 @@ namespace MelneDor.Interfaces
             {
                 foreach (var node in dgv.Nodes)
                 {
-                    if (node.Tag is RequestListModel request && request.Type == RequestListModelType.Summary)
+                    if (node.Tag is RequestListModel request && request.Type == RequestListModelType.RequestGroup)
                     {
                         node.Expand();
                         if (node.Nodes?.Any() != true)
@@ -497,7 +501,7 @@ namespace MelneDor.Interfaces
             int parallelActionId = 0;
             // Only detail rows and parallel-action rows can be opened; summary rows leave the ids
             // at 0 and nothing happens.
-            if (row.Tag is RequestListModel reqListModel && reqListModel.Type == RequestListModelType.Detail)
+            if (row.Tag is RequestListModel reqListModel && reqListModel.Type == RequestListModelType.Request)
             {
                 requestId = reqListModel.RequestId;
                 serviceId = reqListModel.ServiceId;

@@ -18,6 +18,8 @@ using MelneDor.Helpers;
 using MelneDor.Logics;
 using MelneDor.Properties;
 using Zentalia.Component;
+using Form = System.Windows.Forms.Form;
+using RequestSearchKey = MelneDor.Domain.Enums.RequestSearchKey;
 
 #endregion
 
@@ -84,7 +86,7 @@ namespace MelneDor.Interfaces
 
             // Only leaf request rows can be copied; group rows for service, station or priority
             // carry a RequestListModel of another type.
-            if (requestListModel == null || requestListModel.Type != RequestListModelType.Detail)
+            if (requestListModel == null || requestListModel.Type != RequestListModelType.Request)
             {
                 return;
             }
@@ -547,7 +549,7 @@ namespace MelneDor.Interfaces
 
             // Leaf rows have no children to load; group rows are cleared and refilled from the
             // server on each expand, so the rows always reflect the current filter.
-            if (gridNode.Tag is RequestListModel listModel && listModel.Type != RequestListModelType.Detail)
+            if (gridNode.Tag is RequestListModel listModel && listModel.Type != RequestListModelType.Request)
             {
                 gridNode.Nodes.Clear();
                 var searched = this.txtSearch.Searched;

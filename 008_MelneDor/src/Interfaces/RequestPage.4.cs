@@ -18,52 +18,6 @@ namespace MelneDor.Interfaces
 
     public partial class RequestPage
     {
-        private RequestPageAndActionHelper requestPageHelper = new RequestPageAndActionHelper();
-
-        TreeGridView dgv;
-        ImageList dgvImageList;
-        DataGridViewCheckBoxColumn colMark_;
-        TreeGridColumn colRequestGroup_Request;
-        DataGridViewTextBoxColumn colId;
-        DataGridViewTextBoxColumn colRootRequestId;
-        DataGridViewTextBoxColumn colPriority;
-        DataGridViewTextBoxColumn colService;
-        DataGridViewTextBoxColumn colSubAction;
-        DataGridViewTextBoxColumn colRequestBy;
-        DataGridViewTextBoxColumn colStatus;
-        DataGridViewTextBoxColumn colStation;
-        DataGridViewTextBoxColumn colBranch;
-        ExPrettyDateColumn colLastStatusTransitionDate;
-        DataGridViewTextBoxColumn colRequestTaskAssignee;
-        DataGridViewTextBoxColumn colTransformer;
-        DataGridViewTextBoxColumn colFeeder;
-        DataGridViewTextBoxColumn colBoxCode;
-        DataGridViewTextBoxColumn colCuttingDate;
-        DataGridViewTextBoxColumn colCuttingCount;
-        DataGridViewTextBoxColumn colConnectionDate;
-        DataGridViewTextBoxColumn colMeetingDate;
-        DataGridViewTextBoxColumn colLastExpireMeetingDate;
-        DataGridViewTextBoxColumn colAddRequestBy;
-        DataGridViewTextBoxColumn colRequestDate;
-        DataGridViewTextImageColumn colRequestSource;
-        DataGridViewTextBoxColumn colAddress;
-        DataGridViewTextBoxColumn colNote;
-
-        DataGridViewImageColumn _colUndo;
-        DataGridViewImageColumn _colPrint;
-        DataGridViewImageColumn _colAction;
-        DataGridViewTextBoxColumn colBranchId;
-
-        public UserStationListModel UserStation { get; set; }
-
-        /// <summary>
-        /// These are the two alternating row background colours, used in index order.
-        /// </summary>
-        Color[] _alternative = new Color[] { Color.White, Color.LightYellow };
-        /// <summary>
-        /// The selection is read live from RequestExtension on each access, not held by this page.
-        /// </summary>
-        List<RequestListModel> _selectedRequests => RequestExtension.Requests;
         #endregion
 
         #region Handle Tree Grid View
@@ -110,28 +64,28 @@ namespace MelneDor.Interfaces
                     // count of that kind, for example "(2)" when two are required.
                     if (res.ParallelActionRequests?.Any() == true)
                     {
-                        if (res.ParallelActionRequests.Any(x => x.ActionType == ParallelActionRequestListModelType.RequireParallelAction))
+                        if (res.ParallelActionRequests.Any(x => x.ActionType == ParallelActionRequestListModelType.Required))
                         {
                             // The synthetic node has no model in its Tag, only the parallel action
                             // type. It has no request cells filled, and the matching requests are
                             // added beneath it.
                             var requiredParallelNode = node.Nodes.Add(new object[] { });
-                            requiredParallelNode.Tag = ParallelActionRequestListModelType.RequireParallelAction;
+                            requiredParallelNode.Tag = ParallelActionRequestListModelType.Required;
                             requiredParallelNode.Height = dgv.RowTemplate.Height;
                             requiredParallelNode.Image = dgvImageList.Images["turn_down_right"];
                             requiredParallelNode.Cells[dgv.Columns[colRequestGroup_Request.Name].Index].Value =
-                                ZentaliaResources.RequireParallelAction + " " + string.Format("({0})", res.ParallelActionRequests.Where(x => x.ActionType == ParallelActionRequestListModelType.RequireParallelAction).Count());
-                            addParallelActionRequestNodes(res.ParallelActionRequests.Where(x => x.ActionType == ParallelActionRequestListModelType.RequireParallelAction).ToList(), requiredParallelNode);
+                                ZentaliaResources.RequireParallelAction + " " + string.Format("({0})", res.ParallelActionRequests.Where(x => x.ActionType == ParallelActionRequestListModelType.Required).Count());
+                            addParallelActionRequestNodes(res.ParallelActionRequests.Where(x => x.ActionType == ParallelActionRequestListModelType.Required).ToList(), requiredParallelNode);
                         }
-                        if (res.ParallelActionRequests.Any(x => x.ActionType == ParallelActionRequestListModelType.PendingParallelAction))
+                        if (res.ParallelActionRequests.Any(x => x.ActionType == ParallelActionRequestListModelType.Normal))
                         {
                             var pendingParallelNode = node.Nodes.Add(new object[] { });
-                            pendingParallelNode.Tag = ParallelActionRequestListModelType.RequireParallelAction;
+                            pendingParallelNode.Tag = ParallelActionRequestListModelType.Required;
                             pendingParallelNode.Height = dgv.RowTemplate.Height;
                             pendingParallelNode.Image = dgvImageList.Images["turn_down_right"];
                             pendingParallelNode.Cells[dgv.Columns[colRequestGroup_Request.Name].Index].Value =
-                                ZentaliaResources.PendingParallelAction + " " + string.Format("({0})", res.ParallelActionRequests.Where(x => x.ActionType == ParallelActionRequestListModelType.PendingParallelAction).Count());
-                            addParallelActionRequestNodes(res.ParallelActionRequests.Where(x => x.ActionType == ParallelActionRequestListModelType.PendingParallelAction).ToList(), pendingParallelNode);
+                                ZentaliaResources.PendingParallelAction + " " + string.Format("({0})", res.ParallelActionRequests.Where(x => x.ActionType == ParallelActionRequestListModelType.Normal).Count());
+                            addParallelActionRequestNodes(res.ParallelActionRequests.Where(x => x.ActionType == ParallelActionRequestListModelType.Normal).ToList(), pendingParallelNode);
                         }
                     }
 
@@ -156,7 +110,7 @@ namespace MelneDor.Interfaces
                             colAction.Value = Properties.Resources.img_more;
                         }
                     }
-                    else if (res.LogType == RequestStatusTransitionLogType.ParallelAction /*right click node*/)
+                    else if (res.LogType == RequestStatusTransitionLogType.Process /*right click node*/)
                     {
                         // Rows logged as a parallel action get no action menu icon.
                         colAction.Value = null;
@@ -265,7 +219,7 @@ namespace MelneDor.Interfaces
                 var childNode = node.Nodes.Add(new object[] { }); // just add a sub node for plus sign expand
                 childNode.Visible = false;
             }
-            else if (res.Type == RequestListModelType.RootRequest)
+            else if (res.Type == RequestListModelType.Request)
             {
                 colId.Value = res.Id;
                 colRootRequestId.Value = res.GetRootRequestId();
@@ -274,7 +228,7 @@ namespace MelneDor.Interfaces
                 // Dates not later than MIN_DATE are treated as unset and shown as "-".
                 colRequestDate.Value = res.RequestDate > Consts.MIN_DATE ? res.RequestDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.Date]) : "-";
                 // Root requests are matched against the selection by Id, not by group.
-                colMark.Value = _selectedRequests.Any(x => x.Type == RequestListModelType.RootRequest && x.Id == res.Id);
+                colMark.Value = _selectedRequests.Any(x => x.Type == RequestListModelType.Request && x.Id == res.Id);
                 // A missing address is shown as "-".
                 colAddress.Value = res.Address?.LongText ?? "-";
 
@@ -322,8 +276,8 @@ namespace MelneDor.Interfaces
                 // matched by root request id and groups by RequestGroupId. For example, three
                 // models with the same root id give one parent row with three children, while a
                 // single match stays a plain row.
-                var canExpand = res.Type == RequestListModelType.RootRequest 
-                                ? requestListModels.Where(x => x.Type == RequestListModelType.RootRequest && x.GetRootRequestId() == res.GetRootRequestId()).Count() > 1
+                var canExpand = res.Type == RequestListModelType.Request 
+                                ? requestListModels.Where(x => x.Type == RequestListModelType.Request && x.GetRootRequestId() == res.GetRootRequestId()).Count() > 1
                                 : requestListModels.Where(x => x.Type == RequestListModelType.RequestGroup && x.RequestGroupId == res.RequestGroupId).Count() > 1;
                 #region [Expand]
                 if (canExpand)
@@ -335,14 +289,14 @@ namespace MelneDor.Interfaces
 
                     List<RequestListModel> expanderRequest = new List<RequestListModel>();
 
-                    if (res.Type == RequestListModelType.RootRequest)
+                    if (res.Type == RequestListModelType.Request)
                     {
                         // A root-request parent is tagged with the request's id, while a group
                         // parent is tagged with RequestGroupId. Neither is tagged with the model
                         // itself, so click handlers can tell these rows apart from request rows.
                         parentNode.Tag = res.Id;
                         parentNode.Image = dgvImageList.Images["empty_file"];
-                        expanderRequest = requestListModels.Where(x => x.Type == RequestListModelType.RootRequest && x.GetRootRequestId() == res.GetRootRequestId()).ToList();
+                        expanderRequest = requestListModels.Where(x => x.Type == RequestListModelType.Request && x.GetRootRequestId() == res.GetRootRequestId()).ToList();
                     }
                     else if(res.Type == RequestListModelType.RequestGroup)
                     {

@@ -23,6 +23,9 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using RequestListModel = MelneDor.Domain.ListModels.RequestListModel;
+using Consts = MelneDor.Domain.Helpers.Consts;
+using RequestSearch = MelneDor.Domain.SearchModels.RequestSearch;
 
 namespace MelneDor.Interfaces {
 	public partial class RequestPage {
@@ -83,7 +86,7 @@ namespace MelneDor.Interfaces {
 					row.Cells[dgv.Columns[colAddress.Name].Index].Value = request.Address?.LongText ?? string.Empty;
 					row.Cells[dgv.Columns[colRequestBy.Name].Index].Value = RequestPageAndActionHelper.DisplayRequestBy(request.RequestBy, request.NewRequestBy);
 					// Dates at or before Consts.MIN_DATE are treated as unset and shown as "-".
-					row.Cells[dgv.Columns[colRequestDate.Name].Index].Value = request.RequestDate <= Consts.MIN_DATE ? "-" : request.RequestDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.ddMMyyyyHHmm]);
+					row.Cells[dgv.Columns[colRequestDate.Name].Index].Value = request.RequestDate <= Consts.MIN_DATE ? "-" : request.RequestDate.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.ShortDateTime]);
 					row.Cells[dgv.Columns[colId.Name].Index].Value = request.Id;
 					row.Cells[dgv.Columns[colRootRequestId.Name].Index].Value = request.GetRootRequestId();
 					// Station users see an empty station column, since every request shown belongs
@@ -269,7 +272,7 @@ namespace MelneDor.Interfaces {
 			// The list is created when it is null, which also changes the model that was passed
 			// in.
 			requestListModel.ParallelActionRequests = requestListModel.ParallelActionRequests ?? new List<ParallelActionRequestListModel>();
-			var parallelActionRequests = requestListModel.ParallelActionRequests.Where(x => x.LogType == RequestStatusTransitionLogType.OpenMultipleRequest || x.LogType == RequestStatusTransitionLogType.CreateMultipleRequest);
+			var parallelActionRequests = requestListModel.ParallelActionRequests.Where(x => x.LogType == RequestStatusTransitionLogType.Process || x.LogType == RequestStatusTransitionLogType.Process);
 
 			if(requestListModel.WaitingForRequireParallelActions) {
 				if(!requestListModel.WaitForAllRequiredParallelActions) {

@@ -21,6 +21,7 @@ using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using RequestSearchKey = MelneDor.Domain.Enums.RequestSearchKey;
 
 #endregion
 
@@ -157,7 +158,7 @@ namespace MelneDor.Interfaces
                 {
                     _selectedRequests.RemoveAll(x => x.RequestGroupId == requestList.RequestGroupId);
                 }
-                else if (requestList.Type == RequestListModelType.RequestMultiGroup)
+                else if (requestList.Type == RequestListModelType.RequestGroup)
                 {
                     _selectedRequests.RemoveAll(x => x.Type == RequestListModelType.RequestGroup && x.RequestGroupId == requestList.RequestGroupId);
                     _selectedRequests.RemoveAll(x =>  x.RequestGroupRangeId == requestList.RequestGroupRangeId);
@@ -232,7 +233,7 @@ namespace MelneDor.Interfaces
                         if (
                             (
                             request.Type == RequestListModelType.RequestGroup ||
-                            request.Type == RequestListModelType.RequestMultiGroup
+                            request.Type == RequestListModelType.RequestGroup
                             )
                             && !_checkParentFromChild)
                         {
@@ -414,7 +415,7 @@ namespace MelneDor.Interfaces
                 txtSearch.ShowMenuPattern(RequestSearchKey.AdvanceSearch);
                 btnAdvanceSearch_Click(btnAdvanceSearch, EventArgs.Empty);
             }
-            else if (keyData == Conts.DialogKey[DialogProcess.BackPaging])
+            else if (keyData == Conts.DialogKey[DialogProcess.Close])
             {
                 if (lblPreviousPaging.Visible)
                 {
@@ -515,7 +516,7 @@ namespace MelneDor.Interfaces
                  {
                      requestGroupIds = _selectedRequests.Where(x => x.Type == RequestListModelType.RequestGroup).Select(x => x.RequestGroupId)
                                     .Distinct().ToList();
-                     requestGroupRangeIds = _selectedRequests.Where(x => x.Type == RequestListModelType.RequestMultiGroup)
+                     requestGroupRangeIds = _selectedRequests.Where(x => x.Type == RequestListModelType.RequestGroup)
                          .Select(x => x.RequestGroupRangeId)
                          .Distinct().ToList();
                  }

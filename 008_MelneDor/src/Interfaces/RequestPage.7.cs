@@ -19,8 +19,6 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static MelneDor.Helpers.API.RequestAPI;
-using static MelneDor.Helpers.TimerRefreshDataLogic;
 using CResources = MelneDor.Domain.Resources;
 using Resources = MelneDor.Properties.Resources;
 
@@ -90,10 +88,7 @@ namespace MelneDor.Interfaces
                 {
                     nextTransitionParallelActionRequests = await previewForm.RunAsync(() =>
                     {
-                        return RequestAPI.GetParallelActionRequests(0, "", 0, new OutfaceModels.DetailParallelActionSearch
-                        {
-                            SearchFromGeneralRequest = true
-                        });
+                        return CheckRequestInquiryInParallelAction(previewForm);
                     });
                 }
 
@@ -276,11 +271,11 @@ namespace MelneDor.Interfaces
             _lblFinish.Text = CResources.MainStatusType_Finish;
             lblWatingForParallelAction.Text = Resources.WatingForParallelAction;
 
-            this.panelProcessing.BackColor = Constants.RequestListColor[RequestStatusTransitionLogType.Close];
-            this.panelReject.BackColor = Constants.RequestListColor[RequestStatusTransitionLogType.Reinput];
+            this.panelProcessing.BackColor = Constants.RequestListColor[RequestStatusTransitionLogType.Finish];
+            this.panelReject.BackColor = Constants.RequestListColor[RequestStatusTransitionLogType.Rejected];
             this.panelUndo.BackColor = Constants.RequestListColor[RequestStatusTransitionLogType.Undo];
-            this.panelFinish.BackColor = Constants.RequestListColor[RequestStatusTransitionLogType.Promote];
-            this.panelFail.BackColor = Constants.RequestListColor[RequestStatusTransitionLogType.Reject];
+            this.panelFinish.BackColor = Constants.RequestListColor[RequestStatusTransitionLogType.Process];
+            this.panelFail.BackColor = Constants.RequestListColor[RequestStatusTransitionLogType.Rejected];
             panelWatingForParallelAction.BackColor = Constants.WatingForParallelActionColor;
         }       
 

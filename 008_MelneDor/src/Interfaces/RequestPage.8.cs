@@ -18,6 +18,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Consts = MelneDor.Domain.Helpers.Consts;
 
 namespace MelneDor.Interfaces
 {
@@ -223,7 +224,7 @@ namespace MelneDor.Interfaces
                         orderPriorityFirst = priority.Checked;
                         // If neither date item is checked, the order falls back to RequestDate.
                         // The same happens with DESC if ASC is not checked.
-                        orderBy = sortByLastTransitionDate.Checked ? RequestSearchOrderBy.LastTransitionDate : RequestSearchOrderBy.RequestDate;
+                        orderBy = sortByLastTransitionDate.Checked ? RequestSearchOrderBy.LastStatusTransitionDate : RequestSearchOrderBy.RequestDate;
                         orderType = asc.Checked ? OrderType.ASC : OrderType.DESC;
                         // The choice is stored before searching, so the next page load uses the
                         // same order.
@@ -249,7 +250,7 @@ namespace MelneDor.Interfaces
             // The current order is applied after the handlers are attached and before Show, so the
             // menu opens showing the active order.
             priority.Checked = orderPriorityFirst;
-            sortByLastTransitionDate.Checked = orderBy == RequestSearchOrderBy.LastTransitionDate;
+            sortByLastTransitionDate.Checked = orderBy == RequestSearchOrderBy.LastStatusTransitionDate;
             sortByRequestDate.Checked = orderBy == RequestSearchOrderBy.RequestDate;
             asc.Checked = orderType == OrderType.ASC;
             desc.Checked = orderType == OrderType.DESC;
@@ -456,12 +457,12 @@ namespace MelneDor.Interfaces
             // as blank.
             if (value > Consts.MIN_DATE && value < Consts.MAX_DATE)
             {
-                var dFormat = FormatHelper.DateTime[FormatHelper.DateTimeType.FULL_DATETIME];
+                var dFormat = FormatHelper.DateTime[FormatHelper.DateTimeType.FullDateTimeSecond];
                 // A value at exactly 00:00:00 shows the date only. One at 14:30:00 gets the full
                 // date-time format.
                 if (value.TimeOfDay.TotalSeconds == 0)
                 {
-                    dFormat = FormatHelper.DateTime[FormatHelper.DateTimeType.MONTH_DATE_SLASH_YEARS];
+                    dFormat = FormatHelper.DateTime[FormatHelper.DateTimeType.DateOnly];
                 }
                 displayData = value.ToString(dFormat);
             }
@@ -576,19 +577,6 @@ namespace MelneDor.Interfaces
             }
 
             return true;
-        }
-
-        /// <summary>
-        /// Designer-pattern dispose: owned components are released only on explicit disposal, not
-        /// during finalization.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

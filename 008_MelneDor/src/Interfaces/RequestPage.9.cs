@@ -12,6 +12,7 @@ using MelneDor.Domain.OutfaceModels;
 using MelneDor.Logics;
 using Zentalia.Component;
 using Task = System.Threading.Tasks.Task;
+using CC = MelneDor;
 
 namespace MelneDor.Interfaces
 {
@@ -44,7 +45,7 @@ namespace MelneDor.Interfaces
 
                     templates = MelneDor.Logics.TemplateAPI.Instance.Search(new TemplateSearch
                     {
-                        Type = TemplateType.Request,
+                        Type = TemplateType.StatusTransition,
                         FormId = previewForm?.Form?.Id ?? 0,
                         StatusTransitionId = userServiceListModel.EntryStatusTransition?.Id ?? 0
                     });
@@ -157,7 +158,7 @@ namespace MelneDor.Interfaces
 
                     // A multiple-style form is embedded in the page without a Cancel button. Any
                     // other style opens a modal dialog.
-                    if (addRequestPreviewForm != null && objPreviewForm.Form.FormStyle == FormStyle.MultipleForm)
+                    if (addRequestPreviewForm != null && objPreviewForm.Form.FormStyle == FormStyle.Page)
                     {
                         addRequestPreviewForm.SetVisibleCancel(false);
                         this.showOtherForm(addRequestPreviewForm, true, false);

@@ -20,6 +20,7 @@ using MelneDor.Properties;
 using MelneDor.Logics;
 using MelneDor.Report;
 using MelneDor.Report.Interfaces;
+using ErrResx = MelneDor.Domain.ErrResx;
 
 namespace MelneDor.Interfaces
 {
@@ -102,7 +103,7 @@ namespace MelneDor.Interfaces
                     }
 
                     var warningMessageResult = await showWarningMessageByStatusTransitionId(statusTransition.Id,
-                        StatusTransitionWarningSetupType.Action,
+                        StatusTransitionWarningSetupType.WhenActionTo,
                         requestIds);
 
                     // A null result means the warning dialog was dismissed without an answer; it

@@ -272,7 +272,7 @@ namespace MelneDor.Interfaces
             this.txtSearch.Margin = new global::System.Windows.Forms.Padding(3, 4, 2, 3);
             this.txtSearch.Name = "txtSearch";
             this.txtSearch.ReadOnly = false;
-            this.txtSearch.SearchMode = Zentalia.Component.ExTextboxIconPattern.SearchModes.KeyDown;
+            this.txtSearch.SearchMode = Zentalia.Component.ExTextboxIconPattern.SearchModes.Enter;
             this.txtSearch.SelectedMenuPattern = null;
             this.txtSearch.Size = new global::System.Drawing.Size(200, 27);
             this.txtSearch.SizeIcon = new global::System.Drawing.Size(16, 16);
@@ -292,7 +292,7 @@ namespace MelneDor.Interfaces
             this.rdtpPicker.Size = new global::System.Drawing.Size(200, 27);
             this.rdtpPicker.TabIndex = 1;
             this.rdtpPicker.ToDate = new global::System.DateTime(2021, 5, 8, 23, 59, 59, 0);
-            this.rdtpPicker.Value = Zentalia.Component.ReportDatePicker.DateRanges.LastNinetyDays;
+            this.rdtpPicker.Value = Zentalia.Component.ReportDatePicker.DateRanges.LastCustom;
             // 
             // cboFilterParallelActionRequest
             // 

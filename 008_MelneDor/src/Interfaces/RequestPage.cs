@@ -18,6 +18,9 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Threading;
 using Resources = MelneDor.Domain.Resources;
+using Action = System.Action;
+using Form = System.Windows.Forms.Form;
+using RequestSearchKey = MelneDor.Domain.Enums.RequestSearchKey;
 
 namespace MelneDor.Interfaces
 {
@@ -116,7 +119,6 @@ namespace MelneDor.Interfaces
         private DataGridViewTextBoxColumn colServiceId;
         private ExButtonLoading _btnFilterStatus;
         private ToolTip btnStatusToolTip;
-        private System.ComponentModel.IContainer components = null;
 
         public TreeGridView RequestGridView => this.dgv;
 
@@ -264,7 +266,7 @@ namespace MelneDor.Interfaces
 
         private bool orderPriorityFirst = true;
         private RequestSearchOrderBy orderBy = RequestSearchOrderBy.RequestDate;
-        private OrderType orderType = OrderType.Desc;
+        private OrderType orderType = OrderType.DESC;
 
         private List<int> assigneeUserIds = new List<int>();
 
@@ -316,7 +318,7 @@ namespace MelneDor.Interfaces
             this.dgv.Columns[this._colUndo.Name].DefaultCellStyle.NullValue = null;
 
             this.cboFilterParallelActionRequest.SetDataSource<FilterParallelActionRequest>();
-            this.cboFilterParallelActionRequest.SelectedValue = FilterParallelActionRequest.WatingForAction;
+            this.cboFilterParallelActionRequest.SelectedValue = FilterParallelActionRequest.Pending;
             // These saved sort settings replace the field defaults declared above.
             var requestSortSetting = RequestPageAndActionHelper.GetRequestSortSetting();
 
@@ -354,7 +356,7 @@ namespace MelneDor.Interfaces
             this.dgv.ShowLines = false;
             this.dgv.ChangeCursor(Cursors.Hand, new[] { this._colAction, this._colUndo, this._colPrint });
 
-            this.colLastStatusTransitionDate.FormatWith(FormatHelper.DateTime[FormatHelper.DateTimeType.DateTimeShort], DataGridViewContentAlignment.MiddleCenter,
+            this.colLastStatusTransitionDate.FormatWith(FormatHelper.DateTime[FormatHelper.DateTimeType.ShortDateTime], DataGridViewContentAlignment.MiddleCenter,
                 new[] { colCuttingDate, colConnectionDate });
             this.colRequestDate.Format(FormatHelper.DateTime[FormatHelper.DateTimeType.DateShort], DataGridViewContentAlignment.MiddleCenter);
 

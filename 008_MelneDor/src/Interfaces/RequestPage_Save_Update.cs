@@ -104,7 +104,7 @@ namespace MelneDor.Interfaces
                                     // is null, and the request keeps its own data.
                                     PreviewFormModel spacialForm = null;
                                     //nếu là request con từ batch adding customer thì set flag
-                                    if (addingTemplate.RangeParameters.Type == Domain.Enums.BatchRequestDetailType.Customer)
+                                    if (addingTemplate.RangeParameters.Type == Domain.Enums.BatchRequestDetailType.RangeConsumer)
                                     {
                                         spacialForm = previewForm.RequestsPreviewForms.Where(x => x.Key.ConsumerId == request.Request.ConsumerId).FirstOrDefault().Value;
                                     }

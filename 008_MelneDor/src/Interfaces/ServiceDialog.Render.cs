@@ -14,6 +14,7 @@ using System.Windows.Forms;
 using MelneDor.Domain.OutfaceModels;
 using Zentalia.Base.Logics;
 using Zentalia.Base.Helpers;
+using MelneDor.Domain.Helpers;
 
 namespace MelneDor.Interfaces
 {

@@ -40,7 +40,7 @@ namespace MelneDor.Interfaces
 			dgvDisplayFormConfig.RegisterIgnoreSpacialCharactorColumns(colDataPropertyName);
 			// Delete and View hide the status and transition buttons and lock the report source
 			// panel. Permissions later only change Enabled, so hidden buttons stay hidden.
-			if (Flag == GeneralProcess.Delete ||
+			if (Flag == GeneralProcess.Remove ||
 				Flag == GeneralProcess.View) {
 				_btnAddServiceStatus.Visible = _btnRemoveServiceStatus.Visible = _btnUpdateServiceStatus.Visible =
 					false;
@@ -128,7 +128,7 @@ namespace MelneDor.Interfaces
 			this.dgvSequence.Enabled = true;
 			// Sequences, display form config and the staff app mapping are editable in every mode
 			// except Delete and View.
-			if (!(Flag == GeneralProcess.Delete || Flag == GeneralProcess.View)) {
+			if (!(Flag == GeneralProcess.Remove || Flag == GeneralProcess.View)) {
 				this.dgvSequence.ReadOnly = false;
 				this.dgvSequence.AllowUserToAddRows = true;
 				this.dgvSequence.AllowUserToDeleteRows = true;
@@ -158,7 +158,7 @@ namespace MelneDor.Interfaces
 			cboServiceCheckDuplicateRequest.SelectedValueChanged += cboServiceCheckDuplicateRequest_SelectedValueChanged;
 			
 			this.dgvSolrazoAppStatusTransition.ReadOnly = true;
-			if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Revise || Flag == GeneralProcess.Copy)
+			if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Update || Flag == GeneralProcess.Copy)
 			{
 				btnAdd_1.Enabled = btnRemove_1.Enabled = true;
 				this.dgvReportSource.EditColumnIcon(colReportSourceName);
@@ -240,7 +240,7 @@ namespace MelneDor.Interfaces
 
 			// In Delete and View modes the operation combo's enabled state is left as it is, and
 			// only the font changes.
-			if (!(Flag == GeneralProcess.Delete || Flag == GeneralProcess.View)) {
+			if (!(Flag == GeneralProcess.Remove || Flag == GeneralProcess.View)) {
 				this.cboDuplicateRequestOperation.Enabled = enabled;
 			}
 		}

@@ -42,7 +42,7 @@ namespace MelneDor.Interfaces
         private async Task bindModel()
         {
             // Code and name are filled only when the flag is not Mod.
-            if (this.Flag != GeneralProcess.Mod)
+            if (this.Flag != GeneralProcess.Update)
             {
                 this.txtCode.Text = Model.Code;
 

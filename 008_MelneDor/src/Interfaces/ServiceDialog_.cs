@@ -41,7 +41,7 @@ namespace MelneDor.Interfaces
             // In Approve and Detail modes the status and transition buttons are hidden. Their
             // Enabled state is still set by the permission checks further down, but hidden buttons
             // stay unusable whatever that state is.
-            if (Flag == GeneralProcess.Approve || Flag == GeneralProcess.Detail)
+            if (Flag == GeneralProcess.Approve || Flag == GeneralProcess.View)
             {
                 // Service status
                 _btnAddServiceStatus.Visible = _btnUpdateServiceStatus.Visible = _btnRemoveServiceStatus.Visible = false;
@@ -111,7 +111,7 @@ namespace MelneDor.Interfaces
             dgvSequence.Enabled = true;
             // Editing of sequences, display form config and staff app mapping is set up only
             // outside Approve and Detail. In those modes the grids stay in their designer state.
-            if (Flag != GeneralProcess.Approve && Flag != GeneralProcess.Detail)
+            if (Flag != GeneralProcess.Approve && Flag != GeneralProcess.View)
             {
                 dgvSequence.ReadOnly = false;
                 dgvSequence.AllowUserToAddRows = true;

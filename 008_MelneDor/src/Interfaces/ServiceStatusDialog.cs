@@ -1,3 +1,4 @@
+using Component = Zentalia.Component;
 using Zentalia.Base.Helpers;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
@@ -9,6 +10,7 @@ using MelneDor.Helpers;
 using MelneDor.Logics;
 using System;
 using System.Windows.Forms;
+using CCResource = MelneDor.Domain.Resources;
 
 namespace MelneDor.Interfaces
 {
@@ -32,14 +34,14 @@ namespace MelneDor.Interfaces
         private ExLabel lblMobileAppStatus;
         private ComboBox cboMobileStatus;
 
-        public GeneralProcess Flag { get; set; } = GeneralProcess.New;
+        public GeneralProcess Flag { get; set; } = GeneralProcess.Add;
 
         public ServiceStatusDialog(ServiceStatus model, GeneralProcess flag)
         {
             InitializeComponent();
             Model = model;
             Flag = flag;
-            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Delete);
+            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Remove);
             this.Text = Flag.GetTextDialog(CCResource.ServiceStatus);
             // Bind must run before Read, because SelectedValue on a combo only matches an item
             // once its data source has been set.
@@ -124,15 +126,15 @@ namespace MelneDor.Interfaces
 
             var result = await this.btnSave.RunAsync(() =>
             {
-                if (Flag == GeneralProcess.New)
+                if (Flag == GeneralProcess.Add)
                 {
                     return ServiceStatusAPI.Instance.Add(Model);
                 }
-                else if (Flag == GeneralProcess.Modify)
+                else if (Flag == GeneralProcess.Update)
                 {
                     return ServiceStatusAPI.Instance.Update(Model);
                 }
-                else if (Flag == GeneralProcess.Delete)
+                else if (Flag == GeneralProcess.Remove)
                 {
                     return ServiceStatusAPI.Instance.Remove(Model);
                 }

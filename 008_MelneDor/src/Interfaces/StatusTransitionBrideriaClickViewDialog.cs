@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Base = Zentalia.Base;
 
 namespace MelneDor.Interfaces
 {

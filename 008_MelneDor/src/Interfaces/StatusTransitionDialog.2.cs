@@ -146,7 +146,7 @@ namespace MelneDor.Interfaces {
 
             // Editing is allowed only when adding or changing a rule. Any other Flag keeps all the
             // grids read-only and the buttons disabled as set above.
-            if (Flag == GeneralProcess.Insert || Flag == GeneralProcess.Update) {
+            if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Update) {
                 _btnResetCurrentMapString.Enabled = _btnRemoveMappingTemplate.Enabled =
                 _btnRemoveCondition.Enabled = true;
 

@@ -44,7 +44,7 @@ namespace MelneDor.Interfaces
                 nValid = true;
             }
             else if (_selectedForm?.FormType == FormType.InputOutput
-                     && Flag != Base.Helpers.GeneralProcess.Delete)
+                     && Flag != Base.Helpers.GeneralProcess.Remove)
             {
                 nValid = false;
                 var rows = dgv.Rows.OfType<DataGridViewRow>();
@@ -132,7 +132,7 @@ namespace MelneDor.Interfaces
             }
 
             if (dgvMobileStatusTransitions.Rows.Count > 0 
-                && (Flag != Base.Helpers.GeneralProcess.Delete))
+                && (Flag != Base.Helpers.GeneralProcess.Remove))
             {
                 nValid = false;
                 var numberRowIsSelected = 0;

@@ -17,7 +17,6 @@ using MelneDor.Properties;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Models;
-using static Zentalia.Base.Helpers.General;
 
 namespace MelneDor.Interfaces
 {
@@ -59,7 +58,7 @@ namespace MelneDor.Interfaces
             // null, which leaves the dialog open.
             var result = await btnSave.RunAsync(() =>
             {
-                if (Flag == GeneralProcess.Insert)
+                if (Flag == GeneralProcess.Add)
                 {
                     return StatusTransitionAPI.Instance.Add(Model);
                 }
@@ -67,7 +66,7 @@ namespace MelneDor.Interfaces
                 {
                     return StatusTransitionAPI.Instance.Update(Model);
                 }
-                else if (Flag == GeneralProcess.Delete)
+                else if (Flag == GeneralProcess.Remove)
                 {
                     return StatusTransitionAPI.Instance.Remove(Model);
                 }
@@ -162,7 +161,7 @@ namespace MelneDor.Interfaces
 
                 // Editing is offered only when a form is selected and the dialog is not in View or
                 // Delete mode. Any other form type leaves every column locked.
-                if (_selectedForm != null && Flag != GeneralProcess.View && Flag != GeneralProcess.Delete)
+                if (_selectedForm != null && Flag != GeneralProcess.View && Flag != GeneralProcess.Remove)
                 {
                     if (_selectedForm.FormType == FormType.Form)
                     {
@@ -199,7 +198,7 @@ namespace MelneDor.Interfaces
                         // and the dialog is neither viewing nor deleting; the trailing Delete
                         // check locks it even when AllowReference is true.
                         row.Cells[colReferencePropertyName.Name].ReadOnly = !(conf.AllowReference &&
-                            Flag != GeneralProcess.View) || Flag == GeneralProcess.Delete;
+                            Flag != GeneralProcess.View) || Flag == GeneralProcess.Remove;
                         row.Cells[colDefaultValue.Name].Value = conf.DefaultValue;
 
                         // A mapping of None is shown as an empty cell rather than as the None
@@ -238,7 +237,7 @@ namespace MelneDor.Interfaces
                             row.Cells[colNoteOnTransition.Name].Value = true;
                         }
 
-                        if (Flag != GeneralProcess.View && Flag != GeneralProcess.Delete)
+                        if (Flag != GeneralProcess.View && Flag != GeneralProcess.Remove)
                         {
                             row.Cells[colDefaultValue.Name].ReadOnly = UIHelper.ReadOnlyDefaultValue(conf.StaticControlType);
                         }
@@ -571,7 +570,7 @@ namespace MelneDor.Interfaces
             // dialog opens here and on double-click.
             Model.Service = Service;
 
-            var dig = new StatusTransitionExternalActionDialog(new StatusTransitionExternalAction() { Order = maxOrder }, GeneralProcess.Insert, Model);
+            var dig = new StatusTransitionExternalActionDialog(new StatusTransitionExternalAction() { Order = maxOrder }, GeneralProcess.Add, Model);
             dig.ShowDialog();
             if (dig.DialogResult == DialogResult.OK)
             {

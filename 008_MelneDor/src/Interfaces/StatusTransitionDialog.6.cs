@@ -1,3 +1,4 @@
+using Component = Zentalia.Component;
 using MelneDor.Domain;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Helpers;

@@ -12,6 +12,7 @@ using Zentalia.Component.Helpers;
 using Zentalia.Domain.Models;
 using Form = MelneDor.Domain.Models.Form;
 using IAsyncTaskExt = Zentalia.Component.IAsyncTaskExt;
+using MelneDor.Domain.Helpers;
 
 namespace MelneDor.Interfaces
 {

@@ -30,9 +30,9 @@ namespace MelneDor.Interfaces
             InitializeComponent();
             // Flag must be set before SetEnabled and the title, since both read it; with Read the
             // editable controls are disabled.
-            Flag = GeneralProcess.Read; 
+            Flag = GeneralProcess.View; 
             this.Model = Model;
-            this.SetEnabled(Flag != GeneralProcess.Change && Flag != GeneralProcess.Read);
+            this.SetEnabled(Flag != GeneralProcess.Update && Flag != GeneralProcess.View);
             Text = ControlExt.GetTextDialog(Flag, MelneDor.Domain.Resources.DirectStatusTranstion);
             // Runs after InitializeComponent, so it overrides the designer's MaximizeBox = false.
             MaximizeBox = true;

@@ -120,7 +120,7 @@ namespace MelneDor.Interfaces
             this.btnClose.Location = new System.Drawing.Point(531, 3);
             this.btnClose.Margin = new System.Windows.Forms.Padding(2, 3, 2, 2);
             this.btnClose.Name = "btnClose";
-            this.btnClose.ShortcutAligment = Zentalia.Component.ExButtonLoading.Aligment.RIGHT;
+            this.btnClose.ShortcutAligment = Zentalia.Component.ExButtonLoading.Aligment.Right;
             this.btnClose.ShortcutText = "Q";
             this.btnClose.Size = new System.Drawing.Size(75, 27);
             this.btnClose.TabIndex = 0;

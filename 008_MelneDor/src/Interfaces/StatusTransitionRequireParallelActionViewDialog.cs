@@ -26,7 +26,7 @@ namespace MelneDor.Interfaces
             Flag = GeneralProcess.View;
             this.Model = Model;
             this.SetEnabled(Flag != GeneralProcess.Remove && Flag != GeneralProcess.View);
-            this.Text = GetTextDialog(Flag, MelneDor.Domain.Resources.RequireParallelAction);
+            this.Text = Flag.GetTextDialog(MelneDor.Domain.Resources.RequireParallelAction);
             this.MaximizeBox = false;
         }
 

@@ -163,7 +163,7 @@ namespace MelneDor.Interfaces
         {
             this.txtNote.Text = Model?.Note ?? string.Empty;
             this.txtUndoBy.Text = CCShareValue.Instance.UserFormalName;
-            this.txtDate.Text = DateTime.Now.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.DateTimeShort]);
+            this.txtDate.Text = DateTime.Now.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.ShortDateTime]);
 
             // Ungrouped requests have RequestGroupId 0 or less, so this branch is taken only when
             // at least one group is present.
@@ -259,7 +259,7 @@ namespace MelneDor.Interfaces
                 });
 
                 return true;
-            }, this.dgv);
+            }, false, false, null, null, null, this.dgv);
 
             // Order matters. The parallel actions must be loaded before nodes are built. InitEvent
             // must run before generateGridViewNodes because it sets the 28-pixel row height and
@@ -385,7 +385,7 @@ namespace MelneDor.Interfaces
 
                 if (req.Type == RequestListModelType.Request)
                 {
-                    nodeRequest.Cells[colAddRequestBy.Name].Value = req.RequestBy.DisplayRequestBy(req.NewRequestBy);
+                    nodeRequest.Cells[colAddRequestBy.Name].Value = RequestPageAndActionHelper.DisplayRequestBy(req.RequestBy, req.NewRequestBy);
                     nodeRequest.Image = this.dgvImageList.Images["empty_file"];
                     nodeRequest.Cells[colRequestGroup_Request.Name].Value = req.RequestNo;
                     nodeRequest.Cells[colStation.Name].Value = req.Station;
@@ -436,7 +436,7 @@ namespace MelneDor.Interfaces
                                 nodeRequestInGroupRange.Cells[dgv.Columns[colRequestGroup_Request.Name].Index].Value = requestInGroupRange.RequestNo;
                                 nodeRequestInGroupRange.Cells[dgv.Columns[colLastStatusTransitionDate.Name].Index].Value = requestInGroupRange.LastStatusTranitionDate;
 
-                                nodeRequestInGroupRange.Cells[dgv.Columns[colAddRequestBy.Name].Index].Value = requestInGroupRange.RequestBy.DisplayRequestBy(requestInGroupRange.NewRequestBy);
+                                nodeRequestInGroupRange.Cells[dgv.Columns[colAddRequestBy.Name].Index].Value = RequestPageAndActionHelper.DisplayRequestBy(requestInGroupRange.RequestBy, requestInGroupRange.NewRequestBy);
                                 nodeRequestInGroupRange.Cells[dgv.Columns[colStation.Name].Index].Value = requestInGroupRange.Station;
                                 nodeRequestInGroupRange.Cells[dgv.Columns[colStatus.Name].Index].Value = requestInGroupRange.ServiceStatus;
 

@@ -58,7 +58,7 @@ namespace MelneDor.Interfaces
 
             // This is set in InitEvent, which Load runs before Search, so it is in place before
             // addRows calls ShowRowNotFound.
-            dgvForms.AllowRowNotFound(true);
+            dgvForms.AllowRowNotFound = true;
 
             dgvForms.RowsDefaultCellStyle.SelectionBackColor = Color.FromArgb(173, 205, 239);
             dgvForms.RowsDefaultCellStyle.SelectionForeColor = Color.Black;

@@ -75,7 +75,7 @@ namespace MelneDor.Interfaces
 
             dgvForms.Enabled = true;
 
-            dgvForms.AllowRowNotFound(true);
+            dgvForms.AllowRowNotFound = true;
 
             dgvForms.RowsDefaultCellStyle.SelectionBackColor = Color.FromArgb(173, 205, 239);
             dgvForms.RowsDefaultCellStyle.SelectionForeColor = Color.Black;

@@ -226,7 +226,9 @@ namespace MelneDor.Logics
 
             string body = request.JsonSerializer.Serialize(DateTime.Now);
 
-            if (CCShareValue.StromCCAuthorizeModel.TokenExpireTime <= DateTime.Now.AddMinutes(10))
+            // As in the JSON requests: with no token yet (the main form signs in to the CC server
+            // when it opens) the request goes without one.
+            if (CCShareValue.StromCCAuthorizeModel != null && CCShareValue.StromCCAuthorizeModel.TokenExpireTime <= DateTime.Now.AddMinutes(10))
             {
                 ModuleHelper.AuthorizeMelneDor();
             }

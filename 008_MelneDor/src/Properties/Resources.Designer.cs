@@ -1907,5 +1907,32 @@ namespace MelneDor.Properties {
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to and.
+        /// </summary>
+        internal static string And {
+            get {
+                return ResourceManager.GetString("And", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Request.
+        /// </summary>
+        internal static string Request {
+            get {
+                return ResourceManager.GetString("Request", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Require Parallel Action.
+        /// </summary>
+        internal static string RequireParallelAction {
+            get {
+                return ResourceManager.GetString("RequireParallelAction", resourceCulture);
+            }
+        }
     }
 }

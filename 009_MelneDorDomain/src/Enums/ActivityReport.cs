@@ -11,5 +11,6 @@ namespace MelneDor.Domain.Enums
         Monthly = 3,
         ByGroup = 4,
         ByGroupAndWorker = 5,
+        CustomerServiceByUser = 6
     }
 }

@@ -8,6 +8,7 @@ namespace MelneDor.Domain.Enums
         RangeParameter = 1,
         NormalInput = 2,
         FormInput = 3,
-        RangeConsumer = 4
+        RangeConsumer = 4,
+        UpdateMutilpleDetail = 5
     }
 }

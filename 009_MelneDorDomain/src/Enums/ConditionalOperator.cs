@@ -6,6 +6,7 @@ namespace MelneDor.Domain.Enums
     public enum ConditionalOperator
     {
         And = 100,
-        Or = 200
+        Or = 200,
+        NotSpecified = 201
     }
 }

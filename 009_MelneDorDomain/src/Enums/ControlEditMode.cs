@@ -5,6 +5,10 @@ namespace MelneDor.Domain.Enums
     /// </summary>
     public enum ControlEditMode
     {
-        EditOnEnter = 0, EditOnUnlock = 1, EditOnUnlockDrillDown = 2
+        EditOnEnter = 0, EditOnUnlock = 1, EditOnUnlockDrillDown = 2,
+        ExceptLine = 3,
+        Lock = 4,
+        PerRow = 5,
+        TableEdition = 6
     }
 }

@@ -10,6 +10,9 @@ namespace MelneDor.Domain.Enums
         NumberOnly = 2,
         DecimalOnly = 3,
         PhoneNumber = 4,
-        Email = 5
+        Email = 5,
+        Address = 6,
+        DataEntry = 7,
+        String = 8
     }
 }

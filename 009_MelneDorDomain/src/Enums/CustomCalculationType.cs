@@ -7,6 +7,7 @@ namespace MelneDor.Domain.Enums
     {
         MultipleCapacity = 1,
         ValueFromGrid = 2,
+        SumValue = 3,
     }
 
     /// <summary>

@@ -8,6 +8,7 @@ namespace MelneDor.Domain.Enums
         General = 0,
         Lookup = 1,
         Meter = 2,
-        Tariff = 3
+        Tariff = 3,
+        CustomForm = 4
     }
 }

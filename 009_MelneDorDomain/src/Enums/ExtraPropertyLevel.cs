@@ -7,6 +7,7 @@ namespace MelneDor.Domain.Enums
     {
         Global = 0,
         Company = 1,
-        Branch = 2
+        Branch = 2,
+        Source = 3
     }
 }

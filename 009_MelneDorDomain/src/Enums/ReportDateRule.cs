@@ -5,6 +5,7 @@ namespace MelneDor.Domain.Enums
     /// </summary>
     public enum ReportDateRule
     {
-        RequestDate = 1, TransitionDate = 2
+        RequestDate = 1, TransitionDate = 2,
+        SystemDate = 3
     }
 }

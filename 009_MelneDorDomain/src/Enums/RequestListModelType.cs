@@ -7,6 +7,9 @@ namespace MelneDor.Domain.Enums
     {
         Request = 1,
         RequestGroup = 2,
-        RequestGroupRange = 3
+        RequestGroupRange = 3,
+        Station = 4,
+        ServiceStatus = 5,
+        Service = 6
     }
 }

@@ -38,5 +38,8 @@ namespace MelneDor.Domain.Enums
         /// checking the stored data.
         /// </summary>
         DateCount = 30,
+        XClear = 31,
+        ExtraValue = 32,
+        AutoValue = 33
     }
 }

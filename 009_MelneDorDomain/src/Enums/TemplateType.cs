@@ -8,6 +8,7 @@ namespace MelneDor.Domain.Enums
         Message = 1,
         StatusTransition = 2,
         Signature = 3,
-        MobileApp = 4
+        MobileApp = 4,
+        TemplateValueDynamicForm = 5
     }
 }

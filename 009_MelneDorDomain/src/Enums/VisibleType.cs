@@ -5,6 +5,11 @@ namespace MelneDor.Domain.Enums
     /// </summary>
     public enum VisibleType
     {
-        All = 1, Visible = 2, InVisible = 3
+        All = 1, Visible = 2, InVisible = 3,
+        Both = 4,
+        Outface = 5,
+        DialogTextbox = 6,
+        Request = 7,
+        InBranchAndRequestByStation = 8
     }
 }

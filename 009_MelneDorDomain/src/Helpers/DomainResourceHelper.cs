@@ -6,14 +6,15 @@ using MelneDor.Domain.Helpers;
 
 namespace MelneDor.Domain.Helpers
 {
-    public class DomainResourceHelper
+    public static class DomainResourceHelper
     {
         /// <summary>
         /// Managers are searched in list order, and the first one returning a string wins.
         /// </summary>
         private static List<ResourceManager> resxmgr = new List<ResourceManager>
                                                            {
-                                                               Resources.ResourceManager
+                                                               Resources.ResourceManager,
+                                                               Zentalia.Domain.Resources.ResourceManager
                                                            };
 
         public static void Register(ResourceManager resourceManager)
@@ -64,7 +65,7 @@ namespace MelneDor.Domain.Helpers
             return "";
         }
 
-        public static string Translate(Enum @enum)
+        public static string Translate(this Enum @enum)
         {
             // The key is TypeName_Value, so Action.Add looks up "Action_Add".
             string resourceKey = @enum.GetType().Name + "_" + @enum.ToString();

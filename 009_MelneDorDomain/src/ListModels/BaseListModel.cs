@@ -5,7 +5,7 @@ using System;
 
 namespace MelneDor.Domain.ListModels
 {
-    public class BaseListModel
+    public class BaseListModel : Zentalia.Domain.ListModels.BaseListModel
     {
         public BaseListModel() { }
         /// <summary>
@@ -16,6 +16,5 @@ namespace MelneDor.Domain.ListModels
             if (source != null)
                 Copier.CopyTo(source, this);
         }
-        public int Id { get; set; }
     }
 }

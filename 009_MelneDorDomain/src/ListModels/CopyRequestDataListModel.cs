@@ -15,5 +15,14 @@ namespace MelneDor.Domain.ListModels
         public Enums.ValueType ValueType { get; set; }
         public string Value { get; set; }
         public int DisplayOrder { get; set; }
+
+        public int FieldId { get; set; }
+        public int ControlTypeId { get; set; }
+        public StaticControlType StaticControlType { get; set; }
+        public string Description { get; set; }
+        public string Form { get; set; }
+        public string StatusTransition { get; set; }
+        public bool CanSearch { get; set; }
+        public bool IsChecked { get; set; }
     }
 }

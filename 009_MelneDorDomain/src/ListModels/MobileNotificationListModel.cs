@@ -7,9 +7,8 @@ namespace MelneDor.Domain.ListModels
     /// <summary>
     /// A staff-app notification as the notification list shows it.
     /// </summary>
-    public class MobileNotificationListModel
+    public class MobileNotificationListModel : LongBaseListModel
     {
-        public long Id { get; set; }
         public long MobileNotificatinoDetailId { get; set; }
         public MobileNotificationType MobileNotificationType { get; set; }
         public string Title { get; set; }

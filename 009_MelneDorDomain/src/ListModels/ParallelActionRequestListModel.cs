@@ -15,5 +15,14 @@ namespace MelneDor.Domain.ListModels
         public int ServiceId { get; set; }
         public int BranchId { get; set; }
         public int ParallelActionId { get; set; }
+
+        public ParallelActionRequestListModelType ActionType { get; set; }
+        public string ParallelAction { get; set; }
+        public string Station { get; set; }
+        public string ServiceStatus { get; set; }
+        public string Priority { get; set; }
+        public string PriorityColorHex { get; set; }
+        public DateTime LastStatusTranitionDate { get; set; }
+        public RequestStatusTransitionLogType LogType { get; set; }
     }
 }

@@ -10,5 +10,14 @@ namespace MelneDor.Domain.ListModels
     public class RequestExternalActionLogListModel : LongBaseListModel
     {
 
+        public string RequestNo { get; set; }
+        public string Service { get; set; }
+        public string StatusTransition { get; set; }
+        public string StatusTransitionOrder { get; set; }
+        public string ExternalAction { get; set; }
+        public RequestExternalActionStatus Status { get; set; }
+        public string Message { get; set; }
+        public string ActionBy { get; set; }
+        public DateTime ActionDate { get; set; }
     }
 }

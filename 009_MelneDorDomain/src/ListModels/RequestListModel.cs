@@ -3,6 +3,7 @@ using MelneDor.Domain.Enums;
 using MelneDor.Domain.Models;
 using System.Collections.Generic;
 using MelneDor.Domain.OutfaceModels;
+using MelneDor.Domain.Helpers;
 
 namespace MelneDor.Domain.ListModels
 {
@@ -75,5 +76,12 @@ namespace MelneDor.Domain.ListModels
         {
             return RootRequestId != 0 ? RootRequestId : Id;
         }
+
+        public RequestListModel() { }
+        /// <summary>
+        /// A copy of source, so that a grouped first row can be changed without changing the row it came from.
+        /// </summary>
+        public RequestListModel(RequestListModel source) { source.CopyTo(this); }
+        public DateTime LastUpdate { get; set; }
     }
 }

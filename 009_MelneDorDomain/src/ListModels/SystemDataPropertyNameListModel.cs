@@ -14,5 +14,8 @@ namespace MelneDor.Domain.ListModels
         public StaticControlType StaticControlType { get; set; }
         public Enums.ValueType ValueType { get; set; }
         public string MetaData { get; set; }
+
+        public string DisplayLabel { get; set; }
+        public string ControlTypeName { get; set; }
     }
 }

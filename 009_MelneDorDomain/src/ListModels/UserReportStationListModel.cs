@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Models;
 
@@ -13,5 +14,10 @@ namespace MelneDor.Domain.ListModels
         public ReportSource ReportSource { get; set; }
         public int StationId { get; set; }
         public string Station { get; set; }
+
+        /// <summary>
+        /// The stations the user may run this report for (one menu entry per report).
+        /// </summary>
+        public List<int> StationIds { get; set; } = new List<int>();
     }
 }

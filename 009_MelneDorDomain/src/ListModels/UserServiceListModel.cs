@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Models;
 
@@ -14,5 +15,8 @@ namespace MelneDor.Domain.ListModels
         public string ServiceName { get; set; }
         public bool CanAddRequest { get; set; }
         public StatusTransition EntryStatusTransition { get; set; }
+
+        public bool CanAddBatchRequest { get; set; }
+        public List<OutfaceModels.ServiceBatchRequestAdding> BatchRequestAdding { get; set; }
     }
 }

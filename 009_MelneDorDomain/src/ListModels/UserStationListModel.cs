@@ -23,5 +23,7 @@ namespace MelneDor.Domain.ListModels
         {
             return $"{StationCode} {StationName}";
         }
+
+        public int ParentId { get; set; }
     }
 }

@@ -13,5 +13,16 @@ namespace MelneDor.Domain.ListModels
         public int FormId { get; set; }
         public string DataPropertyName { get; set; }
         public string DisplayLabel { get; set; }
+
+        public string Form { get; set; }
+        public int TransitionOrder { get; set; }
+
+        public int FieldOrder { get; set; }
+
+        public string Field { get; set; }
+        public string Transition { get; set; }
+        public string Description { get; set; }
+        public bool ReadOnly { get; set; }
+        public bool Required { get; set; }
     }
 }

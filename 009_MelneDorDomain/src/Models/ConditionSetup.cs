@@ -8,5 +8,7 @@ namespace MelneDor.Domain.Models
     {
         public string Name { get; set; } = string.Empty;
         public override string ToString() => Name;
+
+        public string Note { get; set; } = string.Empty;
     }
 }

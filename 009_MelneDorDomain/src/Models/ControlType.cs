@@ -13,5 +13,11 @@ namespace MelneDor.Domain.Models
         public StaticControlType StaticControlType { get; set; }
         public Enums.ValueType ValueType { get; set; } = Enums.ValueType.Text;
         public string MetaData { get; set; } = string.Empty;
+
+        public string DefaultValue { get; set; } = string.Empty;
+        public string DataSource { get; set; } = string.Empty;
+        public string ExtData { get; set; } = string.Empty;
+        public int MappingControlTypeId { get; set; }
+        public List<OutfaceModels.ControlTypeCustomValueOuface> ControlTypeCustomValues { get; set; }
     }
 }

@@ -11,5 +11,14 @@ namespace MelneDor.Domain.Models
     {
         public string Code { get; set; } = string.Empty;
         public string Name { get; set; } = string.Empty;
+
+        public FormType FormType { get; set; }
+        public FormStyle FormStyle { get; set; }
+        public string MetaData { get; set; } = string.Empty;
+        public List<Field> Fields { get; set; } = new List<Field>();
+        /// <summary>
+        /// The layout settings stored in MetaData.
+        /// </summary>
+        public OutfaceModels.FormMetaData FormMetaData => Helpers.JsonHelper.DeserializeObject<OutfaceModels.FormMetaData>(MetaData);
     }
 }

@@ -7,5 +7,7 @@ namespace MelneDor.Domain.Models
     public class MainStatus : CopyAbleSetupBaseActiveModel
     {
         public string Name { get; set; } = string.Empty;
+
+        public MainStatusType Type { get; set; }
     }
 }

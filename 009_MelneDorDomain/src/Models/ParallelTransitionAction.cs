@@ -8,5 +8,9 @@ namespace MelneDor.Domain.Models
     {
         public int RootStatusTranstionId { get; set; }
         public string ActionName { get; set; } = string.Empty;
+
+        public int Order { get; set; }
+
+        public string Note { get; set; } = string.Empty;
     }
 }

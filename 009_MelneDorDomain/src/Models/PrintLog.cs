@@ -15,5 +15,7 @@ namespace MelneDor.Domain.Models
         public DateTime LogDate { get; set; } = DateTime.Now;
         public int PrintNumber { get; set; }
         public string Note { get; set; } = string.Empty;
+
+        public int BranchId { get; set; }
     }
 }

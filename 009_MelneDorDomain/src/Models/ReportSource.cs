@@ -13,5 +13,13 @@ namespace MelneDor.Domain.Models
         public string Note { get; set; } = string.Empty;
         public bool Visible { get; set; } = true;
         public List<ReportSourceModel> Models { get; set; }
+
+        public Section Section { get; set; }
+        /// <summary>
+        /// The query the dynamic-report service runs for this report; empty for reports whose page
+        /// reads its own data.
+        /// </summary>
+        public string Script { get; set; } = string.Empty;
+        public ReportSetting ReportSetting { get; set; } = new ReportSetting();
     }
 }

@@ -55,5 +55,12 @@ namespace MelneDor.Domain.Models
         {
             return RootRequestId != 0 ? RootRequestId : Id;
         }
+
+        public Service Service { get; set; }
+
+        public string SearchData { get; set; } = string.Empty;
+        public long RequestGroupId { get; set; }
+        public int ClaimById { get; set; }
+        public long ParentRequestId { get; set; }
     }
 }

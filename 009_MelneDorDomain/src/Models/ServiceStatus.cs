@@ -12,5 +12,11 @@ namespace MelneDor.Domain.Models
         public int ServiceId { get; set; }
         public int MainStatusId { get; set; }
         public string DisplayStatus { get; set; } = string.Empty;
+
+        public int Order { get; set; }
+        public string Note { get; set; } = string.Empty;
+        public MobileAppRequestStatus MobileAppStatus { get; set; }
+        public Service Service { get; set; }
+        public MainStatus MainStatus { get; set; }
     }
 }

@@ -11,5 +11,8 @@ namespace MelneDor.Domain.Models
     {
         public int StationId { get; set; }
         public bool IsDefault { get; set; }
+
+        public string Title { get; set; } = string.Empty;
+        public Zentalia.Base.Logics.Media Media { get; set; }
     }
 }

@@ -9,6 +9,10 @@ namespace MelneDor.Domain.Models
     /// </summary>
     public class UserStationStatusSchedule : ActiveBaseModel
     {
-
+        public int UserId { get; set; }
+        public int StationId { get; set; }
+        public DateTime FromDate { get; set; } = DateTime.Now;
+        public DateTime ToDate { get; set; } = DateTime.Now;
+        public string Note { get; set; } = string.Empty;
     }
 }

@@ -11,5 +11,8 @@ namespace MelneDor.Domain.OutfaceModels
     public class BatchUndoRequestOutfaceModel
     {
         public List<UndoRequestOutfaceModel> Requests { get; set; } = new List<UndoRequestOutfaceModel>();
+
+        public int ServiceId { get; set; }
+        public string Note { get; set; } = string.Empty;
     }
 }

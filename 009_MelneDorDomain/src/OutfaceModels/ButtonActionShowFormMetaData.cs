@@ -39,6 +39,11 @@ namespace MelneDor.Domain.OutfaceModels
         /// Defaults to None, so a field is left out of the log mapping unless this is set.
         /// </summary>
         public RequestDataTransitionLogMapping LogMapping { get; set; } = RequestDataTransitionLogMapping.None;
+
+        public string FromProperty { get; set; }
+        public string Value { get; set; }
+        public bool Editable { get; set; } = true;
+        public bool Visible { get; set; } = true;
     }
 
     public class ButtonActionShowFormReportProperty

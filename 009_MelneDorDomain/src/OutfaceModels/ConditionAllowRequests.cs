@@ -11,5 +11,7 @@ namespace MelneDor.Domain.OutfaceModels
     public class ConditionAllowRequests
     {
 
+        public int ConditionId { get; set; }
+        public List<long> AllowedRequestIds { get; set; } = new List<long>();
     }
 }

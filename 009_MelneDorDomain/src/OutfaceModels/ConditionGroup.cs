@@ -14,5 +14,9 @@ namespace MelneDor.Domain.OutfaceModels
         public ConditionalOperator ConditonalOperator { get; set; }
         public List<ConditionItem> ConditionItems { get; set; } = new List<ConditionItem>();
         public List<ConditionGroup> ConditionGroups { get; set; } = new List<ConditionGroup>();
+
+        public Guid Id { get; set; }
+        public string Name { get; set; } = string.Empty;
+        public int Order { get; set; }
     }
 }

@@ -17,5 +17,8 @@ namespace MelneDor.Domain.OutfaceModels
         public RelationalOperator RelationalOperator { get; set; }
         public string CompareValue { get; set; } = string.Empty;
         public int ConditionSetupId { get; set; }
+
+        public Guid Id { get; set; }
+        public int Order { get; set; }
     }
 }

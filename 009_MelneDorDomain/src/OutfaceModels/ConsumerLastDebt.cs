@@ -19,6 +19,19 @@ namespace MelneDor.Domain.OutfaceModels
             return $"{amount} {currency?.Symbol}".Trim();
         }
 
+        /// <summary>
+        /// The debt a value written by ToValueObject stands for.
+        /// </summary>
+        public static ConsumerLastDebt FromValueObject(ValueObject value)
+        {
+            if (value == null) return null;
+            return new ConsumerLastDebt
+            {
+                ConsumerId = Helpers.Parse.ToInt(value.Id ?? string.Empty),
+                ConsumerDebt = Helpers.Parse.ToDecimal(value.Value ?? string.Empty)
+            };
+        }
+
         public ValueObject ToValueObject(string displayText)
         {
             return new ValueObject

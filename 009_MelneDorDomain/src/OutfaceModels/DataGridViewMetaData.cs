@@ -55,6 +55,8 @@ namespace MelneDor.Domain.OutfaceModels
 
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public List<ControlTypeCustomValueOuface> CustomValues { get; set; }
+
+        public List<string> DependOnColumns { get; set; } = new List<string>();
     }
 
 }

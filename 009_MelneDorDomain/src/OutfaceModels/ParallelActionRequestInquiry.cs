@@ -11,5 +11,7 @@ namespace MelneDor.Domain.OutfaceModels
     public class ParallelActionRequestInquiry
     {
         public List<long> RequestIds { get; set; } = new List<long>();
+
+        public List<int> StatusTransitionIds { get; set; } = new List<int>();
     }
 }

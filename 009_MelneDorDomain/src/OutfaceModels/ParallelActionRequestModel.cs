@@ -17,5 +17,7 @@ namespace MelneDor.Domain.OutfaceModels
         public string Station { get; set; }
         public string ServiceStatus { get; set; }
         public DateTime LastTransitionDateTime { get; set; }
+
+        public RequestStatusTransitionLogType LastTransitionLogType { get; set; }
     }
 }

@@ -11,5 +11,7 @@ namespace MelneDor.Domain.OutfaceModels
     public class ParallelActionRequestsOutface
     {
         public List<ParallelActionRequestModel> ParallelActionRequests { get; set; } = new List<ParallelActionRequestModel>();
+
+        public List<ParallelTransitionAction> ParallelActions { get; set; } = new List<ParallelTransitionAction>();
     }
 }

@@ -18,5 +18,10 @@ namespace MelneDor.Domain.OutfaceModels
         public int Index { get; set; }
         public bool IsCurrentTransition { get; set; }
         public List<long> VisibleForRequestIds { get; set; } = new List<long>();
+
+        public Section Section { get; set; }
+        public bool ShowOnGeneralRequest { get; set; }
+        public bool ShowOnStatusTransition { get; set; }
+        public bool ShowOnForm { get; set; }
     }
 }

@@ -24,5 +24,10 @@ namespace MelneDor.Domain.OutfaceModels
         public Enums.ValueType ValueType { get; set; }
         [JsonProperty("d")]
         public string DisplayText { get; set; }
+
+        [JsonProperty("e")]
+        public string ExtData { get; set; }
+
+        public object Clone() => MemberwiseClone();
     }
 }

@@ -120,6 +120,26 @@ namespace MelneDor.Domain.SearchModels
         public VisibleType VisibleType { get; set; } = VisibleType.Visible;
     }
 
+    /// <summary>
+    /// The condition setups of one visibility (VisibleType.Outface: those a form's condition can use).
+    /// </summary>
+    public class ConditionSetupSearch : BasicSearchModel
+    {
+        public VisibleType VisibleType { get; set; } = VisibleType.Visible;
+    }
+
+    /// <summary>
+    /// The staff-app notifications of a user in his branches, of the given types, in a period.
+    /// </summary>
+    public class MobileNotificationSearch : BasicSearchModel
+    {
+        public int UserId { get; set; }
+        public List<int> BranchIds { get; set; } = new List<int>();
+        public DateTime FromDate { get; set; }
+        public DateTime ToDate { get; set; }
+        public List<MobileNotificationType> MobileNotificationTypes { get; set; } = new List<MobileNotificationType>();
+    }
+
     public class ServiceSearch : BasicSearchModel
     {
         public Int32 CompanyId { get; set; }
@@ -128,6 +148,7 @@ namespace MelneDor.Domain.SearchModels
         public Boolean IgnoreUserStation { get; set; } = false;
         public VisibleType VisibleType { get; set; } = VisibleType.Visible;
         public Boolean IncludeAllCompanyWhenFilterSpecific { get; set; } = false;
+
     }
 
     public class ServiceStatusSearch : BasicSearchModel

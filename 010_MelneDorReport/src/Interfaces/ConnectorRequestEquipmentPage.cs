@@ -26,6 +26,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Branch = Zentalia.Domain.Models.Branch;
+using BranchSearch = Zentalia.Domain.Models.BranchSearch;
+using Consts = MelneDor.Domain.Helpers.Consts;
+using Component = Zentalia.Component;
 
 namespace MelneDor.Report.Interfaces
 {
@@ -101,7 +104,7 @@ namespace MelneDor.Report.Interfaces
         {
             // init period selector
             var peroid = DateTime.Now;
-            const CustomDateRang cusRang = Zentalia.Component.CustomDateRang.SevenDays;
+            const CustomDateRang cusRang = Zentalia.Component.CustomDateRang.AsOfDate;
             dtpPeroid.CustomDateRang = cusRang;
             var peroids = ExReportDatePicker.GetPeroids(peroid);
             var pToday = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, peroid, false);
@@ -111,7 +114,7 @@ namespace MelneDor.Report.Interfaces
             dtpPeroid.SetSelectePeroid(Component.DatePeroid.Today);
             // Bind runs before InitEvent subscribes to SelectedIndexChanged, so these selections
             // do not trigger ViewReport. LastDay is the selection that remains.
-            dtpPeroid.SetSelectePeroid(Component.DatePeroid.LastDay);
+            dtpPeroid.SetSelectePeroid(Component.DatePeroid.Yesterday);
         }
         private void InitEvent()
         {
@@ -545,11 +548,11 @@ namespace MelneDor.Report.Interfaces
                 {
                     LogDate = log.LogDate,
                     BranchId = log.BranchId,
-                    PrintNumber = log.PrintNumber
+                    PrintNumber = Parse.ToInt(log.PrintNumber)
                 };
                 var printLog = await btnCreatePrintNo.RunAsync(() => PrintLogAPILogic.Instance.Find(param));
                 // This local shadows the advance-filter field dig.
-                var dig = new CreatePrintNoDialog(printLog ?? new PrintLog(), models, printLog == null ? GeneralProcess.Insert : GeneralProcess.Update);
+                var dig = new CreatePrintNoDialog(printLog ?? new PrintLog(), models, printLog == null ? GeneralProcess.Add : GeneralProcess.Update);
                 if (dig.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     // Refreshes the grid so new print numbers show.

@@ -21,12 +21,17 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Address = Zentalia.Domain.Models.Address;
+using BranchSearch = Zentalia.Domain.Models.BranchSearch;
+using Form = System.Windows.Forms.Form;
+using Location = Zentalia.Domain.Models.Location;
+using Resources = MelneDor.Report.Properties.Resources;
 
 namespace MelneDor.Report.Interfaces
 {
                 public partial class PrintLogRequestAdvanceFilterDialog : ExDialog,  IDialog
     {
-        public GeneralProcess Flag { get; set; } = GeneralProcess.Insert;
+        public GeneralProcess Flag { get; set; } = GeneralProcess.Add;
         
         /// <summary>
         /// RequestParam starts with the session branch and is returned as is if Save never

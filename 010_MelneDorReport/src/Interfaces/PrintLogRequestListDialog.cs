@@ -65,7 +65,7 @@ namespace MelneDor.Report.Interfaces
 
         public void InitEvent()
         {
-            dgv.AllowRowNotFound(false);
+            dgv.AllowRowNotFound = false;
 
             dgv.ReadOnly = false;
             dgv.EditMode = DataGridViewEditMode.EditOnEnter;
@@ -82,7 +82,7 @@ namespace MelneDor.Report.Interfaces
             dgv.BackgroundColor = Color.White;
             dgv.ShowLines = true;
 
-            colLastStatusTransitionDate.Format(FormatHelper.DateTime[FormatHelper.DateTimeType.ReportDateTime]);
+            colLastStatusTransitionDate.Format(FormatHelper.DateTime[FormatHelper.DateTimeType.DateTime]);
             colRequestDate.Format(FormatHelper.DateTime[FormatHelper.DateTimeType.ReportDate]);
 
             _chkMarkAll.AutoCheck = false;
@@ -210,7 +210,7 @@ namespace MelneDor.Report.Interfaces
                     // same range and status.
                     if (dgv.CurrentRow?.Tag is RequestListModel rm)
                     {
-                        if (rm.Type == RequestListModelType.NewRequest)
+                        if (rm.Type == RequestListModelType.Request)
                         {
                             dgv.Rows.OfType<DataGridViewRow>().ToList().ForEach(r =>
                             {
@@ -227,7 +227,7 @@ namespace MelneDor.Report.Interfaces
                                 }
                             });
                         }
-                        else if (rm.Type == RequestListModelType.RangeRequest)
+                        else if (rm.Type == RequestListModelType.RequestGroupRange)
                         {
                             dgv.Rows.OfType<DataGridViewRow>().ToList().ForEach(r =>
                             {
@@ -261,7 +261,7 @@ namespace MelneDor.Report.Interfaces
             bool rangCheck = Parse.ToBoolean(row.Cells[colMark_.Name].Value?.ToString());
             if (row?.Tag is RequestListModel rm)
             {
-                if (rm.Type == RequestListModelType.NewRequest)
+                if (rm.Type == RequestListModelType.Request)
                 {
                     dgv.Rows.OfType<DataGridViewRow>().ToList().ForEach(r =>
                     {
@@ -276,7 +276,7 @@ namespace MelneDor.Report.Interfaces
                         }
                     });
                 }
-                else if (rm.Type == RequestListModelType.RangeRequest)
+                else if (rm.Type == RequestListModelType.RequestGroupRange)
                 {
                     dgv.Rows.OfType<DataGridViewRow>().ToList().ForEach(r =>
                     {
@@ -324,7 +324,7 @@ namespace MelneDor.Report.Interfaces
             dgv.Nodes.Clear();
             // Top-level rows are groups plus requests whose RequestGroupId is negative, which have
             // no group. Newest RequestDate comes first.
-            var requests = requestListModels.Where(x => x.Type == RequestListModelType.NewRequest || x.RequestGroupId < 0).OrderByDescending(x => x.RequestDate);
+            var requests = requestListModels.Where(x => x.Type == RequestListModelType.Request || x.RequestGroupId < 0).OrderByDescending(x => x.RequestDate);
             if (requests?.Any() ?? false)
             {
                 foreach (var res in requests)
@@ -343,7 +343,7 @@ namespace MelneDor.Report.Interfaces
                     nodeL1.Cells[colAddRequestBy.Name].Value = res.CreatedBy;
                     nodeL1.Cells[colBranch.Name].Value = res.BranchCode + " " + res.BranchName;
                     nodeL1.Cells[colMark_.Name].ReadOnly = false;
-                    if (res.Type == RequestListModelType.NewRequest)
+                    if (res.Type == RequestListModelType.Request)
                     {
                         // A group row shows the service, dates, author and branch of the first
                         // Request in the same group, replacing the values set above from the group
@@ -360,7 +360,7 @@ namespace MelneDor.Report.Interfaces
 
                         // Ranges are listed by RequestGroupRangeId, and requests inside a range by
                         // RequestNo.
-                        var rangeRequests = requestListModels.Where(x => x.Type == RequestListModelType.RangeRequest && x.RequestGroupId == res.RequestGroupId).OrderBy(x => x.RequestGroupRangeId);
+                        var rangeRequests = requestListModels.Where(x => x.Type == RequestListModelType.RequestGroupRange && x.RequestGroupId == res.RequestGroupId).OrderBy(x => x.RequestGroupRangeId);
                         if (rangeRequests?.Any() ?? false)
                         {
                             foreach (var gRange in rangeRequests)

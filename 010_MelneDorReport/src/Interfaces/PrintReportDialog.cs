@@ -25,6 +25,7 @@ namespace MelneDor.Report.Interfaces
     using MelneDor.Report.Properties;
     using Resources = Zentalia.Domain.Resources;
     using Section = MelneDor.Domain.Enums.Section;
+    using Action = System.Action;
 
     public class PrintReportDialog : ExDialog
     {
@@ -238,7 +239,7 @@ namespace MelneDor.Report.Interfaces
                 var reportIds = new List<int>();
                 var station = reports.FirstOrDefault(x => x.StationId == grId.Key);
                 TreeGridNode node = this.dgv.Nodes.Add();
-                node.IsExpanded = false;
+                node.Collapse();
                 node.Height = this.dgv.RowTemplate.Height;
                 node.Image = this.dgvImageList.Images["folder"];
                 node.Cells[this.colId.Name].Value = grId.Key;
@@ -267,7 +268,7 @@ namespace MelneDor.Report.Interfaces
                     // section in the preview viewer.
                     childNode.Cells[this.dgv.Columns[this.colAllowPrintBy.Name].Index].Value = report.Section == Section.MV;
                     childNode.Cells[this.dgv.Columns[this.colAllowPrint.Name].Index].Value = report.AllowPrint;
-                    childNode.Cells[this.dgv.Columns[this.colStatus.Name].Index].Value = PrintReportProcess.Queue;
+                    childNode.Cells[this.dgv.Columns[this.colStatus.Name].Index].Value = PrintReportProcess.Waiting;
                     childNode.Cells[this.dgv.Columns[this.colAction.Name].Index].Value = Resources.View;
                     reportIds.Add(report.Id);
                     if (!report.AllowPrint)
@@ -342,7 +343,7 @@ namespace MelneDor.Report.Interfaces
                 var report = await this.dgv.RunAsync(() => this.GetReportDocument(row));
                 if (report != null)
                 {
-                    var section = Section.SV;
+                    var section = Section.LV;
                     if ((row.Cells[this.colAllowPrintBy.Name].Value?.ToString()).ToBoolean() == true)
                     {
                         section = Section.MV;
@@ -363,7 +364,7 @@ namespace MelneDor.Report.Interfaces
             {
                 DataGridViewRow dr = this.dgv.Rows[e.RowIndex];
                 // A missing status counts as Queue. Only failed rows open the stored error.
-                if ((dr.Cells[this.colStatus.Name].Value ?? PrintReportProcess.Queue).Equals(PrintReportProcess.Fail))
+                if ((dr.Cells[this.colStatus.Name].Value ?? PrintReportProcess.Waiting).Equals(PrintReportProcess.Error))
                 {
                     // The fallback exception keeps the warning from failing when no exception was
                     // stored.
@@ -536,11 +537,11 @@ namespace MelneDor.Report.Interfaces
                     }
 
                     var node = new TreeGridNode();
-                    var status = PrintReportProcess.Queue;
+                    var status = PrintReportProcess.Waiting;
                     this.InvokeRequireDatagridview(() =>
                     {
                         node = row as TreeGridNode;
-                        status = (PrintReportProcess)(row.Cells[this.colStatus.Name].Value ?? PrintReportProcess.Queue);
+                        status = (PrintReportProcess)(row.Cells[this.colStatus.Name].Value ?? PrintReportProcess.Waiting);
                         // The exception from an earlier run is cleared before this row is tried
                         // again.
                         row.Cells[this.colException.Name].Value = null;
@@ -549,7 +550,7 @@ namespace MelneDor.Report.Interfaces
                     // Level 1 rows are station rows and only carry defaults for their children.
                     // Rows already Done are skipped, so pressing print again retries only queued
                     // or failed reports.
-                    if (node.Level == 1 || status == PrintReportProcess.Done) // station row or already printed row
+                    if (node.Level == 1 || status == PrintReportProcess.Ready) // station row or already printed row
                     {
                         continue;
                     }
@@ -569,13 +570,13 @@ namespace MelneDor.Report.Interfaces
                     // stored, which the status cell click shows.
                     try
                     {
-                        this.ChangeStatus(row, PrintReportProcess.Printing);
+                        this.ChangeStatus(row, PrintReportProcess.PreparingReport);
                         var report = this.GetReportDocument(row);
 
-                        this.ChangeStatus(row, PrintReportProcess.Print);
+                        this.ChangeStatus(row, PrintReportProcess.SendingToPrinter);
                         ReportHelper.Instance.Print(report, printerName, printerJobTitle);
 
-                        this.ChangeStatus(row, PrintReportProcess.Done);
+                        this.ChangeStatus(row, PrintReportProcess.Ready);
                         this.updateLastPrint(row);
                     }
                     catch (Exception exception)
@@ -583,14 +584,14 @@ namespace MelneDor.Report.Interfaces
                         this.InvokeRequireDatagridview(() =>
                         {
                             this.updateLastPrint(row, clearValue: true);
-                            row.Cells[this.colStatus.Name].Value = PrintReportProcess.Fail;
+                            row.Cells[this.colStatus.Name].Value = PrintReportProcess.Error;
                             row.Cells[this.colException.Name].Value = exception;
                         });
                     }
                 }
 
                 return true;
-            }, source: this._source);
+            });
         }
         #endregion
 
@@ -647,7 +648,7 @@ namespace MelneDor.Report.Interfaces
             }
 
             var row = this.dgv.Rows[e.RowIndex];
-            if (e.ColumnIndex == this.colStatus.Index && (row.Cells[this.colStatus.Name].Value ?? PrintReportProcess.Queue).Equals(PrintReportProcess.Fail))
+            if (e.ColumnIndex == this.colStatus.Index && (row.Cells[this.colStatus.Name].Value ?? PrintReportProcess.Waiting).Equals(PrintReportProcess.Error))
             {
                 this.dgv.Cursor = Cursors.Default;
             }
@@ -661,7 +662,7 @@ namespace MelneDor.Report.Interfaces
             }
 
             var row = this.dgv.Rows[e.RowIndex];
-            if (e.ColumnIndex == this.colStatus.Index && (row.Cells[this.colStatus.Name].Value ?? PrintReportProcess.Queue).Equals(PrintReportProcess.Fail))
+            if (e.ColumnIndex == this.colStatus.Index && (row.Cells[this.colStatus.Name].Value ?? PrintReportProcess.Waiting).Equals(PrintReportProcess.Error))
             {
                 this.dgv.Cursor = Cursors.Hand;
             }

@@ -20,6 +20,7 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using BranchSearch = Zentalia.Domain.Models.BranchSearch;
 
 namespace MelneDor.Report.Interfaces
 {
@@ -95,7 +96,7 @@ namespace MelneDor.Report.Interfaces
         {
             Name = "Status",
             TextAll = MelneDor.Domain.Resources.ServiceStatus,
-            ExtDataSourceFn = p => TBaseAPILogic<StatusTransition, int, StatusTransitionAPI>.Instance.StatusTransitionsByMultiService(p as StatusTransitionSearch).GroupBy(g => g.ActionName).Select((x, index) => new Service { Id= index+1, Name = x.Key}).CCToDropDownItemModelList(),
+            ExtDataSourceFn = p => MelneDor.Logics.TBaseAPILogic<StatusTransition, int, StatusTransitionAPI>.Instance.StatusTransitionsByMultiService(p as StatusTransitionSearch).GroupBy(g => g.ActionName).Select((x, index) => new Service { Id= index+1, Name = x.Key}).CCToDropDownItemModelList(),
             ExtSearchParamFn = () => new StatusTransitionSearch { FromStationId = selectedStation.Id }
         };
 
@@ -103,7 +104,7 @@ namespace MelneDor.Report.Interfaces
         {
             var now = DateTime.Now;
 
-            dtpPeroid.CustomDateRang = Model.ReportSource.ReportSetting.Rang;
+            dtpPeroid.CustomDateRang = (Zentalia.Component.CustomDateRang)Model.ReportSource.ReportSetting.Rang;
 
             var p = ExReportDatePicker.GetPeroids(now);
 
@@ -114,7 +115,7 @@ namespace MelneDor.Report.Interfaces
             // The configured custom range is appended after the standard periods. Today stays the
             // default.
             dtpPeroid.Items.Add(d);
-            dtpPeroid.SetSelectePeroid(DatePeroid.ToDay);
+            dtpPeroid.SetSelectePeroid(DatePeroid.Today);
         }
 
         private void InitEvent()

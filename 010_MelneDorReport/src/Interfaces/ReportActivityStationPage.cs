@@ -1,3 +1,4 @@
+using Component = Zentalia.Component;
 namespace MelneDor.Report.Interfaces
 {
     using System;
@@ -19,6 +20,7 @@ namespace MelneDor.Report.Interfaces
     using Zentalia.Component.Helpers;
     using Zentalia.Component.Interfaces;
     using MelneDor.Report.Logics;
+    using CustomDateRang = Zentalia.Component.CustomDateRang;
 
     public partial class ReportActivityStationPage : Component.ExPage, IPage
     {
@@ -44,7 +46,7 @@ namespace MelneDor.Report.Interfaces
             // Loads the report types, selects ClosedAt as the default date rule, then builds the
             // pattern list and periods for the selected type.
             cboTemplate.SetDataSource<ActivityReport>(string.Empty);
-            cboReportDateRule.SelectedValue = ReportDateRule.ClosedAt;
+            cboReportDateRule.SelectedValue = ReportDateRule.TransitionDate;
             await SetCboPatternAsync();
         }
 
@@ -94,12 +96,12 @@ namespace MelneDor.Report.Interfaces
             // With nothing selected, this falls back to Daily.
             activity = (ActivityReport)(cboTemplate.SelectedValue ?? ActivityReport.Daily);
 
-            CustomDateRang rang = CustomDateRang.Custom;
+            CustomDateRang rang = CustomDateRang.None;
 
             if (activity == ActivityReport.CustomerServiceByUser)
             {
                 cboPattern.Visible = true;
-                rang = CustomDateRang.Custom;
+                rang = CustomDateRang.None;
                 reportNames = new List<string> { Resources.ReportActivityByStationDetail2, Resources.ReportActivityByStationDetail1 };
 
                 // Only CustomerServiceByUser lets the user choose between definitions, so only it
@@ -113,22 +115,22 @@ namespace MelneDor.Report.Interfaces
             }
             else if (activity == ActivityReport.Monthly)
             {
-                rang = CustomDateRang.CurrentMonth;
+                rang = CustomDateRang.MonthToDate;
                 reportNames = new List<string> { Resources.ReportActivityByStationMonthly };
             }
             else if (activity == ActivityReport.Daily)
             {
-                rang = CustomDateRang.LastWeekToCurrentDay;
+                rang = CustomDateRang.AsOfDate;
                 reportNames = new List<string> { Resources.ReportActivityByStationDaily };
             }
             else if (activity == ActivityReport.ByGroup)
             {
-                rang = CustomDateRang.CurrentMonth;
+                rang = CustomDateRang.MonthToDate;
                 reportNames = new List<string> { Resources.ReportActivityByGroupMonthly };
             }
             else if (activity == ActivityReport.ByGroupAndWorker)
             {
-                rang = CustomDateRang.CurrentMonth;
+                rang = CustomDateRang.MonthToDate;
                 reportNames = new List<string> { Resources.ReportActivityByGroupAndWorkerMonthly };
             }
             // Runs off the UI thread. Which definitions come back depends only on reportNames.
@@ -149,7 +151,7 @@ namespace MelneDor.Report.Interfaces
 
             // Fixed-range reports offer exactly one period and select it. Custom offers every
             // standard period plus the custom one.
-            if (rang != CustomDateRang.Custom)
+            if (rang != CustomDateRang.None)
             {
                 dtpPeroid.Items.Add(customPeroid);
                 dtpPeroid.SelectedIndex = 0;
@@ -389,7 +391,7 @@ namespace MelneDor.Report.Interfaces
                     }
                 }
             }
-            cboReportDateRule.SelectedValue = ReportDateRule.ClosedAt;
+            cboReportDateRule.SelectedValue = ReportDateRule.TransitionDate;
             // 0 is the "all services" item.
             cboService.SelectedValue = 0;
             cboService.Choose = string.Format(Resources.All_, Resources.Service);

@@ -1,3 +1,4 @@
+using Component = Zentalia.Component;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -22,6 +23,10 @@ using Zentalia.Component.Helpers;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
 using Branch = Zentalia.Domain.Models.Branch;
+using BranchSearch = Zentalia.Domain.Models.BranchSearch;
+using Currency = Zentalia.Domain.Models.Currency;
+using VisibleType = Zentalia.Domain.Enums.VisibleType;
+using CC = MelneDor;
 
 namespace MelneDor.Report.Interfaces
 {
@@ -71,7 +76,7 @@ namespace MelneDor.Report.Interfaces
                                        Id = y.Id,
                                        Name = y.Code
                                    }).CCToDropDownItemModelList(),
-            SearchParamFn = () => new InstallationTypeSearch() { VisibleType = VisibleType.Visable }
+            SearchParamFn = () => new InstallationTypeSearch() { VisibleType = VisibleType.Visible }
         };
         private bool _isAdvanceInvalid = false;
         public MelneDor.Domain.ListModels.UserReportStationListModel Model { get; set; }
@@ -90,7 +95,7 @@ namespace MelneDor.Report.Interfaces
             var now = DateTime.Now;
             // The period list is the standard periods plus one built from the report's configured
             // range, capped at today.
-            dtpPeroid.CustomDateRang = Model.ReportSource.ReportSetting.Rang;
+            dtpPeroid.CustomDateRang = (Zentalia.Component.CustomDateRang)Model.ReportSource.ReportSetting.Rang;
             var items = ExReportDatePicker.GetPeroids(now);
             var period = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, now);
             dtpPeroid.SetMaxDate(now);
@@ -130,8 +135,8 @@ namespace MelneDor.Report.Interfaces
             // The template change rebuilds the filter dictionary and the dialog, so the Bond-only
             // filters appear or disappear.
             InitAdvanceFilter();
-            var template = (ReportBondAndConnectionFee)(cboTemplate?.SelectedValue ?? ReportBondAndConnectionFee.Bond);
-            if (template == ReportBondAndConnectionFee.Bond)
+            var template = (ReportBondAndConnectionFee)(cboTemplate?.SelectedValue ?? ReportBondAndConnectionFee.Detail);
+            if (template == ReportBondAndConnectionFee.Detail)
             {
                 cboCounter.TextAll = MelneDor.Domain.Resources.Counter;
                 cboInstallationType.TextAll = MelneDor.Domain.Resources.InstallationType;
@@ -184,9 +189,9 @@ namespace MelneDor.Report.Interfaces
                     }
                 }
             }
-            var template = (ReportBondAndConnectionFee)(cboTemplate?.SelectedValue ?? ReportBondAndConnectionFee.Bond);
+            var template = (ReportBondAndConnectionFee)(cboTemplate?.SelectedValue ?? ReportBondAndConnectionFee.Detail);
             // Bond uses report 129. Any other template uses 130.
-            int currentReportId = template == ReportBondAndConnectionFee.Bond ? 129 : 130;
+            int currentReportId = template == ReportBondAndConnectionFee.Detail ? 129 : 130;
             // An Id 0 selection is sent as the single code "0" instead of the listed items.
             // Otherwise each item's Code, which is the counter Name, is sent and trimmed below.
             var counters = cboCounter.SelectedItems.Any(x => (int)x.Id == 0) ? new List<string> { "0" } : cboCounter.SelectedItems.Select(x => x.Code)?.ToList() ?? new List<string>();
@@ -298,8 +303,8 @@ namespace MelneDor.Report.Interfaces
             };
             // With no template selected, Bond is assumed, so the counter and installation type
             // filters are included.
-            var template = (ReportBondAndConnectionFee)(cboTemplate?.SelectedValue ?? ReportBondAndConnectionFee.Bond);
-            if (template == ReportBondAndConnectionFee.Bond)
+            var template = (ReportBondAndConnectionFee)(cboTemplate?.SelectedValue ?? ReportBondAndConnectionFee.Detail);
+            if (template == ReportBondAndConnectionFee.Detail)
             {
                 _advanceFilters.Add(this.cboCounter.Name, this.cboCounter);
                 _advanceFilters.Add(this.cboInstallationType.Name, this.cboInstallationType);
@@ -325,8 +330,8 @@ namespace MelneDor.Report.Interfaces
                 Validator.ShowValidation(btnAdvanceSearch, Zentalia.Domain.Resources.MsgPleaseSelectValue, TabAlignment.Right);
                 return true;
             }
-            var template = (ReportBondAndConnectionFee)(cboTemplate?.SelectedValue ?? ReportBondAndConnectionFee.Bond);
-            if (template == ReportBondAndConnectionFee.Bond)
+            var template = (ReportBondAndConnectionFee)(cboTemplate?.SelectedValue ?? ReportBondAndConnectionFee.Detail);
+            if (template == ReportBondAndConnectionFee.Detail)
             {
                 // Counter and installation type are required only for the Bond template, matching
                 // the filters InitAdvanceFilter adds.
@@ -372,7 +377,7 @@ namespace MelneDor.Report.Interfaces
         private async void ReportBondAndConnectionFeePage_LoadAsync(object sender, EventArgs e)
         {
             var search = new BranchSearch();
-            var solrazoAppBranch = null as MelneDor.Domain.Models.Branch;
+            var solrazoAppBranch = null as Zentalia.Domain.Models.Branch;
             var allBranches = await btnView.RunAsync(() =>
             {
                 var branches = ShareAPI.Instance.Search<Branch>(search);

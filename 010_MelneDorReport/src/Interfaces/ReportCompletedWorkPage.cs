@@ -21,6 +21,8 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using BranchSearch = Zentalia.Domain.Models.BranchSearch;
+using CustomerClassSearch = MelneDor.Domain.SearchModels.CustomerClassSearch;
 
 namespace MelneDor.Report.Interfaces
 {
@@ -115,7 +117,7 @@ namespace MelneDor.Report.Interfaces
             var now = DateTime.Now;
             // The custom range from the report setting goes into the list after the standard
             // periods. Today is the default selection, and dates later than now are not allowed.
-            dtpPeroid.CustomDateRang = Model.ReportSource.ReportSetting.Rang;
+            dtpPeroid.CustomDateRang = (Zentalia.Component.CustomDateRang)Model.ReportSource.ReportSetting.Rang;
             var peroids = ExReportDatePicker.GetPeroids(now);
             var peroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, now);
             dtpPeroid.SetMaxDate(now);
@@ -334,7 +336,7 @@ namespace MelneDor.Report.Interfaces
                 }
             }
             // Set after the loop so the date rule combo already has its handle and data source.
-            cboReportDateRule.SelectedValue = ReportDateRule.Request;
+            cboReportDateRule.SelectedValue = ReportDateRule.RequestDate;
         }
 
         private void CboStation_SelectedIndexChanged(object? sender, EventArgs e)

@@ -1,3 +1,4 @@
+using Component = Zentalia.Component;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -21,6 +22,7 @@ using Zentalia.Component.Helpers;
 using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
 using Zentalia.Domain.Models;
+using BranchSearch = Zentalia.Domain.Models.BranchSearch;
 
 namespace MelneDor.Report.Interfaces
 {
@@ -33,7 +35,7 @@ namespace MelneDor.Report.Interfaces
 
             // The picker holds a single item, the EveryMonthInYear period for now. Index 0 is
             // selected so View always has a SelectedPeroid.
-            dtpPeroid.CustomDateRang = CustomDateRang.EveryMonthInYear;
+            dtpPeroid.CustomDateRang = CustomDateRang.YearToDate;
             dtpPeroid.Items.Clear();
             List<DateTimePeroid> peroids = ExReportDatePicker.GetPeroids(now);
             DateTimePeroid history = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, now, false);
@@ -154,8 +156,8 @@ namespace MelneDor.Report.Interfaces
             // These keys go to ReportHelper.Load with the report file, so renaming one changes
             // what the report receives.
             var reportHeader = new Dictionary<string, object>() {
-                     { "D1", dtpPeroid.SelectedPeroid.FromDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.FullDateNoTime])},
-                     { "D2", dtpPeroid.SelectedPeroid.ToDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.FullDateNoTime])},
+                     { "D1", dtpPeroid.SelectedPeroid.FromDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.FullDateWithoutName])},
+                     { "D2", dtpPeroid.SelectedPeroid.ToDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.FullDateWithoutName])},
                      { "Branch", branch?.Name?? cboBranch.Text},
                      { "Service", service?.Name??cboService.Text}
                     };
@@ -351,7 +353,7 @@ namespace MelneDor.Report.Interfaces
             graPanel1.Image = null;
             graPanel1.ImageAlpha = 75;
             graPanel1.ImagePadding = new Padding(0);
-            graPanel1.ImagePosition = Component.ImagePositions.Middle;
+            graPanel1.ImagePosition = Component.ImagePositions.MiddleCenter;
             graPanel1.ImageSize = new System.Drawing.Size(48, 48);
             graPanel1.Location = new System.Drawing.Point(0, 0);
             graPanel1.Margin = new Padding(3, 4, 3, 4);
@@ -436,7 +438,7 @@ namespace MelneDor.Report.Interfaces
             viewer.Name = "viewer";
             viewer.Size = new System.Drawing.Size(1042, 637);
             viewer.TabIndex = 12;
-            viewer.Viewer = Component.ExReportViewer.ViewerType.ReportViewer;
+            viewer.Viewer = Component.ExReportViewer.ViewerType.Crystal;
             // 
             // ReportConnectDisconnectYearlyPage 
             // 

@@ -22,6 +22,8 @@ using Zentalia.Domain;
 using MelneDor.Domain;
 using Zentalia.Component.Interfaces;
 using MelneDor.Report.Models;
+using BranchSearch = Zentalia.Domain.Models.BranchSearch;
+using CustomerClassSearch = MelneDor.Domain.SearchModels.CustomerClassSearch;
 
 namespace MelneDor.Report.Interfaces
 {
@@ -48,7 +50,7 @@ namespace MelneDor.Report.Interfaces
         {
             Name = "cboBranch",
             TextAll = Domain.Resources.Branch,
-            DataSourceFn = p => ShareAPI.Instance.Search(p).ToDropDownItemModelList(),
+            DataSourceFn = p => ShareAPI.Instance.Search<Zentalia.Domain.Models.Branch>(p).ToDropDownItemModelList(),
             SearchParamFn = () => new BranchSearch(),
             Choose = Properties.Resources.AllBranch
         };
@@ -101,7 +103,7 @@ namespace MelneDor.Report.Interfaces
         private void Bind()
         {
             var now = DateTime.Now;
-              dtpPeroid.CustomDateRang = Model.ReportSource.ReportSetting.Rang;
+              dtpPeroid.CustomDateRang = (Zentalia.Component.CustomDateRang)Model.ReportSource.ReportSetting.Rang;
             var peroids = ExReportDatePicker.GetPeroids(now);
             var curentPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, now);
             dtpPeroid.SetMaxDate(now);
@@ -233,8 +235,8 @@ namespace MelneDor.Report.Interfaces
             var service = cboService.SelectedObject.ItemObject as Service;
             var reportHeader = new Dictionary<string, object>
             {
-                { "D1", dtpPeroid.SelectedPeroid.FromDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.LongDate]) },
-                { "D2", dtpPeroid.SelectedPeroid.ToDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.LongDate]) },
+                { "D1", dtpPeroid.SelectedPeroid.FromDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.FullDateWithoutName]) },
+                { "D2", dtpPeroid.SelectedPeroid.ToDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.FullDateWithoutName]) },
                 { "Branch", branch?.Name ?? cboBranch.Text },
                 { "Service", service?.Name ?? cboService.Text },
                 { "CustomerClass", cboCustomerClass.Text }
@@ -430,7 +432,7 @@ namespace MelneDor.Report.Interfaces
             graPanel1.Image = null;
             graPanel1.ImageAlpha = 75;
             graPanel1.ImagePadding = new System.Windows.Forms.Padding(0);
-            graPanel1.ImagePosition = Zentalia.Component.ImagePositions.TopCenter;
+            graPanel1.ImagePosition = Zentalia.Component.ImagePositions.Center;
             graPanel1.ImageSize = new System.Drawing.Size(48, 48);
             graPanel1.Location = new System.Drawing.Point(0, 0);
             graPanel1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);

@@ -20,6 +20,8 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using BranchSearch = Zentalia.Domain.Models.BranchSearch;
+using CustomerClassSearch = MelneDor.Domain.SearchModels.CustomerClassSearch;
 
 namespace MelneDor.Report.Interfaces
 {
@@ -119,7 +121,7 @@ namespace MelneDor.Report.Interfaces
         {
             var now = DateTime.Now;
             // The default period is Today, and the picker cannot move past now.
-            dtpPeroid.CustomDateRang = CustomDateRang.Today;
+            dtpPeroid.CustomDateRang = CustomDateRang.AsOfDate;
             dtpPeroid.Items.Clear();
             var peroids = ExReportDatePicker.GetPeroids(now);
             var defPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, now, false);

@@ -22,6 +22,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Resources = MelneDor.Domain.Resources;
+using BranchSearch = Zentalia.Domain.Models.BranchSearch;
+using CustomerClassSearch = MelneDor.Domain.SearchModels.CustomerClassSearch;
 
 namespace MelneDor.Report.Interfaces
 {
@@ -85,14 +87,14 @@ namespace MelneDor.Report.Interfaces
             var now = DateTime.Now;
             // Model must already be set. The list holds the standard periods for today plus one
             // custom period from the report settings, and defaults to the current day.
-            dtpPeroid.CustomDateRang = Model.ReportSource.ReportSetting.Rang;
+            dtpPeroid.CustomDateRang = (Zentalia.Component.CustomDateRang)Model.ReportSource.ReportSetting.Rang;
 
             var now_peroids = ExReportDatePicker.GetPeroids(now);
             var selected_peroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, now, false);
             dtpPeroid.SetMaxDate(now);
             dtpPeroid.Items.AddRange(now_peroids.ToArray());
             dtpPeroid.Items.Add(selected_peroid);
-            dtpPeroid.SetSelectePeroid(DatePeroid.CurrentDay);
+            dtpPeroid.SetSelectePeroid(DatePeroid.Today);
         }
 
         private void InitEvent()
@@ -255,7 +257,7 @@ namespace MelneDor.Report.Interfaces
 
         private void InitAdvanceFilter()
         {
-            cboBranch.SetValue<Branch>(Model: ShareAPI.Instance.Branch);
+            cboBranch.SetValue<Branch>(ShareAPI.Instance.Branch);
             _advanceFilters = new Dictionary<string, Control>()
             {
                 { cboBranch.Name,                       cboBranch },

@@ -20,6 +20,7 @@ using MelneDor.Domain.Models;
 using MelneDor.Domain.SearchModels;
 using MelneDor.Helpers;
 using MelneDor.Report.Properties;
+using BranchSearch = Zentalia.Domain.Models.BranchSearch;
 
 namespace MelneDor.Report.Interfaces
 {
@@ -82,7 +83,7 @@ namespace MelneDor.Report.Interfaces
         private void Bind()
         {
             DateTime now = DateTime.Now;
-            dtpPeroid.CustomDateRang = CustomDateRang.Monthly;
+            dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
             dtpPeroid.Items.Clear();
 
             List<DateTimePeroid> periods = ExReportDatePicker.GetPeroids(now);
@@ -190,8 +191,8 @@ namespace MelneDor.Report.Interfaces
 
             var reportHeader = new Dictionary<string, object>
             {
-                {"D1", this.dtpPeroid.SelectedPeroid.FromDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.ReportShortDate])},
-                {"D2",this.dtpPeroid.SelectedPeroid.ToDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.ReportShortDate])},
+                {"D1", this.dtpPeroid.SelectedPeroid.FromDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.ReportDate])},
+                {"D2",this.dtpPeroid.SelectedPeroid.ToDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.ReportDate])},
                 {"Branch", branch?.Name ?? this.cboBranch.Text},
                 {"Station", station.Name},
                 {"StationCode", station.Code},

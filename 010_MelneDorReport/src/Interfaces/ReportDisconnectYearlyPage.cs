@@ -21,6 +21,9 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using BranchSearch = Zentalia.Domain.Models.BranchSearch;
+using Zentalia.Domain.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 
 namespace MelneDor.Report.Interfaces
 {
@@ -91,19 +94,19 @@ namespace MelneDor.Report.Interfaces
         {
             var dt = DateTime.Now;
             // Set before building the list, because the first period is read from CustomDateRang.
-            dtpPeroid.CustomDateRang = CustomDateRang.Custom;
+            dtpPeroid.CustomDateRang = CustomDateRang.None;
             var peroids = new List<DateTimePeroid>
             {
                 ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, dt),
                 ExReportDatePicker.GetPeriod(DatePeroid.Today, dt),
-                ExReportDatePicker.GetPeriod(DatePeroid.Month, dt),
-                ExReportDatePicker.GetPeriod(DatePeroid.PreviousMonth, dt),
-                ExReportDatePicker.GetPeriod(DatePeroid.Year, dt)
+                ExReportDatePicker.GetPeriod(DatePeroid.ThisMonth, dt),
+                ExReportDatePicker.GetPeriod(DatePeroid.LastMonth, dt),
+                ExReportDatePicker.GetPeriod(DatePeroid.ThisFiscalYear, dt)
             };
 
             dtpPeroid.SetMaxDate(dt);
             dtpPeroid.Items.AddRange(peroids.ToArray());
-            dtpPeroid.SetSelectePeroid(DatePeroid.Month);
+            dtpPeroid.SetSelectePeroid(DatePeroid.ThisMonth);
         }
 
         private void InitEvent()
@@ -205,8 +208,8 @@ namespace MelneDor.Report.Interfaces
             // changes what the report receives.
             var reportHeader = new Dictionary<string, object>
             {
-                { "D1", dtpPeroid.SelectedPeroid.FromDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.DateLong]) },
-                { "D2", dtpPeroid.SelectedPeroid.ToDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.DateLong]) },
+                { "D1", dtpPeroid.SelectedPeroid.FromDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.FullDateWithoutName]) },
+                { "D2", dtpPeroid.SelectedPeroid.ToDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.FullDateWithoutName]) },
                 { "Branch",  branch?.Name ?? cboBranch.Text},
                 { "Station", station.Name},
                 {"DateFilterDisplay",dateFilterDisplay.Translate() }

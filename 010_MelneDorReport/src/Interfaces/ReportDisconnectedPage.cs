@@ -21,6 +21,7 @@ using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Component.Interfaces;
 using Zentalia.Domain;
+using Zentalia.Domain.Helpers;
 
 namespace MelneDor.Report.Interfaces
 {
@@ -86,7 +87,7 @@ namespace MelneDor.Report.Interfaces
 		{
 			cboTemplate.SetDataSource<ReportDisconnectedTemplate>(string.Empty);
 			var now = DateTime.Now;
-			var rang = Model.ReportSource.ReportSetting.Rang;
+			var rang = (Zentalia.Component.CustomDateRang)Model.ReportSource.ReportSetting.Rang;
 			dtpPeroid.CustomDateRang = rang;
 			var peroids = ExReportDatePicker.GetPeroids(now);
 			var resent = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, now);
@@ -95,10 +96,10 @@ namespace MelneDor.Report.Interfaces
             dtpPeroid.SetMaxDate(now);
             // The custom-range period is added first, so index 0 always holds it.
             dtpPeroid.Items.Add(resent);
-            if (rang == CustomDateRang.ControlByUser)
+            if (rang == CustomDateRang.None)
             {
 	            dtpPeroid.Items.AddRange(peroids.ToArray());
-	            dtpPeroid.SetSelectePeroid(DatePeroid.This);
+	            dtpPeroid.SetSelectePeroid(DatePeroid.ThisMonth);
             }
             else
             {

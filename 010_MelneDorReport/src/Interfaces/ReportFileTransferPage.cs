@@ -1,3 +1,4 @@
+using Component = Zentalia.Component;
 using Newtonsoft.Json;
 using Zentalia.Base.Logics;
 using MelneDor.Domain.Enums;
@@ -20,6 +21,9 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using rrr = MelneDor.Domain.Resources;
 using res = Zentalia.Domain.Resources;
+using BranchSearch = Zentalia.Domain.Models.BranchSearch;
+using CustomDateRang = Zentalia.Component.CustomDateRang;
+using CustomerClassSearch = MelneDor.Domain.SearchModels.CustomerClassSearch;
 
 namespace MelneDor.Report.Interfaces
 {
@@ -104,7 +108,7 @@ namespace MelneDor.Report.Interfaces
             cboTemplate.SetDataSource<ReportFileTransferType>("");
             await SetCboPatternAsync();
             DateTime maxDate = DateTime.Now;
-            dtpPeroid.CustomDateRang = CustomDateRang.DateRange;
+            dtpPeroid.CustomDateRang = CustomDateRang.None;
             var peroids = ExReportDatePicker.GetPeroids(maxDate);
             // The custom date range is appended after the standard periods.
             var customPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate, false);

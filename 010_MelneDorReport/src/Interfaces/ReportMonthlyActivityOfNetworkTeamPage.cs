@@ -18,6 +18,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using BranchSearch = Zentalia.Domain.Models.BranchSearch;
 
 namespace MelneDor.Report.Interfaces
 {
@@ -112,7 +113,7 @@ namespace MelneDor.Report.Interfaces
             var currentDate = DateTime.Now;
             // Only one period is offered: the Day range around today, with today as the latest
             // selectable date.
-            dtpPeroid.CustomDateRang = CustomDateRang.Day;
+            dtpPeroid.CustomDateRang = CustomDateRang.AsOfDate;
             dtpPeroid.Items.Clear();
             var peroids = ExReportDatePicker.GetPeroids(currentDate);
             var yearPeroid =
@@ -238,11 +239,11 @@ namespace MelneDor.Report.Interfaces
             {
                 {
                     "D1", dtpPeroid.SelectedPeroid.FromDate.Date.ToString(FormatHelper.DateTime
-                        [FormatHelper.DateTimeType.ServerDateOnly])
+                        [FormatHelper.DateTimeType.DateOnly])
                 },
                 {
                     "D2", dtpPeroid.SelectedPeroid.ToDate.Date.ToString(FormatHelper.DateTime
-                        [FormatHelper.DateTimeType.ServerDateOnly])
+                        [FormatHelper.DateTimeType.DateOnly])
                 },
                 {"Branch", branch?.Name ?? cboBranch.Text},
                 {"Station", station.Name}
@@ -439,7 +440,7 @@ namespace MelneDor.Report.Interfaces
             graPanel1.Image = null;
             graPanel1.ImageAlpha = 75;
             graPanel1.ImagePadding = new System.Windows.Forms.Padding(0);
-            graPanel1.ImagePosition = ImagePositions.Bottom;
+            graPanel1.ImagePosition = ImagePositions.BottomCenter;
             graPanel1.ImageSize = new System.Drawing.Size(48, 48);
             graPanel1.Location = new System.Drawing.Point(0, 0);
             graPanel1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
@@ -510,7 +511,7 @@ namespace MelneDor.Report.Interfaces
             viewer.Name = "viewer";
             viewer.Size = new System.Drawing.Size(946, 476);
             viewer.TabIndex = 12;
-            viewer.Viewer = ExReportViewer.ViewerType.Desktop;
+            viewer.Viewer = ExReportViewer.ViewerType.Crystal;
             // 
             // btnAdvanceSearch
             // 

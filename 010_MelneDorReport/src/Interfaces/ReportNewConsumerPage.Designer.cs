@@ -7,6 +7,8 @@ using MelneDor.Report.Helpers;
 using MelneDor.Report.Logics;
 using Zentalia.Component;
 using Zentalia.Domain.Models;
+using BranchSearch = Zentalia.Domain.Models.BranchSearch;
+using CustomerClassSearch = MelneDor.Domain.SearchModels.CustomerClassSearch;
 
 namespace MelneDor.Report.Interfaces
 {
@@ -166,7 +168,7 @@ namespace MelneDor.Report.Interfaces
             viewer.Name = "viewer";
             viewer.Size = new System.Drawing.Size(1042, 637);
             viewer.TabIndex = 12;
-            viewer.Viewer = ExReportViewer.ViewerType.Portrait;
+            viewer.Viewer = ExReportViewer.ViewerType.Default;
             // 
             // ReportCustomerRemovedPage
             // 

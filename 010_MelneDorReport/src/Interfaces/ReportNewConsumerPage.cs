@@ -52,7 +52,7 @@ namespace MelneDor.Report.Interfaces
         {
             // One captured "now" is used for the max date and every period, so they all agree.
             var today = DateTime.Now;
-            dtpPeroid.CustomDateRang = Model.ReportSource.ReportSetting.Rang;
+            dtpPeroid.CustomDateRang = (Zentalia.Component.CustomDateRang)Model.ReportSource.ReportSetting.Rang;
             var peroids = ExReportDatePicker.GetPeroids(today);
             var custom = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, today);
             dtpPeroid.SetMaxDate(today);
@@ -194,8 +194,8 @@ namespace MelneDor.Report.Interfaces
 
             var reportHeader = new Dictionary<string, object>
             {
-                {"D1", dtpPeroid.SelectedPeroid.FromDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.ReverseDate])},
-                {"D2", dtpPeroid.SelectedPeroid.ToDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.ReverseDate])},
+                {"D1", dtpPeroid.SelectedPeroid.FromDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.DateOnly])},
+                {"D2", dtpPeroid.SelectedPeroid.ToDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.DateOnly])},
                 {"Branch", branch?.Name ?? cboBranch.Text},
                 {"Service", service?.Name ?? cboService.Text},
                 {"CustomerClass", cboCustomerClass.Text},

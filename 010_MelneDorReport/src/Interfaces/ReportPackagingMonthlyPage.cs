@@ -18,6 +18,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Component = Zentalia.Component;
 
 namespace MelneDor.Report.Interfaces
 {
@@ -80,7 +81,7 @@ namespace MelneDor.Report.Interfaces
             var today = DateTime.Now;
             // ThisWeek is added as an extra period item, but Today is the one selected. Dates
             // after today cannot be picked.
-            dtpPeroid.CustomDateRang = CustomDateRang.ThisWeek;
+            dtpPeroid.CustomDateRang = CustomDateRang.AsOfDate;
             var peroids = ExReportDatePicker.GetPeroids(today);
 
             var dateTimePeroids = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, today);
@@ -507,7 +508,7 @@ namespace MelneDor.Report.Interfaces
             viewer.Name = "viewer";
             viewer.Size = new Size(1042, 637);
             viewer.TabIndex = 12;
-            viewer.Viewer = ExReportViewer.ViewerType.ReportSource;
+            viewer.Viewer = ExReportViewer.ViewerType.Crystal;
             // 
             // ReportPackagingMonthlyPage
             // 

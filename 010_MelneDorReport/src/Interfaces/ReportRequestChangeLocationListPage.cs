@@ -23,6 +23,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using MelneDor.Domain.ListModels;
 using MelneDor.Domain.SearchModels;
 using Newtonsoft.Json;
+using BranchSearch = Zentalia.Domain.Models.BranchSearch;
 
 namespace MelneDor.Report.Interfaces
 {
@@ -54,7 +55,7 @@ namespace MelneDor.Report.Interfaces
             TextAll = Domain.Resources.Service,
             ExtDataSourceFn = (p) =>
             {
-                return CCDropDownItemExtension.CCToDropDownItemModelList(TBaseAPILogic<CCDomain.Models.Service, int, ServiceAPI>.Instance.Search(p as ServiceSearch));
+                return CCDropDownItemExtension.CCToDropDownItemModelList(MelneDor.Logics.TBaseAPILogic<CCDomain.Models.Service, int, ServiceAPI>.Instance.Search(p as ServiceSearch));
             },
             ExtSearchParamFn = () =>
             {
@@ -76,7 +77,7 @@ namespace MelneDor.Report.Interfaces
             {
                 // Activities are grouped by ActionName, and each group gets a 1-based positional
                 // id. View sends only the names, so these ids never reach the server.
-                var items = TBaseAPILogic<StatusTransition, int, StatusTransitionAPI>.Instance.Search(p as StatusTransitionSearch)
+                var items = MelneDor.Logics.TBaseAPILogic<StatusTransition, int, StatusTransitionAPI>.Instance.Search(p as StatusTransitionSearch)
                     .GroupBy(g => g.ActionName).Select((x, index) => new CCDomain.Models.Service() { Id = index + 1, Name = x.Key }).CCToDropDownItemModelList();
                 return items;
             },
@@ -88,7 +89,7 @@ namespace MelneDor.Report.Interfaces
             Name = "cboStation",
             ExtDataSourceFn = (p) =>
             {
-                var items = TBaseAPILogic<Station, int, StationAPI>.Instance.Search(p as StationSearch);
+                var items = MelneDor.Logics.TBaseAPILogic<Station, int, StationAPI>.Instance.Search(p as StationSearch);
                 return items.CCToDropDownItemModelList();
             },
             ExtSearchParamFn = () => new StationSearch(),
@@ -127,14 +128,14 @@ namespace MelneDor.Report.Interfaces
         private void Bind()
         {
             var now = DateTime.Now;
-            this.dtpPeroid.CustomDateRang = this.Model.ReportSource.ReportSetting.Rang;
+            this.dtpPeroid.CustomDateRang = (Zentalia.Component.CustomDateRang)this.Model.ReportSource.ReportSetting.Rang;
 
             var peroids = ExReportDatePicker.GetPeroids(now);
             var today = ExReportDatePicker.GetPeriod(this.dtpPeroid.CustomDateRang, now);
             dtpPeroid.SetMaxDate(now);
             dtpPeroid.Items.AddRange(peroids.ToArray());
             dtpPeroid.Items.Add(today);
-            dtpPeroid.SetSelectePeroid(DatePeroid.This_Year);
+            dtpPeroid.SetSelectePeroid(DatePeroid.ThisFiscalYear);
         }
 
         private void InitEvent()
@@ -181,7 +182,7 @@ namespace MelneDor.Report.Interfaces
             // The default station is the user's station within Model.StationIds that has the
             // lowest StationCode, or id 0 when none match.
             int defaultStationId = ModelLogics.CCShareValue.UserStations.Where(r => Model.StationIds.Contains(r.StationId)).OrderBy(x => x.StationCode).FirstOrDefault()?.StationId ?? 0;
-            var defaultStation = await btnView.RunAsync(() => TBaseAPILogic<Station, int, StationAPI>.Instance.Find(defaultStationId));
+            var defaultStation = await btnView.RunAsync(() => MelneDor.Logics.TBaseAPILogic<Station, int, StationAPI>.Instance.Find(defaultStationId));
             cboStation.SetValueForReport(defaultStation);
         }
 
@@ -215,7 +216,7 @@ namespace MelneDor.Report.Interfaces
             if (userServiceIds.Any(x => x == 0))
             {
                 var serviceSearch = new ServiceSearch() { StationIds = Model.StationIds };
-                var userServices = await btnView.RunAsync(() => TBaseAPILogic<CCDomain.Models.Service, int, ServiceAPI>.Instance.Search(serviceSearch));
+                var userServices = await btnView.RunAsync(() => MelneDor.Logics.TBaseAPILogic<CCDomain.Models.Service, int, ServiceAPI>.Instance.Search(serviceSearch));
                 if (userServices?.Any() == true) userServiceIds = userServices.Select(s => s.Id).ToList();
             }
 

@@ -20,6 +20,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using CC = MelneDor;
 
 namespace MelneDor.Report.Interfaces
 {
@@ -95,7 +96,7 @@ namespace MelneDor.Report.Interfaces
         {
             DateTime currentDate = DateTime.Now;
 
-            CustomDateRang rang = Model.ReportSource.ReportSetting.Rang;
+            CustomDateRang rang = (Zentalia.Component.CustomDateRang)Model.ReportSource.ReportSetting.Rang;
             dtpPeroid.CustomDateRang = rang;
 
             // get peroids list
@@ -111,10 +112,10 @@ namespace MelneDor.Report.Interfaces
             dtpPeroid.Items.Add(peroid);
             // A free range offers the full period list with Day preselected. Any fixed range
             // offers only its own computed period, at index 0.
-            if (rang == CustomDateRang.Free)
+            if (rang == CustomDateRang.None)
             {
                 dtpPeroid.Items.AddRange(items.ToArray());
-                dtpPeroid.SetSelectePeroid(DatePeroid.Day);
+                dtpPeroid.SetSelectePeroid(DatePeroid.Today);
             }
             else
                 dtpPeroid.SelectedIndex = 0;

@@ -25,6 +25,7 @@ using Zentalia.Domain;
 using Zentalia.Base.Logics;
 using System.Collections;
 using System.Drawing;
+using BranchSearch = Zentalia.Domain.Models.BranchSearch;
 
 namespace MelneDor.Report.Interfaces
 {
@@ -75,7 +76,7 @@ namespace MelneDor.Report.Interfaces
         private void Bind()
         {
             var maxDate = DateTime.Now;
-            var rangeType = Model.ReportSource.ReportSetting.Rang;
+            var rangeType = (Zentalia.Component.CustomDateRang)Model.ReportSource.ReportSetting.Rang;
             dtpPeroid.CustomDateRang = rangeType;
             var peroids = ExReportDatePicker.GetPeroids(maxDate);
             var customDate = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
@@ -83,7 +84,7 @@ namespace MelneDor.Report.Interfaces
             dtpPeroid.Items.Add(customDate);
             // Only the OtherFromTo range offers the preset periods and defaults to today. Every
             // other range keeps the single computed period added above at index 0.
-            if(rangeType == CustomDateRang.OtherFromTo)
+            if(rangeType == CustomDateRang.None)
             {
                 dtpPeroid.Items.AddRange(peroids.ToArray());
                 dtpPeroid.SetSelectePeroid(DatePeroid.Today);

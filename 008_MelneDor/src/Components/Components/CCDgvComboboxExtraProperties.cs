@@ -198,12 +198,12 @@ namespace MelneDor.Components.Components
                         child.Image = dgvImageList.Images["folder"];
                         switch (extProps.Level)
                         {
-                            case ExtraPropertyLevel.Conpany:
+                            case ExtraPropertyLevel.Company:
                                 foreach (var company in Companies.OrderBy(c => c.Code))
                                 {
                                     // FirstOrDefault takes the first match, so if a company has
                                     // duplicate records, only the first one is shown.
-                                    var companydata = ExtraDatas.FirstOrDefault(x => x.Key == extProps.Key && x.ParentKey == source.Value && x.LevelId == company.Id && x.Level == ExtraPropertyLevel.Conpany);
+                                    var companydata = ExtraDatas.FirstOrDefault(x => x.Key == extProps.Key && x.ParentKey == source.Value && x.LevelId == company.Id && x.Level == ExtraPropertyLevel.Company);
 
                                     TreeGridNode subchild = child.Nodes.Add();
 

@@ -70,7 +70,7 @@ namespace MelneDor.Components.Components
 
         public void ClearSearchText()
         {
-            this.txtSearch.CancelSearch(false);
+            this.txtSearch.Text = string.Empty;
         }
     }
 }

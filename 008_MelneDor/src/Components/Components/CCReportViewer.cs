@@ -18,6 +18,7 @@ using System.Linq;
 using System.Windows.Forms;
 using MelneDor.Domain.Helpers;
 using ValueType = MelneDor.Domain.Enums.ValueType;
+using Section = MelneDor.Domain.Enums.Section;
 
 namespace MelneDor.Components.Components
 {
@@ -182,7 +183,7 @@ namespace MelneDor.Components.Components
                         group.Details.Add(new ReportViewerItemDetail
                         {
                             Index = i,
-                            ReportSourceId = item.Id,
+                            ReportSourceId = Convert.ToInt32(item.Id),
                             OverrideReportName = item.Name
                         });
                     }
@@ -371,7 +372,7 @@ namespace MelneDor.Components.Components
                 // depends on whether the section is MediaVeil.
                 if (string.IsNullOrEmpty(rp.Script))
                 {
-                    if (rp.Section == Section.MediaVeil)
+                    if (rp.Section == Section.MV)
                     {
                         ds = ReportDynamicAPILogic.Instance.DynamicReportMVRequest(json);
                     }
@@ -395,7 +396,7 @@ namespace MelneDor.Components.Components
                 var report = ReportHelper.Instance.Load(rp.FileName, ds.Tables.OfType<DataTable>().ToList());
                 report.SummaryInfo.ReportTitle = rp.Name;
 
-                if (rp.Section == Section.MediaVeil && report != null)
+                if (rp.Section == Section.MV && report != null)
                 {
                     // This is set inside the background call and read only after the await has
                     // finished.
@@ -749,7 +750,7 @@ namespace MelneDor.Components.Components
                     Id = reportId.ToString(),
                     Value = reportId.ToString(),
                     DisplayText = reportName,
-                    ValueType = ValueType.Temporary
+                    ValueType = ValueType.ValueObject
                 });
             }
         }

@@ -1,3 +1,4 @@
+using Component = Zentalia.Component;
 namespace MelneDor.Components.Components
 {
   partial class ExConditionItemCondition

@@ -64,7 +64,7 @@ namespace MelneDor.Components.Components
         else
         {
           _chkUse.Checked = true;
-          cboConditionalOperator.SelectedValue = ConditionalOperator.AND;
+          cboConditionalOperator.SelectedValue = ConditionalOperator.And;
         }
       }
     }

@@ -10,11 +10,27 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Zentalia.Domain.Helpers;
+using JsonHelper = MelneDor.Domain.Helpers.JsonHelper;
+using Component = Zentalia.Component;
 
 namespace MelneDor.Components.Components
 {
 	public partial class ExConsumerDebtTextBox : UserControl, IAsyncTask, ICurrencyControl
 	{
+		private ConsumerLastDebt _consumerDebt;
+		private ValueObject _value;
+		private int _consumerId;
+		private int _currencyId;
+
+		/// <summary>
+		/// In a batch the refresh button offers to refresh every request's debt, which the form
+		/// does on OnBatchRequestClicked.
+		/// </summary>
+		public bool BatchRequest { get; set; }
+
+		public event EventHandler OnBatchRequestClicked;
+
 		private Image imgRefresh => global::MelneDor.Properties.Resources.imgRefreshLarge;
 		public ConsumerLastDebt ConsumerDebt => _consumerDebt;
 		public int CurrencyId => _currencyId;
@@ -66,6 +82,8 @@ namespace MelneDor.Components.Components
 		{
 			btnRefreshConsumerDebt.Image = imgRefresh;
 		}
+		public bool Executing { get; set; }
+
 		public void PreExecute(bool block = false)
 		{
 			btnRefreshConsumerDebt.Image = global::MelneDor.Properties.Resources.gifSpin;

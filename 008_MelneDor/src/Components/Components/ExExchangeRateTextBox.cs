@@ -16,10 +16,22 @@ namespace MelneDor.Components.Components
     using System.Text;
     using System.Threading.Tasks;
     using System.Windows.Forms;
+    using Zentalia.Component;
 
     public partial class ExExchangeRateTextBox : UserControl, IAsyncTask, ICurrencyControl
     {
         #region Properties
+
+        private CCOutfaceModel.ExchangeRate _exchangeRate;
+        private ValueObject _value;
+        private int _currencyId;
+        private int _toCurrencyId;
+        private bool _multipleCurrencyOption;
+
+        /// <summary>
+        /// Raised when the shown rate changes or is cleared.
+        /// </summary>
+        public event EventHandler OnCurrencyIdChanged;
 
         public decimal Rate => _exchangeRate?.DisplayRate ?? decimal.Zero;
         public CCOutfaceModel.ExchangeRate ExchangeRate => _exchangeRate;
@@ -63,7 +75,7 @@ namespace MelneDor.Components.Components
                     .Instance
                     .Currencies
                     .FirstOrDefault(c => c.Id == (!_exchangeRate.ReverseCalculatation ? _exchangeRate.ToCurrencyId : _exchangeRate.FromCurrencyId));
-                var rateText = _exchangeRate.DisplayRate.ToString(FormatHelper.Decimal[FormatHelper.DecimalType.DefaultRate]);
+                var rateText = _exchangeRate.DisplayRate.ToString(FormatHelper.Decimal[FormatHelper.DecimalType.ExchangeRate]);
                 // "hh" with "tt" gives a 12-hour clock with AM/PM.
                 var exDate = _exchangeRate.RateDate.ToString("dd/MM/yyyy hh:mm tt");
                 return $"1 {fromCurrency.Code} = {rateText} {toCurrency.Code} ({exDate})";
@@ -125,6 +137,8 @@ namespace MelneDor.Components.Components
         /// <summary>
         /// These swap the button image to a spinner while a task runs and back afterwards.
         /// </summary>
+        public bool Executing { get; set; }
+
         public void PreExecute(bool block = false)
         {
             btnCheckExchangeRate.Image = Properties.Resources.gifSpin;

@@ -82,6 +82,8 @@ namespace MelneDor.Components.Components
            
         }
 
+        public bool Executing { get; set; }
+
         public void PreExecute(bool block = false)
         {
             lblLoading_.Image = Resources.gifSpin;

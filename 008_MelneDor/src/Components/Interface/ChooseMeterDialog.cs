@@ -15,6 +15,9 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using MeterSearch = MelneDor.Domain.SearchModels.MeterSearch;
+using MeterStatus = MelneDor.Domain.Enums.MeterStatus;
+using MelneDor.Domain.Helpers;
 
 namespace MelneDor.Components.Interface
 {
@@ -101,14 +104,14 @@ namespace MelneDor.Components.Interface
             {
                 return;
             }
-            bool canUserSelect = meterStatus == MeterStatus.Active;
+            bool canUserSelect = meterStatus == MeterStatus.Available;
             // Any status other than Active needs a Yes from the user; answering No keeps the
             // dialog open with nothing selected.
             if (!canUserSelect)
             {
                 var digResult = MsgBox.ShowQuestion(
                     string.Format(Properties.Resources.MeterStatusIsNot_DoYouWantToChooseIt,
-                    MeterStatus.Active.Translate()),
+                    MeterStatus.Available.Translate()),
                     string.Format(Properties.Resources.Select_, Zentalia.Domain.Resources.Meter),
                     false);
                 canUserSelect = (digResult == DialogResult.Yes);
@@ -133,7 +136,7 @@ namespace MelneDor.Components.Interface
         private void Bind()
         {
             cboMeterStatus.SetDataSource<Domain.Enums.MeterStatus>(Zentalia.Domain.Resources.MeterStatus);
-            cboMeterStatus.SelectedValue = MeterStatus.Active;
+            cboMeterStatus.SelectedValue = MeterStatus.Available;
             colMeterStatus.ImageList = Conts.MeterImageList;
         }
         #region Component
@@ -172,7 +175,7 @@ namespace MelneDor.Components.Interface
             dgv.DataSource = paging.ListModel;
             // Leaves the MeterSearch passed in by the caller filtered on Active after every query;
             // the next Search sets the status again from the combo box before querying.
-            MeterSearch.MeterStatus = MeterStatus.Active;
+            MeterSearch.MeterStatus = MeterStatus.Available;
         }
         private void btnClose_Click(object sender, EventArgs e)
         {

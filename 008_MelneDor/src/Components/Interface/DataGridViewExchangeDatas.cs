@@ -13,6 +13,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Zentalia.Component.Components;
+using Resources = MelneDor.Properties.Resources;
 
 namespace MelneDor.Components.Interface
 {
@@ -329,7 +330,7 @@ namespace MelneDor.Components.Interface
         {
             if(fromCell is ExSearchComboCell cell)
             {
-                toCell.Value = new List<DropDownItemModel>() { cell.SelectedObject };
+                toCell.Value = new List<DropDownItemModel>() { cell.Value as DropDownItemModel };
             }
             else
             {

@@ -12,12 +12,12 @@ using Zentalia.Component;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Form = System.Windows.Forms.Form;
 
 #endregion
 
 namespace MelneDor.Components.Interface
 {
-    [DefaultEvent("Submit")]
     public partial class ExDynamicForm : Form, IAsyncTask
     {
         /// <summary>

@@ -17,6 +17,8 @@ using MelneDor.Components.Interface;
 using MelneDor.Domain;
 using MelneDor.Domain.Helpers;
 using Zentalia.Component.Helpers;
+using Zentalia.Domain.Helpers;
+using JsonHelper = MelneDor.Domain.Helpers.JsonHelper;
 
 namespace MelneDor.Components.Interface
 {
@@ -47,7 +49,7 @@ namespace MelneDor.Components.Interface
         {
             var tag = GetControlTagByControl(destinationControl);
             var controlType = tag?.ControlType;
-            if (controlType?.StaticControlType == StaticControlType.Combobox &&
+            if (controlType?.StaticControlType == StaticControlType.ComboBox &&
                 !string.IsNullOrEmpty(controlType.ExtData))
             {
                 var extraFields = GetComboboxMetaData(controlType)?.ExtraDataProperties ?? new List<ComboboxExtraProperty>();
@@ -180,7 +182,7 @@ namespace MelneDor.Components.Interface
                 // Dynamic tables keep rows from the previously read value that the new value
                 // dropped by KeyName. Only rows whose RowIndex still appears in the new data are
                 // kept. This stops cells that are not shown in the grid from being lost on save.
-                if (tag.ControlType.StaticControlType == StaticControlType.DynamicTable && tag.ValueType == MelneDor.Domain.Enums.ValueType.TableType)
+                if (tag.ControlType.StaticControlType == StaticControlType.DataGridView && tag.ValueType == MelneDor.Domain.Enums.ValueType.ListValueObject)
                 {
                     var exsited = GetRequestData(tag.PropertyName, false);
                     if (exsited != null)
@@ -278,15 +280,15 @@ namespace MelneDor.Components.Interface
             var fieldMetaData = field.MetaData.DeserializeObject<FieldMetaData>();
             if (fieldMetaData != null)
             {
-                if (fieldMetaData.KeyLanguageInput == KeyLanguageInput.PrimaryLanguage)
+                if (fieldMetaData.KeyLanguageInput == KeyLanguageInput.PrimaryInput)
                 {
                     control.RegisterPrimaryInput();
                 }
-                else if (fieldMetaData.KeyLanguageInput == KeyLanguageInput.EnglishForward)
+                else if (fieldMetaData.KeyLanguageInput == KeyLanguageInput.EnglishInput)
                 {
                     control.RegisterEnglishInput();
                 }
-                else if (fieldMetaData.KeyLanguageInput == KeyLanguageInput.EnglishBackward)
+                else if (fieldMetaData.KeyLanguageInput == KeyLanguageInput.EnglishInput)
                 {
                     // EnglishBackward also forces upper case, but only on plain TextBox controls.
                     control.RegisterEnglishInput();
@@ -322,7 +324,7 @@ namespace MelneDor.Components.Interface
         /// </summary>
         protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, System.Windows.Forms.Keys keyData)
         {
-            if (keyData == Conts.DialogKey[DialogProcess.Accept])
+            if (keyData == Conts.DialogKey[DialogProcess.Save])
             {
 
                 if (btnSave.Enabled && btnSave.Visible)
@@ -331,7 +333,7 @@ namespace MelneDor.Components.Interface
                     return true;
                 }
             }
-            else if (keyData == Conts.DialogKey[DialogProcess.Empty])
+            else if (keyData == Conts.DialogKey[DialogProcess.ViewChangeLog])
             {
                 if (_btnChangeLog.Visible && _btnChangeLog.Enabled)
                 {
@@ -357,7 +359,7 @@ namespace MelneDor.Components.Interface
 
                 return true;
             }
-            else if (keyData == Conts.DialogKey[DialogProcess.Cancel])
+            else if (keyData == Conts.DialogKey[DialogProcess.Close])
             {
                 if (btnClose.Visible && btnClose.Enabled)
                 {

@@ -13,6 +13,7 @@ using Zentalia.Component;
 using MelneDor.Components.Components;
 using FormControl = System.Windows.Forms.Form;
 using MelneDor.Domain;
+using Action = System.Action;
 
 namespace MelneDor.Components.Interface
 {
@@ -188,7 +189,7 @@ namespace MelneDor.Components.Interface
                         }
                     }
                 }
-                else if ((controlType.StaticControlType == StaticControlType.Combobox && control is ComboBox cbo))
+                else if ((controlType.StaticControlType == StaticControlType.ComboBox && control is ComboBox cbo))
                 {
 
                     if (string.IsNullOrEmpty(field.DefaultReferencePropertyName))
@@ -308,7 +309,7 @@ namespace MelneDor.Components.Interface
                         }
                     }
                 }
-                else if (controlType.StaticControlType == StaticControlType.DateTimePicker && controlType.ValueType == Domain.Enums.ValueType.Datetime)
+                else if (controlType.StaticControlType == StaticControlType.ExDateTimePicker && controlType.ValueType == Domain.Enums.ValueType.Datetime)
                 {
 
                     if (string.IsNullOrEmpty(field.DefaultReferencePropertyName))
@@ -386,7 +387,7 @@ namespace MelneDor.Components.Interface
                         }
                     }
                 }
-                else if (controlType.StaticControlType == StaticControlType.DateTimePicker && controlType.ValueType != Domain.Enums.ValueType.Datetime)
+                else if (controlType.StaticControlType == StaticControlType.ExDateTimePicker && controlType.ValueType != Domain.Enums.ValueType.Datetime)
                 {
 
                     if (string.IsNullOrEmpty(field.DefaultReferencePropertyName))
@@ -406,7 +407,7 @@ namespace MelneDor.Components.Interface
                     var dtpMetaData = JsonHelper.DeserializeObject<DateTimePickerMetaData>(controlType.MetaData);
 
                     var refFromDate = refTags.FirstOrDefault(x => x.Control is ExDateTimePicker);
-                    var refDuration = refTags.FirstOrDefault(x => x.ControlType.StaticControlType == StaticControlType.ComboboxWithData);
+                    var refDuration = refTags.FirstOrDefault(x => x.ControlType.StaticControlType == StaticControlType.ComboBox);
                     // The duration in days is the first ExtData entry's Value. For example, a
                     // Value of "14" with a from date of 3 March gives a due date of 17 March.
                     var durationExtData = JsonHelper.DeserializeObject<List<ControlTypeExtraData>>(refDuration?.ControlType?.ExtData);
@@ -838,7 +839,7 @@ namespace MelneDor.Components.Interface
                 }
                 else
                 {
-                    if (controlType.StaticControlType == StaticControlType.Signature && control is ExSignature signature)
+                    if (controlType.StaticControlType == StaticControlType.ExSignature && control is ExSignature signature)
                     {
                         if (string.IsNullOrEmpty(field.DefaultReferencePropertyName))
                         {
@@ -896,7 +897,7 @@ namespace MelneDor.Components.Interface
                         }
                         else
                         {
-                            if (controlType.StaticControlType == StaticControlType.Suggestion && control is TextBox txt)
+                            if (controlType.StaticControlType == StaticControlType.TextBox && control is TextBox txt)
                             {
                                 if (string.IsNullOrEmpty(field.DefaultReferencePropertyName))
                                 {
@@ -928,7 +929,7 @@ namespace MelneDor.Components.Interface
                             }
                             else
                             {
-                                if (controlType.StaticControlType == StaticControlType.Textbox && control is TextBox textBox)
+                                if (controlType.StaticControlType == StaticControlType.TextBox && control is TextBox textBox)
                                 {
 
                                     if (string.IsNullOrEmpty(field.DefaultReferencePropertyName))
@@ -950,7 +951,7 @@ namespace MelneDor.Components.Interface
                                         }
                                     }
                                 }
-                                else if (controlType.StaticControlType == StaticControlType.Sequence && control is SequenceControl sequence)
+                                else if (controlType.StaticControlType == StaticControlType.SequenceControl && control is SequenceControl sequence)
                                 {
                                     // The label is always copied to the sequence, whether or not
                                     // the field has a reference.
@@ -1149,7 +1150,7 @@ namespace MelneDor.Components.Interface
             {
                 if (!string.IsNullOrEmpty(value))
                 {
-                    if (refTag.ControlType.StaticControlType == StaticControlType.Combobox)
+                    if (refTag.ControlType.StaticControlType == StaticControlType.ComboBox)
                     {
 
                         var cboMetaData = JsonHelper.DeserializeObject<ComboBoxMetaData>(refTag.ControlType.MetaData);

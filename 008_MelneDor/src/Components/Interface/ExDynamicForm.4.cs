@@ -241,7 +241,7 @@ namespace MelneDor.Components.Interface
                         }
                     }
                 }
-                else if (controlType.StaticControlType == StaticControlType.ConsumerDebtionBatch)
+                else if (controlType.StaticControlType == StaticControlType.ConsumerDebt)
                 {
                     if (control is ExConsumerDebtTextBox debtTextBox)
                     {
@@ -298,13 +298,13 @@ namespace MelneDor.Components.Interface
             // The control is cleared first so that the copied value replaces the old one rather
             // than merging with it. The value is always set as a string.
             DynamicControlHelper.ClearControlValue(control, string.Empty);
-            DynamicControlHelper.SetControlValue(control, value, MelneDor.Domain.Enums.ValueType.String);
+            DynamicControlHelper.SetControlValue(control, value, MelneDor.Domain.Enums.ValueType.Text);
         }
 
         private async void ButtonActionClickedEvent(ControlType controlType, Field field, ButtonAction btnAction, List<long> previewReportRequestIds)
         {
-            bool isReport = controlType.StaticControlType == StaticControlType.ButtonActionPrintOption
-                || controlType.StaticControlType == StaticControlType.ButtonActionPreviewReport;
+            bool isReport = controlType.StaticControlType == StaticControlType.ButtonAction
+                || controlType.StaticControlType == StaticControlType.ButtonAction;
 
             string selectedReportTemplateName = string.Empty;
             if (isReport)

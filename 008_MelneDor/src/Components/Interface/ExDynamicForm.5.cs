@@ -23,6 +23,9 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using JsonHelper = MelneDor.Domain.Helpers.JsonHelper;
+using Resources = MelneDor.Properties.Resources;
+using System.Collections.Immutable;
 
 namespace MelneDor.Components.Interface
 {
@@ -138,7 +141,7 @@ namespace MelneDor.Components.Interface
                 template.UserId = CCShareValue.Instance.User.Id;
                 template.Visible = true;
                 template.Active = true;
-                AddNewTemplateDialog dig = new AddNewTemplateDialog(template, GeneralProcess.Insert);
+                TemplateDialog dig = new TemplateDialog(template, GeneralProcess.Add);
                 if (dig.ShowDialog() == DialogResult.OK)
                 {
                     if (dig.Model != null)
@@ -229,7 +232,7 @@ namespace MelneDor.Components.Interface
                 });
                 if (model != null)
                 {
-                    AddNewTemplateDialog dig = new AddNewTemplateDialog(model, GeneralProcess.Remove);
+                    TemplateDialog dig = new TemplateDialog(model, GeneralProcess.Remove);
                     if (dig.ShowDialog() == DialogResult.OK)
                     {
                         _templates.RemoveAll(x => x.Id == dig.Model.Id);
@@ -281,14 +284,14 @@ namespace MelneDor.Components.Interface
                                     }
                                     catch (Exception ex1)
                                     {
-                                        ex1.LogError();
+                                        MsgBox.LogError(ex1);
                                     }
                                 }));
                             }
                         }
                         catch (Exception ex)
                         {
-                            ex.LogError();
+                            MsgBox.LogError(ex);
                         }
                     });
                 });

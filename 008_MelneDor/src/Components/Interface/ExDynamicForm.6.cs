@@ -397,7 +397,7 @@ namespace MelneDor.Components.Interface
                     // The ignore list holds mapped names as returned, while the lookup key is
                     // lowercased, so the two match only when the mapped names are already lower
                     // case.
-                    if (controlType.StaticControlType != StaticControlType.Label && controlType.StaticControlType != StaticControlType.Button && !ignoreCheckUpdateValueProperyNames.Contains(propertyname.ToLower()))
+                    if (controlType.StaticControlType != StaticControlType.Label && controlType.StaticControlType != StaticControlType.ButtonAction && !ignoreCheckUpdateValueProperyNames.Contains(propertyname.ToLower()))
                     {
                         var oldValue = oldRequestData?.Value ?? string.Empty;
                         var newValue = newRequestData?.Value ?? string.Empty;

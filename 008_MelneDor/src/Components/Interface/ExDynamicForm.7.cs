@@ -19,10 +19,11 @@ using System.Windows.Threading;
 using MelneDor.Components.Components;
 using MelneDor.Domain.Helpers;
 using Parse = MelneDor.Domain.Helpers.Parse;
+using Action = System.Action;
+using Form = System.Windows.Forms.Form;
 
 namespace MelneDor.Components.Interface
 {
-    [DefaultEvent(nameof(Submit))]
     public partial class ExDynamicForm : Form, IAsyncTask
     {
         async Task SetCommonSubmitArg(bool submitToNext, Action SubmitFormSuccess = null, Action SubmitFormFail = null)

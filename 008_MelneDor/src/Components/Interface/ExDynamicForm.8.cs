@@ -14,6 +14,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ValueType = MelneDor.Domain.Enums.ValueType;
+using Form = System.Windows.Forms.Form;
+using Zentalia.Domain.Helpers;
+using JsonHelper = MelneDor.Domain.Helpers.JsonHelper;
+using Formats = MelneDor.Domain.Helpers.Formats;
 
 namespace MelneDor.Components.Interface
 {
@@ -96,12 +100,12 @@ namespace MelneDor.Components.Interface
             txt.Text = refSignature.SeletedObject?.Title ?? string.Empty;
         }
 
-        void OnCustomTextBoxControlEvent_TotalDisplay(ExCustomCalculation refCustomCalculation, TextBox textBox, object s, CustomCalculationArg e)
+        void OnCustomTextBoxControlEvent_TotalDisplay(CustomCalculation refCustomCalculation, TextBox textBox, object s, CustomCalculationArg e)
         {
             textBox.Text = refCustomCalculation.TotalDisplay;
         }
 
-        void OnCustomTextBoxControlEvent_ReferenceData(ExSequence sequence, TextBox text, object s, EventArgs e)
+        void OnCustomTextBoxControlEvent_ReferenceData(SequenceControl sequence, TextBox text, object s, EventArgs e)
         {
             sequence.ReferenceValue = text.Text;
             sequence.RefreshSequence(true, false);
@@ -112,7 +116,7 @@ namespace MelneDor.Components.Interface
         /// each is unwrapped to a ValueObject. Any other item, or no selection, sends a null
         /// reference value.
         /// </summary>
-        void OnComboBoxControlEvent_ReferenceData(ExSequence sequence, ComboBox comboBox, object s, EventArgs e)
+        void OnComboBoxControlEvent_ReferenceData(SequenceControl sequence, ComboBox comboBox, object s, EventArgs e)
         {
             ValueObject referenceValue = null;
             if (comboBox.SelectedItem is CCDropDownItemModel obj)
@@ -134,13 +138,13 @@ namespace MelneDor.Components.Interface
             sequence.RefreshSequence(true, false);
         }
 
-        async void OnComboBoxControlEvent_SearchData(Field field, ExCustomCalculation custom, object s, CustomCalculationArg e)
+        async void OnComboBoxControlEvent_SearchData(Field field, CustomCalculation custom, object s, CustomCalculationArg e)
         {
             string referenceValue = string.Empty;
             // A control on the form bound to the reference property takes precedence over stored
             // data, because it holds the user's unsaved choice.
             var temp = _controlTags.FirstOrDefault(x => RequestDataHelper.IsCurrectProperty(x.PropertyName, field.DefaultReferencePropertyName));
-            if (temp != null && temp.Control != null && temp.ControlType?.ValueType == ValueType.Id)
+            if (temp != null && temp.Control != null && temp.ControlType?.ValueType == ValueType.Int)
             {
                 referenceValue = DynamicControlHelper.GetControlValue(temp.Control, true);
             }
@@ -160,7 +164,7 @@ namespace MelneDor.Components.Interface
             }
         }
 
-        async void ExScExchangeRate_CurrencyComboBox_SelectedValueChanged(Field field, ExScExchangeRate txtExchageRate, object p)
+        async void ExScExchangeRate_CurrencyComboBox_SelectedValueChanged(Field field, ExExchangeRateTextBox txtExchageRate, object p)
         {
             int currencyId = GetValueByPropertyName(field.DefaultReferencePropertyName).ToInt();
             await txtExchageRate.SetCurrencyId(currencyId);
@@ -170,7 +174,7 @@ namespace MelneDor.Components.Interface
         /// Currency changes are debounced by 100 ms at idle priority, so rapid selection changes
         /// trigger only one exchange rate lookup, for the last currency chosen.
         /// </summary>
-        void DebounceDispatcher(Zentalia.Component.DebounceDispatcher debounceDispatcher, Field field, ExScExchangeRate txtExchageRate)
+        void DebounceDispatcher(Zentalia.Component.DebounceDispatcher debounceDispatcher, Field field, ExExchangeRateTextBox txtExchageRate)
         {
             debounceDispatcher.Debounce(100, p => ExScExchangeRate_CurrencyComboBox_SelectedValueChanged(field, txtExchageRate, p), null, System.Windows.Threading.DispatcherPriority.ApplicationIdle, null);
         }

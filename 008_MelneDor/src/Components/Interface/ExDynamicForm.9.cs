@@ -132,7 +132,7 @@ namespace MelneDor.Components.Interface
                         .Search(
                             new TemplateSearch
                             {
-                                Type = TemplateType.ReceivablePreview,
+                                Type = TemplateType.TemplateValueDynamicForm,
                                 FormId = entity.Form?.Id ?? 0,
                                 StatusTransitionId = this.StatusTransitionId
                             }

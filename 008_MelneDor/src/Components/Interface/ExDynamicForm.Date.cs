@@ -20,7 +20,7 @@ namespace MelneDor.Components.Interface
         {
             // Filtering applies only when the control type defines a CustomValueFilter entry.
             // Otherwise the combo box keeps its full source.
-            if (tag.ControlType?.ControlTypeCustomValues?.Any(x => x.Type == ControlTypeCustomType.CustomValueFilter) ?? false)
+            if (tag.ControlType?.ControlTypeCustomValues?.Any(x => x.Type == ControlTypeCustomType.ValueFilter) ?? false)
             {
                 // The selection is saved before the data source is replaced, because rebinding
                 // resets it.

@@ -202,7 +202,7 @@ namespace MelneDor.Components.Interface
                     var value = requestData.Value;
 
                     // 表示子表要接資料表的欄位
-                    if (requestData.ValueType == Domain.Enums.ValueType.DataGridView && cp.DataGridViewConfig != null)
+                    if (requestData.ValueType == Domain.Enums.ValueType.ListValueObject && cp.DataGridViewConfig != null)
                     {
                         // A grid value is reduced to the columns set in DataGridViewConfig before
                         // it is given to the child.

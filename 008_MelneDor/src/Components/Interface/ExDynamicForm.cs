@@ -278,6 +278,8 @@ namespace MelneDor.Components.Interface
 
         public List<long> PreviewReportRequestIds { get; set; }
 
+        public bool Executing { get; set; }
+
         #endregion
 
         public ExDynamicForm()
@@ -288,6 +290,20 @@ namespace MelneDor.Components.Interface
         }
 
         #region Methods
+
+        public void PreExecute(bool block = false)
+        {
+            Executing = true;
+            UseWaitCursor = true;
+            if (block) Enabled = false;
+        }
+
+        public void PostExecute(bool block = false)
+        {
+            Executing = false;
+            UseWaitCursor = false;
+            if (block) Enabled = true;
+        }
 
         public void SetSubmitActionText(string text)
         {
@@ -726,7 +742,7 @@ namespace MelneDor.Components.Interface
         {
             // Extra values exist only for ComboBoxGridView types that have ExtData. Any other type
             // gives null. The key is passed with a leading "." prepended.
-            if (controlType.StaticControlType == StaticControlType.ComboBoxGridView
+            if (controlType.StaticControlType == StaticControlType.DataGridView
                 && !string.IsNullOrEmpty(controlType.ExtData))
             {
                 return DynamicControlHelper.GetComboBoxExtraDataValue(

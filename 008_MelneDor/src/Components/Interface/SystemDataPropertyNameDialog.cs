@@ -21,6 +21,7 @@ using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using ValueType = MelneDor.Domain.Enums.ValueType;
+using Address = MelneDor.Domain.Models.Address;
 
 namespace MelneDor.Components.Interface {
     /// <summary>
@@ -183,7 +184,7 @@ namespace MelneDor.Components.Interface {
                                 Dictionary<string, List<string>> drillTwoPropertiesDict = new Dictionary<string, List<string>>();
                                 List<string> drillOneProperties = new List<string>();
 
-                                if (listModel.StaticControlType == StaticControlType.Text_Address) {
+                                if (listModel.StaticControlType == StaticControlType.Address) {
 
                                     // Text ending in "." leaves the list empty, so F1 shows no
                                     // menu.
@@ -191,7 +192,7 @@ namespace MelneDor.Components.Interface {
                                         drillOneProperties = AddressDrillDownProperties;
                                     }
 
-                                } else if (listModel.StaticControlType == StaticControlType.Text_DataGridViewAdmin) {
+                                } else if (listModel.StaticControlType == StaticControlType.DataGridView) {
 
                                     if (!drillTxtBox.Text.EndsWith(".")) {
                                         drillOneProperties = getGridViewPropertiesById(listModel.ControlTypeId, listModel.MetaData);
@@ -203,10 +204,10 @@ namespace MelneDor.Components.Interface {
                                         DataGridViewMetaData metaData = JsonHelper.DeserializeObject<DataGridViewMetaData>(listModel.MetaData);
                                         if (metaData != null) {
                                             foreach (var property in metaData.DataGridViewProperties) {
-                                                if (property.StaticControlType == StaticControlType.Text_ValueObject
-                                                    || property.StaticControlType == StaticControlType.Date_ValueObject) {
+                                                if (property.StaticControlType == StaticControlType.TextBox
+                                                    || property.StaticControlType == StaticControlType.ExDateTimePicker) {
                                                     drillTwoPropertiesDict.Add(property.KeyName, ValueObjectDrillDownProperties);
-                                                } else if (property.StaticControlType == StaticControlType.Text_Address) {
+                                                } else if (property.StaticControlType == StaticControlType.Address) {
                                                     drillTwoPropertiesDict.Add(property.KeyName, AddressDrillDownProperties);
                                                 }
                                             }
@@ -274,7 +275,7 @@ namespace MelneDor.Components.Interface {
 
                         SystemDataPropertyNameListModel listModel;
                         if ((listModel = row.Tag as SystemDataPropertyNameListModel) != null) {
-                            if (listModel.StaticControlType == StaticControlType.Text_DataGridViewAdmin) {
+                            if (listModel.StaticControlType == StaticControlType.DataGridView) {
                                 getGridViewPropertiesById(listModel.ControlTypeId, listModel.MetaData);
                             }
                         }
@@ -338,7 +339,7 @@ namespace MelneDor.Components.Interface {
                     // Grid fields join with "[].", others with ".". For example, "Items" with
                     // "Col.Name" gives "Items[].Col.Name", while "Addr" with "Street" gives
                     // "Addr.Street".
-                    if (staticControlType == StaticControlType.Text_DataGridViewAdmin) {
+                    if (staticControlType == StaticControlType.DataGridView) {
                         dataPropertyName += "[].";
                     } else {
                         dataPropertyName += ".";
@@ -424,8 +425,8 @@ namespace MelneDor.Components.Interface {
 
                 // These are the three cases the F1 handler can drill into. Only they get an
                 // editable, highlighted drill cell, and all other rows are read-only.
-                if (result.StaticControlType == StaticControlType.Text_Address
-                    || result.StaticControlType == StaticControlType.Text_DataGridViewAdmin
+                if (result.StaticControlType == StaticControlType.Address
+                    || result.StaticControlType == StaticControlType.DataGridView
                     || result.ValueType == ValueType.ValueObject) {
                     row.Cells[colDrillDown.Name].Style.BackColor = Color.LightYellow;
                     row.Cells[colDrillDown.Name].Style.SelectionBackColor = Color.LemonChiffon;
@@ -650,7 +651,7 @@ namespace MelneDor.Components.Interface {
             this.btnSelect.Location = new System.Drawing.Point(744, 3);
             this.btnSelect.Margin = new System.Windows.Forms.Padding(2, 3, 0, 2);
             this.btnSelect.Name = "btnSelect";
-            this.btnSelect.ShortcutAligment = Zentalia.Component.ExButtonLoading.Aligment.Topright;
+            this.btnSelect.ShortcutAligment = Zentalia.Component.ExButtonLoading.Aligment.TopRight;
             this.btnSelect.ShortcutText = "S";
             this.btnSelect.Size = new System.Drawing.Size(91, 27);
             this.btnSelect.TabIndex = 0;
@@ -821,7 +822,7 @@ namespace MelneDor.Components.Interface {
             this.btnClose.Location = new System.Drawing.Point(837, 3);
             this.btnClose.Margin = new System.Windows.Forms.Padding(2, 3, 2, 2);
             this.btnClose.Name = "btnClose";
-            this.btnClose.ShortcutAligment = Zentalia.Component.ExButtonLoading.Aligment.Topright;
+            this.btnClose.ShortcutAligment = Zentalia.Component.ExButtonLoading.Aligment.TopRight;
             this.btnClose.ShortcutText = null;
             this.btnClose.Size = new System.Drawing.Size(75, 27);
             this.btnClose.TabIndex = 1;

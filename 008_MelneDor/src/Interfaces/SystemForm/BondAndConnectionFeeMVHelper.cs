@@ -17,6 +17,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Currency = Zentalia.Domain.Models.Currency;
 
 namespace MelneDor.Interfaces.SystemForm
 {

@@ -16,6 +16,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
+using ReportHelper = Zentalia.Report.Helpers.ReportHelper;
 
 namespace Zentalia.Payment.Interfaces
 {
