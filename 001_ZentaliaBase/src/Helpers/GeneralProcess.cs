@@ -12,6 +12,14 @@ namespace Zentalia.Base.Helpers
         Copy = 4,
         Insert = 5,
         Approve = 6,
-        FormLoad = 7
+        FormLoad = 7,
+        Submit = 8,
+        Find = 9,
+        FormConfig = 10,
+        EditRows = 11,
+        Logging = 12,
+        Default = 13,
+        None = 14,
+        Unknown = 15
     }
 }
