@@ -189,6 +189,128 @@ namespace Zentalia.Tests
             }
         });
 
+        // Payment > Transaction > New: the consumer by code, the installation it preselects, one account line.
+        [Fact]
+        public void TransactionEntryIsSubmittedForTheConsumer() => Ui.Run(() =>
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var installation = Billing.Logics.InstallationAPI.Instance.Add(new Installation { ConsumerId = 901, BranchId = 1 });
+            ConsumerAPI.Instance.Add(new Consumer { Id = 901, Code = "PAY-001", Name = "Sok Dara", CurrencyId = 1, LastInstallationId = installation.Id });
+            var item = Accounting.Logic.AccountItemAPI.Instance.Add(new AccountItem { Code = "FEE1", Name = "Reconnect fee", CurrencyId = 1, CompanyId = 1 });
+            var saved = false;
+            var searches = 0;
+            using (var main = new MainForm())
+            {
+                var page = (TransactionPage)main.Open(Entry(typeof(TransactionPage)));
+                Modal.Run(() => page.AddNew(), Guard(form =>
+                {
+                    if (form is CustomerSearchDialog found) { searches++; Pick(found); return; }
+                    if (!(form is TransactionDialog dialog)) { form.Close(); return; }
+                    Type(F<Component.ExTextboxIconPattern>(dialog, "txtCustomerSearch"), "PAY-001");
+                    Pump(() => F<Component.ExSearchCombo>(dialog, "cboInstallation").SelectedValue != null);
+                    F<TextBox>(dialog, "txtRefNo").Text = "TE-1";
+                    F<TextBox>(dialog, "txtNote").Text = "Reconnect";
+                    // Mono's bound grid cannot enter its new row (it adds lines twice or throws), nor keeps the
+                    // designer's columns read-only apart from the grid as .NET does: the line goes in through the
+                    // binding, its account as the line's search combo picks it, its amount typed in the cell.
+                    var dgv = F<DataGridView>(dialog, "dgv");
+                    dgv.AllowUserToAddRows = false;
+                    foreach (DataGridViewColumn column in dgv.Columns) column.ReadOnly = false;
+                    F<BindingSource>(dialog, "_bindingTransaction").Add(new TransactionEntryDetailModel());
+                    dgv.CurrentCell = dgv.Rows[0].Cells["colAccountItem"];
+                    var combo = new Component.ExSearchCombo();
+                    combo.SetValue(item);
+                    Call(dialog, "cboAccountItem_SelectedIndexChanged", combo, EventArgs.Empty);
+                    Pump(() => dialog.Model.Details[0].AccountItemId == item.Id);
+                    TypeInCell(dgv, "colAmount", "15");
+                    Pump(() => dialog.Model.Details[0].Amount == 15);
+                    dialog.Save();
+                    Pump(() => dialog.DialogResult == DialogResult.OK);
+                    saved = dialog.DialogResult == DialogResult.OK;
+                    dialog.Close();
+                }));
+            }
+            // One search for the one code typed.
+            Assert.Equal(new object[] { true, 1 }, new object[] { saved, searches });
+            var entry = Billing.Logics.InvoiceAPI.Instance.ExecuteRequest<TransactionEntryModel>(new RestSharp.RestRequest("Invoice/SubmitTransactionEntry"));
+            Assert.Equal(new object[] { 901, installation.Id, "TE-1" }, new object[] { entry.ConsumerId, entry.InstallationId, entry.RefNo });
+            var line = Assert.Single(entry.Details);
+            Assert.Equal(new object[] { item.Id, 15m }, new object[] { line.AccountItemId, line.Amount });
+        });
+
+        // Transaction > Batch add: one account item, the consumers found one by one, an amount each.
+        [Fact]
+        public void MassTransactionEntrySubmitsOneEntryPerConsumer() => Ui.Run(() =>
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var item = Accounting.Logic.AccountItemAPI.Instance.Add(new AccountItem { Code = "FEE2", Name = "Meter rent", CurrencyId = 1, CompanyId = 1 });
+            var saved = false;
+            using (var main = new MainForm())
+            {
+                var page = (TransactionPage)main.Open(Entry(typeof(TransactionPage)));
+                Modal.Run(() => Call(F<Component.ExButtonLoading>(page, "btnBatchAdd"), "OnClick", EventArgs.Empty), Guard(form =>
+                {
+                    if (form is CustomerSearchDialog found) { Pick(found); return; }
+                    if (!(form is MassTransactionEntryDialog dialog)) { form.Close(); return; }
+                    F<Component.ExSearchCombo>(dialog, "cboAccountItem").SetValue(item);
+                    F<TextBox>(dialog, "txtRefNo").Text = "ME-1";
+                    Type(F<Component.ExTextboxIconPattern>(dialog, "txtSearchConsumer"), "PAY-001");
+                    var dgv = F<DataGridView>(dialog, "dgv");
+                    Pump(() => dgv.Rows.Count == 1);
+                    // The designer's column stays read-only under Mono (see above).
+                    F<DataGridViewColumn>(dialog, "colAmount").ReadOnly = false;
+                    TypeInCell(dgv, "colAmount", "7.5");
+                    Pump(() => Equals(dgv.Rows[0].Cells["colAmount"].Value, 7.5m));
+                    dialog.Save();
+                    Pump(() => dialog.DialogResult == DialogResult.OK);
+                    saved = dialog.DialogResult == DialogResult.OK;
+                    dialog.Close();
+                }));
+            }
+            Assert.True(saved);
+            var entry = Assert.Single(Billing.Logics.InvoiceAPI.Instance.ExecuteRequest<List<TransactionEntryModel>>(new RestSharp.RestRequest("Invoice/SubmitBatchTransactionEntries")));
+            var line = Assert.Single(entry.Details);
+            Assert.Equal(new object[] { 901, "ME-1", item.Id, 7.5m }, new object[] { entry.ConsumerId, entry.RefNo, line.AccountItemId, line.Amount });
+        });
+
+        // Gateway Verify > New: the bank file picked in the open-file window, its rows sent for verification,
+        // the verification saved and listed.
+        [Fact]
+        public void GatewayVerifyReadsTheBankFileAndSavesItsVerification() => Ui.Run(() =>
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var file = Path.GetFullPath(Path.Combine("..", "..", "..", "tests", "Payment", "pg-verify.csv"));
+            using (var main = new MainForm())
+            {
+                var page = (PaymentGatewayOperationVerifyPage)main.Open(Entry(typeof(PaymentGatewayOperationVerifyPage)));
+                Modal.Run(() => page.AddNew(), Guard(form =>
+                {
+                    if (form is PaymentGatewayOperationVerifyDialog dialog)
+                    {
+                        Call(dialog, "BtnBrowse__Click", null, EventArgs.Empty);
+                        Pump(() => F<DataGridView>(dialog, "dgvFilePaths").Rows.Count == 1 && F<Component.ExButtonLoading>(dialog, "btnSave").Enabled);
+                        dialog.Save();
+                        Pump(() => dialog.DialogResult == DialogResult.OK);
+                        dialog.Close();
+                    }
+                    else if (F<object>(form, "owner") is OpenFileDialog open)
+                    {
+                        // What Mono's open-file window keeps when a file is chosen and Open pressed.
+                        typeof(FileDialog).GetField("fileNames", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(open, new[] { file });
+                        typeof(FileDialog).GetField("disable_form_closed_event", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(open, true);
+                        form.DialogResult = DialogResult.OK;
+                    }
+                    else form.Close();
+                }));
+                var sent = PaymentGatewayOperationVerifyAPI.Instance.ExecuteRequest<PGVerifyParam>(new RestSharp.RestRequest("PaymentGatewayOperationVerify/Verify"));
+                var row = Assert.Single(sent.Consumers);
+                Assert.Equal(new[] { "BR-1001", "PAY-001" }, new[] { row.BankRef, row.ConsumerCode });
+                var list = F<DataGridView>(page, "dgv");
+                Pump(() => list.Rows.Count > 0);
+                Assert.Contains(list.Rows.Cast<DataGridViewRow>(), x => x.Cells["FilesPath"].Value as string == file && x.Cells["Title"].Value as string == "pg-verify.csv");
+            }
+        });
+
         private static void Loaded(PaymentDialog dialog) => Pump(() => F<Lazy<bool>>(dialog, "LazyInitEvent").IsValueCreated);
 
         // Types the consumer code in the search box (consumer card pattern) and waits for its invoices.
@@ -200,6 +322,30 @@ namespace Zentalia.Tests
             search.Text = code;
             Call(dialog, "txtSearch__ValueChanged", search, EventArgs.Empty);
             Pump(() => F<PayableModel>(dialog, "_payableModel") != null && search.ReadOnly);
+        }
+
+        // Types text in a search box and presses Enter.
+        private static void Type(Component.ExTextboxIconPattern box, string text)
+        {
+            box.TextBox.Focus();
+            box.Text = text;
+            Call(box.TextBox, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+        }
+
+        // Types text in the row's cell, as in the cell's editing box.
+        private static void TypeInCell(DataGridView dgv, string column, string text)
+        {
+            dgv.CurrentCell = dgv.CurrentRow.Cells[column];
+            dgv.BeginEdit(true);
+            dgv.EditingControl.Text = text;
+        }
+
+        // The stand-in finds no consumer by code, so the search dialog lists the typed code's consumer: pick it.
+        private static void Pick(CustomerSearchDialog found)
+        {
+            Pump(() => F<DataGridView>(found, "dgv").Rows.Count > 0);
+            Call(found, "Choose");
+            if (found.DialogResult != DialogResult.OK) found.Close();
         }
 
         // A step that throws closes its window, so the test fails on its asserts instead of waiting.

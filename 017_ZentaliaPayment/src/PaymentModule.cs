@@ -26,14 +26,14 @@ namespace Zentalia.Payment
 		/// Builds a flat list that forms a tree through ParentKey and Key. Level 2 entries are
 		/// sections and Level 3 entries are the pages or dialogs inside them. Index sets the order
 		/// among siblings and starts again at 0 under each parent. The payment setup entry hangs
-		/// under AuthKey.Setting and its children use AuthKey.Payment as their parent. The other
+		/// under AuthKey.Setting and its children use AuthKey.SettingPaymentSection as their parent. The other
 		/// four sections share AuthKey.OnlinePayment as their parent.
 		/// </summary>
 		public override List<MenuBar> GetMenuBars()
 		{
 			#region Vertical Menu
 
-			//Payment
+			//Payment: its key is SettingPaymentSection, as AuthKey.Payment is the Payment top-level entry itself
 			MenuBar payment = new MenuBar
 			{
 				DisplayName = Resources.Payment,
@@ -42,7 +42,7 @@ namespace Zentalia.Payment
 				Icon = Properties.Resources.bullet,
 				Level = 2,
 				ParentKey = AuthKey.Setting,
-				Key = AuthKey.Payment,
+				Key = AuthKey.SettingPaymentSection,
 				IsExpand = false
 			};
 
@@ -263,7 +263,7 @@ namespace Zentalia.Payment
 				Icon = Properties.Resources.bullet,
 				Level = 3,
 				Option = MenuOption.Normal,
-				ParentKey = AuthKey.Payment,
+				ParentKey = AuthKey.SettingPaymentSection,
 				Key = AuthKey.CashNote
 			};
 
@@ -276,7 +276,7 @@ namespace Zentalia.Payment
 				Icon = Properties.Resources.bullet,
 				Level = 3,
 				Option = MenuOption.Normal,
-				ParentKey = AuthKey.Payment,
+				ParentKey = AuthKey.SettingPaymentSection,
 				Key = AuthKey.PaymentMethod
 			};
 
@@ -289,7 +289,7 @@ namespace Zentalia.Payment
 				Icon = Properties.Resources.bullet,
 				Level = 3,
 				Option = MenuOption.Normal,
-				ParentKey = AuthKey.Payment,
+				ParentKey = AuthKey.SettingPaymentSection,
 				Key = AuthKey.PaymentMethod
 			};
 
@@ -302,7 +302,7 @@ namespace Zentalia.Payment
 				Icon = Properties.Resources.bullet,
 				Level = 3,
 				Option = MenuOption.Normal,
-				ParentKey = AuthKey.Payment,
+				ParentKey = AuthKey.SettingPaymentSection,
 				Key = AuthKey.Counter
 			};
 
@@ -315,7 +315,7 @@ namespace Zentalia.Payment
 				Icon = Properties.Resources.bullet,
 				Level = 3,
 				Option = MenuOption.Normal,
-				ParentKey = AuthKey.Payment,
+				ParentKey = AuthKey.SettingPaymentSection,
 				Key = AuthKey.PaymentPriority
 			};
 
@@ -328,7 +328,7 @@ namespace Zentalia.Payment
 				Icon = Properties.Resources.bullet,
 				Level = 3,
 				Option = MenuOption.Dialog,
-				ParentKey = AuthKey.Payment,
+				ParentKey = AuthKey.SettingPaymentSection,
 				Key = AuthKey.PaymentGatewaySetting
 			};
 			#endregion Horizontal Menu

@@ -32,14 +32,15 @@ namespace Zentalia.Component
             TextBox.TextChanged += (s, e) =>
             {
                 OnTextChanged(e);
-                if ((SearchMode == SearchModes.QuickSearch || SearchMode == SearchModes.Quick) && TextBox.Focused) { _delay.Stop(); _delay.Start(); }
+                if ((SearchMode == SearchModes.QuickSearch || SearchMode == SearchModes.Quick) && TextBox.Focused && !TextBox.ReadOnly) { _delay.Stop(); _delay.Start(); }
             };
             TextBox.KeyDown += (s, e) =>
             {
+                // Enter searches before the box's KeyDown listeners (an Enter-to-next-control chain) take it.
+                if (e.KeyCode == Keys.Enter) { _delay.Stop(); e.SuppressKeyPress = true; QuickSearch?.Invoke(this, EventArgs.Empty); }
                 OnKeyDown(e);
                 if (e.Handled) return;
-                if (e.KeyCode == Keys.Enter) { _delay.Stop(); e.SuppressKeyPress = true; QuickSearch?.Invoke(this, EventArgs.Empty); }
-                else if (e.KeyCode == Keys.Escape && CanCancelSearch) { TextBox.Clear(); e.SuppressKeyPress = true; CanceledSearch?.Invoke(this, EventArgs.Empty); }
+                if (e.KeyCode == Keys.Escape && CanCancelSearch) { TextBox.Clear(); e.SuppressKeyPress = true; CanceledSearch?.Invoke(this, EventArgs.Empty); }
             };
         }
 
