@@ -334,7 +334,8 @@ namespace Zentalia.Component
         Village = 7,
         Text = 8,
         Transformer = 9,
-        None = 10
+        None = 10,
+        Installation = 11
     }
     public enum MeterAgeReportTemplate
     {

@@ -6,8 +6,9 @@ using ComponentResources = Zentalia.Component.Properties.Resources;
 namespace Zentalia.Company
 {
     /// <summary>
-    /// Contributes the geography page under the Company top-level entry, and no reports. The
-    /// currency and exchange-rate pages of this assembly are listed by the accounting module.
+    /// Contributes the geography, company, sequence and bulk-operation pages under the Company
+    /// top-level entry, and no reports. The currency and exchange-rate pages of this assembly are
+    /// listed by the accounting module.
     /// </summary>
     public class CompanyModule : BaseModule
     {
@@ -25,7 +26,43 @@ namespace Zentalia.Company
                 Key = AuthKey.Setting_Location,
             };
 
-            return new List<MenuBar> { geographyMenu };
+            var companyMenu = new MenuBar
+            {
+                DisplayName = Domain.Resources.Company,
+                FormName = typeof(Interfaces.CompanyPage).FullName,
+                Index = 1,
+                Icon = ComponentResources.bullet,
+                Level = (int)MenuBarLevel.Level2,
+                Option = MenuOption.Create,
+                ParentKey = AuthKey.Company,
+                Key = AuthKey.CompanyPage,
+            };
+
+            var sequenceMenu = new MenuBar
+            {
+                DisplayName = Domain.Resources.Sequence,
+                FormName = typeof(Interfaces.SequencePage).FullName,
+                Index = 2,
+                Icon = ComponentResources.bullet,
+                Level = (int)MenuBarLevel.Level2,
+                Option = MenuOption.Create,
+                ParentKey = AuthKey.Company,
+                Key = AuthKey.Sequence,
+            };
+
+            var bulkOperationMenu = new MenuBar
+            {
+                DisplayName = Domain.Resources.BulkOperation,
+                FormName = typeof(Interfaces.BulkOperationPage).FullName,
+                Index = 3,
+                Icon = ComponentResources.bullet,
+                Level = (int)MenuBarLevel.Level2,
+                Option = MenuOption.Create,
+                ParentKey = AuthKey.Company,
+                Key = AuthKey.Company_BulkOperation,
+            };
+
+            return new List<MenuBar> { geographyMenu, companyMenu, sequenceMenu, bulkOperationMenu };
         }
 
         public override string GetDisplayName()

@@ -215,9 +215,9 @@ namespace Zentalia.Meter.Interfaces
                 cboMaximumCurrent.SetValue(parent.MaximumCurrent);
                 chkDigital.Enabled = false;
                 chkDigital.Checked = parent.Digital;
-                txtReadingDigit.Text = parent.ReadingDigit.ToString(Decimal[DecimalType.Quantity]);
-                txtMultiplier.Text = parent.Multiplier.ToString(Decimal[DecimalType.Price]);
-                txtDecimalDigit.Text = parent.DecimalDigit.ToString(Decimal[DecimalType.Price]);
+                txtReadingDigit.Text = parent.ReadingDigit.ToString(FormatHelper.Decimal[DecimalType.Quantity]);
+                txtMultiplier.Text = parent.Multiplier.ToString(FormatHelper.Decimal[DecimalType.Price]);
+                txtDecimalDigit.Text = parent.DecimalDigit.ToString(FormatHelper.Decimal[DecimalType.Price]);
             }
         }
         /// <summary>
@@ -281,7 +281,7 @@ namespace Zentalia.Meter.Interfaces
             // does not change the total.
             var sl = txtGenerateResult.Text.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             _lblCountSerial.Text = string.Format(Domain.Resources.SerialCount,
-                sl.Count().ToString(Decimal[DecimalType.Money]));
+                sl.Count().ToString(FormatHelper.Decimal[DecimalType.Money]));
         }
 
         private void BtnOK_Click(object sender, EventArgs e)

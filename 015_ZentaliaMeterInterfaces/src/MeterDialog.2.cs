@@ -19,6 +19,8 @@ using Zentalia.Domain.Models;
 using static Zentalia.Component.Helpers.FormatHelper;
 using static Zentalia.Domain.Resources;
 using LM = Zentalia.Meter.Logics;
+using MeterClass = Zentalia.Domain.Enums.MeterClass;
+using LocationType = Zentalia.Component.LocationType;
 
 namespace Zentalia.Meter.Interfaces
 {
@@ -60,7 +62,7 @@ namespace Zentalia.Meter.Interfaces
             {
                 txtMultiplier.Text = r.Multiplier.ToString(FormatHelper.Decimal[DecimalType.Default]);
                 txtDecimalDigit.Text = r.DecimalDigit.ToString(FormatHelper.Decimal[DecimalType.Default]);
-                txtReadingDigit.Text = r.ReadingDigit.ToString(FormatHelper.Decimal[DecimalType.Numeber]);
+                txtReadingDigit.Text = r.ReadingDigit.ToString(FormatHelper.Decimal[DecimalType.Number]);
             }
 
             if (r.MeterTypeRegisters?.Any() == true)
@@ -246,7 +248,7 @@ namespace Zentalia.Meter.Interfaces
             cboPhase.SetValue<PowerUnit>(Model.Pharse);
             cboCommType.SetValue<Lookup>(Model.CommType);
             txtMultiplier.Text = Model.Multiplier.ToString(FormatHelper.Decimal[DecimalType.Default]);
-            txtReadingDigit.Text = Model.ReadingDigit.ToString(FormatHelper.Decimal[DecimalType.Numeber]);
+            txtReadingDigit.Text = Model.ReadingDigit.ToString(FormatHelper.Decimal[DecimalType.Number]);
             txtDecimalDigit.Text = Model.DecimalDigit.ToString(FormatHelper.Decimal[DecimalType.Default]);
             txtSealBy.Text = Model.SealBy ?? string.Empty;
             txtNote.Text = Model.Note ?? string.Empty;
@@ -321,7 +323,7 @@ namespace Zentalia.Meter.Interfaces
         /// </summary>
         public void ViewChangeLog()
         {
-            Model.ShowChangeLog();
+            AuditTrailDialog.ShowChangeLog(Model);
         }
 
         /// <summary>
@@ -427,9 +429,9 @@ namespace Zentalia.Meter.Interfaces
                 serie.MarkerStyle = MarkerStyle.Circle;
 
                 var items = r.Where(x => x.MeterCode == meterCode).OrderBy(x => x.CurrentDate);
-                // A series is colored by the class of its earliest reading: blue for Registered,
+                // A series is colored by the class of its earliest reading: blue for kWh,
                 // orange otherwise.
-                var color = items.First().MeterClass == MeterClass.Registered ? Color.Blue : Color.Orange;
+                var color = items.First().MeterClass == MeterClass.kWh ? Color.Blue : Color.Orange;
                 serie.LabelForeColor = color;
                 serie.Color = color;
 

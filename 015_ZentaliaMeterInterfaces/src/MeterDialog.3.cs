@@ -233,7 +233,7 @@ namespace Zentalia.Meter.Interfaces
             var dig = new MeterTamperDialog(new MeterTamper()
                                    {
                                        MeterId = Model?.Id??0
-                                   }, GeneralProcess.New);
+                                   }, GeneralProcess.Add, Page);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await searchTamper();
@@ -254,7 +254,7 @@ namespace Zentalia.Meter.Interfaces
             {
                 return;
             }
-            var dig = new MeterTamperDialog(MeterTamperModel, GeneralProcess.Update);
+            var dig = new MeterTamperDialog(MeterTamperModel, GeneralProcess.Update, Page);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await searchTamper();
@@ -282,7 +282,7 @@ namespace Zentalia.Meter.Interfaces
             {
                 return;
             }
-            var dig = new MeterTamperDialog(MeterTamperModel, GeneralProcess.Remove);
+            var dig = new MeterTamperDialog(MeterTamperModel, GeneralProcess.Remove, Page);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await searchTamper();
@@ -324,7 +324,7 @@ namespace Zentalia.Meter.Interfaces
                 ReadingIssueDate = DateTime.Now,
                 MeterId = Model.Id,
                 InstallationId = Model.CurrentInstallationId
-            }, GeneralProcess.New);
+            }, GeneralProcess.Add, Page);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await searchReadingIssue();
@@ -344,7 +344,7 @@ namespace Zentalia.Meter.Interfaces
             {
                 return;
             }
-            var dig = new ReadingIssueDialog(ReadingIssueModel, GeneralProcess.Update);
+            var dig = new ReadingIssueDialog(ReadingIssueModel, GeneralProcess.Update, Page);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await searchReadingIssue();
@@ -372,7 +372,7 @@ namespace Zentalia.Meter.Interfaces
             {
                 return;
             }
-            var dig = new ReadingIssueDialog(ReadingIssueModel, GeneralProcess.Remove);
+            var dig = new ReadingIssueDialog(ReadingIssueModel, GeneralProcess.Remove, Page);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await searchReadingIssue();

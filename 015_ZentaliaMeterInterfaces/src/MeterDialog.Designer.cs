@@ -1133,7 +1133,7 @@ namespace Zentalia.Meter.Interfaces
                 this.rdtp.Size = new System.Drawing.Size(173, 27);
                 this.rdtp.TabIndex = 6;
                 this.rdtp.ToDate = new System.DateTime(2024, 3, 9, 23, 59, 59, 0);
-                this.rdtp.Value = Zentalia.Component.ReportDatePicker.DateRanges.CurrentMonth;
+                this.rdtp.Value = Zentalia.Component.ReportDatePicker.DateRanges.ThisMonth;
                 // 
                 // cboFixStatus
                 // 
@@ -1580,7 +1580,7 @@ namespace Zentalia.Meter.Interfaces
                 this.rdDateReading.Size = new System.Drawing.Size(173, 27);
                 this.rdDateReading.TabIndex = 6;
                 this.rdDateReading.ToDate = new System.DateTime(2024, 3, 9, 23, 59, 59, 0);
-                this.rdDateReading.Value = Zentalia.Component.ReportDatePicker.DateRanges.CurrentMonth;
+                this.rdDateReading.Value = Zentalia.Component.ReportDatePicker.DateRanges.ThisMonth;
                 // 
                 // tabReadingIssue
                 // 

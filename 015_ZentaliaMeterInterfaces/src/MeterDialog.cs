@@ -10,6 +10,7 @@ using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
+using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
@@ -159,7 +160,7 @@ namespace Zentalia.Meter.Interfaces
 			Page = page;
 			// Bulk create and update (CreateAll, UpdateAll) pass false here; the single-meter
 			// flows pass true.
-			SetEnabled(flag != GeneralProcess.UpdateAll && flag != GeneralProcess.CreateAll);
+			this.SetEnabled(flag != GeneralProcess.UpdateAll && flag != GeneralProcess.CreateAll);
 			// The tamper add, update and remove buttons are hidden for the bulk flows and shown
 			// for single create and update.
 			btnUpdate_1.Visible = btnRemove_1.Visible = btnAdd_1.Visible = flag != GeneralProcess.CreateAll && flag != GeneralProcess.UpdateAll;

@@ -6,8 +6,8 @@ using ComponentResources = Zentalia.Component.Properties.Resources;
 namespace Zentalia.Meter
 {
     /// <summary>
-    /// Contributes the read-device page under the Power (Supply) top-level entry, the one that
-    /// holds the meter section, and no reports.
+    /// Contributes the meter and read-device pages under the Power (Supply) top-level entry, the
+    /// one that holds the meter section, and no reports.
     /// </summary>
     public class MeterModule : BaseModule
     {
@@ -25,7 +25,19 @@ namespace Zentalia.Meter
                 Key = AuthKey.ReadDevicePage,
             };
 
-            return new List<MenuBar> { readDeviceMenu };
+            var meterMenu = new MenuBar
+            {
+                DisplayName = Domain.Resources.Meter,
+                FormName = typeof(Interfaces.MeterPage).FullName,
+                Index = 2,
+                Icon = ComponentResources.bullet,
+                Level = (int)MenuBarLevel.Level2,
+                Option = MenuOption.Create,
+                ParentKey = AuthKey.Supply,
+                Key = AuthKey.MeterPage,
+            };
+
+            return new List<MenuBar> { readDeviceMenu, meterMenu };
         }
 
         public override string GetDisplayName()

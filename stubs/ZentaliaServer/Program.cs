@@ -207,6 +207,10 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
         id = S(coded["Id"]);
         p.RemoveAt(1);
     }
+    // An inquiry by codes (POST {res}/{name} of a Codes list, or of a list of items with a Code) answers one record a
+    // code, in order: the stored record holding that Code, else the code alone with Id 0.
+    if (m == "POST" && p.Count == 2 && id == null && verb == "" && CodesOf(body) is { } codes)
+        return Results.Json(codes.Select(c => Clone(Records(p[0]).FirstOrDefault(r => ci.Equals(S(r["Code"]), c))) ?? new JsonObject { ["Code"] = c, ["Id"] = 0 }).ToList(), json);
     if (p.Count != 1) return Other(key, m, body);
     var recs = Records(p[0]);
     JsonObject? Find() => recs.FirstOrDefault(r => Same(S(r["Id"]), id));
@@ -280,6 +284,12 @@ JsonObject Upsert(List<JsonObject> recs, JsonObject e, string? id)
     return e;
 }
 
+List<string>? CodesOf(JsonNode? body) => body switch
+{
+    JsonObject o when o["Codes"] is JsonArray a => a.Select(x => S(x) ?? "").ToList(),
+    JsonArray a when a.Count > 0 && a.All(x => x is JsonObject i && i.ContainsKey("Code")) => a.Select(x => S(x!["Code"]) ?? "").ToList(),
+    _ => null
+};
 List<JsonObject> Records(string res) => store.TryGetValue(res, out var l) ? l : store[res] = [];
 JsonObject? UserById(int id) => users.FirstOrDefault(u => S(u["UserId"]) == id.ToString());
 IResult One(JsonNode? n) => n == null ? Results.NoContent() : Results.Json(n, json);

@@ -9,6 +9,9 @@ namespace Zentalia.Base.Helpers
         Update = 1,
         Remove = 2,
         View = 3,
-        Copy = 4
+        Copy = 4,
+        Import = 5,
+        CreateAll = 6,
+        UpdateAll = 7
     }
 }

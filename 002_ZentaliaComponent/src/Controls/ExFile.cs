@@ -71,6 +71,26 @@ namespace Zentalia.Component
         }
 
         /// <summary>
+        /// Adds the files named by value (media ids or urls separated by ';') to those listed.
+        /// </summary>
+        public async void Add(string value)
+        {
+            var values = (value ?? string.Empty).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).ToList();
+            if (!values.Any()) return;
+            var medias = await this.RunAsync(() => MediaAPI.Instance.GetMultipleMedias(values));
+            foreach (var media in medias ?? new List<Media>())
+                if (!_entries.Any(x => x.Media?.Id == media.Id)) _entries.Add(new Entry { Name = media.Name, Media = media });
+            Refill();
+        }
+
+        public List<Media> GetMedias() => _entries.Where(x => x.Media != null).Select(x => x.Media).ToList();
+
+        /// <summary>
+        /// The size of the listed files in bytes (a media's Size is in MB).
+        /// </summary>
+        public long GetTotalSize() => (long)(GetMedias().Sum(x => x.Size) * 1048576);
+
+        /// <summary>
         /// Sets what the user may do: view (a read-only form keeps only this), add, edit, remove
         /// and download.
         /// </summary>

@@ -2,9 +2,12 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using TinyCsvParser;
+using TinyCsvParser.Mapping;
 
 namespace Zentalia.Component.Helpers
 {
@@ -37,6 +40,14 @@ namespace Zentalia.Component.Helpers
             });
 
         public static string ReadAllText(string path) => File.ReadAllText(path);
+
+        /// <summary>
+        /// Reads a bulk-operation csv (a header line, then one record a line) through the mapping;
+        /// records the mapping cannot convert are left out.
+        /// </summary>
+        public static List<T> ToListModel<T>(this FileInfo fileInfo, CsvMapping<T> mapping) where T : class, new()
+            => new CsvParser<T>(new CsvParserOptions(true, ','), mapping).ReadFromFile(fileInfo.FullName, Encoding.UTF8)
+                .Where(x => x.IsValid).Select(x => x.Result).ToList();
 
         /// <summary>
         /// Downloads the image at url (e.g. a notification channel's icon); null when there is no

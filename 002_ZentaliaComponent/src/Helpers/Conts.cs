@@ -12,11 +12,11 @@ namespace Zentalia.Component.Helpers
     /// </summary>
     public static class Conts
     {
-        public enum BulkProcessStatus { All, Success, Fail, Total, Process, OK }
+        public enum BulkProcessStatus { All, Success, Fail, Total, Process, OK, Row, Valid, Invalid, Error, TotalRecord, ProcessRecord, FailRecord }
         public enum AutomateReadingSearchKey { BillingCycle, Automated_Reading, Meter }
         public enum MeterMetricSearchKey { SearchReading }
         public enum TreeGridIcon { MinusSquare, PlusSquare, Line, Find, File }
-        public enum FileExtension { Xlsx, Xls, Csv, Xml, Json, Excel }
+        public enum FileExtension { Xlsx, Xls, Csv, Xml, Json, Excel, xlsx, xls, csv, xml }
         public enum BulkTemplateName { Transformer, VIPConsumer, TransactionEntry, Licensee, OfflinePaymentConsumerList }
 
         /// <summary>

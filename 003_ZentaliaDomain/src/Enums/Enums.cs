@@ -282,10 +282,7 @@ namespace Zentalia.Domain.Enums
     public enum CollectionType
     {
         Incoming = 1,
-        Outgoing = 2,
-        OutGoing = 3,
-        Inbox = 4,
-        Outbox = 5,
+        Outgoing = 2
     }
     public enum ConfirmationSource
     {

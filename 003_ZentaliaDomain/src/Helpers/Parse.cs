@@ -71,6 +71,8 @@ namespace Zentalia.Domain.Helpers
 
         public static double ToDouble(this string value) => Parse.ToDouble(value);
 
+        public static DateTime ToDateTime(this string value) => Parse.ToDateTime(value);
+
         public static bool IsNumeric(this string value) => Validator.IsNumeric(value);
     }
 }

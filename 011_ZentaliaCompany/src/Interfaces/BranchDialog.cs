@@ -9,6 +9,8 @@ using Zentalia.Component.Components;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
+using Zentalia.Domain.Helpers;
+using Zentalia.Company.Logics;
 using Zentalia.Domain.Models;
 using IDialog = Zentalia.Component.Helpers.IDialog;
 

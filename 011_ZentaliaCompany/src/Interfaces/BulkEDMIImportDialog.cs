@@ -313,7 +313,7 @@ namespace Zentalia.Company.Interfaces
                     }
                 }
                 return result;
-            }, asTask: this.dgv);
+            }, joinWith: this.dgv);
             // Browse and Save are disabled after any run, even a partial failure, so the same
             // files cannot be uploaded twice from this dialog.
             btnSave.Enabled = btnBrowse_.Enabled = false;

@@ -36,7 +36,7 @@ namespace Zentalia.Company.Interfaces
             Flag = flag;
             // Delete and View open the dialog with editing turned off. Save in View mode only
             // closes the dialog.
-            SetEnabled(flag != GeneralProcess.Remove && (flag != GeneralProcess.View));
+            this.SetEnabled(flag != GeneralProcess.Remove && (flag != GeneralProcess.View));
             Text = flag.GetTextDialog(Domain.Resources.BulkOperation);
             Bind();
             Read();

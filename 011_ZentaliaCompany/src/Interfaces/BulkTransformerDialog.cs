@@ -39,7 +39,7 @@ namespace Zentalia.Company.Interfaces
             Flag = flag;
 
             // Display and Cancelled open the dialog without editing.
-            SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
+            this.SetEnabled(flag != GeneralProcess.Remove && flag != GeneralProcess.View);
             Text = flag.GetTextDialog(Resources.BulkOperation);
 
             Bind();

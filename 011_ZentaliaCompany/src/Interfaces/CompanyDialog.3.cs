@@ -4,6 +4,8 @@ using Zentalia.Company.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Enums;
+using Zentalia.Domain.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Domain.Models;
 using System;
 using System.Collections.Generic;
@@ -275,7 +277,7 @@ namespace Zentalia.Company.Interfaces
                             // Unlike the incoming branch, this dereferences .Currency without ?.
                             // so a ledger id missing from Model.Ledgers throws here, and the catch
                             // below reports it.
-                            index = dgvCollection.Rows.Add(Model.Ledgers.FirstOrDefault(y => y.Id == ledger.Value).Currency, string.Empty, CollectionType.OutGoing, Model.Ledgers.FirstOrDefault(y => y.Id == ledger.Value));
+                            index = dgvCollection.Rows.Add(Model.Ledgers.FirstOrDefault(y => y.Id == ledger.Value).Currency, string.Empty, CollectionType.Outgoing, Model.Ledgers.FirstOrDefault(y => y.Id == ledger.Value));
                             dgvCollection.Rows[index].Cells[colCurrId.Name].Value = ledger.Key;
                             dgvCollection.Rows[index].Cells[colLedgerId.Name].Value = ledger.Value;
                         }
@@ -328,9 +330,32 @@ namespace Zentalia.Company.Interfaces
             }
             catch (Exception ex)
             {
-                Page.ShowError(ex);
+                MsgBox.ShowError(ex);
             }
         }
+        /// <summary>
+        /// Fetches the account items and ledgers the setting names, then lists the invoice-footer
+        /// accounts in their stored order.
+        /// </summary>
+        private async Task LoadInvoiceFooterAccountItems()
+        {
+            var setting = Model.CompanySetting;
+            var ids = new[] { setting.FinalRoundAccounts, setting.DefaultBondAccounts, setting.DefaultMiscIncomeTaxBillAccounts, setting.DefaultConnectionFeeAccounts }
+                .Where(x => x != null).SelectMany(x => x.Values).Concat(setting.InvoiceFooterAccounts ?? new List<int>()).Distinct().ToList();
+            var ledgerIds = new[] { setting.IncomingCollectionLedgers, setting.OutgoingCollectionLedgers }.Where(x => x != null).SelectMany(x => x.Values).Distinct().ToList();
+            await this.RunAsync(() =>
+            {
+                _accountItems.AddRange(ids.Select(id => ShareAPI.Instance.Find<AccountItem>(id)).Where(x => x != null));
+                _ledgers.AddRange(ledgerIds.Select(id => ShareAPI.Instance.Find<Ledger>(id)).Where(x => x != null));
+            });
+            foreach (var id in setting.InvoiceFooterAccounts ?? new List<int>())
+            {
+                var row = dgvIFAccountItem.Rows[dgvIFAccountItem.Rows.Add()];
+                row.Cells[colInvoiceFooterAccountItemId.Name].Value = id;
+                row.Cells[colAccountItem_2.Name].Value = _accountItems.FirstOrDefault(x => x.Id == id);
+            }
+        }
+
         /// <summary>
         /// Matches rows by both currency id and collection type, so incoming and outgoing ledgers
         /// for the same currency are set separately. An unknown ledger id changes nothing.
@@ -406,7 +431,7 @@ namespace Zentalia.Company.Interfaces
                 DefaultConnectionFeeAccounts = defaultconnectionFeeAccounts,
                 DefaultMiscIncomeTaxBillAccounts = defaultMiscIncomeAccounts,
                 IncomingCollectionLedgers = getCollectionLedgers(CollectionType.Incoming),
-                OutgoingCollectionLedgers = getCollectionLedgers(CollectionType.OutGoing),
+                OutgoingCollectionLedgers = getCollectionLedgers(CollectionType.Outgoing),
                 FinalBillReversableDay = (int)txtFinalBillReverseableDay.Value,
 
                 PrintQRCodeOnInvoice = chkPrintQRCodeOnInvoice.Checked,
@@ -491,8 +516,8 @@ namespace Zentalia.Company.Interfaces
                     {
                         Company = Model,
                         CompanyId = Model.Id,
-                        Address = Model.Address.CopyAddress(LocationType.TypeA)
-                    }, GeneralProcess.Add, isStandAlone: true);
+                        Address = Model.Address.CopyAddress(LocationType.Address)
+                    }, GeneralProcess.Add, Page, enableCompany: false);
                     dialog.ShowDialog();
                 }
                 DialogResult = DialogResult.OK;

@@ -10,8 +10,10 @@ using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
+using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Company.Properties;
+using Resources = Zentalia.Domain.Resources;
 
 namespace Zentalia.Company.Interfaces
 {

@@ -30,8 +30,8 @@ namespace Zentalia.Company.Interfaces
             Model = model;
             Page = page;
             Flag = flag;
-            SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Remove);
-            Text = GetTextDialog(Flag, Resources.Sequence);
+            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.Remove);
+            Text = this.GetTextDialog(Flag, Resources.Sequence);
 			Size = new System.Drawing.Size(380, 352);
 
 

@@ -1,4 +1,5 @@
 using Zentalia.Base.Helpers;
+using Zentalia.Company.Logics;
 using Zentalia.Domain;
 using Zentalia.Domain.ListModels;
 using Zentalia.Domain.Models;

@@ -1,0 +1,306 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using Zentalia.Base.BaseModules;
+using Zentalia.Base.Logics;
+using Zentalia.Company.Interfaces;
+using Zentalia.Company.Logics;
+using Zentalia.Component;
+using Zentalia.Domain.Enums;
+using Zentalia.Domain.Models;
+using Zentalia.Meter.Interfaces;
+using Zentalia.Meter.Logics;
+using Action = System.Action;
+
+// The screens draw through libgdiplus, which is not thread-safe: no two test classes may open windows at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Zentalia.Tests
+{
+    // The company, sequence, bulk-operation, meter and read-device entries, opened from the menu and run against
+    // the stand-in: each dialog is filled as a user would and saved, then the store is checked.
+    public class CompanyMeterTests : IDisposable
+    {
+        private readonly SynchronizationContext _context = SynchronizationContext.Current;
+        private readonly MainForm _main;
+        private static readonly string Stamp = DateTime.Now.Ticks.ToString().Substring(10);
+
+        // The dialogs await their server calls: the continuations come back through the window messages pumped here.
+        public CompanyMeterTests()
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            LocprivaViable.ServerEncryptUrl = TestServer.Settings;
+            Assert.Null(LoginDialog.SignIn("admin", "admin"));
+            ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
+            ShareAPI.Instance.Company = ShareAPI.Instance.Find<Domain.Models.Company>(1);
+            Program.LoadModules();
+            _main = new MainForm();
+        }
+
+        public void Dispose()
+        {
+            _main.Dispose();
+            SynchronizationContext.SetSynchronizationContext(_context);
+        }
+
+        [Fact]
+        public void CompanyRefusesAnEmptyNameThenSavesWithItsFirstBranch()
+        {
+            var page = Open<CompanyPage>();
+            var code = "C" + Stamp;
+            string nameError = null;
+            Run(page.AddNew, form =>
+            {
+                if (form is CompanyDialog company)
+                {
+                    Until(() => F<ToolTip>(company, "phoneToolTip").ToolTipTitle != "");
+                    F<TextBox>(company, "txtCode").Text = code;
+                    company.Save();
+                    nameError = ErrorOf(F<TextBox>(company, "txtName"));
+                    F<TextBox>(company, "txtName").Text = "Company " + code;
+                    F<TextBox>(company, "txtPhone").Text = "012 345 678";
+                    F<TextBox>(company, "txtEmail").Text = "info@example.com";
+                    F<ExAddressPicker>(company, "txtAddressText").Address = new Address { LongText = "Phnom Penh", ShortText = "PP" };
+                    F<ExSearchCombo>(company, "cboExternalReceiptPaymentPriority").SetValue(new PaymentPriority { Id = 1 });
+                    foreach (var (grid, column) in new[] { ("dgvFinalRoundAccounts", "colAccountItemId"), ("dgvDefaultBntAcc", "colBondAccountItemId"),
+                        ("dgvDefaultConnectionFeeAcc", "colConnectionFeeAccountId"), ("dgvDefaultMiscIncomeAccounts", "colAccountItemId_12"), ("dgvCollection", "colLedgerId") })
+                        foreach (DataGridViewRow row in F<DataGridView>(company, grid).Rows) row.Cells[column].Value = 1;
+                    var footer = F<DataGridView>(company, "dgvIFAccountItem");
+                    footer.Rows[footer.Rows.Add()].Cells["colInvoiceFooterAccountItemId"].Value = 1;
+                    company.Save();
+                }
+                else if (form is BranchDialog branch)
+                {
+                    Until(() => F<ToolTip>(branch, "phoneToolTip").ToolTipTitle != "");
+                    F<TextBox>(branch, "txtCode").Text = "B" + Stamp;
+                    F<TextBox>(branch, "txtName").Text = "Branch " + code;
+                    F<TextBox>(branch, "txtPhone").Text = "012 345 679";
+                    F<TextBox>(branch, "txtEmail").Text = "branch@example.com";
+                    foreach (var name in new[] { "cboConsumer", "cboCustomerCode", "cboInstallation", "cboInvoiceNo", "cboReceiptNo", "cboFeedbackSequenceNumber", "cboMiscTransNo",
+                        "cboTransactionSequence", "cboPaymentPriority", "cboCreditRule", "cboDueDateRuleCycleInvoice", "cboDueDateRuleBondInvoice", "cboDueDateRuleMiscInvoice" })
+                        F<ExSearchCombo>(branch, name).SetValue(new Sequence { Id = 1 });
+                    branch.Save();
+                }
+            });
+
+            Assert.False(string.IsNullOrEmpty(nameError));
+            var saved = CompanyAPI.Instance.Search(new CompanySearch { Search = code }).Single();
+            Assert.Equal("012 345 678", saved.Phone);
+            var branches = BranchAPI.Instance.Search(new BranchSearch { CompanyId = saved.Id });
+            Assert.Equal("B" + Stamp, branches.Single().Code);
+            Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colCode"].Value}" == code));
+        }
+
+        [Fact]
+        public void SequenceIsSavedAndItsFormatPreviewsTheNextNumber()
+        {
+            Assert.Equal(DateTime.Now.ToString("yyyy") + "/000042", SequenceAPI.StringFormat("{YYYY}/{0:d6}", 41));
+            var page = Open<SequencePage>();
+            var name = "Invoice " + Stamp;
+            string preview = null;
+            Run(page.AddNew, form =>
+            {
+                var dialog = (SequenceDialog)form;
+                F<ComboBox>(dialog, "cboSequenctType").SelectedValue = SequenceType.Invoice;
+                F<ComboBox>(dialog, "cboReset").SelectedValue = SequenceResetMode.Yearly;
+                F<TextBox>(dialog, "txtName").Text = name;
+                F<TextBox>(dialog, "txtFormat").Text = "INV/{0:d6}";
+                F<NumericUpDown>(dialog, "txtCurrentValue").Value = 9;
+                Until(() => F<TextBox>(dialog, "txtResult").Text == "INV/000010");
+                preview = F<TextBox>(dialog, "txtResult").Text;
+                dialog.Save();
+            });
+            Assert.Equal("INV/000010", preview);
+            var saved = SequenceAPI.Instance.Search(new SequenceSearch { Search = name }).Single();
+            Assert.Equal(new object[] { SequenceType.Invoice, "INV/{0:d6}", 9 }, new object[] { saved.Type, saved.Format, saved.Value });
+        }
+
+        // A code that already holds a transformer is the bad row: it is flagged, and the upload is refused until only the
+        // valid rows are shown; those are then saved as one bulk operation.
+        [Fact]
+        public void TransformerImportFlagsTheExistingCodeAndSavesTheOthers()
+        {
+            TransformerAPI.Instance.Add(new Transformer { Code = "TR-OLD" });
+            var page = Open<BulkOperationPage>();
+            var summary = new List<string>();
+            var refused = false;
+            Run(() => Item(page, Domain.Resources.Transformer).PerformClick(), form =>
+            {
+                if (form is BulkTransformerDialog dialog)
+                {
+                    F<ExButtonLoading>(dialog, "btnBrowse_").PerformClick();
+                    var dgv = F<DataGridView>(dialog, "dgv");
+                    Until(() => dgv.Rows.Count == 3 && F<DataGridView>(dialog, "dgvSummary").Rows.Count == 3);
+                    var dgvSummary = F<DataGridView>(dialog, "dgvSummary");
+                    summary.AddRange(dgvSummary.Rows.Cast<DataGridViewRow>().Select(x => x.Cells[1].Value.ToString()));
+                    dialog.Save();
+                    refused = dialog.DialogResult == DialogResult.None;
+                    dgvSummary.Rows[1].Selected = true;
+                    Call(dialog, "dgvSummary_CellContentClick", dgvSummary, new DataGridViewCellEventArgs(0, 1));
+                    dialog.Save();
+                }
+                else PickFile(form, "transformers.csv");
+            });
+
+            Assert.Equal(new[] { "3", "2", "1" }, summary);
+            Assert.True(refused);
+            var saved = BulkOperationAPI.Instance.Search(new BulkOperationSearch()).Last(x => x.Title == "transformers.csv");
+            Assert.Equal((int)EBulkOperationType.Transformer, saved.BulkOperatoinTypeId);
+            Assert.Equal(2, saved.RecordTotal);
+            Assert.DoesNotContain("TR-OLD", saved.Contents.Single().Content);
+        }
+
+        // A consumer code that no consumer holds is the bad row; the others are saved with their amounts.
+        [Fact]
+        public void TransactionEntryImportFlagsTheUnknownConsumer()
+        {
+            AccountItemAPI.Instance.Add(new AccountItem { Code = "ACC-TE", Name = "Fee", CurrencyId = 1, Visible = true });
+            ConsumerAPI.Instance.Add(new Consumer { Code = "CON-TE", Name = "Dara", CurrencyId = 1 });
+            var page = Open<BulkOperationPage>();
+            string badRow = null;
+            Run(() => Item(page, Domain.Resources.BulkTemplateName_TransactionEntry).PerformClick(), form =>
+            {
+                if (form is BulkTransactionEntryDialog dialog)
+                {
+                    F<ExButtonLoading>(dialog, "btnBrowse_").PerformClick();
+                    var dgv = F<DataGridView>(dialog, "dgv");
+                    Until(() => dgv.Rows.Count == 3);
+                    badRow = dgv.Rows.Cast<DataGridViewRow>().Single(x => $"{x.Cells["colErrorMsg"].Value}" != "").Cells["colConsumerNo"].Value.ToString();
+                    var dgvSummary = F<DataGridView>(dialog, "dgvSummary");
+                    dgvSummary.Rows[1].Selected = true;
+                    Call(dialog, "dgvSummary_CellContentClick", dgvSummary, new DataGridViewCellEventArgs(0, 1));
+                    dialog.Save();
+                }
+                else PickFile(form, "transactions.csv");
+            });
+
+            Assert.Equal("CON-NONE", badRow);
+            var saved = BulkOperationAPI.Instance.Search(new BulkOperationSearch()).Last(x => x.Title == "transactions.csv");
+            Assert.Equal(2, saved.RecordTotal);
+            Assert.Contains("12.5", saved.Contents.Single().Content);
+        }
+
+        // MeterDialog does not open under Mono (its reading chart, System.Windows.Forms.DataVisualization, is not
+        // implemented there): the meter is stored as its Write builds it and the page lists it. The batch dialog
+        // takes the meter type's phase, currents and digits and sends the serials it generates.
+        [Fact]
+        public void MeterIsListedAndABatchOfMetersIsSaved()
+        {
+            var type = MeterTypeAPI.Instance.Add(new MeterType
+            {
+                Name = "Single phase " + Stamp, Multiplier = 1, ReadingDigit = 6, SerialFormat = "",
+                Pharse = new PowerUnit { Id = 1, Name = "1P" }, CommType = new Lookup { Id = 1, Name = "None" },
+                BasicCurrent = new PowerUnit { Id = 2, Name = "5A" }, MaximumCurrent = new PowerUnit { Id = 3, Name = "40A" },
+            });
+            var page = Open<MeterPage>();
+            var serial = "M" + Stamp;
+            MeterAPI.Instance.Add(new Domain.Models.Meter { Serial = serial, MeterTypeId = type.Id, CompanyId = 1, MeterStatus = MeterStatus.NotUse, MeterRegisters = new List<MeterRegister>() });
+            page.Reload();
+            Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colSerial"].Value}" == serial));
+
+            MeterBatch batch = null;
+            Run(() => Call(page, "AddBatch"), form =>
+            {
+                var dialog = (MeterBatchDialog)form;
+                F<ExSearchCombo>(dialog, "cboMeterType").SetValue(type);
+                Until(() => F<ExSearchCombo>(dialog, "cboMaximumCurrent").IsSelected);
+                F<TextBox>(dialog, "txtSerialFrom").Text = "0098";
+                F<TextBox>(dialog, "txtSerialTo").Text = "0101";
+                Call(dialog, "BtnGenerateSerial_LinkClicked", null, null);
+                dialog.Save();
+                Until(() => dialog.DialogResult == DialogResult.OK);
+                batch = dialog.Model;
+            });
+            Assert.Equal(new[] { "0098", "0099", "0100", "0101" }, batch.Serials.Split(new[] { Environment.NewLine }, StringSplitOptions.None));
+            Assert.Equal(3, batch.MaximumCurrentId);
+        }
+
+        [Fact]
+        public void ReadDeviceIsSaved()
+        {
+            var page = Open<ReadDevicePage>();
+            var serial = "RD" + Stamp;
+            Run(page.AddNew, form =>
+            {
+                F<TextBox>(form, "txtReadingDeviceSerial").Text = serial;
+                ((ReadDeviceDialog)form).Save();
+            });
+            Assert.Single(ReadDeviceAPI.Instance.Search(new ReadDeviceSearchModel { Search = serial }));
+        }
+
+        // Modal.Run, with a failure inside a dialog closing it and failing the test.
+        private static void Run(Action action, Action<Form> handle)
+        {
+            Exception error = null;
+            Modal.Run(action, form =>
+            {
+                try { handle(form); }
+                catch (Exception ex) { error = error ?? ex; form.Close(); }
+            });
+            if (error != null) throw new Exception(error.Message, error);
+        }
+
+        private T Open<T>() where T : Form
+        {
+            var entry = Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName == typeof(T).FullName);
+            var page = (T)_main.Open(entry);
+            Assert.NotNull(page);
+            return page;
+        }
+
+        private static IEnumerable<MenuBar> Flatten(IEnumerable<MenuBar> bars) =>
+            (bars ?? Enumerable.Empty<MenuBar>()).SelectMany(x => new[] { x }.Concat(Flatten(x.Children)));
+
+        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly;
+
+        // A field or method of the object's type or of a base type.
+        private static T F<T>(object owner, string name) =>
+            (T)Hierarchy(owner).Select(t => t.GetField(name, Members)).First(x => x != null).GetValue(owner);
+
+        private static void Call(object owner, string method, params object[] args) =>
+            Hierarchy(owner).Select(t => t.GetMethod(method, Members)).First(x => x != null).Invoke(owner, args);
+
+        private static IEnumerable<Type> Hierarchy(object owner)
+        {
+            for (var t = owner.GetType(); t != null; t = t.BaseType) yield return t;
+        }
+
+        private static DataGridView Grid(Form page) => F<DataGridView>(page, "dgv");
+
+        private static ToolStripItem Item(BulkOperationPage page, string text) =>
+            F<ContextMenuStrip>(page, "addMenu").Items.Cast<ToolStripItem>().Single(x => x.Text == text);
+
+        // Pumps the window messages (the dialogs' awaited continuations) until done holds.
+        private static void Until(Func<bool> done)
+        {
+            var end = DateTime.Now.AddSeconds(30);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            Assert.True(done());
+        }
+
+        // The mark Validator left on the control.
+        private static string ErrorOf(Control control)
+        {
+            var providers = (System.Collections.IDictionary)typeof(Component.Helpers.Validator).GetField("Providers", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            return ((ErrorProvider)providers[control.FindForm()])?.GetError(control);
+        }
+
+        // Mono's open-file dialog: types the file's path (from the run folder: it moves the current directory) and
+        // presses Open.
+        private static void PickFile(Form form, string file)
+        {
+            var dialog = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            F<ComboBox>(dialog, "fileNameComboBox").Text = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(CompanyMeterTests).Assembly.Location), "..", "..", "..", "tests", "CompanyMeter", file));
+            Call(dialog, "OnClickOpenSaveButton", null, EventArgs.Empty);
+        }
+    }
+}
