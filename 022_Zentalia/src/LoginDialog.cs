@@ -62,6 +62,8 @@ namespace Zentalia
                 });
                 ShareAPI.Instance.AuthorizedUser = ShareSecurityAPI.Instance.ExecuteRequest<AuthorizeModel>(request);
                 ShareAPI.Instance.SessionId = Guid.NewGuid();
+                // The session's Socket.IO client (progress of billing runs and plans), on the address the settings gave.
+                ShareAPI.Instance.Socket = SocketClient.Instance;
                 return null;
             }
             catch (Exception ex)

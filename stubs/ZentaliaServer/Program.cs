@@ -211,6 +211,10 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // code, in order: the stored record holding that Code, else the code alone with Id 0.
     if (m == "POST" && p.Count == 2 && id == null && verb == "" && CodesOf(body) is { } codes)
         return Results.Json(codes.Select(c => Clone(Records(p[0]).FirstOrDefault(r => ci.Equals(S(r["Code"]), c))) ?? new JsonObject { ["Code"] = c, ["Id"] = 0 }).ToList(), json);
+    // The report server's dynamic procedure (POST Report/ReportDynamic { Report, JsonParam }) answers the records stored
+    // under the procedure's name, as a JSON text (the client reads a string and parses it).
+    if (m == "POST" && raw.Count == 2 && ci.Equals(raw[1], "ReportDynamic") && body is JsonObject call && S(call["Report"]) is { Length: > 0 } proc)
+        return Results.Json(JsonSerializer.Serialize(Records(proc), json), json);
     if (p.Count != 1) return Other(key, m, body);
     var recs = Records(p[0]);
     JsonObject? Find() => recs.FirstOrDefault(r => Same(S(r["Id"]), id));
