@@ -17,9 +17,6 @@ using Zentalia.Meter.Interfaces;
 using Zentalia.Meter.Logics;
 using Action = System.Action;
 
-// The screens draw through libgdiplus, which is not thread-safe: no two test classes may open windows at once.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Zentalia.Tests
 {
     // The company, sequence, bulk-operation, meter and read-device entries, opened from the menu and run against
@@ -49,7 +46,7 @@ namespace Zentalia.Tests
         }
 
         [Fact]
-        public void CompanyRefusesAnEmptyNameThenSavesWithItsFirstBranch()
+        public void CompanyRefusesAnEmptyNameThenSavesWithItsFirstBranch() => Ui.Run(() =>
         {
             var page = Open<CompanyPage>();
             var code = "C" + Stamp;
@@ -94,10 +91,10 @@ namespace Zentalia.Tests
             var branches = BranchAPI.Instance.Search(new BranchSearch { CompanyId = saved.Id });
             Assert.Equal("B" + Stamp, branches.Single().Code);
             Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colCode"].Value}" == code));
-        }
+        });
 
         [Fact]
-        public void SequenceIsSavedAndItsFormatPreviewsTheNextNumber()
+        public void SequenceIsSavedAndItsFormatPreviewsTheNextNumber() => Ui.Run(() =>
         {
             Assert.Equal(DateTime.Now.ToString("yyyy") + "/000042", SequenceAPI.StringFormat("{YYYY}/{0:d6}", 41));
             var page = Open<SequencePage>();
@@ -118,12 +115,12 @@ namespace Zentalia.Tests
             Assert.Equal("INV/000010", preview);
             var saved = SequenceAPI.Instance.Search(new SequenceSearch { Search = name }).Single();
             Assert.Equal(new object[] { SequenceType.Invoice, "INV/{0:d6}", 9 }, new object[] { saved.Type, saved.Format, saved.Value });
-        }
+        });
 
         // A code that already holds a transformer is the bad row: it is flagged, and the upload is refused until only the
         // valid rows are shown; those are then saved as one bulk operation.
         [Fact]
-        public void TransformerImportFlagsTheExistingCodeAndSavesTheOthers()
+        public void TransformerImportFlagsTheExistingCodeAndSavesTheOthers() => Ui.Run(() =>
         {
             TransformerAPI.Instance.Add(new Transformer { Code = "TR-OLD" });
             var page = Open<BulkOperationPage>();
@@ -153,11 +150,11 @@ namespace Zentalia.Tests
             Assert.Equal((int)EBulkOperationType.Transformer, saved.BulkOperatoinTypeId);
             Assert.Equal(2, saved.RecordTotal);
             Assert.DoesNotContain("TR-OLD", saved.Contents.Single().Content);
-        }
+        });
 
         // A consumer code that no consumer holds is the bad row; the others are saved with their amounts.
         [Fact]
-        public void TransactionEntryImportFlagsTheUnknownConsumer()
+        public void TransactionEntryImportFlagsTheUnknownConsumer() => Ui.Run(() =>
         {
             AccountItemAPI.Instance.Add(new AccountItem { Code = "ACC-TE", Name = "Fee", CurrencyId = 1, Visible = true });
             ConsumerAPI.Instance.Add(new Consumer { Code = "CON-TE", Name = "Dara", CurrencyId = 1 });
@@ -183,13 +180,13 @@ namespace Zentalia.Tests
             var saved = BulkOperationAPI.Instance.Search(new BulkOperationSearch()).Last(x => x.Title == "transactions.csv");
             Assert.Equal(2, saved.RecordTotal);
             Assert.Contains("12.5", saved.Contents.Single().Content);
-        }
+        });
 
         // MeterDialog does not open under Mono (its reading chart, System.Windows.Forms.DataVisualization, is not
         // implemented there): the meter is stored as its Write builds it and the page lists it. The batch dialog
         // takes the meter type's phase, currents and digits and sends the serials it generates.
         [Fact]
-        public void MeterIsListedAndABatchOfMetersIsSaved()
+        public void MeterIsListedAndABatchOfMetersIsSaved() => Ui.Run(() =>
         {
             var type = MeterTypeAPI.Instance.Add(new MeterType
             {
@@ -218,10 +215,10 @@ namespace Zentalia.Tests
             });
             Assert.Equal(new[] { "0098", "0099", "0100", "0101" }, batch.Serials.Split(new[] { Environment.NewLine }, StringSplitOptions.None));
             Assert.Equal(3, batch.MaximumCurrentId);
-        }
+        });
 
         [Fact]
-        public void ReadDeviceIsSaved()
+        public void ReadDeviceIsSaved() => Ui.Run(() =>
         {
             var page = Open<ReadDevicePage>();
             var serial = "RD" + Stamp;
@@ -231,7 +228,7 @@ namespace Zentalia.Tests
                 ((ReadDeviceDialog)form).Save();
             });
             Assert.Single(ReadDeviceAPI.Instance.Search(new ReadDeviceSearchModel { Search = serial }));
-        }
+        });
 
         // Modal.Run, with a failure inside a dialog closing it and failing the test.
         private static void Run(Action action, Action<Form> handle)
