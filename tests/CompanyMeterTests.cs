@@ -45,13 +45,16 @@ namespace Zentalia.Tests
             SynchronizationContext.SetSynchronizationContext(_context);
         }
 
+        // Add: the empty name refused, then the company saved with its first branch. Edit: the dialog reads the saved
+        // settings back (each collection ledger into the row of its own type and currency) and saves them again.
         [Fact]
-        public void CompanyRefusesAnEmptyNameThenSavesWithItsFirstBranch() => Ui.Run(() =>
+        public void CompanyRefusesAnEmptyNameThenSavesWithItsFirstBranchAndReadsItsSettingsBack() => Ui.Run(() =>
         {
+            var priority = new BaseAPILogic<PaymentPriority, object>().Add(new PaymentPriority { Name = "Priority " + Stamp, CompanyId = 1 });
             var page = Open<CompanyPage>();
             var code = "C" + Stamp;
             string nameError = null;
-            Run(page.AddNew, form =>
+            var added = Run(page.AddNew, form =>
             {
                 if (form is CompanyDialog company)
                 {
@@ -63,10 +66,13 @@ namespace Zentalia.Tests
                     F<TextBox>(company, "txtPhone").Text = "012 345 678";
                     F<TextBox>(company, "txtEmail").Text = "info@example.com";
                     F<ExAddressPicker>(company, "txtAddressText").Address = new Address { LongText = "Phnom Penh", ShortText = "PP" };
-                    F<ExSearchCombo>(company, "cboExternalReceiptPaymentPriority").SetValue(new PaymentPriority { Id = 1 });
+                    F<ExSearchCombo>(company, "cboExternalReceiptPaymentPriority").SetValue(priority);
+                    F<CheckBox>(company, "chkBlockAllBIlling").Checked = true;
                     foreach (var (grid, column) in new[] { ("dgvFinalRoundAccounts", "colAccountItemId"), ("dgvDefaultBntAcc", "colBondAccountItemId"),
-                        ("dgvDefaultConnectionFeeAcc", "colConnectionFeeAccountId"), ("dgvDefaultMiscIncomeAccounts", "colAccountItemId_12"), ("dgvCollection", "colLedgerId") })
+                        ("dgvDefaultConnectionFeeAcc", "colConnectionFeeAccountId"), ("dgvDefaultMiscIncomeAccounts", "colAccountItemId_12") })
                         foreach (DataGridViewRow row in F<DataGridView>(company, grid).Rows) row.Cells[column].Value = 1;
+                    foreach (DataGridViewRow row in F<DataGridView>(company, "dgvCollection").Rows)
+                        row.Cells["colLedgerId"].Value = (CollectionType)row.Cells["colCollectionType"].Value == CollectionType.Incoming ? 11 : 12;
                     var footer = F<DataGridView>(company, "dgvIFAccountItem");
                     footer.Rows[footer.Rows.Add()].Cells["colInvoiceFooterAccountItemId"].Value = 1;
                     company.Save();
@@ -86,11 +92,34 @@ namespace Zentalia.Tests
             });
 
             Assert.False(string.IsNullOrEmpty(nameError));
+            Assert.Equal(2, added.Count); // the company and branch dialogs, no error box
             var saved = CompanyAPI.Instance.Search(new CompanySearch { Search = code }).Single();
             Assert.Equal("012 345 678", saved.Phone);
             var branches = BranchAPI.Instance.Search(new BranchSearch { CompanyId = saved.Id });
             Assert.Equal("B" + Stamp, branches.Single().Code);
             Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colCode"].Value}" == code));
+
+            Grid(page).RowSelected("colCode", code);
+            var read = new List<string>();
+            var done = false;
+            var seen = Run(() => { page.Edit(); Until(() => done); }, form =>
+            {
+                var company = (CompanyDialog)form;
+                var collection = F<DataGridView>(company, "dgvCollection");
+                Until(() => F<ExSearchCombo>(company, "cboExternalReceiptPaymentPriority").IsSelected);
+                read.Add($"{F<TextBox>(company, "txtName").Text} {F<CheckBox>(company, "chkBlockAllBIlling").Checked}");
+                read.AddRange(collection.Rows.Cast<DataGridViewRow>().Select(x => $"{x.Cells["colCollectionType"].Value} {x.Cells["colCurrId"].Value}:{x.Cells["colLedgerId"].Value}"));
+                read.Add(string.Join(",", F<DataGridView>(company, "dgvDefaultMiscIncomeAccounts").Rows.Cast<DataGridViewRow>().Select(x => $"{x.Cells["colCurrencyId_12"].Value}:{x.Cells["colAccountItemId_12"].Value}")));
+                F<TextBox>(company, "txtName").Text = "Renamed " + code;
+                company.Save();
+                Until(() => company.DialogResult == DialogResult.OK);
+                done = true;
+            });
+            Assert.Single(seen); // the dialog, no error box
+            Assert.Equal(new[] { $"Company {code} True", "Incoming 1:11", "Incoming 2:11", "Outgoing 1:12", "Outgoing 2:12", "1:1,2:1" }, read);
+            var edited = CompanyAPI.Instance.Find(saved.Id);
+            Assert.Equal("Renamed " + code, edited.Name);
+            Assert.Equal(12, edited.CompanySetting.OutgoingCollectionLedgers[2]);
         });
 
         [Fact]
@@ -182,22 +211,56 @@ namespace Zentalia.Tests
             Assert.Contains("12.5", saved.Contents.Single().Content);
         });
 
-        // MeterDialog does not open under Mono (its reading chart, System.Windows.Forms.DataVisualization, is not
-        // implemented there): the meter is stored as its Write builds it and the page lists it. The batch dialog
-        // takes the meter type's phase, currents and digits and sends the serials it generates.
+        // View on the bulk-operation page opens the result dialog the operation's type names (UiHandler), with its lines.
         [Fact]
-        public void MeterIsListedAndABatchOfMetersIsSaved() => Ui.Run(() =>
+        public void BulkOperationViewOpensItsResultDialogWithItsLines() => Ui.Run(() =>
+        {
+            var page = Open<BulkOperationPage>();
+            page.Reload();
+            Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colTitle"].Value}" == "transactions-processed.csv"));
+            Grid(page).RowSelected("colTitle", "transactions-processed.csv");
+            var lines = new List<string>();
+            Run(page.View, form =>
+            {
+                var dgv = F<DataGridView>((BulkTransactionEntryResultDialog)form, "dgv");
+                Until(() => dgv.Rows.Count == 2);
+                lines.AddRange(dgv.Rows.Cast<DataGridViewRow>().Select(x => $"{x.Cells["colConsumerNo"].Value} {x.Cells["colResult"].Value}"));
+                form.Close();
+            });
+            Assert.Equal(new[] { "CON-TE Success", "CON-NONE Fail" }, lines);
+        });
+
+        // New on the meter page: MeterDialog takes the meter type's phase, currents and registers, refuses the empty
+        // serial, then saves the meter, which the page lists. The batch dialog takes the type's phase, currents and
+        // digits and sends the serials it generates.
+        [Fact]
+        public void MeterIsAddedThroughItsDialogAndABatchOfMetersIsSaved() => Ui.Run(() =>
         {
             var type = MeterTypeAPI.Instance.Add(new MeterType
             {
                 Name = "Single phase " + Stamp, Multiplier = 1, ReadingDigit = 6, SerialFormat = "",
                 Pharse = new PowerUnit { Id = 1, Name = "1P" }, CommType = new Lookup { Id = 1, Name = "None" },
                 BasicCurrent = new PowerUnit { Id = 2, Name = "5A" }, MaximumCurrent = new PowerUnit { Id = 3, Name = "40A" },
+                MeterTypeRegisters = new List<MeterTypeRegister> { new MeterTypeRegister { Code = "1", MeterClass = MeterClass.kWh } },
             });
             var page = Open<MeterPage>();
             var serial = "M" + Stamp;
-            MeterAPI.Instance.Add(new Domain.Models.Meter { Serial = serial, MeterTypeId = type.Id, CompanyId = 1, MeterStatus = MeterStatus.NotUse, MeterRegisters = new List<MeterRegister>() });
-            page.Reload();
+            string serialError = null;
+            var seen = Run(page.AddNew, form =>
+            {
+                var dialog = (MeterDialog)form;
+                F<ExSearchCombo>(dialog, "cboMeterType").SetValue(type);
+                Until(() => F<DataGridView>(dialog, "dgv").Rows.Count == 1 && F<ExSearchCombo>(dialog, "cboMaximumCurrent").IsSelected);
+                dialog.Save();
+                serialError = ErrorOf(F<TextBox>(dialog, "txtSerial"));
+                F<TextBox>(dialog, "txtSerial").Text = serial;
+                dialog.Save();
+                Until(() => dialog.DialogResult == DialogResult.OK);
+            });
+            Assert.False(string.IsNullOrEmpty(serialError));
+            Assert.Single(seen); // the dialog, no message box
+            var saved = MeterAPI.Instance.Search(new MeterSearch { Search = serial }).Single();
+            Assert.Equal(new object[] { type.Id, 3, MeterStatus.NotUse, "1" }, new object[] { saved.MeterTypeId, saved.MaximumCurrentId, saved.MeterStatus, saved.MeterRegisters.Single().Code });
             Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colSerial"].Value}" == serial));
 
             MeterBatch batch = null;
@@ -231,15 +294,16 @@ namespace Zentalia.Tests
         });
 
         // Modal.Run, with a failure inside a dialog closing it and failing the test.
-        private static void Run(Action action, Action<Form> handle)
+        private static List<string> Run(Action action, Action<Form> handle)
         {
             Exception error = null;
-            Modal.Run(action, form =>
+            var seen = Modal.Run(action, form =>
             {
                 try { handle(form); }
                 catch (Exception ex) { error = error ?? ex; form.Close(); }
             });
             if (error != null) throw new Exception(error.Message, error);
+            return seen;
         }
 
         private T Open<T>() where T : Form

@@ -10,13 +10,29 @@ using System.Linq;
 namespace System.Windows.Forms.DataVisualization.Charting
 {
     public enum SeriesChartType { Point, FastPoint, Bubble, Line, Spline, StepLine, FastLine, Bar, StackedBar, StackedBar100, Column, StackedColumn, StackedColumn100, Area, SplineArea, StackedArea, StackedArea100, Pie, Doughnut }
+    public enum AntiAliasingStyles { None, Text, Graphics, All }
+    public enum ChartDashStyle { NotSet, Dash, DashDot, DashDotDot, Dot, Solid }
+    public enum ChartColorPalette { None, Bright, Grayscale, Excel, Light, Pastel, EarthTones, SemiTransparent, Berry, Chocolate, Fire, SeaGreen, BrightPastel }
+    public enum Docking { Top, Right, Bottom, Left }
+    public enum LegendItemOrder { Auto, ReversedSeriesOrder, SameAsSeriesOrder }
+    public enum MarkerStyle { None, Square, Circle, Diamond, Triangle, Cross, Star4, Star5, Star6, Star10 }
 
     /// <summary>
     /// A list of named chart elements, found by position or by name.
     /// </summary>
-    public class NamedCollection<T> : Collection<T> where T : ChartNamedElement
+    public class NamedCollection<T> : Collection<T> where T : ChartNamedElement, new()
     {
         public T this[string name] => this.FirstOrDefault(x => x.Name == name) ?? throw new ArgumentException($"'{name}' is not in the collection.");
+
+        /// <summary>
+        /// Adds a new element of that name and returns it.
+        /// </summary>
+        public T Add(string name)
+        {
+            var item = new T { Name = name };
+            Add(item);
+            return item;
+        }
     }
 
     public class ChartNamedElement
@@ -35,6 +51,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Axis
     {
+        public Color InterlacedColor { get; set; }
+        public double Interval { get; set; }
+        public bool IsInterlaced { get; set; }
+        public bool IsLabelAutoFit { get; set; } = true;
         public LabelStyle LabelStyle { get; } = new LabelStyle();
         public Grid MinorGrid { get; } = new Grid();
         public Grid MajorGrid { get; } = new Grid();
@@ -51,6 +71,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class Grid
     {
         public bool Enabled { get; set; } = true;
+        public Color LineColor { get; set; } = Color.Black;
+        public ChartDashStyle LineDashStyle { get; set; } = ChartDashStyle.Solid;
     }
 
     public class TickMark : Grid
@@ -59,6 +81,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class ElementPosition
     {
+        public bool Auto { get; set; } = true;
         public float X { get; set; }
         public float Y { get; set; }
         public float Width { get; set; }
@@ -74,6 +97,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Color BackColor { get; set; }
         public int ItemColumnSpacing { get; set; }
         public int TextWrapThreshold { get; set; }
+        public StringAlignment Alignment { get; set; }
+        public Docking Docking { get; set; } = Docking.Right;
+        public bool IsTextAutoFit { get; set; } = true;
+        public LegendItemOrder LegendItemOrder { get; set; }
     }
 
     public class Series : ChartNamedElement
@@ -89,6 +116,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public string LegendText { get; set; } = string.Empty;
         public string ToolTip { get; set; } = string.Empty;
         public bool IsValueShownAsLabel { get; set; }
+        public bool IsVisibleInLegend { get; set; } = true;
+        public string LabelToolTip { get; set; } = string.Empty;
+        public Color Color { get; set; }
+        public Color LabelForeColor { get; set; } = Color.Black;
+        public int BorderWidth { get; set; } = 1;
+        public int MarkerSize { get; set; } = 5;
+        public MarkerStyle MarkerStyle { get; set; }
         public DataPointCollection Points { get; } = new DataPointCollection();
 
         /// <summary>
@@ -117,6 +151,21 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Add(new DataPoint { AxisLabel = Convert.ToString(xValue), YValues = (yValue ?? new object[0]).Select(y => Convert.ToDouble(y ?? 0)).ToArray() });
             return Count - 1;
         }
+
+        /// <summary>
+        /// Replaces the points by one a x value, each with the y values at its position.
+        /// </summary>
+        public void DataBindXY(System.Collections.IEnumerable xValue, params System.Collections.IEnumerable[] yValues)
+        {
+            Clear();
+            var ys = yValues.Select(y => y.Cast<object>().ToList()).ToList();
+            var i = 0;
+            foreach (var x in xValue)
+            {
+                AddXY(x, ys.Select(y => i < y.Count ? y[i] : null).ToArray());
+                i++;
+            }
+        }
     }
 
     public class Chart : Control, ISupportInitialize
@@ -124,6 +173,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public NamedCollection<ChartArea> ChartAreas { get; } = new NamedCollection<ChartArea>();
         public NamedCollection<Legend> Legends { get; } = new NamedCollection<Legend>();
         public NamedCollection<Series> Series { get; } = new NamedCollection<Series>();
+        public AntiAliasingStyles AntiAliasing { get; set; } = AntiAliasingStyles.All;
+        public ChartColorPalette Palette { get; set; }
 
         public Chart()
         {
@@ -135,6 +186,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
 
         public void EndInit()
+        {
+            Invalidate();
+        }
+
+        /// <summary>
+        /// The series keep their own points: binding shows them again.
+        /// </summary>
+        public void DataBind()
         {
             Invalidate();
         }

@@ -1,5 +1,6 @@
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
+using Zentalia.Company.Helpers.ListGridComboBoxHandler;
 using Zentalia.Company.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
@@ -222,6 +223,8 @@ namespace Zentalia.Company.Interfaces
                     txtQtySendPerday.Value = 0;
                 }
 
+                // The saved accounts take the place of the empty rows Bind laid out.
+                dgvFinalRoundAccounts.Rows.Clear();
                 if (Model.CompanySetting.FinalRoundAccounts != null)
                     Model.CompanySetting.FinalRoundAccounts.ToList().ForEach(acc =>
                     {
@@ -230,9 +233,9 @@ namespace Zentalia.Company.Interfaces
                             _accountItems.FirstOrDefault(x => x.Id == acc.Value));
                     });
 
-                // Default misc-income rows are seeded only when the bound table is still empty, so
+                // Default misc-income rows are seeded only when the grid is still empty, so
                 // reopening Read does not add them twice.
-                if (((DataTable)dgvDefaultMiscIncomeAccounts.DataSource).Rows.Count == 0)
+                if (dgvDefaultMiscIncomeAccounts.Rows.Count == 0)
                     AddDefaultMiscIncomeRows(0);
 
                 // Footer account items load before the collection ledgers. The awaited call runs
@@ -257,7 +260,7 @@ namespace Zentalia.Company.Interfaces
                         }
                         else if (CompanySettingProcess == CompanySettingProcessTypes.NetworkCoverage && dgvCollection.Rows.OfType<DataGridViewRow>().Any(x => x.Cells[colCurrencyNameCollection.Name] is DataGridViewLedgerComboBoxCell row && row.Currency?.Id == Convert.ToInt32(ledger.Key)))
                         {
-                            var row = dgvCollection.Rows.OfType<DataGridViewRow>().First(x => x.Cells[colCurrencyNameCollection.Name] is DataGridViewLedgerComboBoxCell cell && cell.Currency?.Id == Convert.ToInt32(ledger.Key));
+                            var row = dgvCollection.Rows.OfType<DataGridViewRow>().First(x => x.Cells[colCurrencyNameCollection.Name] is DataGridViewLedgerComboBoxCell cell && cell.Currency?.Id == Convert.ToInt32(ledger.Key) && (CollectionType?)x.Cells[colCollectionType.Name].Value == CollectionType.Incoming);
                             row.Cells[colLedgerId.Name].Value = ledger.Value;
                             row.Cells[colLedger.Name].Value = Model.Ledgers.FirstOrDefault(y => y.Id == ledger.Value);
                         }
@@ -283,7 +286,7 @@ namespace Zentalia.Company.Interfaces
                         }
                         else if (CompanySettingProcess == CompanySettingProcessTypes.NetworkCoverage && dgvCollection.Rows.OfType<DataGridViewRow>().Any(x => x.Cells[colCurrencyNameCollection.Name] is DataGridViewLedgerComboBoxCell row && row.Currency?.Id == Convert.ToInt32(ledger.Key)))
                         {
-                            var row = dgvCollection.Rows.OfType<DataGridViewRow>().First(x => x.Cells[colCurrencyNameCollection.Name] is DataGridViewLedgerComboBoxCell cell && cell.Currency?.Id == Convert.ToInt32(ledger.Key));
+                            var row = dgvCollection.Rows.OfType<DataGridViewRow>().First(x => x.Cells[colCurrencyNameCollection.Name] is DataGridViewLedgerComboBoxCell cell && cell.Currency?.Id == Convert.ToInt32(ledger.Key) && (CollectionType?)x.Cells[colCollectionType.Name].Value == CollectionType.Outgoing);
                             row.Cells[colLedgerId.Name].Value = ledger.Value;
                             row.Cells[colLedger.Name].Value = Model.Ledgers.FirstOrDefault(y => y.Id == ledger.Value);
                         }
@@ -294,6 +297,7 @@ namespace Zentalia.Company.Interfaces
                 {
                     // One row is shown per bond currency, not per saved entry; a currency with no
                     // saved default gets a row with a null account, which InValid then flags.
+                    dgvDefaultBntAcc.Rows.Clear();
                     Model.BondCurrencies.ToList().ForEach(x =>
                     {
                         dgvDefaultBntAcc.Rows.Add(x.Id, _currencies.FirstOrDefault(y => y.Id == x.Id).Code,
@@ -302,24 +306,22 @@ namespace Zentalia.Company.Interfaces
                     });
                 }
 
-                if (Model.CompanySetting.DefaultMiscIncomeTaxBillAccounts != null)
+                if (Model.CompanySetting.DefaultMiscIncomeTaxBillAccounts?.Count > 0)
                 {
-                    // Each saved entry makes two rows, one MiscIncome and one TaxBill, both with
-                    // the same account item.
+                    // Each saved entry takes the place of its currency's empty row: the setting keeps
+                    // one misc-income and tax-bill account a currency.
+                    dgvDefaultMiscIncomeAccounts.Rows.Clear();
                     Model.CompanySetting.DefaultMiscIncomeTaxBillAccounts.ToList().ForEach(acc =>
                     {
-                        dgvDefaultMiscIncomeAccounts.Rows.Add(Domain.Enums.MiscIncomeTaxBillCategories.MiscIncome, acc.Key,
-                            _accountItems.FirstOrDefault(x => x.Id == acc.Value),
-                            _accountItems.FirstOrDefault(x => x.Id == acc.Value));
-
-                        dgvDefaultMiscIncomeAccounts.Rows.Add(Domain.Enums.MiscIncomeTaxBillCategories.TaxBill, acc.Key,
-                            _accountItems.FirstOrDefault(x => x.Id == acc.Value),
+                        dgvDefaultMiscIncomeAccounts.Rows.Add(_currencies.FirstOrDefault(x => x.Id == acc.Key), acc.Key,
+                            acc.Value,
                             _accountItems.FirstOrDefault(x => x.Id == acc.Value));
                     });
                 }
 
                 if (Model.CompanySetting.DefaultConnectionFeeAccounts != null)
                 {
+                    dgvDefaultConnectionFeeAcc.Rows.Clear();
                     Model.ConnectionFeeCurrencies.ToList().ForEach(x =>
                     {
                         dgvDefaultConnectionFeeAcc.Rows.Add(x.Id, _currencies.FirstOrDefault(y => y.Id == x.Id).Code,
@@ -343,11 +345,27 @@ namespace Zentalia.Company.Interfaces
             var ids = new[] { setting.FinalRoundAccounts, setting.DefaultBondAccounts, setting.DefaultMiscIncomeTaxBillAccounts, setting.DefaultConnectionFeeAccounts }
                 .Where(x => x != null).SelectMany(x => x.Values).Concat(setting.InvoiceFooterAccounts ?? new List<int>()).Distinct().ToList();
             var ledgerIds = new[] { setting.IncomingCollectionLedgers, setting.OutgoingCollectionLedgers }.Where(x => x != null).SelectMany(x => x.Values).Distinct().ToList();
+            PaymentPriority paymentPriority = null;
             await this.RunAsync(() =>
             {
                 _accountItems.AddRange(ids.Select(id => ShareAPI.Instance.Find<AccountItem>(id)).Where(x => x != null));
                 _ledgers.AddRange(ledgerIds.Select(id => ShareAPI.Instance.Find<Ledger>(id)).Where(x => x != null));
+                paymentPriority = ShareAPI.Instance.Find<PaymentPriority>(setting.ExternalReceiptPaymentPriorityId);
+                _notificationTemplate[NotificationTemplateType.Invoice] = ShareAPI.Instance.Find<NotificationTemplate>(setting.BillingInvoiceNotificationTemplateId);
+                _notificationTemplate[NotificationTemplateType.CreditControl] = ShareAPI.Instance.Find<NotificationTemplate>(setting.CreditControlNotificationTemplateId);
+                _notificationTemplate[NotificationTemplateType.Receipt] = ShareAPI.Instance.Find<NotificationTemplate>(setting.ReceiptNotificationTemplateId);
             });
+            // The search combos list nothing before a search, so the SelectedValue that Read sets finds no
+            // item: the records the setting names are listed and selected here.
+            cboExternalReceiptPaymentPriority.SetValue(paymentPriority);
+            cboBillingInvoiceNotificationTemplate.SetValue(_notificationTemplate[NotificationTemplateType.Invoice]);
+            cboCreditControlNotificationTemplate.SetValue(_notificationTemplate[NotificationTemplateType.CreditControl]);
+            cboReceiptNotificationTemplate.SetValue(_notificationTemplate[NotificationTemplateType.Receipt]);
+            // A record that comes without the ledgers and currencies the server joins to it takes
+            // the ledgers its setting names and the currencies Bind laid the grids out for.
+            Model.Ledgers = Model.Ledgers ?? _ledgers;
+            Model.BondCurrencies = Model.BondCurrencies ?? _currencies;
+            Model.ConnectionFeeCurrencies = Model.ConnectionFeeCurrencies ?? _currencies;
             foreach (var id in setting.InvoiceFooterAccounts ?? new List<int>())
             {
                 var row = dgvIFAccountItem.Rows[dgvIFAccountItem.Rows.Add()];
@@ -413,9 +431,6 @@ namespace Zentalia.Company.Interfaces
                                                   .ToDictionary(k => (int)k.Cells[colConnectionFeeCurrencyId.Name].Value,
                                                                 v => (int)v.Cells[colConnectionFeeAccountId.Name].Value);
             dgvDefaultMiscIncomeAccounts.EndEdit();
-            // Keys are currency ids only, but Read puts two rows (MiscIncome and TaxBill) under
-            // each currency. ToDictionary throws on a duplicate key, so that layout cannot be
-            // saved as it stands.
             var defaultMiscIncomeAccounts = dgvDefaultMiscIncomeAccounts.Rows.OfType<DataGridViewRow>().Where(x => !x.IsNewRow)
                                                   .ToDictionary(k => (int)k.Cells[colCurrencyId_12.Name].Value,
                                                                 v => (int)v.Cells[colAccountItemId_12.Name].Value);

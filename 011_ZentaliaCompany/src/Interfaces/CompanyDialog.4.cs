@@ -124,7 +124,7 @@ namespace Zentalia.Company.Interfaces
             this.dgvCollection = new Zentalia.Component.ExDataGridView();
             this.colCollectionType = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colCollectionType_1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.colCurrency_1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colCurrencyNameCollection = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colCurrId = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colLedgerId = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colLedger = new Zentalia.Component.ExSearchComboColumn();
@@ -1127,8 +1127,8 @@ namespace Zentalia.Company.Interfaces
             this.dgvDefaultConnectionFeeAcc.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.None;
             this.dgvDefaultConnectionFeeAcc.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvDefaultConnectionFeeAcc.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.colCurrency_11,
             this.colConnectionFeeCurrencyId,
+            this.colCurrency_11,
             this.colConnectionFeeAccountId,
             this.colAccountItem_11});
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
@@ -1221,8 +1221,8 @@ namespace Zentalia.Company.Interfaces
             this.dgvDefaultBntAcc.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.None;
             this.dgvDefaultBntAcc.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvDefaultBntAcc.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.colCurrency_10,
             this.colBondCurrencyId,
+            this.colCurrency_10,
             this.colBondAccountItemId,
             this.colAccountItem_10});
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
@@ -1447,7 +1447,7 @@ namespace Zentalia.Company.Interfaces
             this.dgvCollection.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.colCollectionType,
             this.colCollectionType_1,
-            this.colCurrency_1,
+            this.colCurrencyNameCollection,
             this.colCurrId,
             this.colLedgerId,
             this.colLedger});
@@ -1489,15 +1489,16 @@ namespace Zentalia.Company.Interfaces
             this.colCollectionType_1.ReadOnly = true;
             this.colCollectionType_1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // colCurrency_1
+            // colCurrencyNameCollection
             // 
-            this.colCurrency_1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
-            this.colCurrency_1.FillWeight = 25F;
-            this.colCurrency_1.HeaderText = "រូបិយបណ្ណ";
-            this.colCurrency_1.Name = "colCurrency_1";
-            this.colCurrency_1.ReadOnly = true;
-            this.colCurrency_1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.colCurrency_1.Width = 64;
+            this.colCurrencyNameCollection.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            this.colCurrencyNameCollection.CellTemplate = new Zentalia.Company.Helpers.ListGridComboBoxHandler.DataGridViewLedgerComboBoxCell();
+            this.colCurrencyNameCollection.FillWeight = 25F;
+            this.colCurrencyNameCollection.HeaderText = "រូបិយបណ្ណ";
+            this.colCurrencyNameCollection.Name = "colCurrencyNameCollection";
+            this.colCurrencyNameCollection.ReadOnly = true;
+            this.colCurrencyNameCollection.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.colCurrencyNameCollection.Width = 64;
             // 
             // colCurrId
             // 
@@ -1546,9 +1547,9 @@ namespace Zentalia.Company.Interfaces
             this.dgvFinalRoundAccounts.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.None;
             this.dgvFinalRoundAccounts.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvFinalRoundAccounts.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.colCurrency,
             this.colCurrencyId,
             this.colAccountItemId,
+            this.colCurrency,
             this.colAccountItem});
             dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle12.BackColor = System.Drawing.SystemColors.Window;

@@ -27,6 +27,7 @@ namespace Zentalia.Company.Interfaces
         private ExSearchCombo cboAccountItem, _cboIFAccountitem, _cboLedger;
         private List<AccountItem> _accountItems = new List<AccountItem>();
         private List<Ledger> _ledgers = new List<Ledger>();
+        private List<Currency> _currencies = ShareAPI.Instance.Currencies;
 
         /// <summary>
         /// Keyed by template type, so it holds at most one template per type.
@@ -115,7 +116,7 @@ namespace Zentalia.Company.Interfaces
         private ExLabel lblRoundingAccounts;
         private DataGridViewTextBoxColumn colCollectionType;
         private DataGridViewTextBoxColumn colCollectionType_1;
-        private DataGridViewTextBoxColumn colCurrency_1;
+        private DataGridViewTextBoxColumn colCurrencyNameCollection;
         private DataGridViewTextBoxColumn colCurrId;
         private DataGridViewTextBoxColumn colLedgerId;
         private ExSearchComboColumn colLedger;
@@ -173,6 +174,13 @@ namespace Zentalia.Company.Interfaces
         public Domain.Models.Company Model { get; set; }
 
         public IPage Page { get; set; }
+
+        /// <summary>
+        /// Adding a company adds collection rows for its ledgers; any other flag fills the rows Bind
+        /// laid out for its currencies.
+        /// </summary>
+        public CompanySettingProcessTypes CompanySettingProcess => Flag == GeneralProcess.Add
+            ? CompanySettingProcessTypes.CreateCompany : CompanySettingProcessTypes.NetworkCoverage;
 
         /// <summary>
         /// Rows are appended, not replaced, so calling Bind a second time would duplicate every
@@ -258,9 +266,9 @@ namespace Zentalia.Company.Interfaces
                 {
                     int idx = dgvCollection.Rows.Add();
                     DataGridViewRow dataGridViewRowPayment = dgvCollection.Rows[idx];
-                    dataGridViewRowPayment.Cells[colCurrency_1.Index].ReadOnly = true;
+                    dataGridViewRowPayment.Cells[colCurrencyNameCollection.Index].ReadOnly = true;
                     dataGridViewRowPayment.Cells[colCurrId.Index].Value = curr.Id;
-                    dataGridViewRowPayment.Cells[colCurrency_1.Index].Value = curr.Code;
+                    dataGridViewRowPayment.Cells[colCurrencyNameCollection.Index].Value = curr;
                     dataGridViewRowPayment.Cells[colCollectionType.Name].ReadOnly = true;
                     // The raw enum value stays in colCollectionType for reading back. The
                     // translated text goes in colCollectionType_1 for display only.
@@ -275,6 +283,22 @@ namespace Zentalia.Company.Interfaces
             colAccountItem_2.DataSourceFn = (p) =>
                 ShareAPI.Instance.Search<AccountItem>(p).ToDropDownItemModelList();
             colAccountItem_2.SearchParamFn = () => new AccountItemSearch();
+        }
+
+        /// <summary>
+        /// Lays the misc-income grid out one row a currency, as Bind does, each with the given
+        /// account item id.
+        /// </summary>
+        private void AddDefaultMiscIncomeRows(int accountItemId)
+        {
+            _currencies.ForEach(x =>
+            {
+                DataGridViewRow row = dgvDefaultMiscIncomeAccounts.Rows[dgvDefaultMiscIncomeAccounts.Rows.Add()];
+                row.Cells[colCurrencyId_12.Index].Value = x.Id;
+                row.Cells[colCurrency_12.Index].Value = x.ToString();
+                row.Cells[colCurrency_12.Index].ReadOnly = true;
+                row.Cells[colAccountItemId_12.Index].Value = accountItemId;
+            });
         }
 
         /// <summary>
@@ -357,7 +381,7 @@ namespace Zentalia.Company.Interfaces
             imgTipReceiptQRCode.Click += toolTip_Show;
             // A chained assignment gives all four currency columns the same translated header.
             colCurrency_11.HeaderText = colCurrency_12.HeaderText = colCurrency_10.HeaderText =
-                colCurrency_1.HeaderText = Domain.Resources.Currency.Translate();
+                colCurrencyNameCollection.HeaderText = Domain.Resources.Currency.Translate();
             dgvCollection.EditMode = DataGridViewEditMode.EditOnEnter;
             dgvCollection.EditingControlShowing += dgvCollection_EditingControlShowing;
 
