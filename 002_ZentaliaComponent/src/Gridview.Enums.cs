@@ -339,7 +339,8 @@ namespace Zentalia.Component
         Text = 8,
         Transformer = 9,
         None = 10,
-        Province = 11
+        Province = 11,
+        Installation = 12
     }
     public enum MeterAgeReportTemplate
     {

@@ -20,6 +20,9 @@ namespace Zentalia.Base.Helpers
         Logging = 12,
         Default = 13,
         None = 14,
-        Unknown = 15
+        Unknown = 15,
+        Import = 16,
+        CreateAll = 17,
+        UpdateAll = 18
     }
 }

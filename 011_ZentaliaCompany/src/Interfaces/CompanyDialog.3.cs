@@ -1,9 +1,12 @@
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
+using Zentalia.Company.Helpers.ListGridComboBoxHandler;
 using Zentalia.Company.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Enums;
+using Zentalia.Domain.Helpers;
+using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Domain.Models;
 using System;
 using System.Collections.Generic;
@@ -220,6 +223,8 @@ namespace Zentalia.Company.Interfaces
                     txtQtySendPerday.Value = 0;
                 }
 
+                // The saved accounts take the place of the empty rows Bind laid out.
+                dgvFinalRoundAccounts.Rows.Clear();
                 if (Model.CompanySetting.FinalRoundAccounts != null)
                     Model.CompanySetting.FinalRoundAccounts.ToList().ForEach(acc =>
                     {
@@ -228,9 +233,9 @@ namespace Zentalia.Company.Interfaces
                             _accountItems.FirstOrDefault(x => x.Id == acc.Value));
                     });
 
-                // Default misc-income rows are seeded only when the bound table is still empty, so
+                // Default misc-income rows are seeded only when the grid is still empty, so
                 // reopening Read does not add them twice.
-                if (((DataTable)dgvDefaultMiscIncomeAccounts.DataSource).Rows.Count == 0)
+                if (dgvDefaultMiscIncomeAccounts.Rows.Count == 0)
                     AddDefaultMiscIncomeRows(0);
 
                 // Footer account items load before the collection ledgers. The awaited call runs
@@ -255,7 +260,7 @@ namespace Zentalia.Company.Interfaces
                         }
                         else if (CompanySettingProcess == CompanySettingProcessTypes.NetworkCoverage && dgvCollection.Rows.OfType<DataGridViewRow>().Any(x => x.Cells[colCurrencyNameCollection.Name] is DataGridViewLedgerComboBoxCell row && row.Currency?.Id == Convert.ToInt32(ledger.Key)))
                         {
-                            var row = dgvCollection.Rows.OfType<DataGridViewRow>().First(x => x.Cells[colCurrencyNameCollection.Name] is DataGridViewLedgerComboBoxCell cell && cell.Currency?.Id == Convert.ToInt32(ledger.Key));
+                            var row = dgvCollection.Rows.OfType<DataGridViewRow>().First(x => x.Cells[colCurrencyNameCollection.Name] is DataGridViewLedgerComboBoxCell cell && cell.Currency?.Id == Convert.ToInt32(ledger.Key) && (CollectionType?)x.Cells[colCollectionType.Name].Value == CollectionType.Incoming);
                             row.Cells[colLedgerId.Name].Value = ledger.Value;
                             row.Cells[colLedger.Name].Value = Model.Ledgers.FirstOrDefault(y => y.Id == ledger.Value);
                         }
@@ -275,13 +280,13 @@ namespace Zentalia.Company.Interfaces
                             // Unlike the incoming branch, this dereferences .Currency without ?.
                             // so a ledger id missing from Model.Ledgers throws here, and the catch
                             // below reports it.
-                            index = dgvCollection.Rows.Add(Model.Ledgers.FirstOrDefault(y => y.Id == ledger.Value).Currency, string.Empty, CollectionType.OutGoing, Model.Ledgers.FirstOrDefault(y => y.Id == ledger.Value));
+                            index = dgvCollection.Rows.Add(Model.Ledgers.FirstOrDefault(y => y.Id == ledger.Value).Currency, string.Empty, CollectionType.Outgoing, Model.Ledgers.FirstOrDefault(y => y.Id == ledger.Value));
                             dgvCollection.Rows[index].Cells[colCurrId.Name].Value = ledger.Key;
                             dgvCollection.Rows[index].Cells[colLedgerId.Name].Value = ledger.Value;
                         }
                         else if (CompanySettingProcess == CompanySettingProcessTypes.NetworkCoverage && dgvCollection.Rows.OfType<DataGridViewRow>().Any(x => x.Cells[colCurrencyNameCollection.Name] is DataGridViewLedgerComboBoxCell row && row.Currency?.Id == Convert.ToInt32(ledger.Key)))
                         {
-                            var row = dgvCollection.Rows.OfType<DataGridViewRow>().First(x => x.Cells[colCurrencyNameCollection.Name] is DataGridViewLedgerComboBoxCell cell && cell.Currency?.Id == Convert.ToInt32(ledger.Key));
+                            var row = dgvCollection.Rows.OfType<DataGridViewRow>().First(x => x.Cells[colCurrencyNameCollection.Name] is DataGridViewLedgerComboBoxCell cell && cell.Currency?.Id == Convert.ToInt32(ledger.Key) && (CollectionType?)x.Cells[colCollectionType.Name].Value == CollectionType.Outgoing);
                             row.Cells[colLedgerId.Name].Value = ledger.Value;
                             row.Cells[colLedger.Name].Value = Model.Ledgers.FirstOrDefault(y => y.Id == ledger.Value);
                         }
@@ -292,6 +297,7 @@ namespace Zentalia.Company.Interfaces
                 {
                     // One row is shown per bond currency, not per saved entry; a currency with no
                     // saved default gets a row with a null account, which InValid then flags.
+                    dgvDefaultBntAcc.Rows.Clear();
                     Model.BondCurrencies.ToList().ForEach(x =>
                     {
                         dgvDefaultBntAcc.Rows.Add(x.Id, _currencies.FirstOrDefault(y => y.Id == x.Id).Code,
@@ -300,24 +306,22 @@ namespace Zentalia.Company.Interfaces
                     });
                 }
 
-                if (Model.CompanySetting.DefaultMiscIncomeTaxBillAccounts != null)
+                if (Model.CompanySetting.DefaultMiscIncomeTaxBillAccounts?.Count > 0)
                 {
-                    // Each saved entry makes two rows, one MiscIncome and one TaxBill, both with
-                    // the same account item.
+                    // Each saved entry takes the place of its currency's empty row: the setting keeps
+                    // one misc-income and tax-bill account a currency.
+                    dgvDefaultMiscIncomeAccounts.Rows.Clear();
                     Model.CompanySetting.DefaultMiscIncomeTaxBillAccounts.ToList().ForEach(acc =>
                     {
-                        dgvDefaultMiscIncomeAccounts.Rows.Add(Domain.Enums.MiscIncomeTaxBillCategories.MiscIncome, acc.Key,
-                            _accountItems.FirstOrDefault(x => x.Id == acc.Value),
-                            _accountItems.FirstOrDefault(x => x.Id == acc.Value));
-
-                        dgvDefaultMiscIncomeAccounts.Rows.Add(Domain.Enums.MiscIncomeTaxBillCategories.TaxBill, acc.Key,
-                            _accountItems.FirstOrDefault(x => x.Id == acc.Value),
+                        dgvDefaultMiscIncomeAccounts.Rows.Add(_currencies.FirstOrDefault(x => x.Id == acc.Key), acc.Key,
+                            acc.Value,
                             _accountItems.FirstOrDefault(x => x.Id == acc.Value));
                     });
                 }
 
                 if (Model.CompanySetting.DefaultConnectionFeeAccounts != null)
                 {
+                    dgvDefaultConnectionFeeAcc.Rows.Clear();
                     Model.ConnectionFeeCurrencies.ToList().ForEach(x =>
                     {
                         dgvDefaultConnectionFeeAcc.Rows.Add(x.Id, _currencies.FirstOrDefault(y => y.Id == x.Id).Code,
@@ -328,9 +332,48 @@ namespace Zentalia.Company.Interfaces
             }
             catch (Exception ex)
             {
-                Page.ShowError(ex);
+                MsgBox.ShowError(ex);
             }
         }
+        /// <summary>
+        /// Fetches the account items and ledgers the setting names, then lists the invoice-footer
+        /// accounts in their stored order.
+        /// </summary>
+        private async Task LoadInvoiceFooterAccountItems()
+        {
+            var setting = Model.CompanySetting;
+            var ids = new[] { setting.FinalRoundAccounts, setting.DefaultBondAccounts, setting.DefaultMiscIncomeTaxBillAccounts, setting.DefaultConnectionFeeAccounts }
+                .Where(x => x != null).SelectMany(x => x.Values).Concat(setting.InvoiceFooterAccounts ?? new List<int>()).Distinct().ToList();
+            var ledgerIds = new[] { setting.IncomingCollectionLedgers, setting.OutgoingCollectionLedgers }.Where(x => x != null).SelectMany(x => x.Values).Distinct().ToList();
+            PaymentPriority paymentPriority = null;
+            await this.RunAsync(() =>
+            {
+                _accountItems.AddRange(ids.Select(id => ShareAPI.Instance.Find<AccountItem>(id)).Where(x => x != null));
+                _ledgers.AddRange(ledgerIds.Select(id => ShareAPI.Instance.Find<Ledger>(id)).Where(x => x != null));
+                paymentPriority = ShareAPI.Instance.Find<PaymentPriority>(setting.ExternalReceiptPaymentPriorityId);
+                _notificationTemplate[NotificationTemplateType.Invoice] = ShareAPI.Instance.Find<NotificationTemplate>(setting.BillingInvoiceNotificationTemplateId);
+                _notificationTemplate[NotificationTemplateType.CreditControl] = ShareAPI.Instance.Find<NotificationTemplate>(setting.CreditControlNotificationTemplateId);
+                _notificationTemplate[NotificationTemplateType.Receipt] = ShareAPI.Instance.Find<NotificationTemplate>(setting.ReceiptNotificationTemplateId);
+            });
+            // The search combos list nothing before a search, so the SelectedValue that Read sets finds no
+            // item: the records the setting names are listed and selected here.
+            cboExternalReceiptPaymentPriority.SetValue(paymentPriority);
+            cboBillingInvoiceNotificationTemplate.SetValue(_notificationTemplate[NotificationTemplateType.Invoice]);
+            cboCreditControlNotificationTemplate.SetValue(_notificationTemplate[NotificationTemplateType.CreditControl]);
+            cboReceiptNotificationTemplate.SetValue(_notificationTemplate[NotificationTemplateType.Receipt]);
+            // A record that comes without the ledgers and currencies the server joins to it takes
+            // the ledgers its setting names and the currencies Bind laid the grids out for.
+            Model.Ledgers = Model.Ledgers ?? _ledgers;
+            Model.BondCurrencies = Model.BondCurrencies ?? _currencies;
+            Model.ConnectionFeeCurrencies = Model.ConnectionFeeCurrencies ?? _currencies;
+            foreach (var id in setting.InvoiceFooterAccounts ?? new List<int>())
+            {
+                var row = dgvIFAccountItem.Rows[dgvIFAccountItem.Rows.Add()];
+                row.Cells[colInvoiceFooterAccountItemId.Name].Value = id;
+                row.Cells[colAccountItem_2.Name].Value = _accountItems.FirstOrDefault(x => x.Id == id);
+            }
+        }
+
         /// <summary>
         /// Matches rows by both currency id and collection type, so incoming and outgoing ledgers
         /// for the same currency are set separately. An unknown ledger id changes nothing.
@@ -388,9 +431,6 @@ namespace Zentalia.Company.Interfaces
                                                   .ToDictionary(k => (int)k.Cells[colConnectionFeeCurrencyId.Name].Value,
                                                                 v => (int)v.Cells[colConnectionFeeAccountId.Name].Value);
             dgvDefaultMiscIncomeAccounts.EndEdit();
-            // Keys are currency ids only, but Read puts two rows (MiscIncome and TaxBill) under
-            // each currency. ToDictionary throws on a duplicate key, so that layout cannot be
-            // saved as it stands.
             var defaultMiscIncomeAccounts = dgvDefaultMiscIncomeAccounts.Rows.OfType<DataGridViewRow>().Where(x => !x.IsNewRow)
                                                   .ToDictionary(k => (int)k.Cells[colCurrencyId_12.Name].Value,
                                                                 v => (int)v.Cells[colAccountItemId_12.Name].Value);
@@ -406,7 +446,7 @@ namespace Zentalia.Company.Interfaces
                 DefaultConnectionFeeAccounts = defaultconnectionFeeAccounts,
                 DefaultMiscIncomeTaxBillAccounts = defaultMiscIncomeAccounts,
                 IncomingCollectionLedgers = getCollectionLedgers(CollectionType.Incoming),
-                OutgoingCollectionLedgers = getCollectionLedgers(CollectionType.OutGoing),
+                OutgoingCollectionLedgers = getCollectionLedgers(CollectionType.Outgoing),
                 FinalBillReversableDay = (int)txtFinalBillReverseableDay.Value,
 
                 PrintQRCodeOnInvoice = chkPrintQRCodeOnInvoice.Checked,
@@ -491,8 +531,8 @@ namespace Zentalia.Company.Interfaces
                     {
                         Company = Model,
                         CompanyId = Model.Id,
-                        Address = Model.Address.CopyAddress(LocationType.TypeA)
-                    }, GeneralProcess.Add, isStandAlone: true);
+                        Address = Model.Address.CopyAddress(LocationType.Address)
+                    }, GeneralProcess.Add, Page, enableCompany: false);
                     dialog.ShowDialog();
                 }
                 DialogResult = DialogResult.OK;
