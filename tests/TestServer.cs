@@ -1,4 +1,8 @@
 using System;
+using Xunit;
+
+// The tests share ShareAPI's signed-in state and one server store: they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Zentalia.Tests
 {

@@ -9,7 +9,15 @@ namespace Zentalia.Component
 	{
 		Customer,
 		Consumer,
-		Installation
+		Installation,
+		Payment,
+		MVCustomer,
+		Contract,
+		Active,
+		ByProductType,
+		ByIDType,
+		Normal,
+		SearchAll
 	}
 
 	#endregion Enums

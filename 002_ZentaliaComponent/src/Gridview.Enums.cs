@@ -177,7 +177,10 @@ namespace Zentalia.Component
         TLBR = 9,
         TRBR = 10,
         BRBL = 12,
-        All = 15
+        All = 15,
+        Top = TRTL,
+        Left = TLBL,
+        Right = TRBR
     }
     public enum CounterSessionDetailReport
     {
@@ -270,7 +273,9 @@ namespace Zentalia.Component
         BottomRight = 4,
         MiddleCenter = 5,
         BottomCenter = 6,
-        Fill = 7
+        Fill = 7,
+        Top = 8,
+        TopCenter = 9
     }
 
     /// <summary>
@@ -334,7 +339,9 @@ namespace Zentalia.Component
         Village = 7,
         Text = 8,
         Transformer = 9,
-        None = 10
+        None = 10,
+        Province = 11,
+        General = 12
     }
     public enum MeterAgeReportTemplate
     {

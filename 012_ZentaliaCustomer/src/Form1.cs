@@ -10,11 +10,11 @@ namespace Zentalia.Customer
     /// <summary>
     /// Customer entry form with two tabs: personal details and supply installation.
     /// </summary>
-    public class Form1 : Form
+    public partial class CustomerDialog : ExDialog
     {
 
         #region Ctor
-        public Form1()
+        public CustomerDialog()
         {
             // Every control field below is null until this call, so no code in the constructor may
             // touch them before it.
@@ -66,7 +66,7 @@ namespace Zentalia.Customer
   private void InitializeComponent()
         {
             Zentalia.Domain.Models.Address address1 = new Zentalia.Domain.Models.Address();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CustomerDialog));
             Zentalia.Domain.Models.Address address2 = new Zentalia.Domain.Models.Address();
             this.tabCustomer = new System.Windows.Forms.TabControl();
             this.tabCustomerInformation = new System.Windows.Forms.TabPage();

@@ -54,7 +54,7 @@ namespace Zentalia.Customer
                  new MenuBar
                 {
                     DisplayName = Resources.Customer,
-                    FormName = "Zentalia.Customer.Interfaces.CustomerMasterPage", // typeof(CustomerMasterPage) once that page compiles
+                    FormName = typeof(CustomerMasterPage).FullName,
                     Index = 0,
                     Icon = Properties.Resources.bullet,
                     Level = 3,

@@ -9,6 +9,10 @@ namespace Zentalia.Base.Helpers
         Update = 1,
         Remove = 2,
         View = 3,
-        Copy = 4
+        Copy = 4,
+        Insert = 5,
+        Approve = 6,
+        FormLoad = 7,
+        Revert = 8
     }
 }

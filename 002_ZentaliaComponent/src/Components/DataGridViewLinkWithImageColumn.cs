@@ -14,6 +14,8 @@ namespace Zentalia.Component.Components
         {
             CellTemplate = new LinkWithImageCell();
         }
+
+        public Image Image { get; set; }
     }
 
     public class LinkWithImageCell : DataGridViewLinkCell

@@ -9,7 +9,7 @@ namespace Zentalia.Component
     /// </summary>
     public class ExButtonLoading : Button, IAsyncTask
     {
-        public enum Aligment { Left, Right, Center, TopRight, Bottom, BottomCenter, BottomRight, Horizontal, Middle, TopCenter, Top, Far, LeftBottom, RightBottom, LEFT }
+        public enum Aligment { Left, Right, Center, TopRight, Bottom, BottomCenter, BottomRight, Horizontal, Middle, TopCenter, Top, Far, LeftBottom, RightBottom, LEFT, TopLeft, MiddleCenter }
 
         private readonly Timer _timer = new Timer { Interval = 80 };
         private int _angle;

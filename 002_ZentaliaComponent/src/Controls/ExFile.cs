@@ -16,7 +16,10 @@ namespace Zentalia.Component
     /// </summary>
     public class ExFile : UserControl, IAsyncTask
     {
-        public enum MenuStyles { Toolbar, Detail, ButtonHighlightEnabled, All, Horizontal }
+        public enum MenuStyles { Toolbar, Detail, ButtonHighlightEnabled, All, Horizontal, DropDown, LinkLabel, Text, AllMenu }
+
+        /// <summary>Whether the last change of the value added files or removed them.</summary>
+        public enum ValueChangedType { Add, Remove }
 
         private class Entry
         {
@@ -54,6 +57,11 @@ namespace Zentalia.Component
 
         public event EventHandler OnValueChanged;
 
+        /// <summary>Raised with the exception when uploading a file fails.</summary>
+        public event UnhandledExceptionEventHandler OnMediaError;
+
+        public ValueChangedType ValueChangeType { get; private set; }
+
         public bool AnyUploading() => _entries.Any(x => x.Uploading);
         public bool AnyFailUpload() => _entries.Any(x => x.Failed);
 
@@ -83,6 +91,11 @@ namespace Zentalia.Component
             Refill();
         }
 
+        /// <summary>
+        /// Files can be added, edited and removed only while enabled; they can always be viewed.
+        /// </summary>
+        public void PropertyEnable(bool enabled) => ApplyAuthorizeEnable(true, enabled, enabled, enabled);
+
         private void Refill()
         {
             _list.Items.Clear();
@@ -104,12 +117,13 @@ namespace Zentalia.Component
                 for (int i = 0; i < files.Count; i++)
                 {
                     var file = files[i];
-                    var media = await this.RunAsync(() => MediaAPI.Instance.UploadFile(new FileObject { File = file }, MediaAPI.ZentaliaApp));
+                    var media = await this.RunAsync(() => MediaAPI.Instance.UploadFile(new FileObject { File = file }, MediaAPI.ZentaliaApp), onError: ex => OnMediaError?.Invoke(this, new UnhandledExceptionEventArgs(ex, false)));
                     added[i].Uploading = false;
                     added[i].Media = media;
                     added[i].Failed = media == null;
                 }
                 Refill();
+                ValueChangeType = ValueChangedType.Add;
                 OnValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -118,6 +132,7 @@ namespace Zentalia.Component
         {
             foreach (var entry in _list.SelectedItems.OfType<Entry>().ToList()) _entries.Remove(entry);
             Refill();
+            ValueChangeType = ValueChangedType.Remove;
             OnValueChanged?.Invoke(this, EventArgs.Empty);
         }
 

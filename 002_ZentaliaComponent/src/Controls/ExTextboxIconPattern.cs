@@ -15,7 +15,7 @@ namespace Zentalia.Component
     /// </summary>
     public class ExTextboxIconPattern : UserControl
     {
-        public enum SearchModes { QuickSearch, Enter, OneClickEnter, M1, Quick }
+        public enum SearchModes { QuickSearch, Enter, OneClickEnter, M1, Quick, ByMenu }
 
         private readonly PictureBox _icon = new PictureBox { Dock = DockStyle.Left, Width = 22, SizeMode = PictureBoxSizeMode.CenterImage, Cursor = Cursors.Hand };
         private readonly ContextMenuStrip _menu = new ContextMenuStrip();
@@ -65,7 +65,7 @@ namespace Zentalia.Component
         public event EventHandler CanceledSearch;
         public event EventHandler PatternChanged;
 
-        public void AddMenuPattern(string key, Enum pattern, Image icon, string text, Keys shortcut, EventHandler onClick)
+        public void AddMenuPattern(string key, Enum pattern, Image icon, string text, Keys shortcut, EventHandler onClick = null)
         {
             var item = new ToolStripMenuItem(text, icon) { Name = key, ShortcutKeys = IsValidShortcut(shortcut) ? shortcut : Keys.None };
             _patterns.Add(Tuple.Create(item, pattern, shortcut, onClick));

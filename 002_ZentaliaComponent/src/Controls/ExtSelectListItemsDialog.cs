@@ -71,6 +71,8 @@ namespace Zentalia.Component
         }
 
         public List<DropDownItemModel> SelectedItems => _selected.ToList();
+        /// <summary>The text searched for; set it before the dialog opens to search for it at once.</summary>
+        public string SearchText { get => _txtSearch.Text; set => _txtSearch.Text = value; }
         public bool MultiSelect { get; set; }
         public bool ShowSelected { get; set; }
         public bool ShowAll { get => _chkAll.Checked; set => _chkAll.Checked = value; }

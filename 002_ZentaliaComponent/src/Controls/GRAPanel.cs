@@ -83,7 +83,7 @@ namespace Zentalia.Component
             int x = inner.X + (inner.Width - size.Width) / 2, y = inner.Y + (inner.Height - size.Height) / 2;
             if (ImagePosition == ImagePositions.TopLeft || ImagePosition == ImagePositions.BottomLeft) x = inner.X;
             if (ImagePosition == ImagePositions.TopRight || ImagePosition == ImagePositions.BottomRight) x = inner.Right - size.Width;
-            if (ImagePosition == ImagePositions.TopLeft || ImagePosition == ImagePositions.TopRight) y = inner.Y;
+            if (ImagePosition == ImagePositions.TopLeft || ImagePosition == ImagePositions.TopRight || ImagePosition == ImagePositions.TopCenter) y = inner.Y;
             if (ImagePosition == ImagePositions.BottomLeft || ImagePosition == ImagePositions.BottomRight) y = inner.Bottom - size.Height;
             if (ImagePosition == ImagePositions.Fill) { x = inner.X; y = inner.Y; size = inner.Size; }
             var matrix = Grayscale

@@ -11,9 +11,9 @@ namespace Zentalia.Component
     /// </summary>
     public class ReportDatePicker : UserControl
     {
-        public enum DateRanges { Today, ThisWeek, ThisMonth, Year, LastCustom }
+        public enum DateRanges { Today, ThisWeek, ThisMonth, Year, LastCustom, LastMonth, Last30Days }
 
-        public enum DateFilterType { None, Date, DateTimeFilter, Default }
+        public enum DateFilterType { None, Date, DateTimeFilter, Default, All, Day }
 
         private static readonly Dictionary<string, DateRanges> Saved = new Dictionary<string, DateRanges>();
         private readonly ComboBox _combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Dock = DockStyle.Fill };
@@ -58,8 +58,10 @@ namespace Zentalia.Component
             FromDate = _value == DateRanges.ThisWeek ? today.AddDays(-(((int)today.DayOfWeek + 6) % 7))
                 : _value == DateRanges.ThisMonth ? new DateTime(today.Year, today.Month, 1)
                 : _value == DateRanges.Year ? new DateTime(today.Year, 1, 1)
-                : _value == DateRanges.LastCustom ? today.AddDays(1 - Math.Max(1, LastCustomDays)) : today;
-            ToDate = today.AddDays(1).AddTicks(-1);
+                : _value == DateRanges.LastCustom ? today.AddDays(1 - Math.Max(1, LastCustomDays))
+                : _value == DateRanges.LastMonth ? new DateTime(today.Year, today.Month, 1).AddMonths(-1)
+                : _value == DateRanges.Last30Days ? today.AddDays(-29) : today;
+            ToDate = _value == DateRanges.LastMonth ? new DateTime(today.Year, today.Month, 1).AddTicks(-1) : today.AddDays(1).AddTicks(-1);
         }
 
         protected override void OnHandleCreated(EventArgs e)

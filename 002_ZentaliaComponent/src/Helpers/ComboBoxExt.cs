@@ -111,6 +111,20 @@ namespace Zentalia.Component
         }
 
         /// <summary>
+        /// Binds the combo to lookup values (value: the lookup's Id, text: its Name), after an
+        /// "all" item (Id 0) named after text when showAll.
+        /// </summary>
+        public static void SetLookUpDataSource(this ComboBox cbo, IEnumerable<Lookup> lookups, string text = "", bool showAll = false)
+        {
+            var list = (lookups ?? new Lookup[0]).Select(x => new DropDownItemModel(x.Id, x.Name) { Code = x.ValueText, ItemObject = x }).ToList();
+            if (showAll) list.Insert(0, new DropDownItemModel { Id = 0, Code = text, Name = string.Format(Domain.Resources.All_, text) });
+            cbo.DataSource = null;
+            cbo.DisplayMember = nameof(DropDownItemModel.Name);
+            cbo.ValueMember = nameof(DropDownItemModel.Id);
+            cbo.DataSource = list;
+        }
+
+        /// <summary>
         /// Binds the combo to currencies by code, after an "all" item (Id 0) when textAll is given.
         /// </summary>
         public static void SetCurrencyDataSource(this ComboBox cbo, IEnumerable<Currency> currencies, string textAll = "")

@@ -15,8 +15,8 @@ namespace Zentalia.Component.Helpers
         public enum BulkProcessStatus { All, Success, Fail, Total, Process, OK }
         public enum AutomateReadingSearchKey { BillingCycle, Automated_Reading, Meter }
         public enum MeterMetricSearchKey { SearchReading }
-        public enum TreeGridIcon { MinusSquare, PlusSquare, Line, Find, File }
-        public enum FileExtension { Xlsx, Xls, Csv, Xml, Json, Excel }
+        public enum TreeGridIcon { MinusSquare, PlusSquare, Line, Find, File, Parent, Child }
+        public enum FileExtension { Xlsx, Xls, Csv, Xml, Json, Excel, xls, csv, FileCsv, FileExcel }
         public enum BulkTemplateName { Transformer, VIPConsumer, TransactionEntry, Licensee, OfflinePaymentConsumerList }
 
         /// <summary>
@@ -61,6 +61,7 @@ namespace Zentalia.Component.Helpers
         public static readonly ShortcutMap UserProfiletSearchShortcut = new ShortcutMap();
         public static readonly ShortcutMap AutomateReadingSearchShorcutKey = new ShortcutMap();
         public static readonly ShortcutMap MeterMetricReadingSearchShorcutKey = new ShortcutMap();
+        public static readonly ShortcutMap RequestSearchShortcut = new ShortcutMap();
         public static readonly FilterMap FileExtensionFilter = new FilterMap();
 
         public static readonly Dictionary<DialogProcess, Keys> DialogKey = new Dictionary<DialogProcess, Keys>
@@ -89,6 +90,17 @@ namespace Zentalia.Component.Helpers
 
         private static Domain.Models.CounterSetting Theme(Domain.Enums.CounterTheme theme, Color back, Color text, Color second)
             => new Domain.Models.CounterSetting { CounterTheme = theme, BackgroundColor = Domain.Models.ThemeColor.FromColor(back), PrimaryTextColor = Domain.Models.ThemeColor.FromColor(text), SecondTextColor = Domain.Models.ThemeColor.FromColor(second) };
+
+        /// <summary>
+        /// The text colour of a feedback's status, by the status value (FeedbackStatus; 0 when unset).
+        /// </summary>
+        public static Dictionary<int, Color> FeedbackStatusForeColor => new Dictionary<int, Color>
+        {
+            { 0, Color.Black },
+            { (int)Domain.Enums.FeedbackStatus.Open, Color.Red },
+            { (int)Domain.Enums.FeedbackStatus.Pending, Color.DarkOrange },
+            { (int)Domain.Enums.FeedbackStatus.Closed, Color.Green },
+        };
 
         public static ImageList InstallationImageList => Of("InstallationStatus");
         public static ImageList InstallationMeterImageList => Of("InstallationMeterStatus");

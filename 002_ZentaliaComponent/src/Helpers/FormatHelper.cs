@@ -12,9 +12,9 @@ namespace Zentalia.Component.Helpers
     /// </summary>
     public static class FormatHelper
     {
-        public enum DecimalType { N, Normal, General, Default, Integer, Quantity, Amount, Money, Currency, Unit, Standard, Float, TwoDecimal, Rate, ExchangeRate, FormatC3, Decimal6, Custom, Total, N7E, Full, Decimal2Digit, Consumption, Medium, AmountBilling, CalculatorValue, D3, D6, DECIMAL_POINT_TWO, Digit_0, Empty4, HyphenZero, MegaWatt, MoneyUSD, NoDecimal, OD, QTY, Round0, SpecialDigits, Ton, Usage, Zero, CashValue, IN, U, Number6, C0, Double, Coordinate, Limit_2, UnitCost, None, Multiplier }
+        public enum DecimalType { N, Normal, General, Default, Integer, Quantity, Amount, Money, Currency, Unit, Standard, Float, TwoDecimal, Rate, ExchangeRate, FormatC3, Decimal6, Custom, Total, N7E, Full, Decimal2Digit, Consumption, Medium, AmountBilling, CalculatorValue, D3, D6, DECIMAL_POINT_TWO, Digit_0, Empty4, HyphenZero, MegaWatt, MoneyUSD, NoDecimal, OD, QTY, Round0, SpecialDigits, Ton, Usage, Zero, CashValue, IN, U, Number6, C0, Double, Coordinate, Limit_2, UnitCost, None, Multiplier, Number, Dollar, Edit, Decimal4, ThreeDigits, Decimal2, Separator, Real, Reading, Quarter_T05_TotalCustomer, PowerDecimal, Plan, DisplayAmount_5UnitNotZero, Digit6, D2, CurrencyInput, CurrencyMinimized, DefaultPrecision, SlabStep, FloatPoint8, Numeric, _12345, _0, Decimal3, KWh, MyRiel, ReadingDigit, RielQuantity, NoRestrictOnDecimal, ThreeDecimal, Meter }
 
-        public enum DateTimeType { None, Date, ShortDate, DateTime, ShortDateTime, DateOnly, ReportDate, DateTimeCustom, FullLongDateTime, FullShortDateTime, FullDateWithoutName, Default, DayMonthYear, Display, DisplayDate, EnUSShortDateTime, Full, FullDateTimeSecond, FullDateWithTime, LongDateTime, MonthName, ShortDateTimeWithSecond, V3, DisplayCounterSession, TD, yyyy_MM_dd_hh_mm_ss, LongTimeDayMonthYear, Date_Completed, FullyDate, DateShort }
+        public enum DateTimeType { None, Date, ShortDate, DateTime, ShortDateTime, DateOnly, ReportDate, DateTimeCustom, FullLongDateTime, FullShortDateTime, FullDateWithoutName, Default, DayMonthYear, Display, DisplayDate, EnUSShortDateTime, Full, FullDateTimeSecond, FullDateWithTime, LongDateTime, MonthName, ShortDateTimeWithSecond, V3, DisplayCounterSession, TD, yyyy_MM_dd_hh_mm_ss, LongTimeDayMonthYear, Date_Completed, FullyDate, DateShort, Long_Date_Time, DATE, yyyy_MM_dd, DateTime_Fixed, DateHour, DDMMYYYY, DateMonthYear, ddMMyy_hhmmss, MonthYear, DateTimeToHour, DDMMYYYYHHmmss, W3SDateFormat, TransferDebtTime }
 
         public static CultureInfo CurrentCulture { get; } = CultureInfo.CurrentCulture;
 
@@ -75,6 +75,39 @@ namespace Zentalia.Component.Helpers
             // No format: the number as it is.
             { DecimalType.None, "" },
             { DecimalType.Multiplier, "#,##0.####" },
+            { DecimalType.Number, "#,##0.##" },
+            { DecimalType.Dollar, "#,##0.00" },
+            // While an amount is typed: no thousand separators.
+            { DecimalType.Edit, "0.##" },
+            { DecimalType.Decimal4, "#,##0.####" },
+            { DecimalType.ThreeDigits, "#,##0.000" },
+            { DecimalType.Decimal2, "#,##0.00" },
+            { DecimalType.Separator, "#,##0" },
+            { DecimalType.Real, "#,##0.##########" },
+            { DecimalType.Reading, "#,##0.####" },
+            { DecimalType.Quarter_T05_TotalCustomer, "#,##0" },
+            { DecimalType.PowerDecimal, "#,##0.####" },
+            { DecimalType.Plan, "#,##0.##" },
+            // Five decimal digits at most; a zero shows as a hyphen.
+            { DecimalType.DisplayAmount_5UnitNotZero, "#,##0.#####;-#,##0.#####;-" },
+            { DecimalType.Digit6, "#,##0.######" },
+            { DecimalType.D2, "#,##0.00" },
+            { DecimalType.CurrencyInput, "#,##0.##" },
+            { DecimalType.CurrencyMinimized, "#,##0.##" },
+            { DecimalType.DefaultPrecision, "#,##0.##" },
+            { DecimalType.SlabStep, "#,##0.####" },
+            { DecimalType.FloatPoint8, "#,##0.########" },
+            { DecimalType.Numeric, "#,##0.####" },
+            { DecimalType._12345, "#,##0" },
+            { DecimalType._0, "0" },
+            { DecimalType.Decimal3, "#,##0.000" },
+            { DecimalType.KWh, "#,##0.##" },
+            { DecimalType.MyRiel, "#,##0" },
+            { DecimalType.ReadingDigit, "#,##0.####" },
+            { DecimalType.RielQuantity, "#,##0" },
+            { DecimalType.NoRestrictOnDecimal, "#,##0.##########" },
+            { DecimalType.ThreeDecimal, "#,##0.000" },
+            { DecimalType.Meter, "#,##0.####" },
         };
 
         public static readonly Dictionary<DateTimeType, string> DateTime = new Dictionary<DateTimeType, string>
@@ -110,6 +143,19 @@ namespace Zentalia.Component.Helpers
             { DateTimeType.Date_Completed, "dd-MM-yyyy hh:mm tt" },
             { DateTimeType.FullyDate, "dd MMMM yyyy" },
             { DateTimeType.DateShort, "dd-MM-yy" },
+            { DateTimeType.Long_Date_Time, "dd-MMMM-yyyy hh:mm tt" },
+            { DateTimeType.DATE, "dd-MM-yyyy" },
+            { DateTimeType.yyyy_MM_dd, "yyyy-MM-dd" },
+            { DateTimeType.DateTime_Fixed, "dd-MM-yyyy HH:mm" },
+            { DateTimeType.DateHour, "dd-MM-yyyy hh:mm tt" },
+            { DateTimeType.DDMMYYYY, "dd-MM-yyyy" },
+            { DateTimeType.DateMonthYear, "dd MMMM yyyy" },
+            { DateTimeType.ddMMyy_hhmmss, "dd-MM-yy hh:mm:ss tt" },
+            { DateTimeType.MonthYear, "MM-yyyy" },
+            { DateTimeType.DateTimeToHour, "dd-MM-yyyy hh:mm tt" },
+            { DateTimeType.DDMMYYYYHHmmss, "dd-MM-yyyy HH:mm:ss" },
+            { DateTimeType.W3SDateFormat, "yyyy-MM-dd" },
+            { DateTimeType.TransferDebtTime, "dd-MM-yyyy hh:mm tt" },
         };
 
         /// <summary>

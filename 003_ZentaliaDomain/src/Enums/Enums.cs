@@ -905,6 +905,7 @@ namespace Zentalia.Domain.Enums
         Measure = 4,
         Energy = 5,
         TOU = 6,
+        Water = 7,
         KWH = kWh,
         KVARh = kVar,
     }

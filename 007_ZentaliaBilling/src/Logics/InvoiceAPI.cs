@@ -9,7 +9,7 @@ namespace Zentalia.Billing.Logics
     /// <summary>
     /// API client for invoices, whose ids are handled by the long-keyed base class.
     /// </summary>
-    public class InvoiceAPI : LongBaseAPILogic<Invoice, InvoiceAPI>
+    public partial class InvoiceAPI : LongBaseAPILogic<Invoice, InvoiceAPI>
     {
         /// <summary>
         /// Takes the id as a string and places it directly in the {id} path segment.

@@ -15,6 +15,7 @@ using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
 using Zentalia.Domain.OutfaceModels;
 using Zentalia.Report.Logics;
+using InvoiceAPI = Zentalia.Billing.Logics.InvoiceAPI;
 
 namespace Zentalia.Customer.Interfaces
 {

@@ -16,6 +16,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using InvoiceAPI = Zentalia.Billing.Logics.InvoiceAPI;
+using Zentalia.Base.BaseModules;
+using Zentalia.Domain.Enums;
 
 namespace Zentalia.Customer.Interfaces
 {
@@ -190,7 +193,7 @@ namespace Zentalia.Customer.Interfaces
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            new PreviewInvoiceDialog(InvoiceId).ShowDialog();
+            ModuleManager.Instance.GetDialog(AuthKey.Billing, "PreviewInvoiceDialog", InvoiceId).ShowDialog();
         }
 
         #region Designer

@@ -221,7 +221,7 @@ namespace Zentalia.Customer.Interfaces {
 
 			// A failed submit marks the model as needing reload, so closing the dialog afterwards
 			// still returns OK to the caller.
-			var model = await btnSave.RunAsync(() => InvoiceAPI.Instance.SubmitAdjustment(Model), exAction: e => _needReloadModel = true);
+			var model = await btnSave.RunAsync(() => InvoiceAPI.Instance.SubmitAdjustment(Model), onError: e => _needReloadModel = true);
 			if (model != null) {
 				DialogResult = DialogResult.OK;
 			}

@@ -226,7 +226,7 @@ namespace Zentalia.Customer.Interfaces
             }
             if (!_isSelected)
             {
-                var dialog = new Payment.Interface.CustomerSearchDialog(txtSearchPattern.Text, CustomerSearchType.Active, (CustomerSearchKey)txtSearchPattern.SelectedPattern, false);
+                var dialog = new Payment.Interfaces.CustomerSearchDialog(txtSearchPattern.Text, CustomerSearchType.Active, (CustomerSearchKey)txtSearchPattern.SelectedPattern, false);
                 if (dialog.ShowDialog() != DialogResult.OK)
                 {
                     return;

@@ -21,6 +21,8 @@ using TimeOfUseAPI = Zentalia.Billing.Logics.TimeOfUseAPI;
 
 namespace Zentalia.Customer.Interfaces
 {
+    using Meter = Zentalia.Domain.Models.Meter;
+
     public partial class CustomerActivateDialog : ExDialog, IDialog<InstallationActivatingModel>
     {
         /// <summary>
@@ -91,7 +93,7 @@ namespace Zentalia.Customer.Interfaces
             {
                 this.cboTransformer.ItemActions.Add(new ItemAction
                 {
-                    ItemText = Resources.Add_.Format(Resources.Transformer),
+                    ItemText = string.Format(Resources.Add_, Resources.Transformer),
                     Action = newTransformer
                 });
             }
@@ -115,7 +117,7 @@ namespace Zentalia.Customer.Interfaces
             {
                 this.cboFeeder.ItemActions.Add(new ItemAction
                 {
-                    ItemText = Resources.Add_.Format(Resources.Feeder),
+                    ItemText = string.Format(Resources.Add_, Resources.Feeder),
                     Action = newFeeder
                 });
             }
@@ -126,7 +128,7 @@ namespace Zentalia.Customer.Interfaces
             {
                 this.colMeter.ItemActions.Add(new ItemAction
                 {
-                    ItemText = Resources.Add_.Format(Resources.Meter),
+                    ItemText = string.Format(Resources.Add_, Resources.Meter),
                     Action = newMeter
                 });
             }
@@ -445,7 +447,7 @@ namespace Zentalia.Customer.Interfaces
             this.dtpActivateDate.HideValidation();
             if (this.dtpActivateDate.Value == Consts.MIN_DATE)
             {
-                this.dtpActivateDate.ShowValidation(Resources.MsgFieldRequire.Format(this.lblActivateDate.Text), TabAlignment.Right);
+                this.dtpActivateDate.ShowValidation(string.Format(Resources.MsgFieldRequire, this.lblActivateDate.Text), TabAlignment.Right);
                 return false;
             }
 
@@ -459,7 +461,7 @@ namespace Zentalia.Customer.Interfaces
                 // This keeps a tab chosen by an earlier check, so the document tab is selected
                 // only when no grid failed.
                 this._inValidPage = this._inValidPage == null ? this.tabDocument : this._inValidPage;
-                Resources.MsgDocumentFailorUploading.ShowWarning(this.Text);
+                MsgBox.ShowWarning(Resources.MsgDocumentFailorUploading, this.Text);
                 return true;
             }
 
@@ -474,7 +476,7 @@ namespace Zentalia.Customer.Interfaces
             // so a grid holding only blank rows fails here.
             if (this.Model.Meters.Count(x => x.MeterId != 0) == 0)
             {
-                Resources.MsgFieldRequire.Format(Resources.Meter).ShowWarning(this.Text);
+                MsgBox.ShowWarning(string.Format(Resources.MsgFieldRequire, Resources.Meter), this.Text);
                 this._inValidPage = this.tabMeter;
                 return true;
             }
@@ -546,14 +548,14 @@ namespace Zentalia.Customer.Interfaces
                 if (selectedTouItem != null)
                 {
                     var tou = selectedTouItem.ItemObject as TimeOfUse;
-                    if (tou != null && tou.Code.IsNotEmpty())
+                    if (tou != null && !string.IsNullOrEmpty(tou.Code))
                     {
                         // A selected time-of-use plan with a non-empty code needs at least one
                         // meter row tied to one of its registers. Plans without a code skip this
                         // rule.
                         if (!timeOfUseRegisterIds.Any(x => x != 0))
                         {
-                            string.Format(Properties.Resources.MsgPleaseChoose_Atleast_InTable_, Resources.TimeOfUseRegister, "1", tabMeter.Text).ShowWarning(Resources.NotAllow);
+                            MsgBox.ShowWarning(string.Format(Properties.Resources.MsgPleaseChoose_Atleast_InTable_, Resources.TimeOfUseRegister, "1", tabMeter.Text), Resources.NotAllow);
                             inValid = true;
                         }
                     }
@@ -709,7 +711,7 @@ namespace Zentalia.Customer.Interfaces
                 // When the call fails, `_needReloadModel` is set. Closing the dialog afterwards
                 // then reports OK, so the caller knows to reload.
                 return null;
-            }, true, processFail: e => this._needReloadModel = true);
+            }, true, onError: e => this._needReloadModel = true);
 
             // A null result means either no create flag or a failed call. The dialog then stays
             // open.
@@ -892,7 +894,7 @@ namespace Zentalia.Customer.Interfaces
             // dialog works within the selected cycle.
             if (this.cboBillingCycle.SelectedValue == null)
             {
-                (Resources.MsgPleaseSelectValue + " " + Resources.BillingCycle).ShowWarning(this.Text);
+                MsgBox.ShowWarning(Resources.MsgPleaseSelectValue + " " + Resources.BillingCycle, this.Text);
                 return;
             }
 
@@ -921,7 +923,7 @@ namespace Zentalia.Customer.Interfaces
         {
             if (this.cboBillingCycle.SelectedValue == null)
             {
-                (Resources.MsgPleaseSelectValue + " " + Resources.BillingCycle).ShowWarning(this.Text);
+                MsgBox.ShowWarning(Resources.MsgPleaseSelectValue + " " + Resources.BillingCycle, this.Text);
                 return;
             }
 
@@ -1395,7 +1397,7 @@ namespace Zentalia.Customer.Interfaces
                 var item = row?.DataBoundItem as InstallationFixedCharge;
                 if (null != item && item.InstallationId == 0)
                 {
-                    Resources.MsgFieldExists.Format(this.colFixedCharge.HeaderText + " [" + fixedCharge.ToString() + "]").ShowWarning(this.Text);
+                    MsgBox.ShowWarning(string.Format(Resources.MsgFieldExists, this.colFixedCharge.HeaderText + " [" + fixedCharge.ToString() + "]"), this.Text);
                     this._fixedchargeBinding.Remove(item);
                     this._fixedchargeBinding.EndEdit();
                 }
@@ -1407,7 +1409,7 @@ namespace Zentalia.Customer.Interfaces
                 var et = fixedCharge?.Details.FirstOrDefault(x => x.EffectiveToDate >= DateTime.Now);
                 if (et == null)
                 {
-                    Resources.MsgNotFoundFixedChargeDetail.ShowWarning(this.Text);
+                    MsgBox.ShowWarning(Resources.MsgNotFoundFixedChargeDetail, this.Text);
                     this._fixedchargeBinding.Remove(item);
                     this._fixedchargeBinding.EndEdit();
                     return;

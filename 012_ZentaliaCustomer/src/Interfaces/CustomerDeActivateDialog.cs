@@ -13,6 +13,8 @@ using System.Windows.Forms;
 
 namespace Zentalia.Customer.Interfaces
 {
+    using Meter = Zentalia.Domain.Models.Meter;
+
     public partial class CustomerDeActivateDialog : ExDialog, IDialog<Domain.OutfaceModels.InstallationActivatingModel>
     {
         private TabPage _inValidPage;
@@ -152,7 +154,7 @@ namespace Zentalia.Customer.Interfaces
                 // Other flags return null on purpose, which the null check below treats the same
                 // as a failed save.
                 return Flag == GeneralProcess.Add
-                           ? InstallationAPILogic.Instance.Activating(Model)
+                           ? InstallationAPI.Instance.Activating(Model)
                            : null;
             });
             // A null result keeps the old Model and leaves DialogResult unset, so the user can
@@ -194,7 +196,7 @@ namespace Zentalia.Customer.Interfaces
                 // When only a model was supplied, the installation is fetched by Model.Id. If none
                 // is found, the handler returns before the title or bindings are set, so the
                 // fields stay blank.
-                Installation = await this.RunAsync(() => InstallationAPILogic.Instance.Find(Model.Id));
+                Installation = await this.RunAsync(() => InstallationAPI.Instance.Find(Model.Id));
                 if (Installation == null)
                     return;
             }

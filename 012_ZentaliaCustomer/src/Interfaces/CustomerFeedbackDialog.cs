@@ -172,7 +172,7 @@ namespace Zentalia.Customer.Interfaces
                 RecordDate = DateTime.Now,
                 RecordBy = ShareAPI.Instance.FormalUserName,
                 FeedbackTypeId = (int)cboFeedbackType.SelectedValue
-            }, GeneralProcess._0Initialize, false);
+            }, GeneralProcess.Add, false);
             // The list is refreshed only when the child dialog returns OK with a model.
             if (dialog.ShowDialog() == DialogResult.OK && dialog.Model != null)
             {
@@ -195,7 +195,7 @@ namespace Zentalia.Customer.Interfaces
                 return;
             }
 
-            var dig = new FeedbackDialog(Model, GeneralProcess._1Edit, false);
+            var dig = new FeedbackDialog(Model, GeneralProcess.Update, false);
 
             if (dig.ShowDialog() == DialogResult.OK && dig.Model != null)
             {
@@ -222,7 +222,7 @@ namespace Zentalia.Customer.Interfaces
             var canRemove = await btnRemove.RunAsync(() => FeedbackAPI.Instance.CanRemove(id));
             if (canRemove == false)
             {
-                MsgBox.ShowWarning(Resources.RowCannotBeRemoved, ControlExt.GetTextDialog(GeneralProcess._2Delete, Resources.Feedback));
+                MsgBox.ShowWarning(Resources.RowCannotBeRemoved, ControlExt.GetTextDialog(GeneralProcess.Remove, Resources.Feedback));
                 return;
             }
             Model = await btnRemove.RunAsync(() => FeedbackAPI.Instance.Find(id));
@@ -230,7 +230,7 @@ namespace Zentalia.Customer.Interfaces
             {
                 return;
             }
-            var dig = new FeedbackDialog(Model, GeneralProcess._2Delete, false);
+            var dig = new FeedbackDialog(Model, GeneralProcess.Remove, false);
 
             if (dig.ShowDialog() == DialogResult.OK && dig.Model != null)
             {
@@ -316,7 +316,7 @@ namespace Zentalia.Customer.Interfaces
                 return;
             }
 
-            var dig = new FeedbackDialog(Model, GeneralProcess._3View, false);
+            var dig = new FeedbackDialog(Model, GeneralProcess.View, false);
 
             if (dig.ShowDialog() == DialogResult.OK && dig.Model != null)
             {

@@ -155,6 +155,7 @@ namespace Zentalia.Customer.Interfaces
             dgv.ChangeCursor(Cursors.Hand, colAction1, colAction2, colAction3);
             dgv.CellContentClick += dgv_CellContentClick;
             dgv.CellDoubleClick += dgv_CellDoubleClick;
+            pagination.Action = async () => await Search();
 
             this.colStatusImage1.ImageList = Conts.InstallationImageList;
 

@@ -34,7 +34,7 @@ namespace Zentalia.Customer.Interfaces
                     // A cleared selection still reruns the search, so the detail views are
                     // refreshed with no installation instead of keeping the previous one.
                     InstallationModel = null;
-                    await this.searchInstallation();
+                    await this.LoadInstallationAsync();
                 }
                 else
                 {
@@ -49,7 +49,7 @@ namespace Zentalia.Customer.Interfaces
                         // search
                         if (InstallationModel != null)
                         {
-                            await this.searchInstallation();
+                            await this.LoadInstallationAsync();
                         }
                     }
                 }
@@ -190,7 +190,7 @@ namespace Zentalia.Customer.Interfaces
                 var entryModel = await this.btnAdd.RunAsync(() => InvoiceAPI.Instance.GetTransactionEntry());
                 if (entryModel != null)
                 {
-                    var dialog = new TransactionEntryDialog(entryModel, InstallationModel);
+                    var dialog = new TransactionEntryDialog(entryModel, InstallationModel, GeneralProcess.Add);
                     if (dialog.ShowDialog() == DialogResult.OK)
                     {
                         reloadInstallation(InstallationModel.Id, tabInstallationDetail.SelectedTab);

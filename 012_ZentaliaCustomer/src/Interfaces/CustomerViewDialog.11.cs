@@ -16,6 +16,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Drawing;
+using Zentalia.Domain.Helpers;
 
 namespace Zentalia.Customer.Interfaces
 {

@@ -130,7 +130,7 @@ namespace Zentalia.Customer.Interfaces
 			this.dtpRegisterDate.CustomFormat(FormatHelper.CurrentCulture.DateTimeFormat.ShortDatePattern);
 			// An unset birth date (MIN_DATE) opens the picker on today, with MIN_DATE still passed
 			// as the empty value.
-			this.dtpBirthDate.RegisterChangeValue(base.Model.BirthDate == Consts.MIN_DATE ? DateTime.Now : base.Model.BirthDate, Consts.MIN_DATE, "", "", true);
+			this.dtpBirthDate.RegisterChangeValue(this.Model.BirthDate == Consts.MIN_DATE ? DateTime.Now : this.Model.BirthDate, Consts.MIN_DATE, "", "", true);
 			this.colLastReading.Format("", DataGridViewContentAlignment.MiddleRight);
 			this.colMultiplier.FormatWith(FormatHelper.Decimal[FormatHelper.DecimalType._12345], DataGridViewContentAlignment.MiddleRight, new DataGridViewColumn[]
 			{
@@ -202,7 +202,7 @@ namespace Zentalia.Customer.Interfaces
 			this.btnReverse.Click += new EventHandler(this.btnReverse_Click);
 			this.btnInvoiceMisc.Click += new EventHandler(this.btnInvoiceMisc_Click);
 			this.btnInstanceBill.Click += new EventHandler(this.btnInstanceBill_Click);
-			this.btnTransactionEntry.Click += new EventHandler(this.btnTransactionEntry_Click);
+			this.btnTransactionEntry.Click += new EventHandler(this.btnInstallationTransactionAdd_Click);
 			this.btnUpdate.Click += new EventHandler(this.btnUpdate_Click);
 			this.btnAdjustment.Click += new EventHandler(this.btnAdjustment_Click);
 			this.btnAdjustReading.Click += new EventHandler(this.btnAdjustReading_Click);
@@ -210,7 +210,7 @@ namespace Zentalia.Customer.Interfaces
 			this.btnPrintBond.Click += new EventHandler(this.btnPrintBond_Click);
 			this.btnReverseRefundBond.Click += new EventHandler(this.btnReverseRefundBond_Click);
 			this.btnUpdateInstallationMeter.Click += new EventHandler(this.btnUpdateInstallationMeter_Click);
-			this.btnUpdateInstallationMeterPosition.Click += new EventHandler(this.btnUpdateInstallationMeterPosition_Click);
+			this.btnUpdateInstallationMeterPosition.Click += new EventHandler(this.btnInstallationMeterPositionUpdate_Click);
 			this.btnReSyncToPaymentGateway.Click += new EventHandler(this.BtnReSyncToPaymentGateway_Click);
 			((DataGridView)this.dgvReadingList).ReadOnly = true;
 			// Lets the reading grid stay usable when a looked-up row is missing.
@@ -376,7 +376,7 @@ namespace Zentalia.Customer.Interfaces
 			bool flag = ((DataGridView)this.dgvReadingList).Rows.Count > 0;
 			if (flag)
 			{
-				await this.dgvReadingList.ReadingListToExcelAsync();
+				await this.dgvReadingList.ToExcelAsync(this.tabUsageHistory.Text, ShareAPI.Instance.FormalUserName);
 			}
 		}
 		private void btnUpdateInstallationMeter_Click(object sender, EventArgs e)
@@ -526,8 +526,8 @@ namespace Zentalia.Customer.Interfaces
 		}
 		private void chkList__CheckedChanged(object sender, EventArgs e)
 		{
-			// Checked shows invoices as cards, unchecked as a list.
-			this.InvoiceState = ((this.chkSwitchInvoiceView_.Checked ? ViewState.ListCard : ViewState.ListView));
+			// Checked shows the invoice statistics chart, unchecked the list.
+			this.InvoiceState = ((this.chkSwitchInvoiceView_.Checked ? ViewState.Chart : ViewState.List));
 			this.initViewState(this.InvoiceState);
 		}
 		private async void cboTitle_SelectedValueChanged(object sender, EventArgs e)

@@ -571,7 +571,7 @@ namespace Zentalia.Customer.Interfaces
                 {
                     return null;
                 }
-            }, true, owner: Page);
+            }, true, page: Page);
             if (save != null)
             {
                 // The server's returned customer replaces the local model, so the caller gets the

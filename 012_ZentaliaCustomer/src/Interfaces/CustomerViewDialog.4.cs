@@ -20,6 +20,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using TreeGridView = Zentalia.Component.TreeGridView;
+using InvoiceAPI = Zentalia.Billing.Logics.InvoiceAPI;
 
 namespace Zentalia.Customer.Interfaces
 {
@@ -65,7 +66,7 @@ namespace Zentalia.Customer.Interfaces
                 {
                     var model = await this.RunAsync(() => ConsumerAPI.Instance.Find(consumer.Id));
                     if (model == null) return;
-                    var dialog = new ConsumerDialog(model, Model.Address);
+                    var dialog = new ConsumerDialog(model, Model.Address, GeneralProcess.Update);
                     if (dialog.ShowDialog() == DialogResult.OK) await searchConsumer();
                 }
             }

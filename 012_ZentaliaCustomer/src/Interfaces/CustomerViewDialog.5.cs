@@ -18,6 +18,8 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using InvoiceAPI = Zentalia.Billing.Logics.InvoiceAPI;
+using Zentalia.Base.BaseModules;
 
 namespace Zentalia.Customer.Interfaces
 {
@@ -197,7 +199,7 @@ namespace Zentalia.Customer.Interfaces
 
                 // Water meter lines are dropped before the dialog opens, so they are never offered
                 // for consumption adjustment. A null or empty list is passed through unchanged.
-                model.Lines = model.Lines?.Any() == true ? model.Lines.Where(x => x.MeterClass != MeterClassItem.Water).ToList() : model.Lines;
+                model.Lines = model.Lines?.Any() == true ? model.Lines.Where(x => x.MeterClass != MeterClass.Water).ToList() : model.Lines;
 
                 AdjustmentConsumptionDialog dlg = new AdjustmentConsumptionDialog(model, InstallationModel);
                 if (dlg.ShowDialog() == DialogResult.OK)
@@ -309,7 +311,10 @@ namespace Zentalia.Customer.Interfaces
         {
             string invoiceId = dgvInvoice.SelectedRows[0].Cells[colInvoiceId.Name].Value?.ToString();
             string title = dgvInvoice.SelectedRows[0].Cells[colInvoiceTitle.Name].Value?.ToString();
-            new PreviewInvoiceDialog(invoiceId) { Text = title, SingleInvoiceMultiPage = true }.ShowDialog();
+            var preview = ModuleManager.Instance.GetDialog(AuthKey.Billing, "PreviewInvoiceDialog", invoiceId);
+            preview.Text = title;
+            preview.SingleInvoiceMultiPage = true;
+            preview.ShowDialog();
         }
 
         private void cboInvoiceStatus_SelectedIndexChanged(object sender, EventArgs e)

@@ -20,6 +20,7 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using TreeNode = System.Windows.Forms.TreeNode;
 using Resources = Zentalia.Domain.Resources;
+using InvoiceAPI = Zentalia.Billing.Logics.InvoiceAPI;
 
 namespace Zentalia.Customer.Interfaces
 {
@@ -445,7 +446,7 @@ public partial class CustomerViewDialog
 		}
 		private void btnInstanceBill_Click(object sender, EventArgs e)
 		{
-			addOnDemandBilling();
+			btnOndemandBill_Click(sender, e);
 		}
 
 		private void btnInvoiceMisc_Click(object sender, EventArgs e)

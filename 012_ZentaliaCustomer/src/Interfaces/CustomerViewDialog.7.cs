@@ -34,7 +34,7 @@ namespace Zentalia.Customer.Interfaces
             var param = new ConsumerActivityLogSearch
             {
                 Search = string.Empty,
-                ConsumerCode = ConsumerCode,
+                ConsumerCode = InstallationModel.Consumer?.Code,
                 D1 = rdtpDigitalBill.FromDate,
                 D2 = rdtpDigitalBill.ToDate,
                 Paging = pagination.Paging
@@ -323,7 +323,7 @@ namespace Zentalia.Customer.Interfaces
                 }
                 ws.Columns().AdjustToContents();
                 wb.SaveAs(savePath);
-                Process.Start(savePath);
+                System.Diagnostics.Process.Start(savePath);
                 return true;
             });
         }

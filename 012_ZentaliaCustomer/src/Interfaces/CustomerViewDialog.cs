@@ -386,7 +386,7 @@ namespace Zentalia.Customer.Interfaces
 
             // Fields start editable only when the dialog opens for an existing record. Insert and
             // Remove both open it read-only.
-            SetEnabled(flag != GeneralProcess.Add && flag != GeneralProcess.Remove);
+            this.SetEnabled(flag != GeneralProcess.Add && flag != GeneralProcess.Remove);
 
             // The title comes from the process flag, with the customer resource as its subject.
             Text = flag.GetTextDialog(Domain.Resources.Customer);

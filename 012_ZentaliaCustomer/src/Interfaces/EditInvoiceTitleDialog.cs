@@ -7,6 +7,7 @@ using Zentalia.Domain.Models;
 using System;
 using System.Windows.Forms;
 using Validator = Zentalia.Component.Helpers.Validator;
+using InvoiceAPI = Zentalia.Billing.Logics.InvoiceAPI;
 
 namespace Zentalia.Customer.Interfaces
 {

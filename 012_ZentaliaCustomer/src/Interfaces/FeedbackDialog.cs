@@ -19,6 +19,8 @@ using System.Linq;
 using System.Runtime.Remoting.Contexts;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
+using Zentalia.Domain.Helpers;
+using CustomerSearchDialog = Zentalia.Payment.Interfaces.CustomerSearchDialog;
 
 namespace Zentalia.Customer.Interfaces
 {

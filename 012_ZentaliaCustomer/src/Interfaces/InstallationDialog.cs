@@ -266,7 +266,7 @@ namespace Zentalia.Customer.Interfaces
                     return InstallationAPI.Instance.UpdateInstallationType(Model);
                 }
                 return null;
-            }, true, onException: e =>
+            }, true, onError: e =>
             {
                 _needReloadmModel = true;
                 return;

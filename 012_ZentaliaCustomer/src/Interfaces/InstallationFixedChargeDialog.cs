@@ -268,7 +268,7 @@ namespace Zentalia.Customer.Interfaces
                 if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Update)
                     return TBaseAPILogic<Installation, int, InstallationAPI>.Instance.UpdateInstallationFixedCharge(Model);
                 return null;
-            }, okCallback: (e) => _needReloadModel = true);
+            }, onError: (e) => _needReloadModel = true);
             if (model != null)
             {
                 Model = model;

@@ -276,7 +276,7 @@ namespace Zentalia.Customer.Interfaces
                 // Only Update mode calls the service. Any other mode gives null, and the dialog
                 // stays open.
                 return Flag == GeneralProcess.Update ? InstallationAPI.Instance.UpdateInstallationLocation(Model) : null;
-            }, action: (e) =>
+            }, onError: (e) =>
             {
                 // This sets the flag that makes FormClosing return OK.
                 _needReloadmModel = true;

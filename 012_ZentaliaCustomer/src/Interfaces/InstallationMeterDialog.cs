@@ -7,6 +7,7 @@ using Zentalia.Component.Helpers;
 using Validator = Zentalia.Component.Helpers.Validator;
 using Zentalia.Customer.Logics;
 using InstallationAPI = Zentalia.Customer.Logics.InstallationAPI;
+using MeterAPI = Zentalia.Meter.Logics.MeterAPI;
 using TimeOfUseAPI = Zentalia.Billing.Logics.TimeOfUseAPI;
 using Zentalia.Customer.Properties;
 using Zentalia.Domain.Enums;
@@ -24,6 +25,8 @@ using Zentalia.Base.Helpers;
 
 namespace Zentalia.Customer.Interfaces
 {
+    using Meter = Zentalia.Domain.Models.Meter;
+
     /// <summary>
     /// ប្រើប្រាស់ជាមួយអតិថិជនដែលមិនសូវមាន Meter នឹង Installation ច្រើន
     /// </summary>
@@ -125,7 +128,7 @@ namespace Zentalia.Customer.Interfaces
 
             void newMeter()
             {
-                var dialog = ModuleManager.Instance.GetDialog(Domain.Enums.AuthKey.Meter, typeof(Meter), new Meter
+                Form dialog = ModuleManager.Instance.GetDialog(Domain.Enums.AuthKey.Meter, typeof(Meter), new Meter
                 {
                     Serial = string.Empty,
                     Multiplier = 1,

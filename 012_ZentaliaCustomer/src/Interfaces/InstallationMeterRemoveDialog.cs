@@ -73,7 +73,7 @@ namespace Zentalia.Customer.Interfaces
                 {
                     // After an edit, the format is chosen from the digit settings and from whether
                     // the reading is non-zero or not valid.
-                    dgv.CurrentRow.Cells[colMeterCurrentReading.Name].Style.Format = Reading.GetEditingFormat(m.ReadingDigit, m.DecimalDigit, m.ValidCurrent() != ValidCurrentStauts.Valid || m.Current != 0);
+                    dgv.CurrentRow.Cells[colMeterCurrentReading.Name].Style.Format = Reading.GetEditingFormat(m.ReadingDigit, m.DecimalDigit, m.ValidCurrent() != ValidCurrentStauts.Normal || m.Current != 0);
                 }
             };
             lblMeter.ForeColor = ColorTranslator.FromHtml(Domain.Resources.ColorPrimary);
@@ -103,7 +103,7 @@ namespace Zentalia.Customer.Interfaces
                 var currentState = currentReading.ValidCurrent();
                 // IsReset is a reading that went past the counter limit. The user must confirm a
                 // new counter cycle. Answering No cancels validation and keeps the cell in edit.
-                if (currentState == ValidCurrentStauts.IsReset)
+                if (currentState == ValidCurrentStauts.IsReNew)
                 {
                     if (MsgBox.ShowQuestion(Domain.Resources.IsRenewCurrentMeter, this.Text) == DialogResult.Yes)
                     {
@@ -117,13 +117,13 @@ namespace Zentalia.Customer.Interfaces
                         e.Cancel = true;
                     }
                 }
-                else if (currentState == ValidCurrentStauts.InvalidDigit)
+                else if (currentState == ValidCurrentStauts.CurrentDigit)
                 {
                     currentReading.IsRead = false;
                     MsgBox.ShowWarning(Domain.Resources.InvalidDigitCurrentMeter, this.Text);
                     e.Cancel = true;
                 }
-                else if (currentState == ValidCurrentStauts.Valid)
+                else if (currentState == ValidCurrentStauts.Normal)
                 {
                     currentReading.IsRead = true;
                     currentReading.InstallationMeterStatus = InstallationMeterStatus.Permanantly;
@@ -418,20 +418,20 @@ namespace Zentalia.Customer.Interfaces
                         reading.Current = editingValue;
                         dgv.CurrentCell.ErrorText = string.Empty;
                         var validCurrentState = reading.ValidCurrent();
-                        if (validCurrentState == ValidCurrentStauts.Valid)
+                        if (validCurrentState == ValidCurrentStauts.Normal)
                         {
                             // A reading that is valid without rollover clears any earlier renew
                             // flag before Total is recomputed.
                             reading.IsRenew = false;
                             reading.Total = reading.GetTotal();
                         }
-                        else if (validCurrentState == ValidCurrentStauts.InvalidDigit)
+                        else if (validCurrentState == ValidCurrentStauts.CurrentDigit)
                         {
                             // A reading that is not valid has no usage until it is corrected or
                             // the rollover is confirmed.
                             reading.Total = decimal.Zero;
                         }
-                        else if (validCurrentState == ValidCurrentStauts.IsReset)
+                        else if (validCurrentState == ValidCurrentStauts.IsReNew)
                         {
                             reading.Total = decimal.Zero;
                         }

@@ -16,6 +16,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Zentalia.Domain.Helpers;
 
 namespace Zentalia.Customer.Interfaces
 {
@@ -202,11 +203,11 @@ namespace Zentalia.Customer.Interfaces
                     }
                     else
                     {
-                        var ond = await this.RunAsync(() => BillingAPI.Instance.GetNewOndemand(Installation.Id), forceAwaitForCompletion: true);
+                        var ond = await this.RunAsync(() => BillingAPI.Instance.GetNewOndemand(Installation.Id));
                         // A null bill ends the close with no message and no reload.
                         if (ond != null)
                         {
-                            if (new InstanceBillDialog(ond, Installation, displayPaymentDialog: true).ShowDialog() == DialogResult.OK)
+                            if (new InstanceBillDialog(ond, Installation, true).ShowDialog() == DialogResult.OK)
                             {
                                 // Set only when the bill dialog returns OK, so cancelling the bill
                                 // leaves both RequireReload and the status unchanged.

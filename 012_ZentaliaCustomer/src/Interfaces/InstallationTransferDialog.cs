@@ -8,6 +8,7 @@ using Zentalia.Domain.Models;
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using CustomerSearchDialog = Zentalia.Payment.Interfaces.CustomerSearchDialog;
 
 namespace Zentalia.Customer.Interfaces
 {
@@ -150,7 +151,7 @@ namespace Zentalia.Customer.Interfaces
             Write();
 
             var data = await btnSave.RunAsync(() => Logics.InstallationAPI.Instance.CustomerChange(Model),
-                errorCallback: e =>
+                onError: e =>
                 {
                     // A failed save sets this flag so that any later close of the dialog still
                     // reports OK.

@@ -127,7 +127,7 @@ namespace Zentalia.Customer.Interfaces
                             //Read meter default comming with zero value.
                             //new Valid current and not allow to input more than one time.
                             //so we got this condition. 
-                            , objReading.ValidCurrent() != ValidCurrentStauts.New
+                            , objReading.ValidCurrent() != ValidCurrentStauts.Normal
                             || objReading.Current != 0
                         );
                 }
@@ -193,7 +193,7 @@ namespace Zentalia.Customer.Interfaces
                             Reading.GetEditingFormat(
                                         reading.ReadingDigit
                                         , reading.DecimalDigit
-                                        , isEnded: false
+                                        , padded: true
                                     );
 
                         //set value
@@ -250,7 +250,7 @@ namespace Zentalia.Customer.Interfaces
                 var vCurrentRead = objReading.ValidCurrent();
                 // NewRenew means the reading is lower than the previous one. The user confirms a
                 // meter rollover, or the edit is cancelled and focus stays in the cell.
-                if (vCurrentRead == ValidCurrentStauts.NewRenew)
+                if (vCurrentRead == ValidCurrentStauts.IsReNew)
                 {
                     if (MsgBox.ShowQuestion(Domain.Resources.IsRenewCurrentMeter, this.Text) == DialogResult.Yes)
                     {
@@ -264,7 +264,7 @@ namespace Zentalia.Customer.Interfaces
                         e.Cancel = true;
                     }
                 }
-                else if (vCurrentRead == ValidCurrentStauts.Invalid)
+                else if (vCurrentRead == ValidCurrentStauts.CurrentDigit)
                 {
                     // Clearing IsRead makes the required check on save flag this meter again.
                     objReading.IsRead = false;
@@ -354,16 +354,16 @@ namespace Zentalia.Customer.Interfaces
 
                         //Vaild current on the valiadting.                
                         var validCurrentStatus = objReading.ValidCurrent();
-                        if (validCurrentStatus == ValidCurrentStauts.New)
+                        if (validCurrentStatus == ValidCurrentStauts.Normal)
                         {
                             objReading.Total = objReading.GetTotal();
                         }
-                        else if (validCurrentStatus == ValidCurrentStauts.Invalid)
+                        else if (validCurrentStatus == ValidCurrentStauts.CurrentDigit)
                         {
                             // An invalid reading counts as zero usage until it is corrected.
                             objReading.Total = 0;
                         }
-                        else if (validCurrentStatus == ValidCurrentStauts.NewRenew)
+                        else if (validCurrentStatus == ValidCurrentStauts.IsReNew)
                         {
                             objReading.Total = objReading.GetTotal();
                         }
@@ -505,7 +505,7 @@ namespace Zentalia.Customer.Interfaces
             {
                 if (chkIsTrailBill.Checked)
                 {
-                    var historyDialog = new TrialBillHistoryDialog(installationBranch, TrialRunType.Preview);
+                    var historyDialog = new TrialBillHistoryDialog(new TrialRun { BranchId = installationBranch?.Id ?? 0, RunType = TrialRunType.Preview }, TrialRunType.Preview);
                     // For a trial run, the dialog closes with OK only if the history preview is
                     // closed with Cancel. Otherwise it stays open.
                     if (historyDialog.ShowDialog() == DialogResult.Cancel)

@@ -120,7 +120,7 @@ namespace Zentalia.Customer.Interfaces
                     currentRow.Cells[colMeterCurrentReading.Name].Style.Format = Reading.GetEditingFormat(
                         reading.ReadingDigit,
                         reading.DecimalDigit,
-                        reading.ValidCurrent() != ValidCurrentStauts.OK || reading.Current != 0
+                        reading.ValidCurrent() != ValidCurrentStauts.Normal || reading.Current != 0
                     );
                 }
             };
@@ -160,7 +160,7 @@ namespace Zentalia.Customer.Interfaces
                 // A Renew status means the new reading can only be explained by a meter rollover.
                 // The user must confirm it; declining keeps the cell in edit mode through
                 // e.Cancel.
-                if (isValid == ValidCurrentStauts.Renew)
+                if (isValid == ValidCurrentStauts.IsReNew)
                 {
                     if (MsgBox.ShowQuestion(Resources.IsRenewCurrentMeter, Text) == DialogResult.Yes)
                     {
@@ -176,7 +176,7 @@ namespace Zentalia.Customer.Interfaces
                         e.Cancel = true;
                     }
                 }
-                else if (isValid == ValidCurrentStauts.InValid)
+                else if (isValid == ValidCurrentStauts.CurrentDigit)
                 {
                     // An invalid reading is marked unread and the cell stays in edit mode until a
                     // valid value is typed.
@@ -253,18 +253,18 @@ namespace Zentalia.Customer.Interfaces
                 reading.Current = newCurrent;
                 dgv.CurrentCell.ErrorText = string.Empty;
                 var newValidCurrent= reading.ValidCurrent();
-                if (newValidCurrent== ValidCurrentStauts.OK)
+                if (newValidCurrent== ValidCurrentStauts.Normal)
                 {
                     reading.Total = reading.GetTotal();
                     dgv.CurrentRow.Cells[colIsRenew.Name].Value = reading.IsRenew;
                 }
-                else if (newValidCurrent == ValidCurrentStauts.Renew)
+                else if (newValidCurrent == ValidCurrentStauts.IsReNew)
                 {
                     // Renew and InValid both show a total of zero until the user confirms the
                     // rollover or fixes the digits in CellValidating.
                     reading.Total = 0m;
                 }
-                else if (newValidCurrent== ValidCurrentStauts.InValid)
+                else if (newValidCurrent== ValidCurrentStauts.CurrentDigit)
                 {
                     reading.Total = decimal.Zero;
                 }

@@ -15,6 +15,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using CustomerSearchDialog = Zentalia.Payment.Interfaces.CustomerSearchDialog;
 
 namespace Zentalia.Customer.Interfaces
 {
@@ -68,7 +69,7 @@ namespace Zentalia.Customer.Interfaces
             cboRule.DataSourceFn = p => ShareAPI.Instance.Search<NotificationRule>(p).ToDropDownItemModelList();
             cboRule.SearchParamFn = () => new NotificationRuleSearch();
 
-            cboStatus.SetDataSource(Domain.Resources.Status, NotificationChannelStatus.NotYetSend, NotificationChannelStatus.All);
+            cboStatus.SetDataSource<NotificationChannelStatus>(Domain.Resources.Status, NotificationChannelStatus.NotYetSend, NotificationChannelStatus.All);
 
             // The menus start with the Default parameters until a template of another type is
             // chosen.
@@ -353,7 +354,7 @@ namespace Zentalia.Customer.Interfaces
             // no consumer chosen, ends the search with no change.
             if (_isSelected == false)
             {
-                var customerSearchDialog = new CustomerSearchDialog(txtSearchPattern.Text, CustomerSearchType.OnlyConsumer, (Zentalia.Domain.Enums.CustomerSearchKey)txtSearchPattern.SelectedPattern);
+                var customerSearchDialog = new CustomerSearchDialog(txtSearchPattern.Text, CustomerSearchType.Consumer, (Zentalia.Domain.Enums.CustomerSearchKey)txtSearchPattern.SelectedPattern);
                 if (customerSearchDialog.ShowDialog() != DialogResult.OK)
                 {
                     return;

@@ -17,6 +17,7 @@ using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using CConts = Zentalia.Domain.Resources;
+using Zentalia.Domain.Helpers;
 
 namespace Zentalia.Customer.Interfaces
 {
@@ -48,8 +49,8 @@ namespace Zentalia.Customer.Interfaces
             Model = model;
             Details = details;
             // Inputs are editable only outside Detail and Find modes.
-            SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.View);
-            Text = GetTextDialog(Flag, Properties.Resources.NotificationByTransformer);
+            this.SetEnabled(flag != GeneralProcess.View && flag != GeneralProcess.View);
+            Text = this.GetTextDialog(Flag, Properties.Resources.NotificationByTransformer);
             Bind();
             InitEvent();
             Read();

@@ -11,6 +11,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Zentalia.Component.Components;
 using Zentalia.Base.Logics;
+using Zentalia.Domain.Helpers;
 
 namespace Zentalia.Customer.Interfaces
 {
@@ -29,7 +30,7 @@ namespace Zentalia.Customer.Interfaces
             Flag = flag;
             // Editing is turned off for Modify and Read, so in those modes the dialog only
             // displays values.
-            SetEnabled(flag != GeneralProcess.Update && flag != GeneralProcess.View);
+            this.SetEnabled(flag != GeneralProcess.Update && flag != GeneralProcess.View);
             Text = Flag.GetTextDialog(Zentalia.Domain.Resources.Notification);
             Bind();
             // InitEvent must run before Read. The TextChanged handlers and the delivered-date

@@ -8,6 +8,7 @@ using Zentalia.Domain.Enums;
 using Zentalia.Domain.Models;
 using System;
 using System.Windows.Forms;
+using Zentalia.Customer.Logics;
 
 namespace Zentalia.Customer.Interfaces
 {
@@ -246,7 +247,7 @@ namespace Zentalia.Customer.Interfaces
                 {
                     return Model;
                 }
-            }, busyControls: btnSave);
+            }, joinWith: btnSave);
 
             if (newModel != null)
             {

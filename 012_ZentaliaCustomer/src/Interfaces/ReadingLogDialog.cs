@@ -49,7 +49,7 @@ namespace Zentalia.Customer.Interfaces
 
         public void Bind()
         {
-            initSearchPeriod(PeriodSearchType.Years1);
+            initSearchPeriod(PeriodSearchType.Year);
             // Newest meter first, behind an "all meters" entry with key 0.
             var meters = Meters.OrderByDescending(x => x.StartUseDate).Select(x => new KeyValuePair<int, string>(x.Id, x.MeterCode)).ToList();
             meters.Insert(0, new KeyValuePair<int, string>(0, string.Format(Zentalia.Domain.Resources.All_, Zentalia.Domain.Resources.Meter)));
@@ -64,17 +64,17 @@ namespace Zentalia.Customer.Interfaces
             // the MIN_DATE to MAX_DATE sentinels and the plain Span caption.
             var q = new List<PeriodObj>
                 {
-                    new PeriodObj {Id = (int) PeriodSearchType.Years1, DisplayText = ResourceHelper.Translate(PeriodSearchType.Years1)},
-                    new PeriodObj {Id = (int) PeriodSearchType.Years2, DisplayText = ResourceHelper.Translate(PeriodSearchType.Years2)},
+                    new PeriodObj {Id = (int) PeriodSearchType.Year, DisplayText = ResourceHelper.Translate(PeriodSearchType.Year)},
+                    new PeriodObj {Id = (int) PeriodSearchType.Years, DisplayText = ResourceHelper.Translate(PeriodSearchType.Years)},
                     new PeriodObj {Id = (int) PeriodSearchType.All, DisplayText = ResourceHelper.Translate(PeriodSearchType.All)},
                     new PeriodObj
                     {
-                        Id = (int) PeriodSearchType.Span,
+                        Id = (int) PeriodSearchType.Custom,
                         FromDate = obj?.FromDate ?? Consts.MIN_DATE,
                         ToDate = obj?.ToDate ?? Consts.MAX_DATE,
                         DisplayText =
                             string.IsNullOrEmpty(obj?.DisplayText ?? string.Empty)
-                                ? ResourceHelper.Translate(PeriodSearchType.Span)
+                                ? ResourceHelper.Translate(PeriodSearchType.Custom)
                                 : (obj?.DisplayText ?? string.Empty)
                     }
                 };
@@ -129,13 +129,13 @@ namespace Zentalia.Customer.Interfaces
             // Meter key 0 is the "all meters" entry that Bind inserts at the top. A null selection
             // is also sent as 0.
             var search = new ReadingLogSearch { ToDate = DateTime.Now.Date, InstallationId = Installation.Id, InstallationMeterId = (int)(cboInstallationMeter.SelectedValue ?? 0) };
-            if ((PeriodSearchType)cboDate.SelectedValue == PeriodSearchType.Years1)
+            if ((PeriodSearchType)cboDate.SelectedValue == PeriodSearchType.Year)
             {
                 // Date-only, 12 months before today. For example, on 15 March this gives 15 March
                 // of last year through today.
                 search.FromDate = DateTime.Now.AddMonths(-12).Date;
             }
-            else if ((PeriodSearchType)cboDate.SelectedValue == PeriodSearchType.Years2)
+            else if ((PeriodSearchType)cboDate.SelectedValue == PeriodSearchType.Years)
             {
                 search.FromDate = DateTime.Now.AddMonths(-24).Date;
             }
@@ -403,7 +403,7 @@ namespace Zentalia.Customer.Interfaces
                 ws.Columns().AdjustToContents();
                 wb.SaveAs(savePath);
                 // Opens the saved file with whatever program Windows associates with .xlsx.
-                Process.Start(savePath);
+                System.Diagnostics.Process.Start(savePath);
                 return true;
             });
         }

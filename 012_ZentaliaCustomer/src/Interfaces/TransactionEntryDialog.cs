@@ -16,6 +16,7 @@ using System.Windows.Threading;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
 using Validator = Zentalia.Domain.Helpers.Validator;
+using InvoiceAPI = Zentalia.Billing.Logics.InvoiceAPI;
 
 namespace Zentalia.Customer.Interfaces
 {
@@ -104,7 +105,7 @@ namespace Zentalia.Customer.Interfaces
             dtpDueDate.Enabled = false;
             txtInstallation.Text = Installation.ToString();
             txtConsumer.Text = Installation.Consumer?.ToString();
-            txtInstallationLocation.Text = !string.IsNullOrEmpty(Consumer.Location) ? Consumer.Location : Installation.LocationFormat(Consumer.ConnectionType?.Code ?? "");
+            txtInstallationLocation.Text = !string.IsNullOrEmpty(Consumer.Location) ? Consumer.Location : FormatHelper.LocationFormat(Installation, Consumer.ConnectionType?.Code ?? "");
             lblCurrency_.Text = Installation.Consumer?.Currency?.ToString();
             chkIsDisplayInNextBilling.Checked = true;
             txtNote.Text = Model.Note ?? string.Empty;
@@ -140,7 +141,7 @@ namespace Zentalia.Customer.Interfaces
             // A concurrency conflict is detected only by matching the exception message text, with
             // line endings normalised so "\r\n" and "\n" compare equal; it sets isReload so the
             // caller reloads.
-            var invoice = (await btnSave.RunAsync(() => InvoiceAPI.Instance.SubmitTransactionEntry(Model), exception: ex =>
+            var invoice = (await btnSave.RunAsync(() => InvoiceAPI.Instance.SubmitTransactionEntry(Model), onError: ex =>
             {
                 if (ex.Message.Replace("\r\n","\n")  == Zentalia.Domain.ErrResx.DataConcurrencyConflicts.Replace("\r\n", "\n"))
                 {
@@ -400,7 +401,7 @@ namespace Zentalia.Customer.Interfaces
                     else
                     {
                         accountItem = await this.RunAsync(() =>
-                        ShareAPI.Instance.Find<AccountItem>(accountItem.Id), excludeException:true);
+                        ShareAPI.Instance.Find<AccountItem>(accountItem.Id), invisible: true);
                         // A failed or empty lookup leaves the row unchanged.
                         if (accountItem == null)
                         {
@@ -453,7 +454,7 @@ namespace Zentalia.Customer.Interfaces
                     }
                 }
                 return true;
-            }, excludeException: true) != true)
+            }, invisible: true) != true)
             {
                 return;
             }

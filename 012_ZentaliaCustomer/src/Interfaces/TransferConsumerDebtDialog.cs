@@ -18,6 +18,7 @@ using System.Windows.Forms;
 using Zentalia.Base.Logics;
 using Zentalia.Customer.Properties;
 using Resources = Zentalia.Customer.Properties.Resources;
+using CustomerSearchDialog = Zentalia.Payment.Interfaces.CustomerSearchDialog;
 
 namespace Zentalia.Customer.Interfaces
 {

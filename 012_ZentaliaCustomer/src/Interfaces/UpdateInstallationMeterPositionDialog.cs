@@ -393,7 +393,7 @@ namespace Zentalia.Customer.Interfaces
             var model = await this.btnSave.RunAsync(() =>
             {
                 return InstallationAPI.Instance.UpdateInstallationMeterPosition(this.Model);
-            }, isMandatory: false, exceptionAction: (Exception e) =>
+            }, onError: (Exception e) =>
             {
                 this._needReloadModel = true;
             });

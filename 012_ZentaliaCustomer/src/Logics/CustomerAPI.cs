@@ -12,11 +12,12 @@ namespace Zentalia.Customer.Logics
     /// </summary>
     public class CustomerAPI : BaseAPILogic<Domain.Models.Customer, CustomerAPI>
     {
-        public List<InstallationListModel> InstallationList(InstallationSearch param)
+        /// <summary>The installations of the customer named in the search.</summary>
+        public List<Installation> InstallationList(InstallationSearch param)
         {
-            var request = new RestRequest(resource + "/Installations");
+            var request = new RestRequest(nameof(Installation) + "/List");
             request.Parameters.AddRange(GetQueryParameters(param));
-            return ExecuteRequest<List<InstallationListModel>>(request);
+            return ExecuteRequest<List<Installation>>(request);
         }
 
         /// <summary>The customer's consumers that pay in the currency.</summary>

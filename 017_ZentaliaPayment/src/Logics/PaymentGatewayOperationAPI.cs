@@ -8,7 +8,7 @@ using System.Security.Cryptography;
 
 namespace Zentalia.Payment.Logics
 {
-    public class PaymentGatewayOperationAPI : LongBaseAPILogic<PaymentGatewayOperation, PaymentGatewayOperationAPI>
+    public partial class PaymentGatewayOperationAPI : LongBaseAPILogic<PaymentGatewayOperation, PaymentGatewayOperationAPI>
     {
         public bool TestLinkedServer(TestLinkedServerParam param)
         {

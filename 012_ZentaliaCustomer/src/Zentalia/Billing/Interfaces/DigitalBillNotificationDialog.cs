@@ -11,6 +11,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Zentalia.Domain.Helpers;
 
 
 namespace Zentalia.Billing.Interfaces

@@ -5,7 +5,7 @@ namespace Zentalia.Meter.Logics
     /// <summary>
     /// All behaviour comes from BaseAPILogic, typed by Meter and this class.
     /// </summary>
-    public class MeterAPI : BaseAPILogic<Domain.Models.Meter, MeterAPI>
+    public partial class MeterAPI : BaseAPILogic<Domain.Models.Meter, MeterAPI>
     {
     }
 }

@@ -1,0 +1,461 @@
+﻿using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using RestSharp;
+using Xunit;
+using Zentalia.Base.BaseModules;
+using Zentalia.Base.Helpers;
+using Zentalia.Base.Logics;
+using Zentalia.Billing.Logics;
+using Zentalia.Component;
+using Zentalia.Component.Helpers;
+using Zentalia.Customer.Interfaces;
+using Zentalia.Customer.Logics;
+using Zentalia.Domain.Enums;
+using Zentalia.Domain.Models;
+using Zentalia.Domain.OutfaceModels;
+using CustomerDialog = Zentalia.Customer.CustomerDialog;
+using InstallationAPI = Zentalia.Customer.Logics.InstallationAPI;
+using InvoiceAPI = Zentalia.Billing.Logics.InvoiceAPI;
+
+namespace Zentalia.Tests
+{
+    // The customer module's jobs, from its menu entries against the stand-in, each on the UI thread
+    // (Ui.Run), where the screens' awaits come back while a test pumps.
+    public class CustomerTests
+    {
+        public CustomerTests() => WindowsFormsSynchronizationContext.AutoInstall = false;
+
+        // Customer > Customer: New refuses an empty name and saves a named customer, which the page then
+        // lists (its recent customers) and opens in the customer view.
+        [Fact]
+        public void CustomerPageAddsACustomerRefusingAnEmptyNameAndFindsIt() => Ui.Run(() =>
+        {
+            using (var main = SignedIn())
+            {
+                var page = (CustomerMasterPage)main.Open(Entry("CustomerMasterPage"));
+                var name = "Customer " + Guid.NewGuid().ToString("N").Substring(0, 6);
+                var refused = false;
+                Dialog<CustomerDialog>(() => page.AddNew(), dialog =>
+                {
+                    Get<CheckBox>(dialog, "chkAddInstallation_").Checked = false;
+                    dialog.Save();
+                    refused = dialog.DialogResult == DialogResult.None;
+                    Get<TextBox>(dialog, "txtName").Text = name;
+                    dialog.Save();
+                });
+                Assert.True(refused);
+                var saved = CustomerAPI.Instance.Search(new CustomerSearch { Search = name }).Single();
+                Assert.Equal(1, saved.CompanyId);
+
+                var grid = Get<TreeGridView>(page, "dgv");
+                // Page by page, as a user turns them, until the customer is listed.
+                var next = Get<Button>(Get<ExPaging>(page, "pagination"), "_next");
+                WaitFor(() =>
+                {
+                    if (grid.Nodes.Any(x => (x.Tag as Domain.ListModels.CustomerListModel)?.Id == saved.Id)) return true;
+                    if (!grid.Executing && next.Enabled) next.PerformClick();
+                    return false;
+                }, "the new customer in the list");
+
+                // Opening the listed customer views it in CustomerViewDialog.
+                var node = grid.Nodes.First(x => (x.Tag as Domain.ListModels.CustomerListModel)?.Id == saved.Id);
+                grid.ClearSelection();
+                grid.CurrentCell = node.Cells[0];
+                node.Cells[0].OwningRow.Selected = true;
+                Dialog<CustomerViewDialog>(() => page.Edit(), dialog =>
+                {
+                    WaitFor(() => Get<TextBox>(dialog, "txtName").Text == name, "the customer in the view");
+                    dialog.Close();
+                });
+            }
+        });
+
+        // Customer service > Notification: New sends a message to a consumer found by its number (its
+        // channels as the server links them); the notification is stored with one channel per account.
+        [Fact]
+        public void NotificationPageSendsANotificationByConsumer() => Ui.Run(() =>
+        {
+            using (var main = SignedIn())
+            {
+                var consumer = Consumer();
+                var page = (NotificationPage)main.Open(Entry("NotificationPage"));
+                var subject = "Notice " + consumer.Code;
+                Dialog<NotificationByConsumerDialog>(() => page.AddNew(), dialog =>
+                {
+                    WaitFor(() => !dialog.Executing, "the channels");
+                    SearchConsumer(dialog, consumer.Code, "txtCustomerSearch_QuickSearch");
+                    WaitFor(() => Rows(Get<DataGridView>(dialog, "dgv")) == 1, "the consumer in the recipients");
+                    Get<TextBox>(dialog, "txtMessageTitle").Text = subject;
+                    Get<TextBox>(dialog, "txtMessage").Text = Get<TextBox>(dialog, "txtMessageKH").Text = Get<TextBox>(dialog, "txtMessageEN").Text = "The power is off on Sunday.";
+                    Get<TextBox>(dialog, "txtSubjectKH").Text = Get<TextBox>(dialog, "txtSubjectEN").Text = subject;
+                    dialog.Save();
+                });
+                var sent = NotificationAPI.Instance.Search(new NotificationSearch { Search = subject }).Single();
+                Assert.Equal(consumer.Id, sent.NotificationChannels.Single().ConsumerId);
+            }
+        });
+
+        // Customer service > Consumer Channel Group: New groups a consumer found by its number; the page
+        // lists the group.
+        [Fact]
+        public void ConsumerChannelGroupPageAddsAGroupAndListsIt() => Ui.Run(() =>
+        {
+            using (var main = SignedIn())
+            {
+                var consumer = Consumer();
+                var page = (ConsumerChannelGroupPage)main.Open(Entry("ConsumerChannelGroupPage"));
+                var name = "Group " + consumer.Code;
+                Dialog<ConsumerChannelGroupDialog>(() => page.AddNew(), dialog =>
+                {
+                    WaitFor(() => !dialog.Executing, "the channels");
+                    Get<TextBox>(dialog, "txtName").Text = name;
+                    SearchConsumer(dialog, consumer.Code, "TxtCustomerSearch_QuickSearch");
+                    WaitFor(() => Rows(Get<DataGridView>(dialog, "dgv")) == 1, "the consumer in the group");
+                    dialog.Save();
+                });
+                var grid = Get<ExDataGridView>(page, "dgv");
+                WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(x => x.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.Value, name))), "the group in the list");
+            }
+        });
+
+        // The customer view's jobs on an installation (the view itself draws charts, which Mono cannot,
+        // so its dialogs open here as it opens them): a new installation of the customer, its place and
+        // meter, a reading on an on-demand bill, then a reading and an amount adjusted on the invoice.
+        [Fact]
+        public void InstallationAddedWithPlaceAndMeterThenReadAndAdjusted() => Ui.Run(() =>
+        {
+            using (SignedIn())
+            {
+                var customer = CustomerAPI.Instance.Add(new Domain.Models.Customer { Name = "Installation's customer", CompanyId = 1 });
+                var customerType = Add(new CustomerType { Code = "R", Name = "Residential" });
+                var installationType = Add(new InstallationType { Code = "1P", Name = "Single phase" });
+                CustomerDialog added = null;
+                Dialog<CustomerDialog>(() => new CustomerDialog(customer, new Installation { TotalFamily = 1, RequestDate = DateTime.Now, Address = new Address() }, GeneralProcess.Add, CreatingState.Installation).ShowDialog(), dialog =>
+                {
+                    Get<ExSearchCombo>(dialog, "cboCustomerType").SetValue(customerType);
+                    Get<ExSearchCombo>(dialog, "cboInstallationType").SetValue(installationType);
+                    added = dialog;
+                    dialog.Save();
+                });
+                var creating = Sent<InstallationAddingModel>("Installation/Creating");
+                Assert.Equal(customer.Id, creating.CustomerId);
+                Assert.Equal(installationType.Id, creating.InstallationTypeId);
+                Assert.Equal(customer.Id, added.InstallationModel.CustomerId);
+
+                // The installation as the server then holds it.
+                var installation = Installation(InstallationStatus.PendingActivate);
+
+                Dialog<InstallationLocationDialog>(() => new InstallationLocationDialog(installation, GeneralProcess.Update).ShowDialog(), dialog =>
+                {
+                    WaitFor(() => !dialog.Executing, "the installation's place");
+                    Place(dialog, "cboTransformer", "cboFeeder", "cboFeederLink", "cboMeterPosition", "cboBillingCycle");
+                    Get<TextBox>(dialog, "txtBoxCode").Text = "B-9";
+                    Get<TextBox>(dialog, "txtReadingPosition").Text = "4";
+                    dialog.Save();
+                });
+                Assert.Equal("B-9", Sent<InstallationLocationUpdatingModel>("Installation/InstallationLocationUpdating").BoxCode);
+
+                var meter = Add(new Domain.Models.Meter { Serial = "M-" + installation.Id, Multiplier = 1, CompanyId = 1 });
+                Answer($"Installation/{installation.Id}/InstallationMeters", new object[0]);
+                Dialog<InstallationMeterDialog>(() => new InstallationMeterDialog(installation, GeneralProcess.Update).ShowDialog(), dialog =>
+                {
+                    WaitFor(() => !dialog.Executing && dialog.Model.InsertOrUpdateMeters != null, "the installation's meters");
+                    dialog.Model.InsertOrUpdateMeters.Add(new InstallationMeterEditingModel { InstallationId = installation.Id, MeterId = meter.Id, Meter = meter, TariffId = 1, StartUseDate = DateTime.Today, Multiplier = 1 });
+                    dialog.Save();
+                });
+                Assert.Equal(meter.Id, Sent<InstallationMeterUpdatingModel>("Installation/InstallationMeterUpdating").InsertOrUpdateMeters.Single().MeterId);
+
+                Answer($"Billing/NewOndemand/{installation.Id}", new BillingOndemandModel { Readings = new List<Reading> { new Reading { InstallationMeterId = 1, InstallationMeterStatus = InstallationMeterStatus.Active, Previous = 100, ReadingDigit = 5 } } });
+                var ondemand = BillingAPI.Instance.GetNewOndemand(installation.Id);
+                Dialog<InstanceBillDialog>(() => new InstanceBillDialog(ondemand, installation).ShowDialog(), dialog =>
+                {
+                    dialog.Model.Readings.Single().Current = 150;
+                    Get<TextBox>(dialog, "txtNote").Text = "Read on request";
+                    dialog.Save();
+                });
+                Assert.Equal(150, Sent<BillingOndemandModel>("Billing/RunOndemand").Readings.Single().Current);
+
+                Answer("Invoice/1/AdjustmentReading", new InvoiceAdjustModel { InvoiceId = 1, Lines = new List<InvoiceAdjustLineModel> { new InvoiceAdjustLineModel { InstallationMeterId = 1, MeterCode = meter.Serial, TariffDetailId = 1, Reading = 150 } } });
+                Answer("Invoice/1/AdjustmentAmount", new InvoiceAdjustModel { InvoiceId = 1, Lines = new List<InvoiceAdjustLineModel> { new InvoiceAdjustLineModel { AccountItemId = 1, ItemName = "Energy", Amount = 5000 } } });
+                Dialog<AdjustmentReadingDialog>(() => new AdjustmentReadingDialog(InvoiceAPI.Instance.GetAdjustmentReading(1), installation).ShowDialog(), dialog =>
+                {
+                    dialog.Model.Lines.Single().Reading = 140;
+                    Adjust(dialog, "R-2");
+                });
+                Assert.Equal(140, Sent<InvoiceAdjustModel>("Invoice/SubmitAdjustment").Lines.Single().Reading);
+                Dialog<AdjustmentAmountDialog>(() => new AdjustmentAmountDialog(InvoiceAPI.Instance.GetAdjustmentAmount(1), installation).ShowDialog(), dialog =>
+                {
+                    dialog.Model.Lines.Single().Amount = -1000;
+                    Adjust(dialog, "A-2");
+                });
+                var amount = Sent<InvoiceAdjustModel>("Invoice/SubmitAdjustment");
+                Assert.Equal(InvoiceAdjustmentType.Amount, amount.AdjustType);
+                Assert.Equal(-1000, amount.Lines.Single().Amount);
+            }
+        });
+
+        // An installation's status (the customer view's status label): suspending it sends the
+        // suspension and the status dialog reloads the installation.
+        [Fact]
+        public void InstallationStatusChangesBySuspending() => Ui.Run(() =>
+        {
+            using (SignedIn())
+            {
+                var installation = Installation(InstallationStatus.Reuse);
+                Answer($"Installation/{installation.Id}/InstallationStatusChangeList", new object[0]);
+                var status = new InstallationStatusChangeDialog(installation);
+                Modal.Run(() => { status.Show(); WaitFor(() => Get<LinkLabel>(status, "lblSuspendInstallation").Visible, "the suspend action"); });
+                Dialog<InstallationSuspendDialog>(() => Invoke(status, "lblSuspendInstallation_LinkClicked"), dialog =>
+                {
+                    Get<TextBox>(dialog, "txtRefNo").Text = "S-1";
+                    Get<TextBox>(dialog, "txtNote").Text = "Building works";
+                    dialog.Save();
+                });
+                WaitFor(() => status.IsChanged, "the installation reloaded");
+                status.Close();
+                Assert.Equal("S-1", Sent<InstallationSuspendModel>($"Installation/{installation.Id}/Suspend").RefNo);
+            }
+        });
+
+        // Customer > Activate lists the installations waiting for activation and activates one with its
+        // place and meter; Customer > Reconnect Customer reconnects a disconnected one.
+        [Fact]
+        public void PendingInstallationActivatesAndDisconnectedOneReconnects() => Ui.Run(() =>
+        {
+            using (var main = SignedIn())
+            {
+                var pending = Installation(InstallationStatus.PendingActivate);
+                var activate = (CustomerActivatePage)main.Open(Entry("CustomerActivatePage"));
+                var grid = Get<ExDataGridView>(activate, "dgv");
+                WaitFor(() => Select(grid, pending.Id), "the pending installation");
+                var meter = Add(new Domain.Models.Meter { Serial = "M-" + pending.Id, Multiplier = 1, CompanyId = 1 });
+                Answer($"Installation/{pending.Id}/NewActivating", new InstallationNewActivatingModel { Installation = pending });
+                Dialog<CustomerActivateDialog>(() => activate.Edit(), dialog =>
+                {
+                    WaitFor(() => Get<DataGridView>(dialog, "dgvMeter").DataSource != null, "the activation");
+                    Place(dialog, "cboTransformer", "cboFeeder", "cboFeederLink", "cboMeterPosition", "cboBillingCycle");
+                    Get<TextBox>(dialog, "txtBoxCode").Text = "B-7";
+                    Get<TextBox>(dialog, "txtReadingPosition").Text = Get<TextBox>(dialog, "txtPrintingPosition").Text = "3";
+                    Get<DateTimePicker>(dialog, "dtpActivateDate").Value = DateTime.Today;
+                    dialog.Model.Meters.Add(new InstallationMeterEditingModel { MeterId = meter.Id, Meter = meter, TariffId = 1, StartUseDate = DateTime.Today, Multiplier = 1 });
+                    dialog.Save();
+                });
+                var activated = Sent<InstallationActivatingModel>("Installation/Activating");
+                Assert.Equal(pending.Id, activated.Id);
+                Assert.Equal(meter.Id, activated.Meters.Single().MeterId);
+
+                var disconnected = Installation(InstallationStatus.Disconnected);
+                var reconnect = (ReconnectCustomerPage)main.Open(Entry("ReconnectCustomerPage"));
+                grid = Get<ExDataGridView>(reconnect, "dgv");
+                WaitFor(() => Select(grid, disconnected.Id), "the disconnected installation");
+                Dialog<InstallationReConnectDialog>(() => reconnect.Edit(), dialog =>
+                {
+                    Get<TextBox>(dialog, "txtRefNo").Text = "R-1";
+                    Get<TextBox>(dialog, "txtNote").Text = "Debt paid";
+                    dialog.Save();
+                });
+                Assert.Equal("R-1", Sent<InstallationReconnectModel>($"Installation/{disconnected.Id}/ReConnect").RefNo);
+            }
+        });
+
+        // Setting > Notification Setting reads the server's setting and saves the changed one.
+        [Fact]
+        public void NotificationSettingReadsAndSaves() => Ui.Run(() =>
+        {
+            using (var main = SignedIn())
+            {
+                var rule = Add(new CreditRule { Code = "CR" + Guid.NewGuid().ToString("N").Substring(0, 4), Name = "Rule" });
+                // The stored setting names a credit rule that exists: the dialog keeps its defaults
+                // when the rule's look-up fails.
+                Answer("Setting/GetNotifiSetting/500", new Setting
+                {
+                    Id = 1, Key = SettingKey.NotificationSetting, Active = true,
+                    Value = Newtonsoft.Json.JsonConvert.SerializeObject(new NotificationSetting { DefaultCreditRuleId = rule.Id, DayOfExpireCreditControl = 9 })
+                });
+                Dialog<NotificationSettingDialog>(() => main.Open(Entry("NotificationSettingDialog")), dialog =>
+                {
+                    WaitFor(() => Get<NumericUpDown>(dialog, "txtDayOfExpireForCreditControl").Value == 9, "the setting read");
+                    Assert.Equal(rule.Id, (int?)Get<ExSearchCombo>(dialog, "cboCreditRule").SelectedValue);
+                    Get<CheckBox>(dialog, "chkInvoice").Checked = true;
+                    Get<NumericUpDown>(dialog, "txtDayOfExpireForCreditControl").Value = 12;
+                    dialog.Save();
+                });
+                var saved = Newtonsoft.Json.JsonConvert.DeserializeObject<NotificationSetting>(Sent<Setting>("Setting/UpdateNotifiSettings").Value);
+                Assert.True(saved.Invoice);
+                Assert.Equal(rule.Id, saved.DefaultCreditRuleId);
+                Assert.Equal(12, saved.DayOfExpireCreditControl);
+            }
+        });
+
+        // ---- helpers -------------------------------------------------------------------------
+
+        // Runs action; each modal dialog of type T it opens goes to handle, which is to end with the
+        // dialog's save or close (any other modal window is closed). A failure closes the dialog and fails the test.
+        private static void Dialog<T>(System.Action action, Action<T> handle) where T : Form
+        {
+            System.Runtime.ExceptionServices.ExceptionDispatchInfo failure = null;
+            var done = false;
+            // An entry point that awaits before opening the dialog returns first: wait for the dialog.
+            var seen = Modal.Run(() => { action(); WaitFor(() => done, typeof(T).Name); }, form =>
+            {
+                if (!(form is T dialog)) { form.Close(); return; }
+                try
+                {
+                    handle(dialog);
+                    WaitFor(() => dialog.DialogResult != DialogResult.None || !dialog.Visible, typeof(T).Name + " to close");
+                }
+                catch (Exception ex) { failure = failure ?? System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex); form.Close(); }
+                finally { done = true; }
+            });
+            if (failure != null) Console.WriteLine(typeof(T).Name + " windows: " + string.Join(" | ", seen));
+            failure?.Throw();
+        }
+
+        private static int Rows(DataGridView grid) => grid.Rows.Cast<DataGridViewRow>().Count(x => !x.IsNewRow);
+
+        // A consumer of a new customer, activated, linked to a channel: as the server answers its
+        // number (Consumer/FindByCode) and its channels (ConsumerChannel/FindByConsumer).
+        private static Consumer Consumer()
+        {
+            var customer = CustomerAPI.Instance.Add(new Domain.Models.Customer { Name = "Consumer's customer", CompanyId = 1 });
+            var code = "C" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var consumer = ConsumerAPI.Instance.Add(new Consumer { Code = code, Name = "Consumer " + code, CustomerId = customer.Id, CurrencyId = 1, ActivateDate = DateTime.Now });
+            Answer("Consumer/FindByCode/" + code, consumer);
+            Answer("ConsumerChannel/FindByConsumer", new ConsumerChannel { ConsumerId = consumer.Id, Status = ConsumerChannelStatus.Active, Details = new List<ConsumerChannelDetail> { new ConsumerChannelDetail { ChannelId = 1, AccountId = "012345678", AccountName = consumer.Name } } });
+            return consumer;
+        }
+
+        // An installation of a new customer's consumer, in the status given.
+        private static Installation Installation(InstallationStatus status)
+        {
+            var consumer = Consumer();
+            return InstallationAPI.Instance.Add(new Installation
+            {
+                Code = "I" + consumer.Code, CustomerId = consumer.CustomerId, ConsumerId = consumer.Id, CurrencyId = 1,
+                BranchId = 1, Status = status, RequestDate = DateTime.Today, ActivateDate = DateTime.Today, TotalFamily = 1
+            });
+        }
+
+        private static T Add<T>(T record) where T : BaseModel, new() => new BaseAPILogic<T, object>().Add(record);
+
+        // Picks in the dialog's combos a transformer, feeder, feeder link, meter position and billing
+        // cycle (records the power and billing settings make).
+        private static void Place(ExDialog dialog, string transformer, string feeder, string feederLink, string meterPosition, string billingCycle)
+        {
+            // One at a time, as a user picks them: a pick may load or clear the next combo.
+            void Pick(string combo, object record)
+            {
+                Get<ExSearchCombo>(dialog, combo).SetValue(record);
+                WaitFor(() => !dialog.Executing, combo);
+            }
+            var onTransformer = Add(new Transformer { Code = "T1", BranchId = 1 });
+            Pick(transformer, onTransformer);
+            Pick(feeder, Add(new Feeder { Code = "F1", FeederNo = "F1", TransformerId = onTransformer.Id }));
+            Pick(feederLink, Add(new Lookup { LookupGroupId = LookupType.FeederLink, Name = "Link 1", ValueInt = 1 }));
+            Pick(meterPosition, Add(new Lookup { LookupGroupId = LookupType.MeterPosition, Name = "Pole", ValueInt = 1 }));
+            Pick(billingCycle, Add(new BillingCycle { Code = "BC1", Name = "Cycle 1", BranchId = 1 }));
+        }
+
+        // Fills an adjustment's reference and note (its author is the user) and saves it.
+        private static void Adjust(ExDialog dialog, string refNo)
+        {
+            Get<TextBox>(dialog, "txtRefNo").Text = refNo;
+            Get<TextBox>(dialog, "txtNote").Text = "Misread";
+            ((IDialog)dialog).Save();
+        }
+
+        // Selects the grid's row of the record with this id.
+        private static bool Select(DataGridView grid, int id)
+        {
+            var row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(x => Equals(x.Cells["Id"].Value, id));
+            if (row == null) return false;
+            grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(x => x.Visible);
+            row.Selected = true;
+            return true;
+        }
+
+        private static void Invoke(object owner, string method) =>
+            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { owner, null });
+
+        // Types the consumer number in a dialog's search box and runs its search.
+        private static void SearchConsumer(Form dialog, string code, string handler)
+        {
+            var search = Get<ExTextboxIconPattern>(dialog, "txtSearchPattern");
+            search.ShowMenuPattern(CustomerSearchKey.ConsumerNo);
+            search.Text = code;
+            dialog.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { search, EventArgs.Empty });
+        }
+
+        // What the server answers on a route that the stand-in's store does not hold as records: the
+        // stand-in answers a route with what was last posted to it.
+        private static void Answer(string route, object answer)
+        {
+            var request = new RestRequest(route, Method.POST);
+            request.AddJsonBody(answer);
+            new BaseAPILogic<Consumer, object>().ExecuteRequest<object>(request);
+        }
+
+        // What the program sent on a route (the stand-in keeps it).
+        private static T Sent<T>(string route) where T : new() => new BaseAPILogic<Consumer, object>().ExecuteRequest<T>(new RestRequest(route, Method.GET));
+
+        private static bool _threadExceptions;
+
+        private static MainForm SignedIn()
+        {
+            // An exception in an event handler is written out (Mono's default shows a modal box).
+            if (!_threadExceptions) Application.ThreadException += (s, e) => Console.WriteLine("thread exception: " + e.Exception);
+            _threadExceptions = true;
+            LocprivaViable.ServerEncryptUrl = TestServer.Settings;
+            Assert.Null(LoginDialog.SignIn("admin", "admin"));
+            ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
+            ShareAPI.Instance.Company = ShareAPI.Instance.Find<Domain.Models.Company>(1);
+            Program.LoadModules();
+            var main = new MainForm();
+            main.Show();
+            // A message box that a page's background load shows (outside a Modal.Run) is closed too.
+            var boxes = new System.Windows.Forms.Timer { Interval = 200 };
+            boxes.Tick += (s, e) =>
+            {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    Console.WriteLine("message box: " + box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(box));
+                    box.Close();
+                }
+            };
+            boxes.Start();
+            main.Disposed += (s, e) => boxes.Dispose();
+            return main;
+        }
+
+        private static MenuBar Entry(string form) => Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith("." + form) == true);
+
+        private static IEnumerable<MenuBar> Flatten(IEnumerable<MenuBar> bars) =>
+            (bars ?? Enumerable.Empty<MenuBar>()).SelectMany(x => new[] { x }.Concat(Flatten(x.Children)));
+
+        private static T Get<T>(object owner, string field) where T : class
+        {
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var info = type.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (info != null) return (T)info.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, field);
+        }
+
+        // Pumps the message loop until the condition holds (the awaited server calls have come back).
+        private static void WaitFor(Func<bool> condition, string what = "", int milliseconds = 15000)
+        {
+            var until = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition())
+            {
+                Assert.True(DateTime.Now < until, "timed out waiting for " + what);
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+    }
+}
