@@ -274,7 +274,8 @@ namespace Zentalia.Component
         MiddleCenter = 5,
         BottomCenter = 6,
         Fill = 7,
-        Top = 8
+        Top = 8,
+        TopCenter = 9
     }
 
     /// <summary>
@@ -340,7 +341,8 @@ namespace Zentalia.Component
         Transformer = 9,
         None = 10,
         Province = 11,
-        Installation = 12
+        Installation = 12,
+        General = 13
     }
     public enum MeterAgeReportTemplate
     {

@@ -15,6 +15,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public enum ChartColorPalette { None, Bright, Grayscale, Excel, Light, Pastel, EarthTones, SemiTransparent, Berry, Chocolate, Fire, SeaGreen, BrightPastel }
     public enum Docking { Top, Right, Bottom, Left }
     public enum LegendItemOrder { Auto, ReversedSeriesOrder, SameAsSeriesOrder }
+    public enum LineAnchorCapStyle { None, Arrow, Diamond, Square, Round }
     public enum MarkerStyle { None, Square, Circle, Diamond, Triangle, Cross, Star4, Star5, Star6, Star10 }
 
     /// <summary>
@@ -44,20 +45,24 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         public ChartArea() { }
         public ChartArea(string name) { Name = name; }
-        public Axis AxisX { get; } = new Axis();
-        public Axis AxisY { get; } = new Axis();
-        public ElementPosition Position { get; } = new ElementPosition();
+        public Axis AxisX { get; set; } = new Axis();
+        public Axis AxisY { get; set; } = new Axis();
+        public ElementPosition Position { get; set; } = new ElementPosition();
+        public ElementPosition InnerPlotPosition { get; set; } = new ElementPosition();
     }
 
     public class Axis
     {
-        public Color InterlacedColor { get; set; }
+        public LabelStyle LabelStyle { get; set; } = new LabelStyle();
+        public Grid MinorGrid { get; } = new Grid();
+        public Grid MajorGrid { get; set; } = new Grid();
+        public string Title { get; set; } = string.Empty;
+        public Font TitleFont { get; set; }
+        public Color TitleForeColor { get; set; }
         public double Interval { get; set; }
         public bool IsInterlaced { get; set; }
+        public Color InterlacedColor { get; set; }
         public bool IsLabelAutoFit { get; set; } = true;
-        public LabelStyle LabelStyle { get; } = new LabelStyle();
-        public Grid MinorGrid { get; } = new Grid();
-        public Grid MajorGrid { get; } = new Grid();
         public TickMark MajorTickMark { get; } = new TickMark();
         public TickMark MinorTickMark { get; } = new TickMark();
     }
@@ -97,10 +102,20 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Color BackColor { get; set; }
         public int ItemColumnSpacing { get; set; }
         public int TextWrapThreshold { get; set; }
+        public Color ForeColor { get; set; }
+        public LegendItemOrder LegendItemOrder { get; set; }
         public StringAlignment Alignment { get; set; }
         public Docking Docking { get; set; } = Docking.Right;
         public bool IsTextAutoFit { get; set; } = true;
-        public LegendItemOrder LegendItemOrder { get; set; }
+        public ElementPosition Position { get; set; } = new ElementPosition();
+        public StringAlignment TitleAlignment { get; set; }
+        public Font TitleFont { get; set; }
+    }
+
+    public class SmartLabelStyle
+    {
+        public LineAnchorCapStyle CalloutLineAnchorCapStyle { get; set; }
+        public ChartDashStyle CalloutLineDashStyle { get; set; }
     }
 
     public class Series : ChartNamedElement
@@ -123,6 +138,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public int BorderWidth { get; set; } = 1;
         public int MarkerSize { get; set; } = 5;
         public MarkerStyle MarkerStyle { get; set; }
+        public ChartDashStyle LabelBorderDashStyle { get; set; }
+        public int MarkerBorderWidth { get; set; } = 1;
+        public SmartLabelStyle SmartLabelStyle { get; set; } = new SmartLabelStyle();
         public DataPointCollection Points { get; } = new DataPointCollection();
 
         /// <summary>
@@ -137,6 +155,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class DataPoint
     {
+        public DataPoint() { }
+        public DataPoint(double xValue, double yValue) { AxisLabel = Convert.ToString(xValue); YValues = new[] { yValue }; }
+
         public string AxisLabel { get; set; } = string.Empty;
         public double[] YValues { get; set; } = new double[0];
     }
@@ -196,6 +217,18 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public void DataBind()
         {
             Invalidate();
+        }
+
+        /// <summary>
+        /// Saves the chart as painted to an image file.
+        /// </summary>
+        public void SaveImage(string imageFileName, Drawing.Imaging.ImageFormat format)
+        {
+            using (var image = new Bitmap(Math.Max(1, Width), Math.Max(1, Height)))
+            {
+                DrawToBitmap(image, new Rectangle(0, 0, image.Width, image.Height));
+                image.Save(imageFileName, format);
+            }
         }
 
         protected override void OnPaint(PaintEventArgs e)

@@ -23,6 +23,7 @@ namespace Zentalia.Base.Helpers
         Unknown = 15,
         Import = 16,
         CreateAll = 17,
-        UpdateAll = 18
+        UpdateAll = 18,
+        Revert = 19
     }
 }

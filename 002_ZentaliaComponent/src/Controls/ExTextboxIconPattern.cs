@@ -15,7 +15,7 @@ namespace Zentalia.Component
     /// </summary>
     public class ExTextboxIconPattern : UserControl
     {
-        public enum SearchModes { QuickSearch, Enter, OneClickEnter, M1, Quick }
+        public enum SearchModes { QuickSearch, Enter, OneClickEnter, M1, Quick, ByMenu }
 
         private readonly PictureBox _icon = new PictureBox { Dock = DockStyle.Left, Width = 22, SizeMode = PictureBoxSizeMode.CenterImage, Cursor = Cursors.Hand };
         private readonly ContextMenuStrip _menu = new ContextMenuStrip();

@@ -91,6 +91,17 @@ namespace Zentalia.Component.Helpers
         private static Domain.Models.CounterSetting Theme(Domain.Enums.CounterTheme theme, Color back, Color text, Color second)
             => new Domain.Models.CounterSetting { CounterTheme = theme, BackgroundColor = Domain.Models.ThemeColor.FromColor(back), PrimaryTextColor = Domain.Models.ThemeColor.FromColor(text), SecondTextColor = Domain.Models.ThemeColor.FromColor(second) };
 
+        /// <summary>
+        /// The text colour of a feedback's status, by the status value (FeedbackStatus; 0 when unset).
+        /// </summary>
+        public static Dictionary<int, Color> FeedbackStatusForeColor => new Dictionary<int, Color>
+        {
+            { 0, Color.Black },
+            { (int)Domain.Enums.FeedbackStatus.Open, Color.Red },
+            { (int)Domain.Enums.FeedbackStatus.Pending, Color.DarkOrange },
+            { (int)Domain.Enums.FeedbackStatus.Closed, Color.Green },
+        };
+
         public static ImageList InstallationImageList => Of("InstallationStatus");
         public static ImageList InstallationMeterImageList => Of("InstallationMeterStatus");
         public static ImageList BillingStatusImageList => Of("BillingStatus");

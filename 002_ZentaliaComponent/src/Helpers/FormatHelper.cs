@@ -12,9 +12,9 @@ namespace Zentalia.Component.Helpers
     /// </summary>
     public static class FormatHelper
     {
-        public enum DecimalType { N, Normal, General, Default, Integer, Quantity, Amount, Money, Currency, Unit, Standard, Float, TwoDecimal, Rate, ExchangeRate, FormatC3, Decimal6, Custom, Total, N7E, Full, Decimal2Digit, Consumption, Medium, AmountBilling, CalculatorValue, D3, D6, DECIMAL_POINT_TWO, Digit_0, Empty4, HyphenZero, MegaWatt, MoneyUSD, NoDecimal, OD, QTY, Round0, SpecialDigits, Ton, Usage, Zero, CashValue, IN, U, Number6, C0, Double, Coordinate, Limit_2, UnitCost, None, Multiplier, Number, Dollar, Edit, Decimal4, ThreeDigits, Decimal2, Separator, Real, Reading, Quarter_T05_TotalCustomer, PowerDecimal, Plan, DisplayAmount_5UnitNotZero, Digit6, D2, Transaction, Seven, Whole, Price }
+        public enum DecimalType { N, Normal, General, Default, Integer, Quantity, Amount, Money, Currency, Unit, Standard, Float, TwoDecimal, Rate, ExchangeRate, FormatC3, Decimal6, Custom, Total, N7E, Full, Decimal2Digit, Consumption, Medium, AmountBilling, CalculatorValue, D3, D6, DECIMAL_POINT_TWO, Digit_0, Empty4, HyphenZero, MegaWatt, MoneyUSD, NoDecimal, OD, QTY, Round0, SpecialDigits, Ton, Usage, Zero, CashValue, IN, U, Number6, C0, Double, Coordinate, Limit_2, UnitCost, None, Multiplier, Number, Dollar, Edit, Decimal4, ThreeDigits, Decimal2, Separator, Real, Reading, Quarter_T05_TotalCustomer, PowerDecimal, Plan, DisplayAmount_5UnitNotZero, Digit6, D2, Transaction, Seven, Whole, Price, CurrencyInput, CurrencyMinimized, DefaultPrecision, SlabStep, FloatPoint8, Numeric, _12345, _0, Decimal3, KWh, MyRiel, ReadingDigit, RielQuantity, NoRestrictOnDecimal, ThreeDecimal, Meter }
 
-        public enum DateTimeType { None, Date, ShortDate, DateTime, ShortDateTime, DateOnly, ReportDate, DateTimeCustom, FullLongDateTime, FullShortDateTime, FullDateWithoutName, Default, DayMonthYear, Display, DisplayDate, EnUSShortDateTime, Full, FullDateTimeSecond, FullDateWithTime, LongDateTime, MonthName, ShortDateTimeWithSecond, V3, DisplayCounterSession, TD, yyyy_MM_dd_hh_mm_ss, LongTimeDayMonthYear, Date_Completed, FullyDate, DateShort, Long_Date_Time, DATE, yyyy_MM_dd, DateTime_Fixed }
+        public enum DateTimeType { None, Date, ShortDate, DateTime, ShortDateTime, DateOnly, ReportDate, DateTimeCustom, FullLongDateTime, FullShortDateTime, FullDateWithoutName, Default, DayMonthYear, Display, DisplayDate, EnUSShortDateTime, Full, FullDateTimeSecond, FullDateWithTime, LongDateTime, MonthName, ShortDateTimeWithSecond, V3, DisplayCounterSession, TD, yyyy_MM_dd_hh_mm_ss, LongTimeDayMonthYear, Date_Completed, FullyDate, DateShort, Long_Date_Time, DATE, yyyy_MM_dd, DateTime_Fixed, DateHour, DDMMYYYY, DateMonthYear, ddMMyy_hhmmss, MonthYear, DateTimeToHour, DDMMYYYYHHmmss, W3SDateFormat, TransferDebtTime }
 
         public static CultureInfo CurrentCulture { get; } = CultureInfo.CurrentCulture;
 
@@ -96,6 +96,22 @@ namespace Zentalia.Component.Helpers
             { DecimalType.Seven, "#,##0.#######" },
             { DecimalType.Whole, "#,##0" },
             { DecimalType.Price, "#,##0.####" },
+            { DecimalType.CurrencyInput, "#,##0.##" },
+            { DecimalType.CurrencyMinimized, "#,##0.##" },
+            { DecimalType.DefaultPrecision, "#,##0.##" },
+            { DecimalType.SlabStep, "#,##0.####" },
+            { DecimalType.FloatPoint8, "#,##0.########" },
+            { DecimalType.Numeric, "#,##0.####" },
+            { DecimalType._12345, "#,##0" },
+            { DecimalType._0, "0" },
+            { DecimalType.Decimal3, "#,##0.000" },
+            { DecimalType.KWh, "#,##0.##" },
+            { DecimalType.MyRiel, "#,##0" },
+            { DecimalType.ReadingDigit, "#,##0.####" },
+            { DecimalType.RielQuantity, "#,##0" },
+            { DecimalType.NoRestrictOnDecimal, "#,##0.##########" },
+            { DecimalType.ThreeDecimal, "#,##0.000" },
+            { DecimalType.Meter, "#,##0.####" },
         };
 
         public static readonly Dictionary<DateTimeType, string> DateTime = new Dictionary<DateTimeType, string>
@@ -135,6 +151,15 @@ namespace Zentalia.Component.Helpers
             { DateTimeType.DATE, "dd-MM-yyyy" },
             { DateTimeType.yyyy_MM_dd, "yyyy-MM-dd" },
             { DateTimeType.DateTime_Fixed, "dd-MM-yyyy HH:mm" },
+            { DateTimeType.DateHour, "dd-MM-yyyy hh:mm tt" },
+            { DateTimeType.DDMMYYYY, "dd-MM-yyyy" },
+            { DateTimeType.DateMonthYear, "dd MMMM yyyy" },
+            { DateTimeType.ddMMyy_hhmmss, "dd-MM-yy hh:mm:ss tt" },
+            { DateTimeType.MonthYear, "MM-yyyy" },
+            { DateTimeType.DateTimeToHour, "dd-MM-yyyy hh:mm tt" },
+            { DateTimeType.DDMMYYYYHHmmss, "dd-MM-yyyy HH:mm:ss" },
+            { DateTimeType.W3SDateFormat, "yyyy-MM-dd" },
+            { DateTimeType.TransferDebtTime, "dd-MM-yyyy hh:mm tt" },
         };
 
         /// <summary>

@@ -18,6 +18,8 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using InvoiceAPI = Zentalia.Billing.Logics.InvoiceAPI;
+using Zentalia.Base.BaseModules;
 
 namespace Zentalia.Customer.Interfaces
 {
@@ -197,7 +199,7 @@ namespace Zentalia.Customer.Interfaces
 
                 // Water meter lines are dropped before the dialog opens, so they are never offered
                 // for consumption adjustment. A null or empty list is passed through unchanged.
-                model.Lines = model.Lines?.Any() == true ? model.Lines.Where(x => x.MeterClass != MeterClassItem.Water).ToList() : model.Lines;
+                model.Lines = model.Lines?.Any() == true ? model.Lines.Where(x => x.MeterClass != MeterClass.Water).ToList() : model.Lines;
 
                 AdjustmentConsumptionDialog dlg = new AdjustmentConsumptionDialog(model, InstallationModel);
                 if (dlg.ShowDialog() == DialogResult.OK)

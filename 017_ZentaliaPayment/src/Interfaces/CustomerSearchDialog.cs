@@ -15,7 +15,10 @@ namespace Zentalia.Payment.Interfaces
     /// <summary>
     /// Finds a consumer by the typed text (code, name or any other text of the consumer) and hands
     /// the chosen one back in Consumer; laid out in code like ListPage. The consumers of the
-    /// current company only, unless AllowCompanyFilter.
+    /// current company only, unless AllowCompanyFilter. The customer search types (Customer,
+    /// Normal, ByProductType) list customers instead and hand the chosen one back in Model; for a
+    /// chosen consumer, Model is its customer and Installation its last installation. Active lists
+    /// only consumers that were activated.
     /// </summary>
     public class CustomerSearchDialog : ExDialog
     {
@@ -33,6 +36,7 @@ namespace Zentalia.Payment.Interfaces
             SearchType = type;
             SearchKey = key;
             _allowEmptySearch = allowEmptySearch;
+            if (IsCustomerSearch) Text = Resources.Search + " " + Resources.Customer;
             dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = nameof(Consumer.Code), DataPropertyName = nameof(Consumer.Code), HeaderText = Resources.ConsumerNo, Width = 150 });
             dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = nameof(Consumer.Name), DataPropertyName = nameof(Consumer.Name), HeaderText = Resources.Name, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill });
             dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = nameof(Consumer.Debt), DataPropertyName = nameof(Consumer.Debt), HeaderText = Resources.Balance, Width = 120, DefaultCellStyle = { Format = FormatHelper.Decimal[FormatHelper.DecimalType.Money], Alignment = DataGridViewContentAlignment.MiddleRight } });
@@ -57,6 +61,21 @@ namespace Zentalia.Payment.Interfaces
         public bool AllowCompanyFilter { get; set; } = true;
         public Consumer Consumer { get; set; }
 
+        private static readonly CustomerSearchType[] CustomerTypes = { CustomerSearchType.Customer, CustomerSearchType.Normal, CustomerSearchType.ByProductType };
+        private bool IsCustomerSearch => CustomerTypes.Contains(SearchType);
+        private Domain.Models.Customer _model;
+        private Installation _installation;
+
+        /// <summary>The chosen customer, or the chosen consumer's customer (looked up on first use).</summary>
+        public Domain.Models.Customer Model
+        {
+            get => _model ?? (_model = Consumer == null ? null : ShareAPI.Instance.Find<Domain.Models.Customer>(Consumer.CustomerId));
+            set => _model = value;
+        }
+
+        /// <summary>The chosen consumer's last installation (looked up on first use); none for a customer.</summary>
+        public Installation Installation => _installation ?? (_installation = Consumer == null || Consumer.LastInstallationId == 0 ? null : ShareAPI.Instance.Find<Installation>(Consumer.LastInstallationId));
+
         private async System.Threading.Tasks.Task Search()
         {
             var text = txtSearch.Text.Trim();
@@ -65,14 +84,22 @@ namespace Zentalia.Payment.Interfaces
                 dgv.DataSource = null;
                 return;
             }
+            if (IsCustomerSearch)
+            {
+                dgv.DataSource = await dgv.RunAsync(() => ShareAPI.Instance.Search<Domain.Models.Customer>(new BasicSearchModel { Search = text }));
+                return;
+            }
             var search = new ConsumerSearch { Search = text, CompanyId = AllowCompanyFilter ? 0 : ShareAPI.Instance.Company?.Id ?? 0 };
-            dgv.DataSource = await dgv.RunAsync(() => ConsumerAPI.Instance.Search(search));
+            var consumers = await dgv.RunAsync(() => ConsumerAPI.Instance.Search(search));
+            dgv.DataSource = SearchType == CustomerSearchType.Active ? consumers?.Where(x => x.ActivateDate != Consts.MIN_DATE).ToList() : consumers;
         }
 
         private void Choose()
         {
-            Consumer = dgv.CurrentRow?.DataBoundItem as Consumer;
-            if (Consumer != null) DialogResult = DialogResult.OK;
+            var picked = dgv.CurrentRow?.DataBoundItem;
+            if (picked is Domain.Models.Customer customer) _model = customer;
+            Consumer = picked as Consumer;
+            if (picked != null) DialogResult = DialogResult.OK;
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Zentalia.Meter.Logics
     /// The BaseAPILogic members, typed by Meter and this class, plus a batch of meters, a meter's
     /// installations and its reading history.
     /// </summary>
-    public class MeterAPI : BaseAPILogic<Domain.Models.Meter, MeterAPI>
+    public partial class MeterAPI : BaseAPILogic<Domain.Models.Meter, MeterAPI>
     {
         /// <summary>
         /// Adds one meter a serial of the batch; returns the saved batch.
