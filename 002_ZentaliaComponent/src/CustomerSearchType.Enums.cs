@@ -12,7 +12,12 @@ namespace Zentalia.Component
 		Installation,
 		Payment,
 		MVCustomer,
-		Contract
+		Contract,
+		Active,
+		ByProductType,
+		ByIDType,
+		Normal,
+		SearchAll
 	}
 
 	#endregion Enums

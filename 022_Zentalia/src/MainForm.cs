@@ -82,7 +82,7 @@ namespace Zentalia
             try
             {
                 var assembly = Assembly.LoadFrom(location);
-                var type = assembly.GetType(formName) ?? Type.GetType(formName) ?? assembly.ExportedTypes.FirstOrDefault(x => x.Name == formName);
+                var type = assembly.GetType(formName) ?? Type.GetType(formName) ?? LoadableTypes(assembly).FirstOrDefault(x => x.IsPublic && x.Name == formName);
                 if (type == null) return null;
                 var form = (Form)Activator.CreateInstance(type);
                 if (isDialog)
@@ -105,6 +105,16 @@ namespace Zentalia
                 MessageBox.Show(this, (ex.InnerException ?? ex).Message, Text);
                 return null;
             }
+        }
+
+        /// <summary>
+        /// The assembly's types that load here: one whose members need an assembly this machine lacks (a WPF host)
+        /// is left out, so the others are still found.
+        /// </summary>
+        private static IEnumerable<Type> LoadableTypes(Assembly assembly)
+        {
+            try { return assembly.GetTypes(); }
+            catch (ReflectionTypeLoadException ex) { return ex.Types.Where(x => x != null); }
         }
 
         /// <summary>Calls the toolbar command on the active page.</summary>

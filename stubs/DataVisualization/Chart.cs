@@ -10,13 +10,30 @@ using System.Linq;
 namespace System.Windows.Forms.DataVisualization.Charting
 {
     public enum SeriesChartType { Point, FastPoint, Bubble, Line, Spline, StepLine, FastLine, Bar, StackedBar, StackedBar100, Column, StackedColumn, StackedColumn100, Area, SplineArea, StackedArea, StackedArea100, Pie, Doughnut }
+    public enum AntiAliasingStyles { None, Text, Graphics, All }
+    public enum ChartDashStyle { NotSet, Dash, DashDot, DashDotDot, Dot, Solid }
+    public enum ChartColorPalette { None, Bright, Grayscale, Excel, Light, Pastel, EarthTones, SemiTransparent, Berry, Chocolate, Fire, SeaGreen, BrightPastel }
+    public enum Docking { Top, Right, Bottom, Left }
+    public enum LegendItemOrder { Auto, ReversedSeriesOrder, SameAsSeriesOrder }
+    public enum LineAnchorCapStyle { None, Arrow, Diamond, Square, Round }
+    public enum MarkerStyle { None, Square, Circle, Diamond, Triangle, Cross, Star4, Star5, Star6, Star10 }
 
     /// <summary>
     /// A list of named chart elements, found by position or by name.
     /// </summary>
-    public class NamedCollection<T> : Collection<T> where T : ChartNamedElement
+    public class NamedCollection<T> : Collection<T> where T : ChartNamedElement, new()
     {
         public T this[string name] => this.FirstOrDefault(x => x.Name == name) ?? throw new ArgumentException($"'{name}' is not in the collection.");
+
+        /// <summary>
+        /// Adds a new element of that name and returns it.
+        /// </summary>
+        public T Add(string name)
+        {
+            var item = new T { Name = name };
+            Add(item);
+            return item;
+        }
     }
 
     public class ChartNamedElement
@@ -28,16 +45,24 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         public ChartArea() { }
         public ChartArea(string name) { Name = name; }
-        public Axis AxisX { get; } = new Axis();
-        public Axis AxisY { get; } = new Axis();
-        public ElementPosition Position { get; } = new ElementPosition();
+        public Axis AxisX { get; set; } = new Axis();
+        public Axis AxisY { get; set; } = new Axis();
+        public ElementPosition Position { get; set; } = new ElementPosition();
+        public ElementPosition InnerPlotPosition { get; set; } = new ElementPosition();
     }
 
     public class Axis
     {
-        public LabelStyle LabelStyle { get; } = new LabelStyle();
+        public LabelStyle LabelStyle { get; set; } = new LabelStyle();
         public Grid MinorGrid { get; } = new Grid();
-        public Grid MajorGrid { get; } = new Grid();
+        public Grid MajorGrid { get; set; } = new Grid();
+        public string Title { get; set; } = string.Empty;
+        public Font TitleFont { get; set; }
+        public Color TitleForeColor { get; set; }
+        public double Interval { get; set; }
+        public bool IsInterlaced { get; set; }
+        public Color InterlacedColor { get; set; }
+        public bool IsLabelAutoFit { get; set; } = true;
         public TickMark MajorTickMark { get; } = new TickMark();
         public TickMark MinorTickMark { get; } = new TickMark();
     }
@@ -51,6 +76,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class Grid
     {
         public bool Enabled { get; set; } = true;
+        public Color LineColor { get; set; } = Color.Black;
+        public ChartDashStyle LineDashStyle { get; set; } = ChartDashStyle.Solid;
     }
 
     public class TickMark : Grid
@@ -59,6 +86,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class ElementPosition
     {
+        public bool Auto { get; set; } = true;
         public float X { get; set; }
         public float Y { get; set; }
         public float Width { get; set; }
@@ -74,6 +102,20 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Color BackColor { get; set; }
         public int ItemColumnSpacing { get; set; }
         public int TextWrapThreshold { get; set; }
+        public Color ForeColor { get; set; }
+        public LegendItemOrder LegendItemOrder { get; set; }
+        public StringAlignment Alignment { get; set; }
+        public Docking Docking { get; set; } = Docking.Right;
+        public bool IsTextAutoFit { get; set; } = true;
+        public ElementPosition Position { get; set; } = new ElementPosition();
+        public StringAlignment TitleAlignment { get; set; }
+        public Font TitleFont { get; set; }
+    }
+
+    public class SmartLabelStyle
+    {
+        public LineAnchorCapStyle CalloutLineAnchorCapStyle { get; set; }
+        public ChartDashStyle CalloutLineDashStyle { get; set; }
     }
 
     public class Series : ChartNamedElement
@@ -88,6 +130,17 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Font Font { get; set; }
         public string LegendText { get; set; } = string.Empty;
         public string ToolTip { get; set; } = string.Empty;
+        public bool IsValueShownAsLabel { get; set; }
+        public bool IsVisibleInLegend { get; set; } = true;
+        public string LabelToolTip { get; set; } = string.Empty;
+        public Color Color { get; set; }
+        public Color LabelForeColor { get; set; } = Color.Black;
+        public int BorderWidth { get; set; } = 1;
+        public int MarkerSize { get; set; } = 5;
+        public MarkerStyle MarkerStyle { get; set; }
+        public ChartDashStyle LabelBorderDashStyle { get; set; }
+        public int MarkerBorderWidth { get; set; } = 1;
+        public SmartLabelStyle SmartLabelStyle { get; set; } = new SmartLabelStyle();
         public DataPointCollection Points { get; } = new DataPointCollection();
 
         /// <summary>
@@ -102,6 +155,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class DataPoint
     {
+        public DataPoint() { }
+        public DataPoint(double xValue, double yValue) { AxisLabel = Convert.ToString(xValue); YValues = new[] { yValue }; }
+
         public string AxisLabel { get; set; } = string.Empty;
         public double[] YValues { get; set; } = new double[0];
     }
@@ -116,6 +172,21 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Add(new DataPoint { AxisLabel = Convert.ToString(xValue), YValues = (yValue ?? new object[0]).Select(y => Convert.ToDouble(y ?? 0)).ToArray() });
             return Count - 1;
         }
+
+        /// <summary>
+        /// Replaces the points by one a x value, each with the y values at its position.
+        /// </summary>
+        public void DataBindXY(System.Collections.IEnumerable xValue, params System.Collections.IEnumerable[] yValues)
+        {
+            Clear();
+            var ys = yValues.Select(y => y.Cast<object>().ToList()).ToList();
+            var i = 0;
+            foreach (var x in xValue)
+            {
+                AddXY(x, ys.Select(y => i < y.Count ? y[i] : null).ToArray());
+                i++;
+            }
+        }
     }
 
     public class Chart : Control, ISupportInitialize
@@ -123,6 +194,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public NamedCollection<ChartArea> ChartAreas { get; } = new NamedCollection<ChartArea>();
         public NamedCollection<Legend> Legends { get; } = new NamedCollection<Legend>();
         public NamedCollection<Series> Series { get; } = new NamedCollection<Series>();
+        public AntiAliasingStyles AntiAliasing { get; set; } = AntiAliasingStyles.All;
+        public ChartColorPalette Palette { get; set; }
 
         public Chart()
         {
@@ -136,6 +209,26 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public void EndInit()
         {
             Invalidate();
+        }
+
+        /// <summary>
+        /// The series keep their own points: binding shows them again.
+        /// </summary>
+        public void DataBind()
+        {
+            Invalidate();
+        }
+
+        /// <summary>
+        /// Saves the chart as painted to an image file.
+        /// </summary>
+        public void SaveImage(string imageFileName, Drawing.Imaging.ImageFormat format)
+        {
+            using (var image = new Bitmap(Math.Max(1, Width), Math.Max(1, Height)))
+            {
+                DrawToBitmap(image, new Rectangle(0, 0, image.Width, image.Height));
+                image.Save(imageFileName, format);
+            }
         }
 
         protected override void OnPaint(PaintEventArgs e)

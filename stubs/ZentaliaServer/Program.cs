@@ -207,6 +207,10 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
         id = S(coded["Id"]);
         p.RemoveAt(1);
     }
+    // An inquiry by codes (POST {res}/{name} of a Codes list, or of a list of items with a Code) answers one record a
+    // code, in order: the stored record holding that Code, else the code alone with Id 0.
+    if (m == "POST" && p.Count == 2 && id == null && verb == "" && CodesOf(body) is { } codes)
+        return Results.Json(codes.Select(c => Clone(Records(p[0]).FirstOrDefault(r => ci.Equals(S(r["Code"]), c))) ?? new JsonObject { ["Code"] = c, ["Id"] = 0 }).ToList(), json);
     // The report server's dynamic procedure (POST Report/ReportDynamic { Report, JsonParam }) answers the records stored
     // under the procedure's name, as a JSON text (the client reads a string and parses it).
     if (m == "POST" && raw.Count == 2 && ci.Equals(raw[1], "ReportDynamic") && body is JsonObject call && S(call["Report"]) is { Length: > 0 } proc)
@@ -217,7 +221,7 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     switch (verb, m)
     {
         case ("list", "GET") or ("", "GET") when id == null: return List(server, recs, q.Select(kv => (kv.Key, kv.Value.Select(v => (v ?? "").Trim('"')).ToArray())));
-        case ("getsearch" or "query", "POST"): return List(server, recs, Criteria(body));
+        case ("getsearch" or "query", "POST"): return List(server, recs, Criteria(server, body));
         case ("isexists", "POST"): return Results.Json(body is JsonObject probe && IsExists(recs, probe, id), json);
         case ("canremove", "GET"): return Results.Json(Find() != null, json);
         case ("true" or "false" or "", "GET"): return One(Find());
@@ -231,21 +235,32 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     return Other(server, key, m, body);
 }
 
+// DI's query body (BasicQueryParam) names its filters in Filter, [{ Field, Operator, Values }]: an equal (1) or
+// in (4) filter counts as the value of its field; the other operators are not applied. Keyword is the search text.
+IEnumerable<(string Key, string[] Values)> DIFilters(string server, JsonNode? body)
+{
+    if (server != "di" || body is not JsonObject o) yield break;
+    if (S(o["Keyword"]) is { Length: > 0 } keyword) yield return ("Search", [keyword]);
+    foreach (var f in (o["Filter"] as JsonArray ?? []).OfType<JsonObject>())
+        if (S(f["Field"]) is { Length: > 0 } field && (S(f["Operator"]) ?? "") is "1" or "4" or "Equal" or "In")
+            yield return (field, (f["Values"] as JsonArray ?? []).Select(x => S(x) ?? "").ToArray());
+}
+
 // A POST of an object to a route that holds a list of records (a query the real server works out) answers the
 // records matching the body's values and keeps the list; any other POST or PUT keeps what was sent.
 IResult Other(string server, string key, string m, JsonNode? body)
 {
     if (m == "POST" && body is JsonObject && routes.GetValueOrDefault(key) is JsonArray kept)
-        return List(server, kept.OfType<JsonObject>().ToList(), Criteria(body));
+        return List(server, kept.OfType<JsonObject>().ToList(), Criteria(server, body));
     if (m is "POST" or "PUT") routes[key] = body;
     else if (m == "DELETE") return routes.Remove(key, out var old) ? One(old) : Results.NoContent();
     return One(routes.GetValueOrDefault(key));
 }
 
-// The body's plain values and lists, as criteria for List.
-IEnumerable<(string Key, string[] Values)> Criteria(JsonNode? body) =>
-    (body as JsonObject ?? new JsonObject()).Where(kv => kv.Value is JsonValue or JsonArray)
-        .Select(kv => (kv.Key, kv.Value is JsonArray a ? a.Select(x => S(x) ?? "").ToArray() : [S(kv.Value) ?? ""]));
+// The body's plain values and lists (and DI's filters), as criteria for List.
+IEnumerable<(string Key, string[] Values)> Criteria(string server, JsonNode? body) =>
+    (body as JsonObject ?? new JsonObject()).Where(kv => kv.Value is JsonValue or JsonArray && !(server == "di" && ci.Equals(kv.Key, "Filter")))
+        .Select(kv => (kv.Key, kv.Value is JsonArray a ? a.Select(x => S(x) ?? "").ToArray() : [S(kv.Value) ?? ""])).Concat(DIFilters(server, body));
 
 // Records whose fields match the named values (case-insensitive names; values naming no field, empty values and
 // the unset 0 are ignored; "Search" looks into every text field); Paging.* pages when IsPaging is true. DI reads a
@@ -291,6 +306,12 @@ JsonObject Upsert(List<JsonObject> recs, JsonObject e, string? id)
     return e;
 }
 
+List<string>? CodesOf(JsonNode? body) => body switch
+{
+    JsonObject o when o["Codes"] is JsonArray a => a.Select(x => S(x) ?? "").ToList(),
+    JsonArray a when a.Count > 0 && a.All(x => x is JsonObject i && i.ContainsKey("Code")) => a.Select(x => S(x!["Code"]) ?? "").ToList(),
+    _ => null
+};
 List<JsonObject> Records(string res) => store.TryGetValue(res, out var l) ? l : store[res] = [];
 JsonObject? UserById(int id) => users.FirstOrDefault(u => S(u["UserId"]) == id.ToString());
 IResult One(JsonNode? n) => n == null ? Results.NoContent() : Results.Json(n, json);

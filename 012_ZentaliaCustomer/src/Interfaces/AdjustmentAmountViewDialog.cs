@@ -16,6 +16,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using InvoiceAPI = Zentalia.Billing.Logics.InvoiceAPI;
+using Zentalia.Base.BaseModules;
+using Zentalia.Domain.Enums;
 
 namespace Zentalia.Customer.Interfaces
 {
