@@ -159,7 +159,7 @@ namespace Zentalia.Tests
                 });
                 Assert.Equal("B-9", Sent<InstallationLocationUpdatingModel>("Installation/InstallationLocationUpdating").BoxCode);
 
-                var meter = Add(new Domain.Models.Meter { Serial = "M-" + installation.Id, Multiplier = 1, CompanyId = 1 });
+                var meter = Add(new Domain.Models.Meter { Serial = "M-" + installation.Id, Multiplier = 1, CompanyId = 1, MeterStatus = MeterStatus.Available });
                 Answer($"Installation/{installation.Id}/InstallationMeters", new object[0]);
                 Dialog<InstallationMeterDialog>(() => new InstallationMeterDialog(installation, GeneralProcess.Update).ShowDialog(), dialog =>
                 {
@@ -232,7 +232,7 @@ namespace Zentalia.Tests
                 var activate = (CustomerActivatePage)main.Open(Entry("CustomerActivatePage"));
                 var grid = Get<ExDataGridView>(activate, "dgv");
                 WaitFor(() => Select(grid, pending.Id), "the pending installation");
-                var meter = Add(new Domain.Models.Meter { Serial = "M-" + pending.Id, Multiplier = 1, CompanyId = 1 });
+                var meter = Add(new Domain.Models.Meter { Serial = "M-" + pending.Id, Multiplier = 1, CompanyId = 1, MeterStatus = MeterStatus.Available });
                 Answer($"Installation/{pending.Id}/NewActivating", new InstallationNewActivatingModel { Installation = pending });
                 Dialog<CustomerActivateDialog>(() => activate.Edit(), dialog =>
                 {
