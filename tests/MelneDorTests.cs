@@ -9,6 +9,8 @@ using System.Windows.Forms;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.ListModels;
 using MelneDor.Domain.Models;
+using MelneDor.Domain.SearchModels;
+using MelneDor.Helpers;
 using MelneDor.Interfaces;
 using MelneDor.Report.Interfaces;
 using Xunit;
@@ -131,6 +133,30 @@ namespace Zentalia.Tests
                     Assert.Equal("RequestChangeBranchHistoryPage", page?.GetType().Name);
                 }
             });
+        });
+
+        // Customer Care > Notification: the dialog's WPF list cannot load under Mono (no WindowsFormsIntegration), so
+        // its search is run as the dialog builds it: the user's notifications of the supported types come back from
+        // the server, and the search text keeps the matching one.
+        [Fact]
+        public void NotificationSearchListsTheUsersNotificationsAndFiltersThemByText() => Ui.Run(() =>
+        {
+            using (SignIn())
+            {
+                var logic = MelneDor.Logics.TBaseAPILogic<MobileNotification, long, MelneDor.Logics.MobileNotificationAPILogic>.Instance;
+                MobileNotificationSearch Search(string text) => new MobileNotificationSearch
+                {
+                    Search = text,
+                    UserId = 1,
+                    BranchIds = new List<int> { 1 },
+                    MobileNotificationTypes = Constants.SupportNotificationTypes,
+                    Paging = new MelneDor.Domain.SearchModels.Paging { IsPaging = true, PageSize = 50, CurrentPage = 1 }
+                };
+                Assert.True(logic.LongList<MobileNotificationListModel>(Search("")).Count >= 2);
+                var found = Assert.Single(logic.LongList<MobileNotificationListModel>(Search("REQ-0001")));
+                Assert.Equal(11, found.MobileNotificatinoDetailId);
+                Assert.False(found.IsRead);
+            }
         });
 
         // A customer-care report (new consumers), built as the module builds its report pages from a report

@@ -15,7 +15,7 @@ namespace Zentalia.Component
     /// </summary>
     public class ExTextboxIconPattern : UserControl
     {
-        public enum SearchModes { QuickSearch, Enter, OneClickEnter, M1, Quick, ByMenu }
+        public enum SearchModes { QuickSearch, Enter, OneClickEnter, M1, Quick, ByMenu, QuickSearchOnly }
 
         private readonly PictureBox _icon = new PictureBox { Dock = DockStyle.Left, Width = 22, SizeMode = PictureBoxSizeMode.CenterImage, Cursor = Cursors.Hand };
         private readonly ContextMenuStrip _menu = new ContextMenuStrip();
@@ -28,16 +28,16 @@ namespace Zentalia.Component
             Controls.Add(TextBox);
             Controls.Add(_icon);
             _icon.Click += (s, e) => { if (_menu.Items.Count > 0) _menu.Show(_icon, new Point(0, _icon.Height)); };
-            _delay.Tick += (s, e) => { _delay.Stop(); QuickSearch?.Invoke(this, EventArgs.Empty); };
+            _delay.Tick += (s, e) => { _delay.Stop(); RaiseQuickSearch(); };
             TextBox.TextChanged += (s, e) =>
             {
                 OnTextChanged(e);
-                if ((SearchMode == SearchModes.QuickSearch || SearchMode == SearchModes.Quick) && TextBox.Focused && !TextBox.ReadOnly) { _delay.Stop(); _delay.Start(); }
+                if ((SearchMode == SearchModes.QuickSearch || SearchMode == SearchModes.Quick || SearchMode == SearchModes.QuickSearchOnly) && TextBox.Focused && !TextBox.ReadOnly) { _delay.Stop(); _delay.Start(); }
             };
             TextBox.KeyDown += (s, e) =>
             {
                 // Enter searches before the box's KeyDown listeners (an Enter-to-next-control chain) take it.
-                if (e.KeyCode == Keys.Enter) { _delay.Stop(); e.SuppressKeyPress = true; QuickSearch?.Invoke(this, EventArgs.Empty); }
+                if (e.KeyCode == Keys.Enter) { _delay.Stop(); e.SuppressKeyPress = true; RaiseQuickSearch(); }
                 OnKeyDown(e);
                 if (e.Handled) return;
                 if (e.KeyCode == Keys.Escape && CanCancelSearch) { TextBox.Clear(); e.SuppressKeyPress = true; CanceledSearch?.Invoke(this, EventArgs.Empty); }
@@ -63,6 +63,9 @@ namespace Zentalia.Component
         public object ExTag { get; set; }
 
         public event EventHandler QuickSearch;
+        /// <summary>True while the text was searched (Enter, a pause after typing, AcceptSearch) and not cancelled since.</summary>
+        public bool Searched => _searched && !string.IsNullOrEmpty(Text);
+        private bool _searched;
         public event EventHandler CanceledSearch;
         public event EventHandler PatternChanged;
 
@@ -85,6 +88,19 @@ namespace Zentalia.Component
         /// <summary>
         /// Adds a separator line to the pattern menu.
         /// </summary>
+        /// <summary>Runs the search for the current text, as Enter does.</summary>
+        public void AcceptSearch()
+        {
+            _delay.Stop();
+            RaiseQuickSearch();
+        }
+
+        private void RaiseQuickSearch()
+        {
+            _searched = true;
+            QuickSearch?.Invoke(this, EventArgs.Empty);
+        }
+
         public void AddSeperator() => _menu.Items.Add(new ToolStripSeparator());
 
         public void SetDropDownFont(Font font) => _menu.Font = font;
@@ -95,6 +111,7 @@ namespace Zentalia.Component
         public void CancelSearch(bool raiseEvent)
         {
             _delay.Stop();
+            _searched = false;
             TextBox.Clear();
             if (raiseEvent) CanceledSearch?.Invoke(this, EventArgs.Empty);
         }

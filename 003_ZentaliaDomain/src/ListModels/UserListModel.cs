@@ -9,6 +9,7 @@ namespace Zentalia.Domain.ListModels
     {
         public string Name { get; set; }
         public string FullName { get; set; }
+        public string ProfileUrl { get; set; }
         public bool IsLocked { get; set; }
         public bool IsNeedChangePassword { get; set; }
 

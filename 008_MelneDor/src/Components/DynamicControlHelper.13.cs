@@ -20,6 +20,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.Integration;
 using ValueType = MelneDor.Domain.Enums.ValueType;
+using CustomerSearchKey = Zentalia.Domain.Enums.CustomerSearchKey;
 using ISearchModel = MelneDor.Domain.SearchModels.ISearchModel;
 using Action = System.Action;
 using Consumer = MelneDor.Domain.OutfaceModels.Consumer;

@@ -18,7 +18,7 @@ using TextBox = System.Windows.Forms.TextBox;
 using ValueType = MelneDor.Domain.Enums.ValueType;
 using Parse = MelneDor.Domain.Helpers.Parse;
 using JsonHelper = MelneDor.Domain.Helpers.JsonHelper;
-using CustomerSearchKey = MelneDor.Domain.Enums.CustomerSearchKey;
+using CustomerSearchKey = Zentalia.Domain.Enums.CustomerSearchKey;
 using Zentalia.Domain.Enums;
 using MelneDor.Components.Interface;
 using MelneDor.Properties;

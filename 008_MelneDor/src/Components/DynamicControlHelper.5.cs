@@ -13,6 +13,9 @@ using MelneDor.Properties;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Helpers;
+using Parse = MelneDor.Domain.Helpers.Parse;
+using Formats = MelneDor.Domain.Helpers.Formats;
+using MeterListModel = MelneDor.Domain.ListModels.MeterListModel;
 using JsonHelper = MelneDor.Domain.Helpers.JsonHelper;
 
 namespace MelneDor.Components
@@ -573,7 +576,7 @@ namespace MelneDor.Components
             else if (control is ExTextboxIconPattern exTextboxIconPattern)
             {
                 var valueObject = new ValueObject();
-                MelneDor.Helpers.CustomerSearchTag tag = exTextboxIconPattern.ExTag as MelneDor.Helpers.CustomerSearchTag;
+                CustomerSearchTag tag = exTextboxIconPattern.ExTag as CustomerSearchTag;
                 if(tag != null)
                 {
                     valueObject.Id = tag.RefId.ToString();

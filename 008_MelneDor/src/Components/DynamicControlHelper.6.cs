@@ -38,6 +38,7 @@ using Lookup = MelneDor.Domain.Models.Lookup;
 using Meter = MelneDor.Domain.Models.Meter;
 using MeterSearch = MelneDor.Domain.SearchModels.MeterSearch;
 using Tariff = MelneDor.Domain.OutfaceModels.Tariff;
+using MeterListModel = MelneDor.Domain.ListModels.MeterListModel;
 using Resources = Zentalia.Domain.Resources;
 
 namespace MelneDor.Components
@@ -78,7 +79,7 @@ namespace MelneDor.Components
 							}
 						case ExAddressPicker _:
 							{
-								var valid = ((ExAddressPicker)control).Text.IsNotBlank();
+								var valid = Zentalia.Domain.Helpers.Validator.IsNotBlank(((ExAddressPicker)control).Text);
 								control.showSpacialInvalidControl(valid, string.Format(Resources.MsgFieldRequire, textLabel));
 								return !valid;
 							}
@@ -354,14 +355,14 @@ namespace MelneDor.Components
 		public static ExDynamicForm GetExDynamicFormByPreviewFormModel(PreviewFormModel previewFormModel, bool showBottomAction = true, bool showTopAction = true)
 		{
 			ExDynamicForm form = null;
-			if (previewFormModel?.Form?.FormType == FormType.Dynamic)
+			if (previewFormModel?.Form?.FormType == FormType.DynamicForm)
 			{
 				if (form == null)
 				{
 					form = new PreviewForm(previewFormModel);
 				}
 			}
-			else if (previewFormModel?.Form?.FormType == FormType.Custom)
+			else if (previewFormModel?.Form?.FormType == FormType.SystemForm)
 			{
 				// Custom forms are created by reflection from the type name in the metadata, and
 				// that type needs a constructor taking a PreviewFormModel.

@@ -283,7 +283,7 @@ namespace MelneDor.Interfaces
                         var controlData = JsonHelper.DeserializeObject<CustomerSearchMetaData>(tag.ControlType?.MetaData ?? string.Empty);
                         if (controlData.AffectRequest)
                         {
-                            var currentIds = customerTxtIcon.ExTag as Helpers.CustomerSearchTag ?? new Helpers.CustomerSearchTag();
+                            var currentIds = customerTxtIcon.ExTag as CustomerSearchTag ?? new CustomerSearchTag();
                             // Zero means unset. Ids already on the tag are kept, and only zero ids
                             // are taken from the request.
                             currentIds.CustomerId = currentIds.CustomerId == 0 ? (Model?.Request?.CustomerId ?? 0) : currentIds.CustomerId;

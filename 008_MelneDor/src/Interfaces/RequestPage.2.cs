@@ -38,7 +38,7 @@ namespace MelneDor.Interfaces
             // The permission is checked on the server each time rather than trusted from the
             // cached CanAddRequest flag, because it can change after the menu was built. A null
             // result (a failed call) counts as "cannot add".
-            bool? canAddRequest = await dgv.RunAsync(() => CanAddRequestApi.GetCanAddRequestByServiceId(userServiceListModel.Id));            
+            bool? canAddRequest = await dgv.RunAsync(() => ServiceAPI.Instance.CanAddRequest(userServiceListModel.Id));            
             
             if (!(canAddRequest ?? false))
             {
@@ -146,18 +146,18 @@ namespace MelneDor.Interfaces
                     {
                         // Batch items always sit under a service item, so OwnerItem and its
                         // UserServiceListModel tag are taken as present here without a check.
-                        var userService = item.OwnerItem.Tag as UserServiceListModel;
+                        var ownerService = item.OwnerItem.Tag as UserServiceListModel;
                         string text = item.OwnerItem.Text + " (" + item.Text + ")";
                         var dig = new BatchRequestAddingDialog(serviceBatchRequestAdding, template);
                         dig.Text = text;
-                        dig.StatusTransition = userService.EntryStatusTransition;
+                        dig.StatusTransition = ownerService.EntryStatusTransition;
                         // The request form opens only when the dialog returns OK and produced a
                         // model; cancelling ends the flow silently.
                         if (dig.ShowDialog() == DialogResult.OK)
                         {
                             if (dig.Model != null)
                             {
-                                await addRequestForm(userService, text, dig.Model);
+                                await addRequestForm(ownerService, text, dig.Model);
                             }
                         }
                     }

@@ -201,7 +201,7 @@ namespace MelneDor.Interfaces {
 						// Request; otherwise the group or range is searched with the page's
 						// current filters.
 						var results = multipleRequestsSelection ? (await getSelectedRequest(ignoreRequestFilter)).Select(x => new Request(x)).ToList() //Bao gom ca destination nen k can query them
-							 : await dgv.RunAsync(() => Request.Instance.Search(search));
+							 : await dgv.RunAsync(() => RequestAPILogic.Instance.Search(search));
 						requests.AddRange(results);
 					}
 
@@ -218,7 +218,7 @@ namespace MelneDor.Interfaces {
 				else {
 					// The request is reloaded so that its last transition can be compared with the
 					// one the tree was built from.
-					Request singleRequest = await dgv.RunAsync(() => Request.Instance.Find(requestListModel.Id));
+					Request singleRequest = await dgv.RunAsync(() => RequestAPILogic.Instance.Find(requestListModel.Id));
 					// A request that can no longer be found stops the action with no message.
 					if(singleRequest == null) {
 						return true;
@@ -243,7 +243,7 @@ namespace MelneDor.Interfaces {
 				// The check throws on failure (ThrowException = true), and null or false both stop
 				// the action.
 				if(checkRequestAssignee) {
-					var validRequestTaskAssigneeResult = await dgv.RunAsync(() => Request.Instance.CheckAndValidateRequestTaskAssignee(new CheckRequestTaskAssign {
+					var validRequestTaskAssigneeResult = await dgv.RunAsync(() => RequestAPILogic.Instance.CheckAndValidateRequestTaskAssignee(new CheckRequestTaskAssign {
 						UserId = CCShareValue.Instance.User.Id,
 						StationId = UserStation?.StationId ?? 0,
 						RequestIds = requests.Select(x => x.Id).Distinct().ToList(),
@@ -319,7 +319,7 @@ namespace MelneDor.Interfaces {
 					SearchFromGeneralRequest = UserStation == null
 				};
 				var results = multipleRequestsSelection ? (await getSelectedRequest(false)).Select(x => new Request(x)).ToList() //Bao gom ca destination nen k can query them
-					 : await dgv.RunAsync(() => Request.Instance.Search(search));
+					 : await dgv.RunAsync(() => RequestAPILogic.Instance.Search(search));
 				requests = results;
 			}
 			return requests;

@@ -7,5 +7,10 @@ namespace MelneDor.Domain.Enums
     {
         Page = 0,
         Dialog = 1,
+        Popup = 2,
+        MainForm = 3,
+        DisplayOnTheSameForm = 4,
+        MDI = 5,
+        SIMPLE = 6,
     }
 }

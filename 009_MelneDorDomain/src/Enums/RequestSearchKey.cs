@@ -16,5 +16,14 @@ namespace MelneDor.Domain.Enums
         AddFix = 8,
         Cancel = 9,
         Refresh = 10,
+        All = 11,
+        Company = 12,
+        HouseNoAndStreetNo = 13,
+        Request = 14,
+        RequestInfo = 15,
+        RequestNoForFinalAssessment = 16,
+        RequestSE = 17,
+        RuningTransaction = 18,
+        ADay = 19,
     }
 }

@@ -40,6 +40,13 @@ namespace MelneDor.Domain.Enums
         DateCount = 30,
         XClear = 31,
         ExtraValue = 32,
-        AutoValue = 33
+        AutoValue = 33,
+        LanguageTypeOperation = 34,
+        PartnerList = 35,
+        SMC_Header = 36,
+        SMC_DynamicHeader = 37,
+        SMC_MultiLine = 38,
+        SMC_Button = 39,
+        SMC_DisplayText = 40
     }
 }

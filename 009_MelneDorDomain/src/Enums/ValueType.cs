@@ -25,5 +25,6 @@ namespace MelneDor.Domain.Enums
         Date = 17,
         Time = 18,
         ExchangeRate = 19,
+        Timestamp_Datetime = 20,
     }
 }

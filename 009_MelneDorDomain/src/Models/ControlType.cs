@@ -9,6 +9,7 @@ namespace MelneDor.Domain.Models
     /// </summary>
     public class ControlType : CopyAbleSetupBaseActiveModel
     {
+        public string DataSourceCode { get; set; }
         public string Name { get; set; } = string.Empty;
         public StaticControlType StaticControlType { get; set; }
         public Enums.ValueType ValueType { get; set; } = Enums.ValueType.Text;

@@ -6,6 +6,9 @@ namespace MelneDor.Domain.Models
 {
     public class Field : ActiveBaseModel
     {
+        public bool CanSearch { get; set; }
+        public long? FilterDependentControlTypeId { get; set; }
+        public string InputValue { get; set; }
         public string Name { get; set; } = string.Empty;
 
         public string Label { get; set; } = string.Empty;

@@ -10,6 +10,7 @@ namespace MelneDor.Domain.Models
     /// </summary>
     public class Request : LongActiveBaseModel
     {
+        public long LastTransitionId { get; set; }
         public Request() { }
 
         /// <summary>

@@ -10,6 +10,7 @@ namespace MelneDor.Domain.Models
     /// </summary>
     public class RequestData : LongActiveBaseModel
     {
+        public long? ValueId { get; set; }
         /// <summary>
         /// Gets or sets the property name
         /// </summary>

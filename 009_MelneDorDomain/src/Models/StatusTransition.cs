@@ -13,6 +13,9 @@ namespace MelneDor.Domain.Models
     [AuditGroupData("ServiceModule")]
     public class StatusTransition : CopyAbleSetupBaseActiveModel
     {
+        public int? RequestAccessGroupTypeId { get; set; }
+        public int? RequestAccessTypeBlockId { get; set; }
+        public long ToNodeId { get; set; }
         /// <summary>
         /// Cached result of parsing SettingString, filled on first read of Settings.
         /// </summary>

@@ -10,6 +10,7 @@ namespace MelneDor.Domain.OutfaceModels
     /// </summary>
     public class AddRequestOutfaceModel
     {
+        public string WarningMessage { get; set; }
         public Request Request { get; set; }
         public long RequestId { get; set; }
         public int StatusTransitionId { get; set; }

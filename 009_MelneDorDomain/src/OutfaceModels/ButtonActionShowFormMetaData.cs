@@ -18,6 +18,7 @@ namespace MelneDor.Domain.OutfaceModels
 
     public class ButtonActionShowFormFieldProperty
     {
+        public string PropertyName { get; set; }
         public int FieldId { get; set; }
         public string DisplayLabel { get; set; }
         public string DataPropertyName { get; set; }

@@ -5,6 +5,7 @@ namespace MelneDor.Domain.OutfaceModels
 {
     public class ComboBoxMetaData : BaseControlTypeMetaData
     {
+        public int? DebounceMilliseconds { get; set; }
         /// <summary>
         /// Defaults to the DropDown type.
         /// </summary>

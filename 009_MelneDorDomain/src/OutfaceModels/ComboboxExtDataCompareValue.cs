@@ -10,6 +10,8 @@ namespace MelneDor.Domain.OutfaceModels
     /// </summary>
     public class ComboboxExtDataCompareValue
     {
+        public string Key { get; set; }
+        public string CompareValue { get; set; }
 
     }
 }

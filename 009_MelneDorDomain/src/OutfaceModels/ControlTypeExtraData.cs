@@ -8,6 +8,7 @@ namespace MelneDor.Domain.OutfaceModels
     /// </summary>
     public class ControlTypeExtraData
     {
+        public string KeyName { get; set; }
         [JsonProperty("pKey")] public string ParentKey { get; set; } = string.Empty;
         [JsonProperty("key")] public string Key { get; set; } = string.Empty;
         [JsonProperty("level")] public ExtraPropertyLevel Level { get; set; } = ExtraPropertyLevel.Global;

@@ -10,6 +10,7 @@ namespace MelneDor.Domain.OutfaceModels
     /// </summary>
     public class CountRequestResult
     {
+        public int RequestCount { get; set; }
 
     }
 }

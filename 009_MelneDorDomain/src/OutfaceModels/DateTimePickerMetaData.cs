@@ -4,6 +4,7 @@ namespace MelneDor.Domain.OutfaceModels
 {
     public class DateTimePickerMetaData : BaseControlTypeMetaData
     {
+        public int? DebounceMilliseconds { get; set; }
         public System.DateTime MinDate { get; set; }
         public System.DateTime MaxDate { get; set; }
         public bool AllowCheckBox { get; set; } = false;
@@ -16,6 +17,8 @@ namespace MelneDor.Domain.OutfaceModels
     /// </summary>
     public class StatusTransitionExDateTimePickerMetaData
     {
+        public double? ErrorPercentage { get; set; }
+        public bool? IsRefreshNonWorkingCalendar { get; set; }
         public int TotalAddDays { get; set; } = 0;
         public bool IncludeHolidays { get; set; } = false;
         public bool NotAutoValueForEmptyData { get; set; }

@@ -8,6 +8,7 @@ namespace MelneDor.Domain.OutfaceModels
 {
     public class FormulaSetup
     {
+        public string FormularName { get; set; }
         public FormulaSetup()
         {
 

@@ -44,6 +44,7 @@ namespace MelneDor.Domain.OutfaceModels
 
     public class NextStatusTransitionListModel : StatusTransition
     {
+        public List<long> VisibleForRequestIds { get; set; } = new List<long>();
         public NextStatusTransitionListModel() : base() { }
 
         public NextStatusTransitionListModel(StatusTransition source) : base()

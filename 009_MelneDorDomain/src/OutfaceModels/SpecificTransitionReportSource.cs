@@ -11,6 +11,7 @@ namespace MelneDor.Domain.OutfaceModels
     /// </summary>
     public class SpecificTransitionReportSource
     {
+        public string ReportName { get; set; }
         public int ReportSourceId { get; set; }
         public string ReportSourceName { get; set; }
         public ReportSource ReportSource { get; set; }

@@ -11,6 +11,9 @@ namespace MelneDor.Domain.OutfaceModels
     /// </summary>
     public class SubmitRequestDataOutface
     {
+        public string PropertyName { get; set; }
+        public string ReferenceDataPropertyName { get; set; }
+        public long RequestDataId { get; set; }
         public long Id { get; set; }
         public long RequestId { get; set; }
         public int FormId { get; set; }

@@ -12,6 +12,8 @@ namespace MelneDor.Domain.OutfaceModels
     /// </summary>
     public class ValueObject
     {
+        [JsonIgnore]
+        public object DataValue { get; set; }
         [JsonProperty("r")]
         public int RowIndex { get; set; }
         [JsonProperty("k")]

@@ -21,15 +21,14 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static Zentalia.Component.Components.ExStepperDynamicControl;
-using MelneDor = MelneDor.Domain.Models;
+using Models = MelneDor.Domain.Models;
 
 // ReSharper disable once CheckNamespace
 namespace MelneDor.Components.Interface
 {
     public partial class ExDynamicForm : Form, IAsyncTask
     {
-        private async void ButtonActionClicked(MelneDor.ControlType controlType, MelneDor.Field field, ButtonAction btnAction, List<long> previewReportRequestIds)
+        private async void ButtonActionClicked(Models.ControlType controlType, Models.Field field, ButtonAction btnAction, List<long> previewReportRequestIds)
         {
             #region Event Lấy MetaData
 
@@ -135,9 +134,9 @@ namespace MelneDor.Components.Interface
                     // The generic Value, ValueType and ValueId entries are skipped.
                     var formRequestDataDatas = parentFormRequestDatas?.Where(x =>
                          x.FieldId != null && x.FieldId != 0 &&
-                         x.PropertyName != nameof(MelneDor.RequestData.Value) &&
-                         x.PropertyName != nameof(MelneDor.RequestData.ValueType) && x.PropertyName !=
-                         nameof(MelneDor.RequestData.ValueId)).ToList();
+                         x.PropertyName != nameof(Models.RequestData.Value) &&
+                         x.PropertyName != nameof(Models.RequestData.ValueType) && x.PropertyName !=
+                         nameof(Models.RequestData.ValueId)).ToList();
                     if (formRequestDataDatas?.Any() == true)
                     {
                         foreach (var data in formRequestDataDatas)
@@ -195,7 +194,7 @@ namespace MelneDor.Components.Interface
 
             if (Model.Request is null)
             {
-                Model.Request = new MelneDor.Request();
+                Model.Request = new Models.Request();
             }
             var consumerOutface = this.RunAsync(() => BrideriaBillingAPI.Instance.FindConsumer(consumerId));
 

@@ -309,7 +309,7 @@ namespace MelneDor.Components.Interface
                         }
                     }
                 }
-                else if (controlType.StaticControlType == StaticControlType.ExDateTimePicker && controlType.ValueType == Domain.Enums.ValueType.Datetime)
+                else if (controlType.StaticControlType == StaticControlType.ExDateTimePicker && controlType.ValueType == Domain.Enums.ValueType.DateTime)
                 {
 
                     if (string.IsNullOrEmpty(field.DefaultReferencePropertyName))
@@ -387,7 +387,7 @@ namespace MelneDor.Components.Interface
                         }
                     }
                 }
-                else if (controlType.StaticControlType == StaticControlType.ExDateTimePicker && controlType.ValueType != Domain.Enums.ValueType.Datetime)
+                else if (controlType.StaticControlType == StaticControlType.ExDateTimePicker && controlType.ValueType != Domain.Enums.ValueType.DateTime)
                 {
 
                     if (string.IsNullOrEmpty(field.DefaultReferencePropertyName))
