@@ -17,6 +17,7 @@ using Xunit;
 using Zentalia.Base.BaseModules;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Component.Helpers;
 using Zentalia.Domain.Models;
 using Action = System.Action;
 using Branch = Zentalia.Domain.Models.Branch;
@@ -213,5 +214,234 @@ namespace Zentalia.Tests
                 Assert.Contains("C-0002", rendered);
             }
         }
+
+        private static List<T> Results<T>(object page) => (List<T>)page.GetType().GetProperty("Results").GetValue(page);
+
+        // Fills a record dialog's inputs (named "txt" + the property: text, check or choice) and saves it.
+        private static void Fill(Form dialog, params (string Property, object Value)[] values)
+        {
+            foreach (var (property, value) in values)
+            {
+                switch (dialog.Controls.Find("txt" + property, true).FirstOrDefault() ?? Field<Control>(dialog, "txt" + property))
+                {
+                    case CheckBox chk: chk.Checked = (bool)value; break;
+                    case ComboBox cbo when cbo.DataSource != null: cbo.SelectedValue = value; break;
+                    case ComboBox cbo: cbo.SelectedItem = value; break;
+                    case Control c: c.Text = value.ToString(); break;
+                }
+            }
+            Saved(dialog);
+        }
+
+        // Saves a dialog and waits for it to close; one still open (its save failed) is closed, so the test fails
+        // instead of waiting on it.
+        private static void Saved(Form dialog)
+        {
+            ((IDialog)dialog).Save();
+            Pump(() => !dialog.Visible || dialog.DialogResult != DialogResult.None, 10000);
+            if (dialog.DialogResult == DialogResult.None) dialog.Close();
+        }
+
+        // New on a setup page opened from its entry: the dialog refuses the record while its required fields are
+        // empty, then saves it filled; the page lists the saved record, which is returned.
+        private static T AddThrough<T>(MainForm main, string entry, Func<T, bool> match, params (string, object)[] values)
+        {
+            var page = (IPage)OpenEntry(main, entry);
+            page.Reload();
+            var refused = false;
+            Exception error = null;
+            var seen = Modal.Run(() =>
+            {
+                page.AddNew();
+                Pump(() => Results<T>(page).Any(match));
+            }, dialog =>
+            {
+                try
+                {
+                    ((IDialog)dialog).Save();
+                    refused = dialog.Visible && dialog.DialogResult == DialogResult.None;
+                    Fill(dialog, values);
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                    dialog.Close();
+                }
+            });
+            Assert.Null(error);
+            Assert.True(refused, entry);
+            Assert.True(Results<T>(page).Any(match), entry + ": " + string.Join(" | ", seen));
+            return Results<T>(page).Last(match);
+        }
+
+        // Selects the grid's row of the record, once the page's searches are done.
+        private static void SelectRow(ExDataGridView dgv, int id)
+        {
+            int Row() => Enumerable.Range(0, dgv.RowCount).FirstOrDefault(i => (dgv.Rows[i].DataBoundItem as Zentalia.Domain.Models.BaseModel)?.Id == id) - (dgv.RowCount == 0 ? 1 : 0);
+            Pump(() => !dgv.Executing && dgv.RowCount > 0 && (dgv.Rows[Row()].DataBoundItem as Zentalia.Domain.Models.BaseModel)?.Id == id);
+            dgv.CurrentCell = dgv.Rows[Row()].Cells[0];
+        }
+
+        // Customer Care > Setting: a station, a main status, a service with its status and a sequence, each added
+        // through its page; the status is added under the selected service and kept by the server for it.
+        [Fact]
+        public void StationServiceWithItsStatusesAndSequenceAreAddedFromTheirPages() => Ui.Run(() =>
+        {
+            OnUiThread(() =>
+            {
+                using (var main = SignIn())
+                {
+                    AddThrough<Station>(main, "StationPage", x => x.Code == "ST-09", ("Code", "ST-09"), ("Name", "Counter 9"));
+                    var sequence = AddThrough<MelneDor.Domain.Models.Sequence>(main, "SequencePage", x => x.Name == "Job No", ("Name", "Job No"), ("Format", "JOB-{0:0000}"));
+                    var mainStatus = AddThrough<MainStatus>(main, "MainStatusPage", x => x.Name == "Received", ("Name", "Received"));
+                    var code = "SV" + DateTime.Now.Ticks % 1000000;
+                    var service = AddThrough<Service>(main, "ServicePage", x => x.Code == code, ("Code", code), ("Name", "New Connection"));
+                    Assert.Equal(1, service.CompanyId);
+
+                    var page = (ServicePage)Flatten(ModuleManager.Instance.GetMenubars()).Where(x => x.FormName?.EndsWith(".ServicePage") == true).Select(main.Open).First();
+                    page.Reload();
+                    SelectRow(Field<ExDataGridView>(page, "dgv"), service.Id);
+                    var seen = Modal.Run(() =>
+                    {
+                        page.OpenStatus(Zentalia.Base.Helpers.GeneralProcess.Add);
+                        Pump(() => page.Statuses.Count == 1);
+                    }, dialog =>
+                    {
+                        Field<ExSearchCombo>(dialog, "cboMainStatus").SetValue(mainStatus);
+                        Field<TextBox>(dialog, "txtDisplayStatus").Text = "Received at counter";
+                        Saved(dialog);
+                    });
+                    var status = Assert.Single(page.Statuses);
+                    Assert.True(status.DisplayStatus == "Received at counter", string.Join(" | ", seen));
+                    Assert.Equal(mainStatus.Id, status.MainStatusId);
+                    Assert.Single(MelneDor.Logics.ServiceStatusAPI.Instance.Search(new ServiceStatusSearch { ServiceId = service.Id }));
+                    // The stand-in keeps one store per record name for all servers: the sequence leaves it for the
+                    // other parts' sequence lists.
+                    MelneDor.Logics.SequenceAPI.Instance.Remove(sequence);
+                }
+            });
+        });
+
+        // Customer Care > Setting > Form: a control type (added on the extra-data page) and a form whose field
+        // shows that control type; the field is saved with the form.
+        [Fact]
+        public void FormIsSavedWithItsFieldsControlTypes() => Ui.Run(() =>
+        {
+            OnUiThread(() =>
+            {
+                using (var main = SignIn())
+                {
+                    var controlType = AddThrough<ControlType>(main, "UpdateAbleExtraDataControlTypePage", x => x.Name == "Meter Type", ("Name", "Meter Type"));
+                    var code = "F" + DateTime.Now.Ticks % 1000000;
+                    var form = AddThrough<MelneDor.Domain.Models.Form>(main, "FormPage", x => x.Code == code, ("Code", code), ("Name", "New Connection Form"));
+
+                    var page = (FormPage)Flatten(ModuleManager.Instance.GetMenubars()).Where(x => x.FormName?.EndsWith(".FormPage") == true).Select(main.Open).First();
+                    page.Reload();
+                    SelectRow(Field<ExDataGridView>(page, "dgv"), form.Id);
+                    Pump(() => page.Current?.Id == form.Id);
+                    var seen = Modal.Run(() =>
+                    {
+                        page.OpenField(Zentalia.Base.Helpers.GeneralProcess.Add);
+                        Pump(() => page.Current?.Fields?.Count == 1);
+                    }, dialog => Fill(dialog, ("Name", "MeterType"), ("Label", "Meter type"), ("ControlTypeId", controlType.Id)));
+                    var field = Assert.Single(MelneDor.Logics.FormAPI.Instance.Find(form.Id).Fields);
+                    Assert.True(field.ControlTypeId == controlType.Id, string.Join(" | ", seen));
+                    Assert.Equal("MeterType", field.Name);
+                }
+            });
+        });
+
+        // Customer Care > Setting: a tag, a priority and a template (through its own dialog), each added from its page.
+        [Fact]
+        public void TagPriorityAndTemplateAreAddedFromTheirPages() => Ui.Run(() =>
+        {
+            OnUiThread(() =>
+            {
+                using (var main = SignIn())
+                {
+                    AddThrough<MelneDor.Domain.Models.Tag>(main, "TagPage", x => x.Name == "Urgent", ("Name", "Urgent"));
+                    Assert.Equal(3, AddThrough<Priority>(main, "PriorityPage", x => x.Name == "High", ("Name", "High"), ("Prioritize", 3)).Prioritize);
+                    Assert.Equal("monthly", AddThrough<Template>(main, "TemplatePage", x => x.Name == "Letter", ("Name", "Letter"), ("Note", "monthly")).Note);
+                }
+            });
+        });
+
+        // Customer Care > Setting > Report Source: a report source added from its page is listed again after
+        // signing in again.
+        [Fact]
+        public void ReportSourceAddedIsListedAfterSigningInAgain() => Ui.Run(() =>
+        {
+            OnUiThread(() =>
+            {
+                using (var main = SignIn())
+                    AddThrough<ReportSource>(main, "ReportSourcePage", x => x.Name == "Daily Requests", ("Name", "Daily Requests"), ("FileName", "RptDaily.rpt"));
+                using (var main = SignIn())
+                {
+                    var page = (ReportSourcePage)OpenEntry(main, "ReportSourcePage");
+                    page.Reload();
+                    Pump(() => page.Results.Any(x => x.Name == "Daily Requests"));
+                    Assert.Equal("RptDaily.rpt", page.Results.Last(x => x.Name == "Daily Requests").FileName);
+                }
+            });
+        });
+
+        // Customer Care > Setting: the general setting and the mobile-app setting dialogs save their values, and
+        // opened again they read them back.
+        [Fact]
+        public void GeneralAndMobileAppSettingsSaveAndReadBack() => Ui.Run(() =>
+        {
+            OnUiThread(() =>
+            {
+                using (var main = SignIn())
+                {
+                    string value = null;
+                    bool? maintenance = null;
+                    void Loaded(Form d) => Pump(() => !Field<ExButtonLoading>(d, "btnSave").Executing);
+                    Modal.Run(() => OpenEntry(main, "GeneralSettingDialog"), d =>
+                    {
+                        Loaded(d);
+                        Field<TextBox>(d, "txtValue").Text = "{\"RequestPageSize\":50}";
+                        Saved(d);
+                    });
+                    Modal.Run(() => OpenEntry(main, "GeneralSettingDialog"), d => { Loaded(d); value = Field<TextBox>(d, "txtValue").Text; d.Close(); });
+                    Assert.Equal("{\"RequestPageSize\":50}", value);
+
+                    Modal.Run(() => OpenEntry(main, "StaffAppIntegrationSettingDialog"), d =>
+                    {
+                        Loaded(d);
+                        Field<CheckBox>(d, "chkUnderMaintenance").Checked = true;
+                        Saved(d);
+                    });
+                    Modal.Run(() => OpenEntry(main, "StaffAppIntegrationSettingDialog"), d => { Loaded(d); maintenance = Field<CheckBox>(d, "chkUnderMaintenance").Checked; d.Close(); });
+                    Assert.True(maintenance);
+                    var stored = MelneDor.Logics.SettingAPI.Instance.Search(new MelneDor.Domain.SearchModels.BasicSearchModel());
+                    Assert.Contains(stored, x => x.Key == SettingKey.BrideriaClickSetting && x.Value.Contains("\"UnderMaintenance\":true"));
+                    Assert.Single(stored, x => x.Key == SettingKey.GeneralSetting);
+                    // Left out of the store the other parts' settings share.
+                    foreach (var setting in stored.Where(x => x.Key == SettingKey.BrideriaClickSetting || x.Key == SettingKey.GeneralSetting))
+                        MelneDor.Logics.SettingAPI.Instance.Remove(setting);
+                }
+            });
+        });
+
+        // Customer Care > My Station: the dialog lists the signed-in user's stations in the company.
+        [Fact]
+        public void MyStationListsTheUsersStations() => Ui.Run(() =>
+        {
+            OnUiThread(() =>
+            {
+                using (var main = SignIn())
+                {
+                    List<UserStationListModel> stations = null;
+                    Modal.Run(() => OpenEntry(main, "MyUserStationDialog"), d =>
+                    {
+                        Pump(() => ((MyUserStationDialog)d).Stations.Count > 0);
+                        stations = ((MyUserStationDialog)d).Stations;
+                        d.Close();
+                    });
+                    Assert.Equal("Front Desk", Assert.Single(stations).StationName);
+                }
+            });
+        });
     }
 }

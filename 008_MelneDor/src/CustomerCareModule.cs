@@ -125,7 +125,7 @@ namespace MelneDor
             var sequence = new MenuBar
             {
                 DisplayName = Zentalia.Domain.Resources.Sequence,
-                FormName = "MelneDor.Interfaces.SequencePage" /* typeof(Interfaces.SequencePage).FullName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.SequencePage).FullName,
                 Index = 0,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -137,7 +137,7 @@ namespace MelneDor
             var station = new MenuBar
             {
                 DisplayName = Domain.Resources.Station,
-                FormName = "MelneDor.Interfaces.StationPage" /* typeof(Interfaces.StationPage).FullName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.StationPage).FullName,
                 Index = 1,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -149,7 +149,7 @@ namespace MelneDor
             var service = new MenuBar
             {
                 DisplayName = Properties.Resources.Service,
-                FormName = "MelneDor.Interfaces.ServicePage" /* typeof(Interfaces.ServicePage).FullName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.ServicePage).FullName,
                 Index = 2,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -163,7 +163,7 @@ namespace MelneDor
             var mainStatus = new MenuBar
             {
                 DisplayName = Properties.Resources.MainStatus,
-                FormName = "MelneDor.Interfaces.MainStatusPage" /* typeof(Interfaces.MainStatusPage).FullName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.MainStatusPage).FullName,
                 Index = 0,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -175,7 +175,7 @@ namespace MelneDor
             var form = new MenuBar
             {
                 DisplayName = Properties.Resources.Form,
-                FormName = "MelneDor.Interfaces.FormPage" /* typeof(Interfaces.FormPage).FullName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.FormPage).FullName,
                 Index = 5,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -199,7 +199,7 @@ namespace MelneDor
             var updateAbleExtraDataControlType = new MenuBar
             {
                 DisplayName = Properties.Resources.ExtraDataSetting,
-                FormName = "MelneDor.Interfaces.UpdateAbleExtraDataControlTypePage" /* typeof(Interfaces.UpdateAbleExtraDataControlTypePage).FullName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.UpdateAbleExtraDataControlTypePage).FullName,
                 Index = 7,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -211,7 +211,7 @@ namespace MelneDor
             var @externalAction = new MenuBar
             {
                 DisplayName = Domain.Resources.ExternalAction,
-                FormName = "MelneDor.Interfaces.ExternalActionPage" /* typeof(Interfaces.ExternalActionPage).FullName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.ExternalActionPage).FullName,
                 Index = 8,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -223,7 +223,7 @@ namespace MelneDor
             var templateExport = new MenuBar
             {
                 DisplayName = Properties.Resources.Condition,
-                FormName = "MelneDor.Interfaces.ConditionSetupPage" /* typeof(Interfaces.ConditionSetupPage).FullName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.ConditionSetupPage).FullName,
                 Index = 9,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -237,7 +237,7 @@ namespace MelneDor
             var warningMessageSetup = new MenuBar
             {
                 DisplayName = Properties.Resources.WarningMessageSetup,
-                FormName = "MelneDor.Interfaces.WarningMessageSetupPage" /* typeof(Interfaces.WarningMessageSetupPage).FullName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.WarningMessageSetupPage).FullName,
                 Index = 10,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -249,7 +249,7 @@ namespace MelneDor
             var temporaryUserStation = new MenuBar
             {
                 DisplayName = Properties.Resources.TemporaryUserStationPage,
-                FormName = "MelneDor.Interfaces.TemporaryUserStationLogForUserPage" /* typeof(Interfaces.TemporaryUserStationLogForUserPage).FullName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.TemporaryUserStationLogForUserPage).FullName,
                 Index = 11,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -261,7 +261,7 @@ namespace MelneDor
             var myStation = new MenuBar
             {
                 DisplayName = Properties.Resources.MyStation,
-                FormName = "MelneDor.Interfaces.MyUserStationDialog" /* typeof(Interfaces.MyUserStationDialog).FullName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.MyUserStationDialog).FullName,
                 Index = 12,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -273,7 +273,7 @@ namespace MelneDor
             var template = new MenuBar
             {
                 DisplayName = Domain.Resources.Template,
-                FormName = "MelneDor.Interfaces.TemplatePage" /* typeof(Interfaces.TemplatePage).FullName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.TemplatePage).FullName,
                 Index = 13,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -285,7 +285,7 @@ namespace MelneDor
             var tag = new MenuBar
             {
                 DisplayName = Zentalia.Domain.Resources.Tag,
-                FormName = "MelneDor.Interfaces.TagPage" /* typeof(Interfaces.TagPage).FullName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.TagPage).FullName,
                 Index = 14,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -298,7 +298,7 @@ namespace MelneDor
             var priorityPage = new MenuBar
             {
                 DisplayName = Zentalia.Domain.Resources.Priority,
-                FormName = "MelneDor.Interfaces.PriorityPage" /* typeof(Interfaces.PriorityPage).FullName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.PriorityPage).FullName,
                 Index = 15,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -312,7 +312,7 @@ namespace MelneDor
             var reportSource = new MenuBar
             {
                 DisplayName = Properties.Resources.ReportSource,
-                FormName = "MelneDor.Report.Interfaces.ReportSourcePage" /* typeof(Report.Interfaces.ReportSourcePage).AssemblyQualifiedName once that page is written (no file holds it yet) */,
+                FormName = typeof(Report.Interfaces.ReportSourcePage).FullName,
                 Index = 15,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -324,7 +324,7 @@ namespace MelneDor
             var reportObjectTitle = new MenuBar
             {
                 DisplayName = Domain.Resources.ReportObjectTitle,
-                FormName = "MelneDor.Interfaces.ReportObjectTitlePage" /* typeof(Interfaces.ReportObjectTitlePage).AssemblyQualifiedName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.ReportObjectTitlePage).FullName,
                 Index = 16,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -336,7 +336,7 @@ namespace MelneDor
             var generalSetting = new MenuBar
             {
                 DisplayName = Properties.Resources.GeneralSetting,
-                FormName = "MelneDor.Interfaces.GeneralSettingDialog" /* typeof(Interfaces.GeneralSettingDialog).AssemblyQualifiedName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.GeneralSettingDialog).FullName,
                 Index = 17,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -348,7 +348,7 @@ namespace MelneDor
             var staffAppIntegrationSetting = new MenuBar
             {
                 DisplayName = Properties.Resources.MobileAppSetting,
-                FormName = "MelneDor.Interfaces.StaffAppIntegrationSettingDialog" /* typeof(Interfaces.StaffAppIntegrationSettingDialog).AssemblyQualifiedName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.StaffAppIntegrationSettingDialog).FullName,
                 Index = 18,
                 Icon = Properties.Resources.bullet,
                 Level = 3,

@@ -39,11 +39,11 @@ namespace MelneDor.Interfaces
         #region Event & Method
         public void Bind()
         {
-            cboForm.ExtDataSourceFn = p => ControlTypeLogic.Instance.ControlTypeFormModels(p as ControlTypeFormSearch).Select(x => new DropDownItemModel { Id = x.FormId, Code = x.Form, Name = x.Form, ItemObject = x }).ToList();
+            cboForm.ExtDataSourceFn = p => ControlTypeAPI.Instance.ControlTypeFormModels(p as ControlTypeFormSearch).Select(x => new DropDownItemModel { Id = x.FormId, Code = x.Form, Name = x.Form, ItemObject = x }).ToList();
             cboForm.ExtSearchParamFn = () => new ControlTypeFormSearch { ControlTypeId = Model.Id, GroupByForm = true };
             cboForm.TextAll = Resources.Form;
 
-            cboControlType.ExtDataSourceFn = p => ControlTypeLogic.Instance.ControlTypeControlTypeModels(p as ControlTypeControlTypeSearch).Select(x => new DropDownItemModel { Id = x.ControlTypeId, Code = x.ControlType, Name = x.ControlType, ItemObject = x }).ToList();
+            cboControlType.ExtDataSourceFn = p => ControlTypeAPI.Instance.ControlTypeControlTypeModels(p as ControlTypeControlTypeSearch).Select(x => new DropDownItemModel { Id = x.ControlTypeId, Code = x.ControlType, Name = x.ControlType, ItemObject = x }).ToList();
             cboControlType.ExtSearchParamFn = () => new ControlTypeControlTypeSearch { ControlTypeId = Model.Id, GroupByControlType = true };
             cboControlType.TextAll = MelneDor.Domain.Resources.ControlType;
         }
@@ -77,12 +77,12 @@ namespace MelneDor.Interfaces
         /// the cast throws. GroupByForm is false here to get one row per field, while the drop-down
         /// asks for grouped rows to list each form once.
         /// </summary>
-        private async Task searchForm() => dgvForm.DataSource = await dgvForm.RunAsync(() => ControlTypeLogic.Instance.ControlTypeFormModels(new ControlTypeFormSearch { ControlTypeId = Model.Id, FormId = (int)(cboForm.SelectedValue ?? 0), GroupByForm = false , Search = txtFormSearch.Text}));
+        private async Task searchForm() => dgvForm.DataSource = await dgvForm.RunAsync(() => ControlTypeAPI.Instance.ControlTypeFormModels(new ControlTypeFormSearch { ControlTypeId = Model.Id, FormId = (int)(cboForm.SelectedValue ?? 0), GroupByForm = false , Search = txtFormSearch.Text}));
         /// <summary>
         /// Same rules as searchForm: 0 when no control type is picked, and ungrouped rows for the
         /// grid.
         /// </summary>
-        private async Task searchControl() => dgvControlType.DataSource = await dgvControlType.RunAsync(() => ControlTypeLogic.Instance.ControlTypeControlTypeModels(new ControlTypeControlTypeSearch { ControlTypeId = Model.Id, UsingControlTypeId = (int)(cboControlType.SelectedValue ?? 0), GroupByControlType = false, Search = txtControlTypeSearch.Text}));
+        private async Task searchControl() => dgvControlType.DataSource = await dgvControlType.RunAsync(() => ControlTypeAPI.Instance.ControlTypeControlTypeModels(new ControlTypeControlTypeSearch { ControlTypeId = Model.Id, UsingControlTypeId = (int)(cboControlType.SelectedValue ?? 0), GroupByControlType = false, Search = txtControlTypeSearch.Text}));
 
         #endregion Event & Method
 

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 
 namespace MelneDor.Logics
 {
-    internal class SequenceAPI : BaseAPILogic<Sequence, SequenceAPI>
+    public class SequenceAPI : BaseAPILogic<Sequence, SequenceAPI>
     {
         /// <summary>
         /// Date tokens are replaced before string.Format runs, so they must not collide with
