@@ -355,8 +355,8 @@ namespace Zentalia.Tests
             var onTransformer = Add(new Transformer { Code = "T1", BranchId = 1 });
             Pick(transformer, onTransformer);
             Pick(feeder, Add(new Feeder { Code = "F1", FeederNo = "F1", TransformerId = onTransformer.Id }));
-            Pick(feederLink, Add(new Lookup { LookupGroupId = LookupType.FeederLink, Name = "Link 1", ValueInt = 1 }));
-            Pick(meterPosition, Add(new Lookup { LookupGroupId = LookupType.MeterPosition, Name = "Pole", ValueInt = 1 }));
+            Pick(feederLink, Add(new Lookup { LookupGroupId = LookupType.FeederLink, Name = "Link 1", ValueInt = 2 }));
+            Pick(meterPosition, Add(new Lookup { LookupGroupId = LookupType.MeterPosition, Name = "Pole", ValueInt = 3 }));
             Pick(billingCycle, Add(new BillingCycle { Code = "BC1", Name = "Cycle 1", BranchId = 1 }));
         }
 
