@@ -50,7 +50,7 @@ namespace MelneDor
             var request = new MenuBar
             {
                 DisplayName = Domain.Resources.Request,
-                FormName = "MelneDor.Interfaces.RequestPage" /* typeof(Interfaces.RequestPage).FullName once that page compiles: see the csproj */,
+                FormName = typeof(Interfaces.RequestPage).FullName,
                 Index = 0,
                 Icon = Properties.Resources.bullet,
                 Level = 3,
@@ -62,7 +62,7 @@ namespace MelneDor
             var appRequestNoBranch = new MenuBar
             {
                 DisplayName = Properties.Resources.SolrazoAppRequestNoBranch,
-                FormName = "MelneDor.Interfaces.NoBranchRequestPage" /* typeof(Interfaces.NoBranchRequestPage).FullName once that page is written (no file holds it yet) */,
+                FormName = typeof(Interfaces.NoBranchRequestPage).FullName,
                 Index = 1,
                 Icon = Properties.Resources.bullet,
                 Level = 3,

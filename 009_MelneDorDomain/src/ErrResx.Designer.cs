@@ -156,6 +156,15 @@ namespace MelneDor.Domain {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to The data has changed..
+        /// </summary>
+        public static string DataChanged {
+            get {
+                return ResourceManager.GetString("DataChanged", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Data Concurrency Conflicts.
         /// </summary>
         public static string DataConcurrencyConflicts {

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Zentalia.Component
@@ -87,6 +89,74 @@ namespace Zentalia.Component
                 return ProcessTabKey(Keys.Tab);
             }
             return base.ProcessDialogKey(keyData);
+        }
+
+        /// <summary>
+        /// Key handlers asked before the grid handles a key; one that returns true takes the key.
+        /// </summary>
+        public event Func<ExDataGridView, KeyEventArgs, bool> GridViewKeyDown;
+
+        /// <summary>
+        /// Raised for each cell of a row the grid adds.
+        /// </summary>
+        public event DataGridViewCellEventHandler RowAdded;
+
+        /// <summary>
+        /// Names of the columns whose filled cells lock when their row is added.
+        /// </summary>
+        public List<string> SpecialColumnIndex { get; } = new List<string>();
+
+        /// <summary>
+        /// Runs when a double-click starts editing a cell.
+        /// </summary>
+        public EventHandler MouseDoubleClickEvenEditingControlShowing { get; set; }
+
+        public IEnumerable<T> GetColumns<T>(Func<T, bool> predicate) where T : DataGridViewColumn => Columns.OfType<T>().Where(predicate);
+
+        /// <summary>
+        /// Lets the user drag a row by the handle column to another place.
+        /// </summary>
+        public void RegisterDragDropColumns(bool allowDrag, bool allowDrop, params DataGridViewColumn[] handles)
+        {
+            AllowDrop = allowDrop;
+            int dragIndex = -1;
+            CellMouseDown += (s, e) =>
+            {
+                if (!allowDrag || e.RowIndex < 0 || e.ColumnIndex < 0 || !handles.Contains(Columns[e.ColumnIndex]) || e.RowIndex == NewRowIndex) return;
+                dragIndex = e.RowIndex;
+                DoDragDrop(Rows[e.RowIndex], DragDropEffects.Move);
+            };
+            DragOver += (s, e) => e.Effect = dragIndex >= 0 ? DragDropEffects.Move : DragDropEffects.None;
+            DragDrop += (s, e) =>
+            {
+                var point = PointToClient(new Point(e.X, e.Y));
+                var target = HitTest(point.X, point.Y).RowIndex;
+                if (dragIndex < 0 || target < 0 || target == dragIndex || target == NewRowIndex) { dragIndex = -1; return; }
+                var row = Rows[dragIndex];
+                Rows.RemoveAt(dragIndex);
+                Rows.Insert(target, row);
+                dragIndex = -1;
+            };
+        }
+
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (GridViewKeyDown != null && GridViewKeyDown.GetInvocationList().Cast<Func<ExDataGridView, KeyEventArgs, bool>>().Aggregate(false, (h, f) => f(this, e) || h)) return true;
+            return base.ProcessDataGridViewKey(e);
+        }
+
+        protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
+        {
+            base.OnRowsAdded(e);
+            if (RowAdded == null) return;
+            for (int r = e.RowIndex; r < e.RowIndex + e.RowCount; r++)
+                for (int c = 0; c < ColumnCount; c++) RowAdded(this, new DataGridViewCellEventArgs(c, r));
+        }
+
+        protected override void OnCellMouseDoubleClick(DataGridViewCellMouseEventArgs e)
+        {
+            MouseDoubleClickEvenEditingControlShowing?.Invoke(this, e);
+            base.OnCellMouseDoubleClick(e);
         }
 
         protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)

@@ -71,6 +71,22 @@ namespace Zentalia.Component
 
         public event EventHandler SearchButtonClicked;
 
+        /// <summary>
+        /// Builds the dialog the search button opens to pick the item, in place of CustomSearchForm.
+        /// </summary>
+        public Func<ExtSelectListItemsDialog> DataSourceCallback { get; set; }
+
+        /// <summary>
+        /// Drops the selection and the listed items.
+        /// </summary>
+        public void Clear()
+        {
+            SelectedIndex = -1;
+            Items.Clear();
+            _loaded = false;
+            Text = string.Empty;
+        }
+
         public virtual DropDownItemModel SelectedObject
         {
             get => SelectedItem as DropDownItemModel;
@@ -223,6 +239,15 @@ namespace Zentalia.Component
         public void OnSearchButtonClicked()
         {
             SearchButtonClicked?.Invoke(this, EventArgs.Empty);
+            if (DataSourceCallback != null)
+            {
+                using (var dialog = DataSourceCallback())
+                {
+                    if (dialog != null && dialog.ShowDialog(FindForm()) == DialogResult.OK && dialog.SelectedItems.Any())
+                        SetValue(dialog.SelectedItems.First());
+                }
+                return;
+            }
             if (CustomSearchForm == null) return;
             using (var form = CustomSearchForm())
             {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Zentalia.Component.Components;
 using Zentalia.Domain.Models;
 
 namespace Zentalia.Component
@@ -69,6 +70,31 @@ namespace Zentalia.Component
             };
             if (autoSearch) Load += async (s, e) => await LoadItems();
         }
+
+        /// <summary>
+        /// Lists the given items (a combo's own datasource), filtered by the search text; a combo
+        /// picks one, and the initial values come picked.
+        /// </summary>
+        public ExtSelectListItemsDialog(System.Collections.IEnumerable datasource, DataGridViewCondition dataGridCondition = null, bool isCombobox = false, string[] initialValue = null)
+            : this(s => ToItems(datasource).Where(x => string.IsNullOrEmpty(s?.Search) || (x.Name ?? string.Empty).IndexOf(s.Search, StringComparison.OrdinalIgnoreCase) >= 0).ToList(),
+                  null, null, null, ToItems(datasource).Where(x => initialValue?.Contains(x.Name) == true).ToList(), true, false, !isCombobox)
+        {
+            DataGridCondition = dataGridCondition;
+        }
+
+        private static List<DropDownItemModel> ToItems(System.Collections.IEnumerable datasource)
+        {
+            return (datasource?.Cast<object>() ?? Enumerable.Empty<object>()).Select(x => x as DropDownItemModel ?? new DropDownItemModel
+            {
+                Id = x.GetType().GetProperty("Id")?.GetValue(x) ?? x,
+                Name = (x.GetType().GetProperty("DisplayText") ?? x.GetType().GetProperty("Name"))?.GetValue(x)?.ToString() ?? x.ToString(),
+                Code = x.GetType().GetProperty("Code")?.GetValue(x) as string,
+                ItemObject = x
+            }).ToList();
+        }
+
+        /// <summary>The grid columns the dialog was opened from, to show, search and sort by.</summary>
+        public DataGridViewCondition DataGridCondition { get; }
 
         public List<DropDownItemModel> SelectedItems => _selected.ToList();
         /// <summary>The text searched for; set it before the dialog opens to search for it at once.</summary>

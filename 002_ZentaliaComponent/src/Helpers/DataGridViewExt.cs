@@ -133,6 +133,23 @@ namespace Zentalia.Component
         }
 
         /// <summary>
+        /// Unlocks the row at rowIndex for editing; the other rows stay locked.
+        /// </summary>
+        public static void EditModeForEachRow(this DataGridView dgv, DataGridViewRow row, int rowIndex)
+        {
+            foreach (DataGridViewRow each in dgv.Rows) each.ReadOnly = each.Index != rowIndex;
+            foreach (DataGridViewColumn column in dgv.Columns) if (column.ReadOnly) row.Cells[column.Index].ReadOnly = true;
+        }
+
+        /// <summary>
+        /// Locks the row at rowIndex again once it is left.
+        /// </summary>
+        public static void SetEditModeForEachRow(this DataGridView dgv, DataGridViewRow row, int rowIndex)
+        {
+            if (row != null && row.Index == rowIndex && !row.IsNewRow) row.ReadOnly = true;
+        }
+
+        /// <summary>
         /// Shows cursor while the mouse is over a cell of the columns.
         /// </summary>
         public static void ChangeCursor(this DataGridView dgv, Cursor cursor, params DataGridViewColumn[] columns)

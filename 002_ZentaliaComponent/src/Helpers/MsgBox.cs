@@ -27,6 +27,12 @@ namespace Zentalia.Component
             => MessageBox.Show(text ?? string.Empty, title ?? string.Empty, showCancel ? MessageBoxButtons.YesNoCancel : MessageBoxButtons.YesNo, MessageBoxIcon.Question, defaultNo ? MessageBoxDefaultButton.Button2 : MessageBoxDefaultButton.Button1);
 
         /// <summary>
+        /// Asks Yes/No over the owner window.
+        /// </summary>
+        public static DialogResult ShowQuestion(string text, string title, IWin32Window owner)
+            => MessageBox.Show(owner, text ?? string.Empty, title ?? string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+
+        /// <summary>
         /// Reports a failure: a LogicException as a warning, an InfoMessage as information, anything
         /// else as an error (and logged).
         /// </summary>

@@ -86,9 +86,34 @@ namespace Zentalia.Component.Helpers
             return Check(control, valid, string.Empty, alignment);
         }
 
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<CheckBox, object> SpecialRequired = new System.Runtime.CompilerServices.ConditionalWeakTable<CheckBox, object>();
+
+        /// <summary>
+        /// A required check box: it counts as answered only when it is checked.
+        /// </summary>
+        public static void RegisterSpecialRequire(this CheckBox checkBox)
+        {
+            SpecialRequired.Remove(checkBox);
+            SpecialRequired.Add(checkBox, null);
+        }
+
+        /// <summary>
+        /// Limits the text to maxLength characters (none when 0) and lets a multi-line box wrap.
+        /// </summary>
+        public static void RegisterMaxLength(this TextBox textBox, int maxLength, bool multiline = false)
+        {
+            if (maxLength > 0) textBox.MaxLength = maxLength;
+            if (multiline)
+            {
+                textBox.Multiline = true;
+                textBox.ScrollBars = ScrollBars.Vertical;
+            }
+        }
+
         public static bool IsValidRequired(this Control control, string label = "", TabAlignment alignment = TabAlignment.Right)
         {
-            var valid = control is ComboBox ? IsSelected(control, alignment) : !string.IsNullOrWhiteSpace(control.Text);
+            var valid = control is CheckBox chk && SpecialRequired.TryGetValue(chk, out _) ? chk.Checked
+                : control is ComboBox ? IsSelected(control, alignment) : !string.IsNullOrWhiteSpace(control.Text);
             return Check(control, valid, label, alignment);
         }
 

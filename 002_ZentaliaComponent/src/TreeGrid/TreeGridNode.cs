@@ -36,6 +36,11 @@ namespace Zentalia.Component
         /// The node's row index in the grid (-1 while not shown).
         /// </summary>
         public int RowIndex => base.Index;
+
+        /// <summary>
+        /// The text of the node's tree cell.
+        /// </summary>
+        public string Text => Cells.OfType<TreeGridCell>().FirstOrDefault()?.Value?.ToString() ?? string.Empty;
         internal bool IsRoot => Parent == null && _grid != null && _grid.Root == this;
 
         /// <summary>

@@ -199,7 +199,7 @@ namespace MelneDor.Components
                         ext.DroppedDown = false;
                         ext.DoubleClick += (s, e) =>
                         {
-                            Component.ExtSelectListItemsDialog dig = genSelectDialog(new List<DropDownItemModel>(), ext.Text);
+                            Zentalia.Component.ExtSelectListItemsDialog dig = genSelectDialog(new List<DropDownItemModel>(), ext.Text);
                             dig.ShowDialog();
                             if (dig.SelectedItems?.Any() == true)
                             {
@@ -439,7 +439,7 @@ namespace MelneDor.Components
                 // Once a consumer has been chosen the box is read-only, so clicks do nothing until
                 // the text changes, which clears ReadOnly.
                 if (dfc.ReadOnly) return;
-                MelneDor.Domain.Enums.CustomerSearchKey searchKey = (CustomerSearchKey)(int)dfc.SelectedPattern;
+                CustomerSearchKey searchKey = (CustomerSearchKey)(int)dfc.SelectedPattern;
                 Consumer consumer = null;
                 var form = dfc.FindForm();
                 ExDynamicForm frm = form as ExDynamicForm;

@@ -164,7 +164,7 @@ namespace MelneDor.Components
                     var view = s as DataGridView;
                     // When leaving a row, its edit state is reset through SetEditModeForEachRow
                     // unless the unlock cell of the current row is a calendar cell.
-                    if (!(view.CurrentRow.Cells[Constants.SpecialColumnName[SpecialColumn.UnlockRowToEdit]] is DataGridViewCalendarCell))
+                    if (!(view.CurrentRow.Cells[Constants.SpecialColumnName[SpecialColumn.UnlockRowToEdit]] is CCCalendarCell))
                     {
                         view.SetEditModeForEachRow(view.CurrentRow, e.RowIndex);
                     }
@@ -197,6 +197,12 @@ namespace MelneDor.Components
 
             var trackingKeysWithFormulaColumns = new Dictionary<string, List<string>>();
             var trackingKeysWithReferenceyKeys = new Dictionary<string, List<string>>();
+            // Row rules of the grid (none are tracked yet), the container the editing controls are
+            // looked up in, and the listener of the grid's values.
+            bool isAnyDataRowRuleHandled = false;
+            DataRowRuleTracking trackingMlibTrsbRefSO = null;
+            Control ctrlHelper = panel;
+            EventHandler OnValueChanged = null;
             List<ComboBoxFilter> trackingComboBoxFilter = null;
             var totalColumns = new Dictionary<string, DataGridViewColumn>();
 
@@ -338,6 +344,7 @@ namespace MelneDor.Components
                 {
                     var col = new ExSearchComboColumn();
                     col.Name = property.KeyName;
+                    col.Tag = property;
                     col.Visible = property.Show;
 
                     var ctMeta = JsonHelper.DeserializeObject<ExSearchComboMetaData>(property.ControlTypeMetaData);
@@ -407,6 +414,7 @@ namespace MelneDor.Components
                     {
                         var col = new ExSearchComboColumn();
                         col.Name = property.KeyName;
+                        col.Tag = property;
                         col.Visible = property.Show;
                         {
                             col.ExtDataSourceFn = p => ControlTypeAPI.Instance.ExSearchDatasource(p as ExSearchComboSearch).CCToDropDownItemModelList();
@@ -496,6 +504,7 @@ namespace MelneDor.Components
                     {
                         var col = new DataGridViewComboBoxColumn();
                         col.Name = property.KeyName;
+                        col.Tag = property;
                         // DisplayStyle Nothing hides the drop-down button until the cell is
                         // edited. The values are Ids, and the DisplayText is what is shown.
                         col.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
@@ -577,6 +586,8 @@ namespace MelneDor.Components
                     }
 
                     col.Name = property.KeyName;
+
+                    col.Tag = property;
                     col.HeaderText = property.DisplayLabel;
                     col.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                     col.FillWeight = 50;
@@ -1094,6 +1105,59 @@ namespace MelneDor.Components
             #endregion
             // Returns the panel: the grid docked to fill it and, when totals exist, the totals
             // strip docked at the bottom.
+            // The header row and the new row cannot be removed.
+            bool fn_RemoveRow(int rowIndex) => rowIndex >= 0 && rowIndex != dgv.NewRowIndex;
+
+            // Sums each total column into its line of the totals grid.
+            void fn_UpdateFormularCalculation()
+            {
+                foreach (DataGridViewRow rowTotal in dgvTotal.Rows)
+                {
+                    var property = lstField.FirstOrDefault(x => x.TotalDisplayLabel == rowTotal.Cells[0].Value as string);
+                    if (property == null || !dgv.Columns.Contains(property.KeyName)) continue;
+                    rowTotal.Cells[1].Value = dgv.Rows.Cast<DataGridViewRow>().Where(x => !x.IsNewRow)
+                        .Sum(x => MelneDor.Domain.Helpers.Parse.ToDecimal(x.Cells[property.KeyName].Value?.ToString() ?? string.Empty));
+                }
+            }
+
+            void ReloadDataSource() => dgv.Invalidate();
+
+            // The rows' values by column name.
+            object getValues() => dgv.Rows.Cast<DataGridViewRow>().Where(x => !x.IsNewRow)
+                .Select(x => x.Cells.Cast<DataGridViewCell>().ToDictionary(c => c.OwningColumn.Name, c => c.Value)).ToList();
+
+            // Columns whose auto value is read ("Column.Property") from the changed column's item
+            // take it again.
+            void refreshForeignKey(ExDataGridView view, int rowIndex, int columnIndex, IEnumerable<DataGridViewProperty> properties)
+            {
+                var changed = view.Columns[columnIndex].Name;
+                var item = (view.Rows[rowIndex].Cells[columnIndex].Value as Zentalia.Domain.Models.DropDownItemModel)?.ItemObject ?? view.Rows[rowIndex].Cells[columnIndex].Value;
+                foreach (var property in properties.Where(x => x.AutoValueKeyName.Split('.')[0] == changed && view.Columns.Contains(x.KeyName)))
+                {
+                    var name = property.AutoValueKeyName.Split('.')[1];
+                    view.Rows[rowIndex].Cells[property.KeyName].Value = item?.GetType().GetProperty(name)?.GetValue(item) ?? (item as ValueObject)?.DisplayText;
+                }
+            }
+
+            // Puts the cell in edit mode and hands its editing control to the action.
+            void ActivateCurrentEditControl(Control control, int rowIndex, int columnIndex, Action<Control> action)
+            {
+                if (rowIndex < 0 || columnIndex < 0) return;
+                dgv.CurrentCell = dgv.Rows[rowIndex].Cells[columnIndex];
+                dgv.BeginEdit(true);
+                if (dgv.EditingControl != null) action(dgv.EditingControl);
+                else if (control != null) action(control);
+            }
+
+            // A date cell takes digits and date separators only.
+            void txtBox_KeyPress(object s, KeyPressEventArgs e)
+            {
+                e.Handled = !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && "/-.: ".IndexOf(e.KeyChar) < 0;
+            }
+
+            // A combo pick is written to its cell at once.
+            void comboBox_SelectedIndexChanged(object s, EventArgs e) => dgv.NotifyCurrentCellDirty(true);
+
             return panel;
         }
     }

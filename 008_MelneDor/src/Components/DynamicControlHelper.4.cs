@@ -146,77 +146,17 @@ namespace MelneDor.Components
                             AssignAutoComboBoxDataSource(controlType, cbo, null, true);
                             cbo.DropDown += (s, e) =>
                             {
-                                var bw = Funq.Container.Resolve<BranchLogic>();
-                                var refresh = false;
-                                // The Branch, Company and AllCompany sources reload the authorized
-                                // companies and open the picker dialog. AllBranch and
-                                // AllCompanyConsumer keep the items already bound.
-                                switch (ctMeta.Datasource)
+                                // The item is picked through the selection dialog over the
+                                // combo's own datasource.
+                                cbo.DroppedDown = false;
+                                using (var dialog = new ExtSelectListItemsDialog(ctMeta.Datasource, isCombobox: true, initialValue: new[] { cbo.Text }))
                                 {
-                                    case DataSource.ControlExtend_Branch:
-                                        refresh = true;
-                                        showSelected = true;
-                                        break;
-                                    case DataSource.ControlExtend_Company:
-                                        refresh = true;
-                                        showSelected = true;
-                                        break;
-                                    case DataSource.ControlExtend_AllCompany:
-                                        refresh = true;
-                                        showSelected = true;
-                                        break;
-                                    case DataSource.ControlExtend_AllBranch:
-                                        refresh = false;
-                                        showSelected = false;
-                                        break;
-                                    case DataSource.ControlExtend_AllCompanyConsumer:
-                                        refresh = false;
-                                        showSelected = false;
-                                        break;
-                                    default:
-                                        break;
-                                }
-                                if (refresh)
-                                {
-                                    cbo.DataSource = bw.GetAuthorizeCompanies();
-                                    cbo.DisplayMember = TRSFlex.BranchName.ColumnName;
-                                    cbo.ValueMember = TRSFlex.BranchId.ColumnName;
-                                }
-                                if (showSelected)
-                                {
-                                    // The native list is closed before the modal picker opens, so
-                                    // only the dialog handles the selection.
-                                    cbo.DroppedDown = false;
-                                    using (var form = new ItemSelectForm())
-                                    {
-                                        form.SourceObject = cbo;
-                                        form.CanApplyControl = false;
-                                        form.AllowCheckAll = false;
-                                        form.TitleItems = Resources.SelectCompanyTitle;
-                                        if (form.ShowDialog() == DialogResult.OK)
-                                        {
-                                            // The dialog writes its choice back into cbo through
-                                            // SourceObject, which is why the selection is read
-                                            // from the combo after OK rather than from the form.
-                                            if (cbo.SelectedItem != null)
-                                            {
-                                                var uf1 = Funq.Container.Resolve<UserFunctionLogic>();
-                                                var minBranchLevel = Parse.ToInt32(uf1.FindByKey(Conts.SELECTION_OMC_OFFICE_AUTHORIZE_PARAMETER, Conts.MINIMUM_AUTHORIZATION_LEVEL).Value);
-                                                var bId = cbo.SelectedValue.ParseValue(ValueType.Int);
-                                                var bName = cbo.Text;
-                                                // If the selected id matches the current company,
-                                                // that instance is reused and no lookup runs.
-                                                // Otherwise the company is looked up using the
-                                                // configured minimum authorization level. A lookup
-                                                // that returns null leaves the shared company
-                                                // unchanged.
-                                                var selectedBranch = CCShareValue.Instance.Company?.Id == bId.Parse<int>()
-                                                   ? CCShareValue.Instance.Company : bw.FindCompanyById(bId.Parse<int>(), minBranchLevel, true);
-                                                if (selectedBranch != null)
-                                                    CCShareValue.Instance.AssignCompany(selectedBranch);
-                                            }
-                                        }
-                                    }
+                                    dialog.ShowSelected = showSelected;
+                                    dialog.ShowAll = showAll;
+                                    if (dialog.ShowDialog() == DialogResult.OK && dialog.SelectedItems.Any())
+                                        cbo.Text = dialog.SelectedItems.First().Name;
+                                    showSelected = dialog.ShowSelected;
+                                    showAll = dialog.ShowAll;
                                 }
                             };
                             return cbo;

@@ -38,7 +38,9 @@ using Lookup = MelneDor.Domain.Models.Lookup;
 using Meter = MelneDor.Domain.Models.Meter;
 using MeterSearch = MelneDor.Domain.SearchModels.MeterSearch;
 using Tariff = MelneDor.Domain.OutfaceModels.Tariff;
+using PowerTariff = MelneDor.Domain.OutfaceModels.Tariff;
 using MeterListModel = MelneDor.Domain.ListModels.MeterListModel;
+using PowerTariffListModel = MelneDor.Domain.ListModels.PowerTariffListModel;
 using Resources = Zentalia.Domain.Resources;
 
 namespace MelneDor.Components
@@ -59,8 +61,6 @@ namespace MelneDor.Components
 				case ControlValidator.Require:
 					switch (control)
 					{
-						case TextBox _:
-							return !((TextBox)control).IsValidRequired(textLabel);
 						case ExCurrentUser _:
 							return !((ExCurrentUser)control).IsValidRequired(textLabel);
 						case ExSearchCombo _:
@@ -83,6 +83,8 @@ namespace MelneDor.Components
 								control.showSpacialInvalidControl(valid, string.Format(Resources.MsgFieldRequire, textLabel));
 								return !valid;
 							}
+						case TextBox _:
+							return !((TextBox)control).IsValidRequired(textLabel);
 						case CCExProfilePicture _:
 							{
 								var valid = ((CCExProfilePicture)control).Media != null;
@@ -352,7 +354,7 @@ namespace MelneDor.Components
 		/// Returns null when the model, its form or a usable form type is missing, so callers must
 		/// handle null.
 		/// </summary>
-		public static ExDynamicForm GetExDynamicFormByPreviewFormModel(PreviewFormModel previewFormModel, bool showBottomAction = true, bool showTopAction = true)
+		public static ExDynamicForm GetExDynamicFormByPreviewFormModel(this PreviewFormModel previewFormModel, bool showBottomAction = true, bool showTopAction = true)
 		{
 			ExDynamicForm form = null;
 			if (previewFormModel?.Form?.FormType == FormType.DynamicForm)

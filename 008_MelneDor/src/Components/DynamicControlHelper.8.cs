@@ -398,7 +398,7 @@ namespace MelneDor.Components
                 {
                     // A missing required grid, file or panel containing a grid ends the whole
                     // check at once; other required controls still let the loop continue.
-                    if (item.Required && IsInvalidValidator(item.Control, ControlValidator.DataEntry, item.Label.Text))
+                    if (item.Required && IsInvalidValidator(item.Control, ControlValidator.Require, item.Label.Text))
                     {
                         hasMessage = true;
                         if (item.Control is DataGridView || item.Control is CCExFile)
@@ -431,7 +431,7 @@ namespace MelneDor.Components
                             hasMessage = true;
                         }
                     }
-                    else if (item.Control is Components.Components.SimpleSequence)
+                    else if (item.Control is MelneDor.Components.Components.SimpleSequence)
                     {
 
                     }

@@ -12,9 +12,10 @@ namespace MelneDor.Components
     /// </summary>
     public static class ExPopupDialog
     {
-        public static ExPopup Show(Control owner, List<ExPopupItem> items, DisplayLocation location, Action addClick = null)
+        public static ExPopup Show(Control owner, List<ExPopupItem> items, DisplayLocation location, Action addClick = null, bool closeOnClick = false)
         {
             var popup = new ExPopup();
+            if (closeOnClick) foreach (var item in items ?? new List<ExPopupItem>()) item.Click += (s, e) => popup.Close();
             foreach (var item in items ?? new List<ExPopupItem>())
             {
                 if (item.Visible) popup.AddItem(item);

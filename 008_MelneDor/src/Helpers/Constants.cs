@@ -39,6 +39,11 @@ namespace MelneDor.Helpers
             {RequestSearchKey.AddFix, Keys.F4},
             {RequestSearchKey.Cancel , Keys.F4},
             {RequestSearchKey.Refresh, Keys.F | Keys.Control},
+            // the request page's search patterns, Alt and their place in the search menu
+            {RequestSearchKey.RequestNo, Keys.Alt | Keys.D1},
+            {RequestSearchKey.RequestInfo, Keys.Alt | Keys.D2},
+            {RequestSearchKey.RequestGroupNo, Keys.Alt | Keys.D3},
+            {RequestSearchKey.AdvanceSearch, Keys.Alt | Keys.D4},
         }).Value;
 
         public static Dictionary<RequestDataSearchKey, Keys> RequestDataKeyShortcut => new Lazy<Dictionary<RequestDataSearchKey, Keys>>(() => new Dictionary<RequestDataSearchKey, Keys>
@@ -61,6 +66,7 @@ namespace MelneDor.Helpers
             {SpecialColumn.TotalValue, "colTotalValue_)"},
             {SpecialColumn.UnlockRowToEdit, "_colUnlockToEdit168_"},
             {SpecialColumn.MoveRow, "colMove_"},
+            {SpecialColumn.Total, "colTotalValue_"},
         }).Value;
 
         /// <summary>
@@ -208,5 +214,13 @@ namespace MelneDor.Helpers
             imageList.Images.Add("empty_file", Resources.empty_file);
             return imageList;
         }).Value;
+
+        // Names of the request-form controls a connection type's parameter search reads, and of the
+        // printed-report field of a request's reports.
+        public const string ParameterSearchTypeId = "ParameterSearchTypeId";
+        public const string ConnectionTypeId = "ConnectionTypeId";
+        public const string PowerCategoryId = "PowerCategoryId";
+        public const string StreetId = "StreetId";
+        public const string PrintedFieldDisplayNameFormat = "RPT_Printed_{0}";
     }
 }

@@ -43,5 +43,14 @@ namespace MelneDor.Helpers
         /// True when this control writes the given request-data property.
         /// </summary>
         public bool HasChangePropertyValue(string propertyName) => RequestDataHelper.IsCurrectProperty(PropertyName, propertyName);
+
+        /// <summary>
+        /// The value the control holds now.
+        /// </summary>
+        public object PropertyValue => Control == null ? null : MelneDor.Components.DynamicControlHelper.GetControlValue(Control);
+
+        public bool Visible { get => Control?.Visible ?? false; set { if (Control != null) Control.Visible = value; } }
+
+        public bool Editable { get => Control?.Enabled ?? false; set { if (Control != null) Control.Enabled = value; } }
     }
 }

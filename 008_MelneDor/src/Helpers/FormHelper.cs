@@ -63,5 +63,13 @@ namespace MelneDor.Helpers
         {
             return CustomerSearchDialog.InstanceByKey(Constants.CUSTOMERADVANCESEARCH_KEY);
         }
+
+        /// <summary>
+        /// Asks the question over the owner form, titled with the owner's text.
+        /// </summary>
+        public static DialogResult ShowMessageBox(Form owner, string message, MessageBoxIcon icon, MessageBoxButtons buttons, bool topMost = true, bool playSound = false)
+        {
+            return MessageBox.Show(owner, message, owner?.Text ?? string.Empty, buttons, icon);
+        }
     }
 }

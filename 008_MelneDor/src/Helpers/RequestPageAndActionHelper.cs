@@ -123,7 +123,7 @@ namespace MelneDor.Helpers
                                     Fields = data.InformationBeforeStatusTransition.Fields,
                                     ControlTypes = data.InformationBeforeStatusTransition.ControlTypes,
                                     RequestDataOutfaces = data.InformationBeforeStatusTransition.RequestDatas,
-                                    Request = renderToolStripItem.Request,
+                                    Request = new Request(renderToolStripItem.Request),
                                     NextStatusTransitions = data.NextStatusTransitions
                                 };
 
@@ -239,7 +239,7 @@ namespace MelneDor.Helpers
             var singleRequest = requestsListModels.FirstOrDefault();
             if (singleRequest != null)
             {
-                var isCanUndo = await _requestPage.CanUndo(singleRequest.LastTransitionId);
+                var isCanUndo = await _requestPage.CanUndo((int)singleRequest.LastTransitionId);
                 if (!isCanUndo)
                 {   
                     return;
@@ -278,7 +278,7 @@ namespace MelneDor.Helpers
                 ServiceId = request.ServiceId,
                 StationId = request.StationId,
                 ServiceStatusId = request.ServiceStatusId,
-                LastStatusTransitionId = request.LastTransitionId,
+                LastStatusTransitionId = (int)request.LastTransitionId,
                 ParallelActionId = request.ParallelActionId,
                 RequestIds = requests.Select(x => x.Id).Distinct().ToList(),
                 IncludeShowInformation = request.Type == RequestListModelType.Request
@@ -313,6 +313,15 @@ namespace MelneDor.Helpers
             };
 
             return result;
+        }
+
+        /// <summary>
+        /// The transitions the request can take next, judged on the search (which may carry the
+        /// form's unsaved values).
+        /// </summary>
+        public NextStatusReturnModel GetNextStatusTransitionByRequestListModel(RequestListModel request, GetNextStatusTransitionOutface search)
+        {
+            return RequestAPILogic.Instance.GetNextStatusTransition(search);
         }
 
         /// <summary>

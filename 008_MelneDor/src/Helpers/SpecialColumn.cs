@@ -10,6 +10,7 @@ namespace MelneDor.Helpers
         TotalDisplay = 3,
         TotalValue = 4,
         UnlockRowToEdit = 5,
-        MoveRow = 6
+        MoveRow = 6,
+        Total = 7
     }
 }

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using MelneDor.Components;
 using MelneDor.Domain.Models;
 using MelneDor.Logics;
+using Zentalia.Component;
 using Zentalia.Component.Helpers;
 
 namespace MelneDor.Helpers
@@ -75,6 +76,52 @@ namespace MelneDor.Helpers
         {
             if (control.InvokeRequired) control.Invoke(action);
             else action();
+        }
+
+        /// <summary>
+        /// The user's templates of a status transition, one popup entry each.
+        /// </summary>
+        public static List<ExPopupItem> GenerateStatusTransitionTemplate(List<Template> templates)
+        {
+            return (templates ?? new List<Template>()).Where(x => x.Visible)
+                .Select(x => new ExPopupItem { Title = x.Name, Description = x.Note ?? string.Empty, ShowImage = false, Tag = x })
+                .ToList();
+        }
+
+        /// <summary>
+        /// Copies the grid's rows into every other grid of the form (the columns of the same name).
+        /// </summary>
+        public static void CopyDataToOtherDataGridView(string label, string key, ExDataGridView dgv, IEnumerable<ControlTag> gridTags, Control form)
+        {
+            foreach (var target in gridTags.Select(x => x.Control as ExDataGridView ?? x.Control?.Controls.OfType<ExDataGridView>().FirstOrDefault()).Where(x => x != null && x != dgv))
+                copyRows(dgv, target);
+        }
+
+        /// <summary>
+        /// Lists the form's other grids in the menu; the one picked fills this grid.
+        /// </summary>
+        public static void GenerateDataToGridViewByOtherGridViewReference(string label, ContextMenuStrip menu, ExDataGridView dgv, IEnumerable<ControlTag> gridTags, Control form)
+        {
+            var sources = new ContextMenuStrip();
+            foreach (var tag in gridTags)
+            {
+                var source = tag.Control as ExDataGridView ?? tag.Control?.Controls.OfType<ExDataGridView>().FirstOrDefault();
+                if (source == null || source == dgv) continue;
+                sources.Items.Add(tag.Label?.Text ?? tag.PropertyName, null, (s, e) => copyRows(source, dgv));
+            }
+            sources.Show(Cursor.Position);
+        }
+
+        private static void copyRows(DataGridView source, DataGridView target)
+        {
+            foreach (DataGridViewRow row in source.Rows)
+            {
+                if (row.IsNewRow) continue;
+                var index = target.Rows.Add();
+                foreach (DataGridViewColumn column in source.Columns)
+                    if (target.Columns.Contains(column.Name) && !target.Columns[column.Name].ReadOnly)
+                        target.Rows[index].Cells[column.Name].Value = row.Cells[column.Index].Value;
+            }
         }
     }
 }

@@ -182,7 +182,7 @@ namespace MelneDor.Interfaces
                     SubTimeLines = x.ParallelActions?.Select(p =>
                         new SubTimeLineModel()
                         {
-                            Id = p.ParallelActionId,
+                            Id = (int)p.ParallelActionId,
                             Title = p.ParallelActionName,
                             TimeLineStatus = p.LastTimeLineStatus,
                             TagId = p.RequestId,

@@ -53,7 +53,7 @@ namespace MelneDor.Interfaces
 
             // Runs after the default payload is built but before any search, so a request that
             // fails the single or batch check opens no report.
-            if (await checkInvalidProcessRequestSingleAndBatchAsync(includeCheckCancelled: true, resetLastAction: false))
+            if (await checkInvalidProcessRequestSingleAndBatchAsync())
                 return;
 
             // Stays null unless a branch below fills it; the viewer opens only when a data set

@@ -40,7 +40,7 @@ namespace MelneDor.Interfaces
             // A true result means the selection failed the check, so no menu is shown; the
             // requests list is filled by this call and feeds both RequestIds lists below.
             if (await checkInvalidProcessRequestSingleAndBatchAsync(requests,
-                true, isOfficer, isSuperAdmin, editPage: false, true))
+                true, isOfficer, isSuperAdmin, ignoreRequestFilter: false, true))
             {
                 this.multipleRequestsSelection = false;
                 return;
@@ -50,7 +50,7 @@ namespace MelneDor.Interfaces
 
             // Stays null if the background run fails; the menu is still built from whatever was
             // loaded.
-            List<NextStatusTransitionOutface> nextStatusTransition = null;
+            NextStatusReturnModel nextStatusTransition = null;
             List<SpecificTransitionReportSource> reportSources = new List<SpecificTransitionReportSource>();
             //Get Next Status Transition
             GetNextStatusTransitionOutface nextStatusTransitionSearch =
@@ -59,7 +59,7 @@ namespace MelneDor.Interfaces
                     ServiceId = _selectedRequests.FirstOrDefault()?.ServiceId ?? 0,
                     StationId = UserStation?.StationId ?? 0,
                     ServiceStatusId = _selectedRequests.FirstOrDefault()?.ServiceStatusId ?? 0,
-                    LastStatusTransitionId = _selectedRequests.FirstOrDefault()?.LastTransitionId ?? 0,
+                    LastStatusTransitionId = (int)(_selectedRequests.FirstOrDefault()?.LastTransitionId ?? 0),
                     ParallelActionId = _selectedRequests
                         .Where(x => x.ParallelActionId != 0)
                         .FirstOrDefault()?.ParallelActionId ?? 0,

@@ -51,7 +51,7 @@ namespace MelneDor.Interfaces
             var previewModel = model;
             if (previewModel != null)
             {
-                var requestPreviewForms = await dgv.RunAsync(() => RequestPreviewFormApi.PreRequestPreviewFormAdd(UserStation, previewModel.Request.ApplyDate));
+                var requestPreviewForms = await dgv.RunAsync(() => RequestPreviewFormApi.PreRequestPreviewFormAdd(UserStation, previewModel.Request.RequestDate));
                 // The passed request and request data replace what the server prepared. This
                 // happens after the preview forms are fetched, so those are still fetched with the
                 // server's apply date, not the apply date of a passed request.
@@ -128,7 +128,7 @@ namespace MelneDor.Interfaces
                     // A nested menu item is labelled "Parent (Child)", for example "Water (New
                     // meter)"; a top-level item keeps its own text.
                     string text = item.OwnerItem == null ? item.Text : item.OwnerItem.Text + " (" + item.Text + ")";
-                    await addRequestForm(userService, text, null, null, null, null, visibleAddNewAfterSave:true);
+                    await AddRequest(userService, text, null, null, null, null, visibleAddNewAfterSave:true);
                 }
                 else if (item.Tag is ServiceBatchRequestAdding serviceBatchRequestAdding)
                 {
@@ -157,7 +157,7 @@ namespace MelneDor.Interfaces
                         {
                             if (dig.Model != null)
                             {
-                                await addRequestForm(ownerService, text, dig.Model);
+                                await AddRequest(ownerService, text, dig.Model, null, null, null, null);
                             }
                         }
                     }

@@ -142,7 +142,7 @@ namespace MelneDor.Interfaces
                     // a top-level item uses its own text.
                     var tabName = item.OwnerItem == null ? item.Text : item.OwnerItem.Text + " (" + item.Text + ")";
 
-                    await addRequestForm(userServiceList, tabName, null, request, requestDatas, dig.CopyRequestDataListModels);
+                    await AddRequest(userServiceList, tabName, null, request, requestDatas, dig.CopyRequestDataListModels, null);
                 }
             }
         }

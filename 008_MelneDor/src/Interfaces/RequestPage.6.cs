@@ -76,9 +76,7 @@ namespace MelneDor.Interfaces
                             return;
                         }
                         var searchModel = await requestPageHelper.GetNextTransitionSearchByRequestListModel(request);
-                        // searchModel is already awaited, so this only runs the value through the
-                        // grid's busy wrapper.
-                        var nextStatusTransition = await dgv.RunAsync(() => searchModel);
+                        var nextStatusTransition = await dgv.RunAsync(() => RequestAPILogic.Instance.GetNextStatusTransition(searchModel));
 
                         if (request.Type == RequestListModelType.Request)
                         {
@@ -107,7 +105,7 @@ namespace MelneDor.Interfaces
 
                         reportSouorces =
                             await dgv.RunAsync(() =>
-                                SpecificTransitionReportSource.GetSpecificTransitionReportSources(
+                                MelneDor.Report.Logics.ReportSourceAPILogic.Instance.GetSpecificTransitionReportSource(
                                     param));
 
                         if (request.Type == RequestListModelType.Request)

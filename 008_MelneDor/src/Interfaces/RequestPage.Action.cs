@@ -152,13 +152,13 @@ namespace MelneDor.Interfaces
                     asyncJoiner.Add(currentDynamicForm);
                 }
 
-                List<RequestTemplateFormModel> templates = null;
+                List<Template> templates = null;
                 var requestPreviewForms = new Dictionary<Request, PreviewFormModel>();
 
                 var showSaveThenClose = false;
                 PreviewFormModel previewModel = await dgv.RunAsync(() =>
                 {
-                    var previewForm = Request.PreviewRequest(requestListModel,
+                    var previewForm = RequestExtension.PreviewRequest(requestListModel,
                                 null,
                                 false,
                                 false,
@@ -207,13 +207,13 @@ namespace MelneDor.Interfaces
                         // logic run by the save can tell it came from this form; it is cleared
                         // afterwards even though the await may resume later.
                         resetRequestPageExpand = true;
-                        await saveUpdateRequestAsync(senderModel as ExDynamicForm, statusTransition, requestListModel.Id, false, updateRequestPreviewForm.GetSaveButton(), true);
+                        await saveUpdateRequestAsync(updateRequestPreviewForm, statusTransition, requestListModel.Id, false, updateRequestPreviewForm.GetSaveButton(), true);
                         resetRequestPageExpand = false;
                     };
                     updateRequestPreviewForm.Submit += async (senderModel, args) =>
                     {
                         resetRequestPageExpand = true;
-                        await saveUpdateRequestAsync(senderModel as ExDynamicForm, statusTransition, requestListModel.Id, true, updateRequestPreviewForm.GetSubmitButton(), true);
+                        await saveUpdateRequestAsync(updateRequestPreviewForm, statusTransition, requestListModel.Id, true, updateRequestPreviewForm.GetSubmitButton(), true);
                         resetRequestPageExpand = false;
                     };
                     updateRequestPreviewForm.BatchSave += (senderModel, args) =>
@@ -222,7 +222,7 @@ namespace MelneDor.Interfaces
                         {
                             // This call is not awaited, so Close runs straight after the save
                             // starts, not after it finishes.
-                            saveUpdateRequestAsync((ExDynamicForm)senderModel, statusTransition, requestListModel.Id);
+                            saveUpdateRequestAsync(updateRequestPreviewForm, statusTransition, requestListModel.Id);
                             Close();
                         }
                         else
@@ -239,7 +239,7 @@ namespace MelneDor.Interfaces
                     {
                         if (updateRequestPreviewForm.MutlipleRequestSelection == false)
                         {
-                            saveUpdateRequestAsync((ExDynamicForm)senderModel, statusTransition, requestListModel.Id, true);
+                            saveUpdateRequestAsync(updateRequestPreviewForm, statusTransition, requestListModel.Id, true);
                             Close();
                         }
                         else
@@ -644,7 +644,7 @@ namespace MelneDor.Interfaces
                 var nextTransitionAndReports = await dgv.RunAsync(() =>
                 {
                     var result = new NextTransitionAndReportSource();
-                    result.NextStatusTransition = NextStatusTransitionAPI.Instance.GetNextTransitionsByRequestIds(nextTransitionSearch);
+                    result.NextStatusTransition = RequestAPILogic.Instance.GetNextStatusTransition(nextTransitionSearch);
 
                     // A null transition list is replaced by an empty one so the menu builders can
                     // count and enumerate it.
@@ -653,7 +653,7 @@ namespace MelneDor.Interfaces
                         result.NextStatusTransition.NextStatusTransitions = new List<NextStatusTransitionListModel>();
                     }
 
-                    List<SpecificTransitionReportSource> reportSources = SpecificTransitionReportSourceAPI.Instance.GetReportSources(reportSourceSearch); //for more request//
+                    List<SpecificTransitionReportSource> reportSources = MelneDor.Report.Logics.ReportSourceAPILogic.Instance.GetSpecificTransitionReportSource(reportSourceSearch); //for more request//
 
                     // The report lookup may cover several requests, so only reports visible for
                     // the clicked request are kept.
@@ -696,7 +696,7 @@ namespace MelneDor.Interfaces
                 };
 
                 var reports = requestPageHelper.CreatePrintMenuItems(arg2, reportSourceSearch.RequestIds.Count);
-                renderAllActionMenuStrip(actions, reports, false, requestPageHelper.DisplayRequestNoByRequestListModel(request, displayRequestGroup: true, true));
+                renderAllActionMenuStrip(actions, reports, false, requestPageHelper.DisplayRequestNoByRequestListModel(request, showTotalRequest: true, true));
                 int x;
                 if (mouseClick)
                 {

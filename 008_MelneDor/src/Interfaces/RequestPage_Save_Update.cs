@@ -179,7 +179,7 @@ namespace MelneDor.Interfaces
         /// statusTransition. In a batch preview it then drops the submitted request from
         /// navigation, or marks it as saved, before deciding whether the form closes.
         /// </summary>
-        private async Task saveUpdateRequestAsync(ExDynamicForm previewForm, StatusTransition statusTransition, long requestId, bool submitToNextStatus, IAsyncTask asyncContext, bool saveWhenSwitchAction = false)
+        private async Task saveUpdateRequestAsync(ExDynamicForm previewForm, StatusTransition statusTransition, long requestId, bool submitToNextStatus = false, IAsyncTask asyncContext = null, bool saveWhenSwitchAction = false)
         {
             List<SubmitRequestDataOutface> requestDatas = null;
             if (previewForm is IDynamicForm dynamicForm)

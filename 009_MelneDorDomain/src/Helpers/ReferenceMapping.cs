@@ -18,7 +18,8 @@ namespace MelneDor.Domain.Helpers
             => new Dictionary<ReferenceMappingType, string> {
                 { ReferenceMappingType.CompanyId, "Current-CompanyId"},
                 { ReferenceMappingType.BranchId, "Current-BranchId"},
-                { ReferenceMappingType.ReferenceProperty, "Reference-Property"}
+                { ReferenceMappingType.ReferenceProperty, "Reference-Property"},
+                { ReferenceMappingType.OneBillNoIsNullOrEmpty, "OneBill-NoIsNullOrEmpty"}
             };
 
         /// <summary>

@@ -7,6 +7,7 @@ namespace MelneDor.Domain.Helpers
     {
         CompanyId = 1,
         BranchId = 2,
+        OneBillNoIsNullOrEmpty = 3,
         ReferenceProperty = 99
     }
 }

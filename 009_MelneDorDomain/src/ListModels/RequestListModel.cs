@@ -83,5 +83,6 @@ namespace MelneDor.Domain.ListModels
         /// </summary>
         public RequestListModel(RequestListModel source) { source.CopyTo(this); }
         public DateTime LastUpdate { get; set; }
+        public RequestListModel(Request source) { Copier.CopyTo(source, this); Id = source.Id; }
     }
 }

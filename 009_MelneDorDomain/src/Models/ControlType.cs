@@ -20,5 +20,7 @@ namespace MelneDor.Domain.Models
         public string ExtData { get; set; } = string.Empty;
         public int MappingControlTypeId { get; set; }
         public List<OutfaceModels.ControlTypeCustomValueOuface> ControlTypeCustomValues { get; set; }
+        public ReferControlMapping ReferControlMapping { get; set; }
+        [Newtonsoft.Json.JsonIgnore] public List<OutfaceModels.CCDropDownItemModel> DataSourceItems { get; set; }
     }
 }

@@ -63,5 +63,6 @@ namespace MelneDor.Domain.Models
         public long RequestGroupId { get; set; }
         public int ClaimById { get; set; }
         public long ParentRequestId { get; set; }
+        public Request(ListModels.RequestListModel source) { Copier.CopyTo(source, this); Id = source.Id; }
     }
 }

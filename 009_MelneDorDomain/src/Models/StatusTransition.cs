@@ -297,6 +297,7 @@ namespace MelneDor.Domain.Models
             // Example: the action name "Approve" with Order 3 prints as "Approve (3)".
             return $"{this.ActionName} ({this.Order})";
         }
+        [Newtonsoft.Json.JsonIgnore] public StatusTransition ExStatusTransition => this;
     }
 
     /// <summary>

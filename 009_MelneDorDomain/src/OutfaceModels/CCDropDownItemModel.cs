@@ -18,5 +18,9 @@ namespace MelneDor.Domain.OutfaceModels
         public string Name { get; set; }
         [JsonProperty("vo")]
         public ValueObject ValueObject { get; set; }
+        [JsonProperty("ed")]
+        public ComboExtraDataDetails ComboExtraDataDetails { get; set; }
+        [JsonIgnore]
+        public DropDownItemGroup DropDownItemGroup { get; set; }
     }
 }

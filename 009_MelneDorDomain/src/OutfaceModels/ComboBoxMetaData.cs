@@ -14,6 +14,8 @@ namespace MelneDor.Domain.OutfaceModels
         public bool UseFormToSelectItem { get; set; }
         public List<ValueObject> Datasource { get; set; }
         public List<ComboboxExtraProperty> ExtraDataProperties { get; set; }
+        public DatasourceOption DatasourceOption { get; set; }
+        public string Reference { get; set; }
 
     }
 }

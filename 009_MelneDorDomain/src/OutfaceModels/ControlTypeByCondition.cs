@@ -25,5 +25,6 @@ namespace MelneDor.Domain.OutfaceModels
         public long RequestId { get; set; }
         public int ConditionControlTypeId { get; set; }
         public ControlType ConditionControlType { get; set; }
+        public string ConditionValue { get; set; }
     }
 }

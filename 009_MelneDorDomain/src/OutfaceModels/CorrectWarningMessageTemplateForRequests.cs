@@ -11,5 +11,6 @@ namespace MelneDor.Domain.OutfaceModels
     public class CorrectWarningMessageTemplateForRequests
     {
 
+        public Models.WarningMessageTemplate WarningMessageTemplate { get; set; }
     }
 }

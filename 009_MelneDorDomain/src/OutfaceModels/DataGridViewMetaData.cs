@@ -13,6 +13,7 @@ namespace MelneDor.Domain.OutfaceModels
         /// Starts as an empty list, not null, so callers can add formulas at once.
         /// </summary>
         public List<FormulaSetup> Formulars { get; set; } = new List<FormulaSetup>();
+        public List<DataGridViewProperty> ColumnShortProperties { get; set; }
     }
 
     public class DataGridViewProperty
@@ -57,6 +58,8 @@ namespace MelneDor.Domain.OutfaceModels
         public List<ControlTypeCustomValueOuface> CustomValues { get; set; }
 
         public List<string> DependOnColumns { get; set; } = new List<string>();
+        [JsonIgnore] public bool Hidden => !Show;
+        public string DefaultSort { get; set; }
     }
 
 }

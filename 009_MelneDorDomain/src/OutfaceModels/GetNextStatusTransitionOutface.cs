@@ -64,6 +64,8 @@ namespace MelneDor.Domain.OutfaceModels
         public List<long> AllCheckRequestIds { get; set; } = new List<long>();
 
         public string ConditionSetupString { get; set; }
+        public List<RequestStatusDeadline> FromRequestStatusDeadlines { get; set; }
+        [JsonIgnore] public int StatusTransitionId => Id;
     }
 
     public class InformationBeforeStatusTransition

@@ -21,5 +21,7 @@ namespace MelneDor.Domain.OutfaceModels
             RequestId = requestId;
             DataPropertyNames = dataPropertyNames?.ToList() ?? new List<string>();
         }
+        public List<long> RequestIds { get; set; } = new List<long>();
+        public GetSpecificRequestDataParam(IEnumerable<long> requestIds, IEnumerable<string> dataPropertyNames) : this(requestIds?.FirstOrDefault() ?? 0, dataPropertyNames) { RequestIds = requestIds?.ToList() ?? new List<long>(); }
     }
 }

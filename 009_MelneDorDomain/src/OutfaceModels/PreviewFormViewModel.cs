@@ -64,6 +64,7 @@ namespace MelneDor.Domain.OutfaceModels {
         public List<RequestDataOutface> RequestDataOutfaces { get; set; }
         public Dictionary<Request, List<RequestDataOutface>> BatchRequests { get; set; }
         #endregion
+        public Models.Form FormFieldAuthorize => Form;
     }
 
     #region ControlType
@@ -115,6 +116,13 @@ namespace MelneDor.Domain.OutfaceModels {
         public string TextAll { get; set; }
         public bool AllowSpecialColumn { get; set; }
         public List<ExSearchParameterProperty> SearchParameter { get; set; }
+        public List<string> SearchFields { get; set; }
+        public bool IsSearchValue { get; set; }
+        public bool IsOneBill { get; set; }
+        public bool IsAllocation { get; set; }
+        public bool IncludeCurrentRecord { get; set; }
+        public int ServiceLevel { get; set; }
+        public bool IfSearchValueUseLike { get; set; }
     }
 
     /// <summary>

@@ -49,5 +49,6 @@ namespace MelneDor.Domain.OutfaceModels
         {
             return $"{this.DataPropertyName}, {this.ValueType}, {this.Value}";
         }
+        public string ValueId => Value;
     }
 }

@@ -15,7 +15,7 @@ namespace MelneDor.Domain.OutfaceModels
         public int StatusTransitionId { get; set; }
         public bool DirectStatusTransition { get; set; }
         public bool SubmitToNextStatus { get; set; }
-        public bool SaveFromTimeLine { get; set; }
+        public SaveFromTimeLine SaveFromTimeLine { get; set; }
         public int ButtonActionId { get; set; }
         public List<SubmitRequestDataOutface> RequestDatas { get; set; } = new List<SubmitRequestDataOutface>();
         public BatchRequestSubmit BatchRequestSubmit { get; set; }

@@ -3,9 +3,9 @@ namespace MelneDor.Domain.SearchModels
 	/// <summary>
 	/// Search is free text. Paging is of type Paging.
 	/// </summary>
-	public interface ISearchModel
+	public interface ISearchModel : Zentalia.Domain.Models.ISearchModel
     {
-        string Search { get; set; }
-        Paging Paging { get; set; }
+        new string Search { get; set; }
+        new Paging Paging { get; set; }
     }
 }

@@ -13,6 +13,7 @@ namespace MelneDor.Domain.SearchModels
         public string Search { get; set; } = "";
         public List<Int32> ContainIds { get; set; }
         public Paging Paging { get; set; } = new Paging { IsPaging = false, PageSize = 50 };
+        Zentalia.Domain.Models.Paging Zentalia.Domain.Models.ISearchModel.Paging { get => SearchModels.Paging.ToBase(Paging); set => Paging = SearchModels.Paging.FromBase(value); }
     }
 
     public class Paging
@@ -26,6 +27,12 @@ namespace MelneDor.Domain.SearchModels
 
         public const Int32 MAX_RECORD = 1000;
         public const Int32 DEFAULT_PAGE_SIZE = 25;
+
+        /// <summary>
+        /// The same paging in the base library's shape, and back.
+        /// </summary>
+        public static Zentalia.Domain.Models.Paging ToBase(Paging paging) => paging == null ? null : new Zentalia.Domain.Models.Paging { IsPaging = paging.IsPaging, CurrentPage = paging.CurrentPage, PageSize = paging.PageSize };
+        public static Paging FromBase(Zentalia.Domain.Models.Paging paging) => paging == null ? null : new Paging { IsPaging = paging.IsPaging, CurrentPage = paging.CurrentPage, PageSize = paging.PageSize };
     }
 
     public class PagedResult<T> : Paging where T : class
@@ -211,6 +218,7 @@ namespace MelneDor.Domain.SearchModels
         public List<Int32> StationIds { get; set; }
         public List<Int32> ContainReportSourceIds { get; set; }
         public List<SubmitRequestDataOutface> ClientRequestDatas { get; set; }
+        public Int32 FormId { get; set; }
     }
 
     public class RequestSearch : BasicSearchModel
@@ -370,6 +378,7 @@ namespace MelneDor.Domain.SearchModels
     {
         public String Search { get; set; } = "";
         public Paging Paging { get; set; } = new Paging { IsPaging = false, PageSize = 50 };
+        Zentalia.Domain.Models.Paging Zentalia.Domain.Models.ISearchModel.Paging { get => SearchModels.Paging.ToBase(Paging); set => Paging = SearchModels.Paging.FromBase(value); }
 
         public ExSearchComboSearch() { }
 

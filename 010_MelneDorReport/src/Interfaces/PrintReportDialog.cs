@@ -55,6 +55,26 @@ namespace MelneDor.Report.Interfaces
             this.initEvent();
         }
 
+        /// <summary>
+        /// Prints one report of a status transition for the requests.
+        /// </summary>
+        public PrintReportDialog(MelneDor.Domain.OutfaceModels.SpecificTransitionReportSource reportSource, List<long> requestIds, string requenstNo)
+            : this(requestIds, requenstNo, new List<ReportSoruceForRequestByUserListModel>
+            {
+                new ReportSoruceForRequestByUserListModel
+                {
+                    Id = reportSource.ReportSourceId,
+                    ReportSourceName = reportSource.ReportSourceName ?? reportSource.ReportName,
+                    ReportOrder = reportSource.Order,
+                    Station = string.Empty,
+                    Section = reportSource.Section,
+                    CurrentStatusTransition = true,
+                    AllowPrint = true
+                }
+            })
+        {
+        }
+
         #endregion
 
         #region Event

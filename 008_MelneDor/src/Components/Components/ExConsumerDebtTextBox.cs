@@ -219,6 +219,13 @@ namespace MelneDor.Components.Components
 				await prepareShowConsumerDebt(true);
 			}
 		}
+		/// <summary>
+		/// Shows the consumer's latest debt.
+		/// </summary>
+		public Task ShowDataAsync()
+		{
+			return NotAllowShowConsumerDebt() ? Task.CompletedTask : prepareShowConsumerDebt(true);
+		}
 		public async Task SetConsumerDebt(ConsumerLastDebt debt)
 		{
 			if (debt.ConsumerId != ConsumerId)

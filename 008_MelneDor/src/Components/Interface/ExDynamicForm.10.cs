@@ -69,7 +69,7 @@ namespace MelneDor.Components.Interface
             // sees what the user has entered but not yet saved.
             if (this is IDynamicForm formRequestDataSource)
                 parentFormRequestDatas = formRequestDataSource.WriteRequestData();
-            Template templates = null;
+            List<Models.Template> templates = null;
             ButtonActionShowFormMetaData buttonActionShowFormMetaData = null;
             var previewFormModel = await this.RunAsync(() =>
                 {
@@ -94,7 +94,7 @@ namespace MelneDor.Components.Interface
             );
             if (previewFormModel != null)
             {
-                List<SubmitRequestDataOutface> requestDatas = null;
+                requestDatas = null;
                 var previewForm = previewFormModel.GetExDynamicFormByPreviewFormModel(true, true);
                 previewForm.StatusTransitionId = StatusTransitionId;
                 previewForm.ViewFromTimeLine = ViewFromTimeLine;
@@ -102,9 +102,11 @@ namespace MelneDor.Components.Interface
                 // Hiển thị popup
                 previewForm.Text = btnAction.Text;
                 previewForm.PreviewReportRequestIds = previewReportRequestIds;
-                previewForm.Save += async (s, e) =>
-                {
-                };
+                this.previewForm = previewForm;
+                this.field = field;
+                this.controlType = controlType;
+                this.parentFormRequestDatas = parentFormRequestDatas;
+                previewForm.Save += OnPreviewFormSaveClick;
                 previewForm.SetVisibleChangeLog(true);
                 previewForm.ShowSaveThenClose = true;
                 // The parent values are assigned only once the popup has rendered, which means

@@ -35,5 +35,24 @@ namespace MelneDor.Components.Interface
         /// </summary>
         public bool SubmitToNextStatus { get; set; }
         public string SocketRoomId { get; set; }
+        /// <summary>
+        /// Told the report a button action prepared, to preview it.
+        /// </summary>
+        public EventHandler<PreviewReportEventArg> InvokeOnPreviewReport { get; set; }
+    }
+
+    /// <summary>
+    /// The request whose report a button action prepared, and the report.
+    /// </summary>
+    public class PreviewReportEventArg : EventArgs
+    {
+        public PreviewReportEventArg(long requestId, int reportSourceId)
+        {
+            RequestId = requestId;
+            ReportSourceId = reportSourceId;
+        }
+
+        public long RequestId { get; }
+        public int ReportSourceId { get; }
     }
 }

@@ -271,13 +271,13 @@ namespace MelneDor.Components.Interface
                                             // The new list is stored on the referenced tag's
                                             // ControlType and is then used to find the item to
                                             // reselect.
-                                            refTag.ControlType.DataSource = controlTrimmedData;
+                                            refTag.ControlType.DataSourceItems = controlTrimmedData;
                                             DynamicControlHelper.BindComboBox(cmbo, controlTrimmedData);
                                             cbo.Text = string.Empty;
                                             cbo.ClearValue();
                                         }
 
-                                        if (refTag.ControlType.DataSource is List<CCDropDownItemModel> listCC)
+                                        if (refTag.ControlType.DataSourceItems is List<CCDropDownItemModel> listCC)
                                         {
                                             // Reselects the item whose Id matches the group's
                                             // stored item object, so a still-valid selection
@@ -543,7 +543,7 @@ namespace MelneDor.Components.Interface
                                             var wf = workflowRequestProperty.DataValue as ValueObject;
                                             if (wf != null)
                                             {
-                                                wfId = wf.Id;
+                                                wfId = wf.Id.ToInt();
                                             }
                                         }
                                         if (corporatePlanRequestProperty != null)
@@ -551,7 +551,7 @@ namespace MelneDor.Components.Interface
                                             var cp = corporatePlanRequestProperty.DataValue as ValueObject;
                                             if (cp != null)
                                             {
-                                                cpId = cp.Id;
+                                                cpId = cp.Id.ToInt();
 
                                                 var corporatePlanProperties = new CorporatePlanPropertiesOutface()
                                                                               .SetId(cpId);
@@ -566,7 +566,7 @@ namespace MelneDor.Components.Interface
                                             var d = documentRequestProperty.DataValue as ValueObject;
                                             if (d != null)
                                             {
-                                                dId = d.Id;
+                                                dId = d.Id.ToInt();
                                             }
                                         }
 

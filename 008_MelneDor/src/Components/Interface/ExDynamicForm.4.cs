@@ -157,7 +157,7 @@ namespace MelneDor.Components.Interface
 
                                 if (type != null)
                                 {
-                                    string paramSearchType = Domain.Helpers.Constants.ParameterSearchTypeId;
+                                    string paramSearchType = Constants.ParameterSearchTypeId;
                                     // The parameter search type id is read by reflection, because
                                     // the selected item's type is known only at run time. Items
                                     // without that property are ignored.
@@ -523,7 +523,7 @@ namespace MelneDor.Components.Interface
                         StatusTransitionId = this.StatusTransition.Id
                     };
 
-                    List<PreviewFromRequestData> previewFormRequestsData = FormAPILogic.Instance.PreviewFormRequestDatasByRequestIds(model);
+                    List<PreviewFromRequestData> previewFormRequestsData = FormAPI.Instance.PreviewFormRequestDatasByRequestIds(model);
                     if (previewFormRequestsData != null && previewFormRequestsData.Any())
                     {
                         // Assign it to preview forms data source
@@ -639,7 +639,7 @@ namespace MelneDor.Components.Interface
             }
         }
 
-        public void BindTemplate(List<Template> templates, int buttonActionShowFormControlTypeIdTemplate = 0)
+        public void BindTemplate(List<Template> templates = null, int buttonActionShowFormControlTypeIdTemplate = 0)
         {
             this._templates = templates;
             _buttonActionShowFormControlTypeIdTemplate = buttonActionShowFormControlTypeIdTemplate;

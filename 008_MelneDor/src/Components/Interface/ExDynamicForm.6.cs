@@ -68,7 +68,7 @@ namespace MelneDor.Components.Interface
             var reportsMenuStrip = new List<ToolStripMenuItem>();
             var reportsMenuStripAll = new List<ToolStripMenuItem>();
 
-            var previewReports = new List<ReportSoruceForRequestByUserListModel>();
+            previewReports = new List<ReportSoruceForRequestByUserListModel>();
 
             bool? isCurrentTransition = null;
             var separator = new ToolStripSeparator();
@@ -197,7 +197,7 @@ namespace MelneDor.Components.Interface
         {
             var param = getSpecificReportSearch();
 
-            var reports = await TBaseAPILogic<ReportSource,int,ReportSourceAPILogic>.Instance.GetSpecificTransitionReportSource(param);
+            var reports = await this.RunAsync(() => TBaseAPILogic<ReportSource,int,ReportSourceAPILogic>.Instance.GetSpecificTransitionReportSource(param));
 
             // A null result makes this test false, so only an empty list shows the message; a null
             // list is passed on to the menu builder.
@@ -293,7 +293,7 @@ namespace MelneDor.Components.Interface
                     ValueType= x.ValueType,
                 } ).ToList();
 
-                var nextStatusTransition = await this.RunAsync(()=> RequestPageAndActionHelper.GetNextStatusTransitionByRequestListModel(newRequestList, search),disableTasks:_btnOtherActions);
+                var nextStatusTransition = await this.RunAsync(()=> RequestPageAndActionHelper.GetNextStatusTransitionByRequestListModel(newRequestList, search),joinWith: new IAsyncTask[] { _btnOtherActions });
 
                 if (nextStatusTransition != null)
                 {
@@ -343,7 +343,7 @@ namespace MelneDor.Components.Interface
         {
             get
             {
-                return new List<string>() { MappingProperty.RequestMapping[Mapping.СanLock], MappingProperty.RequestMapping[Mapping.IsFilled] };
+                return new List<string>() { MappingProperty.RequestMapping[Mapping.CanLock], MappingProperty.RequestMapping[Mapping.IsFilled] };
             }
         }
 

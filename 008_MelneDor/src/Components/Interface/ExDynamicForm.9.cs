@@ -16,6 +16,7 @@ using MelneDor.Logics;
 using MelneDor.Properties;
 using Zentalia.Component;
 using Form = MelneDor.Domain.Models.Form;
+using ConnectionType = Zentalia.Domain.Models.ConnectionType;
 
 #endregion
 

@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MelneDor.Interfaces;
+using Xunit;
+using Zentalia.Base.BaseModules;
+using Zentalia.Base.Logics;
+using Zentalia.Component;
+using Zentalia.Domain.Models;
+using Branch = Zentalia.Domain.Models.Branch;
+using Form = System.Windows.Forms.Form;
+
+namespace Zentalia.Tests
+{
+    // The customer-care request jobs (Customer Care > Request) against the stand-in server.
+    public class MelneDorRequestTests
+    {
+        public MelneDorRequestTests() => WindowsFormsSynchronizationContext.AutoInstall = false;
+
+        private static MainForm SignIn()
+        {
+            LocprivaViable.ServerEncryptUrl = TestServer.Settings;
+            Assert.Null(LoginDialog.SignIn("admin", "admin"));
+            ShareAPI.Instance.Company = ShareAPI.Instance.Find<Zentalia.Domain.Models.Company>(1);
+            ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
+            Program.LoadModules();
+            return new MainForm();
+        }
+
+        private static IEnumerable<MenuBar> Flatten(IEnumerable<MenuBar> bars) =>
+            (bars ?? Enumerable.Empty<MenuBar>()).SelectMany(x => new[] { x }.Concat(Flatten(x.Children)));
+
+        private static T Field<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+
+        private static void Pump(Func<bool> done, int ms = 15000)
+        {
+            var end = DateTime.Now.AddMilliseconds(ms);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        private static RequestPage OpenRequestPage(MainForm main) =>
+            (RequestPage)main.Open(Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith(".RequestPage") == true));
+
+        // Customer Care > Request: the page lists the requests the server finds and a text search narrows them.
+        [Fact]
+        public void RequestPageListsTheRequestsAndFiltersThemByText() => Ui.Run(() =>
+        {
+            var main = SignIn();
+            var page = OpenRequestPage(main);
+            var dgv = Field<TreeGridView>(page, "dgv");
+            Modal.Run(() =>
+            {
+                page.Reload();
+                Pump(() => dgv.Rows.Count == 2);
+            });
+            Assert.Equal(new[] { "REQ-000101", "REQ-000102" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => ((MelneDor.Domain.ListModels.RequestListModel)r.Tag).RequestNo).OrderBy(x => x));
+
+            Field<ExTextboxIconPattern>(page, "txtSearch").Text = "Dara";
+            Modal.Run(() =>
+            {
+                _ = page.Search();
+                Pump(() => dgv.Rows.Count == 1);
+            });
+            Assert.Equal("REQ-000101", ((MelneDor.Domain.ListModels.RequestListModel)Assert.Single(dgv.Rows.Cast<DataGridViewRow>()).Tag).RequestNo);
+        });
+
+        private static IEnumerable<Control> Descendants(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
+
+        private static string Route(string route)
+        {
+            using (var web = new System.Net.WebClient())
+                return web.DownloadString(TestServer.Settings.Replace("/settings", "/cc/" + route));
+        }
+
+        // Customer Care > Request at a station: Add opens the service's form, which refuses an empty required field
+        // and saves a filled one to the server.
+        [Fact]
+        public void AddRequestRefusesAnEmptyRequiredFieldAndSavesAFilledForm() => Ui.Run(() =>
+        {
+            var main = SignIn();
+            var page = OpenRequestPage(main);
+            page.UserStation = MelneDor.Logicss.UserStationAPILogic.Instance.GetUserServiceInStation(1, 1, true).First(x => x.StationId == 1);
+            var refused = false;
+            var name = "Sok Dara " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var before = Route("Request/AddRequest");
+            Modal.Run(() =>
+            {
+                page.Reload();
+                var dgv = Field<TreeGridView>(page, "dgv");
+                Pump(() => dgv.Rows.Count == 2 && !dgv.Executing);
+                // The service's entry of the Add menu.
+                typeof(RequestPage).GetMethod("addRequestMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(page, new object[] { Field<ContextMenuStrip>(page, "addMenuStrip").Items[0], EventArgs.Empty });
+                Pump(() => Route("Request/AddRequest").Contains(name));
+            }, dialog =>
+            {
+                try
+                {
+                    var form = Descendants(dialog).OfType<MelneDor.Components.Interface.ExDynamicForm>().First();
+                    Pump(() => Descendants(form).Any(x => x is TextBox && x.Visible), 5000);
+                    var save = Field<ExButtonLoading>(form, "btnSave");
+                    save.PerformClick();
+                    Pump(() => false, 500);
+                    refused = Route("Request/AddRequest") == before;
+                    form.GetControlTagByPropertyName("CustomerName").Control.Text = name;
+                    save.PerformClick();
+                    Pump(() => Route("Request/AddRequest").Contains(name), 5000);
+                }
+                finally { dialog.Close(); }
+            });
+            Assert.True(refused);
+            Assert.Contains(name, Route("Request/AddRequest"));
+        });
+
+        // Customer Care > Request: the print cell of a request lists its status transition's reports, and one of
+        // them opens the print dialog of that request.
+        [Fact]
+        public void PrintCellListsTheTransitionsReportsAndOpensItsPrintDialog() => Ui.Run(() =>
+        {
+            var main = SignIn();
+            var page = OpenRequestPage(main);
+            var dgv = Field<TreeGridView>(page, "dgv");
+            var menu = Field<ContextMenuStrip>(page, "actionReportSource");
+            var seen = Modal.Run(() =>
+            {
+                page.Reload();
+                Pump(() => dgv.Rows.Count == 2 && !dgv.Executing);
+                var row = dgv.Rows.Cast<DataGridViewRow>().First(r => ((MelneDor.Domain.ListModels.RequestListModel)r.Tag).Id == 101);
+                var print = Field<DataGridViewColumn>(page, "_colPrint").Index;
+                dgv.CurrentCell = row.Cells[print];
+                typeof(RequestPage).GetMethod("dgv_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(page, new object[] { dgv, new DataGridViewCellEventArgs(print, row.Index) });
+                Pump(() => menu.Items.Count > 0 && !dgv.Executing);
+            }, dialog => dialog.Close());
+            var item = Assert.Single(menu.Items.Cast<ToolStripItem>());
+            Assert.Contains("Request Form", item.Text);
+            seen = Modal.Run(() => item.PerformClick(), dialog => dialog.Close());
+            Assert.Contains(seen, x => x.Contains("REQ-000101"));
+        });
+    }
+}
