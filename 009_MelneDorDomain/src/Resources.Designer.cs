@@ -1234,5 +1234,41 @@ namespace MelneDor.Domain {
                 return ResourceManager.GetString("All", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Warning Message Setup.
+        /// </summary>
+        public static string WarningMessageSetup {
+            get {
+                return ResourceManager.GetString("WarningMessageSetup", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Back to the original operation branch.
+        /// </summary>
+        public static string BackToOriginalOperationBranch {
+            get {
+                return ResourceManager.GetString("BackToOriginalOperationBranch", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Change the operation branch by the property {0}.
+        /// </summary>
+        public static string ChangeBranchOperationByPropertyName_ {
+            get {
+                return ResourceManager.GetString("ChangeBranchOperationByPropertyName_", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Change the operation branch to {0}.
+        /// </summary>
+        public static string ChangeBranchOperationTo_ {
+            get {
+                return ResourceManager.GetString("ChangeBranchOperationTo_", resourceCulture);
+            }
+        }
     }
 }

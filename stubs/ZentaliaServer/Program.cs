@@ -327,7 +327,7 @@ async Task<JsonNode?> ReadJson(HttpRequest r)
 
 static string? S(JsonNode? n) => n switch { null => null, JsonValue v when v.TryGetValue<string>(out var s) => s, _ => n.ToJsonString() };
 static bool IsId(string s) => long.TryParse(s, out _) || Guid.TryParse(s, out _);
-static bool Blank(string? s) => string.IsNullOrEmpty(s) || s == "0" || s == Guid.Empty.ToString();
+static bool Blank(string? s) => string.IsNullOrEmpty(s) || s == "0" || s == Guid.Empty.ToString() || s == "-1";
 static bool Same(string? a, string? b) =>
     a != null && b != null && decimal.TryParse(a, NumberStyles.Float, CultureInfo.InvariantCulture, out var x) && decimal.TryParse(b, NumberStyles.Float, CultureInfo.InvariantCulture, out var y)
         ? x == y : string.Equals(a, b, StringComparison.OrdinalIgnoreCase);

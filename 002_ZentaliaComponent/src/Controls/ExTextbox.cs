@@ -11,7 +11,7 @@ namespace Zentalia.Component
     /// </summary>
     public class ExTextbox : TextBox
     {
-        public enum SearchModes { QuickSearch, Enter, Instant, ByEnter, Normal, Search, Text, Delay, Manual, Auto, SearchOnTyping, Dispatch, BorderColor, Enable, Quick, General }
+        public enum SearchModes { QuickSearch, Enter, Instant, ByEnter, Normal, Search, Text, Delay, Manual, Auto, SearchOnTyping, Dispatch, BorderColor, Enable, Quick, General, SearchForeground }
 
         private readonly Timer _delay = new Timer { Interval = 400 };
         private readonly Label _placeholder = new Label { ForeColor = Color.Gray, AutoSize = true, BackColor = Color.Transparent, Cursor = Cursors.IBeam, Location = new Point(1, 1) };

@@ -13,6 +13,15 @@ namespace MelneDor.Helpers
     public static class UIHelper
     {
         /// <summary>
+        /// A field takes a typed default value only when its control holds plain text, a date, a
+        /// choice or a tick.
+        /// </summary>
+        public static bool ReadOnlyDefaultValue(Domain.Enums.StaticControlType type)
+            => !new[] { Domain.Enums.StaticControlType.TextBox, Domain.Enums.StaticControlType.TextBoxExtend, Domain.Enums.StaticControlType.ComboBox,
+                Domain.Enums.StaticControlType.ExSearchCombo, Domain.Enums.StaticControlType.ExDateTimePicker, Domain.Enums.StaticControlType.CheckBox,
+                Domain.Enums.StaticControlType.RadioButton, Domain.Enums.StaticControlType.GroupRadioButton }.Contains(type);
+
+        /// <summary>
         /// Gives the text box a context menu of the saved message templates (CCShareValue.MessageTemplates);
         /// a chosen template's message is inserted at the caret.
         /// </summary>

@@ -118,7 +118,7 @@ namespace MelneDor.Interfaces
 
         public async Task ReadAsync()
         {
-            await this.RunAsync(() =>
+            await dgvStatusTransiton.RunAsync(() =>
             {
                 this.ControlType = TBaseAPILogic<ControlType, int, ControlTypeAPI>.Instance.Find(FormConfig.ControlTypeId, false);
 
@@ -140,7 +140,7 @@ namespace MelneDor.Interfaces
                     this.statusTransitionListModels = TBaseAPILogic<StatusTransition, int, StatusTransitionAPI>.Instance.List<ServiceStatusTransitionListModel>(search).ToList();
                 }
                 return true;
-            }, dgvStatusTransiton);
+            });
 
             txtConfigName.Text = FormConfig.DisplayLabel;
             txtDataPropertyName.Text = FormConfig.DataPropertyName;
@@ -342,7 +342,7 @@ namespace MelneDor.Interfaces
 
                 if (transition.ParallelTransitionActions?.Any() == true)
                 {
-                    foreach (ParallelActionTransitionListModel parallel in transition.ParallelTransitionActions.OrderBy(x => x.Order))
+                    foreach (ParallelTransitionAction parallel in transition.ParallelTransitionActions.OrderBy(x => x.Order))
                     {
                         IEnumerable<ServiceStatusTransitionListModel> toParalelStatusTransitions = statusTransitionListModels.Where(x => x.ParentId == parallel.Id);
                         // A parallel action with no transitions under it gets no row at all.

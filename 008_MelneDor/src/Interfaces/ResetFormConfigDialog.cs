@@ -86,7 +86,7 @@ namespace MelneDor.Interfaces
         {
             InitializeComponent();
 
-            SetEnabled(Flag != GeneralProcess.View && Flag != GeneralProcess.Remove);
+            this.SetEnabled(Flag != GeneralProcess.View && Flag != GeneralProcess.Remove);
 
             Text = "កំណត់ឡើងវិញ ការកំណត់ផ្ទាំងប្រើប្រាស់";
         }

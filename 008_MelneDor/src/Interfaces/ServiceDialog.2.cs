@@ -135,7 +135,7 @@ namespace MelneDor.Interfaces
                         node.Cells[dgvStatusTransiton.Columns[colToStatus.Name].Index].Value = condition;
                     }
 
-                    if (item.ActionTriggerCondition == ActionTriggerCondition.IfTransitionMeetCondition)
+                    if (item.ActionTriggerCondition == ActionTriggerCondition.DefinedCondition)
                     {
                         node.Cells[dgvStatusTransiton.Columns[colCondition.Name].Index].Value = item.ConditionSetupString;
                     }
@@ -154,7 +154,7 @@ namespace MelneDor.Interfaces
                     }
                 }
             }
-            else if (e.Node.Tag is ParallelActionTransitionListModel parallelActionTransition)
+            else if (e.Node.Tag is ParallelTransitionAction parallelActionTransition)
             {
                 // Same guard as for transitions: only the hidden placeholder means the
                 // sub-transitions have not been rendered yet.
@@ -194,8 +194,8 @@ namespace MelneDor.Interfaces
                 var selectedTrans = statusTransition.Setting.DirectStatusTranstions.Where(d => statusTransitionListModels.Any(s => s.Id == d.StatusTranstionId));
                 // Both counts toward Normal and toward Automation, so one Both entry with one
                 // Normal entry gives "Normal: 2 Automation: 1".
-                var normalTotal = selectedTrans.Where(x => x.TransitionType == DirectTransitionType.Both || x.TransitionType == DirectTransitionType.Normal).Count();
-                var bothTotal = selectedTrans.Where(x => x.TransitionType == DirectTransitionType.Both || x.TransitionType == DirectTransitionType.Automation).Count();
+                var normalTotal = selectedTrans.Where(x => x.TransitionType == DirectTransitionType.UserOrAutoTransition || x.TransitionType == DirectTransitionType.UserTransition).Count();
+                var bothTotal = selectedTrans.Where(x => x.TransitionType == DirectTransitionType.UserOrAutoTransition || x.TransitionType == DirectTransitionType.AutoTransition).Count();
 
                 if (normalTotal > 0)
                 {

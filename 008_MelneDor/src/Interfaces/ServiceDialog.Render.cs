@@ -28,7 +28,7 @@ namespace MelneDor.Interfaces
         {
             // In EditRows mode the code and name boxes are left untouched, and the status
             // transition rows further down are added empty.
-            if (Flag != Base.Helpers.GeneralProcess.EditRows)
+            if (Flag != GeneralProcess.EditRows)
             {
                 txtCode.Text = Model.Code;
                 txtName.Text = Model.Name;
@@ -44,10 +44,10 @@ namespace MelneDor.Interfaces
             chkCanAddBatchRequest.Checked = Model.CanAddBatchRequest;
             cboSelectConsumerLevel.SelectedValue = Model.SelectConsumerLevel;
             // A null Settings falls back to defaults: editing finished requests is allowed,
-            // duplicate check is Auto and the duplicate operation is ALL.
+            // duplicate check is None and the duplicate operation is CancelOldRequest, as in ServiceSetting.
             chkCantEditFinisedRequest.Checked = Model.Settings?.CantEditFinisedRequest ?? false;
-            cboServiceCheckDuplicateRequest.SelectedValue = Model.Settings?.CheckDuplicate ?? ServiceCheckDuplateRequest.Auto;
-            cboDuplicateRequestOperation.SelectedValue = Model.Settings?.CheckDuplicateOperation ?? ServiceCheckDuplicateOperation.ALL;
+            cboServiceCheckDuplicateRequest.SelectedValue = Model.Settings?.CheckDuplicate ?? ServiceCheckDuplateRequest.None;
+            cboDuplicateRequestOperation.SelectedValue = Model.Settings?.CheckDuplicateOperation ?? ServiceCheckDuplicateOperation.CancelOldRequest;
             dgvBatchRequestAdding.DataSource = Model.BatchRequestAddings;
             // The company comes from the shared cache, so an id missing from the cache gives null.
             _currentCompany = CCShareValue.Companies.FirstOrDefault(x => x.Id == Model.CompanyId);
@@ -136,16 +136,16 @@ namespace MelneDor.Interfaces
                 row.Cells[colStatusTransitionType.Name].Value = statusType;
                 int transitionId = 0;
                 StatusTransition statusTransition = null;
-                if (Flag != Base.Helpers.GeneralProcess.EditRows)
+                if (Flag != GeneralProcess.EditRows)
                 {
-                    if (statusType == GeneralServiceStatusTransitionType.SOLRAZOAppCancelRequest)
+                    if (statusType == GeneralServiceStatusTransitionType.CancelTransition)
                     {
                         // For a cancel request, the model's preloaded transition is the fallback.
                         // It is replaced when the server lookup below returns a result.
                         transitionId = Model.Settings?.SolrazoAppCancelRequestStatusTransitionId ?? 0;
                         statusTransition = Model.SolrazoCancelRequestStatusTransition;
                     }
-                    if (statusType == GeneralServiceStatusTransitionType.ReverseBondOrMiscIncomePayment)
+                    if (statusType == GeneralServiceStatusTransitionType.ReverseBondAndMiscIncomePayment)
                     {
                         // For a reversed payment, the transition comes only from the server
                         // lookup.
@@ -160,11 +160,10 @@ namespace MelneDor.Interfaces
                         {
                             // This lambda assigns the captured statusTransition. If the server
                             // returns an empty result, the earlier value stays.
-                            var serverStatusTransition = PageHelper.GetAllByUrl<StatusTransition, StatusTransitionApiAddress, StatusTransitionQuery>(dgvSolrazoAppStatusTransition, method: GeneralClientAPIMethod.GetByUrl,
-                                query: new StatusTransitionQuery() { Id = transitionId });
-                            if (serverStatusTransition != null && serverStatusTransition.Any())
+                            var serverStatusTransition = StatusTransitionAPI.Instance.Find(transitionId, false);
+                            if (serverStatusTransition != null)
                             {
-                                statusTransition = serverStatusTransition[0];
+                                statusTransition = serverStatusTransition;
                             }
                             return true;
                         }, false);

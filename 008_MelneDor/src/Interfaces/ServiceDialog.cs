@@ -15,13 +15,11 @@ using MelneDor.Domain.OutfaceModels;
 using MelneDor.Helpers;
 using MelneDor.Logics;
 using MelneDor.Properties;
+using Resources = MelneDor.Properties.Resources;
 using MelneDor.Report;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Enums;
-using ADEventArgs = MelneDor.WPFComponent.Form.EventArgs;
-using ADWinformEvent = MelneDor.WPFComponent.Form.WinFormEvent;
-using ADEnums = MelneDor.WPFComponent.Form.Enums;
 using BaseFormat = Zentalia.Component.Helpers.FormatHelper;
 
 namespace MelneDor.Interfaces
@@ -36,7 +34,7 @@ namespace MelneDor.Interfaces
 			txtCode.RegisterKeyEnterNextControlWith(txtName, cboCompany, txtNote);
 			dgvDisplayFormConfig.ChangeCursor(Cursors.Hand, _colAction);
 			dgvStaffAppRequestListModelMapping.ChangeCursor(Cursors.Hand, _colSearchDataPropertyName);
-			dgvDisplayFormConfig.RegisterEnglishOnlyColumns(colDataPropertyName);
+			dgvDisplayFormConfig.RegisterEnglishInputColumns(colDataPropertyName);
 			dgvDisplayFormConfig.RegisterIgnoreSpacialCharactorColumns(colDataPropertyName);
 			// Delete and View hide the status and transition buttons and lock the report source
 			// panel. Permissions later only change Enabled, so hidden buttons stay hidden.
@@ -92,7 +90,7 @@ namespace MelneDor.Interfaces
 				this.dgvStatusTransiton.BackgroundColor = Color.White;
 				this.dgvStatusTransiton.ShowLines = false;
 				
-				this.dgvStatusTransiton.FormatWith(BaseFormat.Decimal[BaseFormat.DecimalType.Immutable], DataGridViewContentAlignment.MiddleRight, colOrder1);
+				this.dgvStatusTransiton.FormatWith(BaseFormat.Decimal[BaseFormat.DecimalType.Quantity], DataGridViewContentAlignment.MiddleRight, colOrder1);
 				this.dgvStatusTransiton.ReadOnly = true;
 
 				this.dgvImageList.ColorDepth = ColorDepth.Depth32Bit;

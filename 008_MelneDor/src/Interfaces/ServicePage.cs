@@ -50,6 +50,8 @@ namespace MelneDor.Interfaces
             btnRemoveStatus.Click += (s, e) => OpenStatus(GeneralProcess.Remove);
         }
 
+        protected override bool OpenDialog(Service model, GeneralProcess flag) => new ServiceDialog(model, flag).ShowDialog() == DialogResult.OK;
+
         protected override Service NewModel() => new Service { CompanyId = CCShareValue.Instance.Company.Id, Visible = true };
 
         public async Task SearchStatus()

@@ -45,7 +45,7 @@ namespace MelneDor.Interfaces {
             dgv.RegisterEnglishInputColumns(colDataPropertyName,
                 colReferencePropertyName, colTabOrder);
 
-            dgv.RegisterEnglishOnlyColumns(colDataPropertyName,
+            dgv.RegisterEnglishInputColumns(colDataPropertyName,
                 colReferencePropertyName);
 
             dgv.RegisterIgnoreSpacialCharactorColumns(
@@ -56,7 +56,7 @@ namespace MelneDor.Interfaces {
             dgvDisplayFormConfig.RegisterEnglishInputColumns(colDataPropertyName_1);
             dgvDisplayFormConfig.RegisterPrimaryInputColumns(colDisplayLabel_1);
 
-            dgvDisplayFormConfig.RegisterEnglishOnlyColumns(colDataPropertyName_1);
+            dgvDisplayFormConfig.RegisterEnglishInputColumns(colDataPropertyName_1);
 
             dgvDisplayFormConfig.RegisterIgnoreSpacialCharactorColumns(colDataPropertyName_1);
 

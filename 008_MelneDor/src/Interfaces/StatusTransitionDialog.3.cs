@@ -120,7 +120,7 @@ namespace MelneDor.Interfaces
 
                 dgvMobileStatusTransitions.Rows.Clear();
 
-                await updateMobileTransitionGridView();
+                await RefreshMobileStatusTransitions();
 
                 return;
             }
@@ -129,7 +129,7 @@ namespace MelneDor.Interfaces
             {
                 txtMobileAppStatus.Text = serviceStatus.MobileAppStatus.Translate();
 
-                await updateMobileTransitionGridView();
+                await RefreshMobileStatusTransitions();
             }
         }
 
@@ -249,7 +249,7 @@ namespace MelneDor.Interfaces
             {
                 txtMobileStation.Text = station.MobileAppStation.Translate();
 
-                await updateMobileTransitionGridView();
+                await RefreshMobileStatusTransitions();
             }
         }
 

@@ -17,6 +17,7 @@ using MelneDor.Properties;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Models;
+using FormEditMode = MelneDor.Domain.Enums.ControlEditMode;
 
 namespace MelneDor.Interfaces
 {
@@ -107,7 +108,7 @@ namespace MelneDor.Interfaces
             };
 
             ExDataGridView dgvAsync = inputForm ? dgv : dgvDisplayFormConfig;
-            return await dgvAsync.RunAsync(() => StatusTransitionAPI.Instance.GetFormConfig(search), this);
+            return await dgvAsync.RunAsync(() => StatusTransitionAPI.Instance.GetFormConfig(search), false, false, null, null, null, this);
         }
 
         private async Task getDisplayFormConfig(bool resetDefault = false)
@@ -268,7 +269,7 @@ namespace MelneDor.Interfaces
             Bind();
             this.WindowState = FormWindowState.Maximized;
 
-            await Read();
+            await ReadModel();
             InitEvent();
             setInformationBeforeTransitionNewRow();
             setDirectStatusTransitionNewRow();

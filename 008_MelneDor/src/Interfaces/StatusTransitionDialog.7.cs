@@ -18,6 +18,7 @@ using MelneDor.Domain.SearchModels;
 using MelneDor.Domain.Enums;
 using MelneDor.Interfaces;
 using MelneDor.Logics;
+using ISearchModel = MelneDor.Domain.SearchModels.ISearchModel;
 
 namespace MelneDor.Interfaces
 {

@@ -16,6 +16,7 @@ using MelneDor.Domain.Helpers;
 using MelneDor.Properties;
 using NLog;
 using MelneDor.Helpers;
+using Form = System.Windows.Forms.Form;
 
 namespace MelneDor.Interfaces
 {
@@ -108,7 +109,7 @@ namespace MelneDor.Interfaces
                         // back null, no dialog opens.
                         var controlType = await dgv.RunAsync(() =>
                         {
-                            var btn = ServiceAPIHelper.GetAPIControlTypeByID(conf.StaticControlId, dgv.ThreadId);
+                            var btn = ServiceAPIHelper.GetAPIControlTypeByID(conf.StaticControlId);
                             return btn;
                         }, false, false);
                         if (controlType != null)
@@ -126,7 +127,7 @@ namespace MelneDor.Interfaces
                     {
                         var controlType = await dgv.RunAsync(() =>
                         {
-                            var seq = ServiceAPIHelper.GetAPIControlTypeByID(conf.StaticControlId, dgv.ThreadId);
+                            var seq = ServiceAPIHelper.GetAPIControlTypeByID(conf.StaticControlId);
                             return seq;
                         }, false, false);
 
@@ -155,24 +156,8 @@ namespace MelneDor.Interfaces
         /// </summary>
         private async void dgv_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == _colParallelOnTransitionMessageId.Index)
-            {
-                var cell = dgv.CurrentCell;
-                if (cell.Value == null)
-                    return;
-
-                if (int.TryParse(cell.Value.ToString(), out int value))
-                    return;
-
-
-                var dto = (cell as DataGridViewComboBoxCellWithID).Tag as DynamicListModel;
-                if (dto != null && int.TryParse(cell.Value.ToString(), out value))
-                {
-                    cell.Value = dto.DescriptionField;
-                    (cell as DataGridViewComboBoxCellWithID).Value = value;
-                    cell.Tag = dto;
-                }
-            }
+            // Called by nothing: written for the direct-transition metadata framework (DynamicID,
+            // DataGridViewComboBoxCellWithID), which stands nowhere.
         }
         #endregion
         #region MetaData Initilization
@@ -182,56 +167,8 @@ namespace MelneDor.Interfaces
         /// </summary>
         private void SetDirectTransitionFromConfig()
         {
-            if (statusTransition.ConfigSetupFields != null)
-            {
-                Station station = null;
-                foreach (var direct in statusTransition.ConfigSetupFields)
-                {
-                    // A config id with no match gives null here, and the lookup on the next line
-                    // then throws.
-                    var statusTransitionConfig = _transitionFormConfiges.FirstOrDefault(c => c.Id == direct.StatusTransitionFormConfigId);
-
-                    var row = dgv.Rows.OfType<DataGridViewRow>()
-                        .FirstOrDefault(r=>r.Index < dgv.RowCount -2 && r.Cells[colDataPropertyName.Name].Value != null && r.Cells[colDataPropertyName.Name].Value.ToString().Equals(statusTransitionConfig.DataPropertyName));
-
-                    if(row != null)
-                    {
-                        row.Cells[colNoteOnTransition.Name].Value = true;
-                        row.Cells[colNoteOnTransitionMetaData.Name].Value = direct.NoteOnTransitionMetaData;
-                        row.Cells[_colParallelOnTransition.Name].Value = direct.ParallelMetaData.OverideDirectTransitionFromDefaulService;
-                        var dynamicID = (DynamicID)  row.Cells[_colParallelOnTransitionMessageId.Name].Value;
-                        // The parallel target is rewritten when a result service is set or the
-                        // stored config id differs from the cell's id.
-                        if (direct.ParallelMetaData.ResultServiceId != 0 || dynamicID.ID != direct.ParallelMetaData.ResultServiceConfigId)
-                        {                                                                                    
-                            dynamicID.ID = direct.ParallelMetaData.ResultServiceConfigId;
-                            if (direct.ParallelMetaData.ResultServiceId != 0)
-                            {
-                                // The station is looked up at most once per call and reused for
-                                // every row after that.
-                                if (station == null)
-                                    station = !_stations.Any(s => s.Id == statusTransition.ToStationId)
-                                                    ? StationAPI.Instance.Find(__settingHelper.StationId)
-                                                    : _stations.FirstOrDefault(s => s.Id == __settingHelper.StationId);
-                                // The remoting option whose target service matches gives the combo
-                                // its display name. With no match the display value stays as it
-                                // was.
-                                var option = station.RemotingOptions.FirstOrDefault(o => o.TargetServiceId == direct.ParallelMetaData.ResultServiceId);
-                                if (option != null)
-                                    dynamicID.DisplayValue = option.Name;
-
-                            }
-                            // The DynamicID is assigned back so the grid sees the new value and
-                            // reformats the cell.
-                            row.Cells[_colParallelOnTransitionMessageId.Name].Value = dynamicID;
-                        }
-
-                        row.Cells[colNoteOnTransitionTypeMSG.Name].Value = direct.NoteOnTransitionMessageId;
-                        row.Cells[colNoteOnTransitionTargetServiceUrlMetaData.Name].Value = direct.NoteOnTransitionTargetServiceUrlMetaData;
-                    }
-
-                }
-            }
+            // Called by nothing: written for the direct-transition metadata framework (DynamicID,
+            // DataGridViewComboBoxCellWithID), which stands nowhere.
         }        
 
         #endregion
@@ -242,33 +179,8 @@ namespace MelneDor.Interfaces
         /// </summary>
         private void DataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (e.Value is DynamicID dynamicID)
-            {
-                if (dynamicID.DisplayValue == null)
-                {
-                    var dataGridView = (DataGridView)sender;
-                    var dataGridViewColumn = dataGridView.Columns[e.ColumnIndex];
-                    var dataGridViewCell = dataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex];
-                    if (dataGridViewColumn is DataGridViewComboBoxColumnWithID target)
-                    {
-                        if (dataGridViewCell is DataGridViewComboBoxCellWithID cellTarget)
-                        {
-                            cellTarget.PariticalInit();
-                            var dtos = (DynamicListModelCollection)target.DataSource;
-                            var data = dtos.FirstOrDefault(o => o.ValueField == dynamicID.ID);
-                            cellTarget.Tag = data;
-                            // If no data-source item has this ID, data is null and this line
-                            // throws.
-                            e.Value = data.DescriptionField;
-
-                            e.FormattingApplied = true;
-                            return;
-                        }
-                    }
-                }
-                e.Value = dynamicID.DisplayValue;
-                e.FormattingApplied = true;
-            }
+            // Called by nothing: written for the direct-transition metadata framework (DynamicID,
+            // DataGridViewComboBoxCellWithID), which stands nowhere.
         }
         #region Direct Transitions
 

@@ -105,16 +105,16 @@ namespace MelneDor.Interfaces
                         // A missing station or status id falls back to 0 via GetValueOrDefault; no
                         // match leaves an empty name and a None mobile value.
                         row.Cells[colToStation.Name].Value =
-                            _stations.FirstOrDefault(x => x.Id == statusTransition.ToStationId.GetValueOrDefault())?.ToString() ??
+                            _stations.FirstOrDefault(x => x.Id == statusTransition.ToStationId)?.ToString() ??
                             string.Empty;
                         row.Cells[colMobileAppStation_1.Name].Value =
-                            _stations.FirstOrDefault(x => x.Id == statusTransition.ToStationId.GetValueOrDefault())?.MobileAppStation ??
+                            _stations.FirstOrDefault(x => x.Id == statusTransition.ToStationId)?.MobileAppStation ??
                             MobileAppStation.None;
                         row.Cells[colToStatus.Name].Value =
-                            _serviceStatuses.FirstOrDefault(x => x.Id == statusTransition.ToServiceStatusId.GetValueOrDefault())?.ToString() ??
+                            _serviceStatuses.FirstOrDefault(x => x.Id == statusTransition.ToServiceStatusId)?.ToString() ??
                             string.Empty;
                         row.Cells[colMobileStatus_1.Name].Value =
-                            _serviceStatuses.FirstOrDefault(x => x.Id == statusTransition.ToServiceStatusId.GetValueOrDefault())?.MobileAppStatus ??
+                            _serviceStatuses.FirstOrDefault(x => x.Id == statusTransition.ToServiceStatusId)?.MobileAppStatus ??
                             MobileAppRequestStatus.None;
                         row.Cells[colDirectTransitionType.Name].Value = direct.TransitionType;
                         row.Cells[colAutomationPriority.Name].Value = direct.AutomationPriority;
@@ -176,7 +176,7 @@ namespace MelneDor.Interfaces
             }
 
             // Runs after the direct-transition grid is filled and before the remaining grids.
-            await updateMobileTransitionGridView();
+            await RefreshMobileStatusTransitions();
 
             if (Model.RequiredFinishParallelTransitionActions?.Any() ?? false)
             {

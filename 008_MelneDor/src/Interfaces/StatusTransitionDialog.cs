@@ -126,7 +126,7 @@ namespace MelneDor.Interfaces
             // Only forms of the SendHTMLReport type can be chosen as the display form.
             cboDisplayForm.ExtSearchParamFn = () => new FormSearch { FormType = FormType.SendHTMLReport, IncludeMetaData = false };
 
-            colReportSourceName.ExtDataSourceFn = dkm;
+            colReportSourceName.ExtDataSourceFn = SearchAvailableReportSources;
             colReportSourceName.ExtSearchParamFn = () => new ReportSourceSearch { Type = ReportSourceType.External };
 
             //Status Transition
@@ -179,7 +179,7 @@ namespace MelneDor.Interfaces
                 };
 
             //Log
-            cboUserActivityLogType.SetDataSource(string.Empty, UserActivityLogType.GeneratePTCode,
+            cboUserActivityLogType.SetDataSource<UserActivityLogType>(string.Empty, UserActivityLogType.GeneratePTCode,
                 UserActivityLogType.CallNumber, UserActivityLogType.SendSMS, UserActivityLogType.SendEmail);
 
             //Parallel transition Action 

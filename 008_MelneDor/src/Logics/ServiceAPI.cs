@@ -48,6 +48,11 @@ namespace MelneDor.Logics
             }
             return result;
         }
+
+        /// <summary>
+        /// The control type of a form field, as its settings dialog edits it.
+        /// </summary>
+        public static ControlType GetAPIControlTypeByID(int controlTypeId) => ControlTypeAPI.Instance.Find(controlTypeId);
         }
     /// <summary>
     /// Client for services: company checks, form config lookups, copying and multi-id lookup.

@@ -9,6 +9,7 @@ namespace MelneDor.Domain.Enums
         ExceptLine = 3,
         Lock = 4,
         PerRow = 5,
-        TableEdition = 6
+        TableEdition = 6,
+        Default = 7
     }
 }

@@ -15,6 +15,7 @@ namespace MelneDor.Domain.Enums
 
         CreateRequestMap = 4,
 
-        ONRNotification = 10
+        ONRNotification = 10,
+        MapString = 11
     }
 }

@@ -7,6 +7,10 @@ namespace MelneDor.Domain.Enums
     {
         MessageForm = 1,
         SystemForm = 2,
-        DynamicForm = 3
+        DynamicForm = 3,
+        InputOutput = 4,
+        Form = 5,
+        Grid = 6,
+        SendHTMLReport = 7
     }
 }

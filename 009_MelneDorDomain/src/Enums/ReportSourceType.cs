@@ -8,6 +8,7 @@ namespace MelneDor.Domain.Enums
         Operation = 1,
         Service = 2,
         Station = 3,
-        Management = 4
+        Management = 4,
+        External = 5
     }
 }

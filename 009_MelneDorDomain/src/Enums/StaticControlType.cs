@@ -47,6 +47,10 @@ namespace MelneDor.Domain.Enums
         SMC_DynamicHeader = 37,
         SMC_MultiLine = 38,
         SMC_Button = 39,
-        SMC_DisplayText = 40
+        SMC_DisplayText = 40,
+        List = 41,
+        CheckedListBox = 42,
+        Map = 43,
+        TaskAssignee = 44
     }
 }

@@ -7,5 +7,6 @@ namespace MelneDor.Domain.Enums
     {
         WhenActionTo = 1,
         WhenActionFrom = 2,
+        DataInfomationBeforeTransitionCustomForm = 3,
     }
 }

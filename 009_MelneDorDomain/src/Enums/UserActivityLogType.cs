@@ -26,5 +26,9 @@ namespace MelneDor.Domain.Enums
         SelectDisConnector = 13,
         Disconnect = 14,
         ReConnect = 15,
+        GeneratePTCode = 16,
+        CallNumber = 17,
+        SendSMS = 18,
+        SendEmail = 19,
     }
 }

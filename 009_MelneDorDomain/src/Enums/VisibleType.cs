@@ -10,6 +10,7 @@ namespace MelneDor.Domain.Enums
         Outface = 5,
         DialogTextbox = 6,
         Request = 7,
-        InBranchAndRequestByStation = 8
+        InBranchAndRequestByStation = 8,
+        Show = 9
     }
 }

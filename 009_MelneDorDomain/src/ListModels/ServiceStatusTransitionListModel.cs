@@ -39,5 +39,9 @@ namespace MelneDor.Domain.ListModels
         /// </summary>
         [Newtonsoft.Json.JsonIgnore]
         public StatusTransitionSetting Setting => JsonHelper.DeserializeObject<StatusTransitionSetting>(SettingString) ?? new StatusTransitionSetting();
+
+        public string ConditionSetup { get; set; }
+        public string Form { get; set; }
+        public MobileAppRequestStatus MobileStatus { get; set; }
     }
 }

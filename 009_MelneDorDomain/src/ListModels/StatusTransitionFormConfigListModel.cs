@@ -20,5 +20,15 @@ namespace MelneDor.Domain.ListModels
         public Enums.ValueType ValueType { get; set; }
         public string TransitionActionName { get; set; }
         public int TransitionActionOrder { get; set; }
+
+        public int ControlTypeId { get; set; }
+        public string ReferencePropertyName { get; set; }
+        public int TabOrder { get; set; }
+        public string FieldDecsription { get; set; }
+        public bool AllowReference { get; set; }
+        public string DefaultValue { get; set; }
+        public RequestDataTransitionLogMapping LogMapping { get; set; }
+        public ControlEditMode EditMode { get; set; }
+        public string MetaData { get; set; }
     }
 }

@@ -20,5 +20,6 @@ namespace MelneDor.Domain.Models
         /// The layout settings stored in MetaData.
         /// </summary>
         public OutfaceModels.FormMetaData FormMetaData => Helpers.JsonHelper.DeserializeObject<OutfaceModels.FormMetaData>(MetaData);
+        public string Note { get; set; } = string.Empty;
     }
 }

@@ -12,5 +12,8 @@ namespace MelneDor.Domain.Models
         public int Order { get; set; }
 
         public string Note { get; set; } = string.Empty;
+
+        public ActionTriggerCondition ActionTriggerCondition { get; set; }
+        public string ConditionSetupString { get; set; } = string.Empty;
     }
 }

@@ -510,6 +510,7 @@ namespace MelneDor.Domain.Models
         /// </summary>
         [JsonProperty("condId")]
         public int ConditionSetupId { get; set; }
+        public StatusTransition StatusTranstion { get; set; }
     }
 
     /// <summary>

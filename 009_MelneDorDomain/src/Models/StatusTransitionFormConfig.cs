@@ -24,5 +24,18 @@ namespace MelneDor.Domain.Models
         public ControlEditMode EditMode { get; set; }
         public RequestDataTransitionLogMapping LogMapping { get; set; }
         public string MetaData { get; set; } = string.Empty;
+
+        public StatusTransitionFormConfig() { }
+
+        /// <summary>
+        /// The config of a field chosen from the service's input fields.
+        /// </summary>
+        public StatusTransitionFormConfig(ListModels.StatusTransitionFormConfigListModel field)
+        {
+            Id = field.Id; FieldId = field.FieldId; DataPropertyName = field.DataPropertyName; DisplayLabel = field.DisplayLabel;
+            ReferencePropertyName = field.ReferencePropertyName ?? string.Empty; DefaultValue = field.DefaultValue ?? string.Empty;
+            Required = field.Required; ReadOnly = field.ReadOnly; TabOrder = field.TabOrder; EditMode = field.EditMode;
+            LogMapping = field.LogMapping; MetaData = field.MetaData ?? string.Empty;
+        }
     }
 }

@@ -8,5 +8,6 @@ namespace MelneDor.Domain.Models
     {
         public string Code { get; set; } = string.Empty;
         public string Name { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
     }
 }

@@ -128,6 +128,11 @@ namespace MelneDor.Domain.SearchModels
         public VisibleType VisibleType { get; set; } = VisibleType.Visible;
     }
 
+    public class WarningMessageSetupSearch : BasicSearchModel
+    {
+        public VisibleType VisibleType { get; set; } = VisibleType.Visible;
+    }
+
     /// <summary>
     /// The staff-app notifications of a user in his branches, of the given types, in a period.
     /// </summary>

@@ -273,5 +273,6 @@ namespace MelneDor.Components.Components {
         private System.Windows.Forms.Panel rulerPanel;
         private System.Windows.Forms.Panel topRightPanel;
         private System.Windows.Forms.PictureBox picRemove;
+        private MelneDor.Components.ExMultiItemBox multiItemBox;
     }
 }

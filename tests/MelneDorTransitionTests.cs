@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MelneDor.Domain.ListModels;
+using MelneDor.Domain.Models;
+using MelneDor.Domain.SearchModels;
+using MelneDor.Interfaces;
+using Xunit;
+using Zentalia.Base.BaseModules;
+using Zentalia.Base.Helpers;
+using Zentalia.Base.Logics;
+using Zentalia.Component;
+using Zentalia.Component.Helpers;
+using Branch = Zentalia.Domain.Models.Branch;
+using Form = System.Windows.Forms.Form;
+
+namespace Zentalia.Tests
+{
+    // Customer Care > Setting > Service: a service with its statuses and a status transition between two of
+    // them, set up in the service dialog as a user does it, against the stand-in server.
+    public class MelneDorTransitionTests
+    {
+        public MelneDorTransitionTests() => WindowsFormsSynchronizationContext.AutoInstall = false;
+
+        private static T Field<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+
+        private static void Call(object form, string method, params object[] args) =>
+            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+
+        // Works off this thread's queue (where the dialogs' awaits come back) until done.
+        private static void Pump(Func<bool> done, int ms = 15000)
+        {
+            var end = DateTime.Now.AddMilliseconds(ms);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        private static void Saved(Form dialog)
+        {
+            ((IDialog)dialog).Save();
+            Pump(() => !dialog.Visible || dialog.DialogResult != DialogResult.None, 10000);
+            if (dialog.DialogResult == DialogResult.None) dialog.Close();
+        }
+
+        [Fact]
+        public void ServiceWithItsStatusesAndATransitionBetweenThem() => Ui.Run(() =>
+        {
+            var old = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            try
+            {
+                LocprivaViable.ServerEncryptUrl = TestServer.Settings;
+                Assert.Null(LoginDialog.SignIn("admin", "admin"));
+                ShareAPI.Instance.Company = ShareAPI.Instance.Find<Zentalia.Domain.Models.Company>(1);
+                ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
+                Program.LoadModules();
+                // What other pages set up (a station, a main status, a form) the transition rests on.
+                var station = MelneDor.Logics.StationAPI.Instance.Add(new Station { Code = "ST-T", Name = "Transition counter", CompanyId = 1 });
+                var mainStatus = MelneDor.Logics.MainStatusAPI.Instance.Add(new MainStatus { Name = "Open" });
+                var form = MelneDor.Logics.FormAPI.Instance.Add(new MelneDor.Domain.Models.Form { Code = "F-T", Name = "Transition form" });
+                var code = "ST" + DateTime.Now.Ticks % 1000000;
+                using (var main = new MainForm())
+                {
+                    var entry = Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith(".ServicePage") == true);
+                    var page = (ServicePage)main.Open(entry);
+                    var seen = new List<string>();
+                    Service service = null;
+                    var done = false;
+                    List<ServiceStatus> statuses = null;
+                    var statusNames = new Queue<string>(new[] { "Received", "Surveyed" });
+                    seen.AddRange(Modal.Run(() =>
+                    {
+                        page.AddNew();
+                        Pump(() => page.Results.Any(x => x.Code == code));
+                        service = page.Results.First(x => x.Code == code);
+                        var dgv = Field<ExDataGridView>(page, "dgv");
+                        dgv.CurrentCell = dgv.Rows[page.Results.IndexOf(service)].Cells[0];
+                        page.Edit();
+                        Pump(() => done, 60000);
+                    }, dialog =>
+                    {
+                        switch (dialog)
+                        {
+                            case ServiceDialog d when d.Flag == GeneralProcess.Add:
+                                Field<TextBox>(d, "txtCode").Text = code;
+                                Field<TextBox>(d, "txtName").Text = "Meter test";
+                                Saved(d);
+                                break;
+                            case ServiceDialog d:
+                                Pump(() => !Field<bool>(d, "onLoad"));
+                                statuses = Field<List<ServiceStatus>>(d, "serviceStatuses");
+                                Call(d, "openServiceStatus", GeneralProcess.Add);
+                                Pump(() => (statuses = Field<List<ServiceStatus>>(d, "serviceStatuses")).Count == 1);
+                                Call(d, "openServiceStatus", GeneralProcess.Add);
+                                Pump(() => (statuses = Field<List<ServiceStatus>>(d, "serviceStatuses")).Count == 2);
+                                Call(d, "openStatusTransition", GeneralProcess.Add);
+                                Pump(() => Field<List<ServiceStatusTransitionListModel>>(d, "statusTransitionListModels")?.Count == 1);
+                                d.Close();
+                                done = true;
+                                break;
+                            case ServiceStatusDialog s:
+                                Field<ExSearchCombo>(s, "cboMainStatus").SetValue(mainStatus);
+                                Field<TextBox>(s, "txtDisplayStatus").Text = statusNames.Dequeue();
+                                Saved(s);
+                                break;
+                            case StatusTransitionDialog t:
+                                Pump(() => !Field<bool>(t, "onLoad"));
+                                Field<ExSearchCombo>(t, "cboFromStation").SetValue(station);
+                                Field<ExSearchCombo>(t, "cboFromServiceStatus").SetValue(statuses[0]);
+                                Field<ExSearchCombo>(t, "cboToStation").SetValue(station);
+                                Field<ExSearchCombo>(t, "cboToServiceStatus").SetValue(statuses[1]);
+                                Field<ExSearchCombo>(t, "cboForm").SetValue(form);
+                                Field<TextBox>(t, "txtAction").Text = "Survey";
+                                Field<TextBox>(t, "txtActionNameShort").Text = "SV";
+                                Saved(t);
+                                break;
+                        }
+                    }));
+                    Assert.True(service != null && statuses != null, string.Join(" | ", seen));
+                    Assert.Equal(new[] { "Received", "Surveyed" }, statuses.Select(x => x.DisplayStatus));
+                    var transition = Assert.Single(MelneDor.Logics.StatusTransitionAPI.Instance.Search(new StatusTransitionSearch { ServiceId = service.Id }));
+                    Assert.True(transition.ActionName == "Survey", string.Join(" | ", seen));
+                    Assert.Equal(statuses[0].Id, transition.FromServiceStatusId);
+                    Assert.Equal(statuses[1].Id, transition.ToServiceStatusId);
+                    Assert.Equal(form.Id, transition.FormId);
+                    // The form page's tests pick their form by its row: the form leaves the store.
+                    MelneDor.Logics.FormAPI.Instance.Remove(form);
+                }
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(old);
+            }
+        });
+
+        private static IEnumerable<MenuBar> Flatten(IEnumerable<MenuBar> bars) =>
+            (bars ?? Enumerable.Empty<MenuBar>()).SelectMany(x => new[] { x }.Concat(Flatten(x.Children)));
+    }
+}
