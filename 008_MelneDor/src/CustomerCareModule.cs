@@ -187,7 +187,7 @@ namespace MelneDor
             var controlType = new MenuBar
             {
                 DisplayName = Domain.Resources.ControlType,
-                FormName = "MelneDor.Interfaces.ControlTypePage" /* typeof(Interfaces.ControlTypePage).FullName once that page compiles: see the csproj */,
+                FormName = typeof(Interfaces.ControlTypePage).FullName,
                 Index = 6,
                 Icon = Properties.Resources.bullet,
                 Level = 3,

@@ -47,6 +47,11 @@ namespace Zentalia.Component
         public override Type EditType => typeof(ExSearchComboCellEditingControl);
         public override Type ValueType => typeof(object);
 
+        /// <summary>
+        /// The item chosen in the cell, once one is.
+        /// </summary>
+        public DropDownItemModel SelectedObject => Value as DropDownItemModel;
+
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
             => DataGridView?.EditingControl is ExSearchComboCellEditingControl control && control.SelectedObject != null
                 ? control.SelectedObject : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);

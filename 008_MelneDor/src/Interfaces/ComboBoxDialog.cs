@@ -22,6 +22,7 @@ using CheckBox = System.Windows.Forms.CheckBox;
 using Cursors = System.Windows.Forms.Cursors;
 using DataGridView = System.Windows.Forms.DataGridView;
 using ValueType = MelneDor.Domain.Enums.ValueType;
+using ISearchModel = MelneDor.Domain.SearchModels.ISearchModel;
 
 namespace MelneDor.Interfaces
 {
@@ -276,7 +277,7 @@ namespace MelneDor.Interfaces
             // The source dropdown only offers regular, usable dropdown control types, and the
             // search form leaves out this control's own Model.Id.
             cboFilterData.ExtDataSourceFn = p =>
-                ControlTypeAPILogic.Instance.Search(p as ISearchModel)
+                ControlTypeAPI.Instance.Search(p as ISearchModel)
                     .Select(x => new DropDownItemModel
                     {
                         Id = x.Id,
@@ -290,13 +291,13 @@ namespace MelneDor.Interfaces
             {
                 StaticControlTypes = new List<StaticControlType>
                 {
-                    StaticControlType.Dropdown
+                    StaticControlType.ComboBox
                 },
                 UnUseable = false,
-                VisibleType = VisibleType.Regular
+                VisibleType = VisibleType.Visible
             };
             cboFilterData.CustomSearchForm = () => new ChooseControlTypeDialog(string.Empty,
-                StaticControlType.Dropdown, new List<int> { Model.Id });
+                StaticControlType.ComboBox, new List<int> { Model.Id });
             await readFilterData();
         }
 
@@ -321,7 +322,7 @@ namespace MelneDor.Interfaces
 
                     List<ValueObject> datasource = null;
                     if ((cboFilterData.SelectedItem as DropDownItemModel)?.ItemObject is ControlType model &&
-                        model.StaticControlType == StaticControlType.Dropdown)
+                        model.StaticControlType == StaticControlType.ComboBox)
                     {
                         // Main items come from the chosen dropdown's metadata, minus options
                         // already used as main items in other rows.
@@ -369,7 +370,7 @@ namespace MelneDor.Interfaces
                         datasource = datasource?.Where(x => !existsValues.Contains(x.Id));
                     }
 
-                    DynamicControlHelper.SetExSearchDataSourceFromValueObjects(dgvFilterData, colShowItem, datasource.ToList(), isCheckBox: true, childItemSelected: ChildItemSelected);
+                    DynamicControlHelper.SetExSearchDataSourceFromValueObjects(dgvFilterData, colShowItem, datasource.ToList(), multiSelect: true, dialogOkAction: ChildItemSelected);
                 }
             }
         }
@@ -426,7 +427,7 @@ namespace MelneDor.Interfaces
 
         private void CboMainItem_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var row = dgvFilterData.CurrentRow;
+            var row = dgvFilterData.CurrentNode;
             if (row != null && dgvFilterData.CurrentCell.ColumnIndex == colMainItem.Index && this.cboMainItem != null)
             {
                 if (this.cboMainItem.SelectedItem is DropDownItemModel selectedItem)

@@ -10,6 +10,8 @@ using MelneDor.Domain.OutfaceModels;
 using MelneDor.Helpers;
 using MelneDor.Logics;
 using MelneDor.Domain.Enums;
+using Zentalia.Component;
+using Zentalia.Domain.Helpers;
 
 namespace MelneDor.Interfaces
 {
@@ -51,7 +53,7 @@ namespace MelneDor.Interfaces
                    // The linked source field is taken from the first relation whose ExtValue2 is
                    // neither "0" nor empty.
                    var filterId = Model.ControlTypeCustomValues?.FirstOrDefault(x =>
-                          x.Type == ControlTypeCustomType.ObjectRelation &&
+                          x.Type == ControlTypeCustomType.ValueFilter &&
                           x.ExtValue2 != "0" &&
                           x.ExtValue2 != string.Empty)
                           ?.ExtValue2;
@@ -74,7 +76,7 @@ namespace MelneDor.Interfaces
                 var _comboBoxMetaData = (fromFilterControlType?.MetaData).DeserializeObject<ComboBoxMetaData>();
 
                 var _groupControlTypeCustomValue = Model.ControlTypeCustomValues
-                    .Where(x => x.Type == ControlTypeCustomType.ObjectRelation)
+                    .Where(x => x.Type == ControlTypeCustomType.ValueFilter)
                     .GroupBy(x => x.ExtValue1)
                     .OrderBy(x => x.Key)
                     .ToList();

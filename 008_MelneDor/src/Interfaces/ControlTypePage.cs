@@ -158,7 +158,7 @@ namespace MelneDor.Interfaces
         /// </summary>
         private async void AddNewLookup()
         {
-            LookupDialog dig = new LookupDialog(new ControlType { StaticControlType = StaticControlType.ComboBox }, GeneralProcess.Add);
+            LookupDialog dig = new LookupDialog(new ControlType { StaticControlType = StaticControlType.ExSearchCombo }, GeneralProcess.Add);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -187,13 +187,13 @@ namespace MelneDor.Interfaces
         }
 
         /// <summary>
-        /// Seeds StaticControlType.ComboBox, the same type AddNewLookup uses. Edit, Remove and Copy
+        /// Seeds StaticControlType.ExSearchCombo, the same type AddNewLookup uses. Edit, Remove and Copy
         /// tell the two apart only by ExSearchType in the metadata. The btnExSearch menu item is
         /// created hidden and disabled.
         /// </summary>
         private async void AddNewExSearch()
         {
-            ExSearchComboBoxDialog dig = new ExSearchComboBoxDialog(new ControlType { StaticControlType = StaticControlType.ComboBox }, GeneralProcess.Add);
+            ExSearchComboBoxDialog dig = new ExSearchComboBoxDialog(new ControlType { StaticControlType = StaticControlType.ExSearchCombo }, GeneralProcess.Add);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -250,7 +250,7 @@ namespace MelneDor.Interfaces
         {
             if (dgv.Executing || btnAdd.Executing) return;
 
-            SimpleSequenceDialog dig = new SimpleSequenceDialog(new ControlType { StaticControlType = StaticControlType.SequenceControl }, GeneralProcess.Add);
+            SimpleSequenceDialog dig = new SimpleSequenceDialog(new ControlType { StaticControlType = StaticControlType.SimpleSequence }, GeneralProcess.Add);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -329,7 +329,7 @@ namespace MelneDor.Interfaces
             {
                 actionFunc = () => EditDataGridView(row, model);
             }
-            else if (controlType == StaticControlType.ComboBox)
+            else if (controlType == StaticControlType.ExSearchCombo)
             {
                 actionFunc = () => EditExSearch(row, model);
             }
@@ -353,7 +353,7 @@ namespace MelneDor.Interfaces
             {
                 actionFunc = () => EditSequenceControl(row, model);
             }
-            else if (controlType == StaticControlType.SequenceControl)
+            else if (controlType == StaticControlType.SimpleSequence)
             {
                 actionFunc = () => EditSimpleSequence(row, model);
             }
@@ -578,7 +578,7 @@ namespace MelneDor.Interfaces
             if (model == null) return;
 
             Func<Task> actionFunc = null;
-            if (controlType == StaticControlType.ComboBox)
+            if (controlType == StaticControlType.ExSearchCombo)
             {
                 actionFunc = () => RemoveExSearch(row, model);
             }
@@ -606,7 +606,7 @@ namespace MelneDor.Interfaces
             {
                 actionFunc = () => RemoveSequenceControl(row, model);
             }
-            else if (controlType == StaticControlType.SequenceControl)
+            else if (controlType == StaticControlType.SimpleSequence)
             {
                 actionFunc = () => RemoveSimpleSequence(row, model);
             }
@@ -827,7 +827,7 @@ namespace MelneDor.Interfaces
             var row = dgv.SelectedRows[0];
             int id = (int)row.Cells[colId.Name].Value;
             var controlType = (StaticControlType?)row.Cells[colStaticControlType.Name].Value;
-            if (controlType != StaticControlType.ComboBox &&
+            if (controlType != StaticControlType.ExSearchCombo &&
                 controlType != StaticControlType.DataGridView &&
                 controlType != StaticControlType.GroupRadioButton &&
                 controlType != StaticControlType.ComboBox &&
@@ -837,7 +837,7 @@ namespace MelneDor.Interfaces
                 controlType != StaticControlType.SequenceControl &&
                 controlType != StaticControlType.CustomPair &&
                 controlType != StaticControlType.ReportViewer &&
-                controlType != StaticControlType.SequenceControl)
+                controlType != StaticControlType.SimpleSequence)
             {
                 return;
             }
@@ -859,7 +859,7 @@ namespace MelneDor.Interfaces
                     dgv.RowSelected(colId.Name, dig.Model.Id);
                 }
             }
-            else if (controlType == StaticControlType.ComboBox)
+            else if (controlType == StaticControlType.ExSearchCombo)
             {
                 // Lookup rows whose metadata is null or not ExSearchType.Lookup open nothing, and
                 // no message is shown.
@@ -945,7 +945,7 @@ namespace MelneDor.Interfaces
                     dgv.RowSelected(colId.Name, dig.Model.Id);
                 }
             }
-            else if (controlType == StaticControlType.SequenceControl)
+            else if (controlType == StaticControlType.SimpleSequence)
             {
                 SimpleSequenceDialog dig = new SimpleSequenceDialog(model, GeneralProcess.View);
                 if (dig.ShowDialog() == DialogResult.OK)
@@ -1088,7 +1088,7 @@ namespace MelneDor.Interfaces
                     }
                 };
             }
-            else if (model.StaticControlType == StaticControlType.ComboBox)
+            else if (model.StaticControlType == StaticControlType.ExSearchCombo)
             {
                 actionFunc = async () =>
                 {
@@ -1172,7 +1172,7 @@ namespace MelneDor.Interfaces
                     }
                 };
             }
-            else if (model.StaticControlType == StaticControlType.SequenceControl)
+            else if (model.StaticControlType == StaticControlType.SimpleSequence)
             {
                 actionFunc = async () =>
                 {

@@ -140,6 +140,8 @@ namespace MelneDor.Logics
             return result;
         }
 
+        public List<ControlTypeByCondition> FindControlTypeByCondition(ControlTypeByConditionParam param) => ControlTypeByCondition(param);
+
         public List<ValueObject> DynamicComboBoxDatasource(DynamicComboBoxSearchParam param)
         {
             RestRequest restRequest = new RestRequest(resource + "/DynamicComboBoxDatasource");

@@ -10,5 +10,13 @@ namespace MelneDor.Domain.ListModels
     public class ControlTypeListModel : BaseListModel
     {
 
+        public string Name { get; set; }
+        public string Description { get; set; }
+        public StaticControlType StaticControlType { get; set; }
+        public Enums.ValueType ValueType { get; set; }
+        public string DefaultValue { get; set; }
+        public bool CanSelect { get; set; } = true;
+        public bool Visible { get; set; } = true;
+        public bool Active { get; set; }
     }
 }

@@ -20,5 +20,7 @@ namespace MelneDor.Domain.Models
         public string ExtData { get; set; } = string.Empty;
         public int MappingControlTypeId { get; set; }
         public List<OutfaceModels.ControlTypeCustomValueOuface> ControlTypeCustomValues { get; set; }
+        public string Description { get; set; }
+        public List<ControlTypeGrant> ControlTypeGrants { get; set; }
     }
 }

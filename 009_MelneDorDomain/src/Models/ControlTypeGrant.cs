@@ -10,5 +10,6 @@ namespace MelneDor.Domain.Models
     public class ControlTypeGrant : ActiveBaseModel
     {
         public int ControlTypeId { get; set; }
+        public int StationId { get; set; }
     }
 }

@@ -1,0 +1,252 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MelneDor.Domain.Enums;
+using MelneDor.Domain.Helpers;
+using MelneDor.Domain.ListModels;
+using MelneDor.Domain.Models;
+using MelneDor.Domain.OutfaceModels;
+using MelneDor.Interfaces;
+using MelneDor.Logics;
+using Xunit;
+using Zentalia.Base.BaseModules;
+using Zentalia.Base.Logics;
+using Zentalia.Component;
+using Zentalia.Component.Helpers;
+using Branch = Zentalia.Domain.Models.Branch;
+using Form = System.Windows.Forms.Form;
+using GeneralProcess = Zentalia.Base.Helpers.GeneralProcess;
+using Action = System.Action;
+
+namespace Zentalia.Tests
+{
+    // Customer Care > Setting > Control Type: control types of several kinds added, edited, viewed and removed from
+    // their page against the stand-in server.
+    public class MelneDorControlTypeTests
+    {
+        public MelneDorControlTypeTests() => WindowsFormsSynchronizationContext.AutoInstall = false;
+
+        private static MainForm SignIn()
+        {
+            LocprivaViable.ServerEncryptUrl = TestServer.Settings;
+            Assert.Null(LoginDialog.SignIn("admin", "admin"));
+            ShareAPI.Instance.Company = ShareAPI.Instance.Find<Zentalia.Domain.Models.Company>(1);
+            ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
+            Program.LoadModules();
+            return new MainForm();
+        }
+
+        private static T Field<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+
+        private static void Pump(Func<bool> done, int ms = 15000)
+        {
+            var end = DateTime.Now.AddMilliseconds(ms);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        // Opens Control Type from its menu entry, with the page's awaits coming back to this thread.
+        private static void OnPage(Action<ControlTypePage> job)
+        {
+            var old = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            try
+            {
+                using (var main = SignIn())
+                {
+                    IEnumerable<MenuBar> Flatten(IEnumerable<MenuBar> bars) => (bars ?? Enumerable.Empty<MenuBar>()).SelectMany(x => new[] { x }.Concat(Flatten(x.Children)));
+                    var entry = Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith(".ControlTypePage") == true);
+                    job((ControlTypePage)main.Open(entry));
+                    Pump(() => false, 300);
+                }
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(old);
+            }
+        }
+
+        private static ExDataGridView Grid(ControlTypePage page) => Field<ExDataGridView>(page, "dgv");
+
+        private static ControlTypeListModel Row(ControlTypePage page, string name) =>
+            Grid(page).Rows.Cast<DataGridViewRow>().Select(x => x.DataBoundItem as ControlTypeListModel).LastOrDefault(x => x?.Name == name);
+
+        // Runs a page action that opens a dialog; handle gets the dialog. Waits until done() holds.
+        private static List<string> Run(ControlTypePage page, Action action, Action<Form> handle, Func<bool> done)
+        {
+            Exception error = null;
+            var seen = Modal.Run(() => { action(); Pump(done); }, d =>
+            {
+                try { handle(d); }
+                catch (Exception ex) { error = ex; d.Close(); }
+            });
+            Assert.Null(error);
+            return seen;
+        }
+
+        private static void Select(ControlTypePage page, string name)
+        {
+            var dgv = Grid(page);
+            Pump(() => !dgv.Executing && Row(page, name) != null);
+            dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Last(x => (x.DataBoundItem as ControlTypeListModel)?.Name == name).Cells[1];
+        }
+
+        private static void Save(Form dialog)
+        {
+            ((IDialog)dialog).Save();
+            Pump(() => !dialog.Visible || dialog.DialogResult != DialogResult.None, 10000);
+            if (dialog.DialogResult == DialogResult.None) dialog.Close();
+        }
+
+        // Types an option into the combo box dialog's last (blank) row, as the grid's edit does.
+        private static void AddItem(Form dialog, string text, string value)
+        {
+            var dgv = Field<ExDataGridView>(dialog, "dgv");
+            var row = dgv.Rows[dgv.RowCount - 1];
+            row.Cells["colValue"].Value = value;
+            row.Cells["colItem"].Value = text;
+            dialog.GetType().GetMethod("Dgv_CellEndEdit", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(dialog, new object[] { dgv, new DataGridViewCellEventArgs(dgv.Columns["colItem"].Index, row.Index) });
+        }
+
+        // New > Combo Box: the dialog refuses a nameless type, then saves the named one with its options and its
+        // default; the page lists it, the server keeps the options in order, and a form's field can pick it.
+        [Fact]
+        public void ComboBoxIsAddedWithItsOptions() => Ui.Run(() => OnPage(page =>
+        {
+            var name = "Phase " + DateTime.Now.Ticks % 100000;
+            page.Reload();
+            var refused = false;
+            var seen = Run(page, () => Field<ToolStripMenuItem>(page, "btnComboBox").PerformClick(), d =>
+            {
+                ((IDialog)d).Save();
+                refused = d.Visible && d.DialogResult == DialogResult.None;
+                Field<TextBox>(d, "txtName").Text = name;
+                AddItem(d, "Single phase", "1");
+                AddItem(d, "Three phase", "3");
+                Field<ExDataGridView>(d, "dgv").Rows[1].Cells["colDefaultValue"].Value = true;
+                Save(d);
+            }, () => Row(page, name) != null);
+            Assert.True(refused, string.Join(" | ", seen));
+            var listed = Row(page, name);
+            Assert.True(listed != null, string.Join(" | ", seen));
+            Assert.Equal(StaticControlType.ComboBox, listed.StaticControlType);
+            var saved = ControlTypeAPI.Instance.Find(listed.Id);
+            var items = JsonHelper.DeserializeObject<ComboBoxMetaData>(saved.MetaData).Datasource;
+            Assert.Equal(new[] { "Single phase", "Three phase" }, items.Select(x => x.DisplayText).ToArray());
+            Assert.Equal("3", JsonHelper.DeserializeObject<ValueObject>(saved.DefaultValue).Value);
+            // A form's field can then show it.
+            using (var field = new FormFieldDialog(new MelneDor.Domain.Models.Form { Fields = new List<Field>() }, new Field(), GeneralProcess.Add))
+                Assert.Contains(((ComboBox)field.Controls.Find("txtControlTypeId", true).Single()).Items.Cast<KeyValuePair<int, string>>(), x => x.Key == listed.Id);
+        }));
+
+        // Edit, View and Remove of a combo box open its dialog (not the lookup's): the edit is saved, the view shows
+        // the options read-only, and the removal takes it from the server.
+        [Fact]
+        public void ComboBoxIsEditedViewedAndRemoved() => Ui.Run(() => OnPage(page =>
+        {
+            var name = "Tariff " + DateTime.Now.Ticks % 100000;
+            var model = ControlTypeAPI.Instance.Add(new ControlType
+            {
+                Name = name,
+                StaticControlType = StaticControlType.ComboBox,
+                MetaData = JsonHelper.SerializeObject(new ComboBoxMetaData { Datasource = new List<ValueObject> { new ValueObject { Id = "R", Value = "R", DisplayText = "Residential", RowIndex = 1 } } })
+            });
+            page.Reload();
+            Select(page, name);
+            Run(page, page.Edit, d =>
+            {
+                Assert.IsType<ComboBoxDialog>(d);
+                AddItem(d, "Commercial", "C");
+                Field<TextBox>(d, "txtName").Text = name + " 2";
+                Save(d);
+            }, () => Row(page, name + " 2") != null);
+            var items = JsonHelper.DeserializeObject<ComboBoxMetaData>(ControlTypeAPI.Instance.Find(model.Id).MetaData).Datasource;
+            Assert.Equal(new[] { "Residential", "Commercial" }, items.Select(x => x.DisplayText).ToArray());
+
+            Select(page, name + " 2");
+            int shown = 0;
+            bool readOnly = false;
+            Run(page, page.View, d =>
+            {
+                shown = Field<ExDataGridView>(d, "dgv").Rows.Cast<DataGridViewRow>().Count(x => x.Cells["colItem"].Value != null);
+                readOnly = Field<TextBox>(d, "txtName").ReadOnly && !Field<ExButtonLoading>(d, "btnSave").Visible;
+                d.Close();
+            }, () => shown > 0);
+            Assert.Equal(2, shown);
+            Assert.True(readOnly);
+
+            Select(page, name + " 2");
+            Run(page, page.Remove, Save, () => Row(page, name + " 2") == null && !Grid(page).Executing);
+            Assert.Null(ControlTypeAPI.Instance.Find(model.Id));
+        }));
+
+        // New > Lookup and New > Text Box: each kind's dialog saves the type with its settings; Edit of the lookup
+        // opens the lookup dialog again with what was saved.
+        [Fact]
+        public void LookupAndTextBoxAreAddedWithTheirSettings() => Ui.Run(() => OnPage(page =>
+        {
+            var lookup = "Meter lookup " + DateTime.Now.Ticks % 100000;
+            var textBox = "Phone " + DateTime.Now.Ticks % 100000;
+            page.Reload();
+            Run(page, () => Field<ToolStripMenuItem>(page, "btnLookup").PerformClick(), d =>
+            {
+                d.Controls.Find("txtName", true).Single().Text = lookup;
+                ((LookupDialog)d).MetaData.ResourceURL = "meter/Meter";
+                Save(d);
+            }, () => Row(page, lookup) != null);
+            Run(page, () => Field<ToolStripMenuItem>(page, "btnTextBoxExtend").PerformClick(), d =>
+            {
+                d.Controls.Find("txtName", true).Single().Text = textBox;
+                ((TextBoxExtendDialog)d).MetaData.Prefix = "+855";
+                ((TextBoxExtendDialog)d).MetaData.UsePrefix = true;
+                Save(d);
+            }, () => Row(page, textBox) != null);
+            var saved = ControlTypeAPI.Instance.Find(Row(page, textBox).Id);
+            Assert.Equal(StaticControlType.TextBoxExtend, saved.StaticControlType);
+            Assert.Equal("+855", JsonHelper.DeserializeObject<TextBoxExtendMetaData>(saved.MetaData).Prefix);
+
+            Select(page, lookup);
+            string url = null;
+            Run(page, page.Edit, d => { url = ((LookupDialog)d).MetaData.ResourceURL; d.Close(); }, () => url != null);
+            Assert.Equal("meter/Meter", url);
+            Assert.Equal(ExSearchType.Lookup, JsonHelper.DeserializeObject<ExSearchComboMetaData>(ControlTypeAPI.Instance.Find(Row(page, lookup).Id).MetaData).ExSearchType);
+        }));
+
+        // From a request form the combo box dialog gets the type's Id only: it reads the saved type, and a new option
+        // is added to it (the type is updated, not added again).
+        [Fact]
+        public void ComboBoxFromARequestFormAddsAnOptionToTheSavedType() => Ui.Run(() =>
+        {
+            using (SignIn())
+            {
+                var model = ControlTypeAPI.Instance.Add(new ControlType
+                {
+                    Name = "Zone " + DateTime.Now.Ticks % 100000,
+                    StaticControlType = StaticControlType.ComboBox,
+                    MetaData = JsonHelper.SerializeObject(new ComboBoxMetaData { Datasource = new List<ValueObject> { new ValueObject { Id = "1", Value = "1", DisplayText = "North", RowIndex = 1 } } })
+                });
+                var count = ControlTypeAPI.Instance.Search(new MelneDor.Domain.SearchModels.ControlTypeSearch()).Count;
+                using (var dialog = new ComboBoxDialog(new ControlType { Id = model.Id, StaticControlType = StaticControlType.ComboBox }, GeneralProcess.Add, true, false))
+                {
+                    Assert.Equal(model.Name, Field<TextBox>(dialog, "txtName").Text);
+                    Assert.True(Field<ExDataGridView>(dialog, "dgv").Rows[0].ReadOnly);
+                    AddItem(dialog, "South", null);
+                    Assert.Equal("2", Field<ExDataGridView>(dialog, "dgv").Rows[1].Cells["colValue"].Value?.ToString());
+                    dialog.Save();
+                    Pump(() => dialog.DialogResult == DialogResult.OK);
+                }
+                var items = JsonHelper.DeserializeObject<ComboBoxMetaData>(ControlTypeAPI.Instance.Find(model.Id).MetaData).Datasource;
+                Assert.Equal(new[] { "North", "South" }, items.Select(x => x.DisplayText).ToArray());
+                Assert.Equal(count, ControlTypeAPI.Instance.Search(new MelneDor.Domain.SearchModels.ControlTypeSearch()).Count);
+            }
+        });
+    }
+}
