@@ -331,7 +331,7 @@ namespace Zentalia.Tests
             {
                 using (var main = SignIn())
                 {
-                    var controlType = AddThrough<ControlType>(main, "UpdateAbleExtraDataControlTypePage", x => x.Name == "Meter Type", ("Name", "Meter Type"));
+                    var controlType = AddThrough<ControlType>(main, "UpdateAbleExtraDataControlTypePage", x => x.Name == "Meter Type", ("Name", "Meter Type"), ("StaticControlType", MelneDor.Domain.Enums.StaticControlType.ComboBox));
                     var code = "F" + DateTime.Now.Ticks % 1000000;
                     var form = AddThrough<MelneDor.Domain.Models.Form>(main, "FormPage", x => x.Code == code, ("Code", code), ("Name", "New Connection Form"));
 
