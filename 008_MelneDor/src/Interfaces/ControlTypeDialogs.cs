@@ -8,6 +8,7 @@ using MelneDor.Domain.Helpers;
 using MelneDor.Domain.Models;
 using MelneDor.Domain.OutfaceModels;
 using MelneDor.Domain.SearchModels;
+using MelneDor.Helpers;
 using MelneDor.Logics;
 using Zentalia.Base.Helpers;
 using Zentalia.Component;
@@ -20,7 +21,7 @@ namespace MelneDor.Interfaces
     /// Adds, edits, copies, views or removes one control type of a kind: its name and description,
     /// and the settings of that kind (TMeta), kept as JSON in MetaData.
     /// </summary>
-    public class ControlTypeMetaDataDialog<TMeta> : SetupDialog<ControlType, ControlTypeAPI> where TMeta : class, new()
+    public class ControlTypeMetaDataDialog<TMeta> : SetupDialog<ControlType, ControlTypeAPI>, IFormConfigMetaData where TMeta : class, new()
     {
         private readonly PropertyGrid pgMetaData;
         private readonly TMeta metaData;
@@ -37,7 +38,7 @@ namespace MelneDor.Interfaces
             pgMetaData = new PropertyGrid
             {
                 Name = "pgMetaData", Location = new Point(12, 78), Size = new Size(426, 280), ToolbarVisible = false,
-                HelpVisible = false, SelectedObject = metaData, Enabled = flag == GeneralProcess.Add || flag == GeneralProcess.Update || flag == GeneralProcess.Copy
+                HelpVisible = false, SelectedObject = metaData, Enabled = flag == GeneralProcess.Add || flag == GeneralProcess.Update || flag == GeneralProcess.Copy || flag == GeneralProcess.FormConfig
             };
             container.Controls.Add(pgMetaData);
             ClientSize = new Size(ClientSize.Width, ClientSize.Height + 290);
@@ -45,8 +46,16 @@ namespace MelneDor.Interfaces
 
         public TMeta MetaData => metaData;
 
+        // A status transition's form config: the settings go back to the transition, the control type stays.
+        public string StringMetaData { get; set; }
+
         protected override ControlType Store(ControlType model)
         {
+            if (Flag == GeneralProcess.FormConfig)
+            {
+                StringMetaData = JsonHelper.SerializeObject(metaData);
+                return model;
+            }
             if (Flag == GeneralProcess.Copy) model.Id = 0;
             model.MetaData = JsonHelper.SerializeObject(metaData);
             return base.Store(model);
@@ -80,12 +89,12 @@ namespace MelneDor.Interfaces
 
     public class ButtonActionDialog : ControlTypeMetaDataDialog<ButtonActionMetaData>
     {
-        public ButtonActionDialog(ControlType model, GeneralProcess flag, bool isDialog) : base(model, flag, "Button Action") { }
+        public ButtonActionDialog(ControlType model, GeneralProcess flag, bool isDialog = false) : base(model, flag, "Button Action") { }
     }
 
     public class SequenceControlDialog : ControlTypeMetaDataDialog<SequenceControlMetaData>
     {
-        public SequenceControlDialog(ControlType model, GeneralProcess flag, bool isDialog) : base(model, flag, "Sequence Control") { }
+        public SequenceControlDialog(ControlType model, GeneralProcess flag, bool isDialog = false) : base(model, flag, "Sequence Control") { }
     }
 
     public class SimpleSequenceDialog : ControlTypeMetaDataDialog<SequenceControlMetaData>
