@@ -35,7 +35,7 @@ namespace Zentalia.Tests
             Assert.Null(LoginDialog.SignIn("admin", "admin"));
             ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
             ShareAPI.Instance.Company = ShareAPI.Instance.Find<Domain.Models.Company>(1);
-            Program.LoadModules();
+            TestServer.LoadModules();
             _main = new MainForm();
         }
 

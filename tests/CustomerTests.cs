@@ -413,7 +413,7 @@ namespace Zentalia.Tests
             Assert.Null(LoginDialog.SignIn("admin", "admin"));
             ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
             ShareAPI.Instance.Company = ShareAPI.Instance.Find<Domain.Models.Company>(1);
-            Program.LoadModules();
+            TestServer.LoadModules();
             var main = new MainForm();
             main.Show();
             // A message box that a page's background load shows (outside a Modal.Run) is closed too.

@@ -60,7 +60,7 @@ namespace Zentalia.Tests
                 Assert.Null(LoginDialog.SignIn("admin", "admin"));
                 ShareAPI.Instance.Company = ShareAPI.Instance.Find<Zentalia.Domain.Models.Company>(1);
                 ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
-                Program.LoadModules();
+                TestServer.LoadModules();
                 // What other pages set up (a station, a main status, a form) the transition rests on.
                 var station = MelneDor.Logics.StationAPI.Instance.Add(new Station { Code = "ST-T", Name = "Transition counter", CompanyId = 1 });
                 var mainStatus = MelneDor.Logics.MainStatusAPI.Instance.Add(new MainStatus { Name = "Open" });

@@ -28,7 +28,7 @@ namespace Zentalia.Tests
             LocprivaViable.ServerEncryptUrl = TestServer.Settings;
             Assert.Null(LoginDialog.SignIn("admin", "admin"));
             ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
-            Program.LoadModules();
+            TestServer.LoadModules();
             ConsumerAPI.Instance.Add(new Consumer { Id = 901, Code = "PAY-001", Name = "Sok Dara", CurrencyId = 1 });
             if (PaymentMethodAPI.Instance.Find(1) == null) PaymentMethodAPI.Instance.Add(new PaymentMethod { Id = 1, Code = "CASH", Name = "Cash" });
         }

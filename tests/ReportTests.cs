@@ -24,7 +24,7 @@ namespace Zentalia.Tests
             LocprivaViable.ServerEncryptUrl = TestServer.Settings;
             Assert.Null(LoginDialog.SignIn("admin", "admin"));
             ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
-            Program.LoadModules();
+            TestServer.LoadModules();
             return Flatten(ModuleManager.Instance.GetMenubars()).ToList();
         }
 

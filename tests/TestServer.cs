@@ -11,5 +11,16 @@ namespace Zentalia.Tests
     {
         public static readonly string Settings =
             $"http://127.0.0.1:{Environment.GetEnvironmentVariable("ZENTALIA_PORT") ?? "5080"}/settings";
+
+        // The program loads its modules once per run (a second load adds every module again, so each menu build
+        // slows down); a later sign-in hands the customer-care module its parameters again.
+        public static void LoadModules()
+        {
+            if (!loaded) Program.LoadModules();
+            else Base.BaseModules.ModuleManager.Instance.SetMelneDorParameter();
+            loaded = true;
+        }
+
+        private static bool loaded;
     }
 }

@@ -71,6 +71,9 @@ namespace Zentalia
                 formName = menu.FormName;
                 location = menu.ModuleLocation;
                 isDialog = DialogOptions.Contains(menu.Option);
+                // An external module's top entry, which has no form of its own, opens the module's main page.
+                if (string.IsNullOrEmpty(formName) && menu.Level == 1)
+                    formName = ModuleManager.Instance.ExternalModules.Values.FirstOrDefault(x => x.Path == location)?.EntryFormName;
             }
             else if (entry is Base.BaseModules.Report report)
             {
