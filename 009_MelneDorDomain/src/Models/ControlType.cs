@@ -22,5 +22,7 @@ namespace MelneDor.Domain.Models
         public List<OutfaceModels.ControlTypeCustomValueOuface> ControlTypeCustomValues { get; set; }
         public ReferControlMapping ReferControlMapping { get; set; }
         [Newtonsoft.Json.JsonIgnore] public List<OutfaceModels.CCDropDownItemModel> DataSourceItems { get; set; }
+        public string Description { get; set; }
+        public List<ControlTypeGrant> ControlTypeGrants { get; set; }
     }
 }

@@ -21,5 +21,6 @@ namespace MelneDor.Domain.Models
         /// </summary>
         public OutfaceModels.FormMetaData FormMetaData => Helpers.JsonHelper.DeserializeObject<OutfaceModels.FormMetaData>(MetaData);
         public List<DecisionRule> DecisionRules { get; set; } = new List<DecisionRule>();
+        public string Note { get; set; } = string.Empty;
     }
 }
