@@ -35,7 +35,7 @@ namespace MelneDor
         /// <summary>
         /// EntryFormName
         /// </summary>
-        public override string EntryFormName => "MelneDor.Interfaces.CCMainForm" /* typeof(Interfaces.CCMainForm).FullName once that page compiles: see the csproj */;
+        public override string EntryFormName => typeof(Interfaces.CCMainForm).FullName;
 
         /// <summary>
         /// GetBarment

@@ -10,7 +10,7 @@ using Zentalia.Component.Helpers;
 
 namespace MelneDor.Helpers
 {
-    public static class UIHelper
+    public static partial class UIHelper
     {
         /// <summary>
         /// Gives the text box a context menu of the saved message templates (CCShareValue.MessageTemplates);

@@ -1,4 +1,5 @@
 using Quobject.EngineIoClientDotNet.Parser;
+using static Quobject.SocketIoClientDotNet.Client.Manager;
 using Quobject.SocketIoClientDotNet.Client;
 using RestSharp;
 using Zentalia.Base.BaseModules;
@@ -26,6 +27,7 @@ using Zentalia.Domain.Models;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Collections.Immutable;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
@@ -40,6 +42,8 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Form = System.Windows.Forms.Form;
 using Consts = MelneDor.Domain.Helpers.Consts;
+using BranchSearch = Zentalia.Domain.Models.BranchSearch;
+using Currency = Zentalia.Domain.Models.Currency;
 
 namespace MelneDor.Interfaces
 {
@@ -74,7 +78,7 @@ namespace MelneDor.Interfaces
         public bool Executing { get; set; }
 
         private List<MenuBar> menuBars { get; set; } = new List<MenuBar>();
-        private Dictionary<AuthKey, WPFNavItem> _navSelectedItem = new Dictionary<AuthKey, NavItem>();
+        private Dictionary<AuthKey, WPFNavItem> _navSelectedItem = new Dictionary<AuthKey, WPFNavItem>();
         private Dictionary<string, Form> _forms = new Dictionary<string, Form>();
         private List<WPFNavItem> stationNavItems = new List<WPFNavItem>();
         private int _sequenceControlPending = 0;
@@ -221,29 +225,7 @@ namespace MelneDor.Interfaces
             _userStationSection.RemoveChildrens();
 
             var menuSetting = CCShareValue.Instance.UserProfile?.GetMenuSetting() ?? new UserProfileMenuSetting();
-            var userStationMenus = new Dictionary<MenuBar, UserStationListModel>();
-            var iMenuBarIdx = 0;
-            foreach (var userStation in CCShareValue.UserStations.Where(x => x.ParentId != 0).OrderBy(x => x.StationCode))
-            {
-                Image iconStatus = null;
-                if (userStation.TemporayUserStation)
-                {
-                    iconStatus = Properties.Resources.img_pending;
-                }
-                else if (userStation.Status == UserStationStatus.Away)
-                {
-                    iconStatus = Properties.Resources.imgFail;
-                }
-
-                // stations under temporary block are not selectable
-                if (!userStation.TemporaryBlock)
-                {
-                    // Index records the sorted position before the user's order is applied.
-                    // FormName is unique per station, and the saved menu setting is keyed by it.
-                    userStationMenus.Add(new MenuBar { FormName = $"_btn{userStation.StationId}_{userStation.StationCode}", DisplayName = $"{userStation.StationCode} {userStation.StationName}", Icon = iconStatus, Index = iMenuBarIdx++ }, userStation);
-                }
-            }
-            
+            var userStationMenus = ModuleHelper.UserStationMenus();
             var orderedMenuBars = WPFHelper.ApplyMenuBarOrdering(userStationMenus.Select(x => x.Key).ToList(), menuSetting);
 
             foreach (var menu in orderedMenuBars)
@@ -271,14 +253,7 @@ namespace MelneDor.Interfaces
 
             var menuSetting = CCShareValue.Instance.UserProfile?.GetMenuSetting() ?? new UserProfileMenuSetting();
 
-            var serviceReports = new Dictionary<MenuBar, UserReportServiceListModel>();
-            var iMenuBarIdx = 0;
-            foreach (var service in CCShareValue.UserReportServices.OrderBy(x => x.ServiceCode))
-            {
-                serviceReports.Add(new MenuBar { FormName = $"{service.ServiceCode}_{service.ServiceId}", 
-                    DisplayName = $"{service.ServiceCode} {service.ServiceName}", Icon = Properties.Resources.bullet, Index = iMenuBarIdx++ 
-                }, service);
-            }
+            var serviceReports = ModuleHelper.ServiceReportMenus();
 
             var orderedMenuBars = WPFHelper.ApplyMenuBarOrdering(serviceReports.Select(x => x.Key).ToList(), menuSetting);
 
@@ -304,72 +279,7 @@ namespace MelneDor.Interfaces
 
             var menuSetting = CCShareValue.Instance.UserProfile?.GetMenuSetting() ?? new UserProfileMenuSetting();
 
-            var stationReports = new Dictionary<MenuBar, object>();
-            var iMenuBarIdx = 0;
-            // Both fixed entries are gated on the same ActivityReport permission.
-            if (ShareAPI.Instance.IsAuthorized(AuthKey.ActivityReport))
-            {
-                stationReports.Add(new MenuBar
-                {
-                    FormName = nameof(ReportActivityStationPage),
-                    DisplayName = Resources.ActivityReport,
-                    Icon = Properties.Resources.bullet,
-                    Index = iMenuBarIdx++
-                }, ReportManagementForm.ActivityReport);
-            }
-            if (ShareAPI.Instance.IsAuthorized(AuthKey.ActivityReport))
-            {
-                stationReports.Add(new MenuBar
-                {
-                    FormName = nameof(ReportFileTransferPage),
-                    DisplayName = Resources.ReportFileTransfer,
-                    Icon = Properties.Resources.bullet,
-                    Index = iMenuBarIdx++
-                }, ReportManagementForm.ReportFileTransfer);
-            }
-
-            if (CCShareValue.UserReportStations.Any())
-            {
-                // Rows are one per report and station. Distinct report ids, ordered by report
-                // name, give one menu item per report. For example, rows (R1,S1),(R1,S2),(R2,S1)
-                // give items R1 with stations [S1,S2] and R2 with [S1].
-                var reportIds = CCShareValue.UserReportStations
-                    .OrderBy(r => r.ReportSource.Name)
-                    .Select(r => r.ReportSource.Id)
-                    .Distinct()
-                    .ToList();
-
-                var allReports = CCShareValue.UserReportStations
-                    .Select(r => r.ReportSource)
-                    .ToList();
-
-                foreach (var reportId in reportIds)
-                {
-                    var reportSource = allReports.FirstOrDefault(r => r.Id == reportId);
-
-                    // The ids collected here are the row Ids of UserReportStationListModel, stored
-                    // as StationIds.
-                    var stationIds = CCShareValue.UserReportStations
-                        .Where(x => x.ReportSource.Id == reportId)
-                        .Select(r => r.Id)
-                        .Distinct()
-                        .ToList();
-
-                    var report = new UserReportStationListModel()
-                    {
-                        ReportSource = reportSource,
-                        StationIds = stationIds
-                    };
-
-                    stationReports.Add(new MenuBar
-                    {
-                        FormName = $"{report.ReportSource.Id}_{report.ReportSource.Name}",
-                        DisplayName = report.ReportSource?.ToString(),
-                        Icon = Properties.Resources.bullet,
-                        Index = iMenuBarIdx++
-                    }, report);
-                }
-            }
+            var stationReports = ModuleHelper.StationReportMenus();
 
             var orderedMenuBars = WPFHelper.ApplyMenuBarOrdering(stationReports.Select(x => x.Key).ToList(), menuSetting);
 
@@ -474,7 +384,7 @@ namespace MelneDor.Interfaces
                         {
                             var navItem = newNavItem(x);
                             
-                            if (x.FormName == typeof(RequestPage).FullName && x.Key == AuthKey.CCPendingRequest)
+                            if (x.FormName == typeof(RequestPage).FullName && x.Key == AuthKey.A598)
                             {
                                 _defaultRequestPageNavItem = navItem;
                             }
@@ -565,7 +475,7 @@ namespace MelneDor.Interfaces
             
             if (menu.Icon != null)
             {
-                navItem.Icon = (menu.Icon as Bitmap).ToBitmapImage();
+                navItem.Icon = WPFHelper.ToBitmapImage(menu.Icon as Bitmap);
             }
 
             navItem.Click += NavItem_Click;
@@ -625,12 +535,12 @@ namespace MelneDor.Interfaces
                     }
                     else
                     {
-                        if (menu.Option == MenuOption.ViewWithForm)
+                        if (menu.Option == MenuOption.DynamicUpdateModeControl)
                         {
                             _lastClickedItem = navItem;
                             showForm(navItem);
                         }
-                        else if (menu.Option == MenuOption.ViewWithDialog)
+                        else if (menu.Option == MenuOption.SaveChange)
                         {
                             showDialog(navItem);
 
@@ -725,7 +635,7 @@ namespace MelneDor.Interfaces
         {
             if (navItem.Tag is MenuBar menu)
             {
-                if (menu.Option == MenuOption.ViewWithDialog && !string.IsNullOrEmpty(menu.FormName))
+                if (menu.Option == MenuOption.SaveChange && !string.IsNullOrEmpty(menu.FormName))
                 {
                     var formType = Type.GetType(menu.FormName);
                     if (formType != null)
@@ -904,7 +814,7 @@ namespace MelneDor.Interfaces
 
                 // An unknown value leaves formName empty and caches an empty Form under the ""
                 // key.
-                if (manageType == ReportManagementForm.ActivityReport)
+                if (manageType == ReportManagementForm.ReportActivity)
                 {
                     formName = nameof(ReportActivityStationPage);
                     frm = new ReportActivityStationPage();
@@ -1058,7 +968,7 @@ namespace MelneDor.Interfaces
             // Handle event
             this.pHeaderLeftMenu.Click += new EventHandler(this.pHeaderLeftMenu_Click);
 
-            var isDone = await RunAsync(() =>
+            var isDone = await this.RunAsync(() =>
             {
                 // Authorize MelneDor
                 ModuleHelper.AuthorizeMelneDor();

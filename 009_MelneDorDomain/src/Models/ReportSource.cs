@@ -21,5 +21,6 @@ namespace MelneDor.Domain.Models
         /// </summary>
         public string Script { get; set; } = string.Empty;
         public ReportSetting ReportSetting { get; set; } = new ReportSetting();
+        public override string ToString() => Name;
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.Models;
+using MelneDor.Domain.ListModels;
 
 namespace MelneDor.Domain.OutfaceModels
 {
@@ -10,6 +11,8 @@ namespace MelneDor.Domain.OutfaceModels
     /// </summary>
     public class StartUpModel
     {
-
+        public List<UserStationListModel> UserStations { get; set; }
+        public List<UserReportStationListModel> UserReportStations { get; set; }
+        public List<UserReportServiceListModel> UserReportServices { get; set; }
     }
 }
