@@ -11,7 +11,7 @@ using Zentalia.Component.Helpers;
 
 namespace MelneDor.Helpers
 {
-    public static class UIHelper
+    public static partial class UIHelper
     {
         /// <summary>
         /// A field takes a typed default value only when its control holds plain text, a date, a
