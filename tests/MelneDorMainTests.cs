@@ -228,7 +228,7 @@ namespace Zentalia.Tests
 
         // Copy a request: the dialog lists the request's data with its requester on top; what is ticked is copied,
         // and the copy keeps no id or link of the request (its requester left out when not ticked).
-        [Fact(Skip = "runs once helper R's RequestInputListHelper is merged (GetColumnAlignmentByValueType): drop this Skip then")]
+        [Fact]
         public void CopyRequestCopiesTheTickedDataOnly() => Ui.Run(() =>
         {
             OnUiThread(() =>

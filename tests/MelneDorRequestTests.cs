@@ -26,7 +26,7 @@ namespace Zentalia.Tests
             Assert.Null(LoginDialog.SignIn("admin", "admin"));
             ShareAPI.Instance.Company = ShareAPI.Instance.Find<Zentalia.Domain.Models.Company>(1);
             ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
-            Program.LoadModules();
+            TestServer.LoadModules();
             return new MainForm();
         }
 

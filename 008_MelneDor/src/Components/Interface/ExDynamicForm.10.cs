@@ -46,7 +46,7 @@ namespace MelneDor.Components.Interface
                     RequestIds = new List<long> { Model.Request.Id }
                 };
                 var controlTypeByConditions =
-                    await this.RunAsync(() => ControlTypeLogic.Instance.FindControlTypeByCondition(conditionParam));
+                    await this.RunAsync(() => ControlTypeAPI.Instance.FindControlTypeByCondition(conditionParam));
                 // The branch is chosen by comparing the field's current input value with each
                 // condition's ConditionValue; when nothing matches, the button falls through and
                 // shows its own form.
