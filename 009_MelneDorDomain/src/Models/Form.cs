@@ -20,6 +20,7 @@ namespace MelneDor.Domain.Models
         /// The layout settings stored in MetaData.
         /// </summary>
         public OutfaceModels.FormMetaData FormMetaData => Helpers.JsonHelper.DeserializeObject<OutfaceModels.FormMetaData>(MetaData);
+        public List<DecisionRule> DecisionRules { get; set; } = new List<DecisionRule>();
         public string Note { get; set; } = string.Empty;
     }
 }

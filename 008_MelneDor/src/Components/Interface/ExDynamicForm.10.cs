@@ -46,7 +46,7 @@ namespace MelneDor.Components.Interface
                     RequestIds = new List<long> { Model.Request.Id }
                 };
                 var controlTypeByConditions =
-                    await this.RunAsync(() => ControlTypeLogic.Instance.FindControlTypeByCondition(conditionParam));
+                    await this.RunAsync(() => ControlTypeAPI.Instance.FindControlTypeByCondition(conditionParam));
                 // The branch is chosen by comparing the field's current input value with each
                 // condition's ConditionValue; when nothing matches, the button falls through and
                 // shows its own form.
@@ -69,7 +69,7 @@ namespace MelneDor.Components.Interface
             // sees what the user has entered but not yet saved.
             if (this is IDynamicForm formRequestDataSource)
                 parentFormRequestDatas = formRequestDataSource.WriteRequestData();
-            Template templates = null;
+            List<Models.Template> templates = null;
             ButtonActionShowFormMetaData buttonActionShowFormMetaData = null;
             var previewFormModel = await this.RunAsync(() =>
                 {
@@ -94,7 +94,7 @@ namespace MelneDor.Components.Interface
             );
             if (previewFormModel != null)
             {
-                List<SubmitRequestDataOutface> requestDatas = null;
+                requestDatas = null;
                 var previewForm = previewFormModel.GetExDynamicFormByPreviewFormModel(true, true);
                 previewForm.StatusTransitionId = StatusTransitionId;
                 previewForm.ViewFromTimeLine = ViewFromTimeLine;
@@ -102,9 +102,11 @@ namespace MelneDor.Components.Interface
                 // Hiển thị popup
                 previewForm.Text = btnAction.Text;
                 previewForm.PreviewReportRequestIds = previewReportRequestIds;
-                previewForm.Save += async (s, e) =>
-                {
-                };
+                this.previewForm = previewForm;
+                this.field = field;
+                this.controlType = controlType;
+                this.parentFormRequestDatas = parentFormRequestDatas;
+                previewForm.Save += OnPreviewFormSaveClick;
                 previewForm.SetVisibleChangeLog(true);
                 previewForm.ShowSaveThenClose = true;
                 // The parent values are assigned only once the popup has rendered, which means
