@@ -46,8 +46,13 @@ namespace Zentalia.Tests
             }
         }
 
-        private static RequestPage OpenRequestPage(MainForm main) =>
-            (RequestPage)main.Open(Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith(".RequestPage") == true));
+        private static RequestPage OpenRequestPage(MainForm main)
+        {
+            var page = (RequestPage)main.Open(Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith(".RequestPage") == true));
+            // The page sets its assigned-request count through Invoke, which wants the window handle the shown program has.
+            _ = Field<Control>(page, "chkMyAssignedRequest").Handle;
+            return page;
+        }
 
         // Customer Care > Request: the page lists the requests the server finds and a text search narrows them.
         [Fact]
@@ -144,6 +149,68 @@ namespace Zentalia.Tests
             Assert.Contains("Request Form", item.Text);
             seen = Modal.Run(() => item.PerformClick(), dialog => dialog.Close());
             Assert.Contains(seen, x => x.Contains("REQ-000101"));
+        });
+
+        // Customer Care > Request at a station: the action cell lists the request's next status transition, and its
+        // form's Submit posts the request with that transition, to move on to the next status.
+        [Fact]
+        public void ActionCellMovesTheRequestThroughItsNextTransition() => Ui.Run(() =>
+        {
+            var main = SignIn();
+            var page = OpenRequestPage(main);
+            page.UserStation = MelneDor.Logicss.UserStationAPILogic.Instance.GetUserServiceInStation(1, 1, true).First(x => x.StationId == 1);
+            var dgv = Field<TreeGridView>(page, "dgv");
+            var menu = Field<ContextMenuStrip>(page, "actionMenuStrip");
+            Modal.Run(() =>
+            {
+                page.Reload();
+                Pump(() => dgv.Rows.Count == 2 && !dgv.Executing);
+                var row = dgv.Rows.Cast<DataGridViewRow>().First(r => ((MelneDor.Domain.ListModels.RequestListModel)r.Tag).Id == 101);
+                var action = Field<DataGridViewColumn>(page, "_colAction").Index;
+                dgv.CurrentCell = row.Cells[action];
+                typeof(RequestPage).GetMethod("dgv_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(page, new object[] { dgv, new DataGridViewCellEventArgs(action, row.Index) });
+                Pump(() => menu.Items.Count > 0 && !dgv.Executing);
+            }, dialog => dialog.Close());
+            var item = menu.Items.OfType<ToolStripMenuItem>().Single();
+            Assert.Equal("Approve request", item.Text);
+            Modal.Run(() =>
+            {
+                item.PerformClick();
+                Pump(() => Route("Request/UpdateRequest").Contains("\"RequestId\":101"));
+            }, dialog =>
+            {
+                try
+                {
+                    var form = Descendants(dialog).OfType<MelneDor.Components.Interface.ExDynamicForm>().First();
+                    form.GetSubmitButton().PerformClick();
+                    Pump(() => Route("Request/UpdateRequest").Contains("\"RequestId\":101"), 5000);
+                }
+                finally { dialog.Close(); }
+            });
+            var posted = Route("Request/UpdateRequest");
+            Assert.Contains("\"StatusTransitionId\":2", posted);
+            Assert.Contains("\"SubmitToNextStatus\":true", posted);
+        });
+
+        // Customer Care > Request, comment on a request: the comment time line is WPF (no Mono), but the comment it
+        // opens for writing is the WinForms submit dialog, whose Save posts the comment to the server.
+        [Fact]
+        public void CommentDialogSavesTheCommentOfTheRequest() => Ui.Run(() =>
+        {
+            SignIn();
+            var text = "Meter checked " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var request = MelneDor.Logics.RequestAPILogic.Instance.Find(101);
+            var dialog = new MelneDor.Interfaces.RequestCommentSubmitDialog(new MelneDor.Domain.Models.RequestComment { RequestId = request.Id, UserId = 1, Date = DateTime.Now }, request, Zentalia.Base.Helpers.GeneralProcess.Submit);
+            Modal.Run(() => dialog.ShowDialog(), form =>
+            {
+                Field<TextBox>(form, "txtComment").Text = text;
+                Field<ExButtonLoading>(form, "btnSave").PerformClick();
+                Pump(() => form.DialogResult == DialogResult.OK, 5000);
+                if (form.DialogResult != DialogResult.OK) form.Close();
+            });
+            Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            Assert.Contains(text, Route("RequestComment?RequestId=101"));
         });
     }
 }
