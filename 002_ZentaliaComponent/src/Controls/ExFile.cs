@@ -16,7 +16,7 @@ namespace Zentalia.Component
     /// </summary>
     public class ExFile : UserControl, IAsyncTask
     {
-        public enum MenuStyles { Toolbar, Detail, ButtonHighlightEnabled, All, Horizontal, DropDown, LinkLabel, Text, AllMenu }
+        public enum MenuStyles { Toolbar, Detail, ButtonHighlightEnabled, All, Horizontal, DropDown, LinkLabel, Text, AllMenu, LeftPanel }
 
         /// <summary>Whether the last change of the value added files or removed them.</summary>
         public enum ValueChangedType { Add, Remove }

@@ -1564,5 +1564,11 @@ namespace MelneDor.Interfaces
         private Zentalia.Component.ExLabel lblEstimatedListNumber;
         private System.Windows.Forms.ComboBox cboPaymentCustomer;
         private Zentalia.Component.ExLabel lblPaymentCustomer;
+        private MelneDor.Components.CCExFile fileAttachments;
+        private MelneDor.Components.Components.ExExchangeRateTextBox lblExchangeRate;
+        private MelneDor.Components.SequenceControl seqEstimatedListNumber;
+        private MelneDor.Components.Components.CustomCalculation txtBetweenConnectFrom;
+        private MelneDor.Components.Components.CustomCalculation txtSubstationCurrentDoor;
+        private MelneDor.Components.Components.CustomCalculation txtTransformerPower;
     }
 }

@@ -24,6 +24,7 @@ using System.Threading.Tasks;
 using ValueType = MelneDor.Domain.Enums.ValueType;
 using Action = System.Action;
 using Currency = Zentalia.Domain.Models.Currency;
+using Resources = MelneDor.Properties.Resources;
 
 namespace MelneDor.Interfaces
 {
@@ -450,7 +451,7 @@ namespace MelneDor.Interfaces
 
         protected override void ApplyButtonActionShowFormCopyValue(Control control, ControlType controlType, string value)
         {
-            if(controlType?.StaticControlType == StaticControlType.ExCombobox && control!= null)
+            if(controlType?.StaticControlType == StaticControlType.ComboBox && control!= null)
             {
                 var field = StaticFormGetField(control);
                 var requestData =

@@ -107,6 +107,8 @@ namespace MelneDor.Interfaces
         private System.Windows.Forms.TextBox txtTotalAsRiel;
         private System.Windows.Forms.Label _lblCurrencyForTotalAsOtherCurrency;
         private Zentalia.Component.ExLabel lblTotalAsRiel;
+        private MelneDor.Components.CCExFile fileAttachments;
+        private MelneDor.Components.Components.ExExchangeRateTextBox lblExchangeRate;
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)

@@ -21,9 +21,14 @@ using MelneDor.Interfaces.SystemForm;
 
 using Zentalia.Component.Components;
 using Zentalia.Domain.Models;
+using Zentalia.Domain.Helpers;
 using ValueType = MelneDor.Domain.Enums.ValueType;
 using Action = System.Action;
 using Currency = Zentalia.Domain.Models.Currency;
+using Resources = MelneDor.Properties.Resources;
+using Consts = MelneDor.Domain.Helpers.Consts;
+using Parse = MelneDor.Domain.Helpers.Parse;
+using Formats = MelneDor.Domain.Helpers.Formats;
 
 namespace MelneDor.Interfaces
 {
@@ -967,7 +972,7 @@ namespace MelneDor.Interfaces
                 var f2 = $"{Parse.ToInt(this.txtTotalCapacity.Text).ToString(FormatHelper.Decimal[FormatHelper.DecimalType.Integer])} {key}";
                 if (f1 != f2)
                 {
-                    var dialogResult = MsgBox.ShowQuestion(Resources.MsgIncorrectBetween__And__AreYouSureToSave.Format(this.lblTotalCapacity.Text, f2, this.colTotalCapacity.HeaderText, f1), Zentalia.Domain.Resources.NotAllow);
+                    var dialogResult = MsgBox.ShowQuestion(string.Format(Resources.MsgIncorrectBetween__And__AreYouSureToSave, this.lblTotalCapacity.Text, f2, this.colTotalCapacity.HeaderText, f1), Zentalia.Domain.Resources.NotAllow);
                     if (dialogResult == DialogResult.Yes)
                         return false;
 
@@ -990,7 +995,7 @@ namespace MelneDor.Interfaces
                 this.btnSave.Focus();
                 if (this.dgvBond.IsCurrentCellInEditMode)
                 {
-                    MsgBox.ShowWarning(Zentalia.Domain.Resources.MsgPleaseVerifyDataInTable_.Format(this.lblInvoiceDetail.Text), Zentalia.Domain.Resources.NotAllow);
+                    MsgBox.ShowWarning(string.Format(Zentalia.Domain.Resources.MsgPleaseVerifyDataInTable_, this.lblInvoiceDetail.Text), Zentalia.Domain.Resources.NotAllow);
                     return true;
                 }
             }

@@ -25,6 +25,7 @@ using MelneDor.Domain.Models;
 using MelneDor.Domain;
 using ValueType = MelneDor.Domain.Enums.ValueType;
 using Action = System.Action;
+using Resources = MelneDor.Properties.Resources;
 
 namespace MelneDor.Interfaces
 {
@@ -134,6 +135,10 @@ namespace MelneDor.Interfaces
         DataGridViewCheckBoxColumn colIsBond;
         DataGridViewCheckBoxColumn colIsOld;
         DataGridViewCheckBoxColumn colIsAutoAdd;
+        CCExFile fileAttachments;
+        ExExchangeRateTextBox lblExchangeRate;
+        CustomCalculation txtTransformerPower;
+        SequenceControl seqEstimatedListNumber;
         BondAndConnectionFeeMVHelper bondAndConnectionFeeMVHelper = new BondAndConnectionFeeMVHelper();
         private IContainer components = null;
         /// <summary>
@@ -224,7 +229,7 @@ namespace MelneDor.Interfaces
             colQuantity.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 
             dgvBond.IgnoreDoubleClickView = true;
-            dgvBond.AllowRowNumber(false);
+            dgvBond.AllowRowNumber = false;
             dgvBond.FormatWith(FormatHelper.Decimal[FormatHelper.DecimalType.NoDecimal], DataGridViewContentAlignment.MiddleCenter, new DataGridViewColumn[] { colRowNo });
             // ReadOnly here was already set from the field in loadSavedBondAndConnectionFee, which
             // runs before InitEvent. Edit icons appear only on an editable grid.
@@ -587,7 +592,7 @@ namespace MelneDor.Interfaces
         /// </summary>
         protected override void ApplyButtonActionShowFormCopyValue(Control control, ControlType controlType, string value)
         {
-            if (controlType?.StaticControlType == StaticControlType.DropdownButton && control != null)
+            if (controlType?.StaticControlType == StaticControlType.DataGridView && control != null)
             {
                 var field = StaticFormGetField(control);
                 var requestData = this?.Model?.RequestDataOutfaces?.FirstOrDefault(x => x.IsCurrectProperty(field?.DefaultPropertyName));
@@ -631,7 +636,7 @@ namespace MelneDor.Interfaces
             {
                 // false sorts before true. New lines come before old ones, and within each group,
                 // non-bond fees come before bonds. The batch path uses the same order.
-                var returnValue = Logics.TBaseAPILogic<BrideriaBilling>.Instance.GetBondCharegeAndConnectionFees(bondSearch)
+                var returnValue = BrideriaBillingAPI.Instance.GetBondCharegeAndConnectionFees(bondSearch)
                 .OrderBy(x => x.IsOld).ThenBy(x => x.IsBond).Select(x => new MVCCBondCharegeAndConnectionFee(x)).ToList();
 
                 return returnValue;
@@ -775,9 +780,9 @@ namespace MelneDor.Interfaces
         {
 
             // Validation marks are cleared before the form is re-read for the new template.
-            this.HideValidation(cboConsumerType);
-            this.HideValidation(txtTotalTransformerPower);
-            this.HideValidation(cboConnectionType);
+            cboConsumerType.HideValidation();
+            txtTotalTransformerPower.HideValidation();
+            cboConnectionType.HideValidation();
             this.Read();
         }
 
@@ -888,7 +893,7 @@ namespace MelneDor.Interfaces
                         IncludeOldBond = isAutoDownload ? x.Key.InstallationId != 0 : !getOnlyNewBond
                     }).ToList();
 
-                    var batchBonds = await this.RunAsync(() => TBaseAPILogic<BrideriaBilling>.Instance.GetBondChargeAndConnectionFeeBatchAsync(searchParams));
+                    var batchBonds = await this.RunAsync(() => BrideriaBillingAPI.Instance.GetBondChargeAndConnectionFeeBatchAsync(searchParams));
 
                     batchBonds.ForEach(b =>
                     {
@@ -1014,8 +1019,8 @@ namespace MelneDor.Interfaces
                 {
                     totalCapacityReplacedText = totalCapacityReplacedText.ToUpper().Replace(kvAText.ToUpper(), string.Empty);
                 }
-                string totalCapacity = totalCapacityReplacedText.ToInt().ToString(FormatHelper.Decimal[FormatHelper.DecimalType.AmountForDiplayNumber]) + " " + kvAText;
-                string totalTransformerPower = txtTotalTransformerPower.Text.ToInt().ToString(FormatHelper.Decimal[FormatHelper.DecimalType.AmountForDiplayNumber]) + " " + kvAText;
+                string totalCapacity = totalCapacityReplacedText.ToInt().ToString(FormatHelper.Decimal[FormatHelper.DecimalType.Integer]) + " " + kvAText;
+                string totalTransformerPower = txtTotalTransformerPower.Text.ToInt().ToString(FormatHelper.Decimal[FormatHelper.DecimalType.Integer]) + " " + kvAText;
                 if (totalCapacity != totalTransformerPower)
                 {
                     // Answering Yes returns false, which means valid, and the save goes ahead. Any

@@ -118,7 +118,7 @@ namespace MelneDor.Interfaces
 
             dgvBond.IgnoreDoubleClickView = true;
             DataGridViewExt.AllowRowNumber(dgvBond, false);
-            dgvBond.FormatWith(FormatHelper.Decimal[FormatHelper.DecimalType.FormatC0], DataGridViewContentAlignment.MiddleCenter, colRowNo);
+            dgvBond.FormatWith(FormatHelper.Decimal[FormatHelper.DecimalType.C0], DataGridViewContentAlignment.MiddleCenter, colRowNo);
             // Edit icons are added only to an editable grid. ReadOnly has already been set from
             // the field setting by the first Read.
             if (dgvBond.ReadOnly == false)
@@ -310,7 +310,7 @@ namespace MelneDor.Interfaces
         /// </summary>
         protected override void ApplyButtonActionShowFormCopyValue(Control control, ControlType controlType, string value)
         {
-            if (controlType?.StaticControlType == StaticControlType.ExDataGridView2
+            if (controlType?.StaticControlType == StaticControlType.DataGridView
                                     && control != null)
             {
                 var field = StaticFormGetField(control);

@@ -509,7 +509,7 @@ namespace MelneDor.Interfaces
             this.addAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.addAddress.Font = new System.Drawing.Font("Khmer OS System", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.addAddress.Location = new System.Drawing.Point(150, 413);
-            this.addAddress.LocationType = Component.LocationType.Provice;
+            this.addAddress.LocationType = Component.LocationType.Province;
             this.addAddress.Margin = new System.Windows.Forms.Padding(2);
             this.addAddress.Name = "addAddress";
             this.addAddress.Padding = new System.Windows.Forms.Padding(2, 3, 0, 3);
@@ -911,7 +911,7 @@ namespace MelneDor.Interfaces
             this.addAddressRequest.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.addAddressRequest.Font = new System.Drawing.Font("Khmer OS System", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.addAddressRequest.Location = new System.Drawing.Point(150, 475);
-            this.addAddressRequest.LocationType = Component.LocationType.Provice;
+            this.addAddressRequest.LocationType = Component.LocationType.Province;
             this.addAddressRequest.Margin = new System.Windows.Forms.Padding(2);
             this.addAddressRequest.Name = "addAddressRequest";
             this.addAddressRequest.Padding = new System.Windows.Forms.Padding(2, 3, 0, 3);

@@ -225,7 +225,7 @@ namespace MelneDor.Interfaces
         {
             // Validation goes only through _controlTags. A control counts toward it only if it is
             // among those tags.
-            return this._controlTags.InvalidByControlTags();
+            return DynamicControlHelper.InvalidByControlTags(this._controlTags);
         }
         void TxtTransformerPower_ValueChanged(object sender, CustomCalculationArg e)
         {

@@ -12,5 +12,9 @@ namespace MelneDor.Domain.Enums
         DisplayOnTheSameForm = 4,
         MDI = 5,
         SIMPLE = 6,
+        Embedded = 7,
+        SingleForm = 8,
+        Template = 9,
+        Tab = 10,
     }
 }

@@ -19,7 +19,7 @@ namespace MelneDor.Components.Components
         private readonly Label lblTotal = new Label { AutoSize = true, Dock = DockStyle.Right, TextAlign = System.Drawing.ContentAlignment.MiddleRight };
         private List<ValueObject> _values;
 
-        public event EventHandler ValueChanged;
+        public event EventHandler<CustomCalculationArg> ValueChanged;
         public event Action<object, CustomCalculationArg> OnRefreshCalculation;
 
         public CustomCalculation()
@@ -68,7 +68,7 @@ namespace MelneDor.Components.Components
                 _values = value;
                 txtDisplay.Text = CustomCalculationExtension.ToDisplayString(_values, CustomCalculationType);
                 lblTotal.Text = TotalDisplay;
-                ValueChanged?.Invoke(this, EventArgs.Empty);
+                ValueChanged?.Invoke(this, new CustomCalculationArg());
             }
         }
 

@@ -18,6 +18,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Currency = Zentalia.Domain.Models.Currency;
+using Resources = MelneDor.Properties.Resources;
 
 namespace MelneDor.Interfaces.SystemForm
 {
@@ -54,9 +55,9 @@ namespace MelneDor.Interfaces.SystemForm
             get
             {
                 return new Dictionary<int, string>() {
-                        { 0 , FormatHelper.Decimal[FormatHelper.DecimalType.TwoDecimalPlace] },
-                        { CurrencyConstants.KHR_ID , FormatHelper.Decimal[FormatHelper.DecimalType.Automatic] },
-                        { CurrencyConstants.USD_ID , FormatHelper.Decimal[FormatHelper.DecimalType.FourDecimalPlaceWithNoLimitPlace] },
+                        { 0 , FormatHelper.Decimal[FormatHelper.DecimalType.TwoDecimal] },
+                        { CurrencyConstants.KHR_ID , FormatHelper.Decimal[FormatHelper.DecimalType.General] },
+                        { CurrencyConstants.USD_ID , FormatHelper.Decimal[FormatHelper.DecimalType.Decimal4] },
                     };
             }
         }
@@ -404,7 +405,7 @@ namespace MelneDor.Interfaces.SystemForm
                 if (this.exchangeRateControl.ToCurrencyId != 0)
                 {
                     Currency toCurrency = CCShareValue.Instance.Currencies.FirstOrDefault(c => c.Id == this.exchangeRateControl.ToCurrencyId);
-                    string format = toCurrency?.Format ?? FormatHelper.Decimal[FormatHelper.DecimalType.Automatic];
+                    string format = toCurrency?.Format ?? FormatHelper.Decimal[FormatHelper.DecimalType.General];
 
                     decimal amount = Parse.ToDecimal(this.TxtTotalAmount.Control.Text);
                     int dgvBondCurrency = GetDgvBondCurrency();
@@ -706,7 +707,7 @@ namespace MelneDor.Interfaces.SystemForm
             // totalCapacity goes through the same banded formula as the max usage label, so the
             // label and the bond quantity stay consistent.
             decimal maxMonthlyUsage = this.CalculateMaxUsage(totalCapacity);
-            string displayMaxMonthlyUsage = maxMonthlyUsage.ToString(FormatHelper.Decimal[FormatHelper.DecimalType.Automatic]);
+            string displayMaxMonthlyUsage = maxMonthlyUsage.ToString(FormatHelper.Decimal[FormatHelper.DecimalType.General]);
             if (includeMaxUsagekWA)
             {
                 displayMaxMonthlyUsage += " kWh";
