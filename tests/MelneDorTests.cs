@@ -338,7 +338,11 @@ namespace Zentalia.Tests
                     var page = (FormPage)Flatten(ModuleManager.Instance.GetMenubars()).Where(x => x.FormName?.EndsWith(".FormPage") == true).Select(main.Open).First();
                     page.Reload();
                     SelectRow(Field<ExDataGridView>(page, "dgv"), form.Id);
-                    Pump(() => page.Current?.Id == form.Id);
+                    // the first row's field search, started by the list's own selection, may answer last: search again
+                    var fields = Field<ExDataGridView>(page, "dgvField");
+                    Pump(() => page.Current?.Id == form.Id && !fields.Executing);
+                    _ = page.SearchField();
+                    Pump(() => page.Current?.Id == form.Id && !fields.Executing);
                     var seen = Modal.Run(() =>
                     {
                         page.OpenField(Zentalia.Base.Helpers.GeneralProcess.Add);

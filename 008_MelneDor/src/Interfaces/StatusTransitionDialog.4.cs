@@ -178,12 +178,6 @@ namespace MelneDor.Interfaces
             //do nothing
         }
 
-        public Task Read()
-        {
-            // The WCF-era read; the dialog reads its model through ReadModel (REST).
-            return Task.CompletedTask;
-        }
-
         private void setInformationBeforeTransitionNewRow()
         {
             var rows = dgvInformationBeforeStatusTransition.Rows.OfType<DataGridViewRow>().Where(x => x.IsNewRow);

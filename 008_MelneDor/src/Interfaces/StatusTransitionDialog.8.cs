@@ -150,38 +150,11 @@ namespace MelneDor.Interfaces
             }
         }
 
-        /// <summary>
-        /// After a combo edit, a purely numeric value is left alone. Otherwise the cell's tagged
-        /// list item supplies the display text.
-        /// </summary>
-        private async void dgv_CellEndEdit(object sender, DataGridViewCellEventArgs e)
-        {
-            // Called by nothing: written for the direct-transition metadata framework (DynamicID,
-            // DataGridViewComboBoxCellWithID), which stands nowhere.
-        }
         #endregion
         #region MetaData Initilization
-        /// <summary>
-        /// Copies saved direct-transition settings onto matching grid rows by data property name.
-        /// The last two rows are skipped by the index check.
-        /// </summary>
-        private void SetDirectTransitionFromConfig()
-        {
-            // Called by nothing: written for the direct-transition metadata framework (DynamicID,
-            // DataGridViewComboBoxCellWithID), which stands nowhere.
-        }        
 
         #endregion
               
-        /// <summary>
-        /// Renders DynamicID values. With no display value, the text comes from the combo column's
-        /// data source, matched by ID, and the item is cached in the cell Tag.
-        /// </summary>
-        private void DataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            // Called by nothing: written for the direct-transition metadata framework (DynamicID,
-            // DataGridViewComboBoxCellWithID), which stands nowhere.
-        }
         #region Direct Transitions
 
         /// <summary>
