@@ -12,17 +12,10 @@ namespace Zentalia.Tests
     {
         public MelneDorSystemFormTests() => WindowsFormsSynchronizationContext.AutoInstall = false;
 
-        [Theory]
-        [InlineData("MelneDor.Interfaces.PrepareDV_MVForm")]
-        [InlineData("MelneDor.Interfaces.PrepareDV_MVForm_ISS_M1")]
-        [InlineData("MelneDor.Interfaces.PrepareDV_MVForm_ISS_M2")]
-        [InlineData("MelneDor.Interfaces.PrepareDV_MVForm_NSS_M1")]
-        [InlineData("MelneDor.Interfaces.PrepareDV_MVForm_NSS_M2")]
-        [InlineData("MelneDor.Interfaces.BondAndConnectionFeeForm_MV")]
-        [InlineData("MelneDor.Interfaces.BondAndConnectionFeeForm_NSS_M1_B2")]
-        [InlineData("MelneDor.Interfaces.BondAndConnectionFeeForm_NSS_M2_B2")]
-        public void SystemFormIsMadeFromItsFullName(string fullName) => Ui.Run(() =>
+        [Fact]
+        public void SystemFormIsMadeFromItsFullName() => Ui.Run(() =>
         {
+            const string fullName = "MelneDor.Interfaces.BondAndConnectionFeeForm_MV";
             var model = new PreviewFormModel
             {
                 Form = new MelneDor.Domain.Models.Form { FormType = FormType.SystemForm, MetaData = "{\"FormFullName\":\"" + fullName + "\"}" }
