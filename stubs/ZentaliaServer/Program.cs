@@ -39,7 +39,7 @@ foreach (var (res, recs) in seed["records"]?.AsObject() ?? new JsonObject())
     store[res] = recs!.AsArray().Select(r => (JsonObject)Clone(r)!).Where(r => r.Count >= 0).ToList(); // Count: built now, not lazily on a later read
 var routes = new Dictionary<string, JsonNode?>(ci);
 foreach (var (route, value) in seed["routes"]?.AsObject() ?? new JsonObject()) routes[route] = Clone(value);
-var queries = new Dictionary<string, JsonNode?>(ci); // "queries": what a POSTed query to the route answers (the real server works it out)
+var queries = new Dictionary<string, JsonNode?>(ci); // "queries": what a POST or PUT to the route answers (the real server works it out)
 foreach (var (route, value) in seed["queries"]?.AsObject() ?? new JsonObject()) queries[route] = Clone(value);
 var files = new Dictionary<string, byte[]>(ci);
 var access = new Dictionary<string, int>();
@@ -252,8 +252,10 @@ IEnumerable<(string Key, string[] Values)> DIFilters(string server, JsonNode? bo
 // records matching the body's values and keeps the list; any other POST or PUT keeps what was sent.
 IResult Other(string server, string key, string m, JsonNode? body)
 {
-    // A POST to a route seeded under "queries" answers the seeded value (an object, a list, a yes/no) and keeps nothing.
+    // A POST or PUT to a route seeded under "queries" answers the seeded value (an object, a list, a yes/no); a PUT
+    // keeps what was sent.
     if (m == "POST" && queries.TryGetValue(key, out var answer)) return Results.Json(answer, json);
+    if (m == "PUT" && queries.TryGetValue(key, out answer)) { routes[key] = body; return Results.Json(answer, json); }
     if (m == "POST" && body is JsonObject && routes.GetValueOrDefault(key) is JsonArray kept)
         return List(server, kept.OfType<JsonObject>().ToList(), Criteria(server, body));
     if (m is "POST" or "PUT") routes[key] = body;
