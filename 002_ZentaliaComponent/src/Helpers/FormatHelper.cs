@@ -12,7 +12,7 @@ namespace Zentalia.Component.Helpers
     /// </summary>
     public static class FormatHelper
     {
-        public enum DecimalType { N, Normal, General, Default, Integer, Quantity, Amount, Money, Currency, Unit, Standard, Float, TwoDecimal, Rate, ExchangeRate, FormatC3, Decimal6, Custom, Total, N7E, Full, Decimal2Digit, Consumption, Medium, AmountBilling, CalculatorValue, D3, D6, DECIMAL_POINT_TWO, Digit_0, Empty4, HyphenZero, MegaWatt, MoneyUSD, NoDecimal, OD, QTY, Round0, SpecialDigits, Ton, Usage, Zero, CashValue, IN, U, Number6, C0, Double, Coordinate, Limit_2, UnitCost, None, Multiplier, Number, Dollar, Edit, Decimal4, ThreeDigits, Decimal2, Separator, Real, Reading, Quarter_T05_TotalCustomer, PowerDecimal, Plan, DisplayAmount_5UnitNotZero, Digit6, D2, Transaction, Seven, Whole, Price, CurrencyInput, CurrencyMinimized, DefaultPrecision, SlabStep, FloatPoint8, Numeric, _12345, _0, Decimal3, KWh, MyRiel, ReadingDigit, RielQuantity, NoRestrictOnDecimal, ThreeDecimal, Meter }
+        public enum DecimalType { N, Normal, General, Default, Integer, Quantity, Amount, Money, Currency, Unit, Standard, Float, TwoDecimal, Rate, ExchangeRate, FormatC3, Decimal6, Custom, Total, N7E, Full, Decimal2Digit, Consumption, Medium, AmountBilling, CalculatorValue, D3, D6, DECIMAL_POINT_TWO, Digit_0, Empty4, HyphenZero, MegaWatt, MoneyUSD, NoDecimal, OD, QTY, Round0, SpecialDigits, Ton, Usage, Zero, CashValue, IN, U, Number6, C0, Double, Coordinate, Limit_2, UnitCost, None, Multiplier, Number, Dollar, Edit, Decimal4, ThreeDigits, Decimal2, Separator, Real, Reading, Quarter_T05_TotalCustomer, PowerDecimal, Plan, DisplayAmount_5UnitNotZero, Digit6, D2, Transaction, Seven, Whole, Price, CurrencyInput, CurrencyMinimized, DefaultPrecision, SlabStep, FloatPoint8, Numeric, _12345, _0, Decimal3, KWh, MyRiel, ReadingDigit, RielQuantity, NoRestrictOnDecimal, ThreeDecimal, Meter, FormatC1 }
 
         public enum DateTimeType { None, Date, ShortDate, DateTime, ShortDateTime, DateOnly, ReportDate, DateTimeCustom, FullLongDateTime, FullShortDateTime, FullDateWithoutName, Default, DayMonthYear, Display, DisplayDate, EnUSShortDateTime, Full, FullDateTimeSecond, FullDateWithTime, LongDateTime, MonthName, ShortDateTimeWithSecond, V3, DisplayCounterSession, TD, yyyy_MM_dd_hh_mm_ss, LongTimeDayMonthYear, Date_Completed, FullyDate, DateShort, Long_Date_Time, DATE, yyyy_MM_dd, DateTime_Fixed, DateHour, DDMMYYYY, DateMonthYear, ddMMyy_hhmmss, MonthYear, DateTimeToHour, DDMMYYYYHHmmss, W3SDateFormat, TransferDebtTime }
 
@@ -112,6 +112,7 @@ namespace Zentalia.Component.Helpers
             { DecimalType.NoRestrictOnDecimal, "#,##0.##########" },
             { DecimalType.ThreeDecimal, "#,##0.000" },
             { DecimalType.Meter, "#,##0.####" },
+            { DecimalType.FormatC1, "#,##0.0" },
         };
 
         public static readonly Dictionary<DateTimeType, string> DateTime = new Dictionary<DateTimeType, string>
