@@ -1,0 +1,160 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MelneDor.Domain.Enums;
+using MelneDor.Domain.ListModels;
+using MelneDor.Domain.OutfaceModels;
+using MelneDor.Interfaces;
+using MelneDor.Logics;
+using Newtonsoft.Json;
+using Xunit;
+using Zentalia.Base.BaseModules;
+using Zentalia.Base.Logics;
+using Zentalia.Company.Logics;
+using Zentalia.Component;
+using Zentalia.Domain.Models;
+using Branch = Zentalia.Domain.Models.Branch;
+using Form = System.Windows.Forms.Form;
+
+namespace Zentalia.Tests
+{
+    // Customer Care > Request, Move branch, then Customer Care > Request Change Branch History, against the stand-in.
+    public class MelneDorChangeBranchTests
+    {
+        public MelneDorChangeBranchTests() => WindowsFormsSynchronizationContext.AutoInstall = false;
+
+        private static MainForm SignIn()
+        {
+            LocprivaViable.ServerEncryptUrl = TestServer.Settings;
+            Assert.Null(LoginDialog.SignIn("admin", "admin"));
+            ShareAPI.Instance.Company = ShareAPI.Instance.Find<Zentalia.Domain.Models.Company>(1);
+            ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
+            // The branches the user is granted (the start program leaves the list empty).
+            ShareAPI.Instance.AuthorizedBranches = new List<Branch> { ShareAPI.Instance.Branch };
+            TestServer.LoadModules();
+            return new MainForm();
+        }
+
+        private static Form OpenEntry(MainForm main, string page) =>
+            main.Open(Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith("." + page) == true));
+
+        private static IEnumerable<MenuBar> Flatten(IEnumerable<MenuBar> bars) =>
+            (bars ?? Enumerable.Empty<MenuBar>()).SelectMany(x => new[] { x }.Concat(Flatten(x.Children)));
+
+        private static T Field<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+
+        private static void Pump(Func<bool> done, int ms = 15000)
+        {
+            var end = DateTime.Now.AddMilliseconds(ms);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        private static string Route(string route)
+        {
+            using (var web = new WebClient())
+                return web.DownloadString(TestServer.Settings.Replace("/settings", "/cc/" + route)) ?? string.Empty;
+        }
+
+        // Keeps a body at a route of the stand-in, as the real server would write it.
+        private static void Post(string route, object body)
+        {
+            using (var web = new WebClient())
+            {
+                web.Headers[HttpRequestHeader.ContentType] = "application/json";
+                web.UploadString(TestServer.Settings.Replace("/settings", "/cc/" + route), JsonConvert.SerializeObject(body));
+            }
+        }
+
+        // Move branch on a listed request: the dialog offers the company's other branches, refuses a save without a
+        // reference no, and puts the move (from, to, ref no, the request) to the server. The server's history of that
+        // move then lists under Request Change Branch History, and View shows the moved request in its detail.
+        [Fact]
+        public void MoveBranchPutsTheMoveAndTheHistoryShowsIt() => Ui.Run(() =>
+        {
+            var main = SignIn();
+            var to = ShareAPI.Instance.Search<Branch>(new BranchSearch { CompanyId = 1, IgnoreUserGrantBranch = true }).FirstOrDefault(x => x.Code == "B02")
+                ?? BranchAPI.Instance.Add(new Branch { CompanyId = 1, Code = "B02", Name = "North Office", Active = true });
+            // Loaded by the customer-care main window (WPF, no Mono) as it opens.
+            CCShareValue.Branches = ShareAPI.Instance.Search<Branch>(new BranchSearch { IsCompanyLevel = false, IgnoreUserGrantBranch = true });
+            var refNo = "MV-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var page = (RequestPage)OpenEntry(main, "RequestPage");
+            _ = Field<Control>(page, "chkMyAssignedRequest").Handle;
+            main.Show();
+            var dgv = Field<TreeGridView>(page, "dgv");
+            bool refused = false, listed = false;
+            var before = Route("Request/RequestsChangeBranch");
+            var moved = Modal.Run(() =>
+            {
+                page.Reload();
+                Pump(() => dgv.Rows.Count == 2 && !dgv.Executing);
+                dgv.Rows.Cast<DataGridViewRow>().First(r => ((RequestListModel)r.Tag).Id == 101).Selected = true;
+                typeof(RequestPage).GetMethod("btnMoveBranch_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { null, EventArgs.Empty });
+                Pump(() => Route("Request/RequestsChangeBranch").Contains(refNo) && !dgv.Executing);
+            }, dialog =>
+            {
+                try
+                {
+                    var toBranch = Field<ExSearchCombo>(dialog, "cboToBranch");
+                    var save = Field<ExButtonLoading>(dialog, "btnSave");
+                    Pump(() => !Field<TreeGridView>(dialog, "dgv").Executing, 5000);
+                    _ = toBranch.RefreshItems();
+                    Pump(() => toBranch.Items.Count > 0, 5000);
+                    listed = toBranch.Items.OfType<DropDownItemModel>().All(x => (int)x.Id != 1);
+                    toBranch.SelectedValue = to.Id;
+                    save.PerformClick();
+                    Pump(() => false, 500);
+                    refused = Route("Request/RequestsChangeBranch") == before && dialog.Visible;
+                    Field<TextBox>(dialog, "txtRefNo").Text = refNo;
+                    Field<TextBox>(dialog, "txtNote").Text = "Moved to the north office";
+                    save.PerformClick();
+                    Pump(() => dialog.DialogResult == DialogResult.OK, 5000);
+                }
+                finally { if (dialog.DialogResult != DialogResult.OK) dialog.Close(); }
+            });
+            Assert.True(refused, string.Join(" | ", moved));
+            Assert.True(listed);
+            var put = JsonConvert.DeserializeObject<RequestChangeBranchOutface>(Route("Request/RequestsChangeBranch"));
+            Assert.Equal((1, to.Id, refNo), (put.FromBranchId, put.ToBranchId, put.RefNo));
+            Assert.Equal(101, Assert.Single(put.Requests).RequestId);
+
+            // What the server writes for the move: one history record, with one detail line per moved request.
+            var history = new RequestChangeBranchHistoryOutface { Id = 7, CompanyId = 1, FromBranchId = 1, ToBranchId = to.Id, FromBranch = "Head Office", ToBranch = to.Name, RefNo = refNo, Note = put.Note, TotalRequest = 1 };
+            history.Details.Add(new RequestChangeBranchHistoryDetail { Id = 1, ParentId = 7, RefId = 101, Type = RequestChangeBranchDetailType.Request, CurrentNo = "REQ-000101", OldNo = "REQ-000101", Service = "New Connection" });
+            Post("Request/RequestChangeBranchHistory", new[] { new RequestChangeBrachHistoryListModel { Id = 7, RefNo = refNo, FromBranch = history.FromBranch, ToBranch = to.Name, DisplayTotalRequest = "1", Note = put.Note } });
+            Post("Request/RequestChangeBranchDetail/7", history);
+
+            var historyPage = (RequestChangeBranchHistoryPage)OpenEntry(main, "RequestChangeBranchHistoryPage");
+            var grid = Field<ExDataGridView>(historyPage, "dgv");
+            var lines = new List<string>();
+            Modal.Run(() =>
+            {
+                historyPage.Reload();
+                Pump(() => grid.Rows.Count == 1 && !grid.Executing);
+                var row = Assert.Single(grid.Rows.Cast<DataGridViewRow>());
+                Assert.Equal((refNo, "Head Office", to.Name), ((string)row.Cells["colRefNo"].Value, (string)row.Cells["colFromBranch"].Value, (string)row.Cells["colToBranch"].Value));
+                row.Selected = true;
+                historyPage.View();
+                Pump(() => lines.Any());
+            }, dialog =>
+            {
+                var tree = Field<TreeGridView>(dialog, "dgv");
+                Pump(() => tree.Rows.Count > 0, 5000);
+                lines.AddRange(tree.Rows.Cast<DataGridViewRow>().Select(r => $"{r.Cells["colRequestGroup_Request"].Value} {r.Cells["colService"].Value}"));
+                lines.Add(Field<TextBox>(dialog, "txtToBranch").Text);
+                dialog.Close();
+            });
+            Assert.Equal(new[] { "REQ-000101 New Connection", to.Name }, lines);
+            main.Close();
+            ShareAPI.Instance.AuthorizedBranches = new List<Branch>();
+        });
+    }
+}
