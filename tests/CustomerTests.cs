@@ -183,12 +183,14 @@ namespace Zentalia.Tests
                 Answer("Invoice/1/AdjustmentAmount", new InvoiceAdjustModel { InvoiceId = 1, Lines = new List<InvoiceAdjustLineModel> { new InvoiceAdjustLineModel { AccountItemId = 1, ItemName = "Energy", Amount = 5000 } } });
                 Dialog<AdjustmentReadingDialog>(() => new AdjustmentReadingDialog(InvoiceAPI.Instance.GetAdjustmentReading(1), installation).ShowDialog(), dialog =>
                 {
+                    WaitFor(() => !dialog.Executing, "the adjustment lines");
                     dialog.Model.Lines.Single().Reading = 140;
                     Adjust(dialog, "R-2");
                 });
                 Assert.Equal(140, Sent<InvoiceAdjustModel>("Invoice/SubmitAdjustment").Lines.Single().Reading);
                 Dialog<AdjustmentAmountDialog>(() => new AdjustmentAmountDialog(InvoiceAPI.Instance.GetAdjustmentAmount(1), installation).ShowDialog(), dialog =>
                 {
+                    WaitFor(() => !dialog.Executing, "the adjustment lines");
                     dialog.Model.Lines.Single().Amount = -1000;
                     Adjust(dialog, "A-2");
                 });

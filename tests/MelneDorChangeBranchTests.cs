@@ -33,8 +33,6 @@ namespace Zentalia.Tests
             Assert.Null(LoginDialog.SignIn("admin", "admin"));
             ShareAPI.Instance.Company = ShareAPI.Instance.Find<Zentalia.Domain.Models.Company>(1);
             ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
-            // The branches the user is granted (the start program leaves the list empty).
-            ShareAPI.Instance.AuthorizedBranches = new List<Branch> { ShareAPI.Instance.Branch };
             TestServer.LoadModules();
             return new MainForm();
         }
@@ -83,8 +81,6 @@ namespace Zentalia.Tests
             var main = SignIn();
             var to = ShareAPI.Instance.Search<Branch>(new BranchSearch { CompanyId = 1, IgnoreUserGrantBranch = true }).FirstOrDefault(x => x.Code == "B02")
                 ?? BranchAPI.Instance.Add(new Branch { CompanyId = 1, Code = "B02", Name = "North Office", Active = true });
-            // Loaded by the customer-care main window (WPF, no Mono) as it opens.
-            CCShareValue.Branches = ShareAPI.Instance.Search<Branch>(new BranchSearch { IsCompanyLevel = false, IgnoreUserGrantBranch = true });
             var refNo = "MV-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             var page = (RequestPage)OpenEntry(main, "RequestPage");
             _ = Field<Control>(page, "chkMyAssignedRequest").Handle;
@@ -154,7 +150,6 @@ namespace Zentalia.Tests
             });
             Assert.Equal(new[] { "REQ-000101 New Connection", to.Name }, lines);
             main.Close();
-            ShareAPI.Instance.AuthorizedBranches = new List<Branch>();
         });
     }
 }

@@ -16,6 +16,7 @@ namespace Zentalia.Tests
         // slows down); a later sign-in hands the customer-care module its parameters again.
         public static void LoadModules()
         {
+            Assert.Null(Program.LoadGrants());
             if (!loaded) Program.LoadModules();
             else Base.BaseModules.ModuleManager.Instance.SetMelneDorParameter();
             loaded = true;

@@ -1,9 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
+using System.Linq;
 using System.Windows.Forms;
 using Zentalia.Base.BaseModules;
+using Zentalia.Base.Logics;
 using Zentalia.Component;
+using Zentalia.Domain.Models;
+using Zentalia.Domain.OutfaceModels;
 using Zentalia.Security.Interfaces;
+using Zentalia.Security.Logics;
 
 namespace Zentalia
 {
@@ -23,9 +29,31 @@ namespace Zentalia
                 if (login.ShowDialog() != DialogResult.OK) return;
             using (var switchBranch = new SwitchBranchDialog())
                 switchBranch.ShowDialog();
-            var error = LoadModules();
+            var error = LoadGrants() ?? LoadModules();
             if (error != null) MessageBox.Show(error, Application.ProductName);
             Application.Run(new MainForm());
+        }
+
+        /// <summary>
+        /// Keeps the companies and branches granted to the user (the branch dialog lists them) in the session, where the
+        /// pages and the customer-care module check them. Returns the error to show, or null.
+        /// </summary>
+        public static string LoadGrants()
+        {
+            try
+            {
+                var companies = UserGrantAPI.Instance.UserGrantCompanyBranchesCompanies(new UserGrantBranchCompanySearch { UserId = ShareAPI.Instance.User.Id });
+                var branches = companies?.SelectMany(x => x.AuthorizedBranches ?? Enumerable.Empty<AuthorizedBranchOutface>())
+                    .Select(x => new Branch { Id = x.Id, Code = x.Code, Name = x.Name, CompanyId = x.CompanyId }).ToList();
+                ShareAPI.Instance.AuthorizedCompanyIds = companies?.Select(x => x.Id).ToList() ?? new List<int>();
+                ShareAPI.Instance.AuthorizedBranches = branches ?? new List<Branch>();
+                ShareAPI.Instance.AuthorizedBranchesBySelectedCompany = ShareAPI.Instance.AuthorizedBranches.Where(x => x.CompanyId == ShareAPI.Instance.Company?.Id).ToList();
+                return null;
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
         }
 
         /// <summary>

@@ -346,6 +346,8 @@ namespace MelneDor.Interfaces
                     return;
                 }
 
+                // Loaded by the main page (CCMainForm) when it opens; the page may be opened from its menu entry before it.
+                CCShareValue.Branches = CCShareValue.Branches ?? Zentalia.Base.Logics.ShareAPI.Instance.Search<Branch>(new Zentalia.Domain.Models.BranchSearch { IsCompanyLevel = false, IgnoreUserGrantBranch = true });
                 var branch = CCShareValue.Branches.FirstOrDefault(b => b.Id == selectedRequests[0].BranchId);
                 var branches = CCShareValue.Instance.AuthorizedBranches;
                 // The move is refused when the source branch is not among the user's authorized
