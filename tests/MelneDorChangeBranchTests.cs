@@ -43,8 +43,12 @@ namespace Zentalia.Tests
         private static IEnumerable<MenuBar> Flatten(IEnumerable<MenuBar> bars) =>
             (bars ?? Enumerable.Empty<MenuBar>()).SelectMany(x => new[] { x }.Concat(Flatten(x.Children)));
 
-        private static T Field<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        private static T Field<T>(object form, string name)
+        {
+            var type = form.GetType();
+            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null) type = type.BaseType;
+            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
 
         private static void Pump(Func<bool> done, int ms = 15000)
         {
@@ -149,6 +153,26 @@ namespace Zentalia.Tests
                 dialog.Close();
             });
             Assert.Equal(new[] { "REQ-000101 New Connection", to.Name }, lines);
+            main.Close();
+        });
+
+        // Customer Care > App Request No Branch: the request page without the branch restriction lists what the server
+        // finds for no branch, with no per-request action, print or undo.
+        [Fact]
+        public void NoBranchRequestPageListsTheRequestsWithoutTheirActions() => Ui.Run(() =>
+        {
+            var main = SignIn();
+            var page = (RequestPage)OpenEntry(main, "NoBranchRequestPage");
+            _ = Field<Control>(page, "chkMyAssignedRequest").Handle;
+            main.Show();
+            var dgv = Field<TreeGridView>(page, "dgv");
+            Modal.Run(() =>
+            {
+                page.Reload();
+                Pump(() => dgv.Rows.Count == 2 && !dgv.Executing);
+            });
+            Assert.Equal(new[] { "REQ-000101", "REQ-000102" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => ((RequestListModel)r.Tag).RequestNo).OrderBy(x => x));
+            Assert.False(new[] { "_colAction", "_colPrint", "_colUndo" }.Any(x => Field<DataGridViewColumn>(page, x).Visible));
             main.Close();
         });
     }
