@@ -161,7 +161,7 @@ namespace Zentalia.Tests
             page.UserStation = MelneDor.Logicss.UserStationAPILogic.Instance.GetUserServiceInStation(1, 1, true).First(x => x.StationId == 1);
             var dgv = Field<TreeGridView>(page, "dgv");
             var menu = Field<ContextMenuStrip>(page, "actionMenuStrip");
-            Modal.Run(() =>
+            var seen = Modal.Run(() =>
             {
                 page.Reload();
                 Pump(() => dgv.Rows.Count == 2 && !dgv.Executing);
@@ -172,6 +172,8 @@ namespace Zentalia.Tests
                     .Invoke(page, new object[] { dgv, new DataGridViewCellEventArgs(action, row.Index) });
                 Pump(() => menu.Items.Count > 0 && !dgv.Executing);
             }, dialog => dialog.Close());
+            // An empty menu tells what the page showed instead (a refused station, a changed request, a failed call).
+            Assert.True(menu.Items.Count > 0, "no action menu; shown: " + string.Join(" | ", seen));
             var item = menu.Items.OfType<ToolStripMenuItem>().Single();
             Assert.Equal("Approve request", item.Text);
             Modal.Run(() =>

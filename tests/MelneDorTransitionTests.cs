@@ -74,12 +74,15 @@ namespace Zentalia.Tests
                     Service service = null;
                     var done = false;
                     List<ServiceStatus> statuses = null;
+                    // Transitions the store already holds for the service's id (a seeded one when the service gets id 1).
+                    List<StatusTransition> existing = null;
                     var statusNames = new Queue<string>(new[] { "Received", "Surveyed" });
                     seen.AddRange(Modal.Run(() =>
                     {
                         page.AddNew();
                         Pump(() => page.Results.Any(x => x.Code == code));
                         service = page.Results.First(x => x.Code == code);
+                        existing = MelneDor.Logics.StatusTransitionAPI.Instance.Search(new StatusTransitionSearch { ServiceId = service.Id });
                         var dgv = Field<ExDataGridView>(page, "dgv");
                         dgv.CurrentCell = dgv.Rows[page.Results.IndexOf(service)].Cells[0];
                         page.Edit();
@@ -101,7 +104,7 @@ namespace Zentalia.Tests
                                 Call(d, "openServiceStatus", GeneralProcess.Add);
                                 Pump(() => (statuses = Field<List<ServiceStatus>>(d, "serviceStatuses")).Count == 2);
                                 Call(d, "openStatusTransition", GeneralProcess.Add);
-                                Pump(() => Field<List<ServiceStatusTransitionListModel>>(d, "statusTransitionListModels")?.Count == 1);
+                                Pump(() => Field<List<ServiceStatusTransitionListModel>>(d, "statusTransitionListModels")?.Count == existing.Count + 1);
                                 d.Close();
                                 done = true;
                                 break;
@@ -125,7 +128,7 @@ namespace Zentalia.Tests
                     }));
                     Assert.True(service != null && statuses != null, string.Join(" | ", seen));
                     Assert.Equal(new[] { "Received", "Surveyed" }, statuses.Select(x => x.DisplayStatus));
-                    var transition = Assert.Single(MelneDor.Logics.StatusTransitionAPI.Instance.Search(new StatusTransitionSearch { ServiceId = service.Id }));
+                    var transition = Assert.Single(MelneDor.Logics.StatusTransitionAPI.Instance.Search(new StatusTransitionSearch { ServiceId = service.Id }).Where(x => existing.All(e => e.Id != x.Id)));
                     Assert.True(transition.ActionName == "Survey", string.Join(" | ", seen));
                     Assert.Equal(statuses[0].Id, transition.FromServiceStatusId);
                     Assert.Equal(statuses[1].Id, transition.ToServiceStatusId);
