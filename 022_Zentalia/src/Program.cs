@@ -29,7 +29,8 @@ namespace Zentalia
                 if (login.ShowDialog() != DialogResult.OK) return;
             using (var switchBranch = new SwitchBranchDialog())
                 switchBranch.ShowDialog();
-            var error = LoadGrants() ?? LoadModules();
+            var error = LoadGrants();
+            error = LoadModules() ?? error;
             if (error != null) MessageBox.Show(error, Application.ProductName);
             Application.Run(new MainForm());
         }
