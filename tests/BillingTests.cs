@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static Zentalia.Tests.Screens;
 using Zentalia.Base.BaseModules;
 using Zentalia.Base.Logics;
 using Zentalia.Billing.Interfaces;
@@ -24,22 +25,6 @@ namespace Zentalia.Tests
             var entry = Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith("." + page) == true);
             return main.Open(entry);
         }
-
-        private static MainForm SignIn()
-        {
-            LocprivaViable.ServerEncryptUrl = TestServer.Settings;
-            Assert.Null(LoginDialog.SignIn("admin", "admin"));
-            ShareAPI.Instance.Company = ShareAPI.Instance.Find<Domain.Models.Company>(1);
-            ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
-            TestServer.LoadModules();
-            return new MainForm();
-        }
-
-        private static IEnumerable<MenuBar> Flatten(IEnumerable<MenuBar> bars) =>
-            (bars ?? Enumerable.Empty<MenuBar>()).SelectMany(x => new[] { x }.Concat(Flatten(x.Children)));
-
-        private static T Field<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
 
         // Lets a form's pending loads (RunAsync) finish while its modal loop keeps running.
         private static void Settle(IAsyncTask form, Func<bool> done = null)
@@ -79,15 +64,6 @@ namespace Zentalia.Tests
         }
 
         // Works off this thread's queue (where the pages' awaits come back) until done.
-        private static void Pump(Func<bool> done, int ms = 15000)
-        {
-            var end = DateTime.Now.AddMilliseconds(ms);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
 
         // Runs the job with the pages' awaits coming back to this thread, as in the program.
         private static void OnUiThread(Action job)

@@ -12,6 +12,7 @@ using MelneDor.Interfaces;
 using MelneDor.Logics;
 using Newtonsoft.Json;
 using Xunit;
+using static Zentalia.Tests.Screens;
 using Zentalia.Base.BaseModules;
 using Zentalia.Base.Logics;
 using Zentalia.Company.Logics;
@@ -27,38 +28,8 @@ namespace Zentalia.Tests
     {
         public MelneDorChangeBranchTests() => WindowsFormsSynchronizationContext.AutoInstall = false;
 
-        private static MainForm SignIn()
-        {
-            LocprivaViable.ServerEncryptUrl = TestServer.Settings;
-            Assert.Null(LoginDialog.SignIn("admin", "admin"));
-            ShareAPI.Instance.Company = ShareAPI.Instance.Find<Zentalia.Domain.Models.Company>(1);
-            ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
-            TestServer.LoadModules();
-            return new MainForm();
-        }
-
         private static Form OpenEntry(MainForm main, string page) =>
             main.Open(Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith("." + page) == true));
-
-        private static IEnumerable<MenuBar> Flatten(IEnumerable<MenuBar> bars) =>
-            (bars ?? Enumerable.Empty<MenuBar>()).SelectMany(x => new[] { x }.Concat(Flatten(x.Children)));
-
-        private static T Field<T>(object form, string name)
-        {
-            var type = form.GetType();
-            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null) type = type.BaseType;
-            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        private static void Pump(Func<bool> done, int ms = 15000)
-        {
-            var end = DateTime.Now.AddMilliseconds(ms);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
 
         private static string Route(string route)
         {

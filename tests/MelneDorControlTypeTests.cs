@@ -12,6 +12,7 @@ using MelneDor.Domain.OutfaceModels;
 using MelneDor.Interfaces;
 using MelneDor.Logics;
 using Xunit;
+using static Zentalia.Tests.Screens;
 using Zentalia.Base.BaseModules;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
@@ -28,29 +29,6 @@ namespace Zentalia.Tests
     public class MelneDorControlTypeTests
     {
         public MelneDorControlTypeTests() => WindowsFormsSynchronizationContext.AutoInstall = false;
-
-        private static MainForm SignIn()
-        {
-            LocprivaViable.ServerEncryptUrl = TestServer.Settings;
-            Assert.Null(LoginDialog.SignIn("admin", "admin"));
-            ShareAPI.Instance.Company = ShareAPI.Instance.Find<Zentalia.Domain.Models.Company>(1);
-            ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
-            TestServer.LoadModules();
-            return new MainForm();
-        }
-
-        private static T Field<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-
-        private static void Pump(Func<bool> done, int ms = 15000)
-        {
-            var end = DateTime.Now.AddMilliseconds(ms);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
 
         // Opens Control Type from its menu entry, with the page's awaits coming back to this thread.
         private static void OnPage(Action<ControlTypePage> job)

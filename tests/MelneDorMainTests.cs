@@ -15,6 +15,7 @@ using MelneDor.Report.Interfaces;
 using MelneDor.Report.Logics;
 using Newtonsoft.Json;
 using Xunit;
+using static Zentalia.Tests.Screens;
 using Zentalia.Base.BaseModules;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
@@ -58,22 +59,6 @@ namespace Zentalia.Tests
         }
 
         // A private field of the form's class or of a class it derives from.
-        private static T Field<T>(object form, string name)
-        {
-            for (var type = form.GetType(); type != null; type = type.BaseType)
-                if (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic) is FieldInfo field) return (T)field.GetValue(form);
-            throw new MissingFieldException(form.GetType().Name, name);
-        }
-
-        private static void Pump(Func<bool> done, int ms = 15000)
-        {
-            var end = DateTime.Now.AddMilliseconds(ms);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
 
         // Runs the job with the dialogs' awaits coming back to this thread, as in the program.
         private static void OnUiThread(Action job)

@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using MelneDor.Interfaces;
 using Xunit;
+using static Zentalia.Tests.Screens;
 using Zentalia.Base.BaseModules;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
@@ -19,32 +20,6 @@ namespace Zentalia.Tests
     public class MelneDorRequestTests
     {
         public MelneDorRequestTests() => WindowsFormsSynchronizationContext.AutoInstall = false;
-
-        private static MainForm SignIn()
-        {
-            LocprivaViable.ServerEncryptUrl = TestServer.Settings;
-            Assert.Null(LoginDialog.SignIn("admin", "admin"));
-            ShareAPI.Instance.Company = ShareAPI.Instance.Find<Zentalia.Domain.Models.Company>(1);
-            ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
-            TestServer.LoadModules();
-            return new MainForm();
-        }
-
-        private static IEnumerable<MenuBar> Flatten(IEnumerable<MenuBar> bars) =>
-            (bars ?? Enumerable.Empty<MenuBar>()).SelectMany(x => new[] { x }.Concat(Flatten(x.Children)));
-
-        private static T Field<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-
-        private static void Pump(Func<bool> done, int ms = 15000)
-        {
-            var end = DateTime.Now.AddMilliseconds(ms);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
 
         private static RequestPage OpenRequestPage(MainForm main)
         {

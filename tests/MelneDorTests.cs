@@ -14,6 +14,7 @@ using MelneDor.Helpers;
 using MelneDor.Interfaces;
 using MelneDor.Report.Interfaces;
 using Xunit;
+using static Zentalia.Tests.Screens;
 using Zentalia.Base.BaseModules;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
@@ -31,38 +32,13 @@ namespace Zentalia.Tests
     {
         public MelneDorTests() => WindowsFormsSynchronizationContext.AutoInstall = false;
 
-        private static MainForm SignIn()
-        {
-            LocprivaViable.ServerEncryptUrl = TestServer.Settings;
-            Assert.Null(LoginDialog.SignIn("admin", "admin"));
-            ShareAPI.Instance.Company = ShareAPI.Instance.Find<Zentalia.Domain.Models.Company>(1);
-            ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
-            TestServer.LoadModules();
-            return new MainForm();
-        }
-
         private static Form OpenEntry(MainForm main, string page)
         {
             var entry = Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith("." + page) == true);
             return main.Open(entry);
         }
 
-        private static IEnumerable<MenuBar> Flatten(IEnumerable<MenuBar> bars) =>
-            (bars ?? Enumerable.Empty<MenuBar>()).SelectMany(x => new[] { x }.Concat(Flatten(x.Children)));
-
-        private static T Field<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-
         // Works off this thread's queue (where the pages' awaits come back) until done.
-        private static void Pump(Func<bool> done, int ms = 15000)
-        {
-            var end = DateTime.Now.AddMilliseconds(ms);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
 
         // Runs the job with the pages' awaits coming back to this thread, as in the program.
         private static void OnUiThread(Action job)

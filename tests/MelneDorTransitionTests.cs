@@ -9,6 +9,7 @@ using MelneDor.Domain.Models;
 using MelneDor.Domain.SearchModels;
 using MelneDor.Interfaces;
 using Xunit;
+using static Zentalia.Tests.Screens;
 using Zentalia.Base.BaseModules;
 using Zentalia.Base.Helpers;
 using Zentalia.Base.Logics;
@@ -25,22 +26,10 @@ namespace Zentalia.Tests
     {
         public MelneDorTransitionTests() => WindowsFormsSynchronizationContext.AutoInstall = false;
 
-        private static T Field<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-
         private static void Call(object form, string method, params object[] args) =>
             form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
 
         // Works off this thread's queue (where the dialogs' awaits come back) until done.
-        private static void Pump(Func<bool> done, int ms = 15000)
-        {
-            var end = DateTime.Now.AddMilliseconds(ms);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
 
         private static void Saved(Form dialog)
         {
@@ -143,7 +132,5 @@ namespace Zentalia.Tests
             }
         });
 
-        private static IEnumerable<MenuBar> Flatten(IEnumerable<MenuBar> bars) =>
-            (bars ?? Enumerable.Empty<MenuBar>()).SelectMany(x => new[] { x }.Concat(Flatten(x.Children)));
     }
 }
