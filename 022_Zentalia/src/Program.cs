@@ -7,7 +7,6 @@ using Zentalia.Base.BaseModules;
 using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Domain.Models;
-using Zentalia.Domain.OutfaceModels;
 using Zentalia.Security.Interfaces;
 using Zentalia.Security.Logics;
 
@@ -36,19 +35,17 @@ namespace Zentalia
         }
 
         /// <summary>
-        /// Keeps the companies and branches granted to the user (the branch dialog lists them) in the session, where the
+        /// Keeps the branches granted to the user, and their companies, in the session, where the
         /// pages and the customer-care module check them. Returns the error to show, or null.
         /// </summary>
         public static string LoadGrants()
         {
             try
             {
-                var companies = UserGrantAPI.Instance.UserGrantCompanyBranchesCompanies(new UserGrantBranchCompanySearch { UserId = ShareAPI.Instance.User.Id });
-                var branches = companies?.SelectMany(x => x.AuthorizedBranches ?? Enumerable.Empty<AuthorizedBranchOutface>())
-                    .Select(x => new Branch { Id = x.Id, Code = x.Code, Name = x.Name, CompanyId = x.CompanyId }).ToList();
-                ShareAPI.Instance.AuthorizedCompanyIds = companies?.Select(x => x.Id).ToList() ?? new List<int>();
-                ShareAPI.Instance.AuthorizedBranches = branches ?? new List<Branch>();
-                ShareAPI.Instance.AuthorizedBranchesBySelectedCompany = ShareAPI.Instance.AuthorizedBranches.Where(x => x.CompanyId == ShareAPI.Instance.Company?.Id).ToList();
+                var branches = UserGrantAPI.Instance.UserGrantBranchesCompanies(new UserGrantBranchCompanySearch { UserId = ShareAPI.Instance.User.Id }) ?? new List<Branch>();
+                ShareAPI.Instance.AuthorizedBranches = branches;
+                ShareAPI.Instance.AuthorizedCompanyIds = branches.Select(x => x.CompanyId).Distinct().ToList();
+                ShareAPI.Instance.AuthorizedBranchesBySelectedCompany = branches.Where(x => x.CompanyId == ShareAPI.Instance.Company?.Id).ToList();
                 return null;
             }
             catch (Exception ex)
