@@ -41,6 +41,12 @@ var routes = new Dictionary<string, JsonNode?>(ci);
 foreach (var (route, value) in seed["routes"]?.AsObject() ?? new JsonObject()) routes[route] = Clone(value);
 var queries = new Dictionary<string, JsonNode?>(ci); // "queries": what a POST or PUT to the route answers (the real server works it out)
 foreach (var (route, value) in seed["queries"]?.AsObject() ?? new JsonObject()) queries[route] = Clone(value);
+// "relations": the resource a related record is stored under, where its field's name is not the resource's (Pharse:
+// PowerUnit); "columns": a list model's column for a field of another name (Pharse: Phase); "enums": the numbers of the client's enum names a query filters by ("Resource.Field" or "Field").
+var relations = (seed["relations"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => S(kv.Value)!, ci);
+var columns = (seed["columns"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => S(kv.Value)!, ci);
+var enums = (seed["enums"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key,
+    kv => kv.Value!.AsObject().ToDictionary(e => e.Key, e => S(e.Value)!, ci), ci);
 var files = new Dictionary<string, byte[]>(ci);
 var access = new Dictionary<string, int>();
 var refresh = new Dictionary<string, int>();
@@ -141,7 +147,8 @@ async Task<IResult> Handle(HttpContext c)
         return Results.Json(NewMedia(BaseOf(c), name, f.ContentType, ms.ToArray(), c.Request.Query["app"].FirstOrDefault(), form["Note"], form["MediaTypeId"]), json);
     }
     var body = m is "POST" or "PUT" or "DELETE" ? await ReadJson(c.Request) : null;
-    lock (gate) return server == "media" ? Media(BaseOf(c), raw, m, c.Request.Query, body) : Dispatch(server, raw, m, c.Request.Query, body);
+    // The client's JSON requests carry its X-Client headers; the few it reads as raw text do not.
+    lock (gate) return server == "media" ? Media(BaseOf(c), raw, m, c.Request.Query, body) : Dispatch(server, raw, m, c.Request.Query, body, c.Request.Headers.ContainsKey("X-Client-Version"));
 }
 
 // The media server's own routes (MediaAPI), over the "Media" records of the store.
@@ -190,7 +197,7 @@ JsonObject NewMedia(string b, string name, string mime, byte[] bytes, string? ap
 // The generic store. {res} is one path segment (the entity name); {res}/{id}, {res}/{id}/CanRemove, {res}/List,
 // {res}/IsExists... address its records; {res}/{code} and {res}/{field}/{value} find by Code or by a field; any
 // other route keeps what was last posted (or put) to it.
-IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, JsonNode? body)
+IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, JsonNode? body, bool client = true)
 {
     var key = string.Join('/', raw);
     if (m == "GET" && raw.Count == 3 && !IsId(raw[1]) && store.TryGetValue(raw[0], out var byField))
@@ -217,16 +224,24 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // under the procedure's name, as a JSON text (the client reads a string and parses it).
     if (m == "POST" && raw.Count == 2 && ci.Equals(raw[1], "ReportDynamic") && body is JsonObject call && S(call["Report"]) is { Length: > 0 } proc)
         return Results.Json(JsonSerializer.Serialize(Records(proc), json), json);
+    // {res}/Include{Part} (CounterType/IncludeDetail) lists the resource's records with their parts, as stored.
+    if (m == "GET" && raw.Count == 2 && raw[1].StartsWith("Include", StringComparison.OrdinalIgnoreCase))
+        return List(server, raw[0], Records(raw[0]), Query(q));
+    // A GET of a named route under a resource ({res}/{Name}, {res}/{id}/{Name}) with nothing kept there answers an
+    // empty list: the client reads [] where it wants one record as no record, as it reads a 204.
+    if (m == "GET" && client && p.Count > 1 && !routes.ContainsKey(key) && raw.Count is 2 or 3 && (raw.Count == 2 || IsId(raw[1])) && Regex.IsMatch(raw[^1], "^[A-Za-z]*[a-z][A-Za-z]*$"))
+        return Results.Json(new JsonArray(), json);
     if (p.Count != 1) return Other(server, key, m, body);
     var recs = Records(p[0]);
     JsonObject? Find() => recs.FirstOrDefault(r => Same(S(r["Id"]), id));
     switch (verb, m)
     {
-        case ("list", "GET") or ("", "GET") when id == null: return List(server, recs, q.Select(kv => (kv.Key, kv.Value.Select(v => (v ?? "").Trim('"')).ToArray())));
-        case ("getsearch" or "query", "POST"): return List(server, recs, Criteria(server, body));
+        case ("", "GET") when id == null: return List(server, p[0], recs, Query(q));
+        case ("list", "GET") when id == null: return List(server, p[0], recs, Query(q), true);
+        case ("getsearch" or "query", "POST"): return List(server, p[0], recs, Criteria(server, body), true);
         case ("isexists", "POST"): return Results.Json(body is JsonObject probe && IsExists(recs, probe, id), json);
         case ("canremove", "GET"): return Results.Json(Find() != null, json);
-        case ("true" or "false" or "", "GET"): return One(Find());
+        case ("true" or "false" or "", "GET"): return One(Find() is { } found ? WithRelated(found) : null);
         case ("", "POST") when id == null && body is JsonObject e: return Results.Json(Upsert(recs, e, null), json);
         case ("", "PUT") when body is JsonObject e: return Results.Json(Upsert(recs, e, id), json);
         case ("", "DELETE") when id != null:
@@ -257,7 +272,7 @@ IResult Other(string server, string key, string m, JsonNode? body)
     if (m == "POST" && queries.TryGetValue(key, out var answer)) return Results.Json(answer, json);
     if (m == "PUT" && queries.TryGetValue(key, out answer)) { routes[key] = body; return Results.Json(answer, json); }
     if (m == "POST" && body is JsonObject && routes.GetValueOrDefault(key) is JsonArray kept)
-        return List(server, kept.OfType<JsonObject>().ToList(), Criteria(server, body));
+        return List(server, key, kept.OfType<JsonObject>().ToList(), Criteria(server, body));
     if (m is "POST" or "PUT") routes[key] = body;
     else if (m == "DELETE") return routes.Remove(key, out var old) ? One(old) : Results.NoContent();
     return One(routes.GetValueOrDefault(key));
@@ -268,27 +283,69 @@ IEnumerable<(string Key, string[] Values)> Criteria(string server, JsonNode? bod
     (body as JsonObject ?? new JsonObject()).Where(kv => kv.Value is JsonValue or JsonArray && !(server == "di" && ci.Equals(kv.Key, "Filter")))
         .Select(kv => (kv.Key, kv.Value is JsonArray a ? a.Select(x => S(x) ?? "").ToArray() : [S(kv.Value) ?? ""])).Concat(DIFilters(server, body));
 
+IEnumerable<(string Key, string[] Values)> Query(IQueryCollection q) => q.Select(kv => (kv.Key, kv.Value.Select(v => (v ?? "").Trim('"')).ToArray()));
+
 // Records whose fields match the named values (case-insensitive names; values naming no field, empty values and
 // the unset 0 are ignored; "Search" looks into every text field); Paging.* pages when IsPaging is true. DI reads a
-// PaginatedResult (Result = the rows), the others a plain list.
-IResult List(string server, List<JsonObject> recs, IEnumerable<(string Key, string[] Values)> criteria)
+// PaginatedResult (Result = the rows), the others a plain list. A list-model route (joined) answers its rows with
+// the related records' names (Joined).
+IResult List(string server, string res, List<JsonObject> recs, IEnumerable<(string Key, string[] Values)> criteria, bool joined = false)
 {
     var crit = criteria.Select(k => (k.Key, Values: k.Values.Where(v => !Blank(v)).ToArray())).Where(k => k.Values.Length > 0).ToList();
     string? P(string n) => crit.FirstOrDefault(k => ci.Equals(k.Key, n)).Values?.FirstOrDefault();
-    var found = recs.Where(r => crit.All(k => Match(r, k.Key, k.Values))).ToList();
+    var found = recs.Where(r => crit.All(k => Match(res, r, k.Key, k.Values))).Select(r => joined ? Joined(r) : r).ToList();
     var total = found.Count;
     if (ci.Equals(P("Paging.IsPaging"), "true") && int.TryParse(P("Paging.PageSize"), out var size) && size > 0)
         found = found.Skip((Math.Max(1, int.TryParse(P("Paging.CurrentPage"), out var page) ? page : 1) - 1) * size).Take(size).ToList();
     return server == "di" ? Results.Json(new { Result = found, TotalCount = total }, json) : Results.Json(found, json);
 }
 
-bool Match(JsonObject r, string key, string[] values)
+// An enum's name (a value that is no number, on a field holding numbers) filters by its number from the seed's
+// "enums" ("Phase, KVA" or "Phase|KVA" name several); an enum the seed does not name filters nothing.
+bool Match(string res, JsonObject r, string key, string[] values)
 {
     if (ci.Equals(key, "Search"))
         return r.Any(kv => kv.Value is JsonValue v && v.GetValueKind() == JsonValueKind.String && values.Any(s => S(v)!.Contains(s, StringComparison.OrdinalIgnoreCase)));
     if (!r.TryGetPropertyValue(key, out var f) || f is not JsonValue) return true;
-    if (f.GetValueKind() == JsonValueKind.Number && !values.Any(v => decimal.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out _))) return true; // an enum name
+    if (f.GetValueKind() == JsonValueKind.Number && !values.Any(v => decimal.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out _)))
+    {
+        if (!(enums.TryGetValue($"{res}.{key}", out var names) || enums.TryGetValue(key, out names))) return true;
+        values = values.SelectMany(v => v.Split(',', '|')).Select(v => names.GetValueOrDefault(v.Trim()) ?? "").ToArray();
+    }
     return values.Any(v => Same(S(f), v));
+}
+
+// The record related through {X}Id: stored under the seed's relation for X, under X, or under the longest resource
+// name X ends with (FromCurrency: Currency); else the object the record holds under X, when it has that Id.
+JsonObject? Related(JsonObject r, string x, string? id)
+{
+    if (Blank(id)) return null;
+    var res = relations.GetValueOrDefault(x) ?? (store.ContainsKey(x) ? x : store.Keys.Where(k => x.Length > k.Length && x.EndsWith(k, StringComparison.OrdinalIgnoreCase) && char.IsUpper(x[^k.Length])).MaxBy(k => k.Length));
+    return (res != null && store.TryGetValue(res, out var l) ? l.FirstOrDefault(o => Same(S(o["Id"]), id)) : null)
+        ?? (r[x] is JsonObject held && Same(S(held["Id"]), id) ? held : null);
+}
+
+// A list model's row: each {X}Id's related record's name in X, in {X}Name and in the seed's column for X (where the
+// record holds nothing, an empty text or an object there: a list model reads them as text).
+JsonObject Joined(JsonObject r)
+{
+    var o = (JsonObject)Clone(r)!;
+    foreach (var (k, v) in r)
+        if (k.Length > 2 && k.EndsWith("Id") && Related(r, k[..^2], S(v)) is { } rel && (S(rel["Name"]) ?? S(rel["Code"])) is { } name)
+            foreach (var x in new[] { k[..^2], k[..^2] + "Name", columns.GetValueOrDefault(k[..^2]) ?? "" })
+                if (x != "" && (o[x] is null or JsonObject || S(o[x]) == "")) o[x] = name;
+    return o;
+}
+
+// One record as its dialog reads it: each {X}Id's related record in X, where the record holds nothing there or an
+// object of another Id (the one first sent, before another was picked).
+JsonObject WithRelated(JsonObject r)
+{
+    var o = (JsonObject)Clone(r)!;
+    foreach (var (k, v) in r)
+        if (k.Length > 2 && k.EndsWith("Id") && r[k[..^2]] is null or JsonObject && !Same(S(r[k[..^2]]?["Id"]), S(v)) && Related(r, k[..^2], S(v)) is { } rel)
+            o[k[..^2]] = Clone(rel);
+    return o;
 }
 
 // Another record has the same Code, else the same serial, else the same Name.
