@@ -221,9 +221,17 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     if (m == "POST" && p.Count == 2 && id == null && verb == "" && CodesOf(body) is { } codes)
         return Results.Json(codes.Select(c => Clone(Records(p[0]).FirstOrDefault(r => ci.Equals(S(r["Code"]), c))) ?? new JsonObject { ["Code"] = c, ["Id"] = 0 }).ToList(), json);
     // The report server's dynamic procedure (POST Report/ReportDynamic { Report, JsonParam }) answers the records stored
-    // under the procedure's name, as a JSON text (the client reads a string and parses it).
-    if (m == "POST" && raw.Count == 2 && ci.Equals(raw[1], "ReportDynamic") && body is JsonObject call && S(call["Report"]) is { Length: > 0 } proc)
-        return Results.Json(JsonSerializer.Serialize(Records(proc), json), json);
+    // under the procedure's name, as a JSON text (the client reads a string and parses it); one stored record of lists
+    // only (a statistic's tables) is the answer itself. ReportDynamicStream answers them as the body (the client
+    // downloads it to a file and reads it; nothing stored: an empty body, read as an empty result), and keeps the call.
+    if (m == "POST" && raw.Count == 2 && raw[1].StartsWith("ReportDynamic", StringComparison.OrdinalIgnoreCase) && body is JsonObject call && S(call["Report"]) is { Length: > 0 } proc)
+    {
+        var rows = Records(proc);
+        JsonNode answer = rows is [var one] && one.All(kv => kv.Key == "Id" || kv.Value is JsonArray) ? one : new JsonArray(rows.Select(Clone).ToArray());
+        if (!ci.Equals(raw[1], "ReportDynamicStream")) return Results.Json(answer.ToJsonString(json), json);
+        routes[key] = body;
+        return rows.Count == 0 ? Results.NoContent() : Results.Json(answer, json);
+    }
     // {res}/Include{Part} (CounterType/IncludeDetail) lists the resource's records with their parts, as stored.
     if (m == "GET" && raw.Count == 2 && raw[1].StartsWith("Include", StringComparison.OrdinalIgnoreCase))
         return List(server, raw[0], Records(raw[0]), Query(q));
@@ -239,8 +247,11 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
         case ("", "GET") when id == null: return List(server, p[0], recs, Query(q));
         case ("list", "GET") when id == null: return List(server, p[0], recs, Query(q), true);
         case ("getsearch" or "query", "POST"): return List(server, p[0], recs, Criteria(server, body), true);
-        case ("isexists", "POST"): return Results.Json(body is JsonObject probe && IsExists(recs, probe, id), json);
-        case ("canremove", "GET"): return Results.Json(Find() != null, json);
+        // DI reads these answers as IsDuplicateOutface and CanRemoveOutface, the other clients as a bare yes or no.
+        case ("isexists", "POST"):
+            var duplicate = body is JsonObject probe && IsExists(recs, probe, id);
+            return Results.Json(server == "di" ? new { IsDuplicate = duplicate, Message = "" } : duplicate, json);
+        case ("canremove", "GET"): return Results.Json(server == "di" ? new { CanRemove = Find() != null } : Find() != null, json);
         case ("true" or "false" or "", "GET"): return One(Find() is { } found ? WithRelated(found) : null);
         case ("", "POST") when id == null && body is JsonObject e: return Results.Json(Upsert(recs, e, null), json);
         case ("", "PUT") when body is JsonObject e: return Results.Json(Upsert(recs, e, id), json);
@@ -273,6 +284,10 @@ IResult Other(string server, string key, string m, JsonNode? body)
     if (m == "PUT" && queries.TryGetValue(key, out answer)) { routes[key] = body; return Results.Json(answer, json); }
     if (m == "POST" && body is JsonObject && routes.GetValueOrDefault(key) is JsonArray kept)
         return List(server, key, kept.OfType<JsonObject>().ToList(), Criteria(server, body));
+    // DI's other POSTs ask the server to do work (RequestSyncData/{feed}, HandleOperation): it keeps the request and
+    // answers the yes the client reads for a request taken; a query there with nothing kept answers an empty page.
+    if (m == "POST" && server == "di" && key.EndsWith("/query", StringComparison.OrdinalIgnoreCase)) return List(server, key, [], []);
+    if (m == "POST" && server == "di") { routes[key] = body; return Results.Json(true, json); }
     if (m is "POST" or "PUT") routes[key] = body;
     else if (m == "DELETE") return routes.Remove(key, out var old) ? One(old) : Results.NoContent();
     return One(routes.GetValueOrDefault(key));
@@ -294,6 +309,13 @@ IResult List(string server, string res, List<JsonObject> recs, IEnumerable<(stri
     var crit = criteria.Select(k => (k.Key, Values: k.Values.Where(v => !Blank(v)).ToArray())).Where(k => k.Values.Length > 0).ToList();
     string? P(string n) => crit.FirstOrDefault(k => ci.Equals(k.Key, n)).Values?.FirstOrDefault();
     var found = recs.Where(r => crit.All(k => Match(res, r, k.Key, k.Values))).Select(r => joined ? Joined(r) : r).ToList();
+    // A Wrapped{X}AsGroup filter (DI's look-ups) asks for the group rows ({X}GroupId 0), each with its entries (the
+    // rows whose {X}GroupId is the group's Id) as Children.
+    if (crit.FirstOrDefault(k => Regex.IsMatch(k.Key, "^Wrapped.+AsGroup$", RegexOptions.IgnoreCase)) is { Key: { } wrap } && ci.Equals(P(wrap), "true"))
+    {
+        var group = wrap[7..^7] + "GroupId";
+        found = found.Where(r => Blank(S(r[group]))).Select(g => { var o = (JsonObject)Clone(g)!; o["Children"] = new JsonArray(found.Where(r => Same(S(r[group]), S(g["Id"]))).Select(Clone).ToArray()); return o; }).ToList();
+    }
     var total = found.Count;
     if (ci.Equals(P("Paging.IsPaging"), "true") && int.TryParse(P("Paging.PageSize"), out var size) && size > 0)
         found = found.Skip((Math.Max(1, int.TryParse(P("Paging.CurrentPage"), out var page) ? page : 1) - 1) * size).Take(size).ToList();
@@ -306,7 +328,7 @@ bool Match(string res, JsonObject r, string key, string[] values)
 {
     if (ci.Equals(key, "Search"))
         return r.Any(kv => kv.Value is JsonValue v && v.GetValueKind() == JsonValueKind.String && values.Any(s => S(v)!.Contains(s, StringComparison.OrdinalIgnoreCase)));
-    if (!r.TryGetPropertyValue(key, out var f) || f is not JsonValue) return true;
+    if (!r.TryGetPropertyValue(key, out var f) || f is not JsonValue || values.All(v => Regex.IsMatch(v, @"^\d{4}-\d\d-\d\dT"))) return true; // a date bounds a period: not kept here
     if (f.GetValueKind() == JsonValueKind.Number && !values.Any(v => decimal.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out _)))
     {
         if (!(enums.TryGetValue($"{res}.{key}", out var names) || enums.TryGetValue(key, out names))) return true;
@@ -325,14 +347,15 @@ JsonObject? Related(JsonObject r, string x, string? id)
         ?? (r[x] is JsonObject held && Same(S(held["Id"]), id) ? held : null);
 }
 
-// A list model's row: each {X}Id's related record's name in X, in {X}Name and in the seed's column for X (where the
-// record holds nothing, an empty text or an object there: a list model reads them as text).
+// A list model's row: each {X}Id's related record's name in {X}Name and the seed's column for X, and in X where the
+// record holds X empty or as an object (its model's related record, which a list model reads as text; where the
+// record has no X at all, X is left out: Installation/List is also read as whole records).
 JsonObject Joined(JsonObject r)
 {
     var o = (JsonObject)Clone(r)!;
     foreach (var (k, v) in r)
         if (k.Length > 2 && k.EndsWith("Id") && Related(r, k[..^2], S(v)) is { } rel && (S(rel["Name"]) ?? S(rel["Code"])) is { } name)
-            foreach (var x in new[] { k[..^2], k[..^2] + "Name", columns.GetValueOrDefault(k[..^2]) ?? "" })
+            foreach (var x in new[] { r.ContainsKey(k[..^2]) ? k[..^2] : "", k[..^2] + "Name", columns.GetValueOrDefault(k[..^2]) ?? "" })
                 if (x != "" && (o[x] is null or JsonObject || S(o[x]) == "")) o[x] = name;
     return o;
 }
