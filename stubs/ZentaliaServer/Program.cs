@@ -2,6 +2,7 @@
 // the settings JSON, sign-in, media files, and one in-memory JSON store behind every other route. Loopback only.
 using System.Globalization;
 using System.Net;
+using System.Text;
 using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Nodes;
@@ -47,6 +48,10 @@ var relations = (seed["relations"]?.AsObject() ?? new JsonObject()).ToDictionary
 var columns = (seed["columns"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => S(kv.Value)!, ci);
 var enums = (seed["enums"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key,
     kv => kv.Value!.AsObject().ToDictionary(e => e.Key, e => S(e.Value)!, ci), ci);
+// "operations": the operations the stand-in carries out (POST or PUT {res}/{Verb}, {res}/{id}/{Verb}), each with the
+// status (an enum name) it leaves the record in; see Operation.
+var operations = (seed["operations"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => S(kv.Value) ?? "", ci);
+var who = ""; // the signed-in user's name on the request being handled (the client's X-UserName header)
 var files = new Dictionary<string, byte[]>(ci);
 var access = new Dictionary<string, int>();
 var refresh = new Dictionary<string, int>();
@@ -148,7 +153,11 @@ async Task<IResult> Handle(HttpContext c)
     }
     var body = m is "POST" or "PUT" or "DELETE" ? await ReadJson(c.Request) : null;
     // The client's JSON requests carry its X-Client headers; the few it reads as raw text do not.
-    lock (gate) return server == "media" ? Media(BaseOf(c), raw, m, c.Request.Query, body) : Dispatch(server, raw, m, c.Request.Query, body, c.Request.Headers.ContainsKey("X-Client-Version"));
+    lock (gate)
+    {
+        try { who = Encoding.UTF8.GetString(Convert.FromBase64String(c.Request.Headers["X-UserName"].ToString())); } catch (FormatException) { who = ""; }
+        return server == "media" ? Media(BaseOf(c), raw, m, c.Request.Query, body) : Dispatch(server, raw, m, c.Request.Query, body, c.Request.Headers.ContainsKey("X-Client-Version"));
+    }
 }
 
 // The media server's own routes (MediaAPI), over the "Media" records of the store.
@@ -235,10 +244,15 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // {res}/Include{Part} (CounterType/IncludeDetail) lists the resource's records with their parts, as stored.
     if (m == "GET" && raw.Count == 2 && raw[1].StartsWith("Include", StringComparison.OrdinalIgnoreCase))
         return List(server, raw[0], Records(raw[0]), Query(q));
+    // A GET of {res}/{Other} where Other is a resource holding records (Billing/BillingRun, the runs StartBilling made)
+    // lists them as a list model's rows.
+    if (m == "GET" && raw.Count == 2 && !routes.ContainsKey(key) && store.TryGetValue(raw[1], out var other) && other.Count > 0)
+        return List(server, raw[1], other, Query(q), true);
     // A GET of a named route under a resource ({res}/{Name}, {res}/{id}/{Name}) with nothing kept there answers an
     // empty list: the client reads [] where it wants one record as no record, as it reads a 204.
     if (m == "GET" && client && p.Count > 1 && !routes.ContainsKey(key) && raw.Count is 2 or 3 && (raw.Count == 2 || IsId(raw[1])) && Regex.IsMatch(raw[^1], "^[A-Za-z]*[a-z][A-Za-z]*$"))
         return Results.Json(new JsonArray(), json);
+    if (m is "POST" or "PUT" && raw.Count is 2 or 3 && Operation(server, raw, body) is { } done) { routes[key] = body; return done; }
     if (p.Count != 1) return Other(server, key, m, body);
     var recs = Records(p[0]);
     JsonObject? Find() => recs.FirstOrDefault(r => Same(S(r["Id"]), id));
@@ -308,7 +322,7 @@ IResult List(string server, string res, List<JsonObject> recs, IEnumerable<(stri
 {
     var crit = criteria.Select(k => (k.Key, Values: k.Values.Where(v => !Blank(v)).ToArray())).Where(k => k.Values.Length > 0).ToList();
     string? P(string n) => crit.FirstOrDefault(k => ci.Equals(k.Key, n)).Values?.FirstOrDefault();
-    var found = recs.Where(r => crit.All(k => Match(res, r, k.Key, k.Values))).Select(r => joined ? Joined(r) : r).ToList();
+    var found = Found(res, recs, crit).Select(r => joined ? Joined(r) : r).ToList();
     // A Wrapped{X}AsGroup filter (DI's look-ups) asks for the group rows ({X}GroupId 0), each with its entries (the
     // rows whose {X}GroupId is the group's Id) as Children.
     if (crit.FirstOrDefault(k => Regex.IsMatch(k.Key, "^Wrapped.+AsGroup$", RegexOptions.IgnoreCase)) is { Key: { } wrap } && ci.Equals(P(wrap), "true"))
@@ -324,6 +338,9 @@ IResult List(string server, string res, List<JsonObject> recs, IEnumerable<(stri
 
 // An enum's name (a value that is no number, on a field holding numbers) filters by its number from the seed's
 // "enums" ("Phase, KVA" or "Phase|KVA" name several); an enum the seed does not name filters nothing.
+List<JsonObject> Found(string res, List<JsonObject> recs, IEnumerable<(string Key, string[] Values)> criteria) =>
+    recs.Where(r => criteria.All(k => k.Values.All(Blank) || Match(res, r, k.Key, k.Values.Where(v => !Blank(v)).ToArray()))).ToList();
+
 bool Match(string res, JsonObject r, string key, string[] values)
 {
     if (ci.Equals(key, "Search"))
@@ -370,6 +387,80 @@ JsonObject WithRelated(JsonObject r)
             o[k[..^2]] = Clone(rel);
     return o;
 }
+
+// The operations a page reads the result of, as far as it reads it back:
+// - {res}/Distinct{X}s (Feeder/DistinctFeeders): the distinct names of the records matching the query;
+// - {res}/{…}ChangeBranch { FromBranchId, ToBranchId, RefNo, Note, Requests: [{ RequestId }] }: the named records take
+//   the new branch (in the store and in the answers kept for the resource's routes) and the move is kept as a
+//   {res}ChangeBranchHistory record; answers the moved records;
+// - a verb of the seed's "operations" on one record ({res}/{id}/{Verb}, or a body holding its Id: Suspend, ReConnect,
+//   Activating): the record takes the verb's status; answers the request;
+// - any other verb of "operations" makes a record of the body (Creating, Open, Payment) or, when the body is only a
+//   list (StartBilling { Schedules }), one of each item (with its {res}Run line, RunDate and RunBy: the history's row):
+//   next Id, its number ({res}No or Code) when empty, the verb's status; a Payment's details ({ InvoiceDebtId, Amount })
+//   are taken from the debts wherever they are kept. Answers the record, or the list of them.
+IResult? Operation(string server, List<string> raw, JsonNode? body)
+{
+    var (res, verb, o) = (raw[0], raw[^1], body as JsonObject);
+    if (verb.StartsWith("Distinct", StringComparison.OrdinalIgnoreCase) && raw.Count == 2)
+        return Results.Json(Found(res, Records(res), Criteria(server, body)).Select(r => S(r["Name"])).Distinct().ToList(), json);
+    if (verb.EndsWith("ChangeBranch", StringComparison.OrdinalIgnoreCase) && raw.Count == 2 && o?["Requests"] is JsonArray named)
+    {
+        var ids = named.Select(x => S(x?["RequestId"]) ?? S(x?["Id"])).ToList();
+        var kept = routes.Where(kv => kv.Key.StartsWith(res + "/", StringComparison.OrdinalIgnoreCase)).SelectMany(kv => Walk(kv.Value));
+        foreach (var r in Records(res).Concat(kept).Where(r => r.ContainsKey("BranchId") && ids.Any(i => Same(i, S(r["Id"])))))
+            r["BranchId"] = o["ToBranchId"]?.DeepClone();
+        Upsert(Records(res + "ChangeBranchHistory"), new JsonObject(nodeOpts) { ["Id"] = 0, ["CompanyId"] = o["CompanyId"]?.DeepClone(), ["FromBranchId"] = o["FromBranchId"]?.DeepClone(),
+            ["FromBranch"] = null, ["ToBranchId"] = o["ToBranchId"]?.DeepClone(), ["ToBranch"] = null, ["RefNo"] = o["RefNo"]?.DeepClone(), ["Note"] = o["Note"]?.DeepClone(),
+            ["ChangeSequence"] = o["ChangeSequence"]?.DeepClone(), ["ChangeDate"] = DateTime.Now.ToString("s"), ["UserFullName"] = who, ["TotalRequest"] = ids.Count, ["DisplayTotalRequest"] = ids.Count.ToString() }, null);
+        return Results.Json(Records(res).Where(r => ids.Any(i => Same(i, S(r["Id"])))).ToList(), json);
+    }
+    if (!operations.TryGetValue(verb, out var status)) return null;
+    var recs = Records(res);
+    var id = raw.Count == 3 && IsId(raw[1]) ? raw[1] : new[] { S(o?[res + "Id"]), raw.Count == 2 ? S(o?["Id"]) : null }.FirstOrDefault(x => !Blank(x));
+    if (id != null && recs.FirstOrDefault(r => Same(S(r["Id"]), id)) is { } one) { Status(res, one, status); return Results.Json(body ?? one, json); }
+    if (raw.Count != 2 || o == null) return null;
+    var items = o.Count == 1 && o.Single().Value is JsonArray list ? list.OfType<JsonObject>().ToList() : [o];
+    if (items.Count == 0) return Results.Json(new JsonArray(), json);
+    var made = new List<JsonObject>();
+    foreach (var item in items)
+    {
+        var rec = (JsonObject)Clone(item)!;
+        rec["Id"] = 0;
+        Upsert(recs, rec, null);
+        var number = rec.ContainsKey(res + "No") ? res + "No" : "Code";
+        if (string.IsNullOrEmpty(S(rec[number]))) rec[number] = $"{S(rec["Id"]),6}".Replace(' ', '0');
+        Status(res, rec, status);
+        if (item != o)
+        {
+            var line = (JsonObject)Clone(item)!;
+            (line["Id"], line[res + "Id"], line["RunDate"], line["RunBy"]) = (0, rec["Id"]!.DeepClone(), DateTime.Now.ToString("s"), who);
+            Upsert(Records(res + "Run"), line, null);
+        }
+        made.Add(rec);
+    }
+    foreach (var paid in (o["Details"] as JsonArray ?? []).OfType<JsonObject>().Where(d => d.ContainsKey("InvoiceDebtId")))
+        foreach (var debt in store.Values.SelectMany(l => l).Concat(routes.Values.SelectMany(Walk)).SelectMany(Walk).Where(d => d != paid && Same(S(d["InvoiceDebtId"]), S(paid["InvoiceDebtId"]))).Distinct().ToList())
+            foreach (var (field, sign) in new[] { ("UnpaidAmount", -1m), ("AmountToPay", -1m), ("PaidAmount", 1m) })
+                if (decimal.TryParse(S(debt[field]), NumberStyles.Float, CultureInfo.InvariantCulture, out var v) && decimal.TryParse(S(paid["Amount"]), NumberStyles.Float, CultureInfo.InvariantCulture, out var amount))
+                    debt[field] = v + sign * amount;
+    return items[0] == o ? Results.Json(made[0], json) : Results.Json(made, json);
+}
+
+// The record's status fields (those the seed's "enums" name for {res}) set to the named value.
+void Status(string res, JsonObject r, string name)
+{
+    foreach (var (field, names) in enums.Where(kv => kv.Key.StartsWith(res + ".", StringComparison.OrdinalIgnoreCase)))
+        if (names.TryGetValue(name, out var n)) r[field[(res.Length + 1)..]] = long.Parse(n);
+}
+
+// Every object in a JSON tree.
+IEnumerable<JsonObject> Walk(JsonNode? n) => n switch
+{
+    JsonObject o => o.Select(kv => kv.Value).SelectMany(Walk).Prepend(o),
+    JsonArray a => a.SelectMany(Walk),
+    _ => []
+};
 
 // Another record has the same Code, else the same serial, else the same Name.
 bool IsExists(List<JsonObject> recs, JsonObject e, string? id)
