@@ -212,7 +212,7 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     if (m == "GET" && raw.Count == 3 && !IsId(raw[1]) && store.TryGetValue(raw[0], out var byField))
     {
         var field = new[] { raw[1], raw[1] + "Id" }.FirstOrDefault(n => byField.Any(r => r.ContainsKey(n)));
-        if (field != null) return One(byField.FirstOrDefault(r => Same(S(r[field]), raw[2])));
+        if (field != null) return One(byField.FirstOrDefault(r => Same(S(r[field]), raw[2]) || Same(S(r[field]), EnumValue(raw[0], field, raw[2]))));
     }
     var p = raw.ToList();
     var verb = p.Count > 1 && verbs.Contains(p[^1], ci) ? p[^1].ToLowerInvariant() : "";
@@ -252,7 +252,7 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // empty list: the client reads [] where it wants one record as no record, as it reads a 204.
     if (m == "GET" && client && p.Count > 1 && !routes.ContainsKey(key) && raw.Count is 2 or 3 && (raw.Count == 2 || IsId(raw[1])) && Regex.IsMatch(raw[^1], "^[A-Za-z]*[a-z][A-Za-z]*$"))
         return Results.Json(new JsonArray(), json);
-    if (m is "POST" or "PUT" && raw.Count is 2 or 3 && Operation(server, raw, body) is { } done) { routes[key] = body; return done; }
+    if (m is "POST" or "PUT" && raw.Count is 2 or 3 && Operation(server, raw, m, body) is { } done) { routes[key] = body; return done; }
     if (p.Count != 1) return Other(server, key, m, body);
     var recs = Records(p[0]);
     JsonObject? Find() => recs.FirstOrDefault(r => Same(S(r["Id"]), id));
@@ -337,7 +337,7 @@ IResult List(string server, string res, List<JsonObject> recs, IEnumerable<(stri
 }
 
 // An enum's name (a value that is no number, on a field holding numbers) filters by its number from the seed's
-// "enums" ("Phase, KVA" or "Phase|KVA" name several); an enum the seed does not name filters nothing.
+// "enums" ("Phase, KVA" or "Phase|KVA" name several); a name the seed does not give filters nothing.
 List<JsonObject> Found(string res, List<JsonObject> recs, IEnumerable<(string Key, string[] Values)> criteria) =>
     recs.Where(r => criteria.All(k => k.Values.All(Blank) || Match(res, r, k.Key, k.Values.Where(v => !Blank(v)).ToArray()))).ToList();
 
@@ -348,11 +348,15 @@ bool Match(string res, JsonObject r, string key, string[] values)
     if (!r.TryGetPropertyValue(key, out var f) || f is not JsonValue || values.All(v => Regex.IsMatch(v, @"^\d{4}-\d\d-\d\dT"))) return true; // a date bounds a period: not kept here
     if (f.GetValueKind() == JsonValueKind.Number && !values.Any(v => decimal.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out _)))
     {
-        if (!(enums.TryGetValue($"{res}.{key}", out var names) || enums.TryGetValue(key, out names))) return true;
-        values = values.SelectMany(v => v.Split(',', '|')).Select(v => names.GetValueOrDefault(v.Trim()) ?? "").ToArray();
+        values = values.SelectMany(v => v.Split(',', '|')).Select(v => EnumValue(res, key, v.Trim())).OfType<string>().ToArray();
+        if (values.Length == 0) return true;
     }
     return values.Any(v => Same(S(f), v));
 }
+
+// The number of an enum's name, from the seed's "enums" for {res}.{field} (or {field}); null when it names none.
+string? EnumValue(string res, string field, string name) =>
+    (enums.TryGetValue($"{res}.{field}", out var names) || enums.TryGetValue(field, out names)) ? names.GetValueOrDefault(name) : null;
 
 // The record related through {X}Id: stored under the seed's relation for X, under X, or under the longest resource
 // name X ends with (FromCurrency: Currency); else the object the record holds under X, when it has that Id.
@@ -389,6 +393,8 @@ JsonObject WithRelated(JsonObject r)
 }
 
 // The operations a page reads the result of, as far as it reads it back:
+// - a PUT of records (or a list of them) that the store holds, to {res}/{Name} (Setting/UpdateSettings): replaces
+//   them by Id;
 // - {res}/Distinct{X}s (Feeder/DistinctFeeders): the distinct names of the records matching the query;
 // - {res}/{…}ChangeBranch { FromBranchId, ToBranchId, RefNo, Note, Requests: [{ RequestId }] }: the named records take
 //   the new branch (in the store and in the answers kept for the resource's routes) and the move is kept as a
@@ -399,9 +405,15 @@ JsonObject WithRelated(JsonObject r)
 //   list (StartBilling { Schedules }), one of each item (with its {res}Run line, RunDate and RunBy: the history's row):
 //   next Id, its number ({res}No or Code) when empty, the verb's status; a Payment's details ({ InvoiceDebtId, Amount })
 //   are taken from the debts wherever they are kept. Answers the record, or the list of them.
-IResult? Operation(string server, List<string> raw, JsonNode? body)
+IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
 {
     var (res, verb, o) = (raw[0], raw[^1], body as JsonObject);
+    var batch = (body as JsonArray)?.OfType<JsonObject>().ToList() ?? (o != null ? [o] : []);
+    if (m == "PUT" && raw.Count == 2 && batch.Count > 0 && batch.All(r => Records(res).Any(x => Same(S(x["Id"]), S(r["Id"])))))
+    {
+        batch.ForEach(r => Upsert(Records(res), (JsonObject)Clone(r)!, null));
+        return Results.Json(body, json);
+    }
     if (verb.StartsWith("Distinct", StringComparison.OrdinalIgnoreCase) && raw.Count == 2)
         return Results.Json(Found(res, Records(res), Criteria(server, body)).Select(r => S(r["Name"])).Distinct().ToList(), json);
     if (verb.EndsWith("ChangeBranch", StringComparison.OrdinalIgnoreCase) && raw.Count == 2 && o?["Requests"] is JsonArray named)
