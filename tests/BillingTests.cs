@@ -302,7 +302,7 @@ namespace Zentalia.Tests
             {
                 OnUiThread(() =>
                 {
-                    string first = null, next = null;
+                    string first = null, refused = null, next = null;
                     Modal.Run(CenterStep(main, Domain.Resources.Reading).PerformClick, form =>
                     {
                         if (!(form is ManualReadingDialog dialog))
@@ -320,10 +320,10 @@ namespace Zentalia.Tests
                             meters.CurrentCell = meters.Rows[0].Cells[current];
                             meters.BeginEdit(true);
                             meters.EditingControl.Text = "150";
-                            // Mono's EndEdit raises CellValidating again from the handler's own EndEdit, without end: the
-                            // typed text is already in the reading, so the edit is dropped and its end handled as the grid would.
-                            meters.CancelEdit();
-                            Invoke(dialog, "dgv_CellEndEdit", meters, new DataGridViewCellEventArgs(current, 0));
+                            meters.EndEdit();
+                            // With no reader the save is refused and the installation stays.
+                            Field<ExButtonLoading>(dialog, "btnSave").PerformClick();
+                            refused = installation.Text;
                             Field<TextBox>(dialog, "txtReadBy").Text = "Reader " + Run;
                             // The dialog's own setting: send the readings 0.1 s after the last one is saved (10 s by default).
                             typeof(ManualReadingDialog).GetProperty("_delay", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dialog, 100);
@@ -338,7 +338,7 @@ namespace Zentalia.Tests
                             dialog.Dispose();
                         }
                     });
-                    Assert.Equal(new[] { "IN-0001", "IN-0002" }, new[] { first, next });
+                    Assert.Equal(new[] { "IN-0001", "IN-0001", "IN-0002" }, new[] { first, refused, next });
                 });
                 var posted = Posted("Billing/InputReading");
                 Assert.Contains("\"BillingId\":1,", posted);
@@ -382,7 +382,7 @@ namespace Zentalia.Tests
                                 var billing = dgv.Rows.Cast<TreeGridNode>().First(x => x.Level != 1);
                                 dgv.CurrentCell = billing.Cells[0];
                                 Invoke(dialog, "dgv_CellContentClick", dgv, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(dialog, "_colView").Index, billing.RowIndex));
-                                Invoke(dialog, "btnStartPrint_Click", dialog, EventArgs.Empty);
+                                Field<ExButtonLoading>(dialog, "btnStartPrint").PerformClick();
                                 Settle(dgv);
                                 status = billing.Cells[Field<DataGridViewColumn>(dialog, "colStatus").Index].Value;
                                 error = billing.Cells[Field<DataGridViewColumn>(dialog, "colException").Index].Value;

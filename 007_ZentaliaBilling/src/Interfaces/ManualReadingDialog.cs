@@ -614,8 +614,9 @@ namespace Zentalia.Billing.Interfaces
                 return;
             }
 
-            // Commits the typed text to the bound item first, so ValidCurrent sees the new value.
-            dgv.EndEdit();
+            // Commits the typed text to the bound item first, so ValidCurrent sees the new value
+            // (EndEdit here would raise this validation again under Mono, without end).
+            dgv.CurrentCell.Value = dgv.CurrentCell.ParseFormattedValue(dgv.CurrentCell.EditedFormattedValue, dgv.CurrentCell.InheritedStyle, null, null);
 
             object item = dgv.CurrentRow.DataBoundItem;
             ReadingReportItem reading = item as ReadingReportItem;
