@@ -463,9 +463,8 @@ namespace Zentalia.Billing.Interfaces
             // end page, so 120 installations give pages 1 to 120.
             child.Cells[dgv.Columns[colTotalInstallation.Name].Index].Value = (int)billing.TotalInstallation;
 
-            // The initial status is the invoice enum's Pending value. The status column images and
-            // the status checks read this cell with their own enums.
-            child.Cells[dgv.Columns[colStatus.Name].Index].Value = PrintInvoiceProcess.Pending;
+            // The initial status is Waiting, the value the status checks read for an empty cell.
+            child.Cells[dgv.Columns[colStatus.Name].Index].Value = PrintReadingProcess.Waiting;
             // Each row starts on the machine's default printer. The cell's list holds the
             // installed printers added in Bind.
             child.Cells[dgv.Columns[colPrinter.Name].Index].Value = new PrinterSettings().PrinterName;
@@ -521,8 +520,8 @@ namespace Zentalia.Billing.Interfaces
 
             if (e.ColumnIndex == colStatus.Index)
             {
-                var status = (PrintInvoiceProcess?)row.Cells[colStatus.Name].Value ?? PrintInvoiceProcess.Pending;
-                if (status == PrintInvoiceProcess.Error)
+                var status = (PrintReadingProcess?)row.Cells[colStatus.Name].Value ?? PrintReadingProcess.Waiting;
+                if (status == PrintReadingProcess.Error)
                     dgv.Cursor = Cursors.Default;
             }
         }
@@ -537,8 +536,8 @@ namespace Zentalia.Billing.Interfaces
 
             if (e.ColumnIndex == colStatus.Index)
             {
-                var status = (PrintInvoiceProcess?)row.Cells[colStatus.Name].Value ?? PrintInvoiceProcess.Pending;
-                if (status == PrintInvoiceProcess.Error)
+                var status = (PrintReadingProcess?)row.Cells[colStatus.Name].Value ?? PrintReadingProcess.Waiting;
+                if (status == PrintReadingProcess.Error)
                 {
                     dgv.Cursor = Cursors.Hand;
                     return;

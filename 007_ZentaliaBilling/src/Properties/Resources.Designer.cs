@@ -3104,7 +3104,7 @@ namespace Zentalia.Billing.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to  == Total Billing Cycle {0} == Total Installation {1} .
+        ///   Looks up a localized string similar to  == Total Billing Cycle Group {0} == Total Billing Cycle {1} == Total Installation {2} .
         /// </summary>
         internal static string TotalBillingCycleGroup_TotalBillingCycle_TotalInstallation_ {
             get {
@@ -3113,7 +3113,7 @@ namespace Zentalia.Billing.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to  == Total Billing Cycle {0} == Total Installation {1} == Total Pending Edit {2} .
+        ///   Looks up a localized string similar to  == Total Billing Cycle Group {0} == Total Billing Cycle {1} == Total Installation {2} == Total Pending Edit {3} .
         /// </summary>
         internal static string TotalBillingCycleGroup_TotalBillingCycle_TotalInstallation_PendingEdit_ {
             get {
@@ -3131,7 +3131,7 @@ namespace Zentalia.Billing.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to  == Total Billing Cycle {0} == Total Installation {1} == Total Invoice {2} == Total Not Print Invoice {3} == Total Print Invoice {4}.
+        ///   Looks up a localized string similar to  == Total Billing Cycle Group {0} == Total Billing Cycle {1} == Total Installation {2} == Total Invoice {3} == Total Not Print Invoice {4} == Total Print Invoice {5}.
         /// </summary>
         internal static string TotalBillingCycleGroup_TotalBillingCycle_TotalInstallation_TotalInvoice_TotalNotPrintInvoice_TotalPrintInvoice {
             get {
