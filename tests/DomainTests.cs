@@ -20,7 +20,7 @@ namespace Zentalia.Tests
         public void EnumTranslatesThroughResourcesOrFallsBackToItsKey()
         {
             Assert.Equal("Adjust Amount", AccountOperationType.AdjustAmount.Translate());
-            Assert.Equal("BillingStatus_Ready", BillingStatus.Ready.Translate());
+            Assert.Equal("BillingStatusSearchOption_All", BillingStatusSearchOption.All.Translate());
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Zentalia.Domain.Helpers;
 
 namespace Zentalia.Component
 {
@@ -16,12 +17,14 @@ namespace Zentalia.Component
         public enum DateFilterType { None, Date, DateTimeFilter, Default, All, Day }
 
         private static readonly Dictionary<string, DateRanges> Saved = new Dictionary<string, DateRanges>();
-        private readonly ComboBox _combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Dock = DockStyle.Fill };
+        private readonly ComboBox _combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Dock = DockStyle.Fill, FormattingEnabled = true };
         private DateRanges _value = DateRanges.Today;
 
         public ReportDatePicker()
         {
             foreach (DateRanges range in Enum.GetValues(typeof(DateRanges))) _combo.Items.Add(range);
+            // A range shows its name from the resources (ThisMonth as "This Month").
+            _combo.Format += (s, e) => e.Value = e.Value?.ToString().Translate();
             _combo.SelectedItem = _value;
             _combo.SelectionChangeCommitted += (s, e) => Value = (DateRanges)_combo.SelectedItem;
             Controls.Add(_combo);
