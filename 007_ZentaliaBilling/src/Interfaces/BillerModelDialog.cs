@@ -266,7 +266,8 @@ namespace Zentalia.Billing.Interfaces
             {
                 Model.MapString = txtStringMapping.Text;
                 Model.BaseUrl = txtBaseUrl.Text;
-                Model.BillerId = _billerMap.BillerId;
+                // With no map saved yet, the first one is the biller's own (as in ViewChangeLog).
+                Model.BillerId = _billerMap?.BillerId ?? Consts.BILLGATEWAY_BILLER_ID;
                 Model.UseDefault = boo;
 
             }

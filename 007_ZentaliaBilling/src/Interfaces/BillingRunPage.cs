@@ -449,6 +449,10 @@ namespace Zentalia.Billing.Interfaces
                     BillingIds = new List<int> { model.BillingId }
                 };
                 var doc = await dgv.RunAsync(() => BillingAPI.Instance.GetBillingRunReport(search, null));
+                if (doc == null)
+                {
+                    return;
+                }
                 var dialog = new DialogReportViewer(doc);
                 dialog.Text = Properties.Resources.BillingRunReport;
                 dialog.ShowDialog();

@@ -147,7 +147,7 @@ namespace Zentalia.Billing.Interfaces
 
     /// <summary>
     /// Edits one record's properties in a property grid; OK runs save on the record and closes
-    /// only when it returns the saved record.
+    /// only when it returns the saved record. A record with a blank name is refused.
     /// </summary>
     public class RecordDialog : ExDialog
     {
@@ -164,6 +164,14 @@ namespace Zentalia.Billing.Interfaces
             var ok = new Button { Text = Domain.Resources.Save, Dock = DockStyle.Bottom, Visible = !readOnly };
             ok.Click += async (s, e) =>
             {
+                // As the part's own dialogs do, a blank name (a reference number for a record with
+                // no name) is refused before anything is sent.
+                var required = model.GetType().GetProperty("Name") ?? model.GetType().GetProperty("RefNo");
+                if (required != null && string.IsNullOrWhiteSpace(required.GetValue(Model) as string))
+                {
+                    MsgBox.ShowWarning($"{Domain.Resources.MsgPleaseInputData}: {required.Name}", Text);
+                    return;
+                }
                 var saved = await this.RunAsync(() => save(Model));
                 if (saved == null) return;
                 Model = saved;
