@@ -400,6 +400,74 @@ namespace Zentalia.Tests
             }
         });
 
+        // Billing > Billing Center > Print Reading: the footer counts the billing's group, cycle and installations; printing
+        // builds the reading sheet from the server's report rows (the stand-in's seed) and hands it to the printer (this
+        // machine has none: the row says so).
+        [Fact]
+        public void PrintReadingPrintsTheReadingSheetOfTheBilling() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                OnUiThread(() =>
+                {
+                    string footer = null;
+                    object status = null, error = null;
+                    WorkDialog<PrintReadingReportDialog>(CenterStep(main, Domain.Resources.PrintReading).PerformClick, dialog =>
+                    {
+                        footer = Field<Label>(dialog, "lblDescription").Text;
+                        var dgv = Field<TreeGridView>(dialog, "dgv");
+                        var billing = dgv.Rows.Cast<TreeGridNode>().First(x => x.Level != 1);
+                        Field<ExButtonLoading>(dialog, "btnStartPrint").PerformClick();
+                        Settle(dgv);
+                        status = billing.Cells[Field<DataGridViewColumn>(dialog, "colStatus").Index].Value;
+                        error = billing.Cells[Field<DataGridViewColumn>(dialog, "colException").Index].Value;
+                    });
+                    Assert.Contains("Total Billing Cycle Group 1 == Total Billing Cycle 1 == Total Installation 10", footer);
+                    Assert.True(Equals(status, PrintReadingProcess.Billed) || error is System.Drawing.Printing.InvalidPrinterException, $"{status}: {error}");
+                });
+            }
+        });
+
+        // Billing > Digital Bill > Bill Model: with no map saved yet, a valid base URL and mapping save the first map.
+        [Fact]
+        public void BillModelSavesTheFirstMap() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                OnUiThread(() => WorkDialog<BillerModelDialog>(() => OpenEntry(main, "BillerModelDialog"), dialog =>
+                {
+                    Field<TextBox>(dialog, "txtBaseUrl").Text = "https://biller.example.com/" + Run;
+                    Field<TextBox>(dialog, "txtStringMapping").Text = "{\"InvoiceNo\":\"{InvoiceNo}\"}";
+                    dialog.Save();
+                }));
+                Assert.Contains("https://biller.example.com/" + Run, Posted("BillGateWay/BillerMapModel"));
+            }
+        });
+
+        // Setting > Billing > Billing Period > New (a record page's dialog): an empty name is refused, a named period saved.
+        [Fact]
+        public void BillingPeriodAddRefusesAnEmptyNameThenSavesThePeriod() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                List<string> seen = null;
+                OnUiThread(() =>
+                {
+                    var page = (ListPage)OpenEntry(main, "BillingPeriodPage");
+                    seen = WorkDialog<RecordDialog>(page.AddNew, dialog =>
+                    {
+                        var ok = Field<Panel>(dialog, "container").Controls.OfType<Button>().Single();
+                        ok.PerformClick();
+                        Pump(() => false, 500);
+                        ((BillingPeriod)dialog.Model).Name = "Period " + Run;
+                        ok.PerformClick();
+                    });
+                });
+                Assert.Contains(seen, x => x.Contains(Domain.Resources.MsgPleaseInputData));
+                Assert.Single(BillingPeriodAPI.Instance.Search(new BillingPeriodSearch()), x => x.Name == "Period " + Run);
+            }
+        });
+
         // Billing > Fixed Charge > New: an empty name is refused; a filled one saves the charge with the detail added in
         // its detail dialog, and View shows it read-only.
         [Fact]
