@@ -32,11 +32,14 @@ namespace Zentalia.Component.Helpers
         public static readonly string[] BulkPaymentOfflineHeader = { "RefNo", "User", "ConnectionType", "Currency", "CurrencyId", "Amount", "PayAmount", "ConsumerCode", "ConsumerName", "PayDate", "TranDate", "TranTime" };
 
         /// <summary>
-        /// The shortcut of a search mode: Alt with the digit of the mode's value (its last digit).
+        /// The shortcut of a search mode: the digit of the mode's value (its last digit) with Alt for 0-9,
+        /// Alt+Shift for 10-19, Ctrl+Alt for 20-29, Ctrl+Alt+Shift for 30-39, Ctrl+Shift for 40-49, so each
+        /// mode has its own key.
         /// </summary>
         public class ShortcutMap
         {
-            public Keys this[Enum key] => Keys.Alt | (Keys.D0 + Convert.ToInt32(key) % 10);
+            private static readonly Keys[] Modifiers = { Keys.Alt, Keys.Alt | Keys.Shift, Keys.Control | Keys.Alt, Keys.Control | Keys.Alt | Keys.Shift, Keys.Control | Keys.Shift };
+            public Keys this[Enum key] => Modifiers[Convert.ToInt32(key) / 10 % Modifiers.Length] | (Keys.D0 + Convert.ToInt32(key) % 10);
         }
 
         /// <summary>

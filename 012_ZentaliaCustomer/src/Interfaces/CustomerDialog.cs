@@ -32,7 +32,8 @@ namespace Zentalia.Customer
             Text = flag.GetTextDialog(creatingState == CreatingState.Customer ? Resources.Customer : Resources.Installation);
 
             // The designer laid the tabs on the form itself; ExDialog shows its container above
-            // them, so the tabs go into the container, with Save and Close in a bar below them.
+            // them, so the tabs go into the container, filling it above the bar of Save and Close.
+            tabCustomer.Dock = DockStyle.Fill;
             container.Controls.Add(tabCustomer);
             var bar = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
             button1.Text = Resources.Close;

@@ -966,7 +966,7 @@ namespace Zentalia.Customer.Interfaces
             this.lblAdd.RightSpace = 10;
             this.lblAdd.ShortcutText = "A";
             this.lblAdd.ShowShortcutText = true;
-            this.lblAdd.Size = new System.Drawing.Size(42, 19);
+            this.lblAdd.Size = new System.Drawing.Size(42, 21);
             this.lblAdd.TabIndex = 0;
             this.lblAdd.TabStop = true;
             this.lblAdd.Text = "បន្ថែម";
@@ -983,7 +983,7 @@ namespace Zentalia.Customer.Interfaces
             this.btnCopy.RightSpace = 10;
             this.btnCopy.ShortcutText = "D";
             this.btnCopy.ShowShortcutText = true;
-            this.btnCopy.Size = new System.Drawing.Size(41, 19);
+            this.btnCopy.Size = new System.Drawing.Size(41, 21);
             this.btnCopy.TabIndex = 1;
             this.btnCopy.TabStop = true;
             this.btnCopy.Text = "ចំលង់";

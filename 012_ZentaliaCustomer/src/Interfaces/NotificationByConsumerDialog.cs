@@ -477,14 +477,16 @@ namespace Zentalia.Customer.Interfaces
 
         public bool InValid()
         {
-            this.dgv.HideValidation();
+            this.txtSearchPattern.HideValidation();
             var inValid = false;
             // Recipients are checked first, so an empty list sends the user to the recipients tab
             // before any message errors are shown.
             if (_notificationChannels.Any() == false)
             {
                 tabMain.SelectedTab = tabReciepients;
-                this.dgv.ShowValidation(Resources.PleaseSelectConsumerNotification);
+                // The mark goes beside the search box the recipients are added from: the grid fills its tab, so a
+                // mark beside the grid would fall outside it.
+                this.txtSearchPattern.ShowValidation(Resources.PleaseSelectConsumerNotification);
                 return inValid = true;
             }
 

@@ -274,7 +274,6 @@ namespace Zentalia.Customer.Interfaces
             this.txtDayOfExpireForCreditControl.Name = "txtDayOfExpireForCreditControl";
             this.txtDayOfExpireForCreditControl.Size = new System.Drawing.Size(200, 27);
             this.txtDayOfExpireForCreditControl.TabIndex = 5;
-            this.txtDayOfExpireForCreditControl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblDayOfExpireForCreditControl
             // 

@@ -21,7 +21,7 @@ namespace Zentalia.Customer.Interfaces
         protected override object List(string search, Paging paging) =>
             NotificationTemplateAPI.Instance.List<NotificationTemplateListModel>(new NotificationTemplateSearch { Search = search, Paging = paging });
         protected override NotificationTemplate Find(object id) => NotificationTemplateAPI.Instance.Find(Convert.ToInt32(id));
-        protected override NotificationTemplate NewModel() => new NotificationTemplate();
+        protected override NotificationTemplate NewModel() => new NotificationTemplate { TemplateType = NotificationTemplateType.General };
         protected override Form CreateDialog(NotificationTemplate model, GeneralProcess flag) =>
             Dialog("NotificationTemplateDialog", model, flag, this);
     }
