@@ -58,12 +58,15 @@ namespace Zentalia.Component
 
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono's text box cell puts a text box of its own in the grid in place of (and disposing) the
+            // cell's editing control; the grid has already placed this one there.
+            if (Type.GetType("Mono.Runtime") == null) base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             if (!(DataGridView.EditingControl is ExSearchComboCellEditingControl control) || !(OwningColumn is ExSearchComboColumn column)) return;
             control.IsGirdViewColumn = true;
-            control.SearchParamFn = column.SearchParamFn;
+            // The search parameters are read when the list is searched: screens set them as an edit starts.
+            control.SearchParamFn = () => column.SearchParamFn?.Invoke();
             control.DataSourceFn = column.DataSourceFn;
-            control.ExtSearchParamFn = column.ExtSearchParamFn;
+            control.ExtSearchParamFn = () => column.ExtSearchParamFn?.Invoke();
             control.ExtDataSourceFn = column.ExtDataSourceFn;
             control.CustomSearchForm = column.CustomSearchForm;
             control.Choose = column.Choose;

@@ -79,13 +79,16 @@ namespace Zentalia.Payment.Interfaces
             dgv.ReadOnly = true;
             dgv.Enabled = true;
             dgv.AllowRowNotFound = false;
-            // Adding and deleting are turned on here even though the designer sets both off.
-            // ReadOnly still blocks edits in Remove and View.
-            dgv.AllowUserToAddRows = dgv.AllowUserToDeleteRows = true;
+            // Deleting is turned on here even though the designer sets it off. ReadOnly still blocks
+            // edits in Remove and View. Lines are added by the Add link: a bound grid's new row adds
+            // a blank line under Mono each time it is entered.
+            dgv.AllowUserToDeleteRows = true;
 
             if (Flag != Base.Helpers.GeneralProcess.Remove && Flag != Base.Helpers.GeneralProcess.View)
             {
                 dgv.ReadOnly = false;
+                // .NET ignores the designer's read-only column of a read-only grid; Mono keeps it.
+                colUser.ReadOnly = false;
                 dgv.EditColumnIcon(colUser);
             }
 
@@ -202,9 +205,7 @@ namespace Zentalia.Payment.Interfaces
                 return true;
             }
 
-            // With adding allowed, the grid keeps a blank new row at the end, so a count of 1
-            // means no user line was entered.
-            if (dgv.Rows.Count <= 1)
+            if (dgv.Rows.Count < 1)
             {
                 MsgBox.ShowWarning(string.Format(Domain.Resources.MsgFieldRequire, lblCounterUsers.Text), Text);
                 return true;
@@ -408,8 +409,9 @@ namespace Zentalia.Payment.Interfaces
 
         private void LblAdd_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // Moves to the blank new row and opens its editor.
-            dgv.CurrentCell = dgv.Rows[dgv.NewRowIndex].Cells[colUser.Name];
+            // Adds a blank line and opens its user editor.
+            _counterUsers.Add(new CounterUser());
+            dgv.CurrentCell = dgv.Rows[dgv.Rows.Count - 1].Cells[colUser.Name];
             dgv.BeginEdit(true);
         }
 

@@ -19,7 +19,7 @@ namespace Zentalia.Payment.Interfaces
             CounterAPI.Instance.List<CounterListModel>(new CounterSearch { Search = search, Paging = paging });
         protected override Counter Find(object id) => CounterAPI.Instance.Find(Convert.ToInt32(id));
         protected override bool? CanRemove(object id) => CounterAPI.Instance.CanRemove(Convert.ToInt32(id));
-        protected override Counter NewModel() => new Counter();
+        protected override Counter NewModel() => new Counter { CounterStatus = CounterStatus.Ready };
         protected override Form CreateDialog(Counter model, GeneralProcess flag) => Dialog("CounterDialog", model, flag, this, false);
     }
 }

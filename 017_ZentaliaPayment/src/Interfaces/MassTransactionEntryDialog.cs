@@ -90,6 +90,8 @@ namespace Zentalia.Payment.Interfaces
         {
             dgv.ReadOnly = false;
             dgv.EditMode = DataGridViewEditMode.EditOnEnter;
+            // .NET ignores the designer's read-only column of a read-only grid; Mono keeps it.
+            colAmount.ReadOnly = false;
             dgv.EditColumnIcon(colAmount);
             colBalance.FormatWith("", DataGridViewContentAlignment.MiddleRight, colAmount);
 

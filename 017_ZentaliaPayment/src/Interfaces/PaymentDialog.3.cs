@@ -289,7 +289,7 @@ namespace Zentalia.Payment.Interfaces
 
             if (chkPrintReceipt_.Checked)
             {
-                var printerName = cboPrinter.SelectedValue?.ToString() ?? string.Empty;
+                var printerName = cboPrinter.SelectedItem?.ToString() ?? string.Empty;
                 PrinterSettings setting = new PrinterSettings
                 {
                     PrinterName = printerName
@@ -402,7 +402,7 @@ namespace Zentalia.Payment.Interfaces
                 // The result of PadRight is discarded, so ReceiptNo is left unchanged.
                 _lastReceiptSlip.ReceiptNo.PadRight(12);
                 // An empty printer name falls back to the printer selected in the dialog.
-                printerName = string.IsNullOrEmpty(printerName) ? cboPrinter.SelectedValue?.ToString() ?? string.Empty : printerName;
+                printerName = string.IsNullOrEmpty(printerName) ? cboPrinter.SelectedItem?.ToString() ?? string.Empty : printerName;
                 PrinterSettings setting = new PrinterSettings
                 {
                     PrinterName = printerName

@@ -143,7 +143,7 @@ namespace Zentalia.Payment.Interfaces
             };
             if (chkPrintReceipt_.Checked && (session.Setting?.PrintReceiptInTextFormat ?? true))
             {
-                var printerName = cboPrinter.SelectedValue?.ToString() ?? string.Empty;
+                var printerName = cboPrinter.SelectedItem?.ToString() ?? string.Empty;
                 if (!new PrinterSettings { PrinterName = printerName }.IsValid)
                 {
                     MsgBox.ShowWarning(Properties.Resources.InvalidPrinter, Properties.Resources.PrintRecieptSlip);

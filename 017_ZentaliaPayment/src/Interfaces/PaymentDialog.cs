@@ -393,6 +393,7 @@ namespace Zentalia.Payment.Interfaces
 			dgvInvoice.KeyDown += dgvInvoice_KeyDown;
 			dgvInvoice.CellContentClick += dgvInvoice_CellContentClick;
 			btnSetting.Click += btnSetting_Click;
+			btnAddMiscIncome.Click += BtnAddMiscIncome_Click;
 			// The empty string is passed straight to PrintLastReceipt for a manual reprint.
 			btnPrintLastReceipt.Click += async (s, e) => await PrintLastReceipt("");
 			btnSave.Click += (s, e) => Save();

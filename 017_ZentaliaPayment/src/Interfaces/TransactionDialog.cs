@@ -79,11 +79,14 @@ namespace Zentalia.Payment.Interfaces
         public void InitEvent()
         {
             // The designer makes the grid read-only with no add row. Editing is switched on here
-            // at Load, so nothing can be typed into the grid before Read has bound it.
+            // at Load, so nothing can be typed into the grid before Read has bound it. Lines are
+            // added by Enter in Ref No and the Add link: a bound grid's new row adds a blank line
+            // under Mono each time it is entered.
             dgv.ReadOnly = false;
             dgv.AllowRowNotFound = false;
-            dgv.AllowUserToAddRows = true;
             dgv.EditMode = DataGridViewEditMode.EditOnEnter;
+            // .NET ignores the designer's read-only columns of a read-only grid; Mono keeps them.
+            colAccountItem.ReadOnly = colItemName.ReadOnly = colAmount.ReadOnly = false;
             dgv.EditColumnIcon(colAccountItem, colItemName, colAmount);
             colAmount.Format(string.Empty, DataGridViewContentAlignment.MiddleRight);
             colAmount.DefaultCellStyle.Font = new Font("Arial Narrow", 12.25f, FontStyle.Bold);
@@ -105,15 +108,9 @@ namespace Zentalia.Payment.Interfaces
             {
                 if (dgv.CurrentCell?.IsInEditMode != true)
                 {
-                    // When the grid holds only the new row and no cell is current, the rows are
-                    // cleared before the new row is entered for editing.
-                    var count = dgv.Rows.OfType<DataGridViewRow>().Count(x => x.IsNewRow);
-                    if (count == 1 && dgv.CurrentCell == null)
-                    {
-                        dgv.Rows.Clear();
-                    }
-                    // Editing starts on the account cell of the new row.
-                    dgv.CurrentCell = dgv.Rows[dgv.NewRowIndex].Cells[colAccountItem.Name];
+                    // Editing starts on the account cell of a new line.
+                    _bindingTransaction.Add(new TransactionEntryDetailModel());
+                    dgv.CurrentCell = dgv.Rows[dgv.Rows.Count - 1].Cells[colAccountItem.Name];
                     dgv.BeginEdit(true);
                 }
             }
@@ -557,12 +554,8 @@ namespace Zentalia.Payment.Interfaces
         {
             if (dgv.CurrentCell?.IsInEditMode != true)
             {
-                var count = dgv.Rows.OfType<DataGridViewRow>().Where(x => x.IsNewRow).Count();
-                if (count == 1 && dgv.CurrentCell == null)
-                {
-                    dgv.Rows.Clear();
-                }
-                dgv.CurrentCell = dgv.Rows[dgv.NewRowIndex].Cells[colAccountItem.Name];
+                _bindingTransaction.Add(new TransactionEntryDetailModel());
+                dgv.CurrentCell = dgv.Rows[dgv.Rows.Count - 1].Cells[colAccountItem.Name];
                 dgv.BeginEdit(true);
             }
         }
