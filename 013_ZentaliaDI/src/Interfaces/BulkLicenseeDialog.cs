@@ -82,7 +82,7 @@ namespace Zentalia.DI.Interfaces
             var rows = dgv.Rows.OfType<DataGridViewRow>().Where(x => !x.IsNewRow);
             if (rows.Count() < 1)
             {
-                MsgBox.ShowWarning(string.Format(Resources.MsgPleaseInputDataInTable_, Resources.BulkTemplateName_Transformer), this.Text);
+                MsgBox.ShowWarning(string.Format(Resources.MsgPleaseInputDataInTable_, DIResources.Licensee), this.Text);
                 hasError = true;
             }
             foreach (DataGridViewRow row in dgv.Rows.OfType<DataGridViewRow>().Where(x => !x.IsNewRow))

@@ -23,6 +23,7 @@ namespace Zentalia.DI.Interfaces
         public CompanyPage()
         {
             buttons.Controls.Add(btnSync);
+            buttons.Width += btnSync.Width + btnSync.Margin.Horizontal;
             btnSync.Enabled = ShareAPI.Instance.IsAuthorized(AuthKey.DataIntergration_Setting_Company_Sync);
             btnSync.Click += (s, e) => Sync();
             Text = Zentalia.Domain.Resources.Company;

@@ -252,7 +252,7 @@ namespace Zentalia.DI.Interfaces
                 Id = Response?.Id ?? 0,
                 CustomerConnectionTypeId = (int)(cboCustomerConnectionType.SelectedValue ?? 0),
                 Name = txtName.Text,
-                Ordering = (int)txtOrdering.Value,
+                Ordering = txtOrdering.Text.ToInt(),
                 Note = txtNote.Text,
                 MappingCodes = WriteDetals()
 

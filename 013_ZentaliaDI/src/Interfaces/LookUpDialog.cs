@@ -3,6 +3,7 @@ using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.DI.Domain.Models.DTO;
 using Zentalia.Base.Helpers;
+using Zentalia.Domain.Helpers;
 using Validator = Zentalia.Component.Helpers.Validator;
 using DomainResources = Zentalia.Domain.Resources;
 using LookupAPI = Zentalia.DI.Logics.LookupAPI;
@@ -40,8 +41,8 @@ namespace Zentalia.DI.Interfaces
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true };
             buttons.Controls.Add(btnClose);
             buttons.Controls.Add(btnSave);
-            Controls.Add(table);
-            Controls.Add(buttons);
+            container.Controls.Add(table);
+            container.Controls.Add(buttons);
             ClientSize = new System.Drawing.Size(400, 220);
             StartPosition = FormStartPosition.CenterParent;
             MaximizeBox = MinimizeBox = false;
@@ -63,7 +64,8 @@ namespace Zentalia.DI.Interfaces
         {
             if (Flag != GeneralProcess.Remove && !Validator.IsValidRequired(txtName, DomainResources.Name, TabAlignment.Right)) return;
             Model.Name = txtName.Text;
-            Model.ValueInt = (int)numValue.Value;
+            // Read from the text: Mono's NumericUpDown leaves a typed number out of Value.
+            Model.ValueInt = numValue.Text.ToInt();
             Model.ValueText = txtValueText.Text;
             Model.Note = txtNote.Text;
             var response = await btnSave.RunAsync(() =>

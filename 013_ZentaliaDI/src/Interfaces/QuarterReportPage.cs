@@ -109,7 +109,7 @@ namespace Zentalia.DI.Interfaces
 
         public async void AddNew()
         {
-            var dig = CreateDialog(new TView { ReportRunId = (int?)cboReportRun.SelectedValue ?? 0 }, GeneralProcess.Add);
+            var dig = CreateDialog(new TView { ReportRunId = (int?)cboReportRun.SelectedValue ?? 0, CompanyId = (cboReportRun.SelectedObject?.ItemObject as ReportRunListModel)?.CompanyId ?? 0 }, GeneralProcess.Add);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();

@@ -107,7 +107,11 @@ namespace Zentalia.DI.Interfaces
                 if (e.ColumnIndex == colRunningHours.Index && e.Value != null) { e.Value = RunningHoursCustomFormat(e.Value.ToString()); e.FormattingApplied = true; }
             };
             if (!dgv.ReadOnly)
+            {
+                // The designer leaves every column read-only; the marked ones take input.
+                colProcessStartTime.ReadOnly = colProcessEndTime.ReadOnly = colRunningHours.ReadOnly = colNote.ReadOnly = false;
                 this.dgv.EditColumnIcon(colProcessStartTime, colProcessEndTime, colRunningHours, colNote);
+            }
 
             this.cboReportRun.SelectedValueChanged += CboReportRun_SelectedValueChanged;
             this.lblAdd.Click += LblAdd_Click;
@@ -225,6 +229,7 @@ namespace Zentalia.DI.Interfaces
             payload.Id = this.Response?.Id ?? 0;
             // A null selection is written as 0 rather than failing the cast.
             payload.ReportRunId = (int)(this.cboReportRun.SelectedValue ?? 0);
+            payload.CompanyId = this.Response?.CompanyId ?? 0;
             payload.FactoryId = (int)(this.cboFactory.SelectedValue ?? 0);
             payload.GeneratorId = (int)(this.cboGenerator.SelectedValue ?? 0);
             // Only the date part is kept; the time of day is dropped.

@@ -143,6 +143,7 @@ namespace Zentalia.DI.Interfaces
             if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Update)
             {
                 dgv.ReadOnly = false;
+                colFuelConsumption.ReadOnly = colNote.ReadOnly = false;
                 dgv.EditColumnIcon(colFuelConsumption, colNote);
             }
 
@@ -308,6 +309,7 @@ namespace Zentalia.DI.Interfaces
             {
                 Id = Response?.Id ?? 0,
                 ReportRunId = (int)(cboReportRun.SelectedValue ?? 0),
+                CompanyId = Response?.CompanyId ?? 0,
                 GeneratorFacilityId = (int)(cboGeneratorFacility.SelectedValue ?? 0),
                 GeneratedDate = GetGenerateDate(),
                 Generation = Parse.ToDecimal(txtGeneration.Text),

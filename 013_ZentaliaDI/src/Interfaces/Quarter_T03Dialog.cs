@@ -177,6 +177,7 @@ namespace Zentalia.DI.Interfaces {
             // state set in the constructor.
             if (Flag != Base.Helpers.GeneralProcess.View && Flag != Base.Helpers.GeneralProcess.Remove) {
                 dgv.ReadOnly = false;
+                colNewLength.ReadOnly = colCumulativeLength.ReadOnly = colFromDate.ReadOnly = colToDate.ReadOnly = colNote.ReadOnly = false;
                 dgv.EditColumnIcon(colNewLength, colCumulativeLength, colFromDate, colToDate, colNote);
 
                 dgv.RegisterPrimaryInputColumns(colReportRun, colNote);

@@ -219,7 +219,7 @@ namespace Zentalia.DI.Interfaces
                 ReportRunId = (int)cboReportRun.SelectedValue,
                 EnergyPurchaseSourceId = (int)(cboEnergyPurchaseSource.SelectedValue ?? 0),
                 TariffkWh = txtTariff.Text,
-                CurrencyCode = cboCurrency.Text,
+                CurrencyCode = cboCurrency.SelectedValue?.ToString(),
                 Note = txtNote.Text,
                 CompanyId = Response?.CompanyId ?? 0,
                 FCRTariffkWh = txtTariffFCR.Text,

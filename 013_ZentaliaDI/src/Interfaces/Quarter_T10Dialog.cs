@@ -93,6 +93,7 @@ namespace Zentalia.DI.Interfaces
             if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Update)
             {
                 dgv.ReadOnly = false;
+                colMeterCurrentReading.ReadOnly = colPrevious.ReadOnly = colMeterClass.ReadOnly = colMeterCode.ReadOnly = colMultiplier.ReadOnly = false;
             }
             // Rows are added and removed only through the Add and Remove links or their Ctrl+N and
             // Ctrl+D shortcuts, never directly in the grid.

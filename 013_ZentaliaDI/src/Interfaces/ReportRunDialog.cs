@@ -75,11 +75,11 @@ namespace Zentalia.DI.Interfaces
         void InitProperty()
         {
             // A new run has no history or sub-reports yet, so the tabs are hidden and the form
-            // shrinks to fit only the input fields.
+            // shrinks to fit only the input fields and the buttons, as the font has scaled them.
             if (Flag == GeneralProcess.Add)
             {
                 tabControl.Visible = false;
-                this.Size = new Size(380, 204);
+                this.ClientSize = new Size(cboQuarter.Right + lblCompany.Left, pnlStatus.Bottom + lblCompany.Top + exPanel.Height);
                 MaximizeBox = false;
             }
         }

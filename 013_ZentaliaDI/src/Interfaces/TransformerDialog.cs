@@ -220,7 +220,7 @@ namespace Zentalia.DI.Interfaces
                 {
                     Filters =
                     {
-                        new BasicFilter("Id", Zentalia.Base.Domain.Constants.FilterOperator.In, new object[]{Response.LowVoltage, Response.HighVoltage},  DataType.Int)
+                        new BasicFilter("Value", Zentalia.Base.Domain.Constants.FilterOperator.In, new object[]{Response.LowVoltage, Response.HighVoltage},  DataType.Decimal)
                     }
                 })?.Result;
 
@@ -230,7 +230,7 @@ namespace Zentalia.DI.Interfaces
                 {
                     Filters =
                     {
-                        new BasicFilter("Id", Zentalia.Base.Domain.Constants.FilterOperator.In, new object[]{Response.TransformerTypeId, Response.TransformerLocationId, Response.CapacityMeasureId}, DataType.Int)
+                        new BasicFilter("ValueInt", Zentalia.Base.Domain.Constants.FilterOperator.In, new object[]{Response.TransformerTypeId, Response.TransformerLocationId, Response.CapacityMeasureId}, DataType.Int)
                     }
                 })?.Result;
 
@@ -253,8 +253,8 @@ namespace Zentalia.DI.Interfaces
                 // ValueInt and LookupGroupId keeps an id from one group from filling another
                 // group's combo.
                 cboCapacityMeasure.SetValue(lookups.Where(x => x.ValueInt == Response.CapacityMeasureId && x.LookupGroupId == (int)LookupType.CapacityMeasure).ToDropDownItemModelList());
-                DIComponentHelper.SetPowerUnitValue(cboLowVoltage, Response.LowVoltage, PowerParam.Voltage, powerUnits);
-                DIComponentHelper.SetPowerUnitValue(cboHighVoltage, Response.HighVoltage, PowerParam.Voltage, powerUnits);
+                DIComponentHelper.SetPowerUnitValue(cboLowVoltage, Response.HighVoltage, PowerParam.Voltage, powerUnits);
+                DIComponentHelper.SetPowerUnitValue(cboHighVoltage, Response.LowVoltage, PowerParam.Voltage, powerUnits);
                 cboTransformerType.SetValue(lookups.Where(x => x.ValueInt == Response.TransformerTypeId && x.LookupGroupId == (int)LookupType.TransformerType).ToDropDownItemModelList());
                 cboTransformerLocation.SetValue(lookups.Where(x => x.ValueInt == Response.TransformerLocationId && x.LookupGroupId == (int)LookupType.TransformerLocation).ToDropDownItemModelList());
             }
@@ -276,8 +276,8 @@ namespace Zentalia.DI.Interfaces
                 Code = txtCode.Text,
                 Capacity = txtCapacity.Text.ToDecimal(),
                 CapacityMeasureId = cboCapacityMeasure.GetLookupIntValue(),
-                LowVoltage = cboLowVoltage.GetPowerUnitValue(),
-                HighVoltage = cboHighVoltage.GetPowerUnitValue(),
+                LowVoltage = cboHighVoltage.GetPowerUnitValue(),
+                HighVoltage = cboLowVoltage.GetPowerUnitValue(),
                 Phase = txtPhase.Text.ToInt(),
                 TransformerTypeId = cboTransformerType.GetLookupIntValue(),
                 Owner = (TransformerOwner)(cboOwner.SelectedValue ?? TransformerOwner.SOLRAZO),
