@@ -14,6 +14,9 @@ namespace Zentalia.Component
             KeyPreview = true;
             StartPosition = FormStartPosition.CenterParent;
             ShowInTaskbar = false;
+            // The designers lay the dialogs out in this font (their AutoScaleDimensions 6 x 19); in Mono's default
+            // font (7 x 14) the fields spread wider than the dialog's fixed size.
+            Font = new System.Drawing.Font("Khmer OS System", 8.25F);
             container = new Panel { Name = "container", Dock = DockStyle.Fill };
             Controls.Add(container);
         }
