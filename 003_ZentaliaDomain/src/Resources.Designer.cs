@@ -584,7 +584,7 @@ namespace Zentalia.Domain {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to +&quot;Add&quot;+.
+        ///   Looks up a localized string similar to Add {0}.
         /// </summary>
         public static string Add_ {
             get {

@@ -24,18 +24,18 @@ namespace Zentalia.Power.Interfaces
 
         public AreaDialog(Area model, GeneralProcess flag, IPage page)
         {
-            var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoSize = true, Padding = new Padding(8) };
-            table.Controls.Add(new Label { Text = DomainResources.Code, AutoSize = true }, 0, 0);
-            table.Controls.Add(txtCode, 1, 0);
-            table.Controls.Add(new Label { Text = DomainResources.Name, AutoSize = true }, 0, 1);
-            table.Controls.Add(txtName, 1, 1);
-            table.Controls.Add(new Label { Text = DomainResources.Note, AutoSize = true }, 0, 2);
-            table.Controls.Add(txtNote, 1, 2);
+            // Each field right of its label, as the designers place them, so a field's error mark shows beside it.
+            var rows = new (string Text, Control Field)[] { (DomainResources.Code, txtCode), (DomainResources.Name, txtName), (DomainResources.Note, txtNote) };
+            for (var i = 0; i < rows.Length; i++)
+            {
+                container.Controls.Add(new Label { Text = rows[i].Text, AutoSize = true, Location = new System.Drawing.Point(17, 23 + 33 * i) });
+                rows[i].Field.Location = new System.Drawing.Point(110, 20 + 33 * i);
+                container.Controls.Add(rows[i].Field);
+            }
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true };
             buttons.Controls.Add(btnClose);
             buttons.Controls.Add(btnSave);
-            Controls.Add(table);
-            Controls.Add(buttons);
+            container.Controls.Add(buttons);
             ClientSize = new System.Drawing.Size(400, 190);
             StartPosition = FormStartPosition.CenterParent;
             MaximizeBox = MinimizeBox = false;
