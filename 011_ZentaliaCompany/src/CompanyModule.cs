@@ -6,7 +6,7 @@ using ComponentResources = Zentalia.Component.Properties.Resources;
 namespace Zentalia.Company
 {
     /// <summary>
-    /// Contributes the geography, company, sequence and bulk-operation pages under the Company
+    /// Contributes the geography, company, branch, sequence and bulk-operation pages under the Company
     /// top-level entry, and no reports. The currency and exchange-rate pages of this assembly are
     /// listed by the accounting module.
     /// </summary>
@@ -38,6 +38,18 @@ namespace Zentalia.Company
                 Key = AuthKey.CompanyPage,
             };
 
+            var branchMenu = new MenuBar
+            {
+                DisplayName = Domain.Resources.Branch,
+                FormName = typeof(Interfaces.BranchPage).FullName,
+                Index = 1,
+                Icon = ComponentResources.bullet,
+                Level = (int)MenuBarLevel.Level2,
+                Option = MenuOption.Create,
+                ParentKey = AuthKey.Company,
+                Key = AuthKey.Company_Branch,
+            };
+
             var sequenceMenu = new MenuBar
             {
                 DisplayName = Domain.Resources.Sequence,
@@ -62,7 +74,7 @@ namespace Zentalia.Company
                 Key = AuthKey.Company_BulkOperation,
             };
 
-            return new List<MenuBar> { geographyMenu, companyMenu, sequenceMenu, bulkOperationMenu };
+            return new List<MenuBar> { geographyMenu, companyMenu, branchMenu, sequenceMenu, bulkOperationMenu };
         }
 
         public override string GetDisplayName()
