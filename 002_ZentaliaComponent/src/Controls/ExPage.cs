@@ -11,6 +11,8 @@ namespace Zentalia.Component
         public ExPage()
         {
             KeyPreview = true;
+            // The font the page designers were drawn in, as ExDialog's (Mono's default has no Khmer letters).
+            Font = new System.Drawing.Font("Khmer OS System", 8.25F);
         }
 
         public bool Executing { get; set; }
