@@ -77,18 +77,7 @@ namespace Zentalia.Tests
                     footer.Rows[footer.Rows.Add()].Cells["colInvoiceFooterAccountItemId"].Value = 1;
                     company.Save();
                 }
-                else if (form is BranchDialog branch)
-                {
-                    Until(() => F<ToolTip>(branch, "phoneToolTip").ToolTipTitle != "");
-                    F<TextBox>(branch, "txtCode").Text = "B" + Stamp;
-                    F<TextBox>(branch, "txtName").Text = "Branch " + code;
-                    F<TextBox>(branch, "txtPhone").Text = "012 345 679";
-                    F<TextBox>(branch, "txtEmail").Text = "branch@example.com";
-                    foreach (var name in new[] { "cboConsumer", "cboCustomerCode", "cboInstallation", "cboInvoiceNo", "cboReceiptNo", "cboFeedbackSequenceNumber", "cboMiscTransNo",
-                        "cboTransactionSequence", "cboPaymentPriority", "cboCreditRule", "cboDueDateRuleCycleInvoice", "cboDueDateRuleBondInvoice", "cboDueDateRuleMiscInvoice" })
-                        F<ExSearchCombo>(branch, name).SetValue(new Sequence { Id = 1 });
-                    branch.Save();
-                }
+                else if (form is BranchDialog branch) FillBranch(branch, "B" + Stamp);
             });
 
             Assert.False(string.IsNullOrEmpty(nameError));
@@ -122,6 +111,38 @@ namespace Zentalia.Tests
             Assert.Equal(12, edited.CompanySetting.OutgoingCollectionLedgers[2]);
         });
 
+        // Company > Branch: New adds a second branch to the session's company (picked first in the dialog), which the
+        // page then lists.
+        [Fact]
+        public void BranchPageAddsASecondBranchToTheCompany() => Ui.Run(() =>
+        {
+            var page = Open<BranchPage>();
+            var code = "B2" + Stamp;
+            Run(page.AddNew, form =>
+            {
+                var branch = (BranchDialog)form;
+                F<ExAddressPicker>(branch, "txtAddressText").Address = new Address { LongText = "Siem Reap", ShortText = "SR" };
+                FillBranch(branch, code);
+                Until(() => branch.DialogResult == DialogResult.OK);
+            });
+            Assert.Equal(1, BranchAPI.Instance.Search(new BranchSearch { Search = code }).Single().CompanyId);
+            Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colCode"].Value}" == code));
+        });
+
+        // The branch dialog as a user fills it: code, name, contacts and each setting combo.
+        private static void FillBranch(BranchDialog branch, string code)
+        {
+            Until(() => F<ToolTip>(branch, "phoneToolTip").ToolTipTitle != "");
+            F<TextBox>(branch, "txtCode").Text = code;
+            F<TextBox>(branch, "txtName").Text = "Branch " + code;
+            F<TextBox>(branch, "txtPhone").Text = "012 345 679";
+            F<TextBox>(branch, "txtEmail").Text = "branch@example.com";
+            foreach (var name in new[] { "cboConsumer", "cboCustomerCode", "cboInstallation", "cboInvoiceNo", "cboReceiptNo", "cboFeedbackSequenceNumber", "cboMiscTransNo",
+                "cboTransactionSequence", "cboPaymentPriority", "cboCreditRule", "cboDueDateRuleCycleInvoice", "cboDueDateRuleBondInvoice", "cboDueDateRuleMiscInvoice" })
+                F<ExSearchCombo>(branch, name).SetValue(new Sequence { Id = 1 });
+            branch.Save();
+        }
+
         [Fact]
         public void SequenceIsSavedAndItsFormatPreviewsTheNextNumber() => Ui.Run(() =>
         {
@@ -139,11 +160,71 @@ namespace Zentalia.Tests
                 F<NumericUpDown>(dialog, "txtCurrentValue").Value = 9;
                 Until(() => F<TextBox>(dialog, "txtResult").Text == "INV/000010");
                 preview = F<TextBox>(dialog, "txtResult").Text;
+                Assert.True(F<TextBox>(dialog, "txtName").Right <= dialog.ClientSize.Width, "the fields lie inside the dialog");
                 dialog.Save();
             });
             Assert.Equal("INV/000010", preview);
             var saved = SequenceAPI.Instance.Search(new SequenceSearch { Search = name }).Single();
             Assert.Equal(new object[] { SequenceType.Invoice, "INV/{0:d6}", 9 }, new object[] { saved.Type, saved.Format, saved.Value });
+        });
+
+        // New on the transformer page: Capacity's add item ("Add Capacity") opens the power unit's dialog and Area's the
+        // area's, each with its fields in the dialog; what they save is picked, and the transformer is saved with it.
+        // Listed by its area and capacity, it opens Change branch's dialog.
+        [Fact]
+        public void TransformerIsSavedWithTheCapacityAndAreaItAddsAndChangeBranchOpensOnIt() => Ui.Run(() =>
+        {
+            var phase = Power.Logics.PowerUnitAPI.Instance.Add(new PowerUnit { Type = PowerParam.Phase, Name = "1P", Value = 1 });
+            var volt = Power.Logics.PowerUnitAPI.Instance.Add(new PowerUnit { Type = PowerParam.Volt, Name = "22 kV", Value = 22 });
+            var page = Open<Power.Interfaces.TransformerPage>();
+            var code = "TR" + Stamp;
+            var items = new List<string>();
+            var drawn = false;
+            Run(page.AddNew, form =>
+            {
+                if (form is Power.Interfaces.TransformerDialog dialog)
+                {
+                    Until(() => F<ExSearchCombo>(dialog, "cboBranch").IsSelected);
+                    foreach (var action in new[] { "cboCapacity", "cboArea" }.Select(x => F<ExSearchCombo>(dialog, x).ItemActions.Single()))
+                    {
+                        items.Add(action.ItemText);
+                        action.Action();
+                    }
+                    F<TextBox>(dialog, "txtCode").Text = code;
+                    F<ExSearchCombo>(dialog, "cboPhase").SetValue(phase);
+                    F<ExSearchCombo>(dialog, "cboPrimaryVoltage").SetValue(volt);
+                    foreach (var name in new[] { "cboTransformerBrand", "cboTransformerType", "cboTransformerPosition" })
+                        F<ExSearchCombo>(dialog, name).SetValue(new Lookup { Id = 1, Name = "FuelType" });
+                    dialog.Save();
+                    Until(() => dialog.DialogResult == DialogResult.OK);
+                }
+                else if (form is Power.Interfaces.PowerUnitDialog unit)
+                {
+                    F<TextBox>(unit, "txtName").Text = "250 kVA";
+                    F<TextBox>(unit, "txtValue").Text = "250";
+                    unit.Save();
+                }
+                else if (form is Power.Interfaces.AreaDialog area)
+                {
+                    drawn = F<Panel>(area, "container").Contains(F<TextBox>(area, "txtCode"));
+                    F<TextBox>(area, "txtCode").Text = "A" + Stamp;
+                    F<TextBox>(area, "txtName").Text = "North " + Stamp;
+                    area.Save();
+                }
+            });
+
+            Assert.Equal(new[] { "Add " + Domain.Resources.Capacity, "Add " + Domain.Resources.Area }, items);
+            Assert.True(drawn);
+            var saved = TransformerAPI.Instance.Search(new TransformerSearch { Search = code }).Single();
+            var capacity = Power.Logics.PowerUnitAPI.Instance.Find(saved.CapacityId);
+            Assert.Equal(new object[] { PowerParam.KVA, "250 kVA", phase.Id }, new object[] { capacity.Type, capacity.Name, saved.PhaseId });
+            F<ExSearchCombo>(page, "cboArea").SetValue(Power.Logics.AreaAPI.Instance.Find(saved.AreaId));
+            F<ExSearchCombo>(page, "cboCapacity").SetValue(capacity);
+            Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colCode"].Value}" == code));
+            Grid(page).RowSelected("colCode", code);
+            string moving = null;
+            Run(() => { Call(page, "btnChangeBranch_Click", null, EventArgs.Empty); Until(() => moving != null); }, form => { moving = form.Text; form.Close(); });
+            Assert.EndsWith(code, moving);
         });
 
         // A code that already holds a transformer is the bad row: it is flagged, and the upload is refused until only the
