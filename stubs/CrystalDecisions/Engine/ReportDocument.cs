@@ -4,6 +4,7 @@
 // records (a header line, then one line a record) whatever format is asked. No .rpt layout is
 // read: Load only keeps the file name, so a missing layout never fails.
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -122,19 +123,28 @@ namespace CrystalDecisions.CrystalReports.Engine
         /// </summary>
         internal void WriteText(TextWriter writer)
         {
-            foreach (Table table in Database.Tables)
+            foreach (var records in AllRecords())
             {
-                if (table.DataSource == null) continue;
-                var records = Records.Read(table.DataSource);
                 writer.WriteLine(string.Join("\t", records.Columns));
                 foreach (var row in records.Rows)
                 {
                     writer.WriteLine(string.Join("\t", row));
                 }
             }
+        }
+
+        /// <summary>
+        /// The records of every table with data, this report's first and then its subreports'.
+        /// </summary>
+        internal IEnumerable<Records> AllRecords()
+        {
+            foreach (Table table in Database.Tables)
+            {
+                if (table.DataSource != null) yield return Records.Read(table.DataSource);
+            }
             foreach (ReportDocument subreport in Subreports)
             {
-                subreport.WriteText(writer);
+                foreach (var records in subreport.AllRecords()) yield return records;
             }
         }
     }
