@@ -98,7 +98,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 if (template == CashCollectionTotalByCounterReportTemplate.GeneralTemplate)
                 {
                     var paramJson = PaymentCoreReportAPI.Instance.Serializer.Serialize(param);
-                    var reportData = PaymentCoreReportAPI.Instance.CashCollectionTotalByCounterDynamicReport(paramJson).OrderBy(x => x.CounterCode);
+                    var reportData = PaymentCoreReportAPI.Instance.CashCollectionTotalByCounterDynamicReport(paramJson).OrderBy(x => x.CounterCode).ToList();
                     var reportHeader = new Dictionary<string, object>
                     {
                         { "D1",fromDate } ,
@@ -117,7 +117,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 else
                 {
                     var paramJson = PaymentCoreReportAPI.Instance.Serializer.Serialize(param);
-                    var reportData = PaymentCoreReportAPI.Instance.CashCollectionTotalCounterByPaymentMethodReport(paramJson).OrderBy(x => x.CounterCode);
+                    var reportData = PaymentCoreReportAPI.Instance.CashCollectionTotalCounterByPaymentMethodReport(paramJson).OrderBy(x => x.CounterCode).ToList();
                     var reportHeader = new Dictionary<string, object>
                     {
                         { "D1",fromDate } ,
@@ -152,7 +152,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 if (template == CancelCashCollectionTotalByCounterReportTemplate.GeneralTemplate)
                 {
                     var paramJson = PaymentCoreReportAPI.Instance.Serializer.Serialize(param);
-                    var reportData = PaymentCoreReportAPI.Instance.CancelCashCollectionTotalByCounterDynamicReport(paramJson).OrderBy(x => x.CounterCode);
+                    var reportData = PaymentCoreReportAPI.Instance.CancelCashCollectionTotalByCounterDynamicReport(paramJson).OrderBy(x => x.CounterCode).ToList();
                     var reportHeader = new Dictionary<string, object>
                     {
                         { "D1",fromDate } ,
@@ -168,7 +168,7 @@ namespace Zentalia.Report.Interfaces.Payment
                 else
                 {
                     var paramJson = PaymentCoreReportAPI.Instance.Serializer.Serialize(param);
-                    var reportData = PaymentCoreReportAPI.Instance.CancelCashCollectionTotalCounterByPaymentMethodReport(paramJson).OrderBy(x => x.CounterCode);
+                    var reportData = PaymentCoreReportAPI.Instance.CancelCashCollectionTotalCounterByPaymentMethodReport(paramJson).OrderBy(x => x.CounterCode).ToList();
                     var reportHeader = new Dictionary<string, object>
                     {
                         { "D1",fromDate } ,
