@@ -25,6 +25,12 @@ namespace Zentalia.Component
             AllowShowAll = true;
         }
 
+        /// <summary>
+        /// The text shows the selected names, which a drop-down list (text only from its items)
+        /// cannot show: the style stays a drop-down.
+        /// </summary>
+        public new ComboBoxStyle DropDownStyle { get => base.DropDownStyle; set { } }
+
         public bool AllowShowAll { get => ShowAll; set => ShowAll = value; }
         public bool AllowNoSelected { get; set; } = true;
 
