@@ -149,13 +149,14 @@ namespace Zentalia.Component
 
         /// <summary>
         /// The values of the enum T as items (Id: the value's number, Code: its name, Name: its
-        /// translation), only showOptions when given, filtered by the search text.
+        /// translation), only showOptions when given, filtered by the search text. A value with
+        /// several names (an alias such as ACTIVE = Active) is listed once, under its first name.
         /// </summary>
         public static List<DropDownItemModel> GetDropDownItemModelByEnum<T>(this ISearchModel search, params Enum[] showOptions) where T : struct
         {
             var text = search?.Search?.Trim().ToLower() ?? string.Empty;
-            return Enum.GetValues(typeof(T)).Cast<Enum>().Where(x => showOptions == null || showOptions.Length == 0 || showOptions.Contains(x))
-                .Select(x => new DropDownItemModel { Id = Convert.ToInt32(x), Code = x.ToString(), Name = x.Translate(), DisplayText = x.Translate(), ItemObject = x })
+            return Enum.GetNames(typeof(T)).GroupBy(n => (Enum)Enum.Parse(typeof(T), n)).Where(x => showOptions == null || showOptions.Length == 0 || showOptions.Contains(x.Key))
+                .Select(x => new DropDownItemModel { Id = Convert.ToInt32(x.Key), Code = x.First(), Name = (typeof(T).Name + "_" + x.First()).Translate(), DisplayText = (typeof(T).Name + "_" + x.First()).Translate(), ItemObject = x.Key })
                 .Where(x => text.Length == 0 || (x.Name ?? string.Empty).ToLower().Contains(text) || x.Code.ToLower().Contains(text)).ToList();
         }
     }
