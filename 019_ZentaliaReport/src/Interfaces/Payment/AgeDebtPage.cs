@@ -226,7 +226,7 @@ namespace Zentalia.Report.Interfaces.Payment
 
             // The single | is used so every combo is checked and shows its own marker; || would
             // stop at the first failure. The advance filters are checked only once the top
-            // controls pass.
+            // controls pass; connection and customer type only where shown (Detail).
             if (
                 !cboReport.IsSelected(TabAlignment.Right) |
                 !cboTemplate.IsSelected(TabAlignment.Right) |
@@ -236,8 +236,9 @@ namespace Zentalia.Report.Interfaces.Payment
                 return true;
             }
             else if (!cboBranch.IsSelected(TabAlignment.Right) |
-                !cboConnectionType.IsSelected(TabAlignment.Right) |
-                !cboCustomerType.IsSelected(TabAlignment.Right))
+                ((AgeDebtTemplate)cboReport.SelectedValue == AgeDebtTemplate.Detail &&
+                (!cboConnectionType.IsSelected(TabAlignment.Right) |
+                !cboCustomerType.IsSelected(TabAlignment.Right))))
             {
                 // Read by Find to mark the advance search button, because these controls live in
                 // the dialog.
