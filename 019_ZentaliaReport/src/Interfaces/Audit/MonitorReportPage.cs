@@ -106,10 +106,10 @@ namespace Zentalia.Report.Interfaces.Audit
         /// <returns></returns>
         private bool InValid()
         {
-            // The non-short-circuit | runs all three checks even after one fails.
+            // The non-short-circuit | runs both checks even after one fails. The status's "all" item
+            // (no value) is sent as -1, every status.
             if (!Validator.IsSelected(this.dtpPeroid, TabAlignment.Right)
-                | !Validator.IsSelected(cboSchedule, TabAlignment.Right)
-                | !Validator.IsSelected(cboStatus, TabAlignment.Right))
+                | !Validator.IsSelected(cboSchedule, TabAlignment.Right))
             {
                 return true;
             }

@@ -180,11 +180,11 @@ namespace Zentalia.Report.Interfaces.Audit
 
         private bool InValid()
         {
-            // Uses & rather than &&, so IsSelected runs on all four combos even after one fails.
+            // Uses & rather than &&, so IsSelected runs on all three combos even after one fails. The
+            // status's "all" item (no value) lists every status.
             var isValid = cboCompany.IsSelected()
                 & cboBranch.IsSelected()
-                & cboRole.IsSelected()
-                & cboStatus.IsSelected();
+                & cboRole.IsSelected();
 
             return !isValid;
         }
