@@ -105,6 +105,18 @@ namespace Zentalia.Domain.ReportModels
 
     public class BondDetailReportModel
     {
+        public string BranchCode { get; set; }
+        public int CurrencyId { get; set; }
+        public string BoxCode { get; set; }
+        public string Consumer { get; set; }
+        public string ConsumerCode { get; set; }
+        public string CustomerTypeCode { get; set; }
+        public DateTime EntryDate { get; set; }
+        public string Feeder { get; set; }
+        public string InstallationTitle { get; set; }
+        public decimal Bond { get; set; }
+        public string Transformer { get; set; }
+        public decimal UnpaidBond { get; set; }
     }
 
     public class BondSummaryByConnectionTypeReportModel
