@@ -442,7 +442,7 @@ namespace Zentalia.Report.Interfaces.GL
             this.graPanel1.Margin = new Padding(3, 6, 3, 6);
             this.graPanel1.Name = "graPanel1";
             this.graPanel1.Rounded = true;
-            this.graPanel1.Size = new System.Drawing.Size(1309, 35);
+            this.graPanel1.Size = new System.Drawing.Size(1309, 70);
             this.graPanel1.TabIndex = 1;
             // 
             // colorWithAlpha1

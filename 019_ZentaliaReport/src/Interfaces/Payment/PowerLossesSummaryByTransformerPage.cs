@@ -718,7 +718,7 @@ namespace Zentalia.Report.Interfaces.Payment
             // 
             // PowerLossesSummaryByTransformerPage
             // 
-            AutoScaleDimensions = new System.Drawing.SizeF(13F, 40F);
+            AutoScaleDimensions = new System.Drawing.SizeF(6F, 19F);
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new System.Drawing.Size(961, 492);
             Controls.Add(viewer);
