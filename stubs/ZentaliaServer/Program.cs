@@ -396,8 +396,8 @@ JsonObject WithRelated(JsonObject r)
 // - a PUT of records (or a list of them) that the store holds, to {res}/{Name} (Setting/UpdateSettings): replaces
 //   them by Id;
 // - {res}/Distinct{X}s (Feeder/DistinctFeeders): the distinct names of the records matching the query;
-// - {res}/{…}ChangeBranch { FromBranchId, ToBranchId, RefNo, Note, Requests: [{ RequestId }] }: the named records take
-//   the new branch (in the store and in the answers kept for the resource's routes) and the move is kept as a
+// - {res}/{…}ChangeBranch { FromBranchId, ToBranchId, RefNo, Note, Requests: [{ RequestId }] }: the named records of
+//   the store take the new branch (the lists kept as seeded answers stay as they are) and the move is kept as a
 //   {res}ChangeBranchHistory record; answers the moved records;
 // - a verb of the seed's "operations" on one record ({res}/{id}/{Verb}, or a body holding its Id: Suspend, ReConnect,
 //   Activating): the record takes the verb's status; answers the request;
@@ -419,8 +419,7 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
     if (verb.EndsWith("ChangeBranch", StringComparison.OrdinalIgnoreCase) && raw.Count == 2 && o?["Requests"] is JsonArray named)
     {
         var ids = named.Select(x => S(x?["RequestId"]) ?? S(x?["Id"])).ToList();
-        var kept = routes.Where(kv => kv.Key.StartsWith(res + "/", StringComparison.OrdinalIgnoreCase)).SelectMany(kv => Walk(kv.Value));
-        foreach (var r in Records(res).Concat(kept).Where(r => r.ContainsKey("BranchId") && ids.Any(i => Same(i, S(r["Id"])))))
+        foreach (var r in Records(res).Where(r => ids.Any(i => Same(i, S(r["Id"])))))
             r["BranchId"] = o["ToBranchId"]?.DeepClone();
         Upsert(Records(res + "ChangeBranchHistory"), new JsonObject(nodeOpts) { ["Id"] = 0, ["CompanyId"] = o["CompanyId"]?.DeepClone(), ["FromBranchId"] = o["FromBranchId"]?.DeepClone(),
             ["FromBranch"] = null, ["ToBranchId"] = o["ToBranchId"]?.DeepClone(), ["ToBranch"] = null, ["RefNo"] = o["RefNo"]?.DeepClone(), ["Note"] = o["Note"]?.DeepClone(),
