@@ -294,7 +294,7 @@ namespace Zentalia.Tests
         });
 
         // Billing > Billing Center > Reading: the billing's installations to read (the reading list the server works out,
-        // from the stand-in's seed) show one at a time; a typed reading is sent for the billing and the next one shows.
+        // from the stand-in's seed) show one at a time; a typed reading is saved for the billing and the next one shows.
         [Fact]
         public void ManualReadingShowsTheBillingsInstallationsAndSendsTheTypedReading() => Ui.Run(() =>
         {
@@ -302,7 +302,7 @@ namespace Zentalia.Tests
             {
                 OnUiThread(() =>
                 {
-                    string first = null, refused = null, next = null;
+                    string first = null, refused = null, next = null, saved = null;
                     Modal.Run(CenterStep(main, Domain.Resources.Reading).PerformClick, form =>
                     {
                         if (!(form is ManualReadingDialog dialog))
@@ -330,19 +330,25 @@ namespace Zentalia.Tests
                             Field<ExButtonLoading>(dialog, "btnSave").PerformClick();
                             Pump(() => installation.Text != first);
                             next = installation.Text;
-                            Pump(() => { Thread.Sleep(100); return Posted("Billing/InputReading").Contains("Reader " + Run); });
+                            // The last installation's reading is committed with Enter, as a reader types them.
+                            meters.CurrentCell = meters.Rows[0].Cells[current];
+                            meters.BeginEdit(true);
+                            meters.EditingControl.Text = "95";
+                            typeof(ManualReadingDialog).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Invoke(dialog, new object[] { Message.Create(meters.EditingControl.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero), Keys.Enter });
+                            // The server answers the readings it saved (the stand-in's seed): both installations are saved.
+                            var readings = (List<BillingAPI.ReadingList>)typeof(ManualReadingDialog).GetProperty("_readingList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                            Pump(() => readings.All(x => x.Status == BillingAPI.ReadingStatus.Save));
+                            saved = string.Join(", ", readings.Select(x => $"{x.Status} {x.InstallationMeters[0].ReadingBy} {x.InstallationMeters[0].Current}"));
                         }
                         finally
                         {
-                            // The stand-in answers no saved reading, so closing would keep the input for another try.
                             dialog.Dispose();
                         }
                     });
                     Assert.Equal(new[] { "IN-0001", "IN-0001", "IN-0002" }, new[] { first, refused, next });
+                    Assert.Equal($"Save Reader {Run} 150, Save Reader {Run} 95", saved);
                 });
-                var posted = Posted("Billing/InputReading");
-                Assert.Contains("\"BillingId\":1,", posted);
-                Assert.Contains("\"imid\":1,\"prv\":120.0,\"cur\":150.0", posted);
             }
         });
 

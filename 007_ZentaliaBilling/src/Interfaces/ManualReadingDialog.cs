@@ -698,7 +698,9 @@ namespace Zentalia.Billing.Interfaces
                 readingToTemp();
 
                 _isCommitReadingInstallation = false;
-                saveNext();
+                // Moves on once the grid has ended the edit: showing the next installation rebinds
+                // the grid, which Mono's EndEdit, still running, reads afterwards.
+                BeginInvoke(new MethodInvoker(saveNext));
             }
 
             if (dgv.CurrentRow != null)

@@ -467,7 +467,7 @@ namespace Zentalia.Billing.Interfaces
       childNode.Cells[dgv.Columns[colBillingCycle.Name].Index].Value = billing.BillingCycleName ?? "";
       childNode.Cells[dgv.Columns[colTotalInstallation.Name].Index].Value = (int)billing.TotalInstallation;
       childNode.Cells[dgv.Columns[colPendingEdit.Name].Index].Value = (int)billing.PendingEdit;
-      childNode.Cells[dgv.Columns[colStatus.Name].Index].Value = PrintInvoiceProcess.Waiting;
+      childNode.Cells[dgv.Columns[colStatus.Name].Index].Value = PrintReadingProcess.Waiting;
       // Starts with the system default printer.
       childNode.Cells[dgv.Columns[colPrinter.Name].Index].Value = new PrinterSettings().PrinterName;
       childNode.Cells[dgv.Columns[_colStartPage.Name].Index].Value = 1;
@@ -508,8 +508,8 @@ namespace Zentalia.Billing.Interfaces
       var row = dgv.Rows[e.RowIndex];
       if (e.ColumnIndex == colStatus.Index)
       {
-        var status = (PrintInvoiceProcess)(row.Cells[colStatus.Name].Value ?? PrintInvoiceProcess.Waiting);
-        if (status == PrintInvoiceProcess.Exception)
+        var status = (PrintReadingProcess)(row.Cells[colStatus.Name].Value ?? PrintReadingProcess.Waiting);
+        if (status == PrintReadingProcess.Exception)
         {
           dgv.Cursor = Cursors.Default;
         }
@@ -525,8 +525,8 @@ namespace Zentalia.Billing.Interfaces
       var row = dgv.Rows[e.RowIndex];
       if (e.ColumnIndex == colStatus.Index)
       {
-        var status = (PrintInvoiceProcess)(row.Cells[colStatus.Name].Value ?? PrintInvoiceProcess.Waiting);
-        if (status == PrintInvoiceProcess.Exception)
+        var status = (PrintReadingProcess)(row.Cells[colStatus.Name].Value ?? PrintReadingProcess.Waiting);
+        if (status == PrintReadingProcess.Exception)
         {
           dgv.Cursor = Cursors.Hand;
           return;
