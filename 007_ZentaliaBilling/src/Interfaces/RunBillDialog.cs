@@ -330,11 +330,11 @@ namespace Zentalia.Billing.Interfaces
             var currentDate = DateTime.Now.Date;
             var dueDateRuleIds = new List<int>();
             dueDateRuleIds = BillingListModels.Select(x => x.DueDateRuleId).Distinct().ToList();
-            // The branch's default credit rule is added so that its workdays and holidays are
+            // The branch's default due date rule is added so that its workdays and holidays are
             // fetched in the same single request.
-            if (!dueDateRuleIds.Any(x => x == ShareAPI.Instance.Branch.BranchSetting.DefaultCreditRuleId))
+            if (!dueDateRuleIds.Any(x => x == ShareAPI.Instance.Branch.BranchSetting.InvoiceCycledDefaultDueDateRuleId))
             {
-                dueDateRuleIds.Add(ShareAPI.Instance.Branch.BranchSetting.DefaultCreditRuleId);
+                dueDateRuleIds.Add(ShareAPI.Instance.Branch.BranchSetting.InvoiceCycledDefaultDueDateRuleId);
             }
             var searchFrom = new DueDateRuleWorkDaysAndHolidaysSearch()
             {
