@@ -262,6 +262,8 @@ namespace Zentalia.Tests
             var saved = MeterAPI.Instance.Search(new MeterSearch { Search = serial }).Single();
             Assert.Equal(new object[] { type.Id, 3, MeterStatus.NotUse, "1" }, new object[] { saved.MeterTypeId, saved.MaximumCurrentId, saved.MeterStatus, saved.MeterRegisters.Single().Code });
             Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colSerial"].Value}" == serial));
+            // The status by its name (not the resource key the name is looked up under).
+            Assert.Equal("Not Use", Grid(page).Rows.Cast<DataGridViewRow>().First(x => $"{x.Cells["colSerial"].Value}" == serial).Cells["colMeterStatus"].Value);
 
             MeterBatch batch = null;
             Run(() => Call(page, "AddBatch"), form =>

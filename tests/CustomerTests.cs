@@ -29,8 +29,9 @@ namespace Zentalia.Tests
     {
         public CustomerTests() => WindowsFormsSynchronizationContext.AutoInstall = false;
 
-        // Customer > Customer: New refuses an empty name and saves a named customer, which the page then
-        // lists (its recent customers) and opens in the customer view.
+        // Customer > Customer: New refuses an empty name and saves a named customer (Save and Close below
+        // the tabs, not under them), which the page then finds by name (the Name pattern's own shortcut key)
+        // and opens in the customer view, whose add-installation link is tall enough to draw.
         [Fact]
         public void CustomerPageAddsACustomerRefusingAnEmptyNameAndFindsIt() => Ui.Run(() =>
         {
@@ -41,6 +42,7 @@ namespace Zentalia.Tests
                 var refused = false;
                 Dialog<CustomerDialog>(() => page.AddNew(), dialog =>
                 {
+                    Assert.True(Get<TabControl>(dialog, "tabCustomer").Bottom <= Get<Button>(dialog, "button2").Parent.Top, "the tabs cover the Save bar");
                     Get<CheckBox>(dialog, "chkAddInstallation_").Checked = false;
                     dialog.Save();
                     refused = dialog.DialogResult == DialogResult.None;
@@ -50,6 +52,13 @@ namespace Zentalia.Tests
                 Assert.True(refused);
                 var saved = CustomerAPI.Instance.Search(new CustomerSearch { Search = name }).Single();
                 Assert.Equal(1, saved.CompanyId);
+
+                var search = Get<ExTextboxIconPattern>(page, "txtSearch");
+                var key = Conts.KeyShourtcut[CustomerSearchKey.CustomerName];
+                page.GetType().GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { new Message(), key });
+                Assert.Equal(CustomerSearchKey.CustomerName, search.SelectedPattern);
+                search.Text = name;
+                search.AcceptSearch();
 
                 var grid = Get<TreeGridView>(page, "dgv");
                 // Page by page, as a user turns them, until the customer is listed.
@@ -69,13 +78,16 @@ namespace Zentalia.Tests
                 Dialog<CustomerViewDialog>(() => page.Edit(), dialog =>
                 {
                     WaitFor(() => Get<TextBox>(dialog, "txtName").Text == name, "the customer in the view");
+                    var add = Get<LinkLabel>(dialog, "lblAdd");
+                    Assert.True(add.Height >= add.Font.Height, "Mono draws no link shorter than its font");
                     dialog.Close();
                 });
             }
         });
 
-        // Customer service > Notification: New sends a message to a consumer found by its number (its
-        // channels as the server links them); the notification is stored with one channel per account.
+        // Customer service > Notification: New refuses a message to nobody (the mark beside the recipients'
+        // search box) and sends one to a consumer found by its number (its channels as the server links
+        // them); the notification is stored with one channel per account.
         [Fact]
         public void NotificationPageSendsANotificationByConsumer() => Ui.Run(() =>
         {
@@ -87,6 +99,8 @@ namespace Zentalia.Tests
                 Dialog<NotificationByConsumerDialog>(() => page.AddNew(), dialog =>
                 {
                     WaitFor(() => !dialog.Executing, "the channels");
+                    dialog.Save();
+                    Assert.NotEmpty(Screens.ErrorOf(Get<ExTextboxIconPattern>(dialog, "txtSearchPattern")));
                     SearchConsumer(dialog, consumer.Code, "txtCustomerSearch_QuickSearch");
                     WaitFor(() => Rows(Get<DataGridView>(dialog, "dgv")) == 1, "the consumer in the recipients");
                     Get<TextBox>(dialog, "txtMessageTitle").Text = subject;
@@ -261,6 +275,31 @@ namespace Zentalia.Tests
                     dialog.Save();
                 });
                 Assert.Equal("R-1", Sent<InstallationReconnectModel>($"Installation/{disconnected.Id}/ReConnect").RefNo);
+            }
+        });
+
+        // Setting > Notification > Notification Template: New opens the dialog on a general template and
+        // saves it.
+        [Fact]
+        public void NotificationTemplatePageAddsATemplate() => Ui.Run(() =>
+        {
+            using (var main = SignedIn())
+            {
+                var name = "Template " + Guid.NewGuid().ToString("N").Substring(0, 6);
+                var rule = Add(new NotificationRule { CompanyId = 1, Name = "Rule of " + name, ChannelQuantity = 1 });
+                var page = (NotificationTemplatePage)main.Open(Entry("NotificationTemplatePage"));
+                Dialog<NotificationTemplateDialog>(() => page.AddNew(), dialog =>
+                {
+                    Get<ExSearchCombo>(dialog, "cboCompany").SetValue(ShareAPI.Instance.Company);
+                    Get<ExSearchCombo>(dialog, "cboRule").SetValue(rule);
+                    Get<TextBox>(dialog, "txtName").Text = name;
+                    Get<TextBox>(dialog, "txtSubject").Text = Get<TextBox>(dialog, "txtSubjectKH").Text = Get<TextBox>(dialog, "txtSubjectEN").Text = "Power cut";
+                    Get<TextBox>(dialog, "txtMessage").Text = Get<TextBox>(dialog, "txtMessageKH").Text = Get<TextBox>(dialog, "txtMessageEN").Text = "No power on Sunday.";
+                    dialog.Save();
+                });
+                var saved = NotificationTemplateAPI.Instance.Search(new NotificationTemplateSearch()).Single(x => x.Name == name);
+                Assert.Equal(NotificationTemplateType.General, saved.TemplateType);
+                Assert.Equal(rule.Id, saved.RuleId);
             }
         });
 

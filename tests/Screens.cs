@@ -36,6 +36,11 @@ namespace Zentalia.Tests
             throw new MissingFieldException(form.GetType().Name, name);
         }
 
+        // The mark a refused check left beside the control ("" when none).
+        public static string ErrorOf(Control control) =>
+            ((Dictionary<Form, ErrorProvider>)typeof(Component.Helpers.Validator).GetField("Providers", BindingFlags.NonPublic | BindingFlags.Static)
+                .GetValue(null)).TryGetValue(control.FindForm(), out var provider) ? provider.GetError(control) : "";
+
         // Runs the message loop until done() or the time is up.
         public static void Pump(Func<bool> done, int ms = 15000)
         {
