@@ -302,7 +302,7 @@ namespace Zentalia.Tests
             {
                 OnUiThread(() =>
                 {
-                    string first = null, next = null;
+                    string first = null, refused = null, next = null;
                     Modal.Run(CenterStep(main, Domain.Resources.Reading).PerformClick, form =>
                     {
                         if (!(form is ManualReadingDialog dialog))
@@ -320,10 +320,10 @@ namespace Zentalia.Tests
                             meters.CurrentCell = meters.Rows[0].Cells[current];
                             meters.BeginEdit(true);
                             meters.EditingControl.Text = "150";
-                            // Mono's EndEdit raises CellValidating again from the handler's own EndEdit, without end: the
-                            // typed text is already in the reading, so the edit is dropped and its end handled as the grid would.
-                            meters.CancelEdit();
-                            Invoke(dialog, "dgv_CellEndEdit", meters, new DataGridViewCellEventArgs(current, 0));
+                            meters.EndEdit();
+                            // With no reader the save is refused and the installation stays.
+                            Field<ExButtonLoading>(dialog, "btnSave").PerformClick();
+                            refused = installation.Text;
                             Field<TextBox>(dialog, "txtReadBy").Text = "Reader " + Run;
                             // The dialog's own setting: send the readings 0.1 s after the last one is saved (10 s by default).
                             typeof(ManualReadingDialog).GetProperty("_delay", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dialog, 100);
@@ -338,7 +338,7 @@ namespace Zentalia.Tests
                             dialog.Dispose();
                         }
                     });
-                    Assert.Equal(new[] { "IN-0001", "IN-0002" }, new[] { first, next });
+                    Assert.Equal(new[] { "IN-0001", "IN-0001", "IN-0002" }, new[] { first, refused, next });
                 });
                 var posted = Posted("Billing/InputReading");
                 Assert.Contains("\"BillingId\":1,", posted);
@@ -382,7 +382,7 @@ namespace Zentalia.Tests
                                 var billing = dgv.Rows.Cast<TreeGridNode>().First(x => x.Level != 1);
                                 dgv.CurrentCell = billing.Cells[0];
                                 Invoke(dialog, "dgv_CellContentClick", dgv, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(dialog, "_colView").Index, billing.RowIndex));
-                                Invoke(dialog, "btnStartPrint_Click", dialog, EventArgs.Empty);
+                                Field<ExButtonLoading>(dialog, "btnStartPrint").PerformClick();
                                 Settle(dgv);
                                 status = billing.Cells[Field<DataGridViewColumn>(dialog, "colStatus").Index].Value;
                                 error = billing.Cells[Field<DataGridViewColumn>(dialog, "colException").Index].Value;
@@ -397,6 +397,74 @@ namespace Zentalia.Tests
                     Assert.Contains("INV-0001\tCU-0001\t1\tIN-0001\tSok Dara", preview);
                     Assert.True(Equals(status, PrintInvoiceProcess.Ready) || error is System.Drawing.Printing.InvalidPrinterException, $"{status}: {error}");
                 });
+            }
+        });
+
+        // Billing > Billing Center > Print Reading: the footer counts the billing's group, cycle and installations; printing
+        // builds the reading sheet from the server's report rows (the stand-in's seed) and hands it to the printer (this
+        // machine has none: the row says so).
+        [Fact]
+        public void PrintReadingPrintsTheReadingSheetOfTheBilling() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                OnUiThread(() =>
+                {
+                    string footer = null;
+                    object status = null, error = null;
+                    WorkDialog<PrintReadingReportDialog>(CenterStep(main, Domain.Resources.PrintReading).PerformClick, dialog =>
+                    {
+                        footer = Field<Label>(dialog, "lblDescription").Text;
+                        var dgv = Field<TreeGridView>(dialog, "dgv");
+                        var billing = dgv.Rows.Cast<TreeGridNode>().First(x => x.Level != 1);
+                        Field<ExButtonLoading>(dialog, "btnStartPrint").PerformClick();
+                        Settle(dgv);
+                        status = billing.Cells[Field<DataGridViewColumn>(dialog, "colStatus").Index].Value;
+                        error = billing.Cells[Field<DataGridViewColumn>(dialog, "colException").Index].Value;
+                    });
+                    Assert.Contains("Total Billing Cycle Group 1 == Total Billing Cycle 1 == Total Installation 10", footer);
+                    Assert.True(Equals(status, PrintReadingProcess.Billed) || error is System.Drawing.Printing.InvalidPrinterException, $"{status}: {error}");
+                });
+            }
+        });
+
+        // Billing > Digital Bill > Bill Model: with no map saved yet, a valid base URL and mapping save the first map.
+        [Fact]
+        public void BillModelSavesTheFirstMap() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                OnUiThread(() => WorkDialog<BillerModelDialog>(() => OpenEntry(main, "BillerModelDialog"), dialog =>
+                {
+                    Field<TextBox>(dialog, "txtBaseUrl").Text = "https://biller.example.com/" + Run;
+                    Field<TextBox>(dialog, "txtStringMapping").Text = "{\"InvoiceNo\":\"{InvoiceNo}\"}";
+                    dialog.Save();
+                }));
+                Assert.Contains("https://biller.example.com/" + Run, Posted("BillGateWay/BillerMapModel"));
+            }
+        });
+
+        // Setting > Billing > Billing Period > New (a record page's dialog): an empty name is refused, a named period saved.
+        [Fact]
+        public void BillingPeriodAddRefusesAnEmptyNameThenSavesThePeriod() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                List<string> seen = null;
+                OnUiThread(() =>
+                {
+                    var page = (ListPage)OpenEntry(main, "BillingPeriodPage");
+                    seen = WorkDialog<RecordDialog>(page.AddNew, dialog =>
+                    {
+                        var ok = Field<Panel>(dialog, "container").Controls.OfType<Button>().Single();
+                        ok.PerformClick();
+                        Pump(() => false, 500);
+                        ((BillingPeriod)dialog.Model).Name = "Period " + Run;
+                        ok.PerformClick();
+                    });
+                });
+                Assert.Contains(seen, x => x.Contains(Domain.Resources.MsgPleaseInputData));
+                Assert.Single(BillingPeriodAPI.Instance.Search(new BillingPeriodSearch()), x => x.Name == "Period " + Run);
             }
         });
 
