@@ -278,6 +278,21 @@ namespace Zentalia.Tests
             }
         });
 
+        // Setting > Customer > Installation Type: Reload lists the stored types (its phase, ampere and voltage
+        // filters start on "all").
+        [Fact]
+        public void InstallationTypePageListsTheStoredTypes() => Ui.Run(() =>
+        {
+            using (var main = SignedIn())
+            {
+                var type = Add(new InstallationType { Code = "IT" + Guid.NewGuid().ToString("N").Substring(0, 4), Name = "Three phase" });
+                var page = (InstallationTypePage)main.Open(Entry("InstallationTypePage"));
+                page.Reload();
+                var grid = Get<ExDataGridView>(page, "dgv");
+                WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(x => x.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.Value, type.Code))), "the type in the list");
+            }
+        });
+
         // Setting > Notification > Notification Template: New opens the dialog on a general template and
         // saves it.
         [Fact]

@@ -99,6 +99,8 @@ namespace Zentalia.Component
             cbo.ShowAll = showAll;
             cbo.SearchParamFn = () => new PowerUnitSearch { Type = param };
             cbo.DataSourceFn = p => Base.Logics.ShareAPI.Instance.Search<PowerUnit>(p).ToDropDownItemModelList();
+            // A filter starts on its "all" item.
+            if (showAll) cbo.SetValueForReport(null);
         }
 
         /// <summary>
