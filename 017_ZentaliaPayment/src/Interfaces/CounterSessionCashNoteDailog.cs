@@ -44,6 +44,8 @@ namespace Zentalia.Payment.Interfaces
         {
             dgv.RegisterEnglishInput();
             dgv.ReadOnly = this.Flag == GeneralProcess.View;
+            // .NET ignores the designer's read-only columns of a read-only grid; Mono keeps them.
+            colCountCash.ReadOnly = colAmount.ReadOnly = false;
             dgv.Columns[colCurrencySign_.Name].ReadOnly = true;
             dgv.Columns[colCashNote.Name].ReadOnly = true;
             dgv.Columns[colValue.Name].ReadOnly = true;

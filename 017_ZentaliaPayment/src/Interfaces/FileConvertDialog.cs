@@ -156,18 +156,16 @@ namespace Zentalia.Payment.Interfaces
         /// </summary>
         public async void Read()
         {
-            if (Flag == GeneralProcess.Remove
-            || (ShareAPI.Instance.Company.CompanySetting?.UsePrefixConsumerCodePaymentOffline ?? false))
+            // The record's branch, or on Add the user's; only with the prefix setting can another
+            // branch be chosen (Bind).
+            if (Model.BranchId != 0)
             {
-                if (Model.BranchId != 0)
-                {
-                    var item = await this.RunAsync(() => BranchAPI.Instance.Find(Model.BranchId));
-                    cboBranch.SetValue(item);
-                }
-                else if (Flag == GeneralProcess.Add)
-                {
-                    cboBranch.SetValue(ShareAPI.Instance.Branch);
-                }
+                var item = await this.RunAsync(() => BranchAPI.Instance.Find(Model.BranchId));
+                cboBranch.SetValue(item);
+            }
+            else if (Flag == GeneralProcess.Add)
+            {
+                cboBranch.SetValue(ShareAPI.Instance.Branch);
             }
             if (Flag == GeneralProcess.Remove)
             {

@@ -60,7 +60,8 @@ namespace Zentalia.Payment.Interfaces
         {
             await this.RunAsync(() =>
             {
-                Model = SettingAPI.Instance.FindSettingByKey(SettingKey.PaymentGateway);
+                // With no setting saved yet, the first save makes it.
+                Model = SettingAPI.Instance.FindSettingByKey(SettingKey.PaymentGateway) ?? new Setting { Key = SettingKey.PaymentGateway };
                 debtTypes = ShareAPI.Instance.Search<DebtType>(new DebtTypeSearch());
                 return true;
             });
