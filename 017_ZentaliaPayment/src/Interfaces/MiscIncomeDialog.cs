@@ -31,16 +31,18 @@ namespace Zentalia.Payment.Interfaces
         {
             Model = model;
             Text = Properties.Resources.AddMiscIncome;
-            Size = new System.Drawing.Size(480, 260);
-            var fields = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, Padding = new Padding(8) };
+            Size = new System.Drawing.Size(480, 230);
+            // Fields at fixed places, so the warning icons shown beside them move nothing.
+            var top = 12;
             foreach (var (label, control) in new (string, Control)[] { (Resources.AccountItem, cboAccountItem), (Resources.Amount, txtAmount), (Resources.RefNo, txtRefNo), (Resources.Note, txtNote) })
             {
-                fields.Controls.Add(new ExLabel { Text = label, AutoSize = true, Anchor = AnchorStyles.Right });
-                fields.Controls.Add(control);
+                container.Controls.Add(new ExLabel { Text = label, AutoSize = true, Location = new System.Drawing.Point(12, top + 3) });
+                control.Location = new System.Drawing.Point(140, top);
+                container.Controls.Add(control);
+                top += 32;
             }
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true, FlowDirection = FlowDirection.RightToLeft };
             buttons.Controls.AddRange(new Control[] { btnClose, btnSave });
-            container.Controls.Add(fields);
             container.Controls.Add(buttons);
 
             cboAccountItem.DataSourceFn = p => ShareAPI.Instance.Search<AccountItem>(p).ToDropDownItemModelList();

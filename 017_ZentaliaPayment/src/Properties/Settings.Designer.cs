@@ -94,7 +94,7 @@ namespace Zentalia.Payment.Properties {
         }
         
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Cash")]
+        [global::System.Configuration.DefaultSettingValueAttribute("POSReceipt")]
         public global::Zentalia.Component.MiscIncomeReceiptType PreviewMiscTemplate {
             get {
                 return ((global::Zentalia.Component.MiscIncomeReceiptType)(this["PreviewMiscTemplate"]));
