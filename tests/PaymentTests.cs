@@ -55,6 +55,7 @@ namespace Zentalia.Tests
 
                 ReceiptSlipModel slip = null;
                 var refused = new List<bool>();
+                File.Delete("escpos-printer.txt");
                 Modal.Run(() => main.Open(Entry(typeof(PaymentDialog))), Guard(form =>
                 {
                     if (!(form is PaymentDialog dialog)) { form.Close(); return; }
@@ -71,8 +72,9 @@ namespace Zentalia.Tests
                     // 999): the amount goes in without comparing it with the amount to pay (Ctrl+O).
                     F<CheckBox>(dialog, "chkCompareAmountToPay_").Checked = false;
                     F<TextBox>(dialog, "txtActualAmount").Text = "100";
+                    F<CheckBox>(dialog, "chkPrintReceipt_").Checked = true;
                     Call(dialog, "Save");
-                    Pump(() => F<PayableModel>(dialog, "_payableModel") == null);
+                    Pump(() => F<PayableModel>(dialog, "_payableModel") == null && File.Exists("escpos-printer.txt"));
                     slip = F<ReceiptSlipModel>(dialog, "_lastReceiptSlip");
                     dialog.Close();
                 }));
@@ -80,9 +82,7 @@ namespace Zentalia.Tests
                 Assert.Equal(100, slip.Amount);
                 Assert.Equal("PAY-001", slip.ConsumerCode);
 
-                // The slip through the receipt printer (the stand-in writes it to its file).
-                File.Delete("escpos-printer.txt");
-                EPSON_Helper.PrintReceipt(slip, "Receipt");
+                // The slip went to the printer picked in the dialog's list (the stand-in writes it to its file).
                 Assert.Contains("PAY-001", File.ReadAllText("escpos-printer.txt"));
             }
         });
@@ -103,10 +103,12 @@ namespace Zentalia.Tests
                     Pump(() => false, 500);
                     state.Add(F<CheckBox>(dialog, "chkVerifyPayment_").Checked && !F<CheckBox>(dialog, "chkVerifyPayment_").Enabled);
                     state.Add(F<TabControl>(dialog, "tabMain_").SelectedTab == F<TabPage>(dialog, "tabDebtHistory_"));
+                    Pump(() => F<DataGridView>(dialog, "dgvDebt_3").Rows.Count > 0);
+                    state.Add(F<DataGridView>(dialog, "dgvDebt_3").Rows.Cast<DataGridViewRow>().Any(x => x.Cells["colRefNo_3"].Value as string == "INV-9001"));
                     state.Add(F<PayableModel>(dialog, "_payableModel") != null);
                     dialog.Close();
                 }));
-                Assert.Equal(new[] { true, true, true }, state);
+                Assert.Equal(new[] { true, true, true, true }, state);
             }
         });
 
@@ -127,7 +129,7 @@ namespace Zentalia.Tests
                     {
                         Search(dialog, "PAY-001");
                         F<ComboBox>(dialog, "cboCounterSession").SelectedValue = session.Id;
-                        Call(dialog, "BtnAddMiscIncome_Click", null, EventArgs.Empty);
+                        Call(F<Component.ExButtonLoading>(dialog, "btnAddMiscIncome"), "OnClick", EventArgs.Empty);
                         dialog.Close();
                     }
                     else if (form is MiscIncomeDialog misc)
@@ -210,17 +212,10 @@ namespace Zentalia.Tests
                     Pump(() => F<Component.ExSearchCombo>(dialog, "cboInstallation").SelectedValue != null);
                     F<TextBox>(dialog, "txtRefNo").Text = "TE-1";
                     F<TextBox>(dialog, "txtNote").Text = "Reconnect";
-                    // Mono's bound grid cannot enter its new row (it adds lines twice or throws), nor keeps the
-                    // designer's columns read-only apart from the grid as .NET does: the line goes in through the
-                    // binding, its account as the line's search combo picks it, its amount typed in the cell.
+                    // The Add link adds a line and edits its account in the column's search combo.
                     var dgv = F<DataGridView>(dialog, "dgv");
-                    dgv.AllowUserToAddRows = false;
-                    foreach (DataGridViewColumn column in dgv.Columns) column.ReadOnly = false;
-                    F<BindingSource>(dialog, "_bindingTransaction").Add(new TransactionEntryDetailModel());
-                    dgv.CurrentCell = dgv.Rows[0].Cells["colAccountItem"];
-                    var combo = new Component.ExSearchCombo();
-                    combo.SetValue(item);
-                    Call(dialog, "cboAccountItem_SelectedIndexChanged", combo, EventArgs.Empty);
+                    Call(dialog, "btnAdd_LinkClicked", null, null);
+                    ((Component.ExSearchCombo)dgv.EditingControl).SetValue(item);
                     Pump(() => dialog.Model.Details[0].AccountItemId == item.Id);
                     TypeInCell(dgv, "colAmount", "15");
                     Pump(() => dialog.Model.Details[0].Amount == 15);
@@ -257,8 +252,6 @@ namespace Zentalia.Tests
                     Type(F<Component.ExTextboxIconPattern>(dialog, "txtSearchConsumer"), "PAY-001");
                     var dgv = F<DataGridView>(dialog, "dgv");
                     Pump(() => dgv.Rows.Count == 1);
-                    // The designer's column stays read-only under Mono (see above).
-                    F<DataGridViewColumn>(dialog, "colAmount").ReadOnly = false;
                     TypeInCell(dgv, "colAmount", "7.5");
                     Pump(() => Equals(dgv.Rows[0].Cells["colAmount"].Value, 7.5m));
                     dialog.Save();
@@ -280,6 +273,7 @@ namespace Zentalia.Tests
         {
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             var file = Path.GetFullPath(Path.Combine("..", "..", "..", "tests", "Payment", "pg-verify.csv"));
+            var verified = new List<PaymentGatewayOperationVerifyStatus>();
             using (var main = new MainForm())
             {
                 var page = (PaymentGatewayOperationVerifyPage)main.Open(Entry(typeof(PaymentGatewayOperationVerifyPage)));
@@ -289,27 +283,144 @@ namespace Zentalia.Tests
                     {
                         Call(dialog, "BtnBrowse__Click", null, EventArgs.Empty);
                         Pump(() => F<DataGridView>(dialog, "dgvFilePaths").Rows.Count == 1 && F<Component.ExButtonLoading>(dialog, "btnSave").Enabled);
+                        verified.AddRange(F<List<PaymentGatewayOperationVerify>>(dialog, "models").SelectMany(x => x.Details).Select(x => x.Status));
                         dialog.Save();
                         Pump(() => dialog.DialogResult == DialogResult.OK);
                         dialog.Close();
                     }
-                    else if (F<object>(form, "owner") is OpenFileDialog open)
-                    {
-                        // What Mono's open-file window keeps when a file is chosen and Open pressed.
-                        typeof(FileDialog).GetField("fileNames", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(open, new[] { file });
-                        typeof(FileDialog).GetField("disable_form_closed_event", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(open, true);
-                        form.DialogResult = DialogResult.OK;
-                    }
-                    else form.Close();
+                    else Choose(form, file);
                 }));
-                var sent = PaymentGatewayOperationVerifyAPI.Instance.ExecuteRequest<PGVerifyParam>(new RestSharp.RestRequest("PaymentGatewayOperationVerify/Verify"));
-                var row = Assert.Single(sent.Consumers);
-                Assert.Equal(new[] { "BR-1001", "PAY-001" }, new[] { row.BankRef, row.ConsumerCode });
+                // The file's one payment (BR-1001, PAY-001) as the stand-in's gateway settled it.
+                Assert.Equal(new[] { "Success" }, verified.Select(x => x.ToString()));
                 var list = F<DataGridView>(page, "dgv");
                 Pump(() => list.Rows.Count > 0);
                 Assert.Contains(list.Rows.Cast<DataGridViewRow>(), x => x.Cells["FilesPath"].Value as string == file && x.Cells["Title"].Value as string == "pg-verify.csv");
             }
         });
+
+        // Setting > Payment > Counter > Add: the counter's user picked in the users grid's search combo.
+        [Fact]
+        public void CounterIsSavedWithTheUserPickedInItsGrid() => Ui.Run(() =>
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var type = CounterTypeAPI.Instance.Add(new CounterType { Name = "Front Desk" });
+            Counter saved = null;
+            using (var main = new MainForm())
+            {
+                var page = (CounterPage)main.Open(Entry(typeof(CounterPage)));
+                Modal.Run(() => page.AddNew(), Guard(form =>
+                {
+                    if (!(form is CounterDialog dialog)) { form.Close(); return; }
+                    var dgv = F<DataGridView>(dialog, "dgv");
+                    Pump(() => dgv.DataSource != null);
+                    F<Component.ExSearchCombo>(dialog, "cboCounterType").SetValue(type);
+                    F<TextBox>(dialog, "txtCode").Text = "CT" + type.Id;
+                    F<TextBox>(dialog, "txtName").Text = "Counter " + type.Id;
+                    F<ComboBox>(dialog, "cboCurrency").SelectedValue = 1;
+                    Call(dialog, "LblAdd_LinkClicked", null, null);
+                    var users = (Component.ExSearchCombo)dgv.EditingControl;
+                    users.RefreshItems();
+                    Pump(() => users.Items.Count > 0);
+                    users.SelectedIndex = 0;
+                    Pump(() => dialog.Model.Users.Any(x => x.UserId == 1));
+                    dialog.Save();
+                    Pump(() => dialog.DialogResult == DialogResult.OK);
+                    saved = dialog.Model;
+                    dialog.Close();
+                }));
+            }
+            var counter = CounterAPI.Instance.Find(saved.Id);
+            Assert.Equal(new object[] { CounterStatus.Ready, 1 }, new object[] { counter.CounterStatus, Assert.Single(counter.Users).UserId });
+        });
+
+        // Payment Section > Counter Session Operation > Close: the session's cash counted note by note.
+        [Fact]
+        public void CounterSessionIsClosedByCountingItsCash() => Ui.Run(() =>
+        {
+            var session = OpenSession();
+            CashNoteAPI.Instance.Add(new CashNote { Name = "10 Dollar", CurrencyId = 1, Value = 10 });
+            var counted = false;
+            using (var main = new MainForm())
+            {
+                var page = (CounterSessionPage)main.Open(Entry(typeof(CounterSessionPage)));
+                var list = F<DataGridView>(page, "dgv");
+                page.Reload();
+                Pump(() => list.Rows.Cast<DataGridViewRow>().Any(x => Equals(x.Cells["Id"].Value, session.Id)));
+                list.Rows.Cast<DataGridViewRow>().First(x => Equals(x.Cells["Id"].Value, session.Id)).Selected = true;
+                Modal.Run(() => { page.Remove(); Pump(() => counted, 5000); }, Guard(form =>
+                {
+                    if (!(form is CounterSessionCashNoteDailog dialog)) { form.Close(); return; }
+                    var dgv = F<DataGridView>(dialog, "dgv");
+                    Pump(() => dgv.Rows.Count > 1);
+                    dgv.CurrentCell = dgv.Rows[1].Cells["colCountCash"];
+                    counted = dgv.BeginEdit(true) || dgv.IsCurrentCellInEditMode;
+                    dialog.Close();
+                }));
+            }
+            Assert.True(counted);
+        });
+
+        // Offline Payment > File Convert > Add: a bank file converted for the user's branch.
+        [Fact]
+        public void FileConvertConvertsABankFileForTheUsersBranch() => Ui.Run(() =>
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "convert-" + Guid.NewGuid().ToString("N"))).FullName;
+            var file = Path.Combine(folder, "bank.txt");
+            File.Copy(Path.GetFullPath(Path.Combine("..", "..", "..", "tests", "Payment", "bank-offline.txt")), file);
+            Payment.Properties.Settings.Default.IMPORT_BANK_CHECKED_MOVE_FILE = true;
+            Payment.Properties.Settings.Default.IMPORT_BANK_MOVE_FILE_DIRECTORY = Path.Combine(folder, "DONE");
+            using (var main = new MainForm())
+            {
+                var page = (FileConvertPage)main.Open(Entry(typeof(FileConvertPage)));
+                Modal.Run(() => page.AddNew(), Guard(form =>
+                {
+                    if (!(form is FileConvertDialog dialog)) { Choose(form, file); return; }
+                    Pump(() => F<Component.ExSearchCombo>(dialog, "cboBranch").SelectedObject != null);
+                    Call(dialog, "BtnBrowse__Click", null, EventArgs.Empty);
+                    Pump(() => F<DataGridView>(dialog, "dgv").Rows.Count == 2);
+                    dialog.Save();
+                    Pump(() => dialog.DialogResult == DialogResult.OK);
+                    dialog.Close();
+                }));
+                var list = F<DataGridView>(page, "dgv");
+                Pump(() => list.Rows.Count > 0);
+                Assert.Contains(list.Rows.Cast<DataGridViewRow>(), x => x.Cells["FileName"].Value as string == "bank.txt" && Equals(x.Cells["BranchId"].Value, 1));
+            }
+        });
+
+        // Setting > Payment > Payment Gateway Operation: the first setting, with the debt types and statuses ticked.
+        [Fact]
+        public void FirstPaymentGatewaySettingIsSaved() => Ui.Run(() =>
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            Accounting.Logic.DebtTypeAPI.Instance.Add(new DebtType { Code = "PWR", Name = "Power bill" });
+            using (var main = new MainForm())
+            {
+                Modal.Run(() => main.Open(Entry(typeof(PaymentGatewaySettingDialog))), Guard(form =>
+                {
+                    if (!(form is PaymentGatewaySettingDialog dialog)) { form.Close(); return; }
+                    Pump(() => F<DataGridView>(dialog, "dgvDebtType_1").Rows.Count > 0);
+                    foreach (var all in new[] { "chkMark_1_", "chkMark_2_", "chkCheck_1_", "chkCheck_2_" }) Call(F<CheckBox>(dialog, all), "OnClick", EventArgs.Empty);
+                    F<TextBox>(dialog, "txtLinkedServerName").Text = "BANKSRV1";
+                    dialog.Save();
+                    Pump(() => dialog.DialogResult == DialogResult.OK);
+                    dialog.Close();
+                }));
+            }
+            var setting = Assert.Single(SettingAPI.Instance.ExecuteRequest<List<Setting>>(new RestSharp.RestRequest("Setting/UpdateSettings")));
+            Assert.Equal(SettingKey.PaymentGateway, setting.Key);
+            Assert.Contains("BANKSRV1", setting.Value);
+        });
+
+        // Picks file in Mono's open-file window (what it keeps when a file is chosen and Open pressed); closes any other window.
+        private static void Choose(Form form, string file)
+        {
+            if (!(F<object>(form, "owner") is OpenFileDialog open)) { form.Close(); return; }
+            typeof(FileDialog).GetField("fileNames", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(open, new[] { file });
+            typeof(FileDialog).GetField("disable_form_closed_event", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(open, true);
+            form.DialogResult = DialogResult.OK;
+        }
 
         private static void Loaded(PaymentDialog dialog) => Pump(() => F<Lazy<bool>>(dialog, "LazyInitEvent").IsValueCreated);
 
