@@ -298,6 +298,33 @@ namespace Zentalia.Tests
             }
         });
 
+        // Setting > Payment > Counter Type > Add: the debt types it takes, picked in its grid's search combo.
+        [Fact]
+        public void CounterTypeIsSavedWithTheDebtTypePickedInItsGrid() => Ui.Run(() =>
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var debt = Accounting.Logic.DebtTypeAPI.Instance.Add(new DebtType { Code = "WTR", Name = "Water bill" });
+            CounterType saved = null;
+            using (var main = new MainForm())
+            {
+                var page = (CounterTypePage)main.Open(Entry(typeof(CounterTypePage)));
+                Modal.Run(() => page.AddNew(), Guard(form =>
+                {
+                    if (!(form is Payment.CounterTypeDialog dialog)) { form.Close(); return; }
+                    var dgv = F<DataGridView>(dialog, "dgv");
+                    Pump(() => dgv.DataSource != null);
+                    F<TextBox>(dialog, "txtName").Text = "Desk " + debt.Id;
+                    Call(dialog, "btnAdd_LinkClicked", null, null);
+                    ((Component.ExSearchCombo)dgv.EditingControl).SetValue(debt);
+                    dialog.Save();
+                    Pump(() => dialog.DialogResult == DialogResult.OK);
+                    saved = dialog.Model;
+                    dialog.Close();
+                }));
+            }
+            Assert.Equal(debt.Id, Assert.Single(CounterTypeAPI.Instance.Find(saved.Id).CounterTypeDebtTypes).DebtTypeId);
+        });
+
         // Setting > Payment > Counter > Add: the counter's user picked in the users grid's search combo.
         [Fact]
         public void CounterIsSavedWithTheUserPickedInItsGrid() => Ui.Run(() =>

@@ -69,8 +69,9 @@ public class CounterTypeDialog : ExDialog, IDialog<CounterType>
     public void InitEvent()
     {
         dgv.ReadOnly = Flag == GeneralProcess.Remove || Flag == GeneralProcess.View;
-        // New-row support is needed so NewRowIndex gives the row that the add link jumps to.
-        dgv.AllowUserToAddRows = true;
+        // .NET ignores the designer's read-only column of a read-only grid; Mono keeps it. Lines are
+        // added by the Add link: a bound grid's new row adds a blank line under Mono each time it is entered.
+        colDebtType.ReadOnly = false;
         dgv.EditColumnIcon(colDebtType);
         dgv.EditMode = DataGridViewEditMode.EditOnEnter;
         dgv.EditingControlShowing += dgv_EditingControlShowing;
@@ -186,6 +187,8 @@ public class CounterTypeDialog : ExDialog, IDialog<CounterType>
             }
         };
         dgv.AllowRowNotFound = false;
+        // The designer's columns only: the grid would add one for each field of the lines.
+        dgv.AutoGenerateColumns = false;
         dgv.DataSource = _binding;
     }
 
@@ -258,11 +261,8 @@ public class CounterTypeDialog : ExDialog, IDialog<CounterType>
         // The current cell is not moved while a cell is being edited.
         if (dgv.CurrentCell?.IsInEditMode != true)
         {
-            if (dgv.Rows.OfType<DataGridViewRow>().Where(x => x.IsNewRow).Count() == 1 && dgv.CurrentCell == null)
-            {
-                dgv.Rows.Clear();
-            }
-            dgv.CurrentCell = dgv.Rows[dgv.NewRowIndex].Cells[colDebtType.Name];
+            _binding.Add(new CounterTypeDebtType());
+            dgv.CurrentCell = dgv.Rows[dgv.Rows.Count - 1].Cells[colDebtType.Name];
             dgv.BeginEdit(true);
         }
     }

@@ -276,6 +276,8 @@ namespace Zentalia.Payment.Interfaces
             // the user and name cells.
             dgv.DataBindingComplete += dgv_DataBindingComplete;
             _counterUsers.DataSource = Model.Users;
+            // The designer's columns only: the grid would add one for each field of the lines.
+            dgv.AutoGenerateColumns = false;
             dgv.DataSource = _counterUsers;
         }
 
