@@ -440,6 +440,27 @@ namespace Zentalia.Tests
             Assert.Contains("BANKSRV1", setting.Value);
         });
 
+        // Payment Section > Report: this month's receipt total by cashier, with the rows the report server sends.
+        [Fact]
+        public void PaymentReportShowsTheCashCollectedAtTheCounters() => Ui.Run(() =>
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            new RestSharp.RestClient(TestServer.Settings.Replace("settings", "report")).Execute(new RestSharp.RestRequest("ReportCashCollectionTotalByCounter", RestSharp.Method.POST)
+                .AddJsonBody(new CashCollectionTotalByCounterReportModel { BranchId = 1, CounterCode = "PAYRPT", Counter = "Report counter", CurrencyId = 1, Receipt = 1, ReceiptAmount = 60 }));
+            using (var main = new MainForm())
+            {
+                var page = (Payment.Interfaces.Payment.PaymentReportPage)main.Open(Entry(typeof(Payment.Interfaces.Payment.PaymentReportPage)));
+                var viewer = F<Component.ExReportViewer>(page, "viewer");
+                page.Reload();
+                F<ComboBox>(page, "cboReport").SelectedValue = Component.CounterSessionReport.ReceiptTotalByCashierReport;
+                F<ComboBox>(page, "dtpPeroid").SelectedIndex = 3;
+                page.View();
+                Pump(() => viewer.Report != null);
+                using (var text = new StreamReader(viewer.Report.ExportToStream(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat)))
+                    Assert.Contains("PAYRPT", text.ReadToEnd());
+            }
+        });
+
         // Picks file in Mono's open-file window (what it keeps when a file is chosen and Open pressed); closes any other window.
         private static void Choose(Form form, string file)
         {
