@@ -16,7 +16,8 @@ namespace Zentalia.Component
 
         public TextBoxSymbol()
         {
-            TextAlign = HorizontalAlignment.Right;
+            // The unit label lies over the box's right end, so the number starts at the left.
+            TextAlign = HorizontalAlignment.Left;
             Controls.Add(_symbol);
             _normalColor = ForeColor;
         }

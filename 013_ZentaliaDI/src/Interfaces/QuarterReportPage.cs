@@ -109,7 +109,7 @@ namespace Zentalia.DI.Interfaces
 
         public async void AddNew()
         {
-            var dig = CreateDialog(new TView { ReportRunId = (int?)cboReportRun.SelectedValue ?? 0, CompanyId = (cboReportRun.SelectedObject?.ItemObject as ReportRunListModel)?.CompanyId ?? 0 }, GeneralProcess.Add);
+            var dig = CreateDialog(new TView { ReportRunId = (int?)cboReportRun.SelectedValue ?? 0 }, GeneralProcess.Add);
             if (dig.ShowDialog() == DialogResult.OK)
             {
                 await Search();
@@ -245,7 +245,7 @@ namespace Zentalia.DI.Interfaces
             btnMarkFinalized = Button("ពិនិត្យ", "M");
             var filters = new FlowLayoutPanel { Dock = DockStyle.Fill };
             filters.Controls.AddRange(new Control[] { txtSearch, cboCompany, cboReportRun });
-            var buttons = new FlowLayoutPanel { Dock = DockStyle.Right, FlowDirection = FlowDirection.RightToLeft, Size = new Size(605, 35) };
+            var buttons = new FlowLayoutPanel { Dock = DockStyle.Right, FlowDirection = FlowDirection.RightToLeft, Size = new Size(605, 35), AutoSize = true };
             buttons.Controls.AddRange(new Control[] { btnRemove, btnUpdate, btnSyncData, btnReport, btnMarkFinalized });
             graPanel1 = new GRAPanel { Dock = DockStyle.Top, Size = new Size(1158, 35), Gradient = false, Rounded = true, CornerRadius = 3 };
             graPanel1.Controls.Add(filters);

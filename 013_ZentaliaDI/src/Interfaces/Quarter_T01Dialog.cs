@@ -229,7 +229,7 @@ namespace Zentalia.DI.Interfaces
             payload.Id = this.Response?.Id ?? 0;
             // A null selection is written as 0 rather than failing the cast.
             payload.ReportRunId = (int)(this.cboReportRun.SelectedValue ?? 0);
-            payload.CompanyId = this.Response?.CompanyId ?? 0;
+            payload.CompanyId = this.cboReportRun.GetReportRunSelectedList()?.CompanyId ?? 0;
             payload.FactoryId = (int)(this.cboFactory.SelectedValue ?? 0);
             payload.GeneratorId = (int)(this.cboGenerator.SelectedValue ?? 0);
             // Only the date part is kept; the time of day is dropped.

@@ -309,7 +309,7 @@ namespace Zentalia.DI.Interfaces
             {
                 Id = Response?.Id ?? 0,
                 ReportRunId = (int)(cboReportRun.SelectedValue ?? 0),
-                CompanyId = Response?.CompanyId ?? 0,
+                CompanyId = cboReportRun.GetReportRunSelectedList()?.CompanyId ?? 0,
                 GeneratorFacilityId = (int)(cboGeneratorFacility.SelectedValue ?? 0),
                 GeneratedDate = GetGenerateDate(),
                 Generation = Parse.ToDecimal(txtGeneration.Text),

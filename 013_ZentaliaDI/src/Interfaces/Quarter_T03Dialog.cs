@@ -222,7 +222,8 @@ namespace Zentalia.DI.Interfaces {
         private async Task ReadAsync() {
             txtPhase.Text = Response!.Phase.ToString(FormatHelper.Decimal[FormatHelper.DecimalType.PowerDecimal]);
 
-            dtpStartUseDate.SetValue(Response!.StartDate, Consts.MIN_DATE);
+            // A new record's start date is unset (before MIN_DATE), which the picker cannot show.
+            dtpStartUseDate.SetValue(Response!.StartDate < Consts.MIN_DATE ? Consts.MIN_DATE : Response!.StartDate, Consts.MIN_DATE);
             dtpEndUseDate.SetValue(Response!.EndDate, Consts.MAX_DATE);
             txtNote.Text = Response!.Note;
 
@@ -279,6 +280,7 @@ namespace Zentalia.DI.Interfaces {
             var dto = new T03DistributionFacilityDto() {
                 Id = Response?.Id ?? 0,
                 ReportRunId = (int?)cboReportRun.SelectedValue ?? 0,
+                CompanyId = cboReportRun.GetReportRunSelectedList()?.CompanyId ?? 0,
                 DistributionId = (int?)cboDistribution.SelectedValue ?? 0,
                 LowVoltage = cboLowVoltage.GetPowerUnitValue(),
                 HighVoltage = cboHighVoltage.GetPowerUnitValue(),

@@ -221,7 +221,7 @@ namespace Zentalia.DI.Interfaces
                 TariffkWh = txtTariff.Text,
                 CurrencyCode = cboCurrency.SelectedValue?.ToString(),
                 Note = txtNote.Text,
-                CompanyId = Response?.CompanyId ?? 0,
+                CompanyId = cboReportRun.GetReportRunSelectedList()?.CompanyId ?? 0,
                 FCRTariffkWh = txtTariffFCR.Text,
                 EnergyPurchaseSource = cboEnergyPurchaseSource.Text,
                 NFCRTariffkWh = txtTariffNFCR.Text,

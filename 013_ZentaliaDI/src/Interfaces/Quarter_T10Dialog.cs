@@ -651,7 +651,7 @@ namespace Zentalia.DI.Interfaces
                 Id = Response?.Id ?? 0,
                 ReportRunId = (int)cboReportRun.SelectedValue,
                 Note = txtNote.Text,
-                CompanyId = Response?.CompanyId ?? 0,
+                CompanyId = cboReportRun.GetReportRunSelectedList()?.CompanyId ?? 0,
                 EnergySourceId = (int)cboEnergySource.SelectedValue,
                 RefNo = txtRefNo.Text,
                 Month = cboMonth.SelectedValue.ToString().ToInt(),

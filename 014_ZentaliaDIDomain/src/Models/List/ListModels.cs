@@ -117,7 +117,12 @@ public class ReportBaseListModel : TBasicListModel<int>
     public string GetReportTitle() => $"{Year} {Quarter}";
 }
 
-public class GeneratorFacilityListModel : ReportBaseListModel { }
+public class GeneratorFacilityListModel : ReportBaseListModel
+{
+    public string Factory { get; set; } = string.Empty;
+    public string Generator { get; set; } = string.Empty;
+    public override string ToString() => $"{Factory} / {Generator}";
+}
 
 public class T03DistributionFacilityLineListModel : ReportBaseListModel
 {
