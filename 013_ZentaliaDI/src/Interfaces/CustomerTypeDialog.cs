@@ -121,6 +121,8 @@ namespace Zentalia.DI.Interfaces
             ControlExt.RegisterEnglishInputColumns(dgv, colMapItem);
 
             colCustomerTypeOrdering.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            // The designer leaves every column read-only; the mapping's columns follow the grid.
+            colMapItem.ReadOnly = colCustomerTypeOrdering.ReadOnly = dgv.ReadOnly;
             colDummy_.ReadOnly = true;
 
             colMapItem.HeaderText = DIResources.MapCode;
