@@ -31,6 +31,12 @@ namespace Zentalia.Tests
 
         // Works off this thread's queue (where the dialogs' awaits come back) until done.
 
+        // A field or button a user can reach: inside the dialog's container panel (which covers anything added beside
+        // it) and within the dialog's client area.
+        private static bool Reachable(Form dialog, Control control) =>
+            Field<Panel>(dialog, "container").Contains(control)
+            && dialog.ClientRectangle.Contains(dialog.RectangleToClient(control.RectangleToScreen(control.ClientRectangle)));
+
         private static void Saved(Form dialog)
         {
             ((IDialog)dialog).Save();
@@ -66,6 +72,8 @@ namespace Zentalia.Tests
                     // Transitions the store already holds for the service's id (a seeded one when the service gets id 1).
                     List<StatusTransition> existing = null;
                     var statusNames = new Queue<string>(new[] { "Received", "Surveyed" });
+                    var reachable = new List<bool>();
+                    var refused = false;
                     seen.AddRange(Modal.Run(() =>
                     {
                         page.AddNew();
@@ -81,6 +89,7 @@ namespace Zentalia.Tests
                         switch (dialog)
                         {
                             case ServiceDialog d when d.Flag == GeneralProcess.Add:
+                                reachable.Add(Reachable(d, Field<TextBox>(d, "txtName")) && Reachable(d, Field<Control>(d, "btnSave")));
                                 Field<TextBox>(d, "txtCode").Text = code;
                                 Field<TextBox>(d, "txtName").Text = "Meter test";
                                 Saved(d);
@@ -109,6 +118,11 @@ namespace Zentalia.Tests
                                 Field<ExSearchCombo>(t, "cboToStation").SetValue(station);
                                 Field<ExSearchCombo>(t, "cboToServiceStatus").SetValue(statuses[1]);
                                 Field<ExSearchCombo>(t, "cboForm").SetValue(form);
+                                reachable.Add(Reachable(t, Field<TextBox>(t, "txtAction")) && Reachable(t, Field<Control>(t, "btnSave")));
+                                // Without its action name the transition is refused.
+                                ((IDialog)t).Save();
+                                Pump(() => !t.Visible, 2000);
+                                refused = t.Visible && t.DialogResult == DialogResult.None;
                                 Field<TextBox>(t, "txtAction").Text = "Survey";
                                 Field<TextBox>(t, "txtActionNameShort").Text = "SV";
                                 Saved(t);
@@ -116,6 +130,8 @@ namespace Zentalia.Tests
                         }
                     }));
                     Assert.True(service != null && statuses != null, string.Join(" | ", seen));
+                    Assert.Equal(new[] { true, true }, reachable);
+                    Assert.True(refused);
                     Assert.Equal(new[] { "Received", "Surveyed" }, statuses.Select(x => x.DisplayStatus));
                     var transition = Assert.Single(MelneDor.Logics.StatusTransitionAPI.Instance.Search(new StatusTransitionSearch { ServiceId = service.Id }).Where(x => existing.All(e => e.Id != x.Id)));
                     Assert.True(transition.ActionName == "Survey", string.Join(" | ", seen));

@@ -24,7 +24,7 @@ namespace MelneDor.Interfaces
             this.tabServiceStatus = new System.Windows.Forms.TabPage();
             this.tabStatusTransition = new System.Windows.Forms.TabPage();
             this.tabServiceDetail = new System.Windows.Forms.TabControl();
-            this.pnlGeneral = new System.Windows.Forms.TableLayoutPanel();
+            this.pnlGeneral = new System.Windows.Forms.Panel();
             this.lblCode = new Zentalia.Component.ExLabel();
             this.txtCode = new System.Windows.Forms.TextBox();
             this.lblName = new Zentalia.Component.ExLabel();
@@ -136,13 +136,13 @@ namespace MelneDor.Interfaces
             // tabService
             this.tabService.Name = "tabService";
             this.tabService.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.Controls.Add(this.tabService);
+            this.container.Controls.Add(this.tabService);
             // pnlBottom
             this.pnlBottom.Name = "pnlBottom";
             this.pnlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnlBottom.Height = 40;
             this.pnlBottom.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
-            this.Controls.Add(this.pnlBottom);
+            this.container.Controls.Add(this.pnlBottom);
             // btnClose
             this.btnClose.Name = "btnClose";
             this.btnClose.Text = "បិទ";
@@ -172,97 +172,115 @@ namespace MelneDor.Interfaces
             // pnlGeneral
             this.pnlGeneral.Name = "pnlGeneral";
             this.pnlGeneral.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pnlGeneral.Height = 250;
-            this.pnlGeneral.ColumnCount = 4;
+            this.pnlGeneral.Height = 170;
             this.tabGeneralInformation.Controls.Add(this.pnlGeneral);
             // lblCode
             this.lblCode.Name = "lblCode";
+            this.lblCode.Location = new System.Drawing.Point(10, 15);
             this.lblCode.Text = "លេខកូដ";
             this.lblCode.AutoSize = true;
             this.pnlGeneral.Controls.Add(this.lblCode);
             // txtCode
             this.txtCode.Name = "txtCode";
-            this.txtCode.Width = 200;
+            this.txtCode.Location = new System.Drawing.Point(150, 12);
+            this.txtCode.Width = 250;
             this.pnlGeneral.Controls.Add(this.txtCode);
             // lblName
             this.lblName.Name = "lblName";
+            this.lblName.Location = new System.Drawing.Point(430, 15);
             this.lblName.Text = "ឈ្មោះ";
             this.lblName.AutoSize = true;
             this.pnlGeneral.Controls.Add(this.lblName);
             // txtName
             this.txtName.Name = "txtName";
-            this.txtName.Width = 200;
+            this.txtName.Location = new System.Drawing.Point(570, 12);
+            this.txtName.Width = 250;
             this.pnlGeneral.Controls.Add(this.txtName);
             // lblCompany
             this.lblCompany.Name = "lblCompany";
+            this.lblCompany.Location = new System.Drawing.Point(10, 45);
             this.lblCompany.Text = "ក្រុមហ៊ុន";
             this.lblCompany.AutoSize = true;
             this.pnlGeneral.Controls.Add(this.lblCompany);
             // cboCompany
             this.cboCompany.Name = "cboCompany";
-            this.cboCompany.Width = 200;
+            this.cboCompany.Location = new System.Drawing.Point(150, 42);
+            this.cboCompany.Width = 250;
             this.pnlGeneral.Controls.Add(this.cboCompany);
             // lblPriority
             this.lblPriority.Name = "lblPriority";
+            this.lblPriority.Location = new System.Drawing.Point(430, 45);
             this.lblPriority.Text = "អាទិភាព";
             this.lblPriority.AutoSize = true;
             this.pnlGeneral.Controls.Add(this.lblPriority);
             // cboPriority
             this.cboPriority.Name = "cboPriority";
-            this.cboPriority.Width = 200;
+            this.cboPriority.Location = new System.Drawing.Point(570, 42);
+            this.cboPriority.Width = 250;
             this.cboPriority.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.pnlGeneral.Controls.Add(this.cboPriority);
             // lblSelectConsumerLevel
             this.lblSelectConsumerLevel.Name = "lblSelectConsumerLevel";
+            this.lblSelectConsumerLevel.Location = new System.Drawing.Point(10, 75);
             this.lblSelectConsumerLevel.Text = "កម្រិតជ្រើសអតិថិជន";
             this.lblSelectConsumerLevel.AutoSize = true;
             this.pnlGeneral.Controls.Add(this.lblSelectConsumerLevel);
             // cboSelectConsumerLevel
             this.cboSelectConsumerLevel.Name = "cboSelectConsumerLevel";
-            this.cboSelectConsumerLevel.Width = 200;
+            this.cboSelectConsumerLevel.Location = new System.Drawing.Point(150, 72);
+            this.cboSelectConsumerLevel.Width = 250;
             this.cboSelectConsumerLevel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.pnlGeneral.Controls.Add(this.cboSelectConsumerLevel);
             // lblServiceCheckDuplicateRequest
             this.lblServiceCheckDuplicateRequest.Name = "lblServiceCheckDuplicateRequest";
+            this.lblServiceCheckDuplicateRequest.Location = new System.Drawing.Point(430, 75);
             this.lblServiceCheckDuplicateRequest.Text = "ពិនិត្យសំណើស្ទួន";
             this.lblServiceCheckDuplicateRequest.AutoSize = true;
             this.pnlGeneral.Controls.Add(this.lblServiceCheckDuplicateRequest);
             // cboServiceCheckDuplicateRequest
             this.cboServiceCheckDuplicateRequest.Name = "cboServiceCheckDuplicateRequest";
-            this.cboServiceCheckDuplicateRequest.Width = 200;
+            this.cboServiceCheckDuplicateRequest.Location = new System.Drawing.Point(570, 72);
+            this.cboServiceCheckDuplicateRequest.Width = 250;
             this.cboServiceCheckDuplicateRequest.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.pnlGeneral.Controls.Add(this.cboServiceCheckDuplicateRequest);
             // lblDuplicateRequestOperation
             this.lblDuplicateRequestOperation.Name = "lblDuplicateRequestOperation";
+            this.lblDuplicateRequestOperation.Location = new System.Drawing.Point(10, 105);
             this.lblDuplicateRequestOperation.Text = "ប្រតិបត្តិការស្ទួន";
             this.lblDuplicateRequestOperation.AutoSize = true;
             this.pnlGeneral.Controls.Add(this.lblDuplicateRequestOperation);
             // cboDuplicateRequestOperation
             this.cboDuplicateRequestOperation.Name = "cboDuplicateRequestOperation";
-            this.cboDuplicateRequestOperation.Width = 200;
+            this.cboDuplicateRequestOperation.Location = new System.Drawing.Point(150, 102);
+            this.cboDuplicateRequestOperation.Width = 250;
             this.cboDuplicateRequestOperation.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.pnlGeneral.Controls.Add(this.cboDuplicateRequestOperation);
             // lblNote
             this.lblNote.Name = "lblNote";
+            this.lblNote.Location = new System.Drawing.Point(430, 105);
             this.lblNote.Text = "សម្គាល់";
             this.lblNote.AutoSize = true;
             this.pnlGeneral.Controls.Add(this.lblNote);
             // txtNote
             this.txtNote.Name = "txtNote";
-            this.txtNote.Width = 200;
+            this.txtNote.Location = new System.Drawing.Point(570, 102);
+            this.txtNote.Width = 250;
             this.pnlGeneral.Controls.Add(this.txtNote);
             // chkVisible
             this.chkVisible.Name = "chkVisible";
+            this.chkVisible.Location = new System.Drawing.Point(150, 134);
             this.chkVisible.Text = "បង្ហាញ";
             this.chkVisible.AutoSize = true;
             this.pnlGeneral.Controls.Add(this.chkVisible);
             // chkCanAddBatchRequest
             this.chkCanAddBatchRequest.Name = "chkCanAddBatchRequest";
+            this.chkCanAddBatchRequest.Location = new System.Drawing.Point(300, 134);
             this.chkCanAddBatchRequest.Text = "បញ្ចូលសំណើជាបណ្តុំ";
             this.chkCanAddBatchRequest.AutoSize = true;
             this.pnlGeneral.Controls.Add(this.chkCanAddBatchRequest);
             // chkCantEditFinisedRequest
             this.chkCantEditFinisedRequest.Name = "chkCantEditFinisedRequest";
+            this.chkCantEditFinisedRequest.Location = new System.Drawing.Point(570, 134);
             this.chkCantEditFinisedRequest.Text = "មិនអាចកែសំណើបញ្ចប់";
             this.chkCantEditFinisedRequest.AutoSize = true;
             this.pnlGeneral.Controls.Add(this.chkCantEditFinisedRequest);
@@ -750,6 +768,8 @@ namespace MelneDor.Interfaces
             this.colTransitionBranchOperation.HeaderText = "ប្រតិបត្តិការសាខា";
             this.colTransitionBranchOperation.Width = 90;
             this.colTransitionBranchOperation.Visible = false;
+            this.Font = new System.Drawing.Font("Khmer OS System", 8.25F);
+            this.ClientSize = new System.Drawing.Size(900, 600);
             this.ResumeLayout(false);
         }
 
@@ -761,7 +781,7 @@ namespace MelneDor.Interfaces
         private System.Windows.Forms.TabPage tabServiceStatus;
         private System.Windows.Forms.TabPage tabStatusTransition;
         private System.Windows.Forms.TabControl tabServiceDetail;
-        private System.Windows.Forms.TableLayoutPanel pnlGeneral;
+        private System.Windows.Forms.Panel pnlGeneral;
         private Zentalia.Component.ExLabel lblCode;
         private System.Windows.Forms.TextBox txtCode;
         private Zentalia.Component.ExLabel lblName;

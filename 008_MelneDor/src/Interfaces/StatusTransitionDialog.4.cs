@@ -37,13 +37,13 @@ namespace MelneDor.Interfaces
                 || !Validator.IsValidRequired(txtActionNameShort, lblActionNameShort.Text))
             {
                 tabMain.SelectedTab = tabGeneralInformation;
-                nValid = true;
+                return true;
             }
             else if (!Validator.IsSelected(cboForm))
             {
                 tabMain.SelectedTab = tabGeneralInformation;
                 tabForms.SelectedTab = tabForm;
-                nValid = true;
+                return true;
             }
             else if (_selectedForm?.FormType == FormType.InputOutput
                      && Flag != Base.Helpers.GeneralProcess.Remove)

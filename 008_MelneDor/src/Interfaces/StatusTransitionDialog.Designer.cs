@@ -32,7 +32,7 @@ namespace MelneDor.Interfaces
             this.tabOtherInformation = new System.Windows.Forms.TabPage();
             this.tabBranchOperation = new System.Windows.Forms.TabPage();
             this.tabForms = new System.Windows.Forms.TabControl();
-            this.pnlGeneral = new System.Windows.Forms.FlowLayoutPanel();
+            this.pnlGeneral = new System.Windows.Forms.Panel();
             this.tabForm = new System.Windows.Forms.TabPage();
             this.tabDisplayForm = new System.Windows.Forms.TabPage();
             this.dgv = new Zentalia.Component.ExDataGridView();
@@ -164,6 +164,16 @@ namespace MelneDor.Interfaces
             this.chkCanCancelRequest = new System.Windows.Forms.CheckBox();
             this.colKey = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lblAction = new Zentalia.Component.ExLabel();
+            this.lblFromStation = new Zentalia.Component.ExLabel();
+            this.lblFromServiceStatus = new Zentalia.Component.ExLabel();
+            this.lblToStation = new Zentalia.Component.ExLabel();
+            this.lblToServiceStatus = new Zentalia.Component.ExLabel();
+            this.lblForm = new Zentalia.Component.ExLabel();
+            this.lblDisplayForm = new Zentalia.Component.ExLabel();
+            this.lblOrder = new Zentalia.Component.ExLabel();
+            this.lblMeetingDays = new Zentalia.Component.ExLabel();
+            this.lblCondition = new Zentalia.Component.ExLabel();
+            this.lblUserActivityLogType = new Zentalia.Component.ExLabel();
             this.lblActionNameShort = new Zentalia.Component.ExLabel();
             this.colTransitionType = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colStatusTransitionType = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -214,13 +224,13 @@ namespace MelneDor.Interfaces
             // tabMain
             this.tabMain.Name = "tabMain";
             this.tabMain.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.Controls.Add(this.tabMain);
+            this.container.Controls.Add(this.tabMain);
             // pnlBottom
             this.pnlBottom.Name = "pnlBottom";
             this.pnlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnlBottom.Height = 40;
             this.pnlBottom.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
-            this.Controls.Add(this.pnlBottom);
+            this.container.Controls.Add(this.pnlBottom);
             // btnClose
             this.btnClose.Name = "btnClose";
             this.btnClose.Text = "បិទ";
@@ -290,8 +300,73 @@ namespace MelneDor.Interfaces
             // pnlGeneral
             this.pnlGeneral.Name = "pnlGeneral";
             this.pnlGeneral.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pnlGeneral.Height = 150;
+            this.pnlGeneral.Height = 280;
             this.tabGeneralInformation.Controls.Add(this.pnlGeneral);
+            // lblFromStation
+            this.lblFromStation.Name = "lblFromStation";
+            this.lblFromStation.Location = new System.Drawing.Point(10, 43);
+            this.lblFromStation.Text = "ពីស្ថានីយ";
+            this.lblFromStation.AutoSize = true;
+            this.lblFromStation.Required = true;
+            this.pnlGeneral.Controls.Add(this.lblFromStation);
+            // lblFromServiceStatus
+            this.lblFromServiceStatus.Name = "lblFromServiceStatus";
+            this.lblFromServiceStatus.Location = new System.Drawing.Point(10, 73);
+            this.lblFromServiceStatus.Text = "ពីស្ថានភាព";
+            this.lblFromServiceStatus.AutoSize = true;
+            this.lblFromServiceStatus.Required = true;
+            this.pnlGeneral.Controls.Add(this.lblFromServiceStatus);
+            // lblToStation
+            this.lblToStation.Name = "lblToStation";
+            this.lblToStation.Location = new System.Drawing.Point(10, 103);
+            this.lblToStation.Text = "ទៅស្ថានីយ";
+            this.lblToStation.AutoSize = true;
+            this.lblToStation.Required = true;
+            this.pnlGeneral.Controls.Add(this.lblToStation);
+            // lblToServiceStatus
+            this.lblToServiceStatus.Name = "lblToServiceStatus";
+            this.lblToServiceStatus.Location = new System.Drawing.Point(10, 133);
+            this.lblToServiceStatus.Text = "ទៅស្ថានភាព";
+            this.lblToServiceStatus.AutoSize = true;
+            this.lblToServiceStatus.Required = true;
+            this.pnlGeneral.Controls.Add(this.lblToServiceStatus);
+            // lblForm
+            this.lblForm.Name = "lblForm";
+            this.lblForm.Location = new System.Drawing.Point(10, 163);
+            this.lblForm.Text = "ទម្រង់";
+            this.lblForm.AutoSize = true;
+            this.lblForm.Required = true;
+            this.pnlGeneral.Controls.Add(this.lblForm);
+            // lblDisplayForm
+            this.lblDisplayForm.Name = "lblDisplayForm";
+            this.lblDisplayForm.Location = new System.Drawing.Point(10, 193);
+            this.lblDisplayForm.Text = "ទម្រង់បង្ហាញ";
+            this.lblDisplayForm.AutoSize = true;
+            this.pnlGeneral.Controls.Add(this.lblDisplayForm);
+            // lblOrder
+            this.lblOrder.Name = "lblOrder";
+            this.lblOrder.Location = new System.Drawing.Point(440, 73);
+            this.lblOrder.Text = "លំដាប់";
+            this.lblOrder.AutoSize = true;
+            this.pnlGeneral.Controls.Add(this.lblOrder);
+            // lblMeetingDays
+            this.lblMeetingDays.Name = "lblMeetingDays";
+            this.lblMeetingDays.Location = new System.Drawing.Point(440, 103);
+            this.lblMeetingDays.Text = "Meeting days";
+            this.lblMeetingDays.AutoSize = true;
+            this.pnlGeneral.Controls.Add(this.lblMeetingDays);
+            // lblCondition
+            this.lblCondition.Name = "lblCondition";
+            this.lblCondition.Location = new System.Drawing.Point(440, 133);
+            this.lblCondition.Text = "លក្ខខណ្ឌ";
+            this.lblCondition.AutoSize = true;
+            this.pnlGeneral.Controls.Add(this.lblCondition);
+            // lblUserActivityLogType
+            this.lblUserActivityLogType.Name = "lblUserActivityLogType";
+            this.lblUserActivityLogType.Location = new System.Drawing.Point(440, 163);
+            this.lblUserActivityLogType.Text = "Activity log";
+            this.lblUserActivityLogType.AutoSize = true;
+            this.pnlGeneral.Controls.Add(this.lblUserActivityLogType);
             // tabForm
             this.tabForm.Name = "tabForm";
             this.tabForm.Text = "ទម្រង់";
@@ -481,252 +556,258 @@ namespace MelneDor.Interfaces
             // _colVerifyData
             this._colVerifyData.Name = "_colVerifyData";
             this.dgvExternalAction.Columns.Add(this._colVerifyData);
-            this._colVerifyData.HeaderText = "colVerifyData";
+            this._colVerifyData.HeaderText = "Verify data";
             this._colVerifyData.Width = 110;
             // btnRemove
             this.btnRemove.Name = "btnRemove";
             this.btnRemove.AutoSize = true;
-            this.btnRemove.Text = "btnRemove";
+            this.btnRemove.Text = "Remove";
             this.pnl_dgvExternalAction.Controls.Add(this.btnRemove);
             // btnUpdate
             this.btnUpdate.Name = "btnUpdate";
             this.btnUpdate.AutoSize = true;
-            this.btnUpdate.Text = "btnUpdate";
+            this.btnUpdate.Text = "Update";
             this.pnl_dgvExternalAction.Controls.Add(this.btnUpdate);
             // btnAdd
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.AutoSize = true;
-            this.btnAdd.Text = "btnAdd";
+            this.btnAdd.Text = "Add";
             this.pnl_dgvExternalAction.Controls.Add(this.btnAdd);
             // btnRemove_1
             this.btnRemove_1.Name = "btnRemove_1";
             this.btnRemove_1.AutoSize = true;
-            this.btnRemove_1.Text = "btnRemove_1";
+            this.btnRemove_1.Text = "Remove";
             this.pnl_dgvReportSource.Controls.Add(this.btnRemove_1);
             // btnAdd_1
             this.btnAdd_1.Name = "btnAdd_1";
             this.btnAdd_1.AutoSize = true;
-            this.btnAdd_1.Text = "btnAdd_1";
+            this.btnAdd_1.Text = "Add";
             this.pnl_dgvReportSource.Controls.Add(this.btnAdd_1);
             // _btnRemoveDisplayForm
             this._btnRemoveDisplayForm.Name = "_btnRemoveDisplayForm";
             this._btnRemoveDisplayForm.AutoSize = true;
-            this._btnRemoveDisplayForm.Text = "btnRemoveDisplayForm";
+            this._btnRemoveDisplayForm.Text = "Remove display form";
             this.pnl_dgvDisplayFormConfig.Controls.Add(this._btnRemoveDisplayForm);
             // _btnRemoveCondition
             this._btnRemoveCondition.Name = "_btnRemoveCondition";
             this._btnRemoveCondition.AutoSize = true;
-            this._btnRemoveCondition.Text = "btnRemoveCondition";
+            this._btnRemoveCondition.Text = "Remove condition";
             this.pnl_dgvWarningMessageSetup.Controls.Add(this._btnRemoveCondition);
             // btnRemove_5
             this.btnRemove_5.Name = "btnRemove_5";
             this.btnRemove_5.AutoSize = true;
-            this.btnRemove_5.Text = "btnRemove_5";
+            this.btnRemove_5.Text = "Remove";
             this.pnl_dgvNotification.Controls.Add(this.btnRemove_5);
             // btnUpdate_5
             this.btnUpdate_5.Name = "btnUpdate_5";
             this.btnUpdate_5.AutoSize = true;
-            this.btnUpdate_5.Text = "btnUpdate_5";
+            this.btnUpdate_5.Text = "Update";
             this.pnl_dgvNotification.Controls.Add(this.btnUpdate_5);
             // btnAdd_5
             this.btnAdd_5.Name = "btnAdd_5";
             this.btnAdd_5.AutoSize = true;
-            this.btnAdd_5.Text = "btnAdd_5";
+            this.btnAdd_5.Text = "Add";
             this.pnl_dgvNotification.Controls.Add(this.btnAdd_5);
             // colStationCount
             this.colStationCount.Name = "colStationCount";
             this.dgvNotification.Columns.Add(this.colStationCount);
-            this.colStationCount.HeaderText = "colStationCount";
+            this.colStationCount.HeaderText = "Station count";
             this.colStationCount.Width = 110;
             // colAutomationPriority
             this.colAutomationPriority.Name = "colAutomationPriority";
             this.dgvDirectStatusTransition.Columns.Add(this.colAutomationPriority);
-            this.colAutomationPriority.HeaderText = "colAutomationPriority";
+            this.colAutomationPriority.HeaderText = "Automation priority";
             this.colAutomationPriority.Width = 110;
             // colMove_
             this.colMove_.Name = "colMove_";
             this.dgvInformationBeforeStatusTransition.Columns.Add(this.colMove_);
-            this.colMove_.HeaderText = "colMove";
+            this.colMove_.HeaderText = "Move";
             this.colMove_.Width = 110;
             // _colRemoveCondition
             this._colRemoveCondition.Name = "_colRemoveCondition";
             this.dgvDirectStatusTransition.Columns.Add(this._colRemoveCondition);
-            this._colRemoveCondition.HeaderText = "colRemoveCondition";
+            this._colRemoveCondition.HeaderText = "Remove condition";
             this._colRemoveCondition.Width = 110;
             // _colMetaData
             this._colMetaData.Name = "_colMetaData";
             this.dgv.Columns.Add(this._colMetaData);
-            this._colMetaData.HeaderText = "colMetaData";
+            this._colMetaData.HeaderText = "Meta data";
             this._colMetaData.Width = 110;
             // _colRemove_90
             this._colRemove_90.Name = "_colRemove_90";
             this.dgvWarningMessageSetup.Columns.Add(this._colRemove_90);
-            this._colRemove_90.HeaderText = "colRemove_90";
+            this._colRemove_90.HeaderText = "Remove";
             this._colRemove_90.Width = 110;
             // btnRemove_3
             this.btnRemove_3.Name = "btnRemove_3";
             this.btnRemove_3.AutoSize = true;
-            this.btnRemove_3.Text = "btnRemove_3";
+            this.btnRemove_3.Text = "Remove";
             this.pnl_dgvBranchOperations.Controls.Add(this.btnRemove_3);
             // btnUpdate_3
             this.btnUpdate_3.Name = "btnUpdate_3";
             this.btnUpdate_3.AutoSize = true;
-            this.btnUpdate_3.Text = "btnUpdate_3";
+            this.btnUpdate_3.Text = "Update";
             this.pnl_dgvBranchOperations.Controls.Add(this.btnUpdate_3);
             // btnAdd_3
             this.btnAdd_3.Name = "btnAdd_3";
             this.btnAdd_3.AutoSize = true;
-            this.btnAdd_3.Text = "btnAdd_3";
+            this.btnAdd_3.Text = "Add";
             this.pnl_dgvBranchOperations.Controls.Add(this.btnAdd_3);
             // _btnResetCurrentMapString
             this._btnResetCurrentMapString.Name = "_btnResetCurrentMapString";
             this._btnResetCurrentMapString.AutoSize = true;
-            this._btnResetCurrentMapString.Text = "btnResetCurrentMapString";
+            this._btnResetCurrentMapString.Text = "Reset current map string";
             this.pnl_dgvMapping.Controls.Add(this._btnResetCurrentMapString);
             // _btnRemoveMappingTemplate
             this._btnRemoveMappingTemplate.Name = "_btnRemoveMappingTemplate";
             this._btnRemoveMappingTemplate.AutoSize = true;
-            this._btnRemoveMappingTemplate.Text = "btnRemoveMappingTemplate";
+            this._btnRemoveMappingTemplate.Text = "Remove mapping template";
             this.pnl_dgvMapping.Controls.Add(this._btnRemoveMappingTemplate);
             // colReportSourceName
             this.colReportSourceName.Name = "colReportSourceName";
             this.dgvReportSource.Columns.Add(this.colReportSourceName);
-            this.colReportSourceName.HeaderText = "colReportSourceName";
+            this.colReportSourceName.HeaderText = "Report source name";
             this.colReportSourceName.Width = 110;
             // colCondition_1
             this.colCondition_1.Name = "colCondition_1";
             this.dgvReportSource.Columns.Add(this.colCondition_1);
-            this.colCondition_1.HeaderText = "colCondition_1";
+            this.colCondition_1.HeaderText = "Condition";
             this.colCondition_1.Width = 110;
             // colRemoveCondition_
             this.colRemoveCondition_.Name = "colRemoveCondition_";
             this.dgvReportSource.Columns.Add(this.colRemoveCondition_);
-            this.colRemoveCondition_.HeaderText = "colRemoveCondition";
+            this.colRemoveCondition_.HeaderText = "Remove condition";
             this.colRemoveCondition_.Width = 110;
             // colReportMove_
             this.colReportMove_.Name = "colReportMove_";
             this.dgvReportSource.Columns.Add(this.colReportMove_);
-            this.colReportMove_.HeaderText = "colReportMove";
+            this.colReportMove_.HeaderText = "Report move";
             this.colReportMove_.Width = 110;
             // colShowOnGeneralRequest
             this.colShowOnGeneralRequest.Name = "colShowOnGeneralRequest";
             this.dgvReportSource.Columns.Add(this.colShowOnGeneralRequest);
-            this.colShowOnGeneralRequest.HeaderText = "colShowOnGeneralRequest";
+            this.colShowOnGeneralRequest.HeaderText = "Show on general request";
             this.colShowOnGeneralRequest.Width = 110;
             // colShowOnStatusTransition
             this.colShowOnStatusTransition.Name = "colShowOnStatusTransition";
             this.dgvReportSource.Columns.Add(this.colShowOnStatusTransition);
-            this.colShowOnStatusTransition.HeaderText = "colShowOnStatusTransition";
+            this.colShowOnStatusTransition.HeaderText = "Show on status transition";
             this.colShowOnStatusTransition.Width = 110;
             // colShowOnForm
             this.colShowOnForm.Name = "colShowOnForm";
             this.dgvReportSource.Columns.Add(this.colShowOnForm);
-            this.colShowOnForm.HeaderText = "colShowOnForm";
+            this.colShowOnForm.HeaderText = "Show on form";
             this.colShowOnForm.Width = 110;
             // colDataPropertyName_1
             this.colDataPropertyName_1.Name = "colDataPropertyName_1";
             this.dgvDisplayFormConfig.Columns.Add(this.colDataPropertyName_1);
-            this.colDataPropertyName_1.HeaderText = "colDataPropertyName_1";
+            this.colDataPropertyName_1.HeaderText = "Data property name";
             this.colDataPropertyName_1.Width = 110;
             // colDisplayLabel_1
             this.colDisplayLabel_1.Name = "colDisplayLabel_1";
             this.dgvDisplayFormConfig.Columns.Add(this.colDisplayLabel_1);
-            this.colDisplayLabel_1.HeaderText = "colDisplayLabel_1";
+            this.colDisplayLabel_1.HeaderText = "Display label";
             this.colDisplayLabel_1.Width = 110;
             // lblAdd
             this.lblAdd.Name = "lblAdd";
             this.lblAdd.AutoSize = true;
-            this.lblAdd.Text = "lblAdd";
+            this.lblAdd.Text = "Add";
             this.pnl_dgvInformationBeforeStatusTransition.Controls.Add(this.lblAdd);
             // lblRemove
             this.lblRemove.Name = "lblRemove";
             this.lblRemove.AutoSize = true;
-            this.lblRemove.Text = "lblRemove";
+            this.lblRemove.Text = "Remove";
             this.pnl_dgvInformationBeforeStatusTransition.Controls.Add(this.lblRemove);
             // colStatusTransition
             this.colStatusTransition.Name = "colStatusTransition";
             this.dgvDirectStatusTransition.Columns.Add(this.colStatusTransition);
-            this.colStatusTransition.HeaderText = "colStatusTransition";
+            this.colStatusTransition.HeaderText = "Status transition";
             this.colStatusTransition.Width = 110;
             // colCondition
             this.colCondition.Name = "colCondition";
             this.dgvDirectStatusTransition.Columns.Add(this.colCondition);
-            this.colCondition.HeaderText = "colCondition";
+            this.colCondition.HeaderText = "Condition";
             this.colCondition.Width = 110;
             // colActionName
             this.colActionName.Name = "colActionName";
             this.dgvDirectStatusTransition.Columns.Add(this.colActionName);
-            this.colActionName.HeaderText = "colActionName";
+            this.colActionName.HeaderText = "Action name";
             this.colActionName.Width = 110;
             // colActionNameShort
             this.colActionNameShort.Name = "colActionNameShort";
             this.dgvDirectStatusTransition.Columns.Add(this.colActionNameShort);
-            this.colActionNameShort.HeaderText = "colActionNameShort";
+            this.colActionNameShort.HeaderText = "Action name short";
             this.colActionNameShort.Width = 110;
             // colDirectTransitionType
             this.colDirectTransitionType.Name = "colDirectTransitionType";
             this.dgvDirectStatusTransition.Columns.Add(this.colDirectTransitionType);
-            this.colDirectTransitionType.HeaderText = "colDirectTransitionType";
+            this.colDirectTransitionType.HeaderText = "Direct transition type";
             this.colDirectTransitionType.Width = 110;
             // colStatusTransition_1
             this.colStatusTransition_1.Name = "colStatusTransition_1";
             this.dgvMobileStatusTransitions.Columns.Add(this.colStatusTransition_1);
-            this.colStatusTransition_1.HeaderText = "colStatusTransition_1";
+            this.colStatusTransition_1.HeaderText = "Status transition";
             this.colStatusTransition_1.Width = 110;
             // _colClear
             this._colClear.Name = "_colClear";
             this.dgvMobileStatusTransitions.Columns.Add(this._colClear);
-            this._colClear.HeaderText = "colClear";
+            this._colClear.HeaderText = "Clear";
             this._colClear.Width = 110;
             // colParallelTransitionAction
             this.colParallelTransitionAction.Name = "colParallelTransitionAction";
             this.dgvRequiredParallelAction.Columns.Add(this.colParallelTransitionAction);
-            this.colParallelTransitionAction.HeaderText = "colParallelTransitionAction";
+            this.colParallelTransitionAction.HeaderText = "Parallel transition action";
             this.colParallelTransitionAction.Width = 110;
             // colFormConfig
             this.colFormConfig.Name = "colFormConfig";
             this.dgvInformationBeforeStatusTransition.Columns.Add(this.colFormConfig);
-            this.colFormConfig.HeaderText = "colFormConfig";
+            this.colFormConfig.HeaderText = "Form config";
             this.colFormConfig.Width = 110;
             // mobileMappingToolTip
             // lblMappingData
             this.lblMappingData.Name = "lblMappingData";
             this.lblMappingData.AutoSize = true;
-            this.lblMappingData.Text = "lblMappingData";
+            this.lblMappingData.Text = "Mapping data";
             this.pnl_dgvListProperty.Controls.Add(this.lblMappingData);
             // colDataPropertyName_2
             this.colDataPropertyName_2.Name = "colDataPropertyName_2";
             this.dgvListProperty.Columns.Add(this.colDataPropertyName_2);
-            this.colDataPropertyName_2.HeaderText = "colDataPropertyName_2";
+            this.colDataPropertyName_2.HeaderText = "Data property name";
             this.colDataPropertyName_2.Width = 110;
             // colWarningMessageSetup
             this.colWarningMessageSetup.Name = "colWarningMessageSetup";
             this.dgvWarningMessageSetup.Columns.Add(this.colWarningMessageSetup);
-            this.colWarningMessageSetup.HeaderText = "colWarningMessageSetup";
+            this.colWarningMessageSetup.HeaderText = "Warning message setup";
             this.colWarningMessageSetup.Width = 110;
             // cboFromStation
             this.cboFromStation.Name = "cboFromStation";
-            this.cboFromStation.Width = 180;
+            this.cboFromStation.Location = new System.Drawing.Point(130, 40);
+            this.cboFromStation.Width = 250;
             this.pnlGeneral.Controls.Add(this.cboFromStation);
             // cboToStation
             this.cboToStation.Name = "cboToStation";
-            this.cboToStation.Width = 180;
+            this.cboToStation.Location = new System.Drawing.Point(130, 100);
+            this.cboToStation.Width = 250;
             this.pnlGeneral.Controls.Add(this.cboToStation);
             // cboToServiceStatus
             this.cboToServiceStatus.Name = "cboToServiceStatus";
-            this.cboToServiceStatus.Width = 180;
+            this.cboToServiceStatus.Location = new System.Drawing.Point(130, 130);
+            this.cboToServiceStatus.Width = 250;
             this.pnlGeneral.Controls.Add(this.cboToServiceStatus);
             // txtMeetingDays
             this.txtMeetingDays.Name = "txtMeetingDays";
-            this.txtMeetingDays.Width = 180;
+            this.txtMeetingDays.Location = new System.Drawing.Point(560, 100);
+            this.txtMeetingDays.Width = 250;
             this.pnlGeneral.Controls.Add(this.txtMeetingDays);
             // txtOrder
             this.txtOrder.Name = "txtOrder";
-            this.txtOrder.Width = 180;
+            this.txtOrder.Location = new System.Drawing.Point(560, 70);
+            this.txtOrder.Width = 250;
             this.pnlGeneral.Controls.Add(this.txtOrder);
             // cboForm
             this.cboForm.Name = "cboForm";
-            this.cboForm.Width = 180;
+            this.cboForm.Location = new System.Drawing.Point(130, 160);
+            this.cboForm.Width = 250;
             this.pnlGeneral.Controls.Add(this.cboForm);
             // cboMobileMapTemplate
             this.cboMobileMapTemplate.Name = "cboMobileMapTemplate";
@@ -739,12 +820,12 @@ namespace MelneDor.Interfaces
             // colDisplayLabel
             this.colDisplayLabel.Name = "colDisplayLabel";
             this.dgv.Columns.Add(this.colDisplayLabel);
-            this.colDisplayLabel.HeaderText = "colDisplayLabel";
+            this.colDisplayLabel.HeaderText = "Display label";
             this.colDisplayLabel.Width = 110;
             // colDataPropertyName
             this.colDataPropertyName.Name = "colDataPropertyName";
             this.dgv.Columns.Add(this.colDataPropertyName);
-            this.colDataPropertyName.HeaderText = "colDataPropertyName";
+            this.colDataPropertyName.HeaderText = "Data property name";
             this.colDataPropertyName.Width = 110;
             // txtDisplayFormSearch
             this.txtDisplayFormSearch.Name = "txtDisplayFormSearch";
@@ -752,84 +833,89 @@ namespace MelneDor.Interfaces
             this.pnl_dgvDisplayFormConfig.Controls.Add(this.txtDisplayFormSearch);
             // cboFromServiceStatus
             this.cboFromServiceStatus.Name = "cboFromServiceStatus";
-            this.cboFromServiceStatus.Width = 180;
+            this.cboFromServiceStatus.Location = new System.Drawing.Point(130, 70);
+            this.cboFromServiceStatus.Width = 250;
             this.pnlGeneral.Controls.Add(this.cboFromServiceStatus);
             // btnAdd100
             this.btnAdd100.Name = "btnAdd100";
             this.btnAdd100.AutoSize = true;
-            this.btnAdd100.Text = "btnAdd100";
+            this.btnAdd100.Text = "Add";
             this.pnl_dgvDirectStatusTransition.Controls.Add(this.btnAdd100);
             // txtAction
             this.txtAction.Name = "txtAction";
-            this.txtAction.Width = 180;
+            this.txtAction.Location = new System.Drawing.Point(560, 10);
+            this.txtAction.Width = 250;
             this.pnlGeneral.Controls.Add(this.txtAction);
             // btnRemove100
             this.btnRemove100.Name = "btnRemove100";
             this.btnRemove100.AutoSize = true;
-            this.btnRemove100.Text = "btnRemove100";
+            this.btnRemove100.Text = "Remove";
             this.pnl_dgvDirectStatusTransition.Controls.Add(this.btnRemove100);
             // _colRowNo_3
             this._colRowNo_3.Name = "_colRowNo_3";
             this.dgvBranchOperations.Columns.Add(this._colRowNo_3);
-            this._colRowNo_3.HeaderText = "colRowNo_3";
+            this._colRowNo_3.HeaderText = "Row no";
             this._colRowNo_3.Width = 110;
             // colPriority
             this.colPriority.Name = "colPriority";
             this.dgvBranchOperations.Columns.Add(this.colPriority);
-            this.colPriority.HeaderText = "colPriority";
+            this.colPriority.HeaderText = "Priority";
             this.colPriority.Width = 110;
             // _colAction
             this._colAction.Name = "_colAction";
             this.dgv.Columns.Add(this._colAction);
-            this._colAction.HeaderText = "colAction";
+            this._colAction.HeaderText = "Action";
             this._colAction.Width = 110;
             // colParallelTransitionActionId
             this.colParallelTransitionActionId.Name = "colParallelTransitionActionId";
             this.dgvRequiredParallelAction.Columns.Add(this.colParallelTransitionActionId);
-            this.colParallelTransitionActionId.HeaderText = "colParallelTransitionActionId";
+            this.colParallelTransitionActionId.HeaderText = "Parallel transition action id";
             this.colParallelTransitionActionId.Width = 110;
             // _colAction_1
             this._colAction_1.Name = "_colAction_1";
             this.dgvDisplayFormConfig.Columns.Add(this._colAction_1);
-            this._colAction_1.HeaderText = "colAction_1";
+            this._colAction_1.HeaderText = "Action";
             this._colAction_1.Width = 110;
             // colReferencePropertyName
             this.colReferencePropertyName.Name = "colReferencePropertyName";
             this.dgv.Columns.Add(this.colReferencePropertyName);
-            this.colReferencePropertyName.HeaderText = "colReferencePropertyName";
+            this.colReferencePropertyName.HeaderText = "Reference property name";
             this.colReferencePropertyName.Width = 110;
             // colTabOrder
             this.colTabOrder.Name = "colTabOrder";
             this.dgv.Columns.Add(this.colTabOrder);
-            this.colTabOrder.HeaderText = "colTabOrder";
+            this.colTabOrder.HeaderText = "Tab order";
             this.colTabOrder.Width = 110;
             // colOrder_1
             this.colOrder_1.Name = "colOrder_1";
             this.dgvDirectStatusTransition.Columns.Add(this.colOrder_1);
-            this.colOrder_1.HeaderText = "colOrder_1";
+            this.colOrder_1.HeaderText = "Order";
             this.colOrder_1.Width = 110;
             // txtActionNameShort
             this.txtActionNameShort.Name = "txtActionNameShort";
-            this.txtActionNameShort.Width = 180;
+            this.txtActionNameShort.Location = new System.Drawing.Point(560, 40);
+            this.txtActionNameShort.Width = 250;
             this.pnlGeneral.Controls.Add(this.txtActionNameShort);
             // chkCanUndo
             this.chkCanUndo.Name = "chkCanUndo";
+            this.chkCanUndo.Location = new System.Drawing.Point(130, 224);
             this.chkCanUndo.AutoSize = true;
-            this.chkCanUndo.Text = "chkCanUndo";
+            this.chkCanUndo.Text = "Can undo";
             this.pnlGeneral.Controls.Add(this.chkCanUndo);
             // cboDisplayForm
             this.cboDisplayForm.Name = "cboDisplayForm";
-            this.cboDisplayForm.Width = 180;
+            this.cboDisplayForm.Location = new System.Drawing.Point(130, 190);
+            this.cboDisplayForm.Width = 250;
             this.pnlGeneral.Controls.Add(this.cboDisplayForm);
             // btnResetFormConfig_
             this.btnResetFormConfig_.Name = "btnResetFormConfig_";
             this.btnResetFormConfig_.AutoSize = true;
-            this.btnResetFormConfig_.Text = "btnResetFormConfig";
+            this.btnResetFormConfig_.Text = "Reset form config";
             this.pnl_dgv.Controls.Add(this.btnResetFormConfig_);
             // btnResetDisplayFormConfig_
             this.btnResetDisplayFormConfig_.Name = "btnResetDisplayFormConfig_";
             this.btnResetDisplayFormConfig_.AutoSize = true;
-            this.btnResetDisplayFormConfig_.Text = "btnResetDisplayFormConfig";
+            this.btnResetDisplayFormConfig_.Text = "Reset display form config";
             this.pnl_dgvDisplayFormConfig.Controls.Add(this.btnResetDisplayFormConfig_);
             // imgExternalActionTip
             this.imgExternalActionTip.Name = "imgExternalActionTip";
@@ -846,37 +932,37 @@ namespace MelneDor.Interfaces
             // colPreviousId_1
             this.colPreviousId_1.Name = "colPreviousId_1";
             this.dgvMobileStatusTransitions.Columns.Add(this.colPreviousId_1);
-            this.colPreviousId_1.HeaderText = "colPreviousId_1";
+            this.colPreviousId_1.HeaderText = "Previous id";
             this.colPreviousId_1.Width = 110;
             // colStatusTransitionId
             this.colStatusTransitionId.Name = "colStatusTransitionId";
             this.dgvMobileStatusTransitions.Columns.Add(this.colStatusTransitionId);
-            this.colStatusTransitionId.HeaderText = "colStatusTransitionId";
+            this.colStatusTransitionId.HeaderText = "Status transition id";
             this.colStatusTransitionId.Width = 110;
             // colOrder_2
             this.colOrder_2.Name = "colOrder_2";
             this.dgvMobileStatusTransitions.Columns.Add(this.colOrder_2);
-            this.colOrder_2.HeaderText = "colOrder_2";
+            this.colOrder_2.HeaderText = "Order";
             this.colOrder_2.Width = 110;
             // colToStation_1
             this.colToStation_1.Name = "colToStation_1";
             this.dgvMobileStatusTransitions.Columns.Add(this.colToStation_1);
-            this.colToStation_1.HeaderText = "colToStation_1";
+            this.colToStation_1.HeaderText = "To station";
             this.colToStation_1.Width = 110;
             // colMobileAppStation
             this.colMobileAppStation.Name = "colMobileAppStation";
             this.dgvMobileStatusTransitions.Columns.Add(this.colMobileAppStation);
-            this.colMobileAppStation.HeaderText = "colMobileAppStation";
+            this.colMobileAppStation.HeaderText = "Mobile app station";
             this.colMobileAppStation.Width = 110;
             // colToStatus_1
             this.colToStatus_1.Name = "colToStatus_1";
             this.dgvMobileStatusTransitions.Columns.Add(this.colToStatus_1);
-            this.colToStatus_1.HeaderText = "colToStatus_1";
+            this.colToStatus_1.HeaderText = "To status";
             this.colToStatus_1.Width = 110;
             // colMobileStatus
             this.colMobileStatus.Name = "colMobileStatus";
             this.dgvMobileStatusTransitions.Columns.Add(this.colMobileStatus);
-            this.colMobileStatus.HeaderText = "colMobileStatus";
+            this.colMobileStatus.HeaderText = "Mobile status";
             this.colMobileStatus.Width = 110;
             // txtMobileStation
             this.txtMobileStation.Name = "txtMobileStation";
@@ -885,308 +971,324 @@ namespace MelneDor.Interfaces
             // colStatusTranstitionId
             this.colStatusTranstitionId.Name = "colStatusTranstitionId";
             this.dgvDirectStatusTransition.Columns.Add(this.colStatusTranstitionId);
-            this.colStatusTranstitionId.HeaderText = "colStatusTranstitionId";
+            this.colStatusTranstitionId.HeaderText = "Status transtition id";
             this.colStatusTranstitionId.Width = 110;
             // colToStation
             this.colToStation.Name = "colToStation";
             this.dgvDirectStatusTransition.Columns.Add(this.colToStation);
-            this.colToStation.HeaderText = "colToStation";
+            this.colToStation.HeaderText = "To station";
             this.colToStation.Width = 110;
             // colMobileAppStation_1
             this.colMobileAppStation_1.Name = "colMobileAppStation_1";
             this.dgvDirectStatusTransition.Columns.Add(this.colMobileAppStation_1);
-            this.colMobileAppStation_1.HeaderText = "colMobileAppStation_1";
+            this.colMobileAppStation_1.HeaderText = "Mobile app station";
             this.colMobileAppStation_1.Width = 110;
             // colToStatus
             this.colToStatus.Name = "colToStatus";
             this.dgvDirectStatusTransition.Columns.Add(this.colToStatus);
-            this.colToStatus.HeaderText = "colToStatus";
+            this.colToStatus.HeaderText = "To status";
             this.colToStatus.Width = 110;
             // colMobileStatus_1
             this.colMobileStatus_1.Name = "colMobileStatus_1";
             this.dgvDirectStatusTransition.Columns.Add(this.colMobileStatus_1);
-            this.colMobileStatus_1.HeaderText = "colMobileStatus_1";
+            this.colMobileStatus_1.HeaderText = "Mobile status";
             this.colMobileStatus_1.Width = 110;
             // colPreviousId
             this.colPreviousId.Name = "colPreviousId";
             this.dgvDirectStatusTransition.Columns.Add(this.colPreviousId);
-            this.colPreviousId.HeaderText = "colPreviousId";
+            this.colPreviousId.HeaderText = "Previous id";
             this.colPreviousId.Width = 110;
             // externalActionToolTip
             // directStatusTransitionToolTip
             // colExternalAction
             this.colExternalAction.Name = "colExternalAction";
             this.dgvExternalAction.Columns.Add(this.colExternalAction);
-            this.colExternalAction.HeaderText = "colExternalAction";
+            this.colExternalAction.HeaderText = "External action";
             this.colExternalAction.Width = 110;
             // colOrder
             this.colOrder.Name = "colOrder";
             this.dgvExternalAction.Columns.Add(this.colOrder);
-            this.colOrder.HeaderText = "colOrder";
+            this.colOrder.HeaderText = "Order";
             this.colOrder.Width = 110;
             // lbService
             this.lbService.Name = "lbService";
+            this.lbService.Location = new System.Drawing.Point(10, 250);
             this.lbService.AutoSize = true;
-            this.lbService.Text = "lbService";
+            this.lbService.Text = "";
             this.pnlGeneral.Controls.Add(this.lbService);
             // lblMessageBranchTransitionHistory
             this.lblMessageBranchTransitionHistory.Name = "lblMessageBranchTransitionHistory";
+            this.lblMessageBranchTransitionHistory.Location = new System.Drawing.Point(560, 250);
             this.lblMessageBranchTransitionHistory.AutoSize = true;
-            this.lblMessageBranchTransitionHistory.Text = "lblMessageBranchTransitionHistory";
+            this.lblMessageBranchTransitionHistory.Text = "";
             this.pnlGeneral.Controls.Add(this.lblMessageBranchTransitionHistory);
             // cboCondition
             this.cboCondition.Name = "cboCondition";
-            this.cboCondition.Width = 180;
+            this.cboCondition.Location = new System.Drawing.Point(560, 130);
+            this.cboCondition.Width = 250;
             this.pnlGeneral.Controls.Add(this.cboCondition);
             // cboUserActivityLogType
             this.cboUserActivityLogType.Name = "cboUserActivityLogType";
-            this.cboUserActivityLogType.Width = 180;
+            this.cboUserActivityLogType.Location = new System.Drawing.Point(560, 160);
+            this.cboUserActivityLogType.Width = 250;
             this.pnlGeneral.Controls.Add(this.cboUserActivityLogType);
             // chkCanChangeBranch
             this.chkCanChangeBranch.Name = "chkCanChangeBranch";
+            this.chkCanChangeBranch.Location = new System.Drawing.Point(300, 224);
             this.chkCanChangeBranch.AutoSize = true;
-            this.chkCanChangeBranch.Text = "chkCanChangeBranch";
+            this.chkCanChangeBranch.Text = "Can change branch";
             this.pnlGeneral.Controls.Add(this.chkCanChangeBranch);
             // chkCanCancelRequest
             this.chkCanCancelRequest.Name = "chkCanCancelRequest";
+            this.chkCanCancelRequest.Location = new System.Drawing.Point(560, 224);
             this.chkCanCancelRequest.AutoSize = true;
-            this.chkCanCancelRequest.Text = "chkCanCancelRequest";
+            this.chkCanCancelRequest.Text = "Can cancel request";
             this.pnlGeneral.Controls.Add(this.chkCanCancelRequest);
             // colKey
             this.colKey.Name = "colKey";
             this.dgvListProperty.Columns.Add(this.colKey);
-            this.colKey.HeaderText = "colKey";
+            this.colKey.HeaderText = "Key";
             this.colKey.Width = 110;
             // lblAction
             this.lblAction.Name = "lblAction";
+            this.lblAction.Location = new System.Drawing.Point(440, 13);
             this.lblAction.AutoSize = true;
-            this.lblAction.Text = "lblAction";
+            this.lblAction.Required = true;
+            this.lblAction.Text = "Action";
             this.pnlGeneral.Controls.Add(this.lblAction);
             // lblActionNameShort
             this.lblActionNameShort.Name = "lblActionNameShort";
+            this.lblActionNameShort.Location = new System.Drawing.Point(440, 43);
             this.lblActionNameShort.AutoSize = true;
-            this.lblActionNameShort.Text = "lblActionNameShort";
+            this.lblActionNameShort.Required = true;
+            this.lblActionNameShort.Text = "Action name short";
             this.pnlGeneral.Controls.Add(this.lblActionNameShort);
             // colTransitionType
             this.colTransitionType.Name = "colTransitionType";
             this.dgvMobileStatusTransitions.Columns.Add(this.colTransitionType);
-            this.colTransitionType.HeaderText = "colTransitionType";
+            this.colTransitionType.HeaderText = "Transition type";
             this.colTransitionType.Width = 110;
             // colStatusTransitionType
             this.colStatusTransitionType.Name = "colStatusTransitionType";
             this.dgvMobileStatusTransitions.Columns.Add(this.colStatusTransitionType);
-            this.colStatusTransitionType.HeaderText = "colStatusTransitionType";
+            this.colStatusTransitionType.HeaderText = "Status transition type";
             this.colStatusTransitionType.Width = 110;
             // colNoteOnTransition
             this.colNoteOnTransition.Name = "colNoteOnTransition";
             this.dgv.Columns.Add(this.colNoteOnTransition);
-            this.colNoteOnTransition.HeaderText = "colNoteOnTransition";
+            this.colNoteOnTransition.HeaderText = "Note on transition";
             this.colNoteOnTransition.Width = 110;
             // chkWaitForAllRequiredParallelActions
             this.chkWaitForAllRequiredParallelActions.Name = "chkWaitForAllRequiredParallelActions";
+            this.chkWaitForAllRequiredParallelActions.Location = new System.Drawing.Point(130, 250);
             this.chkWaitForAllRequiredParallelActions.AutoSize = true;
-            this.chkWaitForAllRequiredParallelActions.Text = "chkWaitForAllRequiredParallelActions";
+            this.chkWaitForAllRequiredParallelActions.Text = "Wait for all required parallel actions";
             this.pnlGeneral.Controls.Add(this.chkWaitForAllRequiredParallelActions);
             // colLoadOrder
             this.colLoadOrder.Name = "colLoadOrder";
             this.dgv.Columns.Add(this.colLoadOrder);
-            this.colLoadOrder.HeaderText = "colLoadOrder";
+            this.colLoadOrder.HeaderText = "Load order";
             this.colLoadOrder.Width = 110;
             // colFormConfigId
             this.colFormConfigId.Name = "colFormConfigId";
             this.dgvInformationBeforeStatusTransition.Columns.Add(this.colFormConfigId);
-            this.colFormConfigId.HeaderText = "colFormConfigId";
+            this.colFormConfigId.HeaderText = "Form config id";
             this.colFormConfigId.Width = 110;
             // colDataPropertyName_3
             this.colDataPropertyName_3.Name = "colDataPropertyName_3";
             this.dgvInformationBeforeStatusTransition.Columns.Add(this.colDataPropertyName_3);
-            this.colDataPropertyName_3.HeaderText = "colDataPropertyName_3";
+            this.colDataPropertyName_3.HeaderText = "Data property name";
             this.colDataPropertyName_3.Width = 110;
             // colId
             this.colId.Name = "colId";
             this.dgv.Columns.Add(this.colId);
-            this.colId.HeaderText = "colId";
+            this.colId.HeaderText = "Id";
             this.colId.Width = 110;
             // colFieldId
             this.colFieldId.Name = "colFieldId";
             this.dgv.Columns.Add(this.colFieldId);
-            this.colFieldId.HeaderText = "colFieldId";
+            this.colFieldId.HeaderText = "Field id";
             this.colFieldId.Width = 110;
             // colRequired
             this.colRequired.Name = "colRequired";
             this.dgv.Columns.Add(this.colRequired);
-            this.colRequired.HeaderText = "colRequired";
+            this.colRequired.HeaderText = "Required";
             this.colRequired.Width = 110;
             // colReadOnly
             this.colReadOnly.Name = "colReadOnly";
             this.dgv.Columns.Add(this.colReadOnly);
-            this.colReadOnly.HeaderText = "colReadOnly";
+            this.colReadOnly.HeaderText = "Read only";
             this.colReadOnly.Width = 110;
             // colDefaultValue
             this.colDefaultValue.Name = "colDefaultValue";
             this.dgv.Columns.Add(this.colDefaultValue);
-            this.colDefaultValue.HeaderText = "colDefaultValue";
+            this.colDefaultValue.HeaderText = "Default value";
             this.colDefaultValue.Width = 110;
             // colLogMapping
             this.colLogMapping.Name = "colLogMapping";
             this.dgv.Columns.Add(this.colLogMapping);
-            this.colLogMapping.HeaderText = "colLogMapping";
+            this.colLogMapping.HeaderText = "Log mapping";
             this.colLogMapping.Width = 110;
             // colControlEditMode
             this.colControlEditMode.Name = "colControlEditMode";
             this.dgv.Columns.Add(this.colControlEditMode);
-            this.colControlEditMode.HeaderText = "colControlEditMode";
+            this.colControlEditMode.HeaderText = "Control edit mode";
             this.colControlEditMode.Width = 110;
             // colDisplayFormConfigId
             this.colDisplayFormConfigId.Name = "colDisplayFormConfigId";
             this.dgvDisplayFormConfig.Columns.Add(this.colDisplayFormConfigId);
-            this.colDisplayFormConfigId.HeaderText = "colDisplayFormConfigId";
+            this.colDisplayFormConfigId.HeaderText = "Display form config id";
             this.colDisplayFormConfigId.Width = 110;
             // colFieldId_1
             this.colFieldId_1.Name = "colFieldId_1";
             this.dgvDisplayFormConfig.Columns.Add(this.colFieldId_1);
-            this.colFieldId_1.HeaderText = "colFieldId_1";
+            this.colFieldId_1.HeaderText = "Field id";
             this.colFieldId_1.Width = 110;
             // colReportOrder
             this.colReportOrder.Name = "colReportOrder";
             this.dgvReportSource.Columns.Add(this.colReportOrder);
-            this.colReportOrder.HeaderText = "colReportOrder";
+            this.colReportOrder.HeaderText = "Report order";
             this.colReportOrder.Width = 110;
             // colField_1
             this.colField_1.Name = "colField_1";
             this.dgvDisplayFormConfig.Columns.Add(this.colField_1);
-            this.colField_1.HeaderText = "colField_1";
+            this.colField_1.HeaderText = "Field";
             this.colField_1.Width = 110;
             // colDescription_1
             this.colDescription_1.Name = "colDescription_1";
             this.dgvDisplayFormConfig.Columns.Add(this.colDescription_1);
-            this.colDescription_1.HeaderText = "colDescription_1";
+            this.colDescription_1.HeaderText = "Description";
             this.colDescription_1.Width = 110;
             // colField
             this.colField.Name = "colField";
             this.dgv.Columns.Add(this.colField);
-            this.colField.HeaderText = "colField";
+            this.colField.HeaderText = "Field";
             this.colField.Width = 110;
             // colDescription
             this.colDescription.Name = "colDescription";
             this.dgv.Columns.Add(this.colDescription);
-            this.colDescription.HeaderText = "colDescription";
+            this.colDescription.HeaderText = "Description";
             this.colDescription.Width = 110;
             // btnResetField
             this.btnResetField.Name = "btnResetField";
             this.btnResetField.AutoSize = true;
-            this.btnResetField.Text = "btnResetField";
+            this.btnResetField.Text = "Reset field";
             this.pnl_dgv.Controls.Add(this.btnResetField);
             // resetFieldMenuStrip
             // btnExportAsExcel_
             this.btnExportAsExcel_.Name = "btnExportAsExcel_";
             this.btnExportAsExcel_.AutoSize = true;
-            this.btnExportAsExcel_.Text = "btnExportAsExcel";
+            this.btnExportAsExcel_.Text = "Export as excel";
             this.pnl_dgvExternalAction.Controls.Add(this.btnExportAsExcel_);
             // colStatusTransitonExternalActionId
             this.colStatusTransitonExternalActionId.Name = "colStatusTransitonExternalActionId";
             this.dgvExternalAction.Columns.Add(this.colStatusTransitonExternalActionId);
-            this.colStatusTransitonExternalActionId.HeaderText = "colStatusTransitonExternalActionId";
+            this.colStatusTransitonExternalActionId.HeaderText = "Status transiton external action id";
             this.colStatusTransitonExternalActionId.Width = 110;
             // colId_90
             this.colId_90.Name = "colId_90";
             this.dgvWarningMessageSetup.Columns.Add(this.colId_90);
-            this.colId_90.HeaderText = "colId_90";
+            this.colId_90.HeaderText = "Id";
             this.colId_90.Width = 110;
             // colType_90
             this.colType_90.Name = "colType_90";
             this.dgvWarningMessageSetup.Columns.Add(this.colType_90);
-            this.colType_90.HeaderText = "colType_90";
+            this.colType_90.HeaderText = "Type";
             this.colType_90.Width = 110;
             // colNote_90
             this.colNote_90.Name = "colNote_90";
             this.dgvWarningMessageSetup.Columns.Add(this.colNote_90);
-            this.colNote_90.HeaderText = "colNote_90";
+            this.colNote_90.HeaderText = "Note";
             this.colNote_90.Width = 110;
             // colId_5
             this.colId_5.Name = "colId_5";
             this.dgvNotification.Columns.Add(this.colId_5);
-            this.colId_5.HeaderText = "colId_5";
+            this.colId_5.HeaderText = "Id";
             this.colId_5.Width = 110;
             // btnResetAll
             this.btnResetAll.Name = "btnResetAll";
+            this.btnResetAll.Location = new System.Drawing.Point(560, 188);
             this.btnResetAll.AutoSize = true;
-            this.btnResetAll.Text = "btnResetAll";
+            this.btnResetAll.Text = "Reset all";
             this.pnlGeneral.Controls.Add(this.btnResetAll);
             // colReportSourceId
             this.colReportSourceId.Name = "colReportSourceId";
             this.dgvReportSource.Columns.Add(this.colReportSourceId);
-            this.colReportSourceId.HeaderText = "colReportSourceId";
+            this.colReportSourceId.HeaderText = "Report source id";
             this.colReportSourceId.Width = 110;
             // colReportSourceTransitionId
             this.colReportSourceTransitionId.Name = "colReportSourceTransitionId";
             this.dgvReportSource.Columns.Add(this.colReportSourceTransitionId);
-            this.colReportSourceTransitionId.HeaderText = "colReportSourceTransitionId";
+            this.colReportSourceTransitionId.HeaderText = "Report source transition id";
             this.colReportSourceTransitionId.Width = 110;
             // _colParallelOnTransitionMessageId
             this._colParallelOnTransitionMessageId.Name = "_colParallelOnTransitionMessageId";
             this.dgv.Columns.Add(this._colParallelOnTransitionMessageId);
-            this._colParallelOnTransitionMessageId.HeaderText = "colParallelOnTransitionMessageId";
+            this._colParallelOnTransitionMessageId.HeaderText = "Parallel on transition message id";
             this._colParallelOnTransitionMessageId.Width = 110;
             // colNoteOnTransitionMetaData
             this.colNoteOnTransitionMetaData.Name = "colNoteOnTransitionMetaData";
             this.dgv.Columns.Add(this.colNoteOnTransitionMetaData);
-            this.colNoteOnTransitionMetaData.HeaderText = "colNoteOnTransitionMetaData";
+            this.colNoteOnTransitionMetaData.HeaderText = "Note on transition meta data";
             this.colNoteOnTransitionMetaData.Width = 110;
             // _colParallelOnTransition
             this._colParallelOnTransition.Name = "_colParallelOnTransition";
             this.dgv.Columns.Add(this._colParallelOnTransition);
-            this._colParallelOnTransition.HeaderText = "colParallelOnTransition";
+            this._colParallelOnTransition.HeaderText = "Parallel on transition";
             this._colParallelOnTransition.Width = 110;
             // colNoteOnTransitionTypeMSG
             this.colNoteOnTransitionTypeMSG.Name = "colNoteOnTransitionTypeMSG";
             this.dgvDirectStatusTransition.Columns.Add(this.colNoteOnTransitionTypeMSG);
-            this.colNoteOnTransitionTypeMSG.HeaderText = "colNoteOnTransitionTypeMSG";
+            this.colNoteOnTransitionTypeMSG.HeaderText = "Note on transition type msg";
             this.colNoteOnTransitionTypeMSG.Width = 110;
             // colNoteOnTransitionTargetServiceUrlMetaData
             this.colNoteOnTransitionTargetServiceUrlMetaData.Name = "colNoteOnTransitionTargetServiceUrlMetaData";
             this.dgvDirectStatusTransition.Columns.Add(this.colNoteOnTransitionTargetServiceUrlMetaData);
-            this.colNoteOnTransitionTargetServiceUrlMetaData.HeaderText = "colNoteOnTransitionTargetServiceUrlMetaData";
+            this.colNoteOnTransitionTargetServiceUrlMetaData.HeaderText = "Note on transition target service url meta data";
             this.colNoteOnTransitionTargetServiceUrlMetaData.Width = 110;
             // colListPropertyName_2
             this.colListPropertyName_2.Name = "colListPropertyName_2";
             this.dgvListProperty.Columns.Add(this.colListPropertyName_2);
-            this.colListPropertyName_2.HeaderText = "colListPropertyName_2";
+            this.colListPropertyName_2.HeaderText = "List property name";
             this.colListPropertyName_2.Width = 110;
             // txtService
             this.txtService.Name = "txtService";
-            this.txtService.Width = 180;
+            this.txtService.Location = new System.Drawing.Point(130, 10);
+            this.txtService.Width = 250;
             this.pnlGeneral.Controls.Add(this.txtService);
             // _colCategory
             this._colCategory.Name = "_colCategory";
             this.dgvDirectStatusTransition.Columns.Add(this._colCategory);
-            this._colCategory.HeaderText = "colCategory";
+            this._colCategory.HeaderText = "Category";
             this._colCategory.Width = 110;
             // _colResultTransitionService
             this._colResultTransitionService.Name = "_colResultTransitionService";
             this.dgvDirectStatusTransition.Columns.Add(this._colResultTransitionService);
-            this._colResultTransitionService.HeaderText = "colResultTransitionService";
+            this._colResultTransitionService.HeaderText = "Result transition service";
             this._colResultTransitionService.Width = 110;
             // colDisplayLabel_2
             this.colDisplayLabel_2.Name = "colDisplayLabel_2";
             this.dgvListProperty.Columns.Add(this.colDisplayLabel_2);
-            this.colDisplayLabel_2.HeaderText = "colDisplayLabel_2";
+            this.colDisplayLabel_2.HeaderText = "Display label";
             this.colDisplayLabel_2.Width = 110;
             // lblService
             this.lblService.Name = "lblService";
+            this.lblService.Location = new System.Drawing.Point(10, 13);
             this.lblService.AutoSize = true;
-            this.lblService.Text = "lblService";
+            this.lblService.Text = "Service";
             this.pnlGeneral.Controls.Add(this.lblService);
             // lblMobileStatusTransition
             this.lblMobileStatusTransition.Name = "lblMobileStatusTransition";
             this.lblMobileStatusTransition.AutoSize = true;
-            this.lblMobileStatusTransition.Text = "lblMobileStatusTransition";
+            this.lblMobileStatusTransition.Text = "Mobile status transition";
             this.pnl_dgvListProperty.Controls.Add(this.lblMobileStatusTransition);
             // lblRequireParallelAction
             this.lblRequireParallelAction.Name = "lblRequireParallelAction";
             this.lblRequireParallelAction.AutoSize = true;
-            this.lblRequireParallelAction.Text = "lblRequireParallelAction";
+            this.lblRequireParallelAction.Text = "Require parallel action";
             this.pnl_dgvRequiredParallelAction.Controls.Add(this.lblRequireParallelAction);
+            this.Font = new System.Drawing.Font("Khmer OS System", 8.25F);
+            this.ClientSize = new System.Drawing.Size(900, 600);
             this.ResumeLayout(false);
         }
 
@@ -1206,7 +1308,7 @@ namespace MelneDor.Interfaces
         private System.Windows.Forms.TabPage tabOtherInformation;
         private System.Windows.Forms.TabPage tabBranchOperation;
         private System.Windows.Forms.TabControl tabForms;
-        private System.Windows.Forms.FlowLayoutPanel pnlGeneral;
+        private System.Windows.Forms.Panel pnlGeneral;
         private System.Windows.Forms.TabPage tabForm;
         private System.Windows.Forms.TabPage tabDisplayForm;
         private Zentalia.Component.ExDataGridView dgv;
@@ -1338,6 +1440,16 @@ namespace MelneDor.Interfaces
         private System.Windows.Forms.CheckBox chkCanCancelRequest;
         private System.Windows.Forms.DataGridViewTextBoxColumn colKey;
         private Zentalia.Component.ExLabel lblAction;
+        private Zentalia.Component.ExLabel lblFromStation;
+        private Zentalia.Component.ExLabel lblFromServiceStatus;
+        private Zentalia.Component.ExLabel lblToStation;
+        private Zentalia.Component.ExLabel lblToServiceStatus;
+        private Zentalia.Component.ExLabel lblForm;
+        private Zentalia.Component.ExLabel lblDisplayForm;
+        private Zentalia.Component.ExLabel lblOrder;
+        private Zentalia.Component.ExLabel lblMeetingDays;
+        private Zentalia.Component.ExLabel lblCondition;
+        private Zentalia.Component.ExLabel lblUserActivityLogType;
         private Zentalia.Component.ExLabel lblActionNameShort;
         private System.Windows.Forms.DataGridViewTextBoxColumn colTransitionType;
         private System.Windows.Forms.DataGridViewTextBoxColumn colStatusTransitionType;

@@ -12,6 +12,7 @@ namespace MelneDor.Domain.Models
         public int ServiceId { get; set; }
         public int MainStatusId { get; set; }
         public string DisplayStatus { get; set; } = string.Empty;
+        public override string ToString() => DisplayStatus;
 
         public int Order { get; set; }
         public string Note { get; set; } = string.Empty;
