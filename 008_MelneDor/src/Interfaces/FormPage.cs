@@ -38,7 +38,7 @@ namespace MelneDor.Interfaces
         public FormPage() : base(Properties.Resources.Form,
             new SetupField(Zentalia.Domain.Resources.Code, nameof(Form.Code), true),
             new SetupField(Zentalia.Domain.Resources.Name, nameof(Form.Name), true),
-            new SetupField(Domain.Resources.Type, nameof(Form.FormType)),
+            new SetupField(Domain.Resources.Type, nameof(Form.FormType), true),
             new SetupField("Style", nameof(Form.FormStyle)))
         {
             dgvField.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = nameof(Field.Order), HeaderText = "លំដាប់", Width = 60 });

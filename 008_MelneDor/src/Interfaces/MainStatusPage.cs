@@ -11,7 +11,7 @@ namespace MelneDor.Interfaces
     {
         public MainStatusPage() : base(Properties.Resources.MainStatus,
             new SetupField(Zentalia.Domain.Resources.Name, nameof(MainStatus.Name), true),
-            new SetupField(Domain.Resources.Type, nameof(MainStatus.Type)))
+            new SetupField(Domain.Resources.Type, nameof(MainStatus.Type), true))
         {
         }
 

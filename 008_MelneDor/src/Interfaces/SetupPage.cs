@@ -211,7 +211,7 @@ namespace MelneDor.Interfaces
         {
             foreach (var field in fields.Where(x => x.Required))
             {
-                if (inputs[field] is TextBox txt && !txt.IsValidRequired(labels[field].Text)) return true;
+                if ((inputs[field] is TextBox || inputs[field] is ComboBox && field.Items == null) && !inputs[field].IsValidRequired(labels[field].Text)) return true;
                 if (inputs[field] is ComboBox cbo && field.Items != null && cbo.SelectedValue == null)
                 {
                     MsgBox.ShowWarning(labels[field].Text, Text);

@@ -11,7 +11,7 @@ namespace MelneDor.Interfaces
     {
         public UpdateAbleExtraDataControlTypePage() : base(Properties.Resources.ExtraDataSetting,
             new SetupField(Zentalia.Domain.Resources.Name, nameof(ControlType.Name), true),
-            new SetupField(Domain.Resources.ControlType, nameof(ControlType.StaticControlType)),
+            new SetupField(Domain.Resources.ControlType, nameof(ControlType.StaticControlType), true),
             new SetupField(Domain.Resources.Type, nameof(ControlType.ValueType)),
             new SetupField("Ext Data", nameof(ControlType.ExtData)))
         {

@@ -13,7 +13,7 @@ namespace MelneDor.Report.Interfaces
         public ReportSourcePage() : base(MelneDor.Properties.Resources.ReportSource,
             new SetupField(Zentalia.Domain.Resources.Name, nameof(ReportSource.Name), true),
             new SetupField("ឯកសារ", nameof(ReportSource.FileName), true),
-            new SetupField(MelneDor.Domain.Resources.Type, nameof(ReportSource.Type)),
+            new SetupField(MelneDor.Domain.Resources.Type, nameof(ReportSource.Type), true),
             new SetupField("Report Type", nameof(ReportSource.ReportType)),
             new SetupField(MelneDor.Domain.Resources.Note, nameof(ReportSource.Note)),
             new SetupField("បង្ហាញ", nameof(ReportSource.Visible)))
