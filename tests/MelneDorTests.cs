@@ -87,6 +87,7 @@ namespace Zentalia.Tests
                         dgv.Rows.Cast<DataGridViewRow>().Select(x => ((SequenceControlListModel)x.Tag).Name).Take(3).ToArray());
 
                     var status = Field<ComboBox>(page, "cboStatus");
+                    Assert.Contains("Out of range", status.Items.Cast<KeyValuePair<SequenceControlRemainStatus?, string>>().Select(x => x.Value));
                     status.SelectedIndex = status.Items.Cast<KeyValuePair<SequenceControlRemainStatus?, string>>()
                         .ToList().FindIndex(x => x.Key == SequenceControlRemainStatus.OutOfRang);
                     Pump(() => dgv.Rows.Count == 1);
@@ -196,6 +197,12 @@ namespace Zentalia.Tests
         // Fills a record dialog's inputs (named "txt" + the property: text, check or choice) and saves it.
         private static void Fill(Form dialog, params (string Property, object Value)[] values)
         {
+            Set(dialog, values);
+            Saved(dialog);
+        }
+
+        private static void Set(Form dialog, (string Property, object Value)[] values)
+        {
             foreach (var (property, value) in values)
             {
                 switch (dialog.Controls.Find("txt" + property, true).FirstOrDefault() ?? Field<Control>(dialog, "txt" + property))
@@ -206,7 +213,6 @@ namespace Zentalia.Tests
                     case Control c: c.Text = value.ToString(); break;
                 }
             }
-            Saved(dialog);
         }
 
         // Saves a dialog and waits for it to close; one still open (its save failed) is closed, so the test fails
@@ -218,7 +224,7 @@ namespace Zentalia.Tests
             if (dialog.DialogResult == DialogResult.None) dialog.Close();
         }
 
-        // New on a setup page opened from its entry: the dialog refuses the record while its required fields are
+        // New on a setup page opened from its entry: the dialog refuses the record while its last (required) field is
         // empty, then saves it filled; the page lists the saved record, which is returned.
         private static T AddThrough<T>(MainForm main, string entry, Func<T, bool> match, params (string, object)[] values)
         {
@@ -234,7 +240,9 @@ namespace Zentalia.Tests
             {
                 try
                 {
+                    Set(dialog, values.Take(values.Length - 1).ToArray());
                     ((IDialog)dialog).Save();
+                    Pump(() => !dialog.Visible || dialog.DialogResult != DialogResult.None, 1000);
                     refused = dialog.Visible && dialog.DialogResult == DialogResult.None;
                     Fill(dialog, values);
                 }
@@ -269,7 +277,7 @@ namespace Zentalia.Tests
                 {
                     AddThrough<Station>(main, "StationPage", x => x.Code == "ST-09", ("Code", "ST-09"), ("Name", "Counter 9"));
                     var sequence = AddThrough<MelneDor.Domain.Models.Sequence>(main, "SequencePage", x => x.Name == "Job No", ("Name", "Job No"), ("Format", "JOB-{0:0000}"));
-                    var mainStatus = AddThrough<MainStatus>(main, "MainStatusPage", x => x.Name == "Received", ("Name", "Received"));
+                    var mainStatus = AddThrough<MainStatus>(main, "MainStatusPage", x => x.Name == "Received", ("Name", "Received"), ("Type", MainStatusType.Processing));
                     var code = "SV" + DateTime.Now.Ticks % 1000000;
                     var service = AddThrough<Service>(main, "ServicePage", x => x.Code == code, ("Code", code), ("Name", "New Connection"));
                     Assert.Equal(1, service.CompanyId);
@@ -309,7 +317,7 @@ namespace Zentalia.Tests
                 {
                     var controlType = AddThrough<ControlType>(main, "UpdateAbleExtraDataControlTypePage", x => x.Name == "Meter Type", ("Name", "Meter Type"), ("StaticControlType", MelneDor.Domain.Enums.StaticControlType.ComboBox));
                     var code = "F" + DateTime.Now.Ticks % 1000000;
-                    var form = AddThrough<MelneDor.Domain.Models.Form>(main, "FormPage", x => x.Code == code, ("Code", code), ("Name", "New Connection Form"));
+                    var form = AddThrough<MelneDor.Domain.Models.Form>(main, "FormPage", x => x.Code == code, ("Code", code), ("Name", "New Connection Form"), ("FormType", FormType.DynamicForm));
 
                     var page = (FormPage)Flatten(ModuleManager.Instance.GetMenubars()).Where(x => x.FormName?.EndsWith(".FormPage") == true).Select(main.Open).First();
                     page.Reload();
@@ -340,8 +348,8 @@ namespace Zentalia.Tests
                 using (var main = SignIn())
                 {
                     AddThrough<MelneDor.Domain.Models.Tag>(main, "TagPage", x => x.Name == "Urgent", ("Name", "Urgent"));
-                    Assert.Equal(3, AddThrough<Priority>(main, "PriorityPage", x => x.Name == "High", ("Name", "High"), ("Prioritize", 3)).Prioritize);
-                    Assert.Equal("monthly", AddThrough<Template>(main, "TemplatePage", x => x.Name == "Letter", ("Name", "Letter"), ("Note", "monthly")).Note);
+                    Assert.Equal(3, AddThrough<Priority>(main, "PriorityPage", x => x.Name == "High", ("Prioritize", 3), ("Name", "High")).Prioritize);
+                    Assert.Equal("monthly", AddThrough<Template>(main, "TemplatePage", x => x.Name == "Letter", ("Note", "monthly"), ("Name", "Letter")).Note);
                 }
             });
         });
@@ -354,7 +362,7 @@ namespace Zentalia.Tests
             OnUiThread(() =>
             {
                 using (var main = SignIn())
-                    AddThrough<ReportSource>(main, "ReportSourcePage", x => x.Name == "Daily Requests", ("Name", "Daily Requests"), ("FileName", "RptDaily.rpt"));
+                    AddThrough<ReportSource>(main, "ReportSourcePage", x => x.Name == "Daily Requests", ("Name", "Daily Requests"), ("FileName", "RptDaily.rpt"), ("Type", ReportSourceType.Station));
                 using (var main = SignIn())
                 {
                     var page = (ReportSourcePage)OpenEntry(main, "ReportSourcePage");
@@ -400,6 +408,34 @@ namespace Zentalia.Tests
                     // Left out of the store the other parts' settings share.
                     foreach (var setting in stored.Where(x => x.Key == SettingKey.BrideriaClickSetting || x.Key == SettingKey.GeneralSetting))
                         MelneDor.Logics.SettingAPI.Instance.Remove(setting);
+                }
+            });
+        });
+
+        // Customer Care > Setting > Temporary User Station: a user placed at a station is saved with the assignment,
+        // and the dialog's buttons lie below its grid.
+        [Fact]
+        public void TemporaryUserStationIsSavedWithItsUserAndStation() => Ui.Run(() =>
+        {
+            OnUiThread(() =>
+            {
+                using (var main = SignIn())
+                {
+                    var station = MelneDor.Logics.StationAPI.Instance.Add(new Station { Code = "ST-TMP", Name = "Temporary desk", CompanyId = 1 });
+                    var page = (IPage)OpenEntry(main, "TemporaryUserStationLogForUserPage");
+                    var below = false;
+                    Modal.Run(() => page.AddNew(), d =>
+                    {
+                        var dgv = Field<ExDataGridView>(d, "dgv");
+                        below = dgv.Bottom <= Field<Control>(d, "bottomPanel").Top;
+                        dgv.Rows.Add("Administrator", station.ToString());
+                        Field<TextBox>(d, "txtNote").Text = "covers the temporary desk";
+                        Saved(d);
+                    });
+                    Assert.True(below);
+                    var log = MelneDor.Logics.TemporaryUserStationAPI.Instance.Search(new MelneDor.Domain.SearchModels.BasicSearchModel()).Last(x => x.Note == "covers the temporary desk");
+                    var line = Assert.Single(MelneDor.Logics.TemporaryUserStationAPI.Instance.Find(log.Id).Details);
+                    Assert.Equal((1, station.Id), (line.UserId, line.StationId));
                 }
             });
         });

@@ -2,10 +2,13 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using MelneDor.Domain.Models;
+using MelneDor.Domain.SearchModels;
+using MelneDor.Helpers;
 using MelneDor.Logics;
 using Zentalia.Base.Helpers;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
+using Zentalia.Domain.Models;
 
 namespace MelneDor.Interfaces
 {
@@ -23,8 +26,8 @@ namespace MelneDor.Interfaces
         private ExLabel lblNote;
         private TextBox txtNote;
         private ExDataGridView dgv;
-        private DataGridViewTextBoxColumn colUser;
-        private DataGridViewTextBoxColumn colStation;
+        private DataGridViewComboBoxColumn colUser;
+        private DataGridViewComboBoxColumn colStation;
         private FlowLayoutPanel bottomPanel;
         private ExButtonLoading btnSave;
         private ExButtonLoading btnClose;
@@ -56,6 +59,9 @@ namespace MelneDor.Interfaces
 
         public void Read()
         {
+            // The users and stations a line can name.
+            colUser.DataSource = Zentalia.Base.Logics.ShareSecurityAPI.Instance.Search(new UserSearch()).Select(x => new DropDownItemModel(x.Id, x.FullName)).ToList();
+            colStation.DataSource = StationAPI.Instance.Search(new StationSearch()).CCToDropDownItemModelList();
             dtpFromDate.Value = Model.FromDate < dtpFromDate.MinDate ? DateTime.Now : Model.FromDate;
             dtpToDate.Value = Model.ToDate < dtpToDate.MinDate ? DateTime.Now : Model.ToDate;
             txtNote.Text = Model.Note;
@@ -67,6 +73,8 @@ namespace MelneDor.Interfaces
             }
             var readOnly = Flag == GeneralProcess.View;
             dtpFromDate.Enabled = dtpToDate.Enabled = !readOnly;
+            dgv.ReadOnly = readOnly;
+            dgv.AllowUserToAddRows = !readOnly;
             txtNote.ReadOnly = readOnly;
             btnSave.Visible = !readOnly;
         }
@@ -76,6 +84,13 @@ namespace MelneDor.Interfaces
             Model.FromDate = dtpFromDate.Value;
             Model.ToDate = dtpToDate.Value;
             Model.Note = txtNote.Text.Trim();
+            // A line's cells hold the names picked (Mono keeps a combo cell's text): the lists give their ids.
+            var users = (System.Collections.Generic.List<DropDownItemModel>)colUser.DataSource;
+            var stations = (System.Collections.Generic.List<DropDownItemModel>)colStation.DataSource;
+            Model.Details = dgv.Rows.Cast<DataGridViewRow>()
+                .Select(x => (User: users.FirstOrDefault(u => Equals(u.Name, x.Cells[0].Value)), Station: stations.FirstOrDefault(t => Equals(t.Name, x.Cells[1].Value))))
+                .Where(x => x.User != null && x.Station != null)
+                .Select(x => new TemporaryUserStationAssignDetail { UserId = (int)x.User.Id, User = x.User.Name, StationId = (int)x.Station.Id, Station = x.Station.Name }).ToList();
         }
 
         public bool InValid()
@@ -112,14 +127,15 @@ namespace MelneDor.Interfaces
             dtpToDate = new DateTimePicker { Format = DateTimePickerFormat.Short, Location = new System.Drawing.Point(350, 10), Width = 140 };
             lblNote = new ExLabel { Text = Zentalia.Domain.Resources.Note, AutoSize = true, Location = new System.Drawing.Point(10, 44) };
             txtNote = new TextBox { Location = new System.Drawing.Point(110, 40), Width = 380 };
-            colUser = new DataGridViewTextBoxColumn { Name = "colUser", HeaderText = Zentalia.Domain.Resources.User, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill };
-            colStation = new DataGridViewTextBoxColumn { Name = "colStation", HeaderText = Zentalia.Domain.Resources.Station, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill };
-            dgv = new ExDataGridView { Location = new System.Drawing.Point(10, 72), Size = new System.Drawing.Size(480, 200), AllowUserToAddRows = false, AllowUserToDeleteRows = false, ReadOnly = true, RowHeadersVisible = false, Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom };
+            colUser = new DataGridViewComboBoxColumn { Name = "colUser", HeaderText = Zentalia.Domain.Resources.User, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill, ValueMember = "Name", DisplayMember = "Name" };
+            colStation = new DataGridViewComboBoxColumn { Name = "colStation", HeaderText = Zentalia.Domain.Resources.Station, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill, ValueMember = "Name", DisplayMember = "Name" };
+            dgv = new ExDataGridView { Location = new System.Drawing.Point(10, 72), Size = new System.Drawing.Size(480, 200), AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom };
             dgv.Columns.AddRange(colUser, colStation);
             bottomPanel = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 40, FlowDirection = FlowDirection.RightToLeft, Padding = new Padding(3) };
             btnSave = new ExButtonLoading { Text = Zentalia.Domain.Resources.Save, Width = 90, Height = 30 };
             btnClose = new ExButtonLoading { Text = Zentalia.Domain.Resources.Close, Width = 90, Height = 30 };
             SuspendLayout();
+            container.Size = new System.Drawing.Size(500, 320);
             bottomPanel.Controls.Add(btnClose);
             bottomPanel.Controls.Add(btnSave);
             container.Controls.Add(lblFromDate);
