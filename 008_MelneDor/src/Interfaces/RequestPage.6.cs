@@ -156,7 +156,7 @@ namespace MelneDor.Interfaces
                 {
                     _selectedRequests.RemoveAll(x => x.RequestGroupId == requestList.RequestGroupId);
                 }
-                else if (requestList.Type == RequestListModelType.RequestGroup)
+                else if (requestList.Type == RequestListModelType.RequestGroupRange)
                 {
                     _selectedRequests.RemoveAll(x => x.Type == RequestListModelType.RequestGroup && x.RequestGroupId == requestList.RequestGroupId);
                     _selectedRequests.RemoveAll(x =>  x.RequestGroupRangeId == requestList.RequestGroupRangeId);
@@ -231,7 +231,7 @@ namespace MelneDor.Interfaces
                         if (
                             (
                             request.Type == RequestListModelType.RequestGroup ||
-                            request.Type == RequestListModelType.RequestGroup
+                            request.Type == RequestListModelType.RequestGroupRange
                             )
                             && !_checkParentFromChild)
                         {
@@ -514,7 +514,7 @@ namespace MelneDor.Interfaces
                  {
                      requestGroupIds = _selectedRequests.Where(x => x.Type == RequestListModelType.RequestGroup).Select(x => x.RequestGroupId)
                                     .Distinct().ToList();
-                     requestGroupRangeIds = _selectedRequests.Where(x => x.Type == RequestListModelType.RequestGroup)
+                     requestGroupRangeIds = _selectedRequests.Where(x => x.Type == RequestListModelType.RequestGroupRange)
                          .Select(x => x.RequestGroupRangeId)
                          .Distinct().ToList();
                  }
