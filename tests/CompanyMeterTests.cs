@@ -143,6 +143,65 @@ namespace Zentalia.Tests
             branch.Save();
         }
 
+        // A record page of Accounting, Currency and Staff from the menu: New's dialog refuses the empty code, then saves
+        // the record as a user fills it (each combo on its first item, the page's own values for its other boxes), and
+        // the page lists it.
+        [Theory]
+        [InlineData(typeof(Accounting.Interfaces.AccountDivisionPage), "")]
+        [InlineData(typeof(Accounting.Interfaces.DebtTypePage), "")]
+        [InlineData(typeof(Accounting.Interfaces.AccountTypePage), "")]
+        [InlineData(typeof(Accounting.Interfaces.AccountItemPage), "")]
+        [InlineData(typeof(Accounting.Interfaces.LedgerPage), "")]
+        [InlineData(typeof(CurrencyPage), "txtRounding=0.01 txtDecimalDigit=2")]
+        [InlineData(typeof(Staff.Interfaces.PositionPage), "")]
+        [InlineData(typeof(Staff.Interfaces.EmployeePage), "txtEmail=staff@example.com txtPhone=012345678")]
+        public void RecordPageRefusesAnEmptyCodeThenSavesAndListsTheRecord(Type pageType, string values) => Ui.Run(() =>
+        {
+            var page = (IPage)_main.Open(Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName == pageType.FullName));
+            var code = "R" + Stamp + pageType.Name.Substring(0, 3);
+            var given = values.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).ToDictionary(x => x.Split('=')[0], x => x.Split('=')[1]);
+            string mark = null;
+            Run(page.AddNew, form =>
+            {
+                var txtCode = F<TextBox>(form, "txtCode");
+                var names = Hierarchy(form).SelectMany(t => t.GetFields(Members)).Where(x => typeof(Control).IsAssignableFrom(x.FieldType))
+                    .Select(x => (Control: (Control)x.GetValue(form), x.Name)).Where(x => x.Control != null).GroupBy(x => x.Control).ToDictionary(x => x.Key, x => x.First().Name);
+                ((Component.Helpers.IDialog)form).Save();
+                mark = ErrorOf(txtCode);
+                foreach (var control in form.GetAllControls())
+                    if (control is ExSearchCombo combo) { if (!combo.IsSelected) combo.SetValue(combo.DataSourceFn(combo.SearchParamFn()).FirstOrDefault()); }
+                    else if (control is ComboBox box) { if (box.SelectedIndex < 0 && box.Items.Count > 0) box.SelectedIndex = 0; }
+                    else if (control is TextBox text && text.Text == "" && !text.ReadOnly)
+                        text.Text = text == txtCode ? code : given.TryGetValue(names.TryGetValue(text, out var name) ? name : text.Name, out var value) ? value : "N" + code;
+                ((Component.Helpers.IDialog)form).Save();
+                Until(() => form.DialogResult == DialogResult.OK);
+            });
+            Assert.False(string.IsNullOrEmpty(mark));
+            foreach (var combo in ((Control)page).GetAllControls().OfType<ExSearchCombo>().Where(x => !x.IsSelected)) combo.SetValue(combo.GetDropDownForAllText());
+            page.Reload();
+            Until(() => Grid((Form)page).Rows.Cast<DataGridViewRow>().Any(x => x.Cells.Cast<DataGridViewCell>().Any(c => $"{c.Value}" == code)));
+        });
+
+        // Exchange Rate > New: the rate from one currency to the other is saved for the company, and the page lists it.
+        [Fact]
+        public void ExchangeRateIsSavedForTheCompanyAndListed() => Ui.Run(() =>
+        {
+            var page = Open<ExchangeRatePage>();
+            var rate = 4000 + int.Parse(Stamp) % 1000;
+            Run(page.AddNew, form =>
+            {
+                F<ExSearchCombo>(form, "cboCompany").SetValue(ShareAPI.Instance.Company);
+                F<ComboBox>(form, "cboFromCurrency").SelectedValue = 1;
+                F<ComboBox>(form, "cboToCurrency").SelectedValue = 2;
+                F<TextBox>(form, "txtExchangeRate").Text = rate.ToString();
+                ((ExchangeRateDialog)form).Save();
+                Until(() => form.DialogResult == DialogResult.OK);
+            });
+            var saved = ExchangeRateAPI.Instance.Search(new ExchangeRateSearch()).Last();
+            Assert.Equal(new object[] { 1, 1, 2, (decimal)rate }, new object[] { saved.CompanyId, saved.FromCurrencyId, saved.ToCurrencyId, saved.DisplayRate });
+            Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colId"].Value}" == saved.Id.ToString()));
+        });
+
         [Fact]
         public void SequenceIsSavedAndItsFormatPreviewsTheNextNumber() => Ui.Run(() =>
         {
