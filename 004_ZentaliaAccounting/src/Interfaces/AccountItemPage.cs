@@ -463,7 +463,7 @@ namespace Zentalia.Accounting.Interfaces
             // colAccountName
             // 
             colAccountName.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            colAccountName.DataPropertyName = "AccountName";
+            colAccountName.DataPropertyName = "Name";
             colAccountName.FillWeight = 40F;
             colAccountName.HeaderText = "ឈ្មោះ";
             colAccountName.Name = "colAccountName";
