@@ -202,6 +202,94 @@ namespace Zentalia.Tests
             Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colId"].Value}" == saved.Id.ToString()));
         });
 
+        // System Security > System Setting (a menu dialog): the login rule's dialog opens on the rule the server reads first
+        // and keeps the count set there; Save stores the settings for a branch whose company takes other companies'
+        // payments, and the dialog opens on them again.
+        [Fact]
+        public void SystemSettingSavesTheLoginRuleAndSettingsAndReopensOnThem() => Ui.Run(() =>
+        {
+            var company = CompanyAPI.Instance.Find(1);
+            company.CompanySetting.ReceivePaymentForOtherCompany = true;
+            company.SettingData = CompanyAPI.Instance.Serializer.Serialize(company.CompanySetting);
+            CompanyAPI.Instance.Update(company);
+            var entry = Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName == typeof(Security.Interfaces.SystemSettingPage).FullName);
+            var version = "2." + Stamp;
+            Run(() => _main.Open(entry), form =>
+            {
+                if (form is Security.Interfaces.FailedAttemptLoginRuleDialog rule)
+                {
+                    F<NumericUpDown>(rule, "txtMinFailedAttemptCount").Value = 3;
+                    rule.Save();
+                    return;
+                }
+                var setting = (Security.Interfaces.SystemSettingPage)form;
+                Until(() => setting.Settings != null);
+                Call(setting, "exLinkLabel1_LinkClicked", null, null);
+                F<TextBox>(setting, "txtUrlDownloadVersion").Text = "http://updates.example/zentalia.zip";
+                F<TextBox>(setting, "txtVersionNumber").Text = version;
+                F<ExSearchCombo>(setting, "cboSolrazoAppPaymentBranch").SetValue(ShareAPI.Instance.Branch);
+                setting.Save();
+                Until(() => setting.DialogResult == DialogResult.OK);
+            });
+            string read = null;
+            Run(() => _main.Open(entry), form =>
+            {
+                Until(() => ((Security.Interfaces.SystemSettingPage)form).Settings != null);
+                read = F<TextBox>(form, "txtVersionNumber").Text;
+                form.Close();
+            });
+            Assert.Equal(version, read);
+            var stored = ShareAPI.Instance.Settings.Single(x => x.Key == SettingKey.BillingSecuritySetting).Value;
+            Assert.Equal(3, Newtonsoft.Json.JsonConvert.DeserializeObject<Domain.OutfaceModels.BillingSecuritySetting>(stored).FailedAttemptRuleSetting.MinFailedAttemptCountStricted);
+        });
+
+        // Company > Location: Reload lists the country; with it selected, New's dialog refuses an empty code, then saves a
+        // province under it.
+        [Fact]
+        public void LocationAddsAProvinceUnderTheCountry() => Ui.Run(() =>
+        {
+            var page = Open<GeographyPage>();
+            var dgv = F<DataGridView>(page, "dgv");
+            page.Reload();
+            Until(() => dgv.Rows.Count > 0);
+            dgv.RowSelected("colCode", "KH");
+            var code = "P" + Stamp;
+            string mark = null;
+            Run(page.AddNew, form =>
+            {
+                var dialog = (GeographyDialog)form;
+                dialog.Save();
+                mark = ErrorOf(F<TextBox>(dialog, "txtCode"));
+                F<TextBox>(dialog, "txtCode").Text = F<TextBox>(dialog, "txtOfficialRef").Text = code;
+                F<TextBox>(dialog, "txtName").Text = "Province " + code;
+                F<TextBox>(dialog, "txtLocationLevel").Text = "Province";
+                dialog.Save();
+                Until(() => dialog.DialogResult == DialogResult.OK);
+            });
+            Assert.False(string.IsNullOrEmpty(mark));
+            var saved = LocationAPI.Instance.Find(code);
+            Assert.Equal(new object[] { "KH", LocationLevel.Province }, new object[] { saved.ParentCode, saved.LocationLevel });
+        });
+
+        // SOLRAZO App > Report > Request Info: Reload picks the period, and View renders the rows the report server answers.
+        [Fact]
+        public void RequestInfoReportViewsTheRequestsTheReportServerAnswers() => Ui.Run(() =>
+        {
+            using (var web = new System.Net.WebClient())
+            {
+                web.Headers[System.Net.HttpRequestHeader.ContentType] = "application/json";
+                web.UploadString(TestServer.Settings.Replace("settings", "report/ReportRequestInfo"), $"{{\"RequestNo\":\"REQ-{Stamp}\",\"Name\":\"Sok Dara\",\"Status\":\"Pending\"}}");
+            }
+            var page = (AdminOnlineRegister.Interfaces.RequestInfoReportPage)_main.Open(Flatten(ModuleManager.Instance.GetMenubars())
+                .First(x => x.FormName == typeof(AdminOnlineRegister.Interfaces.RequestInfoReportPage).FullName));
+            page.Reload();
+            page.View();
+            var viewer = F<ExReportViewer>(page, "viewer");
+            Until(() => viewer.Report != null);
+            using (var text = new StreamReader(viewer.Report.ExportToStream(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat)))
+                Assert.Contains("REQ-" + Stamp, text.ReadToEnd());
+        });
+
         [Fact]
         public void SequenceIsSavedAndItsFormatPreviewsTheNextNumber() => Ui.Run(() =>
         {
