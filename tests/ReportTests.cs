@@ -84,12 +84,14 @@ namespace Zentalia.Tests
             Until(() => Field<ComboBox>(page, "dtpPeroid").SelectedIndex >= 0);
         }
 
-        // The advanced-filter dialog (Find) as the user fills it: each empty filter on its "all" item, then OK.
+        // The advanced-filter dialog (Find) as the user fills it: each empty filter on its "all" item, then OK (the
+        // dialog is closed when OK refuses it).
         private static void AllFilters(Form dialog)
         {
             foreach (var combo in dialog.GetAllControls().OfType<ExSearchListCombo>().Where(x => !x.IsSelected))
                 combo.SetValue(combo.GetDropDownForAllText());
             dialog.AcceptButton.PerformClick();
+            if (dialog.DialogResult != DialogResult.OK) dialog.Close();
         }
 
         private static T Field<T>(object page, string name) =>
@@ -100,6 +102,10 @@ namespace Zentalia.Tests
             using (var text = new System.IO.StreamReader(viewer.Report.ExportToStream(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat)))
                 return text.ReadToEnd();
         }
+
+        // The text of the cells the viewer's grids show.
+        private static List<string> Shown(ExReportViewer viewer) => viewer.GetAllControls().OfType<DataGridView>()
+            .SelectMany(g => g.Rows.Cast<DataGridViewRow>()).SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)).ToList();
 
         [Fact]
         public void EveryEntryOfTheReportAppAndSecurityPartsOpens() => Ui.Run(() =>
@@ -222,6 +228,7 @@ namespace Zentalia.Tests
                     Until(() => viewer.Report != null);
                 }));
                 Assert.Contains("K7\tCounter 7\t80\t2", Rendered(viewer));
+                Assert.Contains("Counter 7", Shown(viewer));
                 Assert.Contains("B01,USD,K7,2,80,", DownloadCsv(page));
             }
         });
@@ -237,6 +244,7 @@ namespace Zentalia.Tests
             {
                 var page = (Report.Interfaces.Customer.BoxDetailReportPage)Open(main, entries, "BoxDetailReportPage");
                 var viewer = Field<ExReportViewer>(page, "viewer");
+                Assert.Equal("Box Detail", Field<ComboBox>(page, "cboTemplate").Text);
                 Assert.Empty(Modal.Run(() =>
                 {
                     page.View();
@@ -253,8 +261,9 @@ namespace Zentalia.Tests
             }
         });
 
-        // Aged debt (debt): the summary by connection type asks for its advanced filters in Find; on their "all"
-        // items it renders the aged balances the report server sends, and Download CSV writes them.
+        // Aged debt (debt): View asks for a period until Reload gives one; the summary by connection type then renders
+        // the aged balances the report server sends (the pickers its dialog hides are not asked for), and Download CSV
+        // writes them.
         [Fact]
         public void AgeDebtViewsAndDownloadsTheSummaryByConnectionType() => Ui.Run(() =>
         {
@@ -266,12 +275,12 @@ namespace Zentalia.Tests
                 var viewer = Field<ExReportViewer>(page, "viewer");
                 Modal.Run(() =>
                 {
+                    page.View();
+                    Assert.Equal("*", Mark(Field<Control>(page, "dtpPeroid")));
                     Reload(page);
                     page.View();
-                    Assert.Equal("*", Mark(Field<Control>(page, "cboConnectionType")));
-                    page.Find();
                     Until(() => viewer.Report != null);
-                }, AllFilters);
+                });
                 Assert.Contains("LV\tLow voltage", Rendered(viewer));
                 Assert.Contains("B01,USD,LV,Low voltage", DownloadCsv(page));
             }
@@ -329,6 +338,142 @@ namespace Zentalia.Tests
                 Assert.Contains("Price\t0.15\t0.17", Rendered(viewer));
                 Assert.Contains("UpdateTariff (T-01),admin,", DownloadCsv(page));
             }
+        });
+
+        // Bond detail (bond and non-bond fee): View renders each installation's bond the report server sends, and
+        // Download CSV writes them.
+        [Fact]
+        public void BondDetailViewsAndDownloadsTheBonds() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/ReportBondDetail", "{\"BranchCode\":\"B01\",\"CurrencyId\":1,\"BoxCode\":\"BX-4\",\"Consumer\":\"Keo Sophal\",\"ConsumerCode\":\"CU-4\",\"Bond\":25,\"UnpaidBond\":5}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Payment.BondDetailPage)Open(main, entries, "BondDetailPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                Assert.Empty(Modal.Run(() =>
+                {
+                    Reload(page);
+                    page.View();
+                    Until(() => viewer.Report != null);
+                }));
+                Assert.Contains("BX-4\tKeo Sophal\tCU-4", Rendered(viewer));
+                Assert.Contains("B01,1,BX-4,Keo Sophal,CU-4", DownloadCsv(page));
+            }
+        });
+
+        // Cash collection total by counter (payment): View renders the counters' takings by payment method the report
+        // server sends, and Download CSV writes them.
+        [Fact]
+        public void CashCollectionTotalViewsAndDownloadsTheCounters() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/ReportCashCollectionTotalByCounterByPaymentMethod", "{\"BranchCode\":\"B01\",\"CounterCode\":\"K5\",\"Counter\":\"Counter 5\",\"CurrencyId\":1,\"PM1Tran\":4,\"PM1Amount\":120.5,\"Tran\":4,\"TotalAmount\":120.5}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Payment.CashCollectionTotalPage)Open(main, entries, "CashCollectionTotalPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                Assert.Empty(Modal.Run(() =>
+                {
+                    Reload(page);
+                    page.View();
+                    Until(() => viewer.Report != null);
+                }));
+                Assert.Contains("K5\tCounter 5", Rendered(viewer));
+                Assert.Contains("B01,USD,Counter 5,4,120.5,0,0,0,0,4,120.5", DownloadCsv(page));
+            }
+        });
+
+        // Installation status change (customer): the status picker shows the status the page presets and lists each
+        // status once; with the advanced filters on their "all" items, View renders the changes the server sends.
+        [Fact]
+        public void InstallationStatusChangeShowsItsStatusAndViewsTheChanges() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/ReportInstallationStatusChange", "{\"brCode\":\"B01\",\"con\":\"IN-7\",\"name\":\"Keo Sophal\",\"oldSta\":2,\"newSta\":3}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Customer.InstallationChangeStatusReportPage)Open(main, entries, "Customer.InstallationChangeStatusReportPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                var status = Field<ExSearchListCombo>(page, "cboStatusChange");
+                Assert.Equal("Installed", status.Text);
+                Modal.Run(() =>
+                {
+                    var load = status.RefreshItems();
+                    Until(() => load.IsCompleted);
+                    Reload(page);
+                    page.Find();
+                    page.View();
+                    Until(() => viewer.Report != null);
+                }, AllFilters);
+                var names = status.Items.OfType<DropDownItemModel>().Select(x => x.Name).ToList();
+                Assert.Equal(names.Distinct(), names);
+                Assert.Contains("Disconnected", names);
+                Assert.Contains("IN-7\tKeo Sophal", Rendered(viewer));
+                Assert.Equal("Installed", viewer.Report.DataDefinition.ParameterFields["StatusChange"].CurrentValue);
+            }
+        });
+
+        // User list (audit): with the advanced filters on their "all" items and the status on its "All" item, Find
+        // views the users of every status the security server sends.
+        [Fact]
+        public void UserListViewsEveryStatusOnItsAllItem() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/UserListReport", "{\"usrid\":7,\"usr\":\"sokha\",\"eml\":\"sokha@zentalia.example\",\"pos\":\"Cashier\"}");
+            Store("report/UserGrantedBranchs", "{\"usrid\":7,\"brnid\":1,\"brn\":\"Head Office\"}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Audit.UserListReportPage)Open(main, entries, "UserListReportPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                Assert.Equal("All", Field<ComboBox>(page, "cboTemplate").Text);
+                Modal.Run(() =>
+                {
+                    page.Find();
+                    Until(() => viewer.Report != null);
+                }, AllFilters);
+                Assert.Contains("sokha\tsokha@zentalia.example", Rendered(viewer));
+            }
+        });
+
+        // Monitor (audit): on the status picker's "All" item, View renders the job steps the report server sends.
+        [Fact]
+        public void MonitorViewsEveryStatusOnItsAllItem() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/ReportMonitor", "{\"jb\":\"Daily report run\",\"stp\":\"Aged debt\",\"dur\":\"00:02\",\"st\":1}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Audit.MonitorReportPage)Open(main, entries, "MonitorReportPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                Assert.Empty(Modal.Run(() =>
+                {
+                    Reload(page);
+                    Until(() => Field<ComboBox>(page, "cboSchedule").Items.Count > 1);
+                    page.View();
+                    Until(() => viewer.Report != null);
+                }));
+                Assert.Contains("Daily report run\tAged debt", Rendered(viewer));
+            }
+        });
+
+        // Power losses and journal entry: on the program's window, every filter and button of their bars shows within
+        // the bar, at its own height.
+        [Fact]
+        public void PowerLossesAndJournalEntryShowEveryFilterInTheirBars() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            using (var main = new MainForm { Size = new System.Drawing.Size(1600, 1000) })
+                Modal.Run(() =>
+                {
+                    foreach (var name in new[] { "PowerLossesSummaryByTransformerPage", "JournalEntryPage" })
+                    {
+                        var bar = Field<Control>(Open(main, entries, name), "graPanel1");
+                        Until(() => false, 10);
+                        foreach (var control in bar.GetAllControls().Where(x => x is ComboBox || x is Button))
+                            Assert.True(control.Height >= 20 && control.Bottom <= control.Parent.Height, $"{name}.{control.Name} at {control.Bounds}");
+                    }
+                });
         });
 
         // Opened after other pages, the monitor and task pages finish their loads without a message:
