@@ -26,9 +26,13 @@ namespace Zentalia.Component.Interfaces
             foreach (var filter in advanceFilters)
             {
                 var label = LabelOf(filter.Key);
-                table.Controls.Add(new Label { Text = label, AutoSize = true, Anchor = AnchorStyles.Left, Margin = new Padding(3, 8, 3, 3) });
-                filter.Value.Dock = DockStyle.Fill;
-                table.Controls.Add(filter.Value);
+                table.Controls.Add(new Label { Text = label, AutoSize = true, Anchor = AnchorStyles.Left | AnchorStyles.Top, Margin = new Padding(3, 8, 3, 3) });
+                // Each filter sits in a cell of its own with room on its right for the mark of a refused
+                // check (Mono adds the mark to the filter's parent as a control).
+                var cell = new Panel { Dock = DockStyle.Fill, Height = filter.Value.Height, Padding = new Padding(0, 0, 20, 0) };
+                filter.Value.Dock = DockStyle.Top;
+                cell.Controls.Add(filter.Value);
+                table.Controls.Add(cell);
             }
             var ok = new ExButtonLoading { Text = "OK", Anchor = AnchorStyles.Right };
             var close = new ExButtonLoading { Text = "Close", Anchor = AnchorStyles.Right, DialogResult = DialogResult.Cancel };
@@ -60,10 +64,11 @@ namespace Zentalia.Component.Interfaces
         /// </summary>
         public void SetVisibleControl(Control control, bool visible)
         {
-            if (!(control?.Parent is TableLayoutPanel table)) return;
-            control.Visible = visible;
-            // Each row is added as its label then its control, so the label comes just before it.
-            var index = table.Controls.GetChildIndex(control);
+            var cell = control?.Parent;
+            if (!(cell?.Parent is TableLayoutPanel table)) return;
+            control.Visible = cell.Visible = visible;
+            // Each row is added as its label then its control's cell, so the label comes just before it.
+            var index = table.Controls.GetChildIndex(cell);
             if (index > 0) table.Controls[index - 1].Visible = visible;
         }
     }

@@ -186,8 +186,8 @@ namespace Zentalia.Report.Interfaces.Customer
             this.AutoScaleDimensions = new SizeF(6F, 19F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(424, 360);
-            this.Controls.Add(this.container);
-            this.Controls.Add(this.flowLayoutPanel1);
+            base.container.Controls.Add(this.container);
+            base.container.Controls.Add(this.flowLayoutPanel1);
             this.Font = new Font("Khmer OS System", 8.25F);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
