@@ -103,6 +103,17 @@ namespace Zentalia.Tests
                 return text.ReadToEnd();
         }
 
+        // Whether a click at the middle of the control reaches it (it shows within its form, on top).
+        private static bool Reached(Control control)
+        {
+            var point = control.PointToScreen(new System.Drawing.Point(control.Width / 2, control.Height / 2));
+            Control at = control.FindForm(), next;
+            while (at != control && (next = at.GetChildAtPoint(at.PointToClient(point), GetChildAtPointSkip.Invisible)) != null) at = next;
+            return at == control;
+        }
+
+        private static int Middle(Control control) => control.PointToScreen(System.Drawing.Point.Empty).Y + control.Height / 2;
+
         // The text of the cells the viewer's grids show.
         private static List<string> Shown(ExReportViewer viewer) => viewer.GetAllControls().OfType<DataGridView>()
             .SelectMany(g => g.Rows.Cast<DataGridViewRow>()).SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value)).ToList();
@@ -397,6 +408,7 @@ namespace Zentalia.Tests
                 var viewer = Field<ExReportViewer>(page, "viewer");
                 var status = Field<ExSearchListCombo>(page, "cboStatusChange");
                 Assert.Equal("Installed", status.Text);
+                var misplaced = new List<string>();
                 Modal.Run(() =>
                 {
                     var load = status.RefreshItems();
@@ -405,12 +417,81 @@ namespace Zentalia.Tests
                     page.Find();
                     page.View();
                     Until(() => viewer.Report != null);
-                }, AllFilters);
+                }, form =>
+                {
+                    form.AcceptButton.PerformClick(); // nothing chosen: refused, each empty filter marked beside it
+                    var labels = form.GetAllControls().OfType<Label>().ToList();
+                    foreach (var combo in form.GetAllControls().OfType<ExSearchListCombo>())
+                        if (Math.Abs(Middle(labels.First(x => "cbo" + x.Text == combo.Name)) - Middle(combo)) > combo.Height) misplaced.Add(combo.Name);
+                    AllFilters(form);
+                });
+                Assert.Empty(misplaced);
                 var names = status.Items.OfType<DropDownItemModel>().Select(x => x.Name).ToList();
                 Assert.Equal(names.Distinct(), names);
                 Assert.Contains("Disconnected", names);
                 Assert.Contains("IN-7\tKeo Sophal", Rendered(viewer));
                 Assert.Equal("Installed", viewer.Report.DataDefinition.ParameterFields["StatusChange"].CurrentValue);
+            }
+        });
+
+        // Transformer information (customer): the filter dialog shows its OK at its own height where it can be clicked;
+        // View renders the transformers the report server sends, and Download CSV writes them.
+        [Fact]
+        public void TransformerInformationViewsAndDownloadsTheTransformers() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/ReportTransformerDetail", "{\"br\":\"Head Office\",\"tr\":\"TR-31\",\"model\":\"ABB-250\",\"cap\":\"250kVA\"}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Customer.TransformerDetailReportPage)Open(main, entries, "TransformerDetailReportPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                var reached = false;
+                Modal.Run(() =>
+                {
+                    page.Find();
+                    page.View();
+                    Until(() => viewer.Report != null);
+                }, form =>
+                {
+                    var ok = Field<Button>(form, "btnOK");
+                    reached = Reached(ok) && ok.Height >= 25;
+                    ok.PerformClick();
+                });
+                Assert.True(reached);
+                Assert.Contains("Head Office\tTR-31\tABB-250", Rendered(viewer));
+                Assert.Contains("Head Office,TR-31,ABB-250", DownloadCsv(page));
+            }
+        });
+
+        // Meter by age (customer): View asks for a billing cycle; with it, Find's dialog shows every filter where it can
+        // be clicked, and its OK renders the meters the report server sends.
+        [Fact]
+        public void MeterByAgeFindShowsItsFiltersAndViewsTheMeters() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/ReportMeterByAged", "{\"BranchCode\":\"B01\",\"InstallationNo\":\"IN-31\",\"ConsumerName\":\"Keo Sophal\",\"MeterCode\":\"M-31\"}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Customer.MeterAgeReportPage)Open(main, entries, "MeterAgeReportPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                var cycle = Field<ExSearchListCombo>(page, "cboListBillingCycle");
+                var hidden = new List<string>();
+                Modal.Run(() =>
+                {
+                    page.View();
+                    Assert.Equal("*", Mark(cycle));
+                    var load = cycle.RefreshItems();
+                    Until(() => load.IsCompleted);
+                    cycle.SetValue(cycle.Items[0]);
+                    page.Find();
+                    Until(() => viewer.Report != null);
+                }, form =>
+                {
+                    hidden.AddRange(form.GetAllControls().OfType<ComboBox>().Where(x => !Reached(x)).Select(x => x.Name));
+                    form.AcceptButton.PerformClick();
+                });
+                Assert.Empty(hidden);
+                Assert.Contains("IN-31\tM-31", Rendered(viewer));
             }
         });
 
@@ -457,23 +538,31 @@ namespace Zentalia.Tests
             }
         });
 
-        // Power losses and journal entry: on the program's window, every filter and button of their bars shows within
-        // the bar, at its own height.
+        // Every report page, on the program's window: each filter and button of its bar shows within the bar, at its own
+        // height.
         [Fact]
-        public void PowerLossesAndJournalEntryShowEveryFilterInTheirBars() => Ui.Run(() =>
+        public void EveryReportPageShowsItsFiltersWithinItsBar() => Ui.Run(() =>
         {
             var entries = SignIn();
-            using (var main = new MainForm { Size = new System.Drawing.Size(1600, 1000) })
+            var outside = new List<string>();
+            using (var main = new MainForm())
                 Modal.Run(() =>
                 {
-                    foreach (var name in new[] { "PowerLossesSummaryByTransformerPage", "JournalEntryPage" })
+                    main.Show();
+                    main.Size = new System.Drawing.Size(1600, 1000); // maximised on the screen the program is tried on
+                    foreach (var entry in entries.Where(x => x.FormName?.StartsWith("Zentalia.Report.") == true))
                     {
-                        var bar = Field<Control>(Open(main, entries, name), "graPanel1");
-                        Until(() => false, 10);
-                        foreach (var control in bar.GetAllControls().Where(x => x is ComboBox || x is Button))
-                            Assert.True(control.Height >= 20 && control.Bottom <= control.Parent.Height, $"{name}.{control.Name} at {control.Bounds}");
+                        var page = main.Open(entry);
+                        Until(() => false, 4);
+                        var bar = page?.GetAllControls().OfType<GRAPanel>().FirstOrDefault();
+                        if (bar == null) continue;
+                        var room = bar.RectangleToScreen(bar.ClientRectangle);
+                        outside.AddRange(bar.GetAllControls().Where(x => (x is ComboBox || x is Button) && x.Visible)
+                            .Where(x => x.Height < 20 || !room.Contains(x.RectangleToScreen(x.ClientRectangle))).Select(x => $"{page.GetType().Name}.{x.Name}"));
+                        page.Close();
                     }
                 });
+            Assert.Empty(outside);
         });
 
         // Opened after other pages, the monitor and task pages finish their loads without a message:

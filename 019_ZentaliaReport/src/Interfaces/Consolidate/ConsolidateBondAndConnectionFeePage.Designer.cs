@@ -61,7 +61,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
             this.graPanel1.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
             this.graPanel1.Name = "graPanel1";
             this.graPanel1.Rounded = true;
-            this.graPanel1.Size = new System.Drawing.Size(1400, 35);
+            this.graPanel1.Size = new System.Drawing.Size(1400, 70);
             this.graPanel1.TabIndex = 1;
             // 
             // colorWithAlpha1
