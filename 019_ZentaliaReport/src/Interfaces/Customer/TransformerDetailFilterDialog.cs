@@ -411,7 +411,6 @@ namespace Zentalia.Report.Interfaces.Customer
             AutoScaleDimensions = new SizeF(6F, 19F);
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(345, 289);
-            Font = new System.Drawing.Font("Khmer OS System", 8.25F);
             Location = new Point(0, 0);
             MaximizeBox = false;
             Name = "TransformerDetailFilterDialog";
