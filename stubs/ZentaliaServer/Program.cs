@@ -208,6 +208,9 @@ JsonObject NewMedia(string b, string name, string mime, byte[] bytes, string? ap
 // other route keeps what was last posted (or put) to it.
 IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, JsonNode? body, bool client = true)
 {
+    // A resource the seed holds as "{server}:{res}" is that server's own (DI's look-ups: their groups and numbers are
+    // not the core's); the other servers share one store.
+    if (raw.Count > 0 && store.ContainsKey($"{server}:{raw[0]}")) raw[0] = $"{server}:{raw[0]}";
     var key = string.Join('/', raw);
     if (m == "GET" && raw.Count == 3 && !IsId(raw[1]) && store.TryGetValue(raw[0], out var byField))
     {
@@ -368,15 +371,15 @@ JsonObject? Related(JsonObject r, string x, string? id)
         ?? (r[x] is JsonObject held && Same(S(held["Id"]), id) ? held : null);
 }
 
-// A list model's row: each {X}Id's related record's name in {X}Name and the seed's column for X, and in X where the
-// record holds X empty or as an object (its model's related record, which a list model reads as text; where the
-// record has no X at all, X is left out: Installation/List is also read as whole records).
+// A list model's row: each {X}Id's related record's name in X, in {X}Name and in the seed's column for X, where the
+// record holds nothing there (the client leaves out what is null), an empty text or an object (its model's related
+// record, which a list model reads as text).
 JsonObject Joined(JsonObject r)
 {
     var o = (JsonObject)Clone(r)!;
     foreach (var (k, v) in r)
         if (k.Length > 2 && k.EndsWith("Id") && Related(r, k[..^2], S(v)) is { } rel && (S(rel["Name"]) ?? S(rel["Code"])) is { } name)
-            foreach (var x in new[] { r.ContainsKey(k[..^2]) ? k[..^2] : "", k[..^2] + "Name", columns.GetValueOrDefault(k[..^2]) ?? "" })
+            foreach (var x in new[] { k[..^2], k[..^2] + "Name", columns.GetValueOrDefault(k[..^2]) ?? "" })
                 if (x != "" && (o[x] is null or JsonObject || S(o[x]) == "")) o[x] = name;
     return o;
 }
@@ -423,7 +426,7 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
             r["BranchId"] = o["ToBranchId"]?.DeepClone();
         Upsert(Records(res + "ChangeBranchHistory"), new JsonObject(nodeOpts) { ["Id"] = 0, ["CompanyId"] = o["CompanyId"]?.DeepClone(), ["FromBranchId"] = o["FromBranchId"]?.DeepClone(),
             ["FromBranch"] = null, ["ToBranchId"] = o["ToBranchId"]?.DeepClone(), ["ToBranch"] = null, ["RefNo"] = o["RefNo"]?.DeepClone(), ["Note"] = o["Note"]?.DeepClone(),
-            ["ChangeSequence"] = o["ChangeSequence"]?.DeepClone(), ["ChangeDate"] = DateTime.Now.ToString("s"), ["UserFullName"] = who, ["TotalRequest"] = ids.Count, ["DisplayTotalRequest"] = ids.Count.ToString() }, null);
+            ["ChangeSequence"] = o["ChangeSequence"]?.DeepClone(), ["ChangeDate"] = DateTime.Now.ToString("s"), ["UserFullName"] = who, ["TotalRequest"] = ids.Count, ["disTotalR"] = ids.Count.ToString() }, null);
         return Results.Json(Records(res).Where(r => ids.Any(i => Same(i, S(r["Id"])))).ToList(), json);
     }
     if (!operations.TryGetValue(verb, out var status)) return null;
