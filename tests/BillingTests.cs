@@ -474,6 +474,55 @@ namespace Zentalia.Tests
             }
         });
 
+        // The branch's default due date and credit rules, as Company > Branch saves them, for this session.
+        private static void BranchDefaults(int dueDateRuleId, int creditRuleId) =>
+            ShareAPI.Instance.Branch.BranchSetting = new BranchSetting { InvoiceCycledDefaultDueDateRuleId = dueDateRuleId, DefaultCreditRuleId = creditRuleId };
+
+        // Billing > Billing Center > Run Bill: the billing takes the branch's default due date rule, its pay and due dates
+        // come from the rule's workdays (the server's, from the stand-in's seed), and Run sends it and closes.
+        [Fact]
+        public void RunBillDatesTheBillingByTheBranchsDueDateRuleAndRunsIt() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                // Rule 1: the due date rule whose workdays the stand-in's seed holds.
+                BranchDefaults(1, 2);
+                OnUiThread(() =>
+                {
+                    object dueDate = null;
+                    var result = DialogResult.None;
+                    WorkDialog<RunBillDialog>(CenterStep(main, Domain.Resources.RunBill).PerformClick, dialog =>
+                    {
+                        var billing = Field<TreeGridView>(dialog, "dgv").Rows.Cast<TreeGridNode>().First(x => x.Level != 1);
+                        dueDate = billing.Cells[Field<DataGridViewColumn>(dialog, "colDueDate").Index].Value;
+                        dialog.Save();
+                        Settle(dialog, () => dialog.DialogResult != DialogResult.None);
+                        result = dialog.DialogResult;
+                    });
+                    Assert.Equal(new DateTime(2027, 2, 7), dueDate);
+                    Assert.Equal(DialogResult.OK, result);
+                });
+            }
+        });
+
+        // Customer > Debt Management > Credit Control > New: the run takes the branch's default credit rule and is listed.
+        [Fact]
+        public void CreditControlRunsTheBranchsDefaultCreditRule() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                var rule = CreditRuleAPI.Instance.Add(new CreditRule { Code = "CR" + Run, Name = "Credit " + Run });
+                BranchDefaults(0, rule.Id);
+                OnUiThread(() =>
+                {
+                    var page = (ListPage)OpenEntry(main, "CreditControlPage");
+                    WorkDialog<RunCreditControlDialog>(page.AddNew, dialog => dialog.Save());
+                    Pump(() => false, 500);
+                });
+                Assert.Contains(CreditControlAPI.Instance.Search(new CreditControlSearch()), x => x.CreditRuleId == rule.Id);
+            }
+        });
+
         // Billing > Fixed Charge > New: an empty name is refused; a filled one saves the charge with the detail added in
         // its detail dialog, and View shows it read-only.
         [Fact]
