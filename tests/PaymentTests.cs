@@ -374,17 +374,18 @@ namespace Zentalia.Tests
                 page.Reload();
                 Pump(() => list.Rows.Cast<DataGridViewRow>().Any(x => Equals(x.Cells["Id"].Value, session.Id)));
                 list.Rows.Cast<DataGridViewRow>().First(x => Equals(x.Cells["Id"].Value, session.Id)).Selected = true;
-                Modal.Run(() => { page.Remove(); Pump(() => counted, 5000); }, Guard(form =>
+                Modal.Run(() => { page.Remove(); Pump(() => CounterSessionAPI.Instance.Find(session.Id).CounterStatus == CounterStatus.Closed, 5000); }, Guard(form =>
                 {
                     if (!(form is CounterSessionCashNoteDailog dialog)) { form.Close(); return; }
                     var dgv = F<DataGridView>(dialog, "dgv");
                     Pump(() => dgv.Rows.Count > 1);
                     dgv.CurrentCell = dgv.Rows[1].Cells["colCountCash"];
                     counted = dgv.BeginEdit(true) || dgv.IsCurrentCellInEditMode;
-                    dialog.Close();
+                    dialog.Save();
                 }));
             }
             Assert.True(counted);
+            Assert.Equal(CounterStatus.Closed, CounterSessionAPI.Instance.Find(session.Id).CounterStatus);
         });
 
         // Offline Payment > File Convert > Add: a bank file converted for the user's branch.

@@ -30,7 +30,17 @@ namespace Zentalia.Payment.Interfaces
             {
                 case GeneralProcess.Add: return Dialog("OpenCounterSessionDialog", null, 0);
                 case GeneralProcess.Update: return Dialog("OpenCounterSessionDialog", model, 0);
-                case GeneralProcess.Remove: return Dialog("CounterSessionCashNoteDailog", model, true, GeneralProcess.Remove);
+                case GeneralProcess.Remove:
+                    var count = Dialog("CounterSessionCashNoteDailog", model, true, GeneralProcess.Remove);
+                    // The counted session is closed with its count before the list reloads.
+                    count.FormClosed += (s, e) =>
+                    {
+                        if (count.DialogResult != DialogResult.OK) return;
+                        model.CounterStatus = CounterStatus.Closed;
+                        model.CloseDate = DateTime.Now;
+                        CounterSessionAPI.Instance.Update(model);
+                    };
+                    return count;
                 default: return Dialog("CounterSessionCashNoteDailog", model, false, GeneralProcess.View);
             }
         }
