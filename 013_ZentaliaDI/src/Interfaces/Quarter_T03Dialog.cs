@@ -551,7 +551,7 @@ namespace Zentalia.DI.Interfaces {
             var newRowLength = LastCumulativeLength();
             var row = NewRow(true);
             row.Cells[colReportRun.Name].Value = cboReportRun.Text;
-            row.Cells[colNewLength.Name].Value = 0;
+            row.Cells[colNewLength.Name].Value = 0m;
             row.Cells[colCumulativeLength.Name].Value = newRowLength;
 
             RearrangeRowNo();

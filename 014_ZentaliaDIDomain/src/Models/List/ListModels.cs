@@ -119,9 +119,9 @@ public class ReportBaseListModel : TBasicListModel<int>
 
 public class GeneratorFacilityListModel : ReportBaseListModel
 {
-    public string Factory { get; set; } = string.Empty;
-    public string Generator { get; set; } = string.Empty;
-    public override string ToString() => $"{Factory} / {Generator}";
+    public string FactoryName { get; set; } = string.Empty;
+    public string GeneratorName { get; set; } = string.Empty;
+    public override string ToString() => $"{FactoryName} / {GeneratorName}";
 }
 
 public class T03DistributionFacilityLineListModel : ReportBaseListModel
