@@ -550,7 +550,7 @@ namespace Zentalia.Tests
                 {
                     main.Show();
                     main.Size = new System.Drawing.Size(1600, 1000); // maximised on the screen the program is tried on
-                    foreach (var entry in entries.Where(x => x.FormName?.StartsWith("Zentalia.Report.") == true))
+                    foreach (var entry in entries.Where(x => x.FormName?.StartsWith("Zentalia.Report.") == true).GroupBy(x => x.FormName).Select(x => x.First()))
                     {
                         var page = main.Open(entry);
                         Until(() => false, 4);
