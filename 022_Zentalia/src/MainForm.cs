@@ -26,7 +26,9 @@ namespace Zentalia
         public MainForm()
         {
             Text = $"Zentalia - {ShareAPI.Instance.FormalUserName} - {ShareAPI.Instance.Branch?.Name}";
-            Size = new System.Drawing.Size(1200, 800);
+            // The screen's working area: without a window manager (Xvfb) Maximized leaves the window at its own size.
+            StartPosition = FormStartPosition.Manual;
+            Bounds = Screen.PrimaryScreen.WorkingArea;
             WindowState = FormWindowState.Maximized;
             var trees = new TabControl { Dock = DockStyle.Fill };
             trees.TabPages.Add(new TabPage("Menu") { Controls = { _menuTree } });
