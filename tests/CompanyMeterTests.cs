@@ -208,10 +208,6 @@ namespace Zentalia.Tests
         [Fact]
         public void SystemSettingSavesTheLoginRuleAndSettingsAndReopensOnThem() => Ui.Run(() =>
         {
-            var company = CompanyAPI.Instance.Find(1);
-            company.CompanySetting.ReceivePaymentForOtherCompany = true;
-            company.SettingData = CompanyAPI.Instance.Serializer.Serialize(company.CompanySetting);
-            CompanyAPI.Instance.Update(company);
             var entry = Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName == typeof(Security.Interfaces.SystemSettingPage).FullName);
             var version = "2." + Stamp;
             Run(() => _main.Open(entry), form =>
