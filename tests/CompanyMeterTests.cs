@@ -286,6 +286,19 @@ namespace Zentalia.Tests
                 Assert.Contains("REQ-" + Stamp, text.ReadToEnd());
         });
 
+        // SOLRAZO App > User Consumer: Reload lists the app's users (not the sign-in's profiles), each status shown by name.
+        [Fact]
+        public void UserConsumerListsTheAppUsersWithTheirStatus() => Ui.Run(() =>
+        {
+            var page = (IPage)_main.Open(Flatten(ModuleManager.Instance.GetMenubars())
+                .First(x => x.FormName == typeof(AdminOnlineRegister.Interface.UserConsumerPage).FullName));
+            page.Reload();
+            var dgv = Grid((Form)page);
+            Until(() => dgv.Rows.Count > 0);
+            var shown = dgv.Rows.Cast<DataGridViewRow>().Select(x => $"{x.Cells["colPhoneNumber"].Value} {x.Cells["colStatus"].FormattedValue}").ToList();
+            Assert.Equal(new[] { "012345678 Active", "098765432 Terminated" }, shown);
+        });
+
         [Fact]
         public void SequenceIsSavedAndItsFormatPreviewsTheNextNumber() => Ui.Run(() =>
         {
