@@ -100,7 +100,7 @@ namespace Zentalia.AdminOnlineRegister.Interface
             // 
             // colTag
             // 
-            colTag.DataPropertyName = "Tag";
+            colTag.DataPropertyName = "Data";
             colTag.HeaderText = "Tag";
             colTag.Name = "colTag";
             colTag.ReadOnly = true;
