@@ -30,8 +30,9 @@ namespace Zentalia.Tests
         public CustomerTests() => WindowsFormsSynchronizationContext.AutoInstall = false;
 
         // Customer > Customer: New refuses an empty name and saves a named customer (Save and Close below
-        // the tabs, not under them), which the page then finds by name (the Name pattern's own shortcut key)
-        // and opens in the customer view, whose add-installation link is tall enough to draw.
+        // the tabs, not under them), which the page then finds by name (the Name pattern's own shortcut key),
+        // lists with the whole name showing and opens in the customer view, whose add-installation link is
+        // tall enough to draw.
         [Fact]
         public void CustomerPageAddsACustomerRefusingAnEmptyNameAndFindsIt() => Ui.Run(() =>
         {
@@ -72,6 +73,8 @@ namespace Zentalia.Tests
 
                 // Opening the listed customer views it in CustomerViewDialog.
                 var node = grid.Nodes.First(x => (x.Tag as Domain.ListModels.CustomerListModel)?.Id == saved.Id);
+                var nameCell = node.Cells["colCode1"];
+                Assert.True(nameCell.OwningColumn.Width >= nameCell.PreferredSize.Width, "the name column narrower than the name");
                 grid.ClearSelection();
                 grid.CurrentCell = node.Cells[0];
                 node.Cells[0].OwningRow.Selected = true;

@@ -77,6 +77,14 @@ namespace Zentalia.Component
             }
         }
 
+        // The width a column sizes to holds the indent, the +/- box and the image the text is painted after.
+        protected override Size GetPreferredSize(Graphics graphics, DataGridViewCellStyle cellStyle, int rowIndex, Size constraintSize)
+        {
+            var size = base.GetPreferredSize(graphics, cellStyle, rowIndex, constraintSize);
+            var node = Node;
+            return node == null ? size : new Size(size.Width + node.Level * Indent + (NodeImage(node) == null ? 0 : size.Height + 1), size.Height);
+        }
+
         protected override void OnMouseDown(DataGridViewCellMouseEventArgs e)
         {
             var node = Node;

@@ -923,6 +923,8 @@ namespace Zentalia.Customer.Interfaces
                 // the next expand fetches again.
                 itemGrid.Nodes.Add().Visible = false; // trigger for expand clicking
             }
+            // The name column fits the names now filled in (the grid sized it when the rows were still empty).
+            dgv.AutoResizeColumn(colCode1.Index);
         }
 
         private void addInstallationNode(TreeGridNode gridNode, List<Installation> installations)
