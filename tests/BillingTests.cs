@@ -363,6 +363,7 @@ namespace Zentalia.Tests
                 {
                     string preview = null;
                     object status = null, error = null;
+                    var viewInSight = false;
                     Modal.Run(CenterStep(main, Domain.Resources.PrintInvoice).PerformClick, form =>
                     {
                         if (form is PreviewInvoiceDialog invoice)
@@ -387,7 +388,11 @@ namespace Zentalia.Tests
                                 var dgv = Field<TreeGridView>(dialog, "dgv");
                                 var billing = dgv.Rows.Cast<TreeGridNode>().First(x => x.Level != 1);
                                 dgv.CurrentCell = billing.Cells[0];
-                                Invoke(dialog, "dgv_CellContentClick", dgv, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(dialog, "_colView").Index, billing.RowIndex));
+                                // The view link shows within the grid (Mono's grid doesn't scroll to it) and can be clicked.
+                                var view = Field<DataGridViewColumn>(dialog, "_colView").Index;
+                                var cell = dgv.GetCellDisplayRectangle(view, billing.RowIndex, false);
+                                viewInSight = cell.Width > 0 && cell.Right <= dgv.ClientSize.Width && billing.Cells[view].ContentBounds.Width > 0;
+                                Invoke(dialog, "dgv_CellContentClick", dgv, new DataGridViewCellEventArgs(view, billing.RowIndex));
                                 Field<ExButtonLoading>(dialog, "btnStartPrint").PerformClick();
                                 Settle(dgv);
                                 status = billing.Cells[Field<DataGridViewColumn>(dialog, "colStatus").Index].Value;
@@ -400,6 +405,7 @@ namespace Zentalia.Tests
                         }
                         else form.Close();
                     });
+                    Assert.True(viewInSight);
                     Assert.Contains("INV-0001\tCU-0001\t1\tIN-0001\tSok Dara", preview);
                     Assert.True(Equals(status, PrintInvoiceProcess.Ready) || error is System.Drawing.Printing.InvalidPrinterException, $"{status}: {error}");
                 });

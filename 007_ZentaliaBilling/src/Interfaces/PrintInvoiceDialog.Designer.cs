@@ -235,7 +235,7 @@ namespace Zentalia.Billing.Interfaces
             // 
             // colTotalInstallation
             // 
-            this.colTotalInstallation.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            this.colTotalInstallation.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
             this.colTotalInstallation.HeaderText = "ចំនួនទីតាំងភ្ជាប់ចរន្ត";
             this.colTotalInstallation.Name = "colTotalInstallation";
             this.colTotalInstallation.ReadOnly = true;

@@ -439,6 +439,7 @@ namespace Zentalia.Billing.Interfaces
             // A date at or before MIN_DATE means the cycle was never printed, so "-" is shown.
             child.Cells[dgv.Columns[colLastPrintDate.Name].Index].Value = billing.LastPrintInvoiceDate > Consts.MIN_DATE ? billing.LastPrintInvoiceDate.ToString() : "-";
             child.Cells[dgv.Columns[colPrintBy.Name].Index].Value = string.IsNullOrEmpty(billing.LastPrintInvoiceBy) ? "-" : billing.LastPrintInvoiceBy;
+            child.Cells[dgv.Columns[_colView.Name].Index].Value = Resources.View;
 
             NumericUpDownCell startPage = child.Cells[dgv.Columns[_colStartPage.Name].Index] as NumericUpDownCell;
             NumericUpDownCell endPage = child.Cells[dgv.Columns[_colEndPage.Name].Index] as NumericUpDownCell;
