@@ -259,8 +259,16 @@ namespace Zentalia.Tests
                         else if (form is TariffDetailDialog detail)
                         {
                             Field<ExSearchCombo>(detail, "cboAccountItem").SetValue(item);
-                            Field<ExDataGridView>(detail, "dgv").AllowUserToAddRows = false;
-                            Field<System.ComponentModel.BindingList<TariffDetail>>(detail, "_details").Add(new TariffDetail { StartQty = 0, EndQty = 100, Rate = 0.25m });
+                            // The step is typed into the grid's new row, each cell left for the next as Tab does.
+                            var steps = Field<ExDataGridView>(detail, "dgv");
+                            steps.CurrentCell = steps.Rows[0].Cells[0];
+                            foreach (var (cell, text) in new[] { (0, "0"), (1, "100"), (2, "0.25") })
+                            {
+                                steps.CurrentCell = steps.Rows[0].Cells[cell];
+                                steps.BeginEdit(true);
+                                steps.EditingControl.Text = text;
+                            }
+                            steps.CurrentCell = steps.Rows[0].Cells[0];
                             detail.Save();
                         }
                         else form.Close();

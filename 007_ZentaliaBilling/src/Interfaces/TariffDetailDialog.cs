@@ -1,5 +1,5 @@
 using System;
-using System.ComponentModel;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Zentalia.Base.Helpers;
@@ -7,6 +7,7 @@ using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.Domain.Enums;
+using Zentalia.Domain.Helpers;
 using Zentalia.Domain.Models;
 using Resources = Zentalia.Domain.Resources;
 
@@ -24,7 +25,6 @@ namespace Zentalia.Billing.Interfaces
         private readonly DateTimePicker dtpFrom = new DateTimePicker { Format = DateTimePickerFormat.Short, Width = 150 };
         private readonly DateTimePicker dtpTo = new DateTimePicker { Format = DateTimePickerFormat.Short, Width = 150, ShowCheckBox = true };
         private readonly ExDataGridView dgv = new ExDataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = true, AllowUserToDeleteRows = true, EditMode = DataGridViewEditMode.EditOnEnter };
-        private readonly BindingList<TariffDetail> _details;
 
         public Tariff Model { get; }
         public GeneralProcess Flag { get; }
@@ -37,11 +37,11 @@ namespace Zentalia.Billing.Interfaces
             Height = 460;
             Text = flag.GetTextDialog(Resources.TariffDetail);
             var first = tariff.TariffDetails?.FirstOrDefault();
-            _details = new BindingList<TariffDetail>(tariff.TariffDetails?.ToList() ?? new System.Collections.Generic.List<TariffDetail>()) { AllowNew = true };
+            var steps = tariff.TariffDetails?.ToList() ?? new List<TariffDetail>();
             if (flag == GeneralProcess.Add)
             {
                 // The copied steps become new records of the new range.
-                foreach (var detail in _details) detail.Id = 0;
+                foreach (var detail in steps) detail.Id = 0;
                 dtpFrom.Value = lastDetail == null ? DateTime.Today : lastDetail.EffectiveToDate.Date.AddDays(1);
                 dtpTo.Checked = false;
             }
@@ -60,7 +60,8 @@ namespace Zentalia.Billing.Interfaces
             dgv.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = nameof(TariffDetail.StartQty), HeaderText = Resources.StartQty });
             dgv.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = nameof(TariffDetail.EndQty), HeaderText = Resources.EndQty });
             dgv.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = nameof(TariffDetail.Rate), HeaderText = Resources.Rate, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill });
-            dgv.DataSource = _details;
+            // The steps are the grid's own rows: Mono's grid loses the program when a row is typed into a bound list.
+            foreach (var detail in steps) dgv.Rows[dgv.Rows.Add(detail.StartQty, detail.EndQty, detail.Rate)].Tag = detail;
 
             var top = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 70 };
             top.Controls.AddRange(new Control[]
@@ -80,7 +81,7 @@ namespace Zentalia.Billing.Interfaces
         {
             dgv.EndEdit();
             if (!cboAccountItem.IsSelected()) return true;
-            if (!_details.Any())
+            if (!dgv.Rows.Cast<DataGridViewRow>().Any(x => !x.IsNewRow))
             {
                 dgv.ShowValidation(Resources.MsgPleaseInputData);
                 return true;
@@ -99,7 +100,15 @@ namespace Zentalia.Billing.Interfaces
         {
             if (InValid()) return;
             var accountItem = (AccountItem)cboAccountItem.SelectedObject?.ItemObject;
-            foreach (var detail in _details)
+            var details = dgv.Rows.Cast<DataGridViewRow>().Where(x => !x.IsNewRow).Select(x =>
+            {
+                var detail = (TariffDetail)x.Tag ?? new TariffDetail();
+                detail.StartQty = Parse.ToDecimal(x.Cells[0].Value);
+                detail.EndQty = Parse.ToDecimal(x.Cells[1].Value);
+                detail.Rate = Parse.ToDecimal(x.Cells[2].Value);
+                return detail;
+            }).ToList();
+            foreach (var detail in details)
             {
                 detail.TariffId = Model.Id;
                 detail.AccountItemId = (int)cboAccountItem.SelectedValue;
@@ -109,7 +118,7 @@ namespace Zentalia.Billing.Interfaces
                 detail.EffectiveToDate = dtpTo.Checked ? dtpTo.Value.Date : Consts.MAX_DATE;
                 detail.Active = true;
             }
-            Model.TariffDetails = _details.ToList();
+            Model.TariffDetails = details;
             DialogResult = DialogResult.OK;
         }
     }
