@@ -194,7 +194,10 @@ namespace Zentalia.Tests
                     Pump(() => runs.Nodes.Count > 0 && runs.Nodes[0].Tag is int);
                     runs.Nodes[0].Expand();
                     var cycleRow = runs.Nodes[0].Nodes[0];
-                    Assert.Equal("C01 Cycle 01", cycleRow.Cells[Field<DataGridViewColumn>(history, "_colRunDateAndCycle").Index].Value);
+                    var cycleCell = cycleRow.Cells[Field<DataGridViewColumn>(history, "_colRunDateAndCycle").Index];
+                    Assert.Equal("C01 Cycle 01", cycleCell.Value);
+                    // The cycle's link is clicked where its text shows: past the child's indent and the +/- box column.
+                    Assert.InRange(cycleCell.ContentBounds.Left, 2 * 16, cycleCell.Size.Width);
                     string billingCycle = null;
                     WorkDialog<BillingDialog>(() =>
                     {

@@ -77,6 +77,17 @@ namespace Zentalia.Component
             }
         }
 
+        // The text that a click opens starts where Paint draws it, past the indent, the +/- box and the image.
+        protected override Rectangle GetContentBounds(Graphics graphics, DataGridViewCellStyle cellStyle, int rowIndex)
+        {
+            var bounds = base.GetContentBounds(graphics, cellStyle, rowIndex);
+            var node = Node;
+            if (node == null) return bounds;
+            var image = NodeImage(node);
+            bounds.X += (node.Level - 1) * Indent + Indent + (image == null ? 0 : System.Math.Min(image.Width, node.Height - 2) + 3);
+            return bounds;
+        }
+
         protected override void OnMouseDown(DataGridViewCellMouseEventArgs e)
         {
             var node = Node;
