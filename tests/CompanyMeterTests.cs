@@ -208,10 +208,6 @@ namespace Zentalia.Tests
         [Fact]
         public void SystemSettingSavesTheLoginRuleAndSettingsAndReopensOnThem() => Ui.Run(() =>
         {
-            var company = CompanyAPI.Instance.Find(1);
-            company.CompanySetting.ReceivePaymentForOtherCompany = true;
-            company.SettingData = CompanyAPI.Instance.Serializer.Serialize(company.CompanySetting);
-            CompanyAPI.Instance.Update(company);
             var entry = Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName == typeof(Security.Interfaces.SystemSettingPage).FullName);
             var version = "2." + Stamp;
             Run(() => _main.Open(entry), form =>
@@ -288,6 +284,19 @@ namespace Zentalia.Tests
             Until(() => viewer.Report != null);
             using (var text = new StreamReader(viewer.Report.ExportToStream(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat)))
                 Assert.Contains("REQ-" + Stamp, text.ReadToEnd());
+        });
+
+        // SOLRAZO App > User Consumer: Reload lists the app's users (not the sign-in's profiles), each status shown by name.
+        [Fact]
+        public void UserConsumerListsTheAppUsersWithTheirStatus() => Ui.Run(() =>
+        {
+            var page = (IPage)_main.Open(Flatten(ModuleManager.Instance.GetMenubars())
+                .First(x => x.FormName == typeof(AdminOnlineRegister.Interface.UserConsumerPage).FullName));
+            page.Reload();
+            var dgv = Grid((Form)page);
+            Until(() => dgv.Rows.Count > 0);
+            var shown = dgv.Rows.Cast<DataGridViewRow>().Select(x => $"{x.Cells["colPhoneNumber"].Value} {x.Cells["colStatus"].FormattedValue}").ToList();
+            Assert.Equal(new[] { "012345678 Active", "098765432 Terminated" }, shown);
         });
 
         [Fact]
