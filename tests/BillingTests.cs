@@ -194,7 +194,10 @@ namespace Zentalia.Tests
                     Pump(() => runs.Nodes.Count > 0 && runs.Nodes[0].Tag is int);
                     runs.Nodes[0].Expand();
                     var cycleRow = runs.Nodes[0].Nodes[0];
-                    Assert.Equal("C01 Cycle 01", cycleRow.Cells[Field<DataGridViewColumn>(history, "_colRunDateAndCycle").Index].Value);
+                    var cycleCell = cycleRow.Cells[Field<DataGridViewColumn>(history, "_colRunDateAndCycle").Index];
+                    Assert.Equal("C01 Cycle 01", cycleCell.Value);
+                    // The cycle's link is clicked where its text shows: past the child's indent and the +/- box column.
+                    Assert.InRange(cycleCell.ContentBounds.Left, 2 * 16, cycleCell.Size.Width);
                     string billingCycle = null;
                     WorkDialog<BillingDialog>(() =>
                     {
@@ -259,8 +262,16 @@ namespace Zentalia.Tests
                         else if (form is TariffDetailDialog detail)
                         {
                             Field<ExSearchCombo>(detail, "cboAccountItem").SetValue(item);
-                            Field<ExDataGridView>(detail, "dgv").AllowUserToAddRows = false;
-                            Field<System.ComponentModel.BindingList<TariffDetail>>(detail, "_details").Add(new TariffDetail { StartQty = 0, EndQty = 100, Rate = 0.25m });
+                            // The step is typed into the grid's new row, each cell left for the next as Tab does.
+                            var steps = Field<ExDataGridView>(detail, "dgv");
+                            steps.CurrentCell = steps.Rows[0].Cells[0];
+                            foreach (var (cell, text) in new[] { (0, "0"), (1, "100"), (2, "0.25") })
+                            {
+                                steps.CurrentCell = steps.Rows[0].Cells[cell];
+                                steps.BeginEdit(true);
+                                steps.EditingControl.Text = text;
+                            }
+                            steps.CurrentCell = steps.Rows[0].Cells[0];
                             detail.Save();
                         }
                         else form.Close();
@@ -363,6 +374,7 @@ namespace Zentalia.Tests
                 {
                     string preview = null;
                     object status = null, error = null;
+                    var viewInSight = false;
                     Modal.Run(CenterStep(main, Domain.Resources.PrintInvoice).PerformClick, form =>
                     {
                         if (form is PreviewInvoiceDialog invoice)
@@ -387,7 +399,11 @@ namespace Zentalia.Tests
                                 var dgv = Field<TreeGridView>(dialog, "dgv");
                                 var billing = dgv.Rows.Cast<TreeGridNode>().First(x => x.Level != 1);
                                 dgv.CurrentCell = billing.Cells[0];
-                                Invoke(dialog, "dgv_CellContentClick", dgv, new DataGridViewCellEventArgs(Field<DataGridViewColumn>(dialog, "_colView").Index, billing.RowIndex));
+                                // The view link shows within the grid (Mono's grid doesn't scroll to it) and can be clicked.
+                                var view = Field<DataGridViewColumn>(dialog, "_colView").Index;
+                                var cell = dgv.GetCellDisplayRectangle(view, billing.RowIndex, false);
+                                viewInSight = cell.Width > 0 && cell.Right <= dgv.ClientSize.Width && billing.Cells[view].ContentBounds.Width > 0;
+                                Invoke(dialog, "dgv_CellContentClick", dgv, new DataGridViewCellEventArgs(view, billing.RowIndex));
                                 Field<ExButtonLoading>(dialog, "btnStartPrint").PerformClick();
                                 Settle(dgv);
                                 status = billing.Cells[Field<DataGridViewColumn>(dialog, "colStatus").Index].Value;
@@ -400,6 +416,7 @@ namespace Zentalia.Tests
                         }
                         else form.Close();
                     });
+                    Assert.True(viewInSight);
                     Assert.Contains("INV-0001\tCU-0001\t1\tIN-0001\tSok Dara", preview);
                     Assert.True(Equals(status, PrintInvoiceProcess.Ready) || error is System.Drawing.Printing.InvalidPrinterException, $"{status}: {error}");
                 });
