@@ -264,7 +264,7 @@ namespace Zentalia.Payment.Interfaces
             // lblAccountDivision_
             // 
             this.lblAccountDivision_.AutoSize = false;
-            this.lblAccountDivision_.Location = new System.Drawing.Point(0, 97);
+            this.lblAccountDivision_.Location = new System.Drawing.Point(660, 97);
             this.lblAccountDivision_.Size = new System.Drawing.Size(120, 22);
             this.lblAccountDivision_.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblAccountDivision_.Name = "lblAccountDivision_";
@@ -279,7 +279,7 @@ namespace Zentalia.Payment.Interfaces
             // 
             // cboAccountDivision
             // 
-            this.cboAccountDivision.Location = new System.Drawing.Point(124, 94);
+            this.cboAccountDivision.Location = new System.Drawing.Point(784, 94);
             this.cboAccountDivision.Size = new System.Drawing.Size(200, 26);
             this.cboAccountDivision.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboAccountDivision.Name = "cboAccountDivision";
@@ -773,7 +773,7 @@ namespace Zentalia.Payment.Interfaces
             // lblPrinter
             // 
             this.lblPrinter.AutoSize = false;
-            this.lblPrinter.Location = new System.Drawing.Point(660, 97);
+            this.lblPrinter.Location = new System.Drawing.Point(0, 97);
             this.lblPrinter.Size = new System.Drawing.Size(120, 22);
             this.lblPrinter.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblPrinter.Text = Zentalia.Domain.Resources.Printer;
@@ -946,7 +946,7 @@ namespace Zentalia.Payment.Interfaces
             // 
             // cboPrinter
             // 
-            this.cboPrinter.Location = new System.Drawing.Point(784, 94);
+            this.cboPrinter.Location = new System.Drawing.Point(124, 94);
             this.cboPrinter.Size = new System.Drawing.Size(200, 26);
             this.cboPrinter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboPrinter.Name = "cboPrinter";
