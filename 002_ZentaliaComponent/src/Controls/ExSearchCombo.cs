@@ -207,7 +207,8 @@ namespace Zentalia.Component
         {
             base.OnDropDown(e);
             if (!LoadAll) await RefreshItems(IsSelected ? string.Empty : Text);
-            else if (!_loaded) await RefreshItems();
+            // The list dropped down while still empty (Mono closes it then): drop it down again on the loaded items.
+            else if (!_loaded) { await RefreshItems(); if (Items.Count > 0) DroppedDown = true; }
         }
 
         protected override void OnSelectionChangeCommitted(EventArgs e)
