@@ -13,6 +13,8 @@ namespace Zentalia.Domain.Helpers
         {
              Resources.ResourceManager
         };
+        // An enum alias differing only by case (InstallationStatus.DisConnected = Disconnected, named so by Mono) finds its value's resource.
+        static DomainResourceHelper() => Resources.ResourceManager.IgnoreCase = true;
         public static void Register(ResourceManager resourceManager)
         {
         }
