@@ -55,11 +55,14 @@ namespace Zentalia.Tests
 
                 ReceiptSlipModel slip = null;
                 var refused = new List<bool>();
+                var printerFree = false;
                 File.Delete("escpos-printer.txt");
                 Modal.Run(() => main.Open(Entry(typeof(PaymentDialog))), Guard(form =>
                 {
                     if (!(form is PaymentDialog dialog)) { form.Close(); return; }
                     Search(dialog, "PAY-001");
+                    // The printer box is not hidden under the Account Division box.
+                    printerFree = !F<ComboBox>(dialog, "cboPrinter").Bounds.IntersectsWith(F<ComboBox>(dialog, "cboAccountDivision").Bounds);
                     F<ComboBox>(dialog, "cboCounterSession").SelectedValue = session.Id;
                     foreach (var amount in new[] { "0", "" })
                     {
@@ -78,7 +81,7 @@ namespace Zentalia.Tests
                     slip = F<ReceiptSlipModel>(dialog, "_lastReceiptSlip");
                     dialog.Close();
                 }));
-                Assert.Equal(new[] { true, true }, refused);
+                Assert.Equal(new[] { true, true, true }, refused.Append(printerFree));
                 Assert.Equal(100, slip.Amount);
                 Assert.Equal("PAY-001", slip.ConsumerCode);
 
@@ -332,6 +335,7 @@ namespace Zentalia.Tests
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             var type = CounterTypeAPI.Instance.Add(new CounterType { Name = "Front Desk" });
             Counter saved = null;
+            var listed = false;
             using (var main = new MainForm())
             {
                 var page = (CounterPage)main.Open(Entry(typeof(CounterPage)));
@@ -340,7 +344,14 @@ namespace Zentalia.Tests
                     if (!(form is CounterDialog dialog)) { form.Close(); return; }
                     var dgv = F<DataGridView>(dialog, "dgv");
                     Pump(() => dgv.DataSource != null);
-                    F<Component.ExSearchCombo>(dialog, "cboCounterType").SetValue(type);
+                    // The first drop-down: the list that opened empty (Mono closes it) drops down again on the loaded types.
+                    var types = F<Component.ExSearchCombo>(dialog, "cboCounterType");
+                    types.DroppedDown = true;
+                    types.DroppedDown = false;
+                    Pump(() => types.DroppedDown);
+                    listed = types.DroppedDown && types.Items.Count > 0;
+                    types.SetValue(type);
+                    types.DroppedDown = false;
                     F<TextBox>(dialog, "txtCode").Text = "CT" + type.Id;
                     F<TextBox>(dialog, "txtName").Text = "Counter " + type.Id;
                     F<ComboBox>(dialog, "cboCurrency").SelectedValue = 1;
@@ -357,7 +368,7 @@ namespace Zentalia.Tests
                 }));
             }
             var counter = CounterAPI.Instance.Find(saved.Id);
-            Assert.Equal(new object[] { CounterStatus.Ready, 1 }, new object[] { counter.CounterStatus, Assert.Single(counter.Users).UserId });
+            Assert.Equal(new object[] { true, CounterStatus.Ready, 1 }, new object[] { listed, counter.CounterStatus, Assert.Single(counter.Users).UserId });
         });
 
         // Payment Section > Counter Session Operation > Close: the session's cash counted note by note.
@@ -423,12 +434,14 @@ namespace Zentalia.Tests
         {
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Accounting.Logic.DebtTypeAPI.Instance.Add(new DebtType { Code = "PWR", Name = "Power bill" });
+            List<string> statuses = null;
             using (var main = new MainForm())
             {
                 Modal.Run(() => main.Open(Entry(typeof(PaymentGatewaySettingDialog))), Guard(form =>
                 {
                     if (!(form is PaymentGatewaySettingDialog dialog)) { form.Close(); return; }
                     Pump(() => F<DataGridView>(dialog, "dgvDebtType_1").Rows.Count > 0);
+                    statuses = F<DataGridView>(dialog, "dgvInstallationStatus_1").Rows.Cast<DataGridViewRow>().Select(x => x.Cells["colInstallationStatus_1"].Value as string).ToList();
                     foreach (var all in new[] { "chkMark_1_", "chkMark_2_", "chkCheck_1_", "chkCheck_2_" }) Call(F<CheckBox>(dialog, all), "OnClick", EventArgs.Empty);
                     F<TextBox>(dialog, "txtLinkedServerName").Text = "BANKSRV1";
                     dialog.Save();
@@ -439,6 +452,8 @@ namespace Zentalia.Tests
             var setting = Assert.Single(SettingAPI.Instance.ExecuteRequest<List<Setting>>(new RestSharp.RestRequest("Setting/UpdateSettings")));
             Assert.Equal(SettingKey.PaymentGateway, setting.Key);
             Assert.Contains("BANKSRV1", setting.Value);
+            // Every status by its name, the alias DisConnected (Mono's name for 5) too.
+            Assert.Equal(new string[0], statuses.Where(x => x.StartsWith("InstallationStatus_")));
         });
 
         // Payment Section > Report: this month's receipt total by cashier, with the rows the report server sends.
