@@ -678,7 +678,7 @@ namespace Zentalia.Payment.Interfaces
             this.txtAllowedDaysForceResubmitProgress.Name = "txtAllowedDaysForceResubmitProgress";
             this.txtAllowedDaysForceResubmitProgress.Size = new System.Drawing.Size(200, 27);
             this.txtAllowedDaysForceResubmitProgress.TabIndex = 15;
-            this.txtAllowedDaysForceResubmitProgress.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtAllowedDaysForceResubmitProgress.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.txtAllowedDaysForceResubmitProgress.Value = new decimal(new int[] {
             1,
             0,
@@ -743,7 +743,7 @@ namespace Zentalia.Payment.Interfaces
             this.txtAllowedDaysSubmitPaymentBackDate.ReadOnly = true;
             this.txtAllowedDaysSubmitPaymentBackDate.Size = new System.Drawing.Size(200, 27);
             this.txtAllowedDaysSubmitPaymentBackDate.TabIndex = 12;
-            this.txtAllowedDaysSubmitPaymentBackDate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtAllowedDaysSubmitPaymentBackDate.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.txtAllowedDaysSubmitPaymentBackDate.Value = new decimal(new int[] {
             7,
             0,
