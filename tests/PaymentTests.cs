@@ -109,9 +109,11 @@ namespace Zentalia.Tests
                     Pump(() => F<DataGridView>(dialog, "dgvDebt_3").Rows.Count > 0);
                     state.Add(F<DataGridView>(dialog, "dgvDebt_3").Rows.Cast<DataGridViewRow>().Any(x => x.Cells["colRefNo_3"].Value as string == "INV-9001"));
                     state.Add(F<PayableModel>(dialog, "_payableModel") != null);
+                    // The history's view-by box names its choice (not the resource key ConsumerDebtHistory_Detail).
+                    state.Add(F<ComboBox>(dialog, "cboViewType").Text == "Detail");
                     dialog.Close();
                 }));
-                Assert.Equal(new[] { true, true, true, true }, state);
+                Assert.Equal(new[] { true, true, true, true, true }, state);
             }
         });
 
