@@ -109,6 +109,8 @@ namespace Zentalia.DI.Interfaces
             dgv.EditingControlShowing += Dgv_EditingControlShowing;
             _meterReadingBinding.AddingNew += MeterReadingBinding_AddingNew;
             _meterReadingBinding.ListChanged += _meterReadingBinding_ListChanged;
+            // Mono's binding source tells nothing of a reading the grid writes into its row: the written cell tells it.
+            dgv.CellValueChanged += (s, e) => _meterReadingBinding.ResetCurrentItem();
             cboReportRun.SelectedValueChanged += CboReportRun_SelectedValueChanged;
             cboEnergySource.SelectedValueChanged += CboEnergySource_SelectedValueChanged;
             lblAdd.Click += LblAdd_Click;
@@ -1117,6 +1119,7 @@ namespace Zentalia.DI.Interfaces
             dgv.AllowUserToAddRows = false;
             dgv.AllowUserToDeleteRows = false;
             dgv.AllowUserToResizeRows = false;
+            dgv.AutoGenerateColumns = false;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.WhiteSmoke;
             dgv.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
             dgv.BackgroundColor = System.Drawing.Color.White;
