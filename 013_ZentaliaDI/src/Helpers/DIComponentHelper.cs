@@ -234,6 +234,21 @@ namespace Zentalia.DI.Helpers
 		{
 			return (cbo.SelectedItem as DropDownItemModel)?.ItemObject is PowerUnitListModel model ? model.Value : 0;
 		}
+		/// <summary>
+		/// Puts each field's warning mark in the table's column beside the field. Mono's error provider
+		/// adds a field's mark to the field's parent, where a table gives it the first free cell (a row
+		/// below the fields); the mark is made here, hidden, and placed.
+		/// </summary>
+		public static void PlaceValidationsBeside(this TableLayoutPanel table, params Control[] fields)
+		{
+			foreach (var field in fields)
+			{
+				ControlEventHandler beside = (s, e) => table.SetCellPosition(e.Control, new TableLayoutPanelCellPosition(table.GetColumn(field) + 1, table.GetRow(field)));
+				table.ControlAdded += beside;
+				Component.Helpers.Validator.HideValidation(field);
+				table.ControlAdded -= beside;
+			}
+		}
 		public static int GetSelectedIntValue(this ExSearchCombo cbo)
 		{
 			return (cbo.SelectedValue?.ToString() ?? string.Empty).ToInt();

@@ -27,7 +27,7 @@ namespace Zentalia.DI.Interfaces
 
         public BillerDialog()
         {
-            var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoSize = true, Padding = new Padding(8) };
+            var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 3, AutoSize = true, Padding = new Padding(8) };
             table.Controls.Add(lblCode, 0, 0);
             table.Controls.Add(txtCode, 1, 0);
             table.Controls.Add(lblName, 0, 1);
@@ -35,6 +35,7 @@ namespace Zentalia.DI.Interfaces
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true };
             buttons.Controls.AddRange(new Control[] { btnClose, btnSave });
             container.Controls.Add(table);
+            table.PlaceValidationsBeside(txtCode, txtName);
             container.Controls.Add(buttons);
             ClientSize = new System.Drawing.Size(420, 130);
             MaximizeBox = MinimizeBox = false;

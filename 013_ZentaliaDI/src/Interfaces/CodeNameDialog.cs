@@ -36,7 +36,7 @@ namespace Zentalia.DI.Interfaces
 
         protected CodeNameDialog(TView response, GeneralProcess flag, string title)
         {
-            var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoSize = true, Padding = new Padding(8) };
+            var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 3, AutoSize = true, Padding = new Padding(8) };
             table.Controls.Add(new ExLabel { Text = Zentalia.Domain.Resources.Company, AutoSize = true }, 0, 0);
             table.Controls.Add(cboCompany, 1, 0);
             table.Controls.Add(lblCode, 0, 1);
@@ -48,6 +48,7 @@ namespace Zentalia.DI.Interfaces
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true };
             buttons.Controls.AddRange(new Control[] { btnClose, btnSave, btnChangeLog });
             container.Controls.Add(table);
+            table.PlaceValidationsBeside(txtCode, txtName);
             container.Controls.Add(buttons);
             ClientSize = new System.Drawing.Size(420, 230);
             MaximizeBox = MinimizeBox = false;

@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.DI.Domain.Models.DTO;
+using Zentalia.DI.Helpers;
 using Zentalia.Base.Helpers;
 using Zentalia.Domain.Helpers;
 using Validator = Zentalia.Component.Helpers.Validator;
@@ -29,7 +30,7 @@ namespace Zentalia.DI.Interfaces
 
         public LookUpDialog(LookupViewDto model, GeneralProcess flag)
         {
-            var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoSize = true, Padding = new Padding(8) };
+            var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 3, AutoSize = true, Padding = new Padding(8) };
             table.Controls.Add(new Label { Text = DomainResources.Name, AutoSize = true }, 0, 0);
             table.Controls.Add(txtName, 1, 0);
             table.Controls.Add(new Label { Text = DomainResources.Value, AutoSize = true }, 0, 1);
@@ -42,6 +43,7 @@ namespace Zentalia.DI.Interfaces
             buttons.Controls.Add(btnClose);
             buttons.Controls.Add(btnSave);
             container.Controls.Add(table);
+            table.PlaceValidationsBeside(txtName);
             container.Controls.Add(buttons);
             ClientSize = new System.Drawing.Size(400, 220);
             StartPosition = FormStartPosition.CenterParent;

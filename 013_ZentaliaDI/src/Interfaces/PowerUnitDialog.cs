@@ -4,6 +4,7 @@ using Zentalia.Component;
 using Zentalia.Component.Helpers;
 using Zentalia.DI.Domain.Enums;
 using Zentalia.DI.Domain.Models.DTO;
+using Zentalia.DI.Helpers;
 using Zentalia.DI.Logics;
 using Zentalia.Domain.Helpers;
 
@@ -26,7 +27,7 @@ namespace Zentalia.DI.Interfaces
 
         public PowerUnitDialog(PowerUnitViewDto response, GeneralProcess flag)
         {
-            var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoSize = true, Padding = new Padding(8) };
+            var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 3, AutoSize = true, Padding = new Padding(8) };
             table.Controls.Add(new ExLabel { Text = Zentalia.Domain.Resources.Type, AutoSize = true }, 0, 0);
             table.Controls.Add(cboType, 1, 0);
             table.Controls.Add(lblName, 0, 1);
@@ -38,6 +39,7 @@ namespace Zentalia.DI.Interfaces
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true };
             buttons.Controls.AddRange(new Control[] { btnClose, btnSave });
             container.Controls.Add(table);
+            table.PlaceValidationsBeside(txtName, txtValue);
             container.Controls.Add(buttons);
             ClientSize = new System.Drawing.Size(420, 230);
             MaximizeBox = MinimizeBox = false;
