@@ -69,6 +69,8 @@ namespace Zentalia.DI.Interfaces
                 .ToDropDownItemModelList();
             cboCurrency.SetDataSource<CurrencyCode>();
             colMeterClass.SetDataSource<MeterClass>();
+            // Mono's combo cell reads its shown text back as the value: the class shows its own name.
+            colMeterClass.DisplayMember = colMeterClass.ValueMember;
             cboMonth.SetMonthDataSource(showTextAll: false);
         }
 
