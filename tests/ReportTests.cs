@@ -539,7 +539,7 @@ namespace Zentalia.Tests
         });
 
         // Every report page, on the program's window: each filter and button of its bar shows within the bar, at its own
-        // height.
+        // height, also when View has marked the empty required filters.
         [Fact]
         public void EveryReportPageShowsItsFiltersWithinItsBar() => Ui.Run(() =>
         {
@@ -556,9 +556,14 @@ namespace Zentalia.Tests
                         Until(() => false, 4);
                         var bar = page?.GetAllControls().OfType<GRAPanel>().FirstOrDefault();
                         if (bar == null) continue;
-                        var room = bar.RectangleToScreen(bar.ClientRectangle);
-                        outside.AddRange(bar.GetAllControls().Where(x => (x is ComboBox || x is Button) && x.Visible)
-                            .Where(x => x.Height < 20 || !room.Contains(x.RectangleToScreen(x.ClientRectangle))).Select(x => $"{page.GetType().Name}.{x.Name}"));
+                        // Within the bar: inside each of its panels up to the bar.
+                        bool Within(Control x) => x == bar || x.Parent.ClientRectangle.Contains(x.Bounds) && Within(x.Parent);
+                        void Check(string when) => outside.AddRange(bar.GetAllControls().Where(x => (x is ComboBox || x is Button) && x.Visible)
+                            .Where(x => x.Height < 20 || !Within(x)).Select(x => $"{page.GetType().Name}.{x.Name}{when}"));
+                        Check("");
+                        (page as IPageReport)?.View(); // the empty required filters marked beside them
+                        Until(() => false, 4);
+                        Check(" (marked)");
                         page.Close();
                     }
                 });

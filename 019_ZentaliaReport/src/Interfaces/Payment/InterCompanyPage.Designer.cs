@@ -116,7 +116,7 @@ namespace Zentalia.Report.Interfaces.Payment {
             this.pnlOutGoing.Location = new System.Drawing.Point(412, 0);
             this.pnlOutGoing.Margin = new System.Windows.Forms.Padding(0);
             this.pnlOutGoing.Name = "pnlOutGoing";
-            this.pnlOutGoing.Size = new System.Drawing.Size(660, 35);
+            this.pnlOutGoing.Size = new System.Drawing.Size(740, 35);
             this.pnlOutGoing.TabIndex = 5;
             // 
             // cboBranch
