@@ -396,12 +396,13 @@ namespace Zentalia.Tests
         });
 
         // Installation status change (customer): the status picker shows the status the page presets and lists each
-        // status once; with the advanced filters on their "all" items, View renders the changes the server sends.
+        // status once; with the advanced filters on their "all" items, View renders the changes the server sends, each
+        // status by its name.
         [Fact]
         public void InstallationStatusChangeShowsItsStatusAndViewsTheChanges() => Ui.Run(() =>
         {
             var entries = SignIn();
-            Store("report/ReportInstallationStatusChange", "{\"brCode\":\"B01\",\"con\":\"IN-7\",\"name\":\"Keo Sophal\",\"oldSta\":2,\"newSta\":3}");
+            Store("report/ReportInstallationStatusChange", "{\"brCode\":\"B01\",\"con\":\"IN-7\",\"name\":\"Keo Sophal\",\"oldSta\":2,\"newSta\":5}");
             using (var main = new MainForm())
             {
                 var page = (Report.Interfaces.Customer.InstallationChangeStatusReportPage)Open(main, entries, "Customer.InstallationChangeStatusReportPage");
@@ -430,6 +431,7 @@ namespace Zentalia.Tests
                 Assert.Equal(names.Distinct(), names);
                 Assert.Contains("Disconnected", names);
                 Assert.Contains("IN-7\tKeo Sophal", Rendered(viewer));
+                Assert.Contains("\tActive\tDisconnected\t", Rendered(viewer)); // status 5 under its name, not its alias's raw key
                 Assert.Equal("Installed", viewer.Report.DataDefinition.ParameterFields["StatusChange"].CurrentValue);
             }
         });
