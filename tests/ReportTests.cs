@@ -436,6 +436,38 @@ namespace Zentalia.Tests
             }
         });
 
+        // Installation zero bill (billing): Find's OK with the filters empty marks each one where the mark can be seen;
+        // filled, it renders the installations the report server sends.
+        [Fact]
+        public void InstallationZeroBillMarksItsEmptyFiltersAndViewsTheInstallations() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/ReportInstallationZeroBill", "{\"brnCode\":\"B01\",\"curId\":1,\"con\":\"Keo Sophal\",\"innCode\":\"IN-41\"}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Billing.InstallationZeroBillReportPage)Open(main, entries, "InstallationZeroBillReportPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                var marks = new List<bool>();
+                Modal.Run(() =>
+                {
+                    Reload(page);
+                    page.Find();
+                    Until(() => viewer.Report != null);
+                }, form =>
+                {
+                    var ok = Field<Button>(form, "btnOK");
+                    ok.PerformClick();
+                    marks.AddRange(form.GetAllControls().Where(x => x.GetType().Name == "ErrorWindow" && x.Visible).Select(Reached));
+                    foreach (var combo in form.GetAllControls().OfType<ExSearchListCombo>().Where(x => !x.IsSelected))
+                        combo.SetValue(combo.GetDropDownForAllText());
+                    ok.PerformClick();
+                });
+                Assert.NotEmpty(marks);
+                Assert.DoesNotContain(false, marks);
+                Assert.Contains("Keo Sophal\tIN-41", Rendered(viewer));
+            }
+        });
+
         // Transformer information (customer): the filter dialog shows its OK at its own height where it can be clicked;
         // View renders the transformers the report server sends, and Download CSV writes them.
         [Fact]
