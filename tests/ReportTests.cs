@@ -396,12 +396,13 @@ namespace Zentalia.Tests
         });
 
         // Installation status change (customer): the status picker shows the status the page presets and lists each
-        // status once; with the advanced filters on their "all" items, View renders the changes the server sends.
+        // status once; with the advanced filters on their "all" items, View renders the changes the server sends, each
+        // status by its name.
         [Fact]
         public void InstallationStatusChangeShowsItsStatusAndViewsTheChanges() => Ui.Run(() =>
         {
             var entries = SignIn();
-            Store("report/ReportInstallationStatusChange", "{\"brCode\":\"B01\",\"con\":\"IN-7\",\"name\":\"Keo Sophal\",\"oldSta\":2,\"newSta\":3}");
+            Store("report/ReportInstallationStatusChange", "{\"brCode\":\"B01\",\"con\":\"IN-7\",\"name\":\"Keo Sophal\",\"oldSta\":2,\"newSta\":5}");
             using (var main = new MainForm())
             {
                 var page = (Report.Interfaces.Customer.InstallationChangeStatusReportPage)Open(main, entries, "Customer.InstallationChangeStatusReportPage");
@@ -430,7 +431,40 @@ namespace Zentalia.Tests
                 Assert.Equal(names.Distinct(), names);
                 Assert.Contains("Disconnected", names);
                 Assert.Contains("IN-7\tKeo Sophal", Rendered(viewer));
+                Assert.Contains("\tActive\tDisconnected\t", Rendered(viewer)); // status 5 under its name, not its alias's raw key
                 Assert.Equal("Installed", viewer.Report.DataDefinition.ParameterFields["StatusChange"].CurrentValue);
+            }
+        });
+
+        // Installation zero bill (billing): Find's OK with the filters empty marks each one where the mark can be seen;
+        // filled, it renders the installations the report server sends.
+        [Fact]
+        public void InstallationZeroBillMarksItsEmptyFiltersAndViewsTheInstallations() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/ReportInstallationZeroBill", "{\"brnCode\":\"B01\",\"curId\":1,\"con\":\"Keo Sophal\",\"innCode\":\"IN-41\"}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Billing.InstallationZeroBillReportPage)Open(main, entries, "InstallationZeroBillReportPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                var marks = new List<bool>();
+                Modal.Run(() =>
+                {
+                    Reload(page);
+                    page.Find();
+                    Until(() => viewer.Report != null);
+                }, form =>
+                {
+                    var ok = Field<Button>(form, "btnOK");
+                    ok.PerformClick();
+                    marks.AddRange(form.GetAllControls().Where(x => x.GetType().Name == "ErrorWindow" && x.Visible).Select(Reached));
+                    foreach (var combo in form.GetAllControls().OfType<ExSearchListCombo>().Where(x => !x.IsSelected))
+                        combo.SetValue(combo.GetDropDownForAllText());
+                    ok.PerformClick();
+                });
+                Assert.NotEmpty(marks);
+                Assert.DoesNotContain(false, marks);
+                Assert.Contains("Keo Sophal\tIN-41", Rendered(viewer));
             }
         });
 
@@ -539,7 +573,7 @@ namespace Zentalia.Tests
         });
 
         // Every report page, on the program's window: each filter and button of its bar shows within the bar, at its own
-        // height.
+        // height, also when View has marked the empty required filters.
         [Fact]
         public void EveryReportPageShowsItsFiltersWithinItsBar() => Ui.Run(() =>
         {
@@ -556,9 +590,14 @@ namespace Zentalia.Tests
                         Until(() => false, 4);
                         var bar = page?.GetAllControls().OfType<GRAPanel>().FirstOrDefault();
                         if (bar == null) continue;
-                        var room = bar.RectangleToScreen(bar.ClientRectangle);
-                        outside.AddRange(bar.GetAllControls().Where(x => (x is ComboBox || x is Button) && x.Visible)
-                            .Where(x => x.Height < 20 || !room.Contains(x.RectangleToScreen(x.ClientRectangle))).Select(x => $"{page.GetType().Name}.{x.Name}"));
+                        // Within the bar: inside each of its panels up to the bar.
+                        bool Within(Control x) => x == bar || x.Parent.ClientRectangle.Contains(x.Bounds) && Within(x.Parent);
+                        void Check(string when) => outside.AddRange(bar.GetAllControls().Where(x => (x is ComboBox || x is Button) && x.Visible)
+                            .Where(x => x.Height < 20 || !Within(x)).Select(x => $"{page.GetType().Name}.{x.Name}{when}"));
+                        Check("");
+                        (page as IPageReport)?.View(); // the empty required filters marked beside them
+                        Until(() => false, 4);
+                        Check(" (marked)");
                         page.Close();
                     }
                 });
