@@ -155,7 +155,7 @@ namespace Zentalia.Report.Logics
             foreach (var d in data)
             {
                 // Status is stored as an int and cast to InstallationStatus before translation.
-                d.StatusString = ((InstallationStatus)d.Status).Translate();
+                d.StatusString = DomainResourceHelper.Translate((InstallationStatus)d.Status);
                 d.DueDateString = d.DueDate.ToString(FormatConsts.ShortDate);
                 d.InvoiceDateString = d.InvoiceDate.ToString(FormatConsts.ShortDate);
                 d.ReceiptDateString = d.ReceiptDate.ToString(FormatConsts.ShortDate);
