@@ -209,7 +209,7 @@ JsonObject NewMedia(string b, string name, string mime, byte[] bytes, string? ap
 IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, JsonNode? body, bool client = true)
 {
     // A resource the seed holds as "{server}:{res}" is that server's own (DI's look-ups: their groups and numbers are
-    // not the core's); the other servers share one store.
+    // not the core's; DI's transformers: their fields are not the core's); the other servers share one store.
     if (raw.Count > 0 && store.ContainsKey($"{server}:{raw[0]}")) raw[0] = $"{server}:{raw[0]}";
     var key = string.Join('/', raw);
     if (m == "GET" && raw.Count == 3 && !IsId(raw[1]) && store.TryGetValue(raw[0], out var byField))
