@@ -332,7 +332,7 @@ namespace Zentalia.Tests
                 // when the rule's look-up fails.
                 Answer("Setting/GetNotifiSetting/500", new Setting
                 {
-                    Id = 1, Key = SettingKey.NotificationSetting, Active = true,
+                    Key = SettingKey.NotificationSetting, Active = true,
                     Value = Newtonsoft.Json.JsonConvert.SerializeObject(new NotificationSetting { DefaultCreditRuleId = rule.Id, DayOfExpireCreditControl = 9 })
                 });
                 Dialog<NotificationSettingDialog>(() => main.Open(Entry("NotificationSettingDialog")), dialog =>
