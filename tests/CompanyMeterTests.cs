@@ -182,6 +182,21 @@ namespace Zentalia.Tests
             Until(() => Grid((Form)page).Rows.Cast<DataGridViewRow>().Any(x => x.Cells.Cast<DataGridViewCell>().Any(c => $"{c.Value}" == code)));
         });
 
+        // Accounting > Account Item > New: the ledger grid's Add starts a row, and the grid paints it (no LedgerType 0 shown).
+        [Fact]
+        public void AccountItemLedgerGridPaintsTheRowItsAddStarts() => Ui.Run(() =>
+        {
+            var page = Open<Accounting.Interfaces.AccountItemPage>();
+            Run(((IPage)page).AddNew, form =>
+            {
+                var dgv = F<DataGridView>(form, "dgv");
+                Until(() => dgv.DataSource != null);
+                Call(form, "btnAdd_LinkClicked", null, null);
+                using (var bitmap = new System.Drawing.Bitmap(dgv.Width, dgv.Height)) dgv.DrawToBitmap(bitmap, dgv.ClientRectangle);
+                form.Close();
+            });
+        });
+
         // Exchange Rate > New: the rate from one currency to the other is saved for the company, and the page lists it.
         [Fact]
         public void ExchangeRateIsSavedForTheCompanyAndListed() => Ui.Run(() =>

@@ -90,6 +90,8 @@ namespace Zentalia.Accounting.Interfaces
         public void InitEvent()
         {
             // The placeholder new row is the row that btnAdd starts editing.
+            // Only the designer's columns: a generated Type column cannot show a new row's LedgerType 0.
+            dgv.AutoGenerateColumns = false;
             dgv.AllowUserToAddRows = true;
             dgv.AllowRowNumber = false;
             //Enabled dgv
