@@ -244,7 +244,7 @@ namespace Zentalia.Security.Interfaces
             this.txtMinFailedAttemptCount.Name = "txtMinFailedAttemptCount";
             this.txtMinFailedAttemptCount.Size = new System.Drawing.Size(303, 27);
             this.txtMinFailedAttemptCount.TabIndex = 149;
-            this.txtMinFailedAttemptCount.TextAlign = HorizontalAlignment.Right;
+            this.txtMinFailedAttemptCount.TextAlign = HorizontalAlignment.Center;
             this.txtMinFailedAttemptCount.ValueChanged += new System.EventHandler(this.txtMinFailedAttemptCount_ValueChanged);
             // 
             // lblMinFailedAttemptCountStricted

@@ -246,7 +246,7 @@ namespace Zentalia.Security.Interfaces
             this.txtPasswordExpireDays.Name = "txtPasswordExpireDays";
             this.txtPasswordExpireDays.Size = new System.Drawing.Size(282, 27);
             this.txtPasswordExpireDays.TabIndex = 0;
-            this.txtPasswordExpireDays.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPasswordExpireDays.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // txtWarningChangePasswordDays
             // 
@@ -264,7 +264,7 @@ namespace Zentalia.Security.Interfaces
             this.txtWarningChangePasswordDays.Name = "txtWarningChangePasswordDays";
             this.txtWarningChangePasswordDays.Size = new System.Drawing.Size(282, 27);
             this.txtWarningChangePasswordDays.TabIndex = 3;
-            this.txtWarningChangePasswordDays.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtWarningChangePasswordDays.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // txtVersionNumber
             // 
@@ -405,7 +405,7 @@ namespace Zentalia.Security.Interfaces
             this.txtPasswordMinAge.Name = "txtPasswordMinAge";
             this.txtPasswordMinAge.Size = new System.Drawing.Size(282, 27);
             this.txtPasswordMinAge.TabIndex = 4;
-            this.txtPasswordMinAge.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPasswordMinAge.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // lblFailedAttemptLoginSetting
             // 
