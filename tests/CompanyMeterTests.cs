@@ -301,7 +301,7 @@ namespace Zentalia.Tests
                 Assert.Contains("REQ-" + Stamp, text.ReadToEnd());
         });
 
-        // SOLRAZO App > User Consumer: Reload lists the app's users (not the sign-in's profiles), each status shown by name.
+        // SOLRAZO App > User Consumer: Reload lists the app's users (not the sign-in's profiles), each status shown by name (its filter too).
         [Fact]
         public void UserConsumerListsTheAppUsersWithTheirStatus() => Ui.Run(() =>
         {
@@ -312,6 +312,8 @@ namespace Zentalia.Tests
             Until(() => dgv.Rows.Count > 0);
             var shown = dgv.Rows.Cast<DataGridViewRow>().Select(x => $"{x.Cells["colPhoneNumber"].Value} {x.Cells["colStatus"].FormattedValue}").ToList();
             Assert.Equal(new[] { "012345678 Active", "098765432 Terminated" }, shown);
+            var status = F<ComboBox>(page, "cboStatus");
+            Assert.Equal(new[] { "Active", "Terminated" }, status.Items.Cast<object>().Skip(1).Select(status.GetItemText));
         });
 
         [Fact]
