@@ -452,7 +452,7 @@ namespace Zentalia.Company.Interfaces
 			this.txtPeriodIgnoreMinimumCharge.Name = "txtPeriodIgnoreMinimumCharge";
 			this.txtPeriodIgnoreMinimumCharge.Size = new System.Drawing.Size(200, 27);
 			this.txtPeriodIgnoreMinimumCharge.TabIndex = 20;
-			this.txtPeriodIgnoreMinimumCharge.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtPeriodIgnoreMinimumCharge.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
 			// txtCounterSessionExpireDays
 			// 
@@ -462,7 +462,7 @@ namespace Zentalia.Company.Interfaces
 			this.txtCounterSessionExpireDays.Name = "txtCounterSessionExpireDays";
 			this.txtCounterSessionExpireDays.Size = new System.Drawing.Size(200, 27);
 			this.txtCounterSessionExpireDays.TabIndex = 8;
-			this.txtCounterSessionExpireDays.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtCounterSessionExpireDays.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.txtCounterSessionExpireDays.Value = new decimal(new int[] { 1, 0, 0, 0 });
 			// 
 			// imgCounterExpireTip
@@ -518,7 +518,7 @@ namespace Zentalia.Company.Interfaces
 			this.txtAutoCreateFeeder.Name = "txtAutoCreateFeeder";
 			this.txtAutoCreateFeeder.Size = new System.Drawing.Size(200, 27);
 			this.txtAutoCreateFeeder.TabIndex = 19;
-			this.txtAutoCreateFeeder.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtAutoCreateFeeder.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
 			// lblPeriodFutureRunBill
 			// 
@@ -539,7 +539,7 @@ namespace Zentalia.Company.Interfaces
 			this.txtPeriodFutureRunBill.Name = "txtPeriodFutureRunBill";
 			this.txtPeriodFutureRunBill.Size = new System.Drawing.Size(200, 27);
 			this.txtPeriodFutureRunBill.TabIndex = 16;
-			this.txtPeriodFutureRunBill.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtPeriodFutureRunBill.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.txtPeriodFutureRunBill.Value = new decimal(new int[] { 1, 0, 0, 0 });
 			// 
 			// cboTransactionSequence
@@ -711,7 +711,7 @@ namespace Zentalia.Company.Interfaces
 			this.txtDefaultPeriodIgnoreBilling.Name = "txtDefaultPeriodIgnoreBilling";
 			this.txtDefaultPeriodIgnoreBilling.Size = new System.Drawing.Size(200, 27);
 			this.txtDefaultPeriodIgnoreBilling.TabIndex = 15;
-			this.txtDefaultPeriodIgnoreBilling.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtDefaultPeriodIgnoreBilling.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.txtDefaultPeriodIgnoreBilling.Value = new decimal(new int[] { 1, 0, 0, 0 });
 			// 
 			// chkAddInstallationImmediateAfterAddCustomer

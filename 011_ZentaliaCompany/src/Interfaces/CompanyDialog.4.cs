@@ -503,7 +503,7 @@ namespace Zentalia.Company.Interfaces
             this.txtQtySendPerday.Name = "txtQtySendPerday";
             this.txtQtySendPerday.Size = new System.Drawing.Size(220, 27);
             this.txtQtySendPerday.TabIndex = 17;
-            this.txtQtySendPerday.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtQtySendPerday.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // lblSolrazoAppCreditControlQtySendPerday
             // 
@@ -533,7 +533,7 @@ namespace Zentalia.Company.Interfaces
             this.txtConsumerCodeLengthPaymentOffline.Name = "txtConsumerCodeLengthPaymentOffline";
             this.txtConsumerCodeLengthPaymentOffline.Size = new System.Drawing.Size(220, 27);
             this.txtConsumerCodeLengthPaymentOffline.TabIndex = 24;
-            this.txtConsumerCodeLengthPaymentOffline.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtConsumerCodeLengthPaymentOffline.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // txtPrefixConsumerCodePaymentOffline
             // 
@@ -941,7 +941,7 @@ namespace Zentalia.Company.Interfaces
             this.txtFinalBillReverseableDay.Name = "txtFinalBillReverseableDay";
             this.txtFinalBillReverseableDay.Size = new System.Drawing.Size(220, 27);
             this.txtFinalBillReverseableDay.TabIndex = 2;
-            this.txtFinalBillReverseableDay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtFinalBillReverseableDay.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // lblFinalBillReverseableDay
             // 

@@ -105,7 +105,7 @@ namespace Zentalia.Company.Interfaces
             this.txtCurrentValue.Name = "txtCurrentValue";
             this.txtCurrentValue.Size = new System.Drawing.Size(200, 27);
             this.txtCurrentValue.TabIndex = 2;
-            this.txtCurrentValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtCurrentValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // lblCurrentValue
             // 
