@@ -252,7 +252,6 @@ namespace Zentalia.Tests
                 var grid = Get<ExDataGridView>(activate, "dgv");
                 WaitFor(() => Select(grid, pending.Id), "the pending installation");
                 var meter = Add(new Domain.Models.Meter { Serial = "M-" + pending.Id, Multiplier = 1, CompanyId = 1, MeterStatus = MeterStatus.Available });
-                Answer($"Installation/{pending.Id}/NewActivating", new InstallationNewActivatingModel { Installation = pending });
                 Dialog<CustomerActivateDialog>(() => activate.Edit(), dialog =>
                 {
                     WaitFor(() => Get<DataGridView>(dialog, "dgvMeter").DataSource != null, "the activation");
@@ -321,32 +320,29 @@ namespace Zentalia.Tests
             }
         });
 
-        // Setting > Notification Setting reads the server's setting and saves the changed one.
+        // Setting > Notification Setting saves the changed setting and reopens on it.
         [Fact]
-        public void NotificationSettingReadsAndSaves() => Ui.Run(() =>
+        public void NotificationSettingSavesAndReopensOnIt() => Ui.Run(() =>
         {
             using (var main = SignedIn())
             {
                 var rule = Add(new CreditRule { Code = "CR" + Guid.NewGuid().ToString("N").Substring(0, 4), Name = "Rule" });
-                // The stored setting names a credit rule that exists: the dialog keeps its defaults
-                // when the rule's look-up fails.
-                Answer("Setting/GetNotifiSetting/500", new Setting
-                {
-                    Id = 1, Key = SettingKey.NotificationSetting, Active = true,
-                    Value = Newtonsoft.Json.JsonConvert.SerializeObject(new NotificationSetting { DefaultCreditRuleId = rule.Id, DayOfExpireCreditControl = 9 })
-                });
                 Dialog<NotificationSettingDialog>(() => main.Open(Entry("NotificationSettingDialog")), dialog =>
                 {
-                    WaitFor(() => Get<NumericUpDown>(dialog, "txtDayOfExpireForCreditControl").Value == 9, "the setting read");
-                    Assert.Equal(rule.Id, (int?)Get<ExSearchCombo>(dialog, "cboCreditRule").SelectedValue);
+                    // The stored setting names no credit rule yet: the dialog keeps its defaults.
+                    WaitFor(() => dialog.Model != null && !dialog.Executing, "the setting read");
+                    Get<ExSearchCombo>(dialog, "cboCreditRule").SetValue(rule);
                     Get<CheckBox>(dialog, "chkInvoice").Checked = true;
                     Get<NumericUpDown>(dialog, "txtDayOfExpireForCreditControl").Value = 12;
                     dialog.Save();
                 });
-                var saved = Newtonsoft.Json.JsonConvert.DeserializeObject<NotificationSetting>(Sent<Setting>("Setting/UpdateNotifiSettings").Value);
-                Assert.True(saved.Invoice);
-                Assert.Equal(rule.Id, saved.DefaultCreditRuleId);
-                Assert.Equal(12, saved.DayOfExpireCreditControl);
+                Dialog<NotificationSettingDialog>(() => main.Open(Entry("NotificationSettingDialog")), dialog =>
+                {
+                    WaitFor(() => Get<NumericUpDown>(dialog, "txtDayOfExpireForCreditControl").Value == 12, "the saved setting");
+                    Assert.Equal(rule.Id, (int?)Get<ExSearchCombo>(dialog, "cboCreditRule").SelectedValue);
+                    Assert.True(Get<CheckBox>(dialog, "chkInvoice").Checked);
+                    dialog.Close();
+                });
             }
         });
 

@@ -50,6 +50,8 @@ var enums = (seed["enums"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => k
     kv => kv.Value!.AsObject().ToDictionary(e => e.Key, e => S(e.Value)!, ci), ci);
 // "operations": the operations the stand-in carries out (POST or PUT {res}/{Verb}, {res}/{id}/{Verb}), each with the
 // status (an enum name) it leaves the record in; see Operation.
+// "owned": the record a record made by an operation owns (Installation: its Consumer account); see Operation.
+var owned = (seed["owned"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => S(kv.Value)!, ci);
 var operations = (seed["operations"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => S(kv.Value) ?? "", ci);
 var who = ""; // the signed-in user's name on the request being handled (the client's X-UserName header)
 var files = new Dictionary<string, byte[]>(ci);
@@ -214,7 +216,9 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     var key = string.Join('/', raw);
     if (m == "GET" && raw.Count == 3 && !IsId(raw[1]) && store.TryGetValue(raw[0], out var byField))
     {
-        var field = new[] { raw[1], raw[1] + "Id" }.FirstOrDefault(n => byField.Any(r => r.ContainsKey(n)));
+        // A Get… verb that names no field finds by the record's Key (Setting/GetNotifiSetting/500: the setting of key 500).
+        var field = new[] { raw[1], raw[1] + "Id", raw[1].StartsWith("Get", StringComparison.OrdinalIgnoreCase) ? "Key" : raw[1] }
+            .FirstOrDefault(n => byField.Any(r => r.ContainsKey(n)));
         if (field != null) return One(byField.FirstOrDefault(r => Same(S(r[field]), raw[2]) || Same(S(r[field]), EnumValue(raw[0], field, raw[2]))));
     }
     var p = raw.ToList();
@@ -251,6 +255,12 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // lists them as a list model's rows.
     if (m == "GET" && raw.Count == 2 && !routes.ContainsKey(key) && store.TryGetValue(raw[1], out var other) && other.Count > 0)
         return List(server, raw[1], other, Query(q), true);
+    // A GET of {res}/{id}/New{Operation} (the form of an operation on a stored record: Installation/{id}/NewActivating)
+    // with nothing kept there answers the record with its related records under the resource's name; the client's
+    // model starts the operation's lists (meters, fixed charges) empty.
+    if (m == "GET" && raw.Count == 3 && IsId(raw[1]) && raw[2].StartsWith("New", StringComparison.Ordinal) && !routes.ContainsKey(key)
+        && Records(raw[0]).FirstOrDefault(r => Same(S(r["Id"]), raw[1])) is { } subject)
+        return Results.Json(new JsonObject { [raw[0]] = WithRelated(subject) }, json);
     // A GET of a named route under a resource ({res}/{Name}, {res}/{id}/{Name}) with nothing kept there answers an
     // empty list: the client reads [] where it wants one record as no record, as it reads a 204.
     if (m == "GET" && client && p.Count > 1 && !routes.ContainsKey(key) && raw.Count is 2 or 3 && (raw.Count == 2 || IsId(raw[1])) && Regex.IsMatch(raw[^1], "^[A-Za-z]*[a-z][A-Za-z]*$"))
@@ -396,15 +406,15 @@ JsonObject WithRelated(JsonObject r)
 }
 
 // The operations a page reads the result of, as far as it reads it back:
-// - a PUT of records (or a list of them) that the store holds, to {res}/{Name} (Setting/UpdateSettings): replaces
-//   them by Id;
+// - a PUT of records (or a list of them) that the store holds, to {res}/{Name} (Setting/UpdateSettings,
+//   UpdateNotifiSettings): replaces them by Id, else by Key (a setting is stored once a key); answers them as stored;
 // - {res}/Distinct{X}s (Feeder/DistinctFeeders): the distinct names of the records matching the query;
 // - {res}/{…}ChangeBranch { FromBranchId, ToBranchId, RefNo, Note, Requests: [{ RequestId }] }: the named records of
 //   the store take the new branch (the lists kept as seeded answers stay as they are) and the move is kept as a
 //   {res}ChangeBranchHistory record; answers the moved records;
 // - a verb of the seed's "operations" on one record ({res}/{id}/{Verb}, or a body holding its Id: Suspend, ReConnect,
 //   Activating): the record takes the verb's status; answers the request;
-// - any other verb of "operations" makes a record of the body (Creating, Open, Payment) or, when the body is only a
+// - any other verb of "operations" makes a record of the body (Creating, with the account it owns; Open, Payment) or, when the body is only a
 //   list (StartBilling { Schedules }), one of each item (with its {res}Run line, RunDate and RunBy: the history's row):
 //   next Id, its number ({res}No or Code) when empty, the verb's status; a Payment's details ({ InvoiceDebtId, Amount })
 //   are taken from the debts wherever they are kept. Answers the record, or the list of them.
@@ -412,10 +422,11 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
 {
     var (res, verb, o) = (raw[0], raw[^1], body as JsonObject);
     var batch = (body as JsonArray)?.OfType<JsonObject>().ToList() ?? (o != null ? [o] : []);
-    if (m == "PUT" && raw.Count == 2 && batch.Count > 0 && batch.All(r => Records(res).Any(x => Same(S(x["Id"]), S(r["Id"])))))
+    JsonObject? Stored(JsonObject r) => Records(res).FirstOrDefault(x => Same(S(x["Id"]), S(r["Id"]))) ?? (Blank(S(r["Key"])) ? null : Records(res).FirstOrDefault(x => Same(S(x["Key"]), S(r["Key"]))));
+    if (m == "PUT" && raw.Count == 2 && batch.Count > 0 && batch.All(r => Stored(r) != null))
     {
-        batch.ForEach(r => Upsert(Records(res), (JsonObject)Clone(r)!, null));
-        return Results.Json(body, json);
+        var kept = batch.Select(r => Upsert(Records(res), (JsonObject)Clone(r)!, S(Stored(r)!["Id"]))).ToList();
+        return Results.Json(body is JsonArray ? new JsonArray(kept.Select(Clone).ToArray()) : kept[0], json);
     }
     if (verb.StartsWith("Distinct", StringComparison.OrdinalIgnoreCase) && raw.Count == 2)
         return Results.Json(Found(res, Records(res), Criteria(server, body)).Select(r => S(r["Name"])).Distinct().ToList(), json);
@@ -445,6 +456,16 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
         var number = rec.ContainsKey(res + "No") ? res + "No" : "Code";
         if (string.IsNullOrEmpty(S(rec[number]))) rec[number] = $"{S(rec["Id"]),6}".Replace(' ', '0');
         Status(res, rec, status);
+        // The account a new record owns (the seed's "owned": an installation's consumer) is made with it, of its plain
+        // values (its number as Code), named as its first related record with a name (the customer); it holds its Id.
+        if (owned.GetValueOrDefault(res) is { } part && Blank(S(rec[part + "Id"])))
+        {
+            var account = new JsonObject(nodeOpts);
+            foreach (var (k, v) in rec)
+                if (v is JsonValue && k != "Id" && k != "Status" && k != part + "Id") account[k] = v.DeepClone();
+            account["Name"] = rec.Where(kv => kv.Key.Length > 2 && kv.Key.EndsWith("Id")).Select(kv => S(Related(rec, kv.Key[..^2], S(kv.Value))?["Name"])).FirstOrDefault(n => !string.IsNullOrEmpty(n)) ?? "";
+            rec[part + "Id"] = Upsert(Records(part), account, "0")["Id"]!.DeepClone();
+        }
         if (item != o)
         {
             var line = (JsonObject)Clone(item)!;
