@@ -34,11 +34,11 @@ namespace Zentalia.Tests
         }
 
         // Counter 1 (of currency 1) and its opened session for admin at branch 1.
-        private static CounterSession OpenSession(string setting = "")
+        private static CounterSession OpenSession(string setting = "", int counterTypeId = 0)
         {
             // Awaits in the dialogs come back to this thread, whose modal loops pump them.
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            var counter = CounterAPI.Instance.Add(new Counter { Code = "K1", Name = "Counter 1", CurrencyId = 1, BranchId = 1, SettingData = setting });
+            var counter = CounterAPI.Instance.Add(new Counter { Code = "K1", Name = "Counter 1", CurrencyId = 1, BranchId = 1, SettingData = setting, CounterTypeId = counterTypeId });
             return CounterSessionAPI.Instance.Add(new CounterSession { CounterId = counter.Id, CurrencyId = 1, BranchId = 1, UserId = 1, CounterStatus = CounterStatus.Opening, SessionDate = DateTime.Today });
         }
 
@@ -156,6 +156,29 @@ namespace Zentalia.Tests
             }
             Assert.Equal(25, MiscIncomeAPI.Instance.Find(income.Id).Total);
             Assert.Equal(nameof(MiscIncomeRecieptCheque), report);
+        });
+
+        // Payment's Counter box: the picked session takes its counter's theme, and the debt types of its counter's
+        // type are payable there (the consumer's power bill is ticked and its amount is to pay).
+        [Fact]
+        public void PickedSessionTakesItsCountersThemeAndDebtTypes() => Ui.Run(() =>
+        {
+            var type = CounterTypeAPI.Instance.Add(new CounterType { Name = "Power desk", CounterTypeDebtTypes = new List<CounterTypeDebtType> { new CounterTypeDebtType { DebtTypeId = 1 } } });
+            var session = OpenSession(new CounterSetting { CounterTheme = CounterTheme.Dark }.ToJson(), type.Id);
+            object[] seen = null;
+            using (var main = new MainForm())
+            {
+                Modal.Run(() => main.Open(Entry(typeof(PaymentDialog))), Guard(form =>
+                {
+                    if (!(form is PaymentDialog dialog)) { form.Close(); return; }
+                    Search(dialog, "PAY-001");
+                    F<ComboBox>(dialog, "cboCounterSession").SelectedValue = session.Id;
+                    Call(dialog, "cboCounterSession_SelectionChangeCommitted", null, EventArgs.Empty);
+                    seen = new object[] { F<CounterSetting>(dialog, "_counterSetting").CounterTheme, F<TextBox>(dialog, "txtTotalAmount").Text };
+                    dialog.Close();
+                }));
+            }
+            Assert.Equal(new object[] { CounterTheme.Dark, "100.00" }, seen);
         });
 
         [Fact]

@@ -50,6 +50,8 @@ var enums = (seed["enums"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => k
     kv => kv.Value!.AsObject().ToDictionary(e => e.Key, e => S(e.Value)!, ci), ci);
 // "operations": the operations the stand-in carries out (POST or PUT {res}/{Verb}, {res}/{id}/{Verb}), each with the
 // status (an enum name) it leaves the record in; see Operation.
+// "data": the object that an empty {Y}Data text stands for where a row carries it parsed (Setting: CounterSetting's default).
+var data = (seed["data"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => kv.Value, ci);
 // "owned": the record a record made by an operation owns (Installation: its Consumer account); see Operation.
 var owned = (seed["owned"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => S(kv.Value)!, ci);
 var operations = (seed["operations"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => S(kv.Value) ?? "", ci);
@@ -335,7 +337,7 @@ IResult List(string server, string res, List<JsonObject> recs, IEnumerable<(stri
 {
     var crit = criteria.Select(k => (k.Key, Values: k.Values.Where(v => !Blank(v)).ToArray())).Where(k => k.Values.Length > 0).ToList();
     string? P(string n) => crit.FirstOrDefault(k => ci.Equals(k.Key, n)).Values?.FirstOrDefault();
-    var found = Found(res, recs, crit).Select(r => joined ? Joined(r) : r).ToList();
+    var found = Found(res, recs, crit).Select(r => joined ? Joined(r, res) : r).ToList();
     // A Wrapped{X}AsGroup filter (DI's look-ups) asks for the group rows ({X}GroupId 0), each with its entries (the
     // rows whose {X}GroupId is the group's Id) as Children.
     if (crit.FirstOrDefault(k => Regex.IsMatch(k.Key, "^Wrapped.+AsGroup$", RegexOptions.IgnoreCase)) is { Key: { } wrap } && ci.Equals(P(wrap), "true"))
@@ -384,13 +386,24 @@ JsonObject? Related(JsonObject r, string x, string? id)
 // A list model's row: each {X}Id's related record's name in X, in {X}Name and in the seed's column for X, where the
 // record holds nothing there (the client leaves out what is null), an empty text or an object (its model's related
 // record, which a list model reads as text).
-JsonObject Joined(JsonObject r)
+// The row of a part ({res} named after its owner: CounterSession of Counter) also carries its owner's {Y}Id fields it
+// lacks (the counter's CounterTypeId) and its {Y}Data texts as the objects {Y} (the counter's Setting; an empty text
+// stands for the seed's "data" default of {Y}).
+JsonObject Joined(JsonObject r, string res)
 {
     var o = (JsonObject)Clone(r)!;
     foreach (var (k, v) in r)
-        if (k.Length > 2 && k.EndsWith("Id") && Related(r, k[..^2], S(v)) is { } rel && (S(rel["Name"]) ?? S(rel["Code"])) is { } name)
-            foreach (var x in new[] { k[..^2], k[..^2] + "Name", columns.GetValueOrDefault(k[..^2]) ?? "" })
-                if (x != "" && (o[x] is null or JsonObject || S(o[x]) == "")) o[x] = name;
+        if (k.Length > 2 && k.EndsWith("Id") && Related(r, k[..^2], S(v)) is { } rel)
+        {
+            if ((S(rel["Name"]) ?? S(rel["Code"])) is { } name)
+                foreach (var x in new[] { k[..^2], k[..^2] + "Name", columns.GetValueOrDefault(k[..^2]) ?? "" })
+                    if (x != "" && (o[x] is null or JsonObject || S(o[x]) == "")) o[x] = name;
+            if (res.Length > k.Length - 2 && res.StartsWith(k[..^2], StringComparison.OrdinalIgnoreCase))
+                foreach (var (f, fv) in rel)
+                    if (f.Length > 2 && f.EndsWith("Id") && !o.ContainsKey(f)) o[f] = fv?.DeepClone();
+                    else if (f.Length > 4 && f.EndsWith("Data") && !o.ContainsKey(f[..^4]) && fv is JsonValue)
+                        o[f[..^4]] = string.IsNullOrWhiteSpace(S(fv)) ? Clone(data.GetValueOrDefault(f[..^4])) : JsonNode.Parse(S(fv)!, nodeOpts);
+        }
     return o;
 }
 
