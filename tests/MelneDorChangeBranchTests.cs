@@ -37,16 +37,6 @@ namespace Zentalia.Tests
                 return web.DownloadString(TestServer.Settings.Replace("/settings", "/cc/" + route)) ?? string.Empty;
         }
 
-        // Keeps a body at a route of the stand-in, as the real server would write it.
-        private static void Post(string route, object body)
-        {
-            using (var web = new WebClient())
-            {
-                web.Headers[HttpRequestHeader.ContentType] = "application/json";
-                web.UploadString(TestServer.Settings.Replace("/settings", "/cc/" + route), JsonConvert.SerializeObject(body));
-            }
-        }
-
         // Move branch on a listed request: the dialog offers the company's other branches, refuses a save without a
         // reference no, and puts the move (from, to, ref no, the request) to the server. The server's history of that
         // move then lists under Request Change Branch History, and View shows the moved request in its detail.
@@ -97,12 +87,7 @@ namespace Zentalia.Tests
             Assert.Equal((1, to.Id, refNo), (put.FromBranchId, put.ToBranchId, put.RefNo));
             Assert.Equal(101, Assert.Single(put.Requests).RequestId);
 
-            // What the server writes for the move: one history record, with one detail line per moved request.
-            var history = new RequestChangeBranchHistoryOutface { Id = 7, CompanyId = 1, FromBranchId = 1, ToBranchId = to.Id, FromBranch = "Head Office", ToBranch = to.Name, RefNo = refNo, Note = put.Note, TotalRequest = 1 };
-            history.Details.Add(new RequestChangeBranchHistoryDetail { Id = 1, ParentId = 7, RefId = 101, Type = RequestChangeBranchDetailType.Request, CurrentNo = "REQ-000101", OldNo = "REQ-000101", Service = "New Connection" });
-            Post("Request/RequestChangeBranchHistory", new[] { new RequestChangeBrachHistoryListModel { Id = 7, RefNo = refNo, FromBranch = history.FromBranch, ToBranch = to.Name, DisplayTotalRequest = "1", Note = put.Note } });
-            Post("Request/RequestChangeBranchDetail/7", history);
-
+            // The history of the move, as the server keeps it: its record, with a line a moved request.
             var historyPage = (RequestChangeBranchHistoryPage)OpenEntry(main, "RequestChangeBranchHistoryPage");
             var grid = Field<ExDataGridView>(historyPage, "dgv");
             var lines = new List<string>();

@@ -74,6 +74,7 @@ namespace Zentalia.Tests
                     var statusNames = new Queue<string>(new[] { "Received", "Surveyed" });
                     var reachable = new List<bool>();
                     var refused = false;
+                    ServiceStatusTransitionListModel listed = null;
                     seen.AddRange(Modal.Run(() =>
                     {
                         page.AddNew();
@@ -103,6 +104,7 @@ namespace Zentalia.Tests
                                 Pump(() => (statuses = Field<List<ServiceStatus>>(d, "serviceStatuses")).Count == 2);
                                 Call(d, "openStatusTransition", GeneralProcess.Add);
                                 Pump(() => Field<List<ServiceStatusTransitionListModel>>(d, "statusTransitionListModels")?.Count == existing.Count + 1);
+                                listed = Field<List<ServiceStatusTransitionListModel>>(d, "statusTransitionListModels").FirstOrDefault(x => x.ActionName == "Survey");
                                 d.Close();
                                 done = true;
                                 break;
@@ -138,6 +140,8 @@ namespace Zentalia.Tests
                     Assert.Equal(statuses[0].Id, transition.FromServiceStatusId);
                     Assert.Equal(statuses[1].Id, transition.ToServiceStatusId);
                     Assert.Equal(form.Id, transition.FormId);
+                    // The service's transition list names its stations, statuses and form.
+                    Assert.Equal(new[] { station.Name, "Received", station.Name, "Surveyed", form.Name }, new[] { listed?.FromStation, listed?.FromServiceStatus, listed?.ToStation, listed?.ToServiceStatus, listed?.Form });
                     // The form page's tests pick their form by its row: the form leaves the store.
                     MelneDor.Logics.FormAPI.Instance.Remove(form);
                 }

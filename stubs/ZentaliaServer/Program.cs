@@ -257,6 +257,11 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // lists them as a list model's rows.
     if (m == "GET" && raw.Count == 2 && !routes.ContainsKey(key) && store.TryGetValue(raw[1], out var other) && other.Count > 0)
         return List(server, raw[1], other, Query(q), true);
+    // A history's detail ({res}/{X}Detail/{id}, Request/RequestChangeBranchDetail/{id}) with nothing kept there is the
+    // {X}History record of that id, as its list shows it, with its lines.
+    if (m == "GET" && raw.Count == 3 && IsId(raw[2]) && raw[1].EndsWith("Detail", StringComparison.Ordinal) && !routes.ContainsKey(key)
+        && store.TryGetValue(raw[1][..^6] + "History", out var histories) && histories.FirstOrDefault(r => Same(S(r["Id"]), raw[2])) is { } history)
+        return Results.Json(Joined(history, raw[1][..^6] + "History"), json);
     // A GET of {res}/{id}/New{Operation} (the form of an operation on a stored record: Installation/{id}/NewActivating)
     // with nothing kept there answers the record with its related records under the resource's name; the client's
     // model starts the operation's lists (meters, fixed charges) empty.
@@ -345,6 +350,14 @@ IResult List(string server, string res, List<JsonObject> recs, IEnumerable<(stri
         var group = wrap[7..^7] + "GroupId";
         found = found.Where(r => Blank(S(r[group]))).Select(g => { var o = (JsonObject)Clone(g)!; o["Children"] = new JsonArray(found.Where(r => Same(S(r[group]), S(g["Id"]))).Select(Clone).ToArray()); return o; }).ToList();
     }
+    // An In{A}Or{B} flag (Request/List's InGroupOrGroupRange) asks for the records in either list, {…}{A}Ids or
+    // {…}{B}Ids (the ticked batches' requests): none when both are empty.
+    if (crit.FirstOrDefault(k => Regex.IsMatch(k.Key, "^In[A-Z].*Or[A-Z]")) is { Key: { } either } && ci.Equals(P(either), "true"))
+    {
+        var pair = Regex.Match(either, "^In(.+)Or(.+)$");
+        var lists = crit.Where(k => k.Key.EndsWith(pair.Groups[1].Value + "Ids", StringComparison.OrdinalIgnoreCase) || k.Key.EndsWith(pair.Groups[2].Value + "Ids", StringComparison.OrdinalIgnoreCase)).ToList();
+        found = found.Where(r => lists.Any(l => l.Values.Any(v => Same(S(r[l.Key[..^1]]), v)))).ToList();
+    }
     var total = found.Count;
     if (ci.Equals(P("Paging.IsPaging"), "true") && int.TryParse(P("Paging.PageSize"), out var size) && size > 0)
         found = found.Skip((Math.Max(1, int.TryParse(P("Paging.CurrentPage"), out var page) ? page : 1) - 1) * size).Take(size).ToList();
@@ -383,7 +396,8 @@ JsonObject? Related(JsonObject r, string x, string? id)
         ?? (r[x] is JsonObject held && Same(S(held["Id"]), id) ? held : null);
 }
 
-// A list model's row: each {X}Id's related record's name in X, in {X}Name and in the seed's column for X, where the
+// A list model's row: each {X}Id's related record's name (its Name, else its Display… text: a service status's
+// DisplayStatus, else its Code) in X, in {X}Name and in the seed's column for X, where the
 // record holds nothing there (the client leaves out what is null), an empty text or an object (its model's related
 // record, which a list model reads as text).
 // The row of a part ({res} named after its owner: CounterSession of Counter) also carries its owner's {Y}Id fields it
@@ -395,7 +409,7 @@ JsonObject Joined(JsonObject r, string res)
     foreach (var (k, v) in r)
         if (k.Length > 2 && k.EndsWith("Id") && Related(r, k[..^2], S(v)) is { } rel)
         {
-            if ((S(rel["Name"]) ?? S(rel["Code"])) is { } name)
+            if ((S(rel["Name"]) ?? rel.Where(kv => kv.Key.StartsWith("Display") && kv.Value is JsonValue).Select(kv => S(kv.Value)).FirstOrDefault() ?? S(rel["Code"])) is { } name)
                 foreach (var x in new[] { k[..^2], k[..^2] + "Name", columns.GetValueOrDefault(k[..^2]) ?? "" })
                     if (x != "" && (o[x] is null or JsonObject || S(o[x]) == "")) o[x] = name;
             if (res.Length > k.Length - 2 && res.StartsWith(k[..^2], StringComparison.OrdinalIgnoreCase))
@@ -424,7 +438,7 @@ JsonObject WithRelated(JsonObject r)
 // - {res}/Distinct{X}s (Feeder/DistinctFeeders): the distinct names of the records matching the query;
 // - {res}/{…}ChangeBranch { FromBranchId, ToBranchId, RefNo, Note, Requests: [{ RequestId }] }: the named records of
 //   the store take the new branch (the lists kept as seeded answers stay as they are) and the move is kept as a
-//   {res}ChangeBranchHistory record; answers the moved records;
+//   {res}ChangeBranchHistory record with a line a moved record; answers the moved records;
 // - a verb of the seed's "operations" on one record ({res}/{id}/{Verb}, or a body holding its Id: Suspend, ReConnect,
 //   Activating): the record takes the verb's status; answers the request;
 // - any other verb of "operations" makes a record of the body (Creating, with the account it owns; Open, Payment) or, when the body is only a
@@ -450,7 +464,13 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
             r["BranchId"] = o["ToBranchId"]?.DeepClone();
         Upsert(Records(res + "ChangeBranchHistory"), new JsonObject(nodeOpts) { ["Id"] = 0, ["CompanyId"] = o["CompanyId"]?.DeepClone(), ["FromBranchId"] = o["FromBranchId"]?.DeepClone(),
             ["FromBranch"] = null, ["ToBranchId"] = o["ToBranchId"]?.DeepClone(), ["ToBranch"] = null, ["RefNo"] = o["RefNo"]?.DeepClone(), ["Note"] = o["Note"]?.DeepClone(),
-            ["ChangeSequence"] = o["ChangeSequence"]?.DeepClone(), ["ChangeDate"] = DateTime.Now.ToString("s"), ["UserFullName"] = who, ["TotalRequest"] = ids.Count, ["disTotalR"] = ids.Count.ToString() }, null);
+            ["ChangeSequence"] = o["ChangeSequence"]?.DeepClone(), ["ChangeDate"] = DateTime.Now.ToString("s"), ["UserFullName"] = who, ["TotalRequest"] = ids.Count, ["disTotalR"] = ids.Count.ToString(),
+            // One line a moved record (the history dialog's wire names): its number, service, station and status, as listed or stored.
+            ["details"] = new JsonArray(ids.Select(i => routes.Where(kv => kv.Key.StartsWith(res + "/", StringComparison.OrdinalIgnoreCase)).SelectMany(kv => kv.Value as JsonArray ?? []).OfType<JsonObject>().Concat(Records(res))
+                .FirstOrDefault(r => Same(S(r["Id"]), i)) is { } moved && Joined(moved, res) is var m2
+                ? new JsonObject { ["refId"] = long.Parse(i!), ["t"] = 1, ["curNo"] = m2[res + "No"]?.DeepClone(), ["oNo"] = m2[res + "No"]?.DeepClone(), ["serv"] = m2["Service"]?.DeepClone(),
+                    ["statn"] = m2["Station"]?.DeepClone(), ["stat"] = m2["ServiceStatus"]?.DeepClone(), ["reqBy"] = m2["RequestBy"]?.DeepClone() }
+                : new JsonObject { ["refId"] = long.Parse(i!), ["t"] = 1 }).ToArray<JsonNode?>()) }, null);
         return Results.Json(Records(res).Where(r => ids.Any(i => Same(i, S(r["Id"])))).ToList(), json);
     }
     if (!operations.TryGetValue(verb, out var status)) return null;
