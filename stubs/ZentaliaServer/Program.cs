@@ -223,6 +223,20 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
             .FirstOrDefault(n => byField.Any(r => r.ContainsKey(n)));
         if (field != null) return One(byField.FirstOrDefault(r => Same(S(r[field]), raw[2]) || Same(S(r[field]), EnumValue(raw[0], field, raw[2]))));
     }
+    // A place's children at a level (GET Location/{level}/{parentCode}: the address picker's provinces of KH): the records
+    // of that ParentCode whose …Level is the number.
+    if (m == "GET" && raw.Count == 3 && int.TryParse(raw[1], out _) && !IsId(raw[2]) && store.TryGetValue(raw[0], out var places) && places.Any(r => r.ContainsKey("ParentCode")))
+        return Results.Json(places.Where(r => ci.Equals(S(r["ParentCode"]), raw[2]) && r.Any(kv => kv.Key.EndsWith("Level") && Same(S(kv.Value), raw[1]))).ToList(), json);
+    // {res}/GetBy{X}/{xId}/{yId} (DI's QuarterReportRun/GetByQuarterReport/{table}/{run}): the {res} record of that {X}Id
+    // and {Y}Id, Y the stored resource {res} ends with (ReportRun); the server keeps one a table and run, so it is made
+    // (status 0) when first asked for.
+    if (m == "GET" && raw.Count == 4 && raw[1].StartsWith("GetBy", StringComparison.Ordinal) && IsId(raw[2]) && IsId(raw[3])
+        && store.Keys.Where(k => raw[0].Length > k.Length && raw[0].EndsWith(k, StringComparison.OrdinalIgnoreCase) && char.IsUpper(raw[0][^k.Length])).MaxBy(k => k.Length) is { } owner)
+    {
+        var (x, y) = (raw[1][5..] + "Id", owner + "Id");
+        return One(Records(raw[0]).FirstOrDefault(r => Same(S(r[x]), raw[2]) && Same(S(r[y]), raw[3]))
+            ?? Upsert(Records(raw[0]), new JsonObject(nodeOpts) { ["Id"] = 0, [x] = long.Parse(raw[2]), [y] = long.Parse(raw[3]), ["RefNo"] = "", ["Note"] = "" }, null));
+    }
     var p = raw.ToList();
     var verb = p.Count > 1 && verbs.Contains(p[^1], ci) ? p[^1].ToLowerInvariant() : "";
     if (verb != "") p.RemoveAt(p.Count - 1);
@@ -473,6 +487,17 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
                 : new JsonObject { ["refId"] = long.Parse(i!), ["t"] = 1 }).ToArray<JsonNode?>()) }, null);
         return Results.Json(Records(res).Where(r => ids.Any(i => Same(i, S(r["Id"])))).ToList(), json);
     }
+    // A Handle{…} verb (DI's QuarterReportRun/HandleOperation { Id, Operation, RefNo, Note }) carries out the operation
+    // it names (by the seed's "enums" for {res}.Operation) on the record of that Id: the record takes the operation's
+    // status (the seed's "operations") and the body's values; answers the yes the client reads.
+    if (verb.StartsWith("Handle", StringComparison.Ordinal) && raw.Count == 2 && o != null && Records(res).FirstOrDefault(r => Same(S(r["Id"]), S(o["Id"]))) is { } handled
+        && enums.GetValueOrDefault(res + ".Operation")?.FirstOrDefault(e => Same(e.Value, S(o["Operation"]))).Key is { } named2 && operations.TryGetValue(named2, out var result))
+    {
+        foreach (var (k, v) in o)
+            if (k != "Id" && k != "Operation") handled[k] = v?.DeepClone();
+        Status(res, handled, result);
+        return Results.Json(true, json);
+    }
     if (!operations.TryGetValue(verb, out var status)) return null;
     var recs = Records(res);
     var id = raw.Count == 3 && IsId(raw[1]) ? raw[1] : new[] { S(o?[res + "Id"]), raw.Count == 2 ? S(o?["Id"]) : null }.FirstOrDefault(x => !Blank(x));
@@ -530,11 +555,13 @@ IEnumerable<JsonObject> Walk(JsonNode? n) => n switch
     _ => []
 };
 
-// Another record has the same Code, else the same serial, else the same Name.
+// Another record has the same Code, else the same serial, else the same Name, else (a record of none: a report run)
+// the same whole numbers but its Id and status (its Year, Quarter and CompanyId).
 bool IsExists(List<JsonObject> recs, JsonObject e, string? id)
 {
     id ??= S(e["Id"]);
-    string[][] tiers = [["Code"], e.Select(kv => kv.Key).Where(k => k.Contains("Serial", StringComparison.OrdinalIgnoreCase)).ToArray(), ["Name"]];
+    string[][] tiers = [["Code"], e.Select(kv => kv.Key).Where(k => k.Contains("Serial", StringComparison.OrdinalIgnoreCase)).ToArray(), ["Name"],
+        e.Where(kv => kv.Key != "Id" && !kv.Key.EndsWith("Status") && kv.Value is JsonValue v && v.GetValueKind() == JsonValueKind.Number).Select(kv => kv.Key).ToArray()];
     var keys = tiers.FirstOrDefault(t => t.Length > 0 && t.All(k => !string.IsNullOrWhiteSpace(S(e[k]))));
     return keys != null && recs.Any(r => !Same(S(r["Id"]), id) && keys.All(k => ci.Equals(S(r[k])?.Trim(), S(e[k])?.Trim())));
 }
