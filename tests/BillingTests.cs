@@ -169,7 +169,7 @@ namespace Zentalia.Tests
         });
 
         // Billing > Billing Center: Start billing sends the cycle's schedule to the server; Billing History lists the
-        // run and its billing dialog shows the cycle. (The stand-in keeps what is posted: the run is from its seed.)
+        // run and its billing dialog shows the cycle.
         [Fact]
         public void BillingCenterStartsTheCycleAndBillingHistoryShowsTheRun() => Ui.Run(() =>
         {
@@ -186,6 +186,9 @@ namespace Zentalia.Tests
                     });
                     Assert.Equal(2, shown);
                     Assert.Contains("\"BillingCycleId\":1", Posted("Billing/StartBilling"));
+                    // The billing made for the cycle carries the schedule's usage period.
+                    var made = BillingAPI.Instance.ExecuteRequest<List<Domain.Models.Billing>>(new RestSharp.RestRequest("Billing")).Last();
+                    Assert.True(made.StartUseDate > Domain.Models.Consts.MIN_DATE && made.EndUseDate >= made.StartUseDate, $"{made.StartUseDate} {made.EndUseDate}");
 
                     var history = (BillingRunPage)OpenEntry(main, "BillingRunPage");
                     var runs = Field<TreeGridView>(history, "dgv");

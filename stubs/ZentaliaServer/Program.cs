@@ -52,6 +52,9 @@ var enums = (seed["enums"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => k
 // status (an enum name) it leaves the record in; see Operation.
 // "data": the object that an empty {Y}Data text stands for where a row carries it parsed (Setting: CounterSetting's default).
 var data = (seed["data"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => kv.Value, ci);
+// "itemFields": the names a record made of a list's item also holds the item's values under (see Operation).
+var itemFields = (seed["itemFields"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key,
+    kv => kv.Value!.AsObject().Select(e => (From: e.Key, To: S(e.Value)!)).ToList(), ci);
 // "owned": the record a record made by an operation owns (Installation: its Consumer account); see Operation.
 var owned = (seed["owned"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => S(kv.Value)!, ci);
 var operations = (seed["operations"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => S(kv.Value) ?? "", ci);
@@ -510,6 +513,11 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
     {
         var rec = (JsonObject)Clone(item)!;
         rec["Id"] = 0;
+        // A record made of a list's item holds the item's values also under the seed's "itemFields" names for {res} (a
+        // schedule's FromDate/ToDate: the billing's StartUseDate/EndUseDate).
+        if (item != o)
+            foreach (var (from, to) in itemFields.GetValueOrDefault(res) ?? [])
+                rec[to] ??= item[from]?.DeepClone();
         Upsert(recs, rec, null);
         var number = rec.ContainsKey(res + "No") ? res + "No" : "Code";
         if (string.IsNullOrEmpty(S(rec[number]))) rec[number] = $"{S(rec["Id"]),6}".Replace(' ', '0');
