@@ -112,6 +112,10 @@ namespace Zentalia.Tests
             return at == control;
         }
 
+        // For each mark a refused check shows on the form, whether a click at its middle reaches it (it is not covered).
+        private static List<bool> MarksReached(Form form) =>
+            form.GetAllControls().Where(x => x.GetType().Name == "ErrorWindow" && x.Visible).Select(Reached).ToList();
+
         private static int Middle(Control control) => control.PointToScreen(System.Drawing.Point.Empty).Y + control.Height / 2;
 
         // The text of the cells the viewer's grids show.
@@ -457,7 +461,7 @@ namespace Zentalia.Tests
                 {
                     var ok = Field<Button>(form, "btnOK");
                     ok.PerformClick();
-                    marks.AddRange(form.GetAllControls().Where(x => x.GetType().Name == "ErrorWindow" && x.Visible).Select(Reached));
+                    marks.AddRange(MarksReached(form));
                     foreach (var combo in form.GetAllControls().OfType<ExSearchListCombo>().Where(x => !x.IsSelected))
                         combo.SetValue(combo.GetDropDownForAllText());
                     ok.PerformClick();
@@ -468,8 +472,9 @@ namespace Zentalia.Tests
             }
         });
 
-        // Transformer information (customer): the filter dialog shows its OK at its own height where it can be clicked;
-        // View renders the transformers the report server sends, and Download CSV writes them.
+        // Transformer information (customer): the filter dialog shows its OK at its own height where it can be clicked, and
+        // refuses a capacity that is no number with a mark that can be seen; View renders the transformers the report
+        // server sends, and Download CSV writes them.
         [Fact]
         public void TransformerInformationViewsAndDownloadsTheTransformers() => Ui.Run(() =>
         {
@@ -480,6 +485,7 @@ namespace Zentalia.Tests
                 var page = (Report.Interfaces.Customer.TransformerDetailReportPage)Open(main, entries, "TransformerDetailReportPage");
                 var viewer = Field<ExReportViewer>(page, "viewer");
                 var reached = false;
+                var marks = new List<bool>();
                 Modal.Run(() =>
                 {
                     page.Find();
@@ -489,9 +495,15 @@ namespace Zentalia.Tests
                 {
                     var ok = Field<Button>(form, "btnOK");
                     reached = Reached(ok) && ok.Height >= 25;
+                    var capacity = ((Report.Interfaces.Customer.TransformerDetailFilterDialog)form).txtCapacityFrom;
+                    capacity.Text = "abc";
+                    ok.PerformClick();
+                    marks.AddRange(MarksReached(form));
+                    capacity.Text = "0";
                     ok.PerformClick();
                 });
                 Assert.True(reached);
+                Assert.Equal(new[] { true }, marks);
                 Assert.Contains("Head Office\tTR-31\tABB-250", Rendered(viewer));
                 Assert.Contains("Head Office,TR-31,ABB-250", DownloadCsv(page));
             }

@@ -201,16 +201,16 @@ namespace Zentalia.Report.Interfaces.Customer
             // container
             // 
             container.Controls.Add(lblInstallationTo);
-            container.Controls.Add(txtInstallationTo);
             container.Controls.Add(txtInstallationFrom);
+            container.Controls.Add(txtInstallationTo);
             container.Controls.Add(lblInstallationFrom);
             container.Controls.Add(lblSolrazoCheckTo);
             container.Controls.Add(lblCapacityTo);
-            container.Controls.Add(txtSolrazoCheckTo);
             container.Controls.Add(txtSolrazoCheckFrom);
+            container.Controls.Add(txtSolrazoCheckTo);
             container.Controls.Add(lblSolrazoCheckFrom);
-            container.Controls.Add(txtCapacityTo);
             container.Controls.Add(txtCapacityFrom);
+            container.Controls.Add(txtCapacityTo);
             container.Controls.Add(lblCapacityFrom);
             container.Controls.Add(lblBranch);
             container.Controls.Add(cboBranch);
