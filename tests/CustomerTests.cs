@@ -373,13 +373,12 @@ namespace Zentalia.Tests
         private static int Rows(DataGridView grid) => grid.Rows.Cast<DataGridViewRow>().Count(x => !x.IsNewRow);
 
         // A consumer of a new customer, activated, linked to a channel: as the server answers its
-        // number (Consumer/FindByCode) and its channels (ConsumerChannel/FindByConsumer).
+        // channels (ConsumerChannel/FindByConsumer).
         private static Consumer Consumer()
         {
             var customer = CustomerAPI.Instance.Add(new Domain.Models.Customer { Name = "Consumer's customer", CompanyId = 1 });
             var code = "C" + Guid.NewGuid().ToString("N").Substring(0, 6);
             var consumer = ConsumerAPI.Instance.Add(new Consumer { Code = code, Name = "Consumer " + code, CustomerId = customer.Id, CurrencyId = 1, ActivateDate = DateTime.Now });
-            Answer("Consumer/FindByCode/" + code, consumer);
             Answer("ConsumerChannel/FindByConsumer", new ConsumerChannel { ConsumerId = consumer.Id, Status = ConsumerChannelStatus.Active, Details = new List<ConsumerChannelDetail> { new ConsumerChannelDetail { ChannelId = 1, AccountId = "012345678", AccountName = consumer.Name } } });
             return consumer;
         }

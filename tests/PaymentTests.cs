@@ -253,8 +253,8 @@ namespace Zentalia.Tests
                     dialog.Close();
                 }));
             }
-            // One search for the one code typed.
-            Assert.Equal(new object[] { true, 1 }, new object[] { saved, searches });
+            // The typed code is the consumer's: found by it, no search window.
+            Assert.Equal(new object[] { true, 0 }, new object[] { saved, searches });
             var entry = Billing.Logics.InvoiceAPI.Instance.ExecuteRequest<TransactionEntryModel>(new RestSharp.RestRequest("Invoice/SubmitTransactionEntry"));
             Assert.Equal(new object[] { 901, installation.Id, "TE-1" }, new object[] { entry.ConsumerId, entry.InstallationId, entry.RefNo });
             var line = Assert.Single(entry.Details);
@@ -540,7 +540,7 @@ namespace Zentalia.Tests
             dgv.EditingControl.Text = text;
         }
 
-        // The stand-in finds no consumer by code, so the search dialog lists the typed code's consumer: pick it.
+        // The search dialog lists the typed text's consumers (a code that is no consumer's): pick the first.
         private static void Pick(CustomerSearchDialog found)
         {
             Pump(() => F<DataGridView>(found, "dgv").Rows.Count > 0);

@@ -219,10 +219,11 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // not the core's; DI's transformers: their fields are not the core's); the other servers share one store.
     if (raw.Count > 0 && store.ContainsKey($"{server}:{raw[0]}")) raw[0] = $"{server}:{raw[0]}";
     var key = string.Join('/', raw);
-    if (m == "GET" && raw.Count == 3 && !IsId(raw[1]) && store.TryGetValue(raw[0], out var byField))
+    if (m == "GET" && raw.Count == 3 && !IsId(raw[1]) && !routes.ContainsKey(key) && store.TryGetValue(raw[0], out var byField))
     {
-        // A Get… verb that names no field finds by the record's Key (Setting/GetNotifiSetting/500: the setting of key 500).
-        var field = new[] { raw[1], raw[1] + "Id", raw[1].StartsWith("Get", StringComparison.OrdinalIgnoreCase) ? "Key" : raw[1] }
+        // A Get… verb that names no field finds by the record's Key (Setting/GetNotifiSetting/500: the setting of key 500);
+        // a FindBy{X} verb by its field X (Consumer/FindByCode/{code}: the consumer of that code, else none).
+        var field = new[] { raw[1], raw[1] + "Id", raw[1].StartsWith("Get", StringComparison.OrdinalIgnoreCase) ? "Key" : raw[1].StartsWith("FindBy", StringComparison.Ordinal) ? raw[1][6..] : raw[1] }
             .FirstOrDefault(n => byField.Any(r => r.ContainsKey(n)));
         if (field != null) return One(byField.FirstOrDefault(r => Same(S(r[field]), raw[2]) || Same(S(r[field]), EnumValue(raw[0], field, raw[2]))));
     }
