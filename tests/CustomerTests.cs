@@ -177,7 +177,6 @@ namespace Zentalia.Tests
                 Assert.Equal("B-9", Sent<InstallationLocationUpdatingModel>("Installation/InstallationLocationUpdating").BoxCode);
 
                 var meter = Add(new Domain.Models.Meter { Serial = "M-" + installation.Id, Multiplier = 1, CompanyId = 1, MeterStatus = MeterStatus.Available });
-                Answer($"Installation/{installation.Id}/InstallationMeters", new object[0]);
                 Dialog<InstallationMeterDialog>(() => new InstallationMeterDialog(installation, GeneralProcess.Update).ShowDialog(), dialog =>
                 {
                     WaitFor(() => !dialog.Executing && dialog.Model.InsertOrUpdateMeters != null, "the installation's meters");
@@ -186,8 +185,9 @@ namespace Zentalia.Tests
                 });
                 Assert.Equal(meter.Id, Sent<InstallationMeterUpdatingModel>("Installation/InstallationMeterUpdating").InsertOrUpdateMeters.Single().MeterId);
 
-                Answer($"Billing/NewOndemand/{installation.Id}", new BillingOndemandModel { Readings = new List<Reading> { new Reading { InstallationMeterId = 1, InstallationMeterStatus = InstallationMeterStatus.Active, Previous = 100, ReadingDigit = 5 } } });
+                // The on-demand bill reads the meter just fitted, as the installation now lists it.
                 var ondemand = BillingAPI.Instance.GetNewOndemand(installation.Id);
+                Assert.Equal(InstallationAPI.Instance.InstallationMeters(installation.Id).Single().Id, ondemand.Readings.Single().InstallationMeterId);
                 Dialog<InstanceBillDialog>(() => new InstanceBillDialog(ondemand, installation).ShowDialog(), dialog =>
                 {
                     dialog.Model.Readings.Single().Current = 150;

@@ -57,6 +57,9 @@ var itemFields = (seed["itemFields"]?.AsObject() ?? new JsonObject()).ToDictiona
     kv => kv.Value!.AsObject().Select(e => (From: e.Key, To: S(e.Value)!)).ToList(), ci);
 // "owned": the record a record made by an operation owns (Installation: its Consumer account); see Operation.
 var owned = (seed["owned"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => S(kv.Value)!, ci);
+// "forms": the form a GET {res}/{Verb}/{ownerId} answers (Billing/NewOndemand/{installation}): each list named, of the
+// owner's parts (the records of "of" whose "by" field is the owner's Id), each with "fields" taken from the part's.
+var forms = (seed["forms"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => kv.Value!.AsObject(), ci);
 var operations = (seed["operations"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => S(kv.Value) ?? "", ci);
 var who = ""; // the signed-in user's name on the request being handled (the client's X-UserName header)
 var files = new Dictionary<string, byte[]>(ci);
@@ -280,6 +283,21 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     if (m == "GET" && raw.Count == 3 && IsId(raw[2]) && raw[1].EndsWith("Detail", StringComparison.Ordinal) && !routes.ContainsKey(key)
         && store.TryGetValue(raw[1][..^6] + "History", out var histories) && histories.FirstOrDefault(r => Same(S(r["Id"]), raw[2])) is { } history)
         return Results.Json(Joined(history, raw[1][..^6] + "History"), json);
+    // A record's parts ({res}/{id}/{X}s, Installation/{id}/InstallationMeters: the meters InstallationMeterUpdating kept)
+    // are the stored X records of that {res}Id.
+    if (m == "GET" && raw.Count == 3 && IsId(raw[1]) && raw[2].EndsWith('s') && !routes.ContainsKey(key) && store.TryGetValue(raw[2][..^1], out var parts) && parts.Any(r => r.ContainsKey(raw[0] + "Id")))
+        return Results.Json(parts.Where(r => Same(S(r[raw[0] + "Id"]), raw[1])).ToList(), json);
+    // A form of the seed's "forms" ({res}/{Verb}/{ownerId}): each of its lists holds the owner's parts, each part with the
+    // form's fields taken from it ("a.b": b of the part's object a; "a|b": the first of them that is not blank; a field found blank is left out).
+    if (m == "GET" && raw.Count == 3 && IsId(raw[2]) && !routes.ContainsKey(key) && forms.GetValueOrDefault(raw[1]) is { } form)
+    {
+        JsonNode? Field(JsonObject r, string names) => names.Split('|').Select(a => a.Split('.').Aggregate((JsonNode?)r, (x, k) => x is JsonObject xo ? xo[k] : null)).FirstOrDefault(v => !Blank(S(v)));
+        var answer = new JsonObject();
+        foreach (var (list, spec) in form)
+            answer[list] = new JsonArray(Records(S(spec!["of"])!).Where(r => Same(S(r[S(spec["by"])!]), raw[2]))
+                .Select(r => (JsonNode?)new JsonObject(spec["fields"]!.AsObject().Select(f => KeyValuePair.Create(f.Key, Field(r, S(f.Value)!)?.DeepClone())).Where(f => f.Value != null))).ToArray());
+        return Results.Json(answer, json);
+    }
     // A GET of {res}/{id}/New{Operation} (the form of an operation on a stored record: Installation/{id}/NewActivating)
     // with nothing kept there answers the record with its related records under the resource's name; the client's
     // model starts the operation's lists (meters, fixed charges) empty.
@@ -501,6 +519,17 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
             if (k != "Id" && k != "Operation") handled[k] = v?.DeepClone();
         Status(res, handled, result);
         return Results.Json(true, json);
+    }
+    // A parts' updating form ({res}/{X}Updating { Id, InsertOrUpdate{Y}s, Remove{Y}s }: Installation/InstallationMeterUpdating)
+    // keeps each inserted or updated item as an X record holding the body's Id as {res}Id, and takes the removed ones
+    // away; answers the body with the items as kept.
+    if (verb.EndsWith("Updating", StringComparison.Ordinal) && raw.Count == 2 && o?.FirstOrDefault(kv => kv.Key.StartsWith("InsertOrUpdate") && kv.Value is JsonArray) is { Value: JsonArray upserts } ins)
+    {
+        var part = Records(verb[..^8]);
+        var kept = (JsonObject)Clone(o)!;
+        kept[ins.Key] = new JsonArray(upserts.OfType<JsonObject>().Select(i => { var r = (JsonObject)Clone(i)!; r[res + "Id"] ??= o["Id"]?.DeepClone(); return Clone(Upsert(part, r, null)); }).ToArray());
+        foreach (var gone in (o["Remove" + ins.Key[14..]] as JsonArray ?? []).OfType<JsonObject>()) part.RemoveAll(r => Same(S(r["Id"]), S(gone["Id"])));
+        return Results.Json(kept, json);
     }
     if (!operations.TryGetValue(verb, out var status)) return null;
     var recs = Records(res);
