@@ -87,5 +87,21 @@ namespace Zentalia.Tests
             Assert.Equal("1,235", 1234.5m.ToString(FormatHelper.CurrencyFormat(new Currency { DecimalDigit = 0 }), culture));
             Assert.Equal("1,234.500", 1234.5m.ToString(FormatHelper.CurrencyFormat(new Currency { DecimalDigit = 3 }), culture));
         }
+
+        // The address pickers ask for a place's children by its Code (GET Location/{level}/{code}): a list of
+        // places gives the picked place's Code, and its prompt item none.
+        [Fact]
+        public void APlaceListGivesThePickedPlacesCode()
+        {
+            using (var form = new Form())
+            {
+                var cbo = new ComboBox();
+                form.Controls.Add(cbo);
+                cbo.SetDataSource(new List<Location> { new Location { Id = 3, Code = "12", Name = "Phnom Penh" } }, "Choose");
+                Assert.Null(cbo.SelectedValue);
+                cbo.SelectedIndex = 1;
+                Assert.Equal("12", cbo.SelectedValue);
+            }
+        }
     }
 }
