@@ -177,7 +177,6 @@ namespace Zentalia.Tests
                 Assert.Equal("B-9", Sent<InstallationLocationUpdatingModel>("Installation/InstallationLocationUpdating").BoxCode);
 
                 var meter = Add(new Domain.Models.Meter { Serial = "M-" + installation.Id, Multiplier = 1, CompanyId = 1, MeterStatus = MeterStatus.Available });
-                Answer($"Installation/{installation.Id}/InstallationMeters", new object[0]);
                 Dialog<InstallationMeterDialog>(() => new InstallationMeterDialog(installation, GeneralProcess.Update).ShowDialog(), dialog =>
                 {
                     WaitFor(() => !dialog.Executing && dialog.Model.InsertOrUpdateMeters != null, "the installation's meters");
@@ -186,8 +185,9 @@ namespace Zentalia.Tests
                 });
                 Assert.Equal(meter.Id, Sent<InstallationMeterUpdatingModel>("Installation/InstallationMeterUpdating").InsertOrUpdateMeters.Single().MeterId);
 
-                Answer($"Billing/NewOndemand/{installation.Id}", new BillingOndemandModel { Readings = new List<Reading> { new Reading { InstallationMeterId = 1, InstallationMeterStatus = InstallationMeterStatus.Active, Previous = 100, ReadingDigit = 5 } } });
+                // The on-demand bill reads the meter just fitted, as the installation now lists it.
                 var ondemand = BillingAPI.Instance.GetNewOndemand(installation.Id);
+                Assert.Equal(InstallationAPI.Instance.InstallationMeters(installation.Id).Single().Id, ondemand.Readings.Single().InstallationMeterId);
                 Dialog<InstanceBillDialog>(() => new InstanceBillDialog(ondemand, installation).ShowDialog(), dialog =>
                 {
                     dialog.Model.Readings.Single().Current = 150;
@@ -373,13 +373,12 @@ namespace Zentalia.Tests
         private static int Rows(DataGridView grid) => grid.Rows.Cast<DataGridViewRow>().Count(x => !x.IsNewRow);
 
         // A consumer of a new customer, activated, linked to a channel: as the server answers its
-        // number (Consumer/FindByCode) and its channels (ConsumerChannel/FindByConsumer).
+        // channels (ConsumerChannel/FindByConsumer).
         private static Consumer Consumer()
         {
             var customer = CustomerAPI.Instance.Add(new Domain.Models.Customer { Name = "Consumer's customer", CompanyId = 1 });
             var code = "C" + Guid.NewGuid().ToString("N").Substring(0, 6);
             var consumer = ConsumerAPI.Instance.Add(new Consumer { Code = code, Name = "Consumer " + code, CustomerId = customer.Id, CurrencyId = 1, ActivateDate = DateTime.Now });
-            Answer("Consumer/FindByCode/" + code, consumer);
             Answer("ConsumerChannel/FindByConsumer", new ConsumerChannel { ConsumerId = consumer.Id, Status = ConsumerChannelStatus.Active, Details = new List<ConsumerChannelDetail> { new ConsumerChannelDetail { ChannelId = 1, AccountId = "012345678", AccountName = consumer.Name } } });
             return consumer;
         }
