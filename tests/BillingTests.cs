@@ -354,6 +354,8 @@ namespace Zentalia.Tests
                             var readings = (List<BillingAPI.ReadingList>)typeof(ManualReadingDialog).GetProperty("_readingList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
                             Pump(() => readings.All(x => x.Status == BillingAPI.ReadingStatus.Save));
                             saved = string.Join(", ", readings.Select(x => $"{x.Status} {x.InstallationMeters[0].ReadingBy} {x.InstallationMeters[0].Current}"));
+                            // The footer counts them.
+                            saved += $" ({Field<Button>(dialog, "lblSaved_").Text}, {Field<Button>(dialog, "lblReadingProcess_").Text})";
                         }
                         finally
                         {
@@ -361,7 +363,7 @@ namespace Zentalia.Tests
                         }
                     });
                     Assert.Equal(new[] { "IN-0001", "IN-0001", "IN-0002" }, new[] { first, refused, next });
-                    Assert.Equal($"Save Reader {Run} 150, Save Reader {Run} 95", saved);
+                    Assert.Equal($"Save Reader {Run} 150, Save Reader {Run} 95 (Saved 2, Total Installation 2)", saved);
                 });
             }
         });
