@@ -162,6 +162,8 @@ namespace Zentalia.Tests
                 Assert.Equal(customer.Id, creating.CustomerId);
                 Assert.Equal(installationType.Id, creating.InstallationTypeId);
                 Assert.Equal(customer.Id, added.InstallationModel.CustomerId);
+                // The customer view reads the customer's installations as records (its installation box).
+                Assert.Equal(added.InstallationModel.Id, CustomerAPI.Instance.InstallationList(new InstallationSearch { CustomerId = customer.Id }).Single().Id);
 
                 // The installation as the server then holds it.
                 var installation = Installation(InstallationStatus.PendingActivate);
@@ -255,6 +257,7 @@ namespace Zentalia.Tests
                 Dialog<CustomerActivateDialog>(() => activate.Edit(), dialog =>
                 {
                     WaitFor(() => Get<DataGridView>(dialog, "dgvMeter").DataSource != null, "the activation");
+                    Assert.False(Get<DataGridView>(dialog, "dgvMeter").Columns["colMeter"].ReadOnly);
                     Place(dialog, "cboTransformer", "cboFeeder", "cboFeederLink", "cboMeterPosition", "cboBillingCycle");
                     Get<TextBox>(dialog, "txtBoxCode").Text = "B-7";
                     Get<TextBox>(dialog, "txtReadingPosition").Text = Get<TextBox>(dialog, "txtPrintingPosition").Text = "3";

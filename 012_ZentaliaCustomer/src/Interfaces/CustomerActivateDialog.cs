@@ -183,6 +183,8 @@ namespace Zentalia.Customer.Interfaces
             this.dtpActivateDate.CustomFormat(FormatHelper.CurrentCulture.DateTimeFormat.ShortDatePattern);
 
             this.dgvMeter.ReadOnly = false;
+            // The designer marks its columns read-only while the grid is read-only, which Windows ignores and Mono keeps.
+            foreach (DataGridViewColumn column in this.dgvMeter.Columns) column.ReadOnly = false;
             this.dgvMeter.AllowUserToAddRows = true;
             this.dgvMeter.AllowUserToDeleteRows = true;
             this.dgvMeter.EditColumnIcon(this.colMeter, colTimeOfUseRegister, this.colTariff, this.colStartConsumption, this.colMultiplier, colNote);

@@ -164,6 +164,8 @@ namespace Zentalia.Customer.Interfaces
             cboTimeOfUse.SelectedIndexChanged += CboTimeOfUse_SelectedIndexChanged;
 
             dgv.ReadOnly = false;
+            // The designer marks its columns read-only while the grid is read-only, which Windows ignores and Mono keeps.
+            foreach (DataGridViewColumn column in dgv.Columns) column.ReadOnly = false;
             dgv.AllowUserToAddRows = true;
             dgv.AllowUserToDeleteRows = false;
             dgv.EditMode = DataGridViewEditMode.EditOnEnter;

@@ -12,10 +12,10 @@ namespace Zentalia.Customer.Logics
     /// </summary>
     public class CustomerAPI : BaseAPILogic<Domain.Models.Customer, CustomerAPI>
     {
-        /// <summary>The installations of the customer named in the search.</summary>
+        /// <summary>The installations of the customer named in the search (the records, as the base's Search reads them; /List answers list rows).</summary>
         public List<Installation> InstallationList(InstallationSearch param)
         {
-            var request = new RestRequest(nameof(Installation) + "/List");
+            var request = new RestRequest(nameof(Installation));
             request.Parameters.AddRange(GetQueryParameters(param));
             return ExecuteRequest<List<Installation>>(request);
         }
