@@ -279,6 +279,7 @@ namespace Zentalia.Tests
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             var file = Path.GetFullPath(Path.Combine("..", "..", "..", "tests", "Payment", "pg-verify.csv"));
             var verified = new List<PaymentGatewayOperationVerifyStatus>();
+            var fits = false;
             using (var main = new MainForm())
             {
                 var page = (PaymentGatewayOperationVerifyPage)main.Open(Entry(typeof(PaymentGatewayOperationVerifyPage)));
@@ -286,6 +287,8 @@ namespace Zentalia.Tests
                 {
                     if (form is PaymentGatewayOperationVerifyDialog dialog)
                     {
+                        // Its buttons can be reached on a 1024x768 screen.
+                        fits = new System.Drawing.Rectangle(0, 0, 1024, 768).Contains(dialog.RectangleToScreen(dialog.ClientRectangle));
                         Call(dialog, "BtnBrowse__Click", null, EventArgs.Empty);
                         Pump(() => F<DataGridView>(dialog, "dgvFilePaths").Rows.Count == 1 && F<Component.ExButtonLoading>(dialog, "btnSave").Enabled);
                         verified.AddRange(F<List<PaymentGatewayOperationVerify>>(dialog, "models").SelectMany(x => x.Details).Select(x => x.Status));
@@ -297,6 +300,7 @@ namespace Zentalia.Tests
                 }));
                 // The file's one payment (BR-1001, PAY-001) as the stand-in's gateway settled it.
                 Assert.Equal(new[] { "Success" }, verified.Select(x => x.ToString()));
+                Assert.True(fits);
                 var list = F<DataGridView>(page, "dgv");
                 Pump(() => list.Rows.Count > 0);
                 Assert.Contains(list.Rows.Cast<DataGridViewRow>(), x => x.Cells["FilesPath"].Value as string == file && x.Cells["Title"].Value as string == "pg-verify.csv");

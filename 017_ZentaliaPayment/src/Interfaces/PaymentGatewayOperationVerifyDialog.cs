@@ -809,7 +809,7 @@ namespace Zentalia.Payment.Interfaces
             this.container.Controls.Add(this.topPanel);
             this.container.Controls.Add(this.moveFilePanel);
             this.container.Controls.Add(this.bottomPanel);
-            this.container.Size = new System.Drawing.Size(1350, 699);
+            this.container.Size = new System.Drawing.Size(920, 599);
             this.container.Text = "container";
             // 
             // bottomPanel
@@ -1491,7 +1491,7 @@ namespace Zentalia.Payment.Interfaces
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 19F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(1350, 720);
+            this.ClientSize = new System.Drawing.Size(920, 620);
             this.Location = new System.Drawing.Point(0, 0);
             this.Name = "PaymentGatewayOperationVerifyDialog";
             this.Text = "ផ្ទៀងផ្ទាត់ការទូទាត់ពីធនាគារ";
