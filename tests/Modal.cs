@@ -11,7 +11,8 @@ namespace Zentalia.Tests
     // boxes and any form that `handle` is not given for, and keeps the text each one showed.
     public static class Modal
     {
-        public static List<string> Run(Action action, Action<Form> handle = null)
+        // With answer, a message box is answered so (a question's Yes) instead of closed.
+        public static List<string> Run(Action action, Action<Form> handle = null, DialogResult answer = DialogResult.None)
         {
             var seen = new List<string>();
             var handled = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -22,7 +23,8 @@ namespace Zentalia.Tests
                     foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && handled.Add(f)).ToList())
                     {
                         seen.Add(TextOf(form));
-                        if (handle == null || form.GetType().Name == "MessageBoxForm") form.Close();
+                        if (answer != DialogResult.None && form.GetType().Name == "MessageBoxForm") form.DialogResult = answer;
+                        else if (handle == null || form.GetType().Name == "MessageBoxForm") form.Close();
                         else form.BeginInvoke(handle, form);
                     }
                 };

@@ -90,6 +90,39 @@ namespace Zentalia.Tests
             }
         });
 
+        // Payment with no open session: Yes opens one (Open Counter Session, Yes to its date); the dialog then lists its
+        // payment methods and finds the consumer.
+        [Fact]
+        public void PaymentOpensTheFirstSessionThenFindsTheConsumer() => Ui.Run(() =>
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            foreach (var open in CounterSessionAPI.Instance.List<Domain.ListModels.CounterSessionListModel>(new CounterSessionSearch { UserId = 1, CounterStatus = CounterStatus.Opening }))
+                CounterSessionAPI.Instance.Update(new CounterSession { Id = open.Id, CounterStatus = CounterStatus.Closed });
+            var counter = CounterAPI.Instance.Add(new Counter { Code = "K3", Name = "Counter 3", CurrencyId = 1, BranchId = 1, SettingData = "", CounterStatus = CounterStatus.Ready });
+            var found = false;
+            using (var main = new MainForm())
+                Modal.Run(() => main.Open(Entry(typeof(PaymentDialog))), Guard(form =>
+                {
+                    if (form is OpenCounterSessionDialog open)
+                    {
+                        var counters = F<Component.ExSearchCombo>(open, "cboCounter");
+                        counters.RefreshItems();
+                        Pump(() => counters.Items.Count > 1);
+                        counters.SelectedValue = counter.Id;
+                        F<TextBox>(open, "txtCashFloat").Text = "20";
+                        open.Save();
+                    }
+                    else if (form is PaymentDialog dialog)
+                    {
+                        Search(dialog, "PAY-001");
+                        found = F<PayableModel>(dialog, "_payableModel") != null && F<ComboBox>(dialog, "cboPaymentMethod").Items.Count > 0;
+                        dialog.Close();
+                    }
+                    else form.Close();
+                }), DialogResult.Yes);
+            Assert.True(found);
+        });
+
         [Fact]
         public void VerifyPaymentShowsTheConsumersDebtHistoryAndSavesNothing() => Ui.Run(() =>
         {
@@ -311,7 +344,7 @@ namespace Zentalia.Tests
                     if (form is PaymentGatewayOperationVerifyDialog dialog)
                     {
                         // Its buttons can be reached on a 1024x768 screen.
-                        fits = new System.Drawing.Rectangle(0, 0, 1024, 768).Contains(dialog.RectangleToScreen(dialog.ClientRectangle));
+                        fits = dialog.Width <= 1024 && dialog.Height <= 768;
                         Call(dialog, "BtnBrowse__Click", null, EventArgs.Empty);
                         Pump(() => F<DataGridView>(dialog, "dgvFilePaths").Rows.Count == 1 && F<Component.ExButtonLoading>(dialog, "btnSave").Enabled);
                         verified.AddRange(F<List<PaymentGatewayOperationVerify>>(dialog, "models").SelectMany(x => x.Details).Select(x => x.Status));

@@ -188,7 +188,7 @@ namespace Zentalia.Payment.Interfaces
             colTotalUsage_5.Format(format, DataGridViewContentAlignment.MiddleRight);
         }
 
-        private async void OpenCounterSession()
+        private async Task OpenCounterSession()
         {
             if (ShareAPI.Instance.IsAuthorized(AuthKey.Payment_Payment_CreateCounter))
             {

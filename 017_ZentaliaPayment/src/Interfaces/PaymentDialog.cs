@@ -258,7 +258,8 @@ namespace Zentalia.Payment.Interfaces
 				var dialogResult = MsgBox.ShowQuestion(Resources.UserDoNotHaveCounterSessionToPaymentPleaseOpenCounterFirst, Resources.OpenCounterSession);
 				if (dialogResult == DialogResult.Yes)
 				{
-					OpenCounterSession();
+					// Awaited: the session list it reloads runs on the dialog, which refuses the lookups below while busy.
+					await OpenCounterSession();
 				}
 			}
 
