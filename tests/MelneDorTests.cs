@@ -98,7 +98,7 @@ namespace Zentalia.Tests
             });
         });
 
-        // Customer Care > Request Change Branch History: the entry opens its page in the main window.
+        // Customer Care > Request Change Branch History: the entry opens its page in the main window, its headers shown.
         [Fact]
         public void RequestChangeBranchHistoryOpensFromItsEntry() => Ui.Run(() =>
         {
@@ -109,6 +109,8 @@ namespace Zentalia.Tests
                     Form page = null;
                     Modal.Run(() => page = OpenEntry(main, "RequestChangeBranchHistoryPage"));
                     Assert.Equal("RequestChangeBranchHistoryPage", page?.GetType().Name);
+                    // Its Khmer headers draw under Mono only in a header at least 25 high (its auto size gave 23).
+                    Assert.True(((DataGridView)page.Controls.Find("dgv", true)[0]).ColumnHeadersHeight >= 25);
                 }
             });
         });

@@ -20,6 +20,14 @@ namespace Zentalia.Component
         public ExDataGridView()
         {
             DoubleBuffered = true;
+            ColumnHeadersHeight = 25;
+        }
+
+        // Mono draws no Khmer header text in a header lower than 25 (its default and auto size are 23).
+        protected override void OnColumnHeadersHeightChanged(EventArgs e)
+        {
+            if (ColumnHeadersHeight < 25) ColumnHeadersHeight = 25;
+            else base.OnColumnHeadersHeightChanged(e);
         }
 
         public bool Executing { get; set; }
