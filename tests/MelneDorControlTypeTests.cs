@@ -94,12 +94,15 @@ namespace Zentalia.Tests
                 .Invoke(dialog, new object[] { dgv, new DataGridViewCellEventArgs(dgv.Columns["colItem"].Index, row.Index) });
         }
 
-        // New > Combo Box: the dialog refuses a nameless type, then saves the named one with its options and its
-        // default; the page lists it, the server keeps the options in order, and a form's field can pick it.
+        // The list's visible-type filter shows its choice by name. New > Combo Box: the dialog refuses a nameless type,
+        // then saves the named one with its options and its default; the page lists it, the server keeps the options
+        // in order, and a form's field can pick it.
         [Fact]
         public void ComboBoxIsAddedWithItsOptions() => Ui.Run(() => OnPage(page =>
         {
             var name = "Phase " + DateTime.Now.Ticks % 100000;
+            var visible = Field<ComboBox>(page, "cboVisibleType");
+            Assert.Equal("Both", visible.GetItemText(visible.SelectedItem));
             page.Reload();
             var refused = false;
             var seen = Run(page, () => Field<ToolStripMenuItem>(page, "btnComboBox").PerformClick(), d =>
