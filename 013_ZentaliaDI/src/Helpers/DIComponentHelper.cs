@@ -317,7 +317,7 @@ namespace Zentalia.DI.Helpers
 				// Reads DIShareValue.Ins.Company when the search runs, not when it is bound, so a
 				// current company must exist by then.
 				p.AddFilter(nameof(ReportRunListModel.CompanyId), FilterOperator.Contains, DIShareValue.Ins.Company.Id);
-				p.AddFilter(nameof(ReportRunListModel.Status), FilterOperator.Equals, ReportRunStatus.Finalized, ReportRunStatus.Done);
+				p.AddFilter(nameof(ReportRunListModel.Status), FilterOperator.NotIn, ReportRunStatus.Finalized, ReportRunStatus.Done);
 				return p;
 			};
 		}

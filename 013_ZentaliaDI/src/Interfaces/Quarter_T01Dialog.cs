@@ -440,7 +440,7 @@ namespace Zentalia.DI.Interfaces
             {
                 var newValue = row.Cells[colRunningHours.Name].Value?.ToString();
                 var oldValue = row.Cells[colOldRunningHours.Name].Value?.ToString();
-                if (newValue != oldValue)
+                if (DIParse.TextMaskToTimeSpan(newValue) != DIParse.TextMaskToTimeSpan(oldValue))
                 {
                     // Once hours are typed by hand, the time cells are locked and set to MIN_DATE.
                     // The row stays non-empty, and the times no longer drive the period.
