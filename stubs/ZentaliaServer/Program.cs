@@ -50,6 +50,13 @@ var enums = (seed["enums"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => k
     kv => kv.Value!.AsObject().ToDictionary(e => e.Key, e => S(e.Value)!, ci), ci);
 // "operations": the operations the stand-in carries out (POST or PUT {res}/{Verb}, {res}/{id}/{Verb}), each with the
 // status (an enum name) it leaves the record in; see Operation.
+// "data": the object that an empty {Y}Data text stands for where a row carries it parsed (Setting: CounterSetting's default).
+var data = (seed["data"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => kv.Value, ci);
+// "itemFields": the names a record made of a list's item also holds the item's values under (see Operation).
+var itemFields = (seed["itemFields"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key,
+    kv => kv.Value!.AsObject().Select(e => (From: e.Key, To: S(e.Value)!)).ToList(), ci);
+// "owned": the record a record made by an operation owns (Installation: its Consumer account); see Operation.
+var owned = (seed["owned"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => S(kv.Value)!, ci);
 var operations = (seed["operations"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => S(kv.Value) ?? "", ci);
 var who = ""; // the signed-in user's name on the request being handled (the client's X-UserName header)
 var files = new Dictionary<string, byte[]>(ci);
@@ -214,8 +221,24 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     var key = string.Join('/', raw);
     if (m == "GET" && raw.Count == 3 && !IsId(raw[1]) && store.TryGetValue(raw[0], out var byField))
     {
-        var field = new[] { raw[1], raw[1] + "Id" }.FirstOrDefault(n => byField.Any(r => r.ContainsKey(n)));
+        // A Get… verb that names no field finds by the record's Key (Setting/GetNotifiSetting/500: the setting of key 500).
+        var field = new[] { raw[1], raw[1] + "Id", raw[1].StartsWith("Get", StringComparison.OrdinalIgnoreCase) ? "Key" : raw[1] }
+            .FirstOrDefault(n => byField.Any(r => r.ContainsKey(n)));
         if (field != null) return One(byField.FirstOrDefault(r => Same(S(r[field]), raw[2]) || Same(S(r[field]), EnumValue(raw[0], field, raw[2]))));
+    }
+    // A place's children at a level (GET Location/{level}/{parentCode}: the address picker's provinces of KH): the records
+    // of that ParentCode whose …Level is the number.
+    if (m == "GET" && raw.Count == 3 && int.TryParse(raw[1], out _) && !IsId(raw[2]) && store.TryGetValue(raw[0], out var places) && places.Any(r => r.ContainsKey("ParentCode")))
+        return Results.Json(places.Where(r => ci.Equals(S(r["ParentCode"]), raw[2]) && r.Any(kv => kv.Key.EndsWith("Level") && Same(S(kv.Value), raw[1]))).ToList(), json);
+    // {res}/GetBy{X}/{xId}/{yId} (DI's QuarterReportRun/GetByQuarterReport/{table}/{run}): the {res} record of that {X}Id
+    // and {Y}Id, Y the stored resource {res} ends with (ReportRun); the server keeps one a table and run, so it is made
+    // (status 0) when first asked for.
+    if (m == "GET" && raw.Count == 4 && raw[1].StartsWith("GetBy", StringComparison.Ordinal) && IsId(raw[2]) && IsId(raw[3])
+        && store.Keys.Where(k => raw[0].Length > k.Length && raw[0].EndsWith(k, StringComparison.OrdinalIgnoreCase) && char.IsUpper(raw[0][^k.Length])).MaxBy(k => k.Length) is { } owner)
+    {
+        var (x, y) = (raw[1][5..] + "Id", owner + "Id");
+        return One(Records(raw[0]).FirstOrDefault(r => Same(S(r[x]), raw[2]) && Same(S(r[y]), raw[3]))
+            ?? Upsert(Records(raw[0]), new JsonObject(nodeOpts) { ["Id"] = 0, [x] = long.Parse(raw[2]), [y] = long.Parse(raw[3]), ["RefNo"] = "", ["Note"] = "" }, null));
     }
     var p = raw.ToList();
     var verb = p.Count > 1 && verbs.Contains(p[^1], ci) ? p[^1].ToLowerInvariant() : "";
@@ -251,6 +274,17 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // lists them as a list model's rows.
     if (m == "GET" && raw.Count == 2 && !routes.ContainsKey(key) && store.TryGetValue(raw[1], out var other) && other.Count > 0)
         return List(server, raw[1], other, Query(q), true);
+    // A history's detail ({res}/{X}Detail/{id}, Request/RequestChangeBranchDetail/{id}) with nothing kept there is the
+    // {X}History record of that id, as its list shows it, with its lines.
+    if (m == "GET" && raw.Count == 3 && IsId(raw[2]) && raw[1].EndsWith("Detail", StringComparison.Ordinal) && !routes.ContainsKey(key)
+        && store.TryGetValue(raw[1][..^6] + "History", out var histories) && histories.FirstOrDefault(r => Same(S(r["Id"]), raw[2])) is { } history)
+        return Results.Json(Joined(history, raw[1][..^6] + "History"), json);
+    // A GET of {res}/{id}/New{Operation} (the form of an operation on a stored record: Installation/{id}/NewActivating)
+    // with nothing kept there answers the record with its related records under the resource's name; the client's
+    // model starts the operation's lists (meters, fixed charges) empty.
+    if (m == "GET" && raw.Count == 3 && IsId(raw[1]) && raw[2].StartsWith("New", StringComparison.Ordinal) && !routes.ContainsKey(key)
+        && Records(raw[0]).FirstOrDefault(r => Same(S(r["Id"]), raw[1])) is { } subject)
+        return Results.Json(new JsonObject { [raw[0]] = WithRelated(subject) }, json);
     // A GET of a named route under a resource ({res}/{Name}, {res}/{id}/{Name}) with nothing kept there answers an
     // empty list: the client reads [] where it wants one record as no record, as it reads a 204.
     if (m == "GET" && client && p.Count > 1 && !routes.ContainsKey(key) && raw.Count is 2 or 3 && (raw.Count == 2 || IsId(raw[1])) && Regex.IsMatch(raw[^1], "^[A-Za-z]*[a-z][A-Za-z]*$"))
@@ -325,13 +359,21 @@ IResult List(string server, string res, List<JsonObject> recs, IEnumerable<(stri
 {
     var crit = criteria.Select(k => (k.Key, Values: k.Values.Where(v => !Blank(v)).ToArray())).Where(k => k.Values.Length > 0).ToList();
     string? P(string n) => crit.FirstOrDefault(k => ci.Equals(k.Key, n)).Values?.FirstOrDefault();
-    var found = Found(res, recs, crit).Select(r => joined ? Joined(r) : r).ToList();
+    var found = Found(res, recs, crit).Select(r => joined ? Joined(r, res) : r).ToList();
     // A Wrapped{X}AsGroup filter (DI's look-ups) asks for the group rows ({X}GroupId 0), each with its entries (the
     // rows whose {X}GroupId is the group's Id) as Children.
     if (crit.FirstOrDefault(k => Regex.IsMatch(k.Key, "^Wrapped.+AsGroup$", RegexOptions.IgnoreCase)) is { Key: { } wrap } && ci.Equals(P(wrap), "true"))
     {
         var group = wrap[7..^7] + "GroupId";
         found = found.Where(r => Blank(S(r[group]))).Select(g => { var o = (JsonObject)Clone(g)!; o["Children"] = new JsonArray(found.Where(r => Same(S(r[group]), S(g["Id"]))).Select(Clone).ToArray()); return o; }).ToList();
+    }
+    // An In{A}Or{B} flag (Request/List's InGroupOrGroupRange) asks for the records in either list, {…}{A}Ids or
+    // {…}{B}Ids (the ticked batches' requests): none when both are empty.
+    if (crit.FirstOrDefault(k => Regex.IsMatch(k.Key, "^In[A-Z].*Or[A-Z]")) is { Key: { } either } && ci.Equals(P(either), "true"))
+    {
+        var pair = Regex.Match(either, "^In(.+)Or(.+)$");
+        var lists = crit.Where(k => k.Key.EndsWith(pair.Groups[1].Value + "Ids", StringComparison.OrdinalIgnoreCase) || k.Key.EndsWith(pair.Groups[2].Value + "Ids", StringComparison.OrdinalIgnoreCase)).ToList();
+        found = found.Where(r => lists.Any(l => l.Values.Any(v => Same(S(r[l.Key[..^1]]), v)))).ToList();
     }
     var total = found.Count;
     if (ci.Equals(P("Paging.IsPaging"), "true") && int.TryParse(P("Paging.PageSize"), out var size) && size > 0)
@@ -371,16 +413,28 @@ JsonObject? Related(JsonObject r, string x, string? id)
         ?? (r[x] is JsonObject held && Same(S(held["Id"]), id) ? held : null);
 }
 
-// A list model's row: each {X}Id's related record's name in X, in {X}Name and in the seed's column for X, where the
+// A list model's row: each {X}Id's related record's name (its Name, else its Display… text: a service status's
+// DisplayStatus, else its Code) in X, in {X}Name and in the seed's column for X, where the
 // record holds nothing there (the client leaves out what is null), an empty text or an object (its model's related
 // record, which a list model reads as text).
-JsonObject Joined(JsonObject r)
+// The row of a part ({res} named after its owner: CounterSession of Counter) also carries its owner's {Y}Id fields it
+// lacks (the counter's CounterTypeId) and its {Y}Data texts as the objects {Y} (the counter's Setting; an empty text
+// stands for the seed's "data" default of {Y}).
+JsonObject Joined(JsonObject r, string res)
 {
     var o = (JsonObject)Clone(r)!;
     foreach (var (k, v) in r)
-        if (k.Length > 2 && k.EndsWith("Id") && Related(r, k[..^2], S(v)) is { } rel && (S(rel["Name"]) ?? S(rel["Code"])) is { } name)
-            foreach (var x in new[] { k[..^2], k[..^2] + "Name", columns.GetValueOrDefault(k[..^2]) ?? "" })
-                if (x != "" && (o[x] is null or JsonObject || S(o[x]) == "")) o[x] = name;
+        if (k.Length > 2 && k.EndsWith("Id") && Related(r, k[..^2], S(v)) is { } rel)
+        {
+            if ((S(rel["Name"]) ?? rel.Where(kv => kv.Key.StartsWith("Display") && kv.Value is JsonValue).Select(kv => S(kv.Value)).FirstOrDefault() ?? S(rel["Code"])) is { } name)
+                foreach (var x in new[] { k[..^2], k[..^2] + "Name", columns.GetValueOrDefault(k[..^2]) ?? "" })
+                    if (x != "" && (o[x] is null or JsonObject || S(o[x]) == "")) o[x] = name;
+            if (res.Length > k.Length - 2 && res.StartsWith(k[..^2], StringComparison.OrdinalIgnoreCase))
+                foreach (var (f, fv) in rel)
+                    if (f.Length > 2 && f.EndsWith("Id") && !o.ContainsKey(f)) o[f] = fv?.DeepClone();
+                    else if (f.Length > 4 && f.EndsWith("Data") && !o.ContainsKey(f[..^4]) && fv is JsonValue)
+                        o[f[..^4]] = string.IsNullOrWhiteSpace(S(fv)) ? Clone(data.GetValueOrDefault(f[..^4])) : JsonNode.Parse(S(fv)!, nodeOpts);
+        }
     return o;
 }
 
@@ -396,15 +450,15 @@ JsonObject WithRelated(JsonObject r)
 }
 
 // The operations a page reads the result of, as far as it reads it back:
-// - a PUT of records (or a list of them) that the store holds, to {res}/{Name} (Setting/UpdateSettings): replaces
-//   them by Id;
+// - a PUT of records (or a list of them) that the store holds, to {res}/{Name} (Setting/UpdateSettings,
+//   UpdateNotifiSettings): replaces them by Id, else by Key (a setting is stored once a key); answers them as stored;
 // - {res}/Distinct{X}s (Feeder/DistinctFeeders): the distinct names of the records matching the query;
 // - {res}/{…}ChangeBranch { FromBranchId, ToBranchId, RefNo, Note, Requests: [{ RequestId }] }: the named records of
 //   the store take the new branch (the lists kept as seeded answers stay as they are) and the move is kept as a
-//   {res}ChangeBranchHistory record; answers the moved records;
+//   {res}ChangeBranchHistory record with a line a moved record; answers the moved records;
 // - a verb of the seed's "operations" on one record ({res}/{id}/{Verb}, or a body holding its Id: Suspend, ReConnect,
 //   Activating): the record takes the verb's status; answers the request;
-// - any other verb of "operations" makes a record of the body (Creating, Open, Payment) or, when the body is only a
+// - any other verb of "operations" makes a record of the body (Creating, with the account it owns; Open, Payment) or, when the body is only a
 //   list (StartBilling { Schedules }), one of each item (with its {res}Run line, RunDate and RunBy: the history's row):
 //   next Id, its number ({res}No or Code) when empty, the verb's status; a Payment's details ({ InvoiceDebtId, Amount })
 //   are taken from the debts wherever they are kept. Answers the record, or the list of them.
@@ -412,10 +466,11 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
 {
     var (res, verb, o) = (raw[0], raw[^1], body as JsonObject);
     var batch = (body as JsonArray)?.OfType<JsonObject>().ToList() ?? (o != null ? [o] : []);
-    if (m == "PUT" && raw.Count == 2 && batch.Count > 0 && batch.All(r => Records(res).Any(x => Same(S(x["Id"]), S(r["Id"])))))
+    JsonObject? Stored(JsonObject r) => Records(res).FirstOrDefault(x => Same(S(x["Id"]), S(r["Id"]))) ?? (Blank(S(r["Key"])) ? null : Records(res).FirstOrDefault(x => Same(S(x["Key"]), S(r["Key"]))));
+    if (m == "PUT" && raw.Count == 2 && batch.Count > 0 && batch.All(r => Stored(r) != null))
     {
-        batch.ForEach(r => Upsert(Records(res), (JsonObject)Clone(r)!, null));
-        return Results.Json(body, json);
+        var kept = batch.Select(r => Upsert(Records(res), (JsonObject)Clone(r)!, S(Stored(r)!["Id"]))).ToList();
+        return Results.Json(body is JsonArray ? new JsonArray(kept.Select(Clone).ToArray()) : kept[0], json);
     }
     if (verb.StartsWith("Distinct", StringComparison.OrdinalIgnoreCase) && raw.Count == 2)
         return Results.Json(Found(res, Records(res), Criteria(server, body)).Select(r => S(r["Name"])).Distinct().ToList(), json);
@@ -426,8 +481,25 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
             r["BranchId"] = o["ToBranchId"]?.DeepClone();
         Upsert(Records(res + "ChangeBranchHistory"), new JsonObject(nodeOpts) { ["Id"] = 0, ["CompanyId"] = o["CompanyId"]?.DeepClone(), ["FromBranchId"] = o["FromBranchId"]?.DeepClone(),
             ["FromBranch"] = null, ["ToBranchId"] = o["ToBranchId"]?.DeepClone(), ["ToBranch"] = null, ["RefNo"] = o["RefNo"]?.DeepClone(), ["Note"] = o["Note"]?.DeepClone(),
-            ["ChangeSequence"] = o["ChangeSequence"]?.DeepClone(), ["ChangeDate"] = DateTime.Now.ToString("s"), ["UserFullName"] = who, ["TotalRequest"] = ids.Count, ["disTotalR"] = ids.Count.ToString() }, null);
+            ["ChangeSequence"] = o["ChangeSequence"]?.DeepClone(), ["ChangeDate"] = DateTime.Now.ToString("s"), ["UserFullName"] = who, ["TotalRequest"] = ids.Count, ["disTotalR"] = ids.Count.ToString(),
+            // One line a moved record (the history dialog's wire names): its number, service, station and status, as listed or stored.
+            ["details"] = new JsonArray(ids.Select(i => routes.Where(kv => kv.Key.StartsWith(res + "/", StringComparison.OrdinalIgnoreCase)).SelectMany(kv => kv.Value as JsonArray ?? []).OfType<JsonObject>().Concat(Records(res))
+                .FirstOrDefault(r => Same(S(r["Id"]), i)) is { } moved && Joined(moved, res) is var m2
+                ? new JsonObject { ["refId"] = long.Parse(i!), ["t"] = 1, ["curNo"] = m2[res + "No"]?.DeepClone(), ["oNo"] = m2[res + "No"]?.DeepClone(), ["serv"] = m2["Service"]?.DeepClone(),
+                    ["statn"] = m2["Station"]?.DeepClone(), ["stat"] = m2["ServiceStatus"]?.DeepClone(), ["reqBy"] = m2["RequestBy"]?.DeepClone() }
+                : new JsonObject { ["refId"] = long.Parse(i!), ["t"] = 1 }).ToArray<JsonNode?>()) }, null);
         return Results.Json(Records(res).Where(r => ids.Any(i => Same(i, S(r["Id"])))).ToList(), json);
+    }
+    // A Handle{…} verb (DI's QuarterReportRun/HandleOperation { Id, Operation, RefNo, Note }) carries out the operation
+    // it names (by the seed's "enums" for {res}.Operation) on the record of that Id: the record takes the operation's
+    // status (the seed's "operations") and the body's values; answers the yes the client reads.
+    if (verb.StartsWith("Handle", StringComparison.Ordinal) && raw.Count == 2 && o != null && Records(res).FirstOrDefault(r => Same(S(r["Id"]), S(o["Id"]))) is { } handled
+        && enums.GetValueOrDefault(res + ".Operation")?.FirstOrDefault(e => Same(e.Value, S(o["Operation"]))).Key is { } named2 && operations.TryGetValue(named2, out var result))
+    {
+        foreach (var (k, v) in o)
+            if (k != "Id" && k != "Operation") handled[k] = v?.DeepClone();
+        Status(res, handled, result);
+        return Results.Json(true, json);
     }
     if (!operations.TryGetValue(verb, out var status)) return null;
     var recs = Records(res);
@@ -441,10 +513,25 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
     {
         var rec = (JsonObject)Clone(item)!;
         rec["Id"] = 0;
+        // A record made of a list's item holds the item's values also under the seed's "itemFields" names for {res} (a
+        // schedule's FromDate/ToDate: the billing's StartUseDate/EndUseDate).
+        if (item != o)
+            foreach (var (from, to) in itemFields.GetValueOrDefault(res) ?? [])
+                rec[to] ??= item[from]?.DeepClone();
         Upsert(recs, rec, null);
         var number = rec.ContainsKey(res + "No") ? res + "No" : "Code";
         if (string.IsNullOrEmpty(S(rec[number]))) rec[number] = $"{S(rec["Id"]),6}".Replace(' ', '0');
         Status(res, rec, status);
+        // The account a new record owns (the seed's "owned": an installation's consumer) is made with it, of its plain
+        // values (its number as Code), named as its first related record with a name (the customer); it holds its Id.
+        if (owned.GetValueOrDefault(res) is { } part && Blank(S(rec[part + "Id"])))
+        {
+            var account = new JsonObject(nodeOpts);
+            foreach (var (k, v) in rec)
+                if (v is JsonValue && k != "Id" && k != "Status" && k != part + "Id") account[k] = v.DeepClone();
+            account["Name"] = rec.Where(kv => kv.Key.Length > 2 && kv.Key.EndsWith("Id")).Select(kv => S(Related(rec, kv.Key[..^2], S(kv.Value))?["Name"])).FirstOrDefault(n => !string.IsNullOrEmpty(n)) ?? "";
+            rec[part + "Id"] = Upsert(Records(part), account, "0")["Id"]!.DeepClone();
+        }
         if (item != o)
         {
             var line = (JsonObject)Clone(item)!;
@@ -476,11 +563,13 @@ IEnumerable<JsonObject> Walk(JsonNode? n) => n switch
     _ => []
 };
 
-// Another record has the same Code, else the same serial, else the same Name.
+// Another record has the same Code, else the same serial, else the same Name, else (a record of none: a report run)
+// the same whole numbers but its Id and status (its Year, Quarter and CompanyId).
 bool IsExists(List<JsonObject> recs, JsonObject e, string? id)
 {
     id ??= S(e["Id"]);
-    string[][] tiers = [["Code"], e.Select(kv => kv.Key).Where(k => k.Contains("Serial", StringComparison.OrdinalIgnoreCase)).ToArray(), ["Name"]];
+    string[][] tiers = [["Code"], e.Select(kv => kv.Key).Where(k => k.Contains("Serial", StringComparison.OrdinalIgnoreCase)).ToArray(), ["Name"],
+        e.Where(kv => kv.Key != "Id" && !kv.Key.EndsWith("Status") && kv.Value is JsonValue v && v.GetValueKind() == JsonValueKind.Number).Select(kv => kv.Key).ToArray()];
     var keys = tiers.FirstOrDefault(t => t.Length > 0 && t.All(k => !string.IsNullOrWhiteSpace(S(e[k]))));
     return keys != null && recs.Any(r => !Same(S(r["Id"]), id) && keys.All(k => ci.Equals(S(r[k])?.Trim(), S(e[k])?.Trim())));
 }
