@@ -42,6 +42,13 @@ namespace Zentalia.Component
         }
 
         /// <summary>
+        /// Binds the combo to places (value: the place's Code, which the next level is asked by and an address keeps;
+        /// text: its name), after an empty item named textAll or choose.
+        /// </summary>
+        public static void SetDataSource(this ComboBox cbo, IEnumerable<Location> items, string choose = "", string textAll = "")
+            => cbo.SetDataSource((items ?? new Location[0]).Select(x => new DropDownItemModel(x.Code, x.Name)).ToList(), string.IsNullOrEmpty(textAll) ? choose : textAll);
+
+        /// <summary>
         /// Binds the combo to the values of the enum T (value: the enum value, text: its
         /// translation), leaving out removedItems, after an "all" item (null value) when all is given.
         /// </summary>
