@@ -89,7 +89,7 @@ namespace Zentalia.Tests
         }
 
         // The address pickers ask for a place's children by its Code (GET Location/{level}/{code}): a list of
-        // places gives the picked place's Code, and its prompt item none.
+        // places gives the picked place's Code, and its prompt item none (the pickers' "choose" item is their textAll).
         [Fact]
         public void APlaceListGivesThePickedPlacesCode()
         {
@@ -97,7 +97,7 @@ namespace Zentalia.Tests
             {
                 var cbo = new ComboBox();
                 form.Controls.Add(cbo);
-                cbo.SetDataSource(new List<Location> { new Location { Id = 3, Code = "12", Name = "Phnom Penh" } }, "Choose");
+                cbo.SetDataSource(new List<Location> { new Location { Id = 3, Code = "12", Name = "Phnom Penh" } }, null, "Choose");
                 Assert.Null(cbo.SelectedValue);
                 cbo.SelectedIndex = 1;
                 Assert.Equal("12", cbo.SelectedValue);

@@ -230,9 +230,9 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
             .FirstOrDefault(n => byField.Any(r => r.ContainsKey(n)));
         if (field != null) return One(byField.FirstOrDefault(r => Same(S(r[field]), raw[2]) || Same(S(r[field]), EnumValue(raw[0], field, raw[2]))));
     }
-    // A place's children at a level (GET Location/{level}/{parentCode}: the address picker's provinces of KH): the records
+    // A place's children at a level (GET Location/{level}/{parentCode}: the address picker's provinces of KH, a province's districts by its numeric code): the records
     // of that ParentCode whose …Level is the number.
-    if (m == "GET" && raw.Count == 3 && int.TryParse(raw[1], out _) && !IsId(raw[2]) && store.TryGetValue(raw[0], out var places) && places.Any(r => r.ContainsKey("ParentCode")))
+    if (m == "GET" && raw.Count == 3 && int.TryParse(raw[1], out _) && store.TryGetValue(raw[0], out var places) && places.Any(r => r.ContainsKey("ParentCode")))
         return Results.Json(places.Where(r => ci.Equals(S(r["ParentCode"]), raw[2]) && r.Any(kv => kv.Key.EndsWith("Level") && Same(S(kv.Value), raw[1]))).ToList(), json);
     // {res}/GetBy{X}/{xId}/{yId} (DI's QuarterReportRun/GetByQuarterReport/{table}/{run}): the {res} record of that {X}Id
     // and {Y}Id, Y the stored resource {res} ends with (ReportRun); the server keeps one a table and run, so it is made

@@ -29,13 +29,14 @@ namespace Zentalia.Component
         /// <summary>
         /// Binds the combo to items (value: Id, text: the item's text), after an item with Id 0
         /// named textAll or, without it, an empty item named choose. Places (Location) are found by
-        /// their Code (the address pickers ask for a place's children by it), so their value is the Code.
+        /// their Code (the address pickers ask for a place's children by it), so their value is the Code
+        /// and the first item's none.
         /// </summary>
         public static void SetDataSource(this ComboBox cbo, IEnumerable items, string choose = "", string textAll = "")
         {
             var list = (items ?? new object[0]).Cast<object>().ToDropDownItemModelList();
             var byCode = items is IEnumerable<Location>;
-            if (!string.IsNullOrEmpty(textAll)) list.Insert(0, new DropDownItemModel { Id = 0, Code = textAll, Name = textAll });
+            if (!string.IsNullOrEmpty(textAll)) list.Insert(0, new DropDownItemModel { Id = 0, Code = byCode ? null : textAll, Name = textAll });
             else if (!string.IsNullOrEmpty(choose)) list.Insert(0, new DropDownItemModel { Id = null, Code = byCode ? null : choose, Name = choose });
             cbo.DataSource = null;
             cbo.DisplayMember = nameof(DropDownItemModel.Name);
