@@ -20,7 +20,6 @@ using Zentalia.Component;
 using Zentalia.Domain.Models;
 using Branch = Zentalia.Domain.Models.Branch;
 using Form = System.Windows.Forms.Form;
-using LocationLevel = Zentalia.Domain.Enums.LocationLevel;
 
 namespace Zentalia.Tests
 {
@@ -37,27 +36,6 @@ namespace Zentalia.Tests
             using (var web = new WebClient())
                 return web.DownloadString(TestServer.Settings.Replace("/settings", "/cc/" + route)) ?? string.Empty;
         }
-
-        // The move's second branch is made on Company > Branch, whose address picker lists the places under the picked
-        // one: it asks for them, and keeps the place, by its code.
-        [Fact]
-        public void BranchAddressListsThePlacesUnderThePickedOneByItsCode() => Ui.Run(() =>
-        {
-            SignIn();
-            var code = "P" + Guid.NewGuid().ToString("N").Substring(0, 5);
-            LocationAPI.Instance.Add(new Location { Code = code, ParentCode = "KH", Name = "Kandal", LocationLevel = LocationLevel.Province });
-            LocationAPI.Instance.Add(new Location { Code = code + "D", ParentCode = code, Name = "Ta Khmau", LocationLevel = LocationLevel.District });
-            using (var dialog = new AddressDialog(new Address(), new Address()))
-            {
-                dialog.Show();
-                ComboBox province = Field<ComboBox>(dialog, "cboProvince"), district = Field<ComboBox>(dialog, "cboDistrict");
-                Pump(() => province.Items.Count > 1);
-                province.SelectedValue = code;
-                Pump(() => district.Items.Count > 1);
-                district.SelectedIndex = 1;
-                Assert.Equal(code + "D", district.SelectedValue);
-            }
-        });
 
         // Move branch on a listed request: the dialog offers the company's other branches, refuses a save without a
         // reference no, and puts the move (from, to, ref no, the request) to the server. The server's history of that

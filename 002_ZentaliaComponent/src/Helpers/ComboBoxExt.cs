@@ -42,21 +42,6 @@ namespace Zentalia.Component
         }
 
         /// <summary>
-        /// Binds the combo to places as above, but by their Code (the address pickers ask for the places under the
-        /// picked one, and store the village, by code); the first item (textAll or choose) has no code.
-        /// </summary>
-        public static void SetDataSource(this ComboBox cbo, IEnumerable<Location> items, string choose = "", string textAll = "")
-        {
-            var first = string.IsNullOrEmpty(textAll) ? choose : textAll;
-            var list = (items ?? new Location[0]).Select(x => new DropDownItemModel { Id = x.Code, Code = x.Code, Name = x.ToString(), ItemObject = x }).ToList();
-            if (!string.IsNullOrEmpty(first)) list.Insert(0, new DropDownItemModel { Id = null, Code = first, Name = first });
-            cbo.DataSource = null;
-            cbo.DisplayMember = nameof(DropDownItemModel.Name);
-            cbo.ValueMember = nameof(DropDownItemModel.Id);
-            cbo.DataSource = list;
-        }
-
-        /// <summary>
         /// Binds the combo to the values of the enum T (value: the enum value, text: its
         /// translation), leaving out removedItems, after an "all" item (null value) when all is given.
         /// </summary>
