@@ -276,7 +276,9 @@ namespace Zentalia.Tests
                     // The Add link adds a line and edits its account in the column's search combo.
                     var dgv = F<DataGridView>(dialog, "dgv");
                     Call(dialog, "btnAdd_LinkClicked", null, null);
-                    ((Component.ExSearchCombo)dgv.EditingControl).SetValue(item);
+                    var account = (Component.ExSearchCombo)dgv.EditingControl;
+                    Pump(() => F<bool>(account, "_loaded")); // picked from the loaded list, as a user does
+                    account.SetValue(item);
                     Pump(() => dialog.Model.Details[0].AccountItemId == item.Id);
                     TypeInCell(dgv, "colAmount", "15");
                     Pump(() => dialog.Model.Details[0].Amount == 15);
