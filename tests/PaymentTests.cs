@@ -100,26 +100,31 @@ namespace Zentalia.Tests
                 CounterSessionAPI.Instance.Update(new CounterSession { Id = open.Id, CounterStatus = CounterStatus.Closed });
             var counter = CounterAPI.Instance.Add(new Counter { Code = "K3", Name = "Counter 3", CurrencyId = 1, BranchId = 1, SettingData = "", CounterStatus = CounterStatus.Ready });
             var found = false;
-            using (var main = new MainForm())
-                Modal.Run(() => main.Open(Entry(typeof(PaymentDialog))), Guard(form =>
+            var end = DateTime.Now.AddSeconds(15);
+            Action<Form> handle = null;
+            handle = Guard(form =>
+            {
+                if (form is OpenCounterSessionDialog open)
                 {
-                    if (form is OpenCounterSessionDialog open)
-                    {
-                        var counters = F<Component.ExSearchCombo>(open, "cboCounter");
-                        counters.RefreshItems();
-                        Pump(() => counters.Items.Count > 1);
-                        counters.SelectedValue = counter.Id;
-                        F<TextBox>(open, "txtCashFloat").Text = "20";
-                        open.Save();
-                    }
-                    else if (form is PaymentDialog dialog)
-                    {
-                        Search(dialog, "PAY-001");
-                        found = F<PayableModel>(dialog, "_payableModel") != null && F<ComboBox>(dialog, "cboPaymentMethod").Items.Count > 0;
-                        dialog.Close();
-                    }
-                    else form.Close();
-                }), DialogResult.Yes);
+                    var counters = F<Component.ExSearchCombo>(open, "cboCounter");
+                    counters.RefreshItems();
+                    Pump(() => counters.Items.Count > 1);
+                    counters.SelectedValue = counter.Id;
+                    F<TextBox>(open, "txtCashFloat").Text = "20";
+                    open.Save();
+                }
+                else if (form is PaymentDialog dialog)
+                {
+                    // Its load opens the session (the dialogs above) first: come back once it has loaded.
+                    if (!F<Lazy<bool>>(dialog, "LazyInitEvent").IsValueCreated && DateTime.Now < end) { System.Threading.Tasks.Task.Delay(100).ContinueWith(t => dialog.BeginInvoke(handle, dialog)); return; }
+                    Search(dialog, "PAY-001");
+                    found = F<PayableModel>(dialog, "_payableModel") != null && F<ComboBox>(dialog, "cboPaymentMethod").Items.Count > 0;
+                    dialog.Close();
+                }
+                else form.Close();
+            });
+            using (var main = new MainForm())
+                Modal.Run(() => main.Open(Entry(typeof(PaymentDialog))), handle, DialogResult.Yes);
             Assert.True(found);
         });
 
