@@ -182,7 +182,7 @@ namespace Zentalia.Tests
             Until(() => Grid((Form)page).Rows.Cast<DataGridViewRow>().Any(x => x.Cells.Cast<DataGridViewCell>().Any(c => $"{c.Value}" == code)));
         });
 
-        // Accounting > Account Item > New: the ledger grid's Add starts a row, and the grid paints it (no LedgerType 0 shown).
+        // Accounting > Account Item > New: the ledger grid's Add starts a row in its ledger picker, and the grid paints it (no LedgerType 0 shown).
         [Fact]
         public void AccountItemLedgerGridPaintsTheRowItsAddStarts() => Ui.Run(() =>
         {
@@ -192,6 +192,7 @@ namespace Zentalia.Tests
                 var dgv = F<DataGridView>(form, "dgv");
                 Until(() => dgv.DataSource != null);
                 Call(form, "btnAdd_LinkClicked", null, null);
+                Assert.IsAssignableFrom<ExSearchCombo>(dgv.EditingControl);
                 using (var bitmap = new System.Drawing.Bitmap(dgv.Width, dgv.Height)) dgv.DrawToBitmap(bitmap, dgv.ClientRectangle);
                 form.Close();
             });
@@ -213,7 +214,7 @@ namespace Zentalia.Tests
                 Until(() => form.DialogResult == DialogResult.OK);
             });
             var saved = ExchangeRateAPI.Instance.Search(new ExchangeRateSearch()).Last();
-            Assert.Equal(new object[] { 1, 1, 2, (decimal)rate }, new object[] { saved.CompanyId, saved.FromCurrencyId, saved.ToCurrencyId, saved.DisplayRate });
+            Assert.Equal(new object[] { 1, 1, 2, (decimal)rate, rate * 1000000m }, new object[] { saved.CompanyId, saved.FromCurrencyId, saved.ToCurrencyId, saved.DisplayRate, saved.Rate });
             Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colId"].Value}" == saved.Id.ToString()));
         });
 

@@ -99,6 +99,8 @@ namespace Zentalia.Accounting.Interfaces
             {
                 dgv.ReadOnly = false;
                 dgv.EditMode = DataGridViewEditMode.EditOnEnter;
+                // .NET ignores the designer's read-only columns of a read-only grid; Mono keeps them.
+                colAccountLedger.ReadOnly = colIncreasing.ReadOnly = false;
                 dgv.EditColumnIcon(colAccountLedger, colIncreasing);
             }
 

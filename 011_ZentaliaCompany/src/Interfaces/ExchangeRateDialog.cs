@@ -137,6 +137,7 @@ namespace Zentalia.Company.Interfaces
             Model.ToCurrencyId = (int)cboToCurrency.SelectedValue;
             Model.ReverseCalculatation = chkReverseCalculation.Checked;
             Model.DisplayRate = Parse.ToDecimal(txtExchangeRate.Text);
+            Model.Rate = Model.CalculateRate();
         }
         public async void Save()
         {
