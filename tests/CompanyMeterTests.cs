@@ -182,7 +182,7 @@ namespace Zentalia.Tests
             Until(() => Grid((Form)page).Rows.Cast<DataGridViewRow>().Any(x => x.Cells.Cast<DataGridViewCell>().Any(c => $"{c.Value}" == code)));
         });
 
-        // Accounting > Account Item > New: the ledger grid's Add starts a row in its ledger picker, and the grid paints it (no LedgerType 0 shown).
+        // Accounting > Account Item > New: the ledger grid's Add starts one line in its ledger picker, and the grid paints it (no LedgerType 0 shown).
         [Fact]
         public void AccountItemLedgerGridPaintsTheRowItsAddStarts() => Ui.Run(() =>
         {
@@ -193,6 +193,7 @@ namespace Zentalia.Tests
                 Until(() => dgv.DataSource != null);
                 Call(form, "btnAdd_LinkClicked", null, null);
                 Assert.IsAssignableFrom<ExSearchCombo>(dgv.EditingControl);
+                Assert.Equal(1, dgv.Rows.Count);
                 using (var bitmap = new System.Drawing.Bitmap(dgv.Width, dgv.Height)) dgv.DrawToBitmap(bitmap, dgv.ClientRectangle);
                 form.Close();
             });

@@ -89,10 +89,9 @@ namespace Zentalia.Accounting.Interfaces
 
         public void InitEvent()
         {
-            // The placeholder new row is the row that btnAdd starts editing.
+            // Lines are added by btnAdd: a bound grid's new row adds a blank line under Mono each time it is entered.
             // Only the designer's columns: a generated Type column cannot show a new row's LedgerType 0.
             dgv.AutoGenerateColumns = false;
-            dgv.AllowUserToAddRows = true;
             dgv.AllowRowNumber = false;
             //Enabled dgv
             if (Flag != GeneralProcess.Remove && Flag != GeneralProcess.View)
@@ -570,10 +569,8 @@ namespace Zentalia.Accounting.Interfaces
         {
             // Does nothing while a cell is being edited.
             if (dgv.CurrentCell?.IsInEditMode == true) { return; }
-            //Check row newRow of row
-            if (dgv.Rows.OfType<DataGridViewRow>().Where(x => x.IsNewRow == true).Count() == 1
-                && dgv.CurrentCell == null) { dgv.Rows.Clear(); }
-            dgv.CurrentCell = dgv.Rows[dgv.NewRowIndex].Cells[colAccountLedger.Name];
+            _ledgerBinding.Add(new LedgerSetting());
+            dgv.CurrentCell = dgv.Rows[dgv.Rows.Count - 1].Cells[colAccountLedger.Name];
             dgv.BeginEdit(true);
         }
 
