@@ -178,11 +178,11 @@ namespace Zentalia.Tests
                 });
                 Assert.Equal("B-9", Sent<InstallationLocationUpdatingModel>("Installation/InstallationLocationUpdating").BoxCode);
 
-                var meter = Add(new Domain.Models.Meter { Serial = "M-" + installation.Id, Multiplier = 1, CompanyId = 1, MeterStatus = MeterStatus.Available });
+                var meter = Meter("M-" + installation.Id);
                 Dialog<InstallationMeterDialog>(() => new InstallationMeterDialog(installation, GeneralProcess.Update).ShowDialog(), dialog =>
                 {
                     WaitFor(() => !dialog.Executing && dialog.Model.InsertOrUpdateMeters != null, "the installation's meters");
-                    dialog.Model.InsertOrUpdateMeters.Add(new InstallationMeterEditingModel { InstallationId = installation.Id, MeterId = meter.Id, Meter = meter, TariffId = 1, StartUseDate = DateTime.Today, Multiplier = 1 });
+                    PickMeter(dialog, "btnAdd_LinkClicked", "dgv", meter, () => dialog.Model.InsertOrUpdateMeters);
                     dialog.Save();
                 });
                 Assert.Equal(meter.Id, Sent<InstallationMeterUpdatingModel>("Installation/InstallationMeterUpdating").InsertOrUpdateMeters.Single().MeterId);
@@ -253,7 +253,7 @@ namespace Zentalia.Tests
                 var activate = (CustomerActivatePage)main.Open(Entry("CustomerActivatePage"));
                 var grid = Get<ExDataGridView>(activate, "dgv");
                 WaitFor(() => Select(grid, pending.Id), "the pending installation");
-                var meter = Add(new Domain.Models.Meter { Serial = "M-" + pending.Id, Multiplier = 1, CompanyId = 1, MeterStatus = MeterStatus.Available });
+                var meter = Meter("M-" + pending.Id);
                 Dialog<CustomerActivateDialog>(() => activate.Edit(), dialog =>
                 {
                     WaitFor(() => Get<DataGridView>(dialog, "dgvMeter").DataSource != null, "the activation");
@@ -262,7 +262,7 @@ namespace Zentalia.Tests
                     Get<TextBox>(dialog, "txtBoxCode").Text = "B-7";
                     Get<TextBox>(dialog, "txtReadingPosition").Text = Get<TextBox>(dialog, "txtPrintingPosition").Text = "3";
                     Get<DateTimePicker>(dialog, "dtpActivateDate").Value = DateTime.Today;
-                    dialog.Model.Meters.Add(new InstallationMeterEditingModel { MeterId = meter.Id, Meter = meter, TariffId = 1, StartUseDate = DateTime.Today, Multiplier = 1 });
+                    PickMeter(dialog, "btnAdd_1_LinkClicked", "dgvMeter", meter, () => dialog.Model.Meters);
                     dialog.Save();
                 });
                 var activated = Sent<InstallationActivatingModel>("Installation/Activating");
@@ -398,6 +398,24 @@ namespace Zentalia.Tests
         }
 
         private static T Add<T>(T record) where T : BaseModel, new() => new BaseAPILogic<T, object>().Add(record);
+
+        // A meter of one kWh register, as Power > Meter makes it (the register given its ids, as the server gives them).
+        private static Domain.Models.Meter Meter(string serial)
+        {
+            var meter = Add(new Domain.Models.Meter { Serial = serial, Multiplier = 1, CompanyId = 1, MeterStatus = MeterStatus.Active });
+            meter.MeterRegisters = new List<MeterRegister> { new MeterRegister { Id = meter.Id, MeterId = meter.Id, Code = "R1", MeterClass = MeterClass.kWh } };
+            return new BaseAPILogic<Domain.Models.Meter, object>().Update(meter);
+        }
+
+        // Adds a meter line with the dialog's Add link and picks the meter in its meter cell, as a user
+        // does (Mono's grid threw when its own new row was committed), then gives the line a tariff.
+        private static void PickMeter(ExDialog dialog, string add, string grid, Domain.Models.Meter meter, Func<List<InstallationMeterEditingModel>> lines)
+        {
+            Invoke(dialog, add);
+            ((ExSearchCombo)Get<DataGridView>(dialog, grid).EditingControl).SetValue(meter);
+            WaitFor(() => lines().Any(x => x.MeterId == meter.Id && x.MeterRegisterId != 0), "the meter's line");
+            lines().Single().TariffId = 1;
+        }
 
         // Picks in the dialog's combos a transformer, feeder, feeder link, meter position and billing
         // cycle (records the power and billing settings make).

@@ -185,7 +185,8 @@ namespace Zentalia.Customer.Interfaces
             this.dgvMeter.ReadOnly = false;
             // The designer marks its columns read-only while the grid is read-only, which Windows ignores and Mono keeps.
             foreach (DataGridViewColumn column in this.dgvMeter.Columns) column.ReadOnly = false;
-            this.dgvMeter.AllowUserToAddRows = true;
+            // Lines are added with the Add link through the binding: Mono's grid throws when it commits its own new row of a bound list.
+            this.dgvMeter.AllowUserToAddRows = false;
             this.dgvMeter.AllowUserToDeleteRows = true;
             this.dgvMeter.EditColumnIcon(this.colMeter, colTimeOfUseRegister, this.colTariff, this.colStartConsumption, this.colMultiplier, colNote);
 
@@ -256,10 +257,9 @@ namespace Zentalia.Customer.Interfaces
                     // while rows are being changed in code.
                     this.dgvMeter.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
                     this._metersBinding.ResetCurrentItem();
-                    // An item is added to the binding and removed again straight away, so the row
-                    // count is unchanged before the meter's registers are filled in.
-                    var newItem = this._metersBinding.AddNew();
-                    this._metersBinding.Remove(newItem);
+                    // A line is added to the binding for the meter's registers to fill in.
+                    this._metersBinding.AddNew();
+                    this._metersBinding.EndEdit();
 
                     findMereRegister(i.Model);
                 }
@@ -870,9 +870,11 @@ namespace Zentalia.Customer.Interfaces
                     {
                         this.dgvMeter.Rows.Clear();
                     }
-                    // Editing starts in the meter or fixed-charge cell of the new row, which opens
+                    // Editing starts in the meter cell of a line added through the binding, which opens
                     // the search combo at once.
-                    this.dgvMeter.CurrentCell = this.dgvMeter.Rows[this.dgvMeter.NewRowIndex].Cells[this.colMeter.Name];
+                    this._metersBinding.AddNew();
+                    this._metersBinding.EndEdit();
+                    this.dgvMeter.CurrentCell = this.dgvMeter.Rows[this._metersBinding.Count - 1].Cells[this.colMeter.Name];
                     this.dgvMeter.BeginEdit(true);
                 }
             }

@@ -145,12 +145,11 @@ namespace Zentalia.Customer.Interfaces
                     && dialog is IDialog<Meter> meterDialog)
                 {
                     var meter = meterDialog.Model;
-                    // A new meter is added in the same way as one picked from the grid. The row is
-                    // forced into existence and then filled with the meter's registers.
+                    // A new meter is added in the same way as one picked from the grid. A line is
+                    // added to the binding and then filled with the meter's registers.
                     dgv.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
-                    _metersBinding.ResetCurrentItem();
-                    var newRow = _metersBinding.AddNew();
-                    _metersBinding.Remove(newRow);
+                    _metersBinding.AddNew();
+                    _metersBinding.EndEdit();
                     findMereRegister(meter);
                 }
             }
@@ -166,7 +165,8 @@ namespace Zentalia.Customer.Interfaces
             dgv.ReadOnly = false;
             // The designer marks its columns read-only while the grid is read-only, which Windows ignores and Mono keeps.
             foreach (DataGridViewColumn column in dgv.Columns) column.ReadOnly = false;
-            dgv.AllowUserToAddRows = true;
+            // Lines are added with the Add link through the binding: Mono's grid throws when it commits its own new row of a bound list.
+            dgv.AllowUserToAddRows = false;
             dgv.AllowUserToDeleteRows = false;
             dgv.EditMode = DataGridViewEditMode.EditOnEnter;
             dgv.EditColumnIcon(colMeter, colTimeOfUseRegister, colTariff, colStartConsumption, colMeter_StartUseDate, colMultiplier, colMeterBillingFlag, colNote);
@@ -961,7 +961,10 @@ namespace Zentalia.Customer.Interfaces
             // in progress is not lost.
             if (dgv.CurrentCell?.IsInEditMode != true)
             {
-                dgv.CurrentCell = dgv.Rows[dgv.NewRowIndex].Cells[colMeter.Name];
+                // The line is added through the binding and its meter cell edited.
+                _metersBinding.AddNew();
+                _metersBinding.EndEdit();
+                dgv.CurrentCell = dgv.Rows[_metersBinding.Count - 1].Cells[colMeter.Name];
                 dgv.BeginEdit(true);
             }
         }
@@ -1023,13 +1026,12 @@ namespace Zentalia.Customer.Interfaces
                     }
                     var currentIndex = dataRow.Index;
                     // The first free register reuses the current row. Each further register gets a
-                    // new binding item, and that item shows up as the row just above the grid's
-                    // new-row placeholder.
+                    // new binding item, and that item shows up as the grid's last row.
                     dgvUpdateRow(dataRow, meter, availableRegisters[0]);
                     foreach (var register in availableRegisters.Skip(1))
                     {
                         _metersBinding.AddNew();
-                        var addedRow = dgv.Rows[dgv.NewRowIndex - 1];
+                        var addedRow = dgv.Rows[dgv.Rows.Count - 1];
                         dgvUpdateRow(addedRow, meter, register);
                     }
 
