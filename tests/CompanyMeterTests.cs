@@ -262,7 +262,10 @@ namespace Zentalia.Tests
             var page = Open<GeographyPage>();
             var dgv = F<DataGridView>(page, "dgv");
             page.Reload();
-            Until(() => dgv.Rows.Count > 0);
+            // The country with its province beneath it (the search answers the country holding its provinces).
+            bool Province() => dgv.Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colCode"].Value}" == "KH12");
+            Until(Province);
+            Assert.True(Province());
             dgv.RowSelected("colCode", "KH");
             var code = "P" + Stamp;
             string mark = null;
@@ -514,7 +517,7 @@ namespace Zentalia.Tests
             Assert.False(string.IsNullOrEmpty(serialError));
             Assert.Single(seen); // the dialog, no message box
             var saved = MeterAPI.Instance.Search(new MeterSearch { Search = serial }).Single();
-            Assert.Equal(new object[] { type.Id, 3, MeterStatus.NotUse, "1" }, new object[] { saved.MeterTypeId, saved.MaximumCurrentId, saved.MeterStatus, saved.MeterRegisters.Single().Code });
+            Assert.Equal(new object[] { type.Id, 3, MeterStatus.NotUse, "1", true }, new object[] { saved.MeterTypeId, saved.MaximumCurrentId, saved.MeterStatus, saved.MeterRegisters.Single().Code, saved.MeterRegisters.Single().Id != 0 });
             Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colSerial"].Value}" == serial));
             // The status by its name (not the resource key the name is looked up under).
             Assert.Equal("Not Use", Grid(page).Rows.Cast<DataGridViewRow>().First(x => $"{x.Cells["colSerial"].Value}" == serial).Cells["colMeterStatus"].Value);

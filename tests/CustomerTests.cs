@@ -112,7 +112,7 @@ namespace Zentalia.Tests
                     dialog.Save();
                 });
                 var sent = NotificationAPI.Instance.Search(new NotificationSearch { Search = subject }).Single();
-                Assert.Equal(consumer.Id, sent.NotificationChannels.Single().ConsumerId);
+                Assert.Equal(new object[] { consumer.Id, NotificationStatus.Create }, new object[] { sent.NotificationChannels.Single().ConsumerId, sent.Status });
             }
         });
 

@@ -33,8 +33,8 @@ namespace Zentalia.Tests
             if (PaymentMethodAPI.Instance.Find(1) == null) PaymentMethodAPI.Instance.Add(new PaymentMethod { Id = 1, Code = "CASH", Name = "Cash" });
         }
 
-        // Counter 1 (of currency 1) and its opened session for admin at branch 1.
-        private static CounterSession OpenSession(string setting = "", int counterTypeId = 0)
+        // Counter 1 (of currency 1, no setting unless given: the Counter dialog leaves it out) and its opened session for admin at branch 1.
+        private static CounterSession OpenSession(string setting = null, int counterTypeId = 0)
         {
             // Awaits in the dialogs come back to this thread, whose modal loops pump them.
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());

@@ -304,14 +304,48 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     if (m == "GET" && raw.Count == 3 && IsId(raw[1]) && raw[2].StartsWith("New", StringComparison.Ordinal) && !routes.ContainsKey(key)
         && Records(raw[0]).FirstOrDefault(r => Same(S(r["Id"]), raw[1])) is { } subject)
         return Results.Json(new JsonObject { [raw[0]] = WithRelated(subject) }, json);
+    // A check of what stops an operation on a stored record ({res}/Invalid{X}/{id}: Transformer/InvalidWhenChangeBranch)
+    // with nothing kept there answers an empty object: nothing stops it (the client's model starts its lists empty).
+    if (m == "GET" && raw.Count == 3 && raw[1].StartsWith("Invalid", StringComparison.Ordinal) && IsId(raw[2]) && !routes.ContainsKey(key)
+        && Records(raw[0]).Any(r => Same(S(r["Id"]), raw[2])))
+        return Results.Json(new JsonObject(), json);
+    // A Find… route with a query ({res}/Find{…}?…: IssueTicket/FindRequest?TicketId=n) answers the first record matching
+    // it, a {X}Id value that names no field, X the end of the resource's name (TicketId of IssueTicket), being its Id.
+    if (m == "GET" && raw.Count == 2 && raw[1].StartsWith("Find", StringComparison.Ordinal) && q.Count > 0 && !routes.ContainsKey(key) && store.TryGetValue(raw[0], out var findIn))
+        return One(Found(raw[0], findIn, Query(q).Select(k => k.Key.Length > 2 && k.Key.EndsWith("Id") && raw[0].EndsWith(k.Key[..^2], StringComparison.OrdinalIgnoreCase)
+            && !findIn.Any(r => r.ContainsKey(k.Key)) ? ("Id", k.Values) : k)).Select(WithRelated).FirstOrDefault());
     // A GET of a named route under a resource ({res}/{Name}, {res}/{id}/{Name}) with nothing kept there answers an
     // empty list: the client reads [] where it wants one record as no record, as it reads a 204.
     if (m == "GET" && client && p.Count > 1 && !routes.ContainsKey(key) && raw.Count is 2 or 3 && (raw.Count == 2 || IsId(raw[1])) && Regex.IsMatch(raw[^1], "^[A-Za-z]*[a-z][A-Za-z]*$"))
         return Results.Json(new JsonArray(), json);
-    if (m is "POST" or "PUT" && raw.Count is 2 or 3 && Operation(server, raw, m, body) is { } done) { routes[key] = body; return done; }
+    if ((m is "POST" or "PUT" || m == "DELETE" && body is JsonObject) && raw.Count is 2 or 3 && Operation(server, raw, m, body) is { } done) { routes[key] = body; return done; }
+    // A POST of a search (a body holding Paging: the client's search models) to {res}/{res}{X} (a resource named after its
+    // owner: BillingCycle/BillingCycleChangedInstallation) lists the matching records of that resource as a list model's rows ([] when none).
+    if (m == "POST" && raw.Count == 2 && body is JsonObject { } searched && searched["Paging"] is JsonObject && raw[1].Length > raw[0].Length && raw[1].StartsWith(raw[0], StringComparison.Ordinal) && char.IsUpper(raw[1][raw[0].Length])
+        && !routes.ContainsKey(key) && !queries.ContainsKey(key))
+        return List(server, raw[1], store.GetValueOrDefault(raw[1]) ?? [], Criteria(server, body), true);
     if (p.Count != 1) return Other(server, key, m, body);
     var recs = Records(p[0]);
     JsonObject? Find() => recs.FirstOrDefault(r => Same(S(r["Id"]), id));
+    // Places at a level (GET Location?Level=Province&Search=…: the Location page's tree; records holding a ParentCode and a
+    // …Level, the level a number or its name by the seed's "enums") answer the top places, each holding as Sub{res}s its
+    // children that lead to a place of that level matching the query; those places hold none (the page's expand asks for
+    // their children by Location/{level}/{code}).
+    if (m == "GET" && p.Count == 1 && id == null && verb == "" && q.ContainsKey("Level") && recs.Any(r => r.ContainsKey("ParentCode"))
+        && recs.SelectMany(r => r.Select(kv => kv.Key)).FirstOrDefault(k => k.EndsWith("Level")) is { } levelField
+        && (int.TryParse(q["Level"], out _) ? q["Level"].ToString() : EnumValue(p[0], levelField, q["Level"].ToString())) is { } level)
+    {
+        JsonObject? Parent(JsonObject r) => Blank(S(r["ParentCode"])) ? null : recs.FirstOrDefault(x => ci.Equals(S(x["Code"]), S(r["ParentCode"])));
+        var hits = Found(p[0], recs.Where(r => Same(S(r[levelField]), level)).ToList(), Query(q));
+        var chain = hits.SelectMany(h => { var up = new List<JsonObject>(); for (var x = h; x != null && !up.Contains(x); x = Parent(x)) up.Add(x); return up; }).Distinct().ToList();
+        JsonNode Nest(JsonObject r)
+        {
+            var o = (JsonObject)Clone(r)!;
+            if (!hits.Contains(r)) o[$"Sub{p[0]}s"] = new JsonArray(chain.Where(c => Parent(c) == r).Select(Nest).ToArray());
+            return o;
+        }
+        return Results.Json(chain.Where(c => Parent(c) == null).Select(Nest).ToList(), json);
+    }
     switch (verb, m)
     {
         case ("", "GET") when id == null: return List(server, p[0], recs, Query(q));
@@ -323,7 +357,10 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
             return Results.Json(server == "di" ? new { IsDuplicate = duplicate, Message = "" } : duplicate, json);
         case ("canremove", "GET"): return Results.Json(server == "di" ? new { CanRemove = Find() != null } : Find() != null, json);
         case ("true" or "false" or "", "GET"): return One(Find() is { } found ? WithRelated(found) : null);
-        case ("", "POST") when id == null && body is JsonObject e: return Results.Json(Upsert(recs, e, null), json);
+        case ("", "POST") when id == null && body is JsonObject e:
+            // A record added with its status unset takes the seed's "operations" status for Add (a notification: Create).
+            if (operations.TryGetValue("Add", out var added)) Status(p[0], e, added, true);
+            return Results.Json(Upsert(recs, e, null), json);
         case ("", "PUT") when body is JsonObject e: return Results.Json(Upsert(recs, e, id), json);
         case ("", "DELETE") when id != null:
             var gone = Find();
@@ -407,6 +444,11 @@ List<JsonObject> Found(string res, List<JsonObject> recs, IEnumerable<(string Ke
 
 bool Match(string res, JsonObject r, string key, string[] values)
 {
+    // A search key's pairs ([{"Key":6,"Value":"Sok"}]: Customer/List's SearchParam) filter by the field each key names (its
+    // name in the seed's "enums" for {res}.{key}, or less the resource's name: CustomerName, Name), a text holding the value.
+    if (values is [var pairs] && pairs.StartsWith("[{") && enums.GetValueOrDefault($"{res}.{key}") is { } keys)
+        return JsonNode.Parse(pairs)!.AsArray().OfType<JsonObject>().All(kv => keys.FirstOrDefault(e => Same(e.Value, S(kv["Key"]))).Key is not { } name
+            || new[] { name, name.StartsWith(res) ? name[res.Length..] : name }.FirstOrDefault(r.ContainsKey) is not { } f || (S(r[f]) ?? "").Contains(S(kv["Value"]) ?? "", StringComparison.OrdinalIgnoreCase));
     if (ci.Equals(key, "Search"))
         return r.Any(kv => kv.Value is JsonValue v && v.GetValueKind() == JsonValueKind.String && values.Any(s => S(v)!.Contains(s, StringComparison.OrdinalIgnoreCase)));
     if (!r.TryGetPropertyValue(key, out var f) || f is not JsonValue || values.All(v => Regex.IsMatch(v, @"^\d{4}-\d\d-\d\dT"))) return true; // a date bounds a period: not kept here
@@ -438,7 +480,7 @@ JsonObject? Related(JsonObject r, string x, string? id)
 // record, which a list model reads as text).
 // The row of a part ({res} named after its owner: CounterSession of Counter) also carries its owner's {Y}Id fields it
 // lacks (the counter's CounterTypeId) and its {Y}Data texts as the objects {Y} (the counter's Setting; an empty text
-// stands for the seed's "data" default of {Y}).
+// stands for the seed's "data" default of {Y}, as does an owner holding no {Y}Data at all: a counter saved without a setting).
 JsonObject Joined(JsonObject r, string res)
 {
     var o = (JsonObject)Clone(r)!;
@@ -453,6 +495,9 @@ JsonObject Joined(JsonObject r, string res)
                     if (f.Length > 2 && f.EndsWith("Id") && !o.ContainsKey(f)) o[f] = fv?.DeepClone();
                     else if (f.Length > 4 && f.EndsWith("Data") && !o.ContainsKey(f[..^4]) && fv is JsonValue)
                         o[f[..^4]] = string.IsNullOrWhiteSpace(S(fv)) ? Clone(data.GetValueOrDefault(f[..^4])) : JsonNode.Parse(S(fv)!, nodeOpts);
+            if (res.Length > k.Length - 2 && res.StartsWith(k[..^2], StringComparison.OrdinalIgnoreCase))
+                foreach (var (y, d) in data)
+                    if (!o.ContainsKey(y) && !rel.ContainsKey(y + "Data")) o[y] = Clone(d);
         }
     return o;
 }
@@ -476,7 +521,8 @@ JsonObject WithRelated(JsonObject r)
 //   the store take the new branch (the lists kept as seeded answers stay as they are) and the move is kept as a
 //   {res}ChangeBranchHistory record with a line a moved record; answers the moved records;
 // - a verb of the seed's "operations" on one record ({res}/{id}/{Verb}, or a body holding its Id: Suspend, ReConnect,
-//   Activating): the record takes the verb's status; answers the request;
+//   Activating; a DELETE's body its {res}Id: Billing/Cancel { BillingId, RefNo, Note }): the record takes the verb's
+//   status; answers the request (a DELETE: the record);
 // - any other verb of "operations" makes a record of the body (Creating, with the account it owns; Open, Payment) or, when the body is only a
 //   list (StartBilling { Schedules }), one of each item (with its {res}Run line, RunDate and RunBy: the history's row):
 //   next Id, its number ({res}No or Code) when empty, the verb's status; a Payment's details ({ InvoiceDebtId, Amount })
@@ -534,8 +580,8 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
     if (!operations.TryGetValue(verb, out var status)) return null;
     var recs = Records(res);
     var id = raw.Count == 3 && IsId(raw[1]) ? raw[1] : new[] { S(o?[res + "Id"]), raw.Count == 2 ? S(o?["Id"]) : null }.FirstOrDefault(x => !Blank(x));
-    if (id != null && recs.FirstOrDefault(r => Same(S(r["Id"]), id)) is { } one) { Status(res, one, status); return Results.Json(body ?? one, json); }
-    if (raw.Count != 2 || o == null) return null;
+    if (id != null && recs.FirstOrDefault(r => Same(S(r["Id"]), id)) is { } one) { Status(res, one, status); return Results.Json(m == "DELETE" ? one : body ?? one, json); }
+    if (raw.Count != 2 || o == null || m == "DELETE") return null;
     var items = o.Count == 1 && o.Single().Value is JsonArray list ? list.OfType<JsonObject>().ToList() : [o];
     if (items.Count == 0) return Results.Json(new JsonArray(), json);
     var made = new List<JsonObject>();
@@ -578,11 +624,11 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
     return items[0] == o ? Results.Json(made[0], json) : Results.Json(made, json);
 }
 
-// The record's status fields (those the seed's "enums" name for {res}) set to the named value.
-void Status(string res, JsonObject r, string name)
+// The record's status fields (those the seed's "enums" name for {res}) set to the named value (unset: only those 0 or missing).
+void Status(string res, JsonObject r, string name, bool unset = false)
 {
     foreach (var (field, names) in enums.Where(kv => kv.Key.StartsWith(res + ".", StringComparison.OrdinalIgnoreCase)))
-        if (names.TryGetValue(name, out var n)) r[field[(res.Length + 1)..]] = long.Parse(n);
+        if (names.TryGetValue(name, out var n) && (!unset || Blank(S(r[field[(res.Length + 1)..]])))) r[field[(res.Length + 1)..]] = long.Parse(n);
 }
 
 // Every object in a JSON tree.
@@ -613,6 +659,10 @@ JsonObject Upsert(List<JsonObject> recs, JsonObject e, string? id)
     else e["Id"] = recs.Select(r => long.TryParse(S(r["Id"]), out var x) ? x : 0).DefaultIfEmpty(0).Max() + 1;
     var i = recs.FindIndex(r => Same(S(r["Id"]), S(e["Id"])));
     if (i >= 0) recs[i] = e; else recs.Add(e);
+    // The items of its lists with Id 0 (a meter's MeterRegisters) get the next Id of that list's items in the resource.
+    foreach (var (f, list) in e.ToList())
+        foreach (var item in (list as JsonArray ?? []).OfType<JsonObject>().Where(x => S(x["Id"]) == "0"))
+            item["Id"] = recs.SelectMany(r => r[f] as JsonArray ?? []).OfType<JsonObject>().Select(x => long.TryParse(S(x["Id"]), out var y) ? y : 0).Max() + 1;
     return e;
 }
 
