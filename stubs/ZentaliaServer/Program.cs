@@ -445,10 +445,12 @@ List<JsonObject> Found(string res, List<JsonObject> recs, IEnumerable<(string Ke
 bool Match(string res, JsonObject r, string key, string[] values)
 {
     // A search key's pairs ([{"Key":6,"Value":"Sok"}]: Customer/List's SearchParam) filter by the field each key names (its
-    // name in the seed's "enums" for {res}.{key}, or less the resource's name: CustomerName, Name), a text holding the value.
+    // name in the seed's "enums" for {res}.{key}, or less the resource's name: CustomerName, Name), a text holding the value;
+    // a key naming no field (Customer) looks into every text field, as Search; a key the seed does not name filters nothing.
     if (values is [var pairs] && pairs.StartsWith("[{") && enums.GetValueOrDefault($"{res}.{key}") is { } keys)
         return JsonNode.Parse(pairs)!.AsArray().OfType<JsonObject>().All(kv => keys.FirstOrDefault(e => Same(e.Value, S(kv["Key"]))).Key is not { } name
-            || new[] { name, name.StartsWith(res) ? name[res.Length..] : name }.FirstOrDefault(r.ContainsKey) is not { } f || (S(r[f]) ?? "").Contains(S(kv["Value"]) ?? "", StringComparison.OrdinalIgnoreCase));
+            || (new[] { name, name.StartsWith(res) ? name[res.Length..] : name }.FirstOrDefault(r.ContainsKey) is { } f ? (S(r[f]) ?? "").Contains(S(kv["Value"]) ?? "", StringComparison.OrdinalIgnoreCase)
+                : Match(res, r, "Search", [S(kv["Value"]) ?? ""])));
     if (ci.Equals(key, "Search"))
         return r.Any(kv => kv.Value is JsonValue v && v.GetValueKind() == JsonValueKind.String && values.Any(s => S(v)!.Contains(s, StringComparison.OrdinalIgnoreCase)));
     if (!r.TryGetPropertyValue(key, out var f) || f is not JsonValue || values.All(v => Regex.IsMatch(v, @"^\d{4}-\d\d-\d\dT"))) return true; // a date bounds a period: not kept here
