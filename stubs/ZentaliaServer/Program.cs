@@ -274,6 +274,10 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // {res}/Include{Part} (CounterType/IncludeDetail) lists the resource's records with their parts, as stored.
     if (m == "GET" && raw.Count == 2 && raw[1].StartsWith("Include", StringComparison.OrdinalIgnoreCase))
         return List(server, raw[0], Records(raw[0]), Query(q));
+    // UserGrant/UserGrantBranchesCompanies?UserId= : the branches granted to the user, every branch of its company as
+    // stored (the admin passes every permission check; a branch made on the screen is granted too).
+    if (m == "GET" && ci.Equals(key, "UserGrant/UserGrantBranchesCompanies") && int.TryParse(q["UserId"], out var uid) && UserById(uid) is { } user)
+        return Results.Json(Records("Branch").Where(b => Same(S(b["CompanyId"]), S(user["Company"]?["Id"]))).ToList(), json);
     // A GET of {res}/{Other} where Other is a resource holding records (Billing/BillingRun, the runs StartBilling made)
     // lists them as a list model's rows.
     if (m == "GET" && raw.Count == 2 && !routes.ContainsKey(key) && store.TryGetValue(raw[1], out var other) && other.Count > 0)
@@ -556,6 +560,14 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
                     ["statn"] = m2["Station"]?.DeepClone(), ["stat"] = m2["ServiceStatus"]?.DeepClone(), ["reqBy"] = m2["RequestBy"]?.DeepClone() }
                 : new JsonObject { ["refId"] = long.Parse(i!), ["t"] = 1 }).ToArray<JsonNode?>()) }, null);
         return Results.Json(Records(res).Where(r => ids.Any(i => Same(i, S(r["Id"])))).ToList(), json);
+    }
+    // {res}/ChangeBranch of one record (Transformer/ChangeBranch { TransformerId, ToBranchId, ToAreaId, RefNo, Note }): the
+    // record of {res}Id takes each To{Y}Id as its {Y}Id (its related {Y} joined anew); answers the record.
+    if (verb.EndsWith("ChangeBranch", StringComparison.OrdinalIgnoreCase) && raw.Count == 2 && o != null && Records(res).FirstOrDefault(r => Same(S(r["Id"]), S(o[res + "Id"]))) is { } movedOne)
+    {
+        foreach (var (k, v) in o)
+            if (k.Length > 4 && k.StartsWith("To") && k.EndsWith("Id")) { movedOne[k[2..]] = v?.DeepClone(); movedOne.Remove(k[2..^2]); }
+        return Results.Json(WithRelated(movedOne), json);
     }
     // A Handle{…} verb (DI's QuarterReportRun/HandleOperation { Id, Operation, RefNo, Note }) carries out the operation
     // it names (by the seed's "enums" for {res}.Operation) on the record of that Id: the record takes the operation's
