@@ -141,7 +141,8 @@ namespace Zentalia.Tests
 
         // The customer view's jobs on an installation (the view itself draws charts, which Mono cannot,
         // so its dialogs open here as it opens them): a new installation of the customer, its place and
-        // meter, a reading on an on-demand bill, then a reading and an amount adjusted on the invoice.
+        // meter on a one-step tariff, a reading on an on-demand bill, then a reading and an amount adjusted
+        // on the invoice the bill made.
         [Fact]
         public void InstallationAddedWithPlaceAndMeterThenReadAndAdjusted() => Ui.Run(() =>
         {
@@ -179,10 +180,13 @@ namespace Zentalia.Tests
                 Assert.Equal("B-9", Sent<InstallationLocationUpdatingModel>("Installation/InstallationLocationUpdating").BoxCode);
 
                 var meter = Meter("M-" + installation.Id);
+                var item = Add(new AccountItem { Code = "E" + installation.Id, Name = "Energy", CurrencyId = 1, CompanyId = 1 });
+                var tariff = Add(new Tariff { Code = "T" + installation.Id, Name = "Flat", CompanyId = 1, CurrencyId = 1, TariffDetails = new List<TariffDetail> { new TariffDetail { AccountItemId = item.Id, EndQty = 100000, Rate = 0.25m } } });
                 Dialog<InstallationMeterDialog>(() => new InstallationMeterDialog(installation, GeneralProcess.Update).ShowDialog(), dialog =>
                 {
                     WaitFor(() => !dialog.Executing && dialog.Model.InsertOrUpdateMeters != null, "the installation's meters");
                     PickMeter(dialog, "btnAdd_LinkClicked", "dgv", meter, () => dialog.Model.InsertOrUpdateMeters);
+                    dialog.Model.InsertOrUpdateMeters.Single().TariffId = tariff.Id;
                     dialog.Save();
                 });
                 Assert.Equal(meter.Id, Sent<InstallationMeterUpdatingModel>("Installation/InstallationMeterUpdating").InsertOrUpdateMeters.Single().MeterId);
@@ -198,24 +202,23 @@ namespace Zentalia.Tests
                 });
                 Assert.Equal(150, Sent<BillingOndemandModel>("Billing/RunOndemand").Readings.Single().Current);
 
-                Answer("Invoice/1/AdjustmentReading", new InvoiceAdjustModel { InvoiceId = 1, Lines = new List<InvoiceAdjustLineModel> { new InvoiceAdjustLineModel { InstallationMeterId = 1, MeterCode = meter.Serial, TariffDetailId = 1, Reading = 150 } } });
-                Answer("Invoice/1/AdjustmentAmount", new InvoiceAdjustModel { InvoiceId = 1, Lines = new List<InvoiceAdjustLineModel> { new InvoiceAdjustLineModel { AccountItemId = 1, ItemName = "Energy", Amount = 5000 } } });
-                Dialog<AdjustmentReadingDialog>(() => new AdjustmentReadingDialog(InvoiceAPI.Instance.GetAdjustmentReading(1), installation).ShowDialog(), dialog =>
+                // The bill's invoice: 150 kWh at 0.25; 10 kWh less read, then 5 taken off.
+                var invoice = InvoiceAPI.Instance.LongList<Domain.ListModels.InvoiceListModel>(new InvoiceSearch { InstallationId = installation.Id }).Single();
+                Assert.Equal(37.5m, invoice.TotalAmount);
+                Dialog<AdjustmentReadingDialog>(() => new AdjustmentReadingDialog(InvoiceAPI.Instance.GetAdjustmentReading(invoice.Id), installation).ShowDialog(), dialog =>
                 {
                     WaitFor(() => !dialog.Executing, "the adjustment lines");
-                    dialog.Model.Lines.Single().Reading = 140;
+                    dialog.Model.Lines.Single().Reading = -10;
                     Adjust(dialog, "R-2");
                 });
-                Assert.Equal(140, Sent<InvoiceAdjustModel>("Invoice/SubmitAdjustment").Lines.Single().Reading);
-                Dialog<AdjustmentAmountDialog>(() => new AdjustmentAmountDialog(InvoiceAPI.Instance.GetAdjustmentAmount(1), installation).ShowDialog(), dialog =>
+                Assert.Equal(140, InvoiceAPI.Instance.Find(invoice.Id).Consumption1);
+                Dialog<AdjustmentAmountDialog>(() => new AdjustmentAmountDialog(InvoiceAPI.Instance.GetAdjustmentAmount(invoice.Id), installation).ShowDialog(), dialog =>
                 {
                     WaitFor(() => !dialog.Executing, "the adjustment lines");
-                    dialog.Model.Lines.Single().Amount = -1000;
+                    dialog.Model.Lines.Single().Amount = -5;
                     Adjust(dialog, "A-2");
                 });
-                var amount = Sent<InvoiceAdjustModel>("Invoice/SubmitAdjustment");
-                Assert.Equal(InvoiceAdjustmentType.Amount, amount.AdjustType);
-                Assert.Equal(-1000, amount.Lines.Single().Amount);
+                Assert.Equal(32.5m, InvoiceAPI.Instance.Find(invoice.Id).TotalAmount);
             }
         });
 
@@ -268,6 +271,9 @@ namespace Zentalia.Tests
                 var activated = Sent<InstallationActivatingModel>("Installation/Activating");
                 Assert.Equal(pending.Id, activated.Id);
                 Assert.Equal(meter.Id, activated.Meters.Single().MeterId);
+                // The meter is fitted: the installation lists it, and the meter picker offers it no more.
+                Assert.Equal(meter.Id, InstallationAPI.Instance.InstallationMeters(pending.Id).Single().MeterId);
+                Assert.DoesNotContain(ShareAPI.Instance.Search<Domain.Models.Meter>(new MeterSearch { MeterStatus = MeterStatus.Active, CompanyId = 1 }), x => x.Id == meter.Id);
 
                 var disconnected = Installation(InstallationStatus.Disconnected);
                 var reconnect = (ReconnectCustomerPage)main.Open(Entry("ReconnectCustomerPage"));
@@ -399,13 +405,9 @@ namespace Zentalia.Tests
 
         private static T Add<T>(T record) where T : BaseModel, new() => new BaseAPILogic<T, object>().Add(record);
 
-        // A meter of one kWh register, as Power > Meter makes it (the register given its ids, as the server gives them).
-        private static Domain.Models.Meter Meter(string serial)
-        {
-            var meter = Add(new Domain.Models.Meter { Serial = serial, Multiplier = 1, CompanyId = 1, MeterStatus = MeterStatus.Active });
-            meter.MeterRegisters = new List<MeterRegister> { new MeterRegister { Id = meter.Id, MeterId = meter.Id, Code = "R1", MeterClass = MeterClass.kWh } };
-            return new BaseAPILogic<Domain.Models.Meter, object>().Update(meter);
-        }
+        // A meter of one kWh register, as Power > Meter makes it (the server gives the register its ids).
+        private static Domain.Models.Meter Meter(string serial) =>
+            Add(new Domain.Models.Meter { Serial = serial, Multiplier = 1, CompanyId = 1, MeterStatus = MeterStatus.Active, MeterRegisters = new List<MeterRegister> { new MeterRegister { Code = "R1", MeterClass = MeterClass.kWh } } });
 
         // Adds a meter line with the dialog's Add link and picks the meter in its meter cell, as a user
         // does (Mono's grid threw when its own new row was committed), then gives the line a tariff.

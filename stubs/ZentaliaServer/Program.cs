@@ -60,6 +60,8 @@ var owned = (seed["owned"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => k
 // "forms": the form a GET {res}/{Verb}/{ownerId} answers (Billing/NewOndemand/{installation}): each list named, of the
 // owner's parts (the records of "of" whose "by" field is the owner's Id), each with "fields" taken from the part's.
 var forms = (seed["forms"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => kv.Value!.AsObject(), ci);
+// "parts": the lists of an operation's body kept as records of the record operated on (see Operation).
+var parts = (seed["parts"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => kv.Value!.AsObject(), ci);
 var operations = (seed["operations"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => S(kv.Value) ?? "", ci);
 var who = ""; // the signed-in user's name on the request being handled (the client's X-UserName header)
 var files = new Dictionary<string, byte[]>(ci);
@@ -271,6 +273,42 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
         routes[key] = body;
         return rows.Count == 0 ? Results.NoContent() : Results.Json(answer, json);
     }
+    // A reading sheet (POST BillingReport/PrintReading { BillingIds }): each of those billings whose cycle holds stored
+    // installations, with its cycle's name and a line a meter line (InstallationMeter) of them: the installation's number,
+    // customer and reading position, the meter's code (mc, else its Serial), multiplier and digits, the previous reading
+    // (the Current of the last reading kept for another billing, else the meter line's PreviousReading) and the reading
+    // kept for this billing (its Id, Current, IsRead). Billings of no such cycle: the sheets the route holds.
+    if (m == "POST" && ci.Equals(key, "BillingReport/PrintReading") && body?["BillingIds"] is JsonArray billingIds)
+    {
+        var sheets = new JsonArray();
+        foreach (var billing in Records("Billing").Where(b => billingIds.Any(i => Same(S(i), S(b["Id"])))))
+        {
+            var lines = Records("Installation").Where(i => Same(S(i["BillingCycleId"]), S(billing["BillingCycleId"])))
+                .SelectMany(i => Records("InstallationMeter").Where(x => Same(S(x["InstallationId"]), S(i["Id"]))).Select(x => (Installation: i, Line: x))).ToList();
+            if (lines.Count > 0)
+                sheets.Add(new JsonObject
+                {
+                    ["BillingId"] = billing["Id"]!.DeepClone(), ["BillingCycleId"] = billing["BillingCycleId"]?.DeepClone(), ["PrintBy"] = who, ["PrintDate"] = DateTime.Now.ToString("s"),
+                    ["BillingCycle"] = S(Related(billing, "BillingCycle", S(billing["BillingCycleId"]))?["Name"]), ["ScheduleDate"] = billing["EndUseDate"]?.DeepClone(),
+                    ["Items"] = new JsonArray(lines.Select(l =>
+                    {
+                        var readings = Records("Reading").Where(r => Same(S(r["InstallationMeterId"]), S(l.Line["Id"]))).ToList();
+                        var (kept, meter) = (readings.LastOrDefault(r => Same(S(r["BillingId"]), S(billing["Id"]))), Related(l.Line, "Meter", S(l.Line["mid"])) ?? new JsonObject());
+                        return (JsonNode)new JsonObject
+                        {
+                            ["Id"] = kept?["Id"]?.DeepClone() ?? 0, ["InstallationId"] = l.Installation["Id"]!.DeepClone(), ["Position"] = l.Installation["ReadingPosition"]?.DeepClone() ?? 0,
+                            ["InstallationMeterId"] = l.Line["Id"]!.DeepClone(), ["InstallationNo"] = l.Installation["Code"]?.DeepClone(), ["CustomerId"] = l.Installation["CustomerId"]?.DeepClone(),
+                            ["CustomerName"] = S(Related(l.Installation, "Customer", S(l.Installation["CustomerId"]))?["Name"]), ["CurrencyId"] = l.Installation["CurrencyId"]?.DeepClone(),
+                            ["MeterCode"] = S(l.Line["mc"]) is { Length: > 0 } code ? code : meter["Serial"]?.DeepClone(), ["MeterSerial"] = meter["Serial"]?.DeepClone(),
+                            ["Multiplier"] = Num(l.Line["mult"]) is 0 ? 1 : Num(l.Line["mult"]), ["ReadingDigit"] = meter["ReadingDigit"]?.DeepClone(), ["DecimalDigit"] = meter["DecimalDigit"]?.DeepClone(),
+                            ["Previous"] = readings.LastOrDefault(r => r != kept)?["Current"]?.DeepClone() ?? Num(l.Line["PreviousReading"]), ["Current"] = kept?["Current"]?.DeepClone() ?? 0,
+                            ["IsRead"] = kept != null, ["Status"] = l.Line["insmst"]?.DeepClone() ?? 1
+                        };
+                    }).ToArray())
+                });
+        }
+        if (sheets.Count > 0) return Results.Json(sheets, json);
+    }
     // {res}/Include{Part} (CounterType/IncludeDetail) lists the resource's records with their parts, as stored.
     if (m == "GET" && raw.Count == 2 && raw[1].StartsWith("Include", StringComparison.OrdinalIgnoreCase))
         return List(server, raw[0], Records(raw[0]), Query(q));
@@ -287,19 +325,22 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     if (m == "GET" && raw.Count == 3 && IsId(raw[2]) && raw[1].EndsWith("Detail", StringComparison.Ordinal) && !routes.ContainsKey(key)
         && store.TryGetValue(raw[1][..^6] + "History", out var histories) && histories.FirstOrDefault(r => Same(S(r["Id"]), raw[2])) is { } history)
         return Results.Json(Joined(history, raw[1][..^6] + "History"), json);
-    // A record's parts ({res}/{id}/{X}s, Installation/{id}/InstallationMeters: the meters InstallationMeterUpdating kept)
-    // are the stored X records of that {res}Id.
-    if (m == "GET" && raw.Count == 3 && IsId(raw[1]) && raw[2].EndsWith('s') && !routes.ContainsKey(key) && store.TryGetValue(raw[2][..^1], out var parts) && parts.Any(r => r.ContainsKey(raw[0] + "Id")))
-        return Results.Json(parts.Where(r => Same(S(r[raw[0] + "Id"]), raw[1])).ToList(), json);
-    // A form of the seed's "forms" ({res}/{Verb}/{ownerId}): each of its lists holds the owner's parts, each part with the
-    // form's fields taken from it ("a.b": b of the part's object a; "a|b": the first of them that is not blank; a field found blank is left out).
-    if (m == "GET" && raw.Count == 3 && IsId(raw[2]) && !routes.ContainsKey(key) && forms.GetValueOrDefault(raw[1]) is { } form)
+    // A record's parts ({res}/{id}/{X}s, Installation/{id}/InstallationMeters: the meters InstallationMeterUpdating kept;
+    // Installation/{id}/Meters) are the stored X (else {res}X) records of that {res}Id.
+    if (m == "GET" && raw.Count == 3 && IsId(raw[1]) && raw[2].EndsWith('s') && !routes.ContainsKey(key) && new[] { raw[2][..^1], raw[0] + raw[2][..^1] }
+        .Select(x => store.GetValueOrDefault(x)).FirstOrDefault(l => l != null && l.Any(r => r.ContainsKey(raw[0] + "Id"))) is { } held)
+        return Results.Json(held.Where(r => Same(S(r[raw[0] + "Id"]), raw[1])).ToList(), json);
+    // A form of the seed's "forms" ({res}/{Verb}/{ownerId}, or {res}/{ownerId}/{Verb}: Invoice/{id}/AdjustmentReading): each
+    // of its lists holds the owner's parts (those whose "where" field is not blank), each part with the form's fields taken
+    // from it ("a.b": b of the part's object a; "a|b": the first of them that is not blank; a field found blank is left
+    // out); the form holds the owner's Id under the "by" name (an adjustment's InvoiceId).
+    if (m == "GET" && raw.Count == 3 && IsId(raw[^1]) != IsId(raw[1]) && !routes.ContainsKey(key) && forms.GetValueOrDefault(IsId(raw[1]) ? raw[2] : raw[1]) is { } form)
     {
         JsonNode? Field(JsonObject r, string names) => names.Split('|').Select(a => a.Split('.').Aggregate((JsonNode?)r, (x, k) => x is JsonObject xo ? xo[k] : null)).FirstOrDefault(v => !Blank(S(v)));
-        var answer = new JsonObject();
+        var (answer, ownerId) = (new JsonObject(), IsId(raw[1]) ? raw[1] : raw[2]);
         foreach (var (list, spec) in form)
-            answer[list] = new JsonArray(Records(S(spec!["of"])!).Where(r => Same(S(r[S(spec["by"])!]), raw[2]))
-                .Select(r => (JsonNode?)new JsonObject(spec["fields"]!.AsObject().Select(f => KeyValuePair.Create(f.Key, Field(r, S(f.Value)!)?.DeepClone())).Where(f => f.Value != null))).ToArray());
+            (answer[S(spec!["by"])!], answer[list]) = (Num(JsonValue.Create(ownerId)), new JsonArray(Records(S(spec["of"])!).Where(r => Same(S(r[S(spec["by"])!]), ownerId) && (spec["where"] is null || !Blank(S(r[S(spec["where"])!]))))
+                .Select(r => (JsonNode?)new JsonObject(spec["fields"]!.AsObject().Select(f => KeyValuePair.Create(f.Key, Field(r, S(f.Value)!)?.DeepClone())).Where(f => f.Value != null))).ToArray()));
         return Results.Json(answer, json);
     }
     // A GET of {res}/{id}/New{Operation} (the form of an operation on a stored record: Installation/{id}/NewActivating)
@@ -364,8 +405,8 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
         case ("", "POST") when id == null && body is JsonObject e:
             // A record added with its status unset takes the seed's "operations" status for Add (a notification: Create).
             if (operations.TryGetValue("Add", out var added)) Status(p[0], e, added, true);
-            return Results.Json(Upsert(recs, e, null), json);
-        case ("", "PUT") when body is JsonObject e: return Results.Json(Upsert(recs, e, id), json);
+            return Results.Json(Upsert(recs, e, null, p[0]), json);
+        case ("", "PUT") when body is JsonObject e: return Results.Json(Upsert(recs, e, id, p[0]), json);
         case ("", "DELETE") when id != null:
             var gone = Find();
             if (gone != null) recs.Remove(gone);
@@ -591,10 +632,95 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
         foreach (var gone in (o["Remove" + ins.Key[14..]] as JsonArray ?? []).OfType<JsonObject>()) part.RemoveAll(r => Same(S(r["Id"]), S(gone["Id"])));
         return Results.Json(kept, json);
     }
+    // Readings: {res}/Input{X} { {res}Id, Items } (Billing/InputReading) keeps each item as an X record of that {res}Id, its
+    // values also under the seed's "itemFields" names for X (a reading's imid: InstallationMeterId), with the {Y}Id fields
+    // it lacks of each record it names (its meter's InstallationId: of the line of the same Id and meter on a reading sheet
+    // the route holds, else of the stored meter line),
+    // in place of the one kept for the same {res}Id and ids; answers them.
+    if (verb.StartsWith("Input", StringComparison.Ordinal) && raw.Count == 2 && o?["Items"] is JsonArray inputs)
+    {
+        var (part, names) = (Records(verb[5..]), itemFields.GetValueOrDefault(verb[5..]) ?? []);
+        var kept = new List<JsonObject>();
+        foreach (var item in inputs.OfType<JsonObject>())
+        {
+            var r = (JsonObject)Clone(item)!;
+            foreach (var (from, to) in names.Where(n => item.ContainsKey(n.From))) r[to] = item[from]?.DeepClone();
+            (r["Id"], r[res + "Id"]) = (0, o[res + "Id"]?.DeepClone());
+            foreach (var (k, v) in r.ToList())
+                if (k.Length > 2 && k.EndsWith("Id") && !Blank(S(v)) && (routes.Values.SelectMany(Walk).FirstOrDefault(x => !Blank(S(item["Id"])) && Same(S(x["Id"]), S(item["Id"])) && Same(S(x[k]), S(v)))
+                    ?? Records(k[..^2]).FirstOrDefault(x => Same(S(x["Id"]), S(v)))) is { } source)
+                    foreach (var (f, fv) in source)
+                        if (f.Length > 2 && f.EndsWith("Id") && f != k && !r.ContainsKey(f)) r[f] = fv?.DeepClone();
+            part.RemoveAll(x => Same(S(x[res + "Id"]), S(r[res + "Id"])) && names.Where(n => n.To.EndsWith("Id")).All(n => Same(S(x[n.To]), S(r[n.To]))));
+            kept.Add(Upsert(part, r, null));
+        }
+        return Results.Json(kept, json);
+    }
+    // Bills: {res}/RunOndemand { Readings, StartUseDate, EndUseDate, DueDate } bills the readings posted (answers the body);
+    // {res}/RunBill { Items: [{ Id, DefaultDueDate }], IsTriallRun } bills the readings kept for each of those records (from
+    // its StartUseDate to its EndUseDate) that no invoice holds yet, and the record takes the seed's RunBill status (a trial
+    // run bills nothing); answers the records. See Bill.
+    if (verb == "RunOndemand" && raw.Count == 2 && o?["Readings"] is JsonArray posted)
+    {
+        Bill(posted.OfType<JsonObject>().ToList(), o, "Ondemand");
+        return Results.Json(o, json);
+    }
+    if (verb == "RunBill" && raw.Count == 2 && o?["Items"] is JsonArray runs)
+    {
+        var ran = Records(res).Where(r => runs.Any(x => Same(S(x?["Id"]), S(r["Id"])))).ToList();
+        foreach (var r in ran.Where(_ => S(o["IsTriallRun"]) != "true"))
+        {
+            var dates = new JsonObject { ["StartUseDate"] = r["StartUseDate"]?.DeepClone(), ["EndUseDate"] = r["EndUseDate"]?.DeepClone(), [res + "Id"] = r["Id"]!.DeepClone(),
+                ["DueDate"] = runs.OfType<JsonObject>().First(x => Same(S(x["Id"]), S(r["Id"])))["DefaultDueDate"]?.DeepClone() };
+            Bill(Records("Reading").Where(x => Same(S(x[res + "Id"]), S(r["Id"])) && Blank(S(x["InvoiceId"]))).ToList(), dates, "Cycled");
+            Status(res, r, operations.GetValueOrDefault(verb) ?? "");
+        }
+        return Results.Json(ran, json);
+    }
+    // An adjustment: {res}/Submit{X} { {res}Id, Lines } (Invoice/SubmitAdjustment) is kept as a {res}{X} record, and each
+    // line changes the record's part (its InvoiceDetail) of the same InstallationMeterId (else of its AccountItemId): the
+    // line's Reading adds to the part's usage (MeterTotal, Quantity), its Amount to the part's LineTotal; the record's
+    // TotalAmount and Consumption1 are its parts' sums again. Answers the record.
+    if (verb.StartsWith("Submit", StringComparison.Ordinal) && raw.Count == 2 && o?["Lines"] is JsonArray lines
+        && Records(res).FirstOrDefault(r => Same(S(r["Id"]), S(o[res + "Id"]))) is { } adjusted)
+    {
+        Upsert(Records(res + verb[6..]), (JsonObject)Clone(o)!, "0");
+        var details = Records(res + "Detail").Where(d => Same(S(d[res + "Id"]), S(adjusted["Id"]))).ToList();
+        foreach (var line in lines.OfType<JsonObject>())
+            if ((Blank(S(line["InstallationMeterId"])) ? details.FirstOrDefault(d => Same(S(d["AccountItemId"]), S(line["AccountItemId"])))
+                : details.FirstOrDefault(d => Same(S(d["InstallationMeterId"]), S(line["InstallationMeterId"])))) is { } d)
+                foreach (var (from, to) in new[] { ("Reading", "MeterTotal"), ("Reading", "Quantity"), ("Amount", "LineTotal") })
+                    d[to] = Num(d[to]) + Num(line[from]);
+        (adjusted["TotalAmount"], adjusted["Consumption1"]) = (details.Sum(d => Num(d["LineTotal"])), details.Sum(d => Num(d["MeterTotal"])));
+        return Results.Json(adjusted, json);
+    }
     if (!operations.TryGetValue(verb, out var status)) return null;
     var recs = Records(res);
     var id = raw.Count == 3 && IsId(raw[1]) ? raw[1] : new[] { S(o?[res + "Id"]), raw.Count == 2 ? S(o?["Id"]) : null }.FirstOrDefault(x => !Blank(x));
-    if (id != null && recs.FirstOrDefault(r => Same(S(r["Id"]), id)) is { } one) { Status(res, one, status); return Results.Json(m == "DELETE" ? one : body ?? one, json); }
+    if (id != null && recs.FirstOrDefault(r => Same(S(r["Id"]), id)) is { } one)
+    {
+        // A body holding lists the seed's "parts" name (Activating's Meters) keeps their items as records of the part's
+        // resource ("as") holding this record's Id as {res}Id, the record each item fits (the "of" record of its "fits"
+        // field: the meter of its mid) taking the part's status and this record's Id as Current{res}Id; this record then
+        // takes the body's plain values (the activation's place, cycle and ActivateDate).
+        foreach (var (partList, spec) in parts.Where(kv => o?[kv.Key] is JsonArray))
+        {
+            foreach (var item in o![partList]!.AsArray().OfType<JsonObject>())
+            {
+                var r = (JsonObject)Clone(item)!;
+                r[res + "Id"] = one["Id"]!.DeepClone();
+                Upsert(Records(S(spec["as"])!), r, null);
+                if (Records(S(spec["of"])!).FirstOrDefault(x => Same(S(x["Id"]), S(item[S(spec["fits"])!]))) is { } fitted)
+                {
+                    Status(S(spec["of"])!, fitted, S(spec["status"])!);
+                    fitted["Current" + res + "Id"] = one["Id"]!.DeepClone();
+                }
+            }
+            foreach (var (k, v) in o.Where(kv => kv.Value is JsonValue && kv.Key != "Id").ToList()) one[k] = v!.DeepClone();
+        }
+        Status(res, one, status);
+        return Results.Json(m == "DELETE" ? one : body ?? one, json);
+    }
     if (raw.Count != 2 || o == null || m == "DELETE") return null;
     var items = o.Count == 1 && o.Single().Value is JsonArray list ? list.OfType<JsonObject>().ToList() : [o];
     if (items.Count == 0) return Results.Json(new JsonArray(), json);
@@ -638,6 +764,47 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
     return items[0] == o ? Results.Json(made[0], json) : Results.Json(made, json);
 }
 
+// An invoice an installation of the readings (InstallationId, InstallationMeterId, Previous, Current, Multiplier), of the
+// type named (the seed's "enums" for Invoice) and Pending, its dates, due date and {X}Id the run's, its branch, consumer and
+// currency the installation's; an InvoiceDetail line a reading: its usage ((Current - Previous) x Multiplier) as
+// MeterTotal and Quantity, its meter's code (mc, else the Serial of its mid), at the Rate of the step (TariffDetails) of its meter's tariff (the installation meter's tid)
+// whose StartQty..EndQty holds it (else the first step) as UnitPrice and LineTotal, with the step's account item, its Id
+// as RatingRefId; the invoice's TotalAmount and Consumption1 the lines' sums. Each reading keeps the invoice's Id.
+void Bill(List<JsonObject> readings, JsonObject run, string type)
+{
+    foreach (var byInstallation in readings.GroupBy(r => S(r["InstallationId"]) ?? ""))
+    {
+        var installation = Records("Installation").FirstOrDefault(i => Same(S(i["Id"]), byInstallation.Key)) ?? new JsonObject();
+        var invoice = new JsonObject(nodeOpts) { ["Id"] = 0, ["InvoiceNo"] = "", ["InvoiceDate"] = DateTime.Now.ToString("s"), ["Title"] = $"Power {DateTime.Now:MM-yyyy}",
+            ["InstallationId"] = Num(JsonValue.Create(byInstallation.Key)), ["PaidAmount"] = 0 };
+        foreach (var f in new[] { "BranchId", "ConsumerId", "CurrencyId" }) invoice[f] = installation[f]?.DeepClone();
+        foreach (var (k, v) in run.Where(kv => kv.Value is JsonValue && (kv.Key.EndsWith("Date") || kv.Key.EndsWith("Id")))) invoice[k] = v!.DeepClone();
+        Status("Invoice", invoice, type);
+        Status("Invoice", invoice, "Pending");
+        Upsert(Records("Invoice"), invoice, null);
+        invoice["InvoiceNo"] = $"INV-{S(invoice["Id"]),6}".Replace(' ', '0');
+        var row = 0;
+        foreach (var reading in byInstallation)
+        {
+            var meter = Records("InstallationMeter").FirstOrDefault(x => Same(S(x["Id"]), S(reading["InstallationMeterId"]))) ?? new JsonObject();
+            var used = (Num(reading["Current"]) - Num(reading["Previous"])) * (Num(reading["Multiplier"]) is 0 ? 1 : Num(reading["Multiplier"]));
+            var steps = (Records("Tariff").FirstOrDefault(t => Same(S(t["Id"]), S(meter["tid"])))?["TariffDetails"] as JsonArray ?? []).OfType<JsonObject>().ToList();
+            var step = steps.FirstOrDefault(s => Num(s["StartQty"]) <= used && used <= Num(s["EndQty"])) ?? steps.FirstOrDefault() ?? new JsonObject();
+            Upsert(Records("InvoiceDetail"), new JsonObject(nodeOpts)
+            {
+                ["Id"] = 0, ["InvoiceId"] = invoice["Id"]!.DeepClone(), ["RowNo"] = ++row, ["AccountItemId"] = step["AccountItemId"]?.DeepClone(),
+                ["ItemName"] = S(Related(step, "AccountItem", S(step["AccountItemId"]))?["Name"]) ?? "Energy", ["Quantity"] = used, ["UnitPrice"] = Num(step["Rate"]),
+                ["LineTotal"] = used * Num(step["Rate"]), ["RatingRefId"] = step["Id"]?.DeepClone(), ["TariffId"] = meter["tid"]?.DeepClone(), ["MeterClass"] = meter["mcc"]?.DeepClone(),
+                ["InstallationMeterId"] = reading["InstallationMeterId"]?.DeepClone(), ["MeterMultiplier"] = reading["Multiplier"]?.DeepClone(), ["MeterCode"] = S(meter["mc"]) is { Length: > 0 } code ? code : S(Related(meter, "Meter", S(meter["mid"]))?["Serial"]),
+                ["MeterPrevoius"] = S(reading["Previous"]), ["MeterCurrent"] = S(reading["Current"]), ["MeterTotal"] = used
+            }, null);
+            invoice["TotalAmount"] = Num(invoice["TotalAmount"]) + used * Num(step["Rate"]);
+            invoice["Consumption1"] = Num(invoice["Consumption1"]) + used;
+            reading["InvoiceId"] = invoice["Id"]!.DeepClone();
+        }
+    }
+}
+
 // The record's status fields (those the seed's "enums" name for {res}) set to the named value (unset: only those 0 or missing).
 void Status(string res, JsonObject r, string name, bool unset = false)
 {
@@ -665,7 +832,7 @@ bool IsExists(List<JsonObject> recs, JsonObject e, string? id)
 }
 
 // Adds (Id 0 or an empty Guid gets the next integer or a new Guid) or replaces the record with the same Id.
-JsonObject Upsert(List<JsonObject> recs, JsonObject e, string? id)
+JsonObject Upsert(List<JsonObject> recs, JsonObject e, string? id, string? res = null)
 {
     var given = id ?? S(e["Id"]);
     if (Guid.TryParse(given, out var g)) e["Id"] = (g == Guid.Empty ? Guid.NewGuid() : g).ToString();
@@ -673,10 +840,14 @@ JsonObject Upsert(List<JsonObject> recs, JsonObject e, string? id)
     else e["Id"] = recs.Select(r => long.TryParse(S(r["Id"]), out var x) ? x : 0).DefaultIfEmpty(0).Max() + 1;
     var i = recs.FindIndex(r => Same(S(r["Id"]), S(e["Id"])));
     if (i >= 0) recs[i] = e; else recs.Add(e);
-    // The items of its lists with Id 0 (a meter's MeterRegisters) get the next Id of that list's items in the resource.
+    // The items of its lists with Id 0 (a meter's MeterRegisters) get the next Id of that list's items in the resource, and
+    // the items holding a blank {res}Id the record's Id there (the register's MeterId).
     foreach (var (f, list) in e.ToList())
-        foreach (var item in (list as JsonArray ?? []).OfType<JsonObject>().Where(x => S(x["Id"]) == "0"))
-            item["Id"] = recs.SelectMany(r => r[f] as JsonArray ?? []).OfType<JsonObject>().Select(x => long.TryParse(S(x["Id"]), out var y) ? y : 0).Max() + 1;
+        foreach (var item in (list as JsonArray ?? []).OfType<JsonObject>())
+        {
+            if (S(item["Id"]) == "0") item["Id"] = recs.SelectMany(r => r[f] as JsonArray ?? []).OfType<JsonObject>().Select(x => long.TryParse(S(x["Id"]), out var y) ? y : 0).Max() + 1;
+            if (res != null && item.ContainsKey(res + "Id") && Blank(S(item[res + "Id"]))) item[res + "Id"] = e["Id"]!.DeepClone();
+        }
     return e;
 }
 
@@ -700,6 +871,7 @@ async Task<JsonNode?> ReadJson(HttpRequest r)
 }
 
 static string? S(JsonNode? n) => n switch { null => null, JsonValue v when v.TryGetValue<string>(out var s) => s, _ => n.ToJsonString() };
+static decimal Num(JsonNode? n) => decimal.TryParse(S(n), NumberStyles.Float, CultureInfo.InvariantCulture, out var d) ? d : 0;
 static bool IsId(string s) => long.TryParse(s, out _) || Guid.TryParse(s, out _);
 static bool Blank(string? s) => string.IsNullOrEmpty(s) || s == "0" || s == Guid.Empty.ToString() || s == "-1";
 static bool Same(string? a, string? b) =>
