@@ -405,8 +405,8 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
         case ("", "POST") when id == null && body is JsonObject e:
             // A record added with its status unset takes the seed's "operations" status for Add (a notification: Create).
             if (operations.TryGetValue("Add", out var added)) Status(p[0], e, added, true);
-            return Results.Json(Upsert(recs, e, null, p[0]), json);
-        case ("", "PUT") when body is JsonObject e: return Results.Json(Upsert(recs, e, id, p[0]), json);
+            return Results.Json(Upsert(recs, e, null), json);
+        case ("", "PUT") when body is JsonObject e: return Results.Json(Upsert(recs, e, id), json);
         case ("", "DELETE") when id != null:
             var gone = Find();
             if (gone != null) recs.Remove(gone);
@@ -531,6 +531,11 @@ JsonObject? Related(JsonObject r, string x, string? id)
 JsonObject Joined(JsonObject r, string res)
 {
     var o = (JsonObject)Clone(r)!;
+    // A Total{X} left 0 counts the row's parts (the items of its lists) naming an X by a {X}Id that is not blank (a
+    // channel group's TotalConsumer: its Details' consumers).
+    foreach (var total in r.Where(kv => kv.Key.Length > 5 && kv.Key.StartsWith("Total") && S(kv.Value) == "0").Select(kv => kv.Key + "Id").ToList())
+        if (r.Select(kv => kv.Value).OfType<JsonArray>().SelectMany(a => a.OfType<JsonObject>()).Where(x => x.ContainsKey(total[5..])).ToList() is { Count: > 0 } named)
+            o[total[..^2]] = named.Count(x => !Blank(S(x[total[5..]])));
     foreach (var (k, v) in r)
         if (k.Length > 2 && k.EndsWith("Id") && Related(r, k[..^2], S(v)) is { } rel)
         {
@@ -832,7 +837,7 @@ bool IsExists(List<JsonObject> recs, JsonObject e, string? id)
 }
 
 // Adds (Id 0 or an empty Guid gets the next integer or a new Guid) or replaces the record with the same Id.
-JsonObject Upsert(List<JsonObject> recs, JsonObject e, string? id, string? res = null)
+JsonObject Upsert(List<JsonObject> recs, JsonObject e, string? id)
 {
     var given = id ?? S(e["Id"]);
     if (Guid.TryParse(given, out var g)) e["Id"] = (g == Guid.Empty ? Guid.NewGuid() : g).ToString();
@@ -842,6 +847,7 @@ JsonObject Upsert(List<JsonObject> recs, JsonObject e, string? id, string? res =
     if (i >= 0) recs[i] = e; else recs.Add(e);
     // The items of its lists with Id 0 (a meter's MeterRegisters) get the next Id of that list's items in the resource, and
     // the items holding a blank {res}Id the record's Id there (the register's MeterId).
+    var res = store.FirstOrDefault(kv => ReferenceEquals(kv.Value, recs)).Key;
     foreach (var (f, list) in e.ToList())
         foreach (var item in (list as JsonArray ?? []).OfType<JsonObject>())
         {
