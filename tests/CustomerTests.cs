@@ -182,6 +182,8 @@ namespace Zentalia.Tests
                 Dialog<InstallationMeterDialog>(() => new InstallationMeterDialog(installation, GeneralProcess.Update).ShowDialog(), dialog =>
                 {
                     WaitFor(() => !dialog.Executing && dialog.Model.InsertOrUpdateMeters != null, "the installation's meters");
+                    Invoke(dialog, "btnAdd_LinkClicked");
+                    Invoke(dialog, "btnRemove_LinkClicked");
                     PickMeter(dialog, "btnAdd_LinkClicked", "dgv", meter, () => dialog.Model.InsertOrUpdateMeters);
                     dialog.Save();
                 });
@@ -262,6 +264,9 @@ namespace Zentalia.Tests
                     Get<TextBox>(dialog, "txtBoxCode").Text = "B-7";
                     Get<TextBox>(dialog, "txtReadingPosition").Text = Get<TextBox>(dialog, "txtPrintingPosition").Text = "3";
                     Get<DateTimePicker>(dialog, "dtpActivateDate").Value = DateTime.Today;
+                    // A line added and removed again leaves the grid empty for the next Add.
+                    Invoke(dialog, "btnAdd_1_LinkClicked");
+                    Invoke(dialog, "btnRemove_1_LinkClicked");
                     PickMeter(dialog, "btnAdd_1_LinkClicked", "dgvMeter", meter, () => dialog.Model.Meters);
                     dialog.Save();
                 });

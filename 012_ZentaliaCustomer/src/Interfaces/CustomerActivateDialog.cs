@@ -814,10 +814,10 @@ namespace Zentalia.Customer.Interfaces
             if (im != null)
             {
                 // Rows are matched on `MeterId`, so all registers of one meter leave the grid as a
-                // group.
+                // group, through the binding (Mono's grid takes a bound row out of the grid only).
                 this.dgvMeter.Rows.OfType<DataGridViewRow>()
                     .Where(x => !x.IsNewRow && (x.DataBoundItem as InstallationMeterEditingModel).MeterId == im.MeterId)
-                    .ToList().ForEach(row => { this.dgvMeter.Rows.Remove(row); });
+                    .ToList().ForEach(row => { this._metersBinding.Remove(row.DataBoundItem); });
 
                 this.dgvMeter.EndEdit();
                 this._metersBinding.EndEdit();
@@ -852,7 +852,7 @@ namespace Zentalia.Customer.Interfaces
                 DataGridViewRow row = dgv.SelectedRows[0];
                 if (!row.IsNewRow)
                 {
-                    dgv.Rows.Remove(row);
+                    ((BindingSource)dgv.DataSource).Remove(row.DataBoundItem);
                     dgv.EndEdit();
                 }
             }

@@ -864,12 +864,12 @@ namespace Zentalia.Customer.Interfaces
             if (dataRow != null)
             {
                 // Every grid row of the same meter is removed together, because its registers are
-                // added as a group.
+                // added as a group, through the binding (Mono's grid takes a bound row out of the grid only).
                 dgv.Rows.OfType<DataGridViewRow>().Where(x => !x.IsNewRow && ((InstallationMeterEditingModel)x.DataBoundItem).MeterId == dataRow.MeterId)
                     .ToList()
                     .ForEach(row =>
                     {
-                        dgv.Rows.Remove(row);
+                        _metersBinding.Remove(row.DataBoundItem);
                     });
 
                 dgv.EndEdit();
@@ -902,7 +902,7 @@ namespace Zentalia.Customer.Interfaces
                             // Delete a row
                             if (!row.IsNewRow)
                             {
-                                dgv.Rows.Remove(row);
+                                _metersBinding.Remove(row.DataBoundItem);
                                 dgv.EndEdit();
                             }
                         }
