@@ -116,8 +116,8 @@ namespace Zentalia.Tests
             }
         });
 
-        // Customer service > Consumer Channel Group: New groups a consumer found by its number; the page
-        // lists the group.
+        // Customer service > Consumer Channel Group: New groups a consumer found by its number, in the
+        // signed-in company and branch; the page lists the group.
         [Fact]
         public void ConsumerChannelGroupPageAddsAGroupAndListsIt() => Ui.Run(() =>
         {
@@ -136,6 +136,8 @@ namespace Zentalia.Tests
                 });
                 var grid = Get<ExDataGridView>(page, "dgv");
                 WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(x => x.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.Value, name))), "the group in the list");
+                var saved = ConsumerChannelGroupAPI.Instance.Search(new ConsumerChannelGroupSearch { Search = name }).Single();
+                Assert.Equal(new object[] { 1, 1, consumer.Id }, new object[] { saved.CompanyId, saved.BranchId, saved.Details?.Single().ConsumerId });
             }
         });
 

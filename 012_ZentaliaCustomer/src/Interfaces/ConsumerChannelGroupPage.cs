@@ -21,7 +21,11 @@ namespace Zentalia.Customer.Interfaces
         protected override object List(string search, Paging paging) =>
             ConsumerChannelGroupAPI.Instance.List<ConsumerChannelGroupListModel>(new ConsumerChannelGroupSearch { Search = search, Paging = paging });
         protected override ConsumerChannelGroup Find(object id) => ConsumerChannelGroupAPI.Instance.Find(Convert.ToInt32(id));
-        protected override ConsumerChannelGroup NewModel() => new ConsumerChannelGroup();
+        // A new group is the signed-in company's and branch's; the dialog adds its consumers to Details.
+        protected override ConsumerChannelGroup NewModel() => new ConsumerChannelGroup
+        {
+            CompanyId = ShareAPI.Instance.Company.Id, BranchId = ShareAPI.Instance.Branch.Id, Details = new System.Collections.Generic.List<ConsumerChannelGroupDetail>()
+        };
         protected override Form CreateDialog(ConsumerChannelGroup model, GeneralProcess flag) =>
             Dialog("ConsumerChannelGroupDialog", model, flag, this);
     }
