@@ -116,8 +116,8 @@ namespace Zentalia.Tests
             }
         });
 
-        // Customer service > Consumer Channel Group: New groups a consumer found by its number; the page
-        // lists the group.
+        // Customer service > Consumer Channel Group: New groups a consumer found by its number, in the
+        // signed-in company and branch; the page lists the group.
         [Fact]
         public void ConsumerChannelGroupPageAddsAGroupAndListsIt() => Ui.Run(() =>
         {
@@ -136,6 +136,8 @@ namespace Zentalia.Tests
                 });
                 var grid = Get<ExDataGridView>(page, "dgv");
                 WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(x => x.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.Value, name))), "the group in the list");
+                var saved = ConsumerChannelGroupAPI.Instance.Search(new ConsumerChannelGroupSearch { Search = name }).Single();
+                Assert.Equal(new object[] { 1, 1, consumer.Id }, new object[] { saved.CompanyId, saved.BranchId, saved.Details?.Single().ConsumerId });
             }
         });
 
@@ -185,6 +187,8 @@ namespace Zentalia.Tests
                 Dialog<InstallationMeterDialog>(() => new InstallationMeterDialog(installation, GeneralProcess.Update).ShowDialog(), dialog =>
                 {
                     WaitFor(() => !dialog.Executing && dialog.Model.InsertOrUpdateMeters != null, "the installation's meters");
+                    Invoke(dialog, "btnAdd_LinkClicked");
+                    Invoke(dialog, "btnRemove_LinkClicked");
                     PickMeter(dialog, "btnAdd_LinkClicked", "dgv", meter, () => dialog.Model.InsertOrUpdateMeters);
                     dialog.Model.InsertOrUpdateMeters.Single().TariffId = tariff.Id;
                     dialog.Save();
@@ -265,6 +269,9 @@ namespace Zentalia.Tests
                     Get<TextBox>(dialog, "txtBoxCode").Text = "B-7";
                     Get<TextBox>(dialog, "txtReadingPosition").Text = Get<TextBox>(dialog, "txtPrintingPosition").Text = "3";
                     Get<DateTimePicker>(dialog, "dtpActivateDate").Value = DateTime.Today;
+                    // A line added and removed again leaves the grid empty for the next Add.
+                    Invoke(dialog, "btnAdd_1_LinkClicked");
+                    Invoke(dialog, "btnRemove_1_LinkClicked");
                     PickMeter(dialog, "btnAdd_1_LinkClicked", "dgvMeter", meter, () => dialog.Model.Meters);
                     dialog.Save();
                 });
