@@ -117,7 +117,7 @@ namespace Zentalia.Tests
         });
 
         // Customer service > Consumer Channel Group: New groups a consumer found by its number, in the
-        // signed-in company and branch; the page lists the group.
+        // signed-in company and branch; the page lists the group with its one consumer.
         [Fact]
         public void ConsumerChannelGroupPageAddsAGroupAndListsIt() => Ui.Run(() =>
         {
@@ -138,6 +138,7 @@ namespace Zentalia.Tests
                 WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(x => x.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.Value, name))), "the group in the list");
                 var saved = ConsumerChannelGroupAPI.Instance.Search(new ConsumerChannelGroupSearch { Search = name }).Single();
                 Assert.Equal(new object[] { 1, 1, consumer.Id }, new object[] { saved.CompanyId, saved.BranchId, saved.Details?.Single().ConsumerId });
+                Assert.Equal(1, grid.Rows.Cast<DataGridViewRow>().Select(x => x.DataBoundItem).OfType<Domain.ListModels.ConsumerChannelGroupListModel>().Single(x => x.Name == name).TotalConsumer);
             }
         });
 
