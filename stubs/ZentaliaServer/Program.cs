@@ -275,9 +275,17 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     if (m == "GET" && raw.Count == 2 && raw[1].StartsWith("Include", StringComparison.OrdinalIgnoreCase))
         return List(server, raw[0], Records(raw[0]), Query(q));
     // UserGrant/UserGrantBranchesCompanies?UserId= : the branches granted to the user, every branch of its company as
-    // stored (the admin passes every permission check; a branch made on the screen is granted too).
-    if (m == "GET" && ci.Equals(key, "UserGrant/UserGrantBranchesCompanies") && int.TryParse(q["UserId"], out var uid) && UserById(uid) is { } user)
-        return Results.Json(Records("Branch").Where(b => Same(S(b["CompanyId"]), S(user["Company"]?["Id"]))).ToList(), json);
+    // stored (the admin passes every permission check; a branch made on the screen is granted too);
+    // UserGrantCompanyBranchesCompanies (the sign-in's branch list) answers that company with them as its AuthorizedBranches.
+    if (m == "GET" && raw.Count == 2 && ci.Equals(raw[0], "UserGrant") && raw[1] is var grant && (ci.Equals(grant, "UserGrantBranchesCompanies") || ci.Equals(grant, "UserGrantCompanyBranchesCompanies"))
+        && int.TryParse(q["UserId"], out var uid) && UserById(uid) is { } user)
+    {
+        var granted = Records("Branch").Where(b => Same(S(b["CompanyId"]), S(user["Company"]?["Id"]))).ToList();
+        if (ci.Equals(grant, "UserGrantBranchesCompanies")) return Results.Json(granted, json);
+        var company = (JsonObject)Clone(Records("Company").FirstOrDefault(c => Same(S(c["Id"]), S(user["Company"]?["Id"]))) ?? user["Company"])!;
+        company["AuthorizedBranches"] = new JsonArray(granted.Select(Clone).ToArray());
+        return Results.Json(new[] { company }, json);
+    }
     // A GET of {res}/{Other} where Other is a resource holding records (Billing/BillingRun, the runs StartBilling made)
     // lists them as a list model's rows.
     if (m == "GET" && raw.Count == 2 && !routes.ContainsKey(key) && store.TryGetValue(raw[1], out var other) && other.Count > 0)
