@@ -465,6 +465,9 @@ bool Match(string res, JsonObject r, string key, string[] values)
                 : Match(res, r, "Search", [S(kv["Value"]) ?? ""])));
     if (ci.Equals(key, "Search"))
         return r.Any(kv => kv.Value is JsonValue v && v.GetValueKind() == JsonValueKind.String && values.Any(s => S(v)!.Contains(s, StringComparison.OrdinalIgnoreCase)));
+    // A key naming the resource and one of its enum fields the seed names (Sequence's SequenceType) filters by that field (Type).
+    if (!r.ContainsKey(key) && key.Length > res.Length && key.StartsWith(res, StringComparison.OrdinalIgnoreCase) && enums.ContainsKey($"{res}.{key[res.Length..]}"))
+        key = key[res.Length..];
     if (!r.TryGetPropertyValue(key, out var f) || f is not JsonValue || values.All(v => Regex.IsMatch(v, @"^\d{4}-\d\d-\d\dT"))) return true; // a date bounds a period: not kept here
     if (f.GetValueKind() == JsonValueKind.Number && !values.Any(v => decimal.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out _)))
     {
