@@ -396,8 +396,7 @@ namespace Zentalia.Tests
             var saved = TransformerAPI.Instance.Search(new TransformerSearch { Search = code }).Single();
             var capacity = Power.Logics.PowerUnitAPI.Instance.Find(saved.CapacityId);
             Assert.Equal(new object[] { PowerParam.KVA, "250 kVA", phase.Id }, new object[] { capacity.Type, capacity.Name, saved.PhaseId });
-            F<ExSearchCombo>(page, "cboArea").SetValue(Power.Logics.AreaAPI.Instance.Find(saved.AreaId));
-            F<ExSearchCombo>(page, "cboCapacity").SetValue(capacity);
+            page.Reload();
             Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colCode"].Value}" == code));
             Grid(page).RowSelected("colCode", code);
             string moving = null;

@@ -84,6 +84,10 @@ namespace Zentalia.Power.Interfaces
       this.cboCapacity.TextAll = Resources.Capacity;
       this.cboCapacity.DataSourceFn = p => PowerUnitAPI.Instance.Search(p).ToDropDownItemModelList();
       this.cboCapacity.SearchParamFn = () => new PowerUnitSearch { Type = PowerParam.KVA };
+      // Area and capacity filters start on their "all" item (TextAll, Id 0), as the branch change's reset picks it.
+      this.cboArea.ShowAll = this.cboCapacity.ShowAll = true;
+      this.cboArea.SetValueForReport(null);
+      this.cboCapacity.SetValueForReport(null);
     }
 
     private void cboBranch_SelectedIndexChanged(object sender, EventArgs e)
@@ -100,6 +104,10 @@ namespace Zentalia.Power.Interfaces
         };
         cboArea.SetValue(blankItems);
       }
+      // The area list is the branch's: listed anew on its next drop-down.
+      DropDownItemModel picked = this.cboArea.SelectedObject;
+      this.cboArea.Clear();
+      this.cboArea.SetValue(picked);
 
       this.txtSearch_QuickSearch(this.cboBranch, EventArgs.Empty);
     }
