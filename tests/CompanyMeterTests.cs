@@ -127,6 +127,16 @@ namespace Zentalia.Tests
             });
             Assert.Equal(1, BranchAPI.Instance.Search(new BranchSearch { Search = code }).Single().CompanyId);
             Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colCode"].Value}" == code));
+            // The sign-in's branch dialog offers the new branch.
+            var offered = new List<string>();
+            Run(() => new Security.Interfaces.SwitchBranchDialog().ShowDialog(), form =>
+            {
+                Func<IEnumerable<Control>> links = () => F<Panel>(form, "pBranchList").Controls.OfType<Component.Components.ExCompanyItem>().SelectMany(x => x.Children);
+                Until(() => links().Any());
+                offered.AddRange(links().Select(x => ((Domain.OutfaceModels.AuthorizedBranchOutface)x.Tag).Code));
+                form.Close();
+            });
+            Assert.Contains(code, offered);
         });
 
         // The branch dialog as a user fills it: code, name, contacts and each setting combo.
