@@ -688,7 +688,7 @@ namespace Zentalia.Domain {
             }
         }
         /// <summary>
-        ///   Looks up a localized string similar to Consumrer No.
+        ///   Looks up a localized string similar to Consumer No.
         /// </summary>
         public static string SequenceType_ConsumerNo {
             get {
