@@ -127,6 +127,16 @@ namespace Zentalia.Tests
             });
             Assert.Equal(1, BranchAPI.Instance.Search(new BranchSearch { Search = code }).Single().CompanyId);
             Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colCode"].Value}" == code));
+            // The sign-in's branch dialog offers the new branch.
+            var offered = new List<string>();
+            Run(() => new Security.Interfaces.SwitchBranchDialog().ShowDialog(), form =>
+            {
+                Func<IEnumerable<Control>> links = () => F<Panel>(form, "pBranchList").Controls.OfType<Component.Components.ExCompanyItem>().SelectMany(x => x.Children);
+                Until(() => links().Any());
+                offered.AddRange(links().Select(x => ((Domain.OutfaceModels.AuthorizedBranchOutface)x.Tag).Code));
+                form.Close();
+            });
+            Assert.Contains(code, offered);
         });
 
         // The branch dialog as a user fills it: code, name, contacts and each setting combo.
@@ -396,8 +406,7 @@ namespace Zentalia.Tests
             var saved = TransformerAPI.Instance.Search(new TransformerSearch { Search = code }).Single();
             var capacity = Power.Logics.PowerUnitAPI.Instance.Find(saved.CapacityId);
             Assert.Equal(new object[] { PowerParam.KVA, "250 kVA", phase.Id }, new object[] { capacity.Type, capacity.Name, saved.PhaseId });
-            F<ExSearchCombo>(page, "cboArea").SetValue(Power.Logics.AreaAPI.Instance.Find(saved.AreaId));
-            F<ExSearchCombo>(page, "cboCapacity").SetValue(capacity);
+            page.Reload();
             Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colCode"].Value}" == code));
             Grid(page).RowSelected("colCode", code);
             string moving = null;
