@@ -364,6 +364,12 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
         case ("", "POST") when id == null && body is JsonObject e:
             // A record added with its status unset takes the seed's "operations" status for Add (a notification: Create).
             if (operations.TryGetValue("Add", out var added)) Status(p[0], e, added, true);
+            // Its Total{X} counts left 0 are counted from its list of parts (a verification's Details): TotalRecord all of
+            // them, Total{X} those whose Status is X by the seed's "enums" for {res}.Status (TotalSuccess).
+            if (e.Select(kv => kv.Value).OfType<JsonArray>().FirstOrDefault(a => a.Count > 0 && a.All(x => x is JsonObject)) is { } partsOf)
+                foreach (var total in e.Where(kv => kv.Key.StartsWith("Total") && S(kv.Value) == "0").Select(kv => kv.Key).ToList())
+                    if (total == "TotalRecord") e[total] = partsOf.Count;
+                    else if (EnumValue(p[0], "Status", total[5..]) is { } st) e[total] = partsOf.Count(x => Same(S(x!["Status"]), st));
             return Results.Json(Upsert(recs, e, null), json);
         case ("", "PUT") when body is JsonObject e: return Results.Json(Upsert(recs, e, id), json);
         case ("", "DELETE") when id != null:
