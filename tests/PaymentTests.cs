@@ -335,7 +335,7 @@ namespace Zentalia.Tests
         });
 
         // Gateway Verify > New: the bank file picked in the open-file window, its rows sent for verification,
-        // the verification saved and listed.
+        // the verification saved and listed with its counts.
         [Fact]
         public void GatewayVerifyReadsTheBankFileAndSavesItsVerification() => Ui.Run(() =>
         {
@@ -366,7 +366,8 @@ namespace Zentalia.Tests
                 Assert.True(fits);
                 var list = F<DataGridView>(page, "dgv");
                 Pump(() => list.Rows.Count > 0);
-                Assert.Contains(list.Rows.Cast<DataGridViewRow>(), x => x.Cells["FilesPath"].Value as string == file && x.Cells["Title"].Value as string == "pg-verify.csv");
+                Assert.Contains(list.Rows.Cast<DataGridViewRow>(), x => x.Cells["FilesPath"].Value as string == file && x.Cells["Title"].Value as string == "pg-verify.csv"
+                    && Equals(x.Cells["TotalRecord"].Value, 1) && Equals(x.Cells["TotalSuccess"].Value, 1));
             }
         });
 
