@@ -343,6 +343,7 @@ namespace Zentalia.Tests
             var file = Path.GetFullPath(Path.Combine("..", "..", "..", "tests", "Payment", "pg-verify.csv"));
             var verified = new List<PaymentGatewayOperationVerifyStatus>();
             var fits = false;
+            object shown = null;
             using (var main = new MainForm())
             {
                 var page = (PaymentGatewayOperationVerifyPage)main.Open(Entry(typeof(PaymentGatewayOperationVerifyPage)));
@@ -355,6 +356,7 @@ namespace Zentalia.Tests
                         Call(dialog, "BtnBrowse__Click", null, EventArgs.Empty);
                         Pump(() => F<DataGridView>(dialog, "dgvFilePaths").Rows.Count == 1 && F<Component.ExButtonLoading>(dialog, "btnSave").Enabled);
                         verified.AddRange(F<List<PaymentGatewayOperationVerify>>(dialog, "models").SelectMany(x => x.Details).Select(x => x.Status));
+                        shown = F<DataGridView>(dialog, "dgv").Rows[0].Cells["colResult"].FormattedValue;
                         dialog.Save();
                         Pump(() => dialog.DialogResult == DialogResult.OK);
                         dialog.Close();
@@ -363,6 +365,7 @@ namespace Zentalia.Tests
                 }));
                 // The file's one payment (BR-1001, PAY-001) as the stand-in's gateway settled it.
                 Assert.Equal(new[] { "Success" }, verified.Select(x => x.ToString()));
+                Assert.Equal("Success", shown);
                 Assert.True(fits);
                 var list = F<DataGridView>(page, "dgv");
                 Pump(() => list.Rows.Count > 0);
