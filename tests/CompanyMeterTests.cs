@@ -242,6 +242,12 @@ namespace Zentalia.Tests
                 if (form is Security.Interfaces.FailedAttemptLoginRuleDialog rule)
                 {
                     F<NumericUpDown>(rule, "txtMinFailedAttemptCount").Value = 3;
+                    Call(rule, "btnAdd_LinkClicked", null, null);
+                    var grid = F<DataGridView>(rule, "dgv");
+                    grid.CurrentCell = grid.Rows[0].Cells["colDurationInMinute"];
+                    Assert.True(grid.BeginEdit(true));
+                    grid.EditingControl.Text = "5";
+                    grid.EndEdit();
                     rule.Save();
                     return;
                 }
@@ -263,7 +269,8 @@ namespace Zentalia.Tests
             });
             Assert.Equal(version, read);
             var stored = ShareAPI.Instance.Settings.Single(x => x.Key == SettingKey.BillingSecuritySetting).Value;
-            Assert.Equal(3, Newtonsoft.Json.JsonConvert.DeserializeObject<Domain.OutfaceModels.BillingSecuritySetting>(stored).FailedAttemptRuleSetting.MinFailedAttemptCountStricted);
+            var rules = Newtonsoft.Json.JsonConvert.DeserializeObject<Domain.OutfaceModels.BillingSecuritySetting>(stored).FailedAttemptRuleSetting;
+            Assert.Equal(new object[] { 3, 5 }, new object[] { rules.MinFailedAttemptCountStricted, rules.Rules.Single(x => x.FailedNumber == 3).WaitDuration });
         });
 
         // Company > Location: Reload lists the country; with it selected, New's dialog refuses an empty code, then saves a

@@ -73,6 +73,8 @@ namespace Zentalia.Security.Interfaces
             dgv.AllowUserToDeleteRows = true;
             dgv.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
             colXTime.ReadOnly = true;
+            // .NET ignores the designer's read-only columns of a read-only grid; Mono keeps them.
+            colDurationInMinute.ReadOnly = false;
 
             dgv.CellEndEdit += dgv_CellEndEdit;
             dgv.CellBeginEdit += Dgv_CellBeginEdit;
