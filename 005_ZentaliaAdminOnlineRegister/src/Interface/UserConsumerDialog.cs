@@ -57,9 +57,9 @@ namespace Zentalia.AdminOnlineRegister.Interface
             table.Controls.Add(new Label());
             table.Controls.Add(chkIsLocked);
             dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = "colConsumerCode", DataPropertyName = nameof(UserConsumerOutfaceModel.ConsumerCode), HeaderText = Properties.Resources.BillingConsumer });
-            dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = "colConsumerName", DataPropertyName = nameof(UserConsumerOutfaceModel.ConsumerName) });
+            dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = "colConsumerName", DataPropertyName = nameof(UserConsumerOutfaceModel.ConsumerName), HeaderText = Domain.Resources.ConsumerName });
             dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = "colStatus", DataPropertyName = nameof(UserConsumerOutfaceModel.Status), HeaderText = OnlineRegister.Domain.Resources.Status });
-            dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = "colLinkedDate", DataPropertyName = nameof(UserConsumerOutfaceModel.LinkedDate) });
+            dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = "colLinkedDate", DataPropertyName = nameof(UserConsumerOutfaceModel.LinkedDate), HeaderText = Domain.Resources.LinkDate });
             dgv.AutoGenerateColumns = false;
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
             buttons.Controls.AddRange(new Control[] { btnClose, btnSave, btnChannel });
