@@ -68,6 +68,9 @@ namespace Zentalia.Tests
                     F<ExAddressPicker>(company, "txtAddressText").Address = new Address { LongText = "Phnom Penh", ShortText = "PP" };
                     F<ExSearchCombo>(company, "cboExternalReceiptPaymentPriority").SetValue(priority);
                     F<CheckBox>(company, "chkBlockAllBIlling").Checked = true;
+                    foreach (var (grid, column) in new[] { ("dgvFinalRoundAccounts", "colAccountItem"), ("dgvDefaultBntAcc", "colAccountItem_10"),
+                        ("dgvDefaultConnectionFeeAcc", "colAccountItem_11"), ("dgvDefaultMiscIncomeAccounts", "colAccountItem_12"), ("dgvCollection", "colLedger") })
+                        Assert.False(F<DataGridView>(company, grid).Rows[0].Cells[column].ReadOnly);
                     foreach (var (grid, column) in new[] { ("dgvFinalRoundAccounts", "colAccountItemId"), ("dgvDefaultBntAcc", "colBondAccountItemId"),
                         ("dgvDefaultConnectionFeeAcc", "colConnectionFeeAccountId"), ("dgvDefaultMiscIncomeAccounts", "colAccountItemId_12") })
                         foreach (DataGridViewRow row in F<DataGridView>(company, grid).Rows) row.Cells[column].Value = 1;

@@ -316,6 +316,8 @@ namespace Zentalia.Company.Interfaces
                 dgvCollection.EditColumnIcon(colLedger);
                 dgvIFAccountItem.EditColumnIcon(colAccountItem_2);
                 dgvDefaultConnectionFeeAcc.EditColumnIcon(colAccountItem_11);
+                // .NET ignores the designer's read-only columns of a read-only grid; Mono keeps them.
+                colAccountItem.ReadOnly = colLedger.ReadOnly = colAccountItem_2.ReadOnly = colAccountItem_10.ReadOnly = colAccountItem_11.ReadOnly = colAccountItem_12.ReadOnly = false;
             }
 
             dgvFinalRoundAccounts.CellBeginEdit += dgvFinalRoundAccounts_CellBeginEdit;
