@@ -92,7 +92,7 @@ namespace Zentalia.Component
             var from = rang == CustomDateRang.MonthToDate || rang == CustomDateRang.AsOfMonthToDate ? new DateTime(maxDate.Year, maxDate.Month, 1)
                 : rang == CustomDateRang.YearToDate || rang == CustomDateRang.AsOfYearToDate ? new DateTime(maxDate.Year, 1, 1)
                 : rang == CustomDateRang.LAST2MONTH ? maxDate.Date.AddMonths(-2) : maxDate.Date;
-            return new DateTimePeroid { Peroid = DatePeroid.Custom, Text = custom ? "Custom" : rang.ToString(), FromDate = from, ToDate = maxDate };
+            return new DateTimePeroid { Peroid = DatePeroid.Custom, Text = custom ? "Custom" : ResourceHelper.Translate(rang), FromDate = from, ToDate = maxDate };
         }
 
         protected override void OnSelectionChangeCommitted(EventArgs e)
