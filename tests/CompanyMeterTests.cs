@@ -68,6 +68,9 @@ namespace Zentalia.Tests
                     F<ExAddressPicker>(company, "txtAddressText").Address = new Address { LongText = "Phnom Penh", ShortText = "PP" };
                     F<ExSearchCombo>(company, "cboExternalReceiptPaymentPriority").SetValue(priority);
                     F<CheckBox>(company, "chkBlockAllBIlling").Checked = true;
+                    foreach (var (grid, column) in new[] { ("dgvFinalRoundAccounts", "colAccountItem"), ("dgvDefaultBntAcc", "colAccountItem_10"),
+                        ("dgvDefaultConnectionFeeAcc", "colAccountItem_11"), ("dgvDefaultMiscIncomeAccounts", "colAccountItem_12"), ("dgvCollection", "colLedger") })
+                        Assert.False(F<DataGridView>(company, grid).Rows[0].Cells[column].ReadOnly);
                     foreach (var (grid, column) in new[] { ("dgvFinalRoundAccounts", "colAccountItemId"), ("dgvDefaultBntAcc", "colBondAccountItemId"),
                         ("dgvDefaultConnectionFeeAcc", "colConnectionFeeAccountId"), ("dgvDefaultMiscIncomeAccounts", "colAccountItemId_12") })
                         foreach (DataGridViewRow row in F<DataGridView>(company, grid).Rows) row.Cells[column].Value = 1;
@@ -242,6 +245,12 @@ namespace Zentalia.Tests
                 if (form is Security.Interfaces.FailedAttemptLoginRuleDialog rule)
                 {
                     F<NumericUpDown>(rule, "txtMinFailedAttemptCount").Value = 3;
+                    Call(rule, "btnAdd_LinkClicked", null, null);
+                    var grid = F<DataGridView>(rule, "dgv");
+                    grid.CurrentCell = grid.Rows[0].Cells["colDurationInMinute"];
+                    Assert.True(grid.BeginEdit(true));
+                    grid.EditingControl.Text = "5";
+                    grid.EndEdit();
                     rule.Save();
                     return;
                 }
@@ -263,7 +272,8 @@ namespace Zentalia.Tests
             });
             Assert.Equal(version, read);
             var stored = ShareAPI.Instance.Settings.Single(x => x.Key == SettingKey.BillingSecuritySetting).Value;
-            Assert.Equal(3, Newtonsoft.Json.JsonConvert.DeserializeObject<Domain.OutfaceModels.BillingSecuritySetting>(stored).FailedAttemptRuleSetting.MinFailedAttemptCountStricted);
+            var rules = Newtonsoft.Json.JsonConvert.DeserializeObject<Domain.OutfaceModels.BillingSecuritySetting>(stored).FailedAttemptRuleSetting;
+            Assert.Equal(new object[] { 3, 5 }, new object[] { rules.MinFailedAttemptCountStricted, rules.Rules.Single(x => x.FailedNumber == 3).WaitDuration });
         });
 
         // Company > Location: Reload lists the country; with it selected, New's dialog refuses an empty code, then saves a
