@@ -294,7 +294,7 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
                     {
                         var readings = Records("Reading").Where(r => Same(S(r["InstallationMeterId"]), S(l.Line["Id"]))).ToList();
                         var (kept, meter) = (readings.LastOrDefault(r => Same(S(r["BillingId"]), S(billing["Id"]))), Related(l.Line, "Meter", S(l.Line["mid"])) ?? new JsonObject());
-                        return (JsonNode)new JsonObject
+                        var line = new JsonObject
                         {
                             ["Id"] = kept?["Id"]?.DeepClone() ?? 0, ["InstallationId"] = l.Installation["Id"]!.DeepClone(), ["Position"] = l.Installation["ReadingPosition"]?.DeepClone() ?? 0,
                             ["InstallationMeterId"] = l.Line["Id"]!.DeepClone(), ["InstallationNo"] = l.Installation["Code"]?.DeepClone(), ["CustomerId"] = l.Installation["CustomerId"]?.DeepClone(),
@@ -302,8 +302,10 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
                             ["MeterCode"] = S(l.Line["mc"]) is { Length: > 0 } code ? code : meter["Serial"]?.DeepClone(), ["MeterSerial"] = meter["Serial"]?.DeepClone(),
                             ["Multiplier"] = Num(l.Line["mult"]) is 0 ? 1 : Num(l.Line["mult"]), ["ReadingDigit"] = meter["ReadingDigit"]?.DeepClone(), ["DecimalDigit"] = meter["DecimalDigit"]?.DeepClone(),
                             ["Previous"] = readings.LastOrDefault(r => r != kept)?["Current"]?.DeepClone() ?? Num(l.Line["PreviousReading"]), ["Current"] = kept?["Current"]?.DeepClone() ?? 0,
-                            ["IsRead"] = kept != null, ["Status"] = l.Line["insmst"]?.DeepClone() ?? 1
+                            ["IsRead"] = kept != null, ["Status"] = l.Line["insmst"]?.DeepClone() ?? 1, ["ReadingBy"] = kept?["ReadBy"]?.DeepClone() ?? "", ["InputBy"] = kept?["InputBy"]?.DeepClone() ?? ""
                         };
+                        foreach (var unset in line.Where(kv => kv.Value is null).Select(kv => kv.Key).ToList()) line.Remove(unset); // the client's numbers take no null
+                        return (JsonNode)line;
                     }).ToArray())
                 });
         }
@@ -685,7 +687,7 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
     // An adjustment: {res}/Submit{X} { {res}Id, Lines } (Invoice/SubmitAdjustment) is kept as a {res}{X} record, and each
     // line changes the record's part (its InvoiceDetail) of the same InstallationMeterId (else of its AccountItemId): the
     // line's Reading adds to the part's usage (MeterTotal, Quantity), its Amount to the part's LineTotal; the record's
-    // TotalAmount and Consumption1 are its parts' sums again. Answers the record.
+    // TotalAmount and Consumption1 are its parts' sums again, less its PaidAmount unpaid. Answers the record.
     if (verb.StartsWith("Submit", StringComparison.Ordinal) && raw.Count == 2 && o?["Lines"] is JsonArray lines
         && Records(res).FirstOrDefault(r => Same(S(r["Id"]), S(o[res + "Id"]))) is { } adjusted)
     {
@@ -697,6 +699,7 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
                 foreach (var (from, to) in new[] { ("Reading", "MeterTotal"), ("Reading", "Quantity"), ("Amount", "LineTotal") })
                     d[to] = Num(d[to]) + Num(line[from]);
         (adjusted["TotalAmount"], adjusted["Consumption1"]) = (details.Sum(d => Num(d["LineTotal"])), details.Sum(d => Num(d["MeterTotal"])));
+        foreach (var unpaid in new[] { "UnpaidAmount", "AmountToPay" }) adjusted[unpaid] = Num(adjusted["TotalAmount"]) - Num(adjusted["PaidAmount"]);
         return Results.Json(adjusted, json);
     }
     if (!operations.TryGetValue(verb, out var status)) return null;
@@ -771,10 +774,10 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
 
 // An invoice an installation of the readings (InstallationId, InstallationMeterId, Previous, Current, Multiplier), of the
 // type named (the seed's "enums" for Invoice) and Pending, its dates, due date and {X}Id the run's, its branch, consumer and
-// currency the installation's; an InvoiceDetail line a reading: its usage ((Current - Previous) x Multiplier) as
+// currency the installation's (else its tariff's); an InvoiceDetail line a reading: its usage ((Current - Previous) x Multiplier) as
 // MeterTotal and Quantity, its meter's code (mc, else the Serial of its mid), at the Rate of the step (TariffDetails) of its meter's tariff (the installation meter's tid)
 // whose StartQty..EndQty holds it (else the first step) as UnitPrice and LineTotal, with the step's account item, its Id
-// as RatingRefId; the invoice's TotalAmount and Consumption1 the lines' sums. Each reading keeps the invoice's Id.
+// as RatingRefId; the invoice's TotalAmount and Consumption1 the lines' sums, all of it unpaid (UnpaidAmount, AmountToPay). Each reading keeps the invoice's Id.
 void Bill(List<JsonObject> readings, JsonObject run, string type)
 {
     foreach (var byInstallation in readings.GroupBy(r => S(r["InstallationId"]) ?? ""))
@@ -782,7 +785,7 @@ void Bill(List<JsonObject> readings, JsonObject run, string type)
         var installation = Records("Installation").FirstOrDefault(i => Same(S(i["Id"]), byInstallation.Key)) ?? new JsonObject();
         var invoice = new JsonObject(nodeOpts) { ["Id"] = 0, ["InvoiceNo"] = "", ["InvoiceDate"] = DateTime.Now.ToString("s"), ["Title"] = $"Power {DateTime.Now:MM-yyyy}",
             ["InstallationId"] = Num(JsonValue.Create(byInstallation.Key)), ["PaidAmount"] = 0 };
-        foreach (var f in new[] { "BranchId", "ConsumerId", "CurrencyId" }) invoice[f] = installation[f]?.DeepClone();
+        foreach (var f in new[] { "BranchId", "ConsumerId", "CurrencyId" }.Where(f => installation[f] != null)) invoice[f] = installation[f]!.DeepClone();
         foreach (var (k, v) in run.Where(kv => kv.Value is JsonValue && (kv.Key.EndsWith("Date") || kv.Key.EndsWith("Id")))) invoice[k] = v!.DeepClone();
         Status("Invoice", invoice, type);
         Status("Invoice", invoice, "Pending");
@@ -792,19 +795,25 @@ void Bill(List<JsonObject> readings, JsonObject run, string type)
         foreach (var reading in byInstallation)
         {
             var meter = Records("InstallationMeter").FirstOrDefault(x => Same(S(x["Id"]), S(reading["InstallationMeterId"]))) ?? new JsonObject();
-            var used = (Num(reading["Current"]) - Num(reading["Previous"])) * (Num(reading["Multiplier"]) is 0 ? 1 : Num(reading["Multiplier"]));
-            var steps = (Records("Tariff").FirstOrDefault(t => Same(S(t["Id"]), S(meter["tid"])))?["TariffDetails"] as JsonArray ?? []).OfType<JsonObject>().ToList();
+            var multiplier = Num(reading["Multiplier"]) is 0 ? 1 : Num(reading["Multiplier"]);
+            var used = (Num(reading["Current"]) - Num(reading["Previous"])) * multiplier;
+            var tariff = Records("Tariff").FirstOrDefault(t => Same(S(t["Id"]), S(meter["tid"])));
+            var steps = (tariff?["TariffDetails"] as JsonArray ?? []).OfType<JsonObject>().ToList();
+            if (invoice["CurrencyId"] is null && tariff?["CurrencyId"] is { } currency) invoice["CurrencyId"] = currency.DeepClone();
             var step = steps.FirstOrDefault(s => Num(s["StartQty"]) <= used && used <= Num(s["EndQty"])) ?? steps.FirstOrDefault() ?? new JsonObject();
-            Upsert(Records("InvoiceDetail"), new JsonObject(nodeOpts)
+            var detail = new JsonObject(nodeOpts)
             {
                 ["Id"] = 0, ["InvoiceId"] = invoice["Id"]!.DeepClone(), ["RowNo"] = ++row, ["AccountItemId"] = step["AccountItemId"]?.DeepClone(),
                 ["ItemName"] = S(Related(step, "AccountItem", S(step["AccountItemId"]))?["Name"]) ?? "Energy", ["Quantity"] = used, ["UnitPrice"] = Num(step["Rate"]),
                 ["LineTotal"] = used * Num(step["Rate"]), ["RatingRefId"] = step["Id"]?.DeepClone(), ["TariffId"] = meter["tid"]?.DeepClone(), ["MeterClass"] = meter["mcc"]?.DeepClone(),
-                ["InstallationMeterId"] = reading["InstallationMeterId"]?.DeepClone(), ["MeterMultiplier"] = reading["Multiplier"]?.DeepClone(), ["MeterCode"] = S(meter["mc"]) is { Length: > 0 } code ? code : S(Related(meter, "Meter", S(meter["mid"]))?["Serial"]),
+                ["InstallationMeterId"] = reading["InstallationMeterId"]?.DeepClone(), ["MeterMultiplier"] = multiplier, ["MeterCode"] = S(meter["mc"]) is { Length: > 0 } code ? code : S(Related(meter, "Meter", S(meter["mid"]))?["Serial"]),
                 ["MeterPrevoius"] = S(reading["Previous"]), ["MeterCurrent"] = S(reading["Current"]), ["MeterTotal"] = used
-            }, null);
+            };
+            foreach (var unset in detail.Where(kv => kv.Value is null).Select(kv => kv.Key).ToList()) detail.Remove(unset); // the client's numbers take no null
+            Upsert(Records("InvoiceDetail"), detail, null);
             invoice["TotalAmount"] = Num(invoice["TotalAmount"]) + used * Num(step["Rate"]);
             invoice["Consumption1"] = Num(invoice["Consumption1"]) + used;
+            (invoice["UnpaidAmount"], invoice["AmountToPay"]) = (Num(invoice["TotalAmount"]), Num(invoice["TotalAmount"]));
             reading["InvoiceId"] = invoice["Id"]!.DeepClone();
         }
     }
