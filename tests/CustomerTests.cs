@@ -145,7 +145,7 @@ namespace Zentalia.Tests
         // The customer view's jobs on an installation (the view itself draws charts, which Mono cannot,
         // so its dialogs open here as it opens them): a new installation of the customer, its place and
         // meter on a one-step tariff, a reading on an on-demand bill, then a reading and an amount adjusted
-        // on the invoice the bill made.
+        // on the invoice the bill made, which is then payable.
         [Fact]
         public void InstallationAddedWithPlaceAndMeterThenReadAndAdjusted() => Ui.Run(() =>
         {
@@ -224,6 +224,8 @@ namespace Zentalia.Tests
                     Adjust(dialog, "A-2");
                 });
                 Assert.Equal(32.5m, InvoiceAPI.Instance.Find(invoice.Id).TotalAmount);
+                // What is left is payable: the consumer's debts at the payment counter.
+                Assert.Equal(32.5m, global::Zentalia.Payment.Logics.PaymentAPI.Instance.GetInvoicesByConsumerId(installation.ConsumerId).Debts.Single().UnpaidAmount);
             }
         });
 

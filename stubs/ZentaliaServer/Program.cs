@@ -361,6 +361,24 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     if (m == "GET" && raw.Count == 2 && raw[1].StartsWith("Find", StringComparison.Ordinal) && q.Count > 0 && !routes.ContainsKey(key) && store.TryGetValue(raw[0], out var findIn))
         return One(Found(raw[0], findIn, Query(q).Select(k => k.Key.Length > 2 && k.Key.EndsWith("Id") && raw[0].EndsWith(k.Key[..^2], StringComparison.OrdinalIgnoreCase)
             && !findIn.Any(r => r.ContainsKey(k.Key)) ? ("Id", k.Values) : k)).Select(WithRelated).FirstOrDefault());
+    // A consumer's payable invoices (GET {res}/Invoices{By}/{key}: Receipt/InvoicesByConsumer/{code}, ByConsumerId/{id},
+    // ByInstallation/{code}) with nothing kept there: the consumer of that Code (or Id, or of the installation of that Code)
+    // as the payment dialog reads it, with its invoices left unpaid as Debts (an invoice its own debt: its InvoiceDebtId,
+    // which Receipt/Payment pays down).
+    if (m == "GET" && raw.Count == 3 && raw[1].StartsWith("Invoices", StringComparison.Ordinal) && !routes.ContainsKey(key)
+        && (Records("Consumer").FirstOrDefault(c => ci.Equals(S(c["Code"]), raw[2]) || raw[1].EndsWith("Id") && Same(S(c["Id"]), raw[2]))
+            ?? Records("Installation").Where(i => ci.Equals(S(i["Code"]), raw[2])).Select(i => Records("Consumer").FirstOrDefault(c => Same(S(c["Id"]), S(i["ConsumerId"])))).FirstOrDefault()) is { } payer)
+    {
+        var (branch, debts) = (Related(payer, "Branch", S(payer["BranchId"])), Records("Invoice").Where(v => Same(S(v["ConsumerId"]), S(payer["Id"])) && Num(v["UnpaidAmount"]) > 0).ToList());
+        return Results.Json(new JsonObject
+        {
+            ["Id"] = payer["Id"]!.DeepClone(), ["ConsumerId"] = payer["Id"]!.DeepClone(), ["Consumer"] = $"{S(payer["Code"])} {S(payer["Name"])}",
+            ["Customer"] = S(Related(payer, "Customer", S(payer["CustomerId"]))?["Name"]) ?? "", ["CurrencyId"] = (payer["CurrencyId"] ?? debts.FirstOrDefault()?["CurrencyId"])?.DeepClone() ?? 0,
+            ["ConsumerBranchId"] = payer["BranchId"]?.DeepClone() ?? 0, ["ConsumerCompanyId"] = branch?["CompanyId"]?.DeepClone() ?? 0, ["BranchName"] = S(branch?["Name"]) ?? "",
+            ["Status"] = Records("Installation").FirstOrDefault(i => Same(S(i["ConsumerId"]), S(payer["Id"])))?["Status"]?.DeepClone() ?? 0,
+            ["Debts"] = new JsonArray(debts.Select(v => { var d = Joined(v, "Invoice"); (d["InvoiceId"], d["Priority"]) = (v["Id"]!.DeepClone(), 1); return (JsonNode)d; }).ToArray())
+        }, json);
+    }
     // A GET of a named route under a resource ({res}/{Name}, {res}/{id}/{Name}) with nothing kept there answers an
     // empty list: the client reads [] where it wants one record as no record, as it reads a 204.
     if (m == "GET" && client && p.Count > 1 && !routes.ContainsKey(key) && raw.Count is 2 or 3 && (raw.Count == 2 || IsId(raw[1])) && Regex.IsMatch(raw[^1], "^[A-Za-z]*[a-z][A-Za-z]*$"))
@@ -777,7 +795,8 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
 // currency the installation's (else its tariff's); an InvoiceDetail line a reading: its usage ((Current - Previous) x Multiplier) as
 // MeterTotal and Quantity, its meter's code (mc, else the Serial of its mid), at the Rate of the step (TariffDetails) of its meter's tariff (the installation meter's tid)
 // whose StartQty..EndQty holds it (else the first step) as UnitPrice and LineTotal, with the step's account item, its Id
-// as RatingRefId; the invoice's TotalAmount and Consumption1 the lines' sums, all of it unpaid (UnpaidAmount, AmountToPay). Each reading keeps the invoice's Id.
+// as RatingRefId; the invoice's TotalAmount and Consumption1 the lines' sums, all of it unpaid (UnpaidAmount, AmountToPay),
+// its own debt (InvoiceDebtId: its Id). Each reading keeps the invoice's Id.
 void Bill(List<JsonObject> readings, JsonObject run, string type)
 {
     foreach (var byInstallation in readings.GroupBy(r => S(r["InstallationId"]) ?? ""))
@@ -790,7 +809,7 @@ void Bill(List<JsonObject> readings, JsonObject run, string type)
         Status("Invoice", invoice, type);
         Status("Invoice", invoice, "Pending");
         Upsert(Records("Invoice"), invoice, null);
-        invoice["InvoiceNo"] = $"INV-{S(invoice["Id"]),6}".Replace(' ', '0');
+        (invoice["InvoiceNo"], invoice["InvoiceDebtId"]) = ($"INV-{S(invoice["Id"]),6}".Replace(' ', '0'), invoice["Id"]!.DeepClone());
         var row = 0;
         foreach (var reading in byInstallation)
         {
