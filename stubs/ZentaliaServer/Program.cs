@@ -794,7 +794,8 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
 // type named (the seed's "enums" for Invoice) and Pending, its dates, due date and {X}Id the run's, its branch, consumer and
 // currency the installation's (else its tariff's); an InvoiceDetail line a reading: its usage ((Current - Previous) x Multiplier) as
 // MeterTotal and Quantity, its meter's code (mc, else the Serial of its mid), at the Rate of the step (TariffDetails) of its meter's tariff (the installation meter's tid)
-// whose StartQty..EndQty holds it (else the first step) as UnitPrice and LineTotal, with the step's account item, its Id
+// whose StartQty..EndQty holds it (else the first step) as UnitPrice and LineTotal, with the step's account item (the
+// invoice takes its account type's DebtTypeId and AccountDivisionId: a debt of that type and division), the step's Id
 // as RatingRefId; the invoice's TotalAmount and Consumption1 the lines' sums, all of it unpaid (UnpaidAmount, AmountToPay),
 // its own debt (InvoiceDebtId: its Id). Each reading keeps the invoice's Id.
 void Bill(List<JsonObject> readings, JsonObject run, string type)
@@ -820,10 +821,13 @@ void Bill(List<JsonObject> readings, JsonObject run, string type)
             var steps = (tariff?["TariffDetails"] as JsonArray ?? []).OfType<JsonObject>().ToList();
             if (invoice["CurrencyId"] is null && tariff?["CurrencyId"] is { } currency) invoice["CurrencyId"] = currency.DeepClone();
             var step = steps.FirstOrDefault(s => Num(s["StartQty"]) <= used && used <= Num(s["EndQty"])) ?? steps.FirstOrDefault() ?? new JsonObject();
+            var item = Related(step, "AccountItem", S(step["AccountItemId"])) ?? new JsonObject();
+            foreach (var f in new[] { "DebtTypeId", "AccountDivisionId" })
+                if (invoice[f] is null && Related(item, "AccountType", S(item["AccountTypeId"]))?[f] is { } v) invoice[f] = v.DeepClone();
             var detail = new JsonObject(nodeOpts)
             {
                 ["Id"] = 0, ["InvoiceId"] = invoice["Id"]!.DeepClone(), ["RowNo"] = ++row, ["AccountItemId"] = step["AccountItemId"]?.DeepClone(),
-                ["ItemName"] = S(Related(step, "AccountItem", S(step["AccountItemId"]))?["Name"]) ?? "Energy", ["Quantity"] = used, ["UnitPrice"] = Num(step["Rate"]),
+                ["ItemName"] = S(item["Name"]) ?? "Energy", ["AccountDivisionId"] = invoice["AccountDivisionId"]?.DeepClone(), ["Quantity"] = used, ["UnitPrice"] = Num(step["Rate"]),
                 ["LineTotal"] = used * Num(step["Rate"]), ["RatingRefId"] = step["Id"]?.DeepClone(), ["TariffId"] = meter["tid"]?.DeepClone(), ["MeterClass"] = meter["mcc"]?.DeepClone(),
                 ["InstallationMeterId"] = reading["InstallationMeterId"]?.DeepClone(), ["MeterMultiplier"] = multiplier, ["MeterCode"] = S(meter["mc"]) is { Length: > 0 } code ? code : S(Related(meter, "Meter", S(meter["mid"]))?["Serial"]),
                 ["MeterPrevoius"] = S(reading["Previous"]), ["MeterCurrent"] = S(reading["Current"]), ["MeterTotal"] = used
