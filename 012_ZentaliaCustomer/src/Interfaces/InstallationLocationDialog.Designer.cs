@@ -465,7 +465,6 @@ namespace Zentalia.Customer.Interfaces
             this.cboBillingCycle.Choose = "";
             this.cboBillingCycle.CustomSearchForm = null;
             this.cboBillingCycle.DataSourceFn = null;
-            this.cboBillingCycle.DropDownHeight = 1;
             this.cboBillingCycle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboBillingCycle.FormattingEnabled = true;
             this.cboBillingCycle.IntegralHeight = false;
