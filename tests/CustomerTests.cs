@@ -267,7 +267,7 @@ namespace Zentalia.Tests
                     WaitFor(() => Get<DataGridView>(dialog, "dgvMeter").DataSource != null, "the activation");
                     Assert.False(Get<DataGridView>(dialog, "dgvMeter").Columns["colMeter"].ReadOnly);
                     var cycles = Get<ExSearchCombo>(dialog, "cboBillingCycle");
-                    Assert.True(cycles.DropDownHeight >= cycles.ItemHeight, "the billing cycles' list drops down too low to show one");
+                    Assert.True(cycles.DropDownHeight >= cycles.ItemHeight && cycles.ItemHeight >= cycles.Font.Height, "the billing cycles' list too low to draw a cycle");
                     Place(dialog, "cboTransformer", "cboFeeder", "cboFeederLink", "cboMeterPosition", "cboBillingCycle");
                     Get<TextBox>(dialog, "txtBoxCode").Text = "B-7";
                     Get<TextBox>(dialog, "txtReadingPosition").Text = Get<TextBox>(dialog, "txtPrintingPosition").Text = "3";

@@ -221,7 +221,6 @@ namespace Zentalia.Customer.Interfaces
             this.cboBillingCycle.FormattingEnabled = true;
             this.cboBillingCycle.IntegralHeight = false;
             this.cboBillingCycle.IsGirdViewColumn = false;
-            this.cboBillingCycle.ItemHeight = 19;
             this.cboBillingCycle.LoadAll = true;
             this.cboBillingCycle.Location = new System.Drawing.Point(678, 27);
             this.cboBillingCycle.Name = "cboBillingCycle";

@@ -469,7 +469,6 @@ namespace Zentalia.Customer.Interfaces
             this.cboBillingCycle.FormattingEnabled = true;
             this.cboBillingCycle.IntegralHeight = false;
             this.cboBillingCycle.IsGirdViewColumn = false;
-            this.cboBillingCycle.ItemHeight = 19;
             this.cboBillingCycle.LoadAll = true;
             this.cboBillingCycle.Location = new System.Drawing.Point(529, 58);
             this.cboBillingCycle.Name = "cboBillingCycle";
