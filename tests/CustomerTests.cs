@@ -201,6 +201,7 @@ namespace Zentalia.Tests
                 Assert.Equal(InstallationAPI.Instance.InstallationMeters(installation.Id).Single().Id, ondemand.Readings.Single().InstallationMeterId);
                 Dialog<InstanceBillDialog>(() => new InstanceBillDialog(ondemand, installation).ShowDialog(), dialog =>
                 {
+                    Assert.False(Get<DataGridView>(dialog, "dgv").Columns["colMeterCurrentReading"].ReadOnly, "the reading takes no input");
                     dialog.Model.Readings.Single().Current = 150;
                     Get<TextBox>(dialog, "txtNote").Text = "Read on request";
                     dialog.Save();
@@ -213,6 +214,7 @@ namespace Zentalia.Tests
                 Dialog<AdjustmentReadingDialog>(() => new AdjustmentReadingDialog(InvoiceAPI.Instance.GetAdjustmentReading(invoice.Id), installation).ShowDialog(), dialog =>
                 {
                     WaitFor(() => !dialog.Executing, "the adjustment lines");
+                    Assert.False(Get<DataGridView>(dialog, "dgv").Columns["colConsumptionAdjust"].ReadOnly, "the usage takes no input");
                     dialog.Model.Lines.Single().Reading = -10;
                     Adjust(dialog, "R-2");
                 });
@@ -220,6 +222,7 @@ namespace Zentalia.Tests
                 Dialog<AdjustmentAmountDialog>(() => new AdjustmentAmountDialog(InvoiceAPI.Instance.GetAdjustmentAmount(invoice.Id), installation).ShowDialog(), dialog =>
                 {
                     WaitFor(() => !dialog.Executing, "the adjustment lines");
+                    Assert.False(Get<DataGridView>(dialog, "dgv").Columns["colAmount"].ReadOnly, "the amount takes no input");
                     dialog.Model.Lines.Single().Amount = -5;
                     Adjust(dialog, "A-2");
                 });

@@ -72,6 +72,8 @@ namespace Zentalia.Customer.Interfaces
             this.txtRefNo.RegisterEnglishInputWith(dtpAdjustmentDate, dtpDueDate, dgv, txtAdjustment);
             this.txtRefNo.RegisterKeyEnterNextControlWith(txtAdjustmentBy, dtpAdjustmentDate, dgv, chkIsDisplayInNextBilling, dtpDueDate, txtNote);
             this.dgv.ReadOnly = false;
+            // The designer marks its columns read-only while the grid is read-only, which Windows ignores and Mono keeps.
+            foreach (DataGridViewColumn column in this.dgv.Columns) column.ReadOnly = false;
             this.dgv.AllowUserToAddRows = true;
             this.dgv.EditMode = DataGridViewEditMode.EditOnEnter;
             this.dgv.EditColumnIcon(colAmount, colAccountItem, colItemName);

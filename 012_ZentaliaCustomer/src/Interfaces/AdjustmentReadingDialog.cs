@@ -66,6 +66,8 @@ namespace Zentalia.Customer.Interfaces {
 				txtNote
 			);
 			dgv.ReadOnly = false;
+			// The designer marks its columns read-only while the grid is read-only, which Windows ignores and Mono keeps.
+			foreach (DataGridViewColumn column in dgv.Columns) column.ReadOnly = false;
 			dgv.AllowUserToAddRows = false;
 			dgv.AllowUserToDeleteRows = true;
 			dgv.EditMode = DataGridViewEditMode.EditOnEnter;

@@ -52,6 +52,8 @@ namespace Zentalia.Customer.Interfaces
         public void InitEvent()
         {
             this.dgv.ReadOnly = false;
+            // The designer marks its columns read-only while the grid is read-only, which Windows ignores and Mono keeps.
+            foreach (DataGridViewColumn column in this.dgv.Columns) column.ReadOnly = false;
             this.dtpDueDate.Enabled = dtpStartUseDate.Enabled = false;
 
             txtNote.RegisterPrimaryInput();
