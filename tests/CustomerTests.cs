@@ -207,6 +207,8 @@ namespace Zentalia.Tests
                     dialog.Save();
                 });
                 Assert.Equal(150, Sent<BillingOndemandModel>("Billing/RunOndemand").Readings.Single().Current);
+                // The next bill reads on from it.
+                Assert.Equal(150, InstallationAPI.Instance.InstallationMeters(installation.Id).Single().PreviousReading);
 
                 // The bill's invoice: 150 kWh at 0.25; 10 kWh less read, then 5 taken off.
                 var invoice = InvoiceAPI.Instance.LongList<Domain.ListModels.InvoiceListModel>(new InvoiceSearch { InstallationId = installation.Id }).Single();

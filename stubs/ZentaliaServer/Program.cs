@@ -797,7 +797,8 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
 // whose StartQty..EndQty holds it (else the first step) as UnitPrice and LineTotal, with the step's account item (the
 // invoice takes its account type's DebtTypeId and AccountDivisionId: a debt of that type and division), the step's Id
 // as RatingRefId; the invoice's TotalAmount and Consumption1 the lines' sums, all of it unpaid (UnpaidAmount, AmountToPay),
-// its own debt (InvoiceDebtId: its Id). Each reading keeps the invoice's Id.
+// its own debt (InvoiceDebtId: its Id). Each reading keeps the invoice's Id, and its meter line's PreviousReading becomes
+// the reading billed (the next bill's previous).
 void Bill(List<JsonObject> readings, JsonObject run, string type)
 {
     foreach (var byInstallation in readings.GroupBy(r => S(r["InstallationId"]) ?? ""))
@@ -837,7 +838,7 @@ void Bill(List<JsonObject> readings, JsonObject run, string type)
             invoice["TotalAmount"] = Num(invoice["TotalAmount"]) + used * Num(step["Rate"]);
             invoice["Consumption1"] = Num(invoice["Consumption1"]) + used;
             (invoice["UnpaidAmount"], invoice["AmountToPay"]) = (Num(invoice["TotalAmount"]), Num(invoice["TotalAmount"]));
-            reading["InvoiceId"] = invoice["Id"]!.DeepClone();
+            (reading["InvoiceId"], meter["PreviousReading"]) = (invoice["Id"]!.DeepClone(), reading["Current"]?.DeepClone());
         }
     }
 }
