@@ -145,7 +145,7 @@ namespace Zentalia.Tests
         // The customer view's jobs on an installation (the view itself draws charts, which Mono cannot,
         // so its dialogs open here as it opens them): a new installation of the customer, its place and
         // meter on a one-step tariff, a reading on an on-demand bill, then a reading and an amount adjusted
-        // on the invoice the bill made.
+        // on the invoice the bill made, which is then payable.
         [Fact]
         public void InstallationAddedWithPlaceAndMeterThenReadAndAdjusted() => Ui.Run(() =>
         {
@@ -201,11 +201,14 @@ namespace Zentalia.Tests
                 Assert.Equal(InstallationAPI.Instance.InstallationMeters(installation.Id).Single().Id, ondemand.Readings.Single().InstallationMeterId);
                 Dialog<InstanceBillDialog>(() => new InstanceBillDialog(ondemand, installation).ShowDialog(), dialog =>
                 {
+                    Assert.False(Get<DataGridView>(dialog, "dgv").Columns["colMeterCurrentReading"].ReadOnly, "the reading takes no input");
                     dialog.Model.Readings.Single().Current = 150;
                     Get<TextBox>(dialog, "txtNote").Text = "Read on request";
                     dialog.Save();
                 });
                 Assert.Equal(150, Sent<BillingOndemandModel>("Billing/RunOndemand").Readings.Single().Current);
+                // The next bill reads on from it.
+                Assert.Equal(150, InstallationAPI.Instance.InstallationMeters(installation.Id).Single().PreviousReading);
 
                 // The bill's invoice: 150 kWh at 0.25; 10 kWh less read, then 5 taken off.
                 var invoice = InvoiceAPI.Instance.LongList<Domain.ListModels.InvoiceListModel>(new InvoiceSearch { InstallationId = installation.Id }).Single();
@@ -213,6 +216,7 @@ namespace Zentalia.Tests
                 Dialog<AdjustmentReadingDialog>(() => new AdjustmentReadingDialog(InvoiceAPI.Instance.GetAdjustmentReading(invoice.Id), installation).ShowDialog(), dialog =>
                 {
                     WaitFor(() => !dialog.Executing, "the adjustment lines");
+                    Assert.False(Get<DataGridView>(dialog, "dgv").Columns["colConsumptionAdjust"].ReadOnly, "the usage takes no input");
                     dialog.Model.Lines.Single().Reading = -10;
                     Adjust(dialog, "R-2");
                 });
@@ -220,10 +224,13 @@ namespace Zentalia.Tests
                 Dialog<AdjustmentAmountDialog>(() => new AdjustmentAmountDialog(InvoiceAPI.Instance.GetAdjustmentAmount(invoice.Id), installation).ShowDialog(), dialog =>
                 {
                     WaitFor(() => !dialog.Executing, "the adjustment lines");
+                    Assert.False(Get<DataGridView>(dialog, "dgv").Columns["colAmount"].ReadOnly, "the amount takes no input");
                     dialog.Model.Lines.Single().Amount = -5;
                     Adjust(dialog, "A-2");
                 });
                 Assert.Equal(32.5m, InvoiceAPI.Instance.Find(invoice.Id).TotalAmount);
+                // What is left is payable: the consumer's debts at the payment counter.
+                Assert.Equal(32.5m, global::Zentalia.Payment.Logics.PaymentAPI.Instance.GetInvoicesByConsumerId(installation.ConsumerId).Debts.Single().UnpaidAmount);
             }
         });
 
@@ -266,6 +273,8 @@ namespace Zentalia.Tests
                 {
                     WaitFor(() => Get<DataGridView>(dialog, "dgvMeter").DataSource != null, "the activation");
                     Assert.False(Get<DataGridView>(dialog, "dgvMeter").Columns["colMeter"].ReadOnly);
+                    var cycles = Get<ExSearchCombo>(dialog, "cboBillingCycle");
+                    Assert.True(cycles.DropDownHeight >= cycles.ItemHeight && cycles.ItemHeight >= cycles.Font.Height, "the billing cycles' list too low to draw a cycle");
                     Place(dialog, "cboTransformer", "cboFeeder", "cboFeederLink", "cboMeterPosition", "cboBillingCycle");
                     Get<TextBox>(dialog, "txtBoxCode").Text = "B-7";
                     Get<TextBox>(dialog, "txtReadingPosition").Text = Get<TextBox>(dialog, "txtPrintingPosition").Text = "3";

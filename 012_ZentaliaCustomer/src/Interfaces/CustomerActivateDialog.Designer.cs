@@ -215,14 +215,12 @@ namespace Zentalia.Customer.Interfaces
             this.cboBillingCycle.Choose = "";
             this.cboBillingCycle.CustomSearchForm = null;
             this.cboBillingCycle.DataSourceFn = null;
-            this.cboBillingCycle.DropDownHeight = 1;
             this.cboBillingCycle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboBillingCycle.ExtDataSourceFn = null;
             this.cboBillingCycle.ExtSearchParamFn = null;
             this.cboBillingCycle.FormattingEnabled = true;
             this.cboBillingCycle.IntegralHeight = false;
             this.cboBillingCycle.IsGirdViewColumn = false;
-            this.cboBillingCycle.ItemHeight = 19;
             this.cboBillingCycle.LoadAll = true;
             this.cboBillingCycle.Location = new System.Drawing.Point(678, 27);
             this.cboBillingCycle.Name = "cboBillingCycle";

@@ -465,12 +465,10 @@ namespace Zentalia.Customer.Interfaces
             this.cboBillingCycle.Choose = "";
             this.cboBillingCycle.CustomSearchForm = null;
             this.cboBillingCycle.DataSourceFn = null;
-            this.cboBillingCycle.DropDownHeight = 1;
             this.cboBillingCycle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboBillingCycle.FormattingEnabled = true;
             this.cboBillingCycle.IntegralHeight = false;
             this.cboBillingCycle.IsGirdViewColumn = false;
-            this.cboBillingCycle.ItemHeight = 19;
             this.cboBillingCycle.LoadAll = true;
             this.cboBillingCycle.Location = new System.Drawing.Point(529, 58);
             this.cboBillingCycle.Name = "cboBillingCycle";
