@@ -201,8 +201,13 @@ namespace Zentalia.Tests
                 Assert.Equal(InstallationAPI.Instance.InstallationMeters(installation.Id).Single().Id, ondemand.Readings.Single().InstallationMeterId);
                 Dialog<InstanceBillDialog>(() => new InstanceBillDialog(ondemand, installation).ShowDialog(), dialog =>
                 {
-                    Assert.False(Get<DataGridView>(dialog, "dgv").Columns["colMeterCurrentReading"].ReadOnly, "the reading takes no input");
-                    dialog.Model.Readings.Single().Current = 150;
+                    // The reading typed into its cell and the cell left, as a user does (Mono fell over).
+                    var readings = Get<DataGridView>(dialog, "dgv");
+                    readings.Focus();
+                    readings.CurrentCell = readings.Rows[0].Cells["colMeterCurrentReading"];
+                    Assert.True(readings.IsCurrentCellInEditMode || readings.BeginEdit(true), "the reading takes no input");
+                    readings.EditingControl.Text = "150";
+                    readings.EndEdit();
                     Get<TextBox>(dialog, "txtNote").Text = "Read on request";
                     dialog.Save();
                 });

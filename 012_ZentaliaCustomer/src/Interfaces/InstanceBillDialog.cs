@@ -240,8 +240,8 @@ namespace Zentalia.Customer.Interfaces
             if (e.RowIndex == -1 || e.ColumnIndex != this.dgv.Columns[colMeterCurrentReading.Name].Index)
                 return;
 
-            // This commits the edit so ValidCurrent sees the typed value, not the stored one.
-            dgv.EndEdit();
+            // ValidCurrent sees the typed value, which updateReading put in the reading as it was
+            // typed (ending the edit here made Mono validate the cell again, until the program fell over).
             var objReading = this.dgv.CurrentRow?.DataBoundItem as Reading;
             if (objReading != null)
             {
