@@ -660,8 +660,7 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
     // Readings: {res}/Input{X} { {res}Id, Items } (Billing/InputReading) keeps each item as an X record of that {res}Id, its
     // values also under the seed's "itemFields" names for X (a reading's imid: InstallationMeterId), with the {Y}Id fields
     // it lacks of each record it names (its meter's InstallationId: of the line of the same Id and meter on a reading sheet
-    // the route holds, else of the stored meter line),
-    // in place of the one kept for the same {res}Id and ids; answers them.
+    // the route holds, else of the stored meter line), in place of the one kept for the same {res}Id and ids; answers them.
     if (verb.StartsWith("Input", StringComparison.Ordinal) && raw.Count == 2 && o?["Items"] is JsonArray inputs)
     {
         var (part, names) = (Records(verb[5..]), itemFields.GetValueOrDefault(verb[5..]) ?? []);
