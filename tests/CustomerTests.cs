@@ -322,15 +322,28 @@ namespace Zentalia.Tests
             }
         });
 
-        // Setting > Notification > Notification Template: New opens the dialog on a general template and
-        // saves it.
+        // Setting > Notification > Notification Rule and Template: a rule of one channel, then a general
+        // template on it.
         [Fact]
         public void NotificationTemplatePageAddsATemplate() => Ui.Run(() =>
         {
             using (var main = SignedIn())
             {
                 var name = "Template " + Guid.NewGuid().ToString("N").Substring(0, 6);
-                var rule = Add(new NotificationRule { CompanyId = 1, Name = "Rule of " + name, ChannelQuantity = 1 });
+                // The template's rule, made on its page: its channel picked in the line the Add link opens.
+                var rules = (NotificationRulePage)main.Open(Entry("NotificationRulePage"));
+                Dialog<NotificationRuleDialog>(() => rules.AddNew(), dialog =>
+                {
+                    WaitFor(() => Get<ComboBox>(dialog, "cboChannelQuantity").Items.Count > 0, "the channels");
+                    Get<TextBox>(dialog, "txtName").Text = "Rule of " + name;
+                    Get<ComboBox>(dialog, "cboChannelQuantity").SelectedIndex = 0;
+                    Invoke(dialog, "btnAdd_LinkClicked");
+                    var channel = ShareAPI.Instance.Find<Channel>(1);
+                    ((ExSearchCombo)Get<DataGridView>(dialog, "dgv").EditingControl).SetValue(new DropDownItemModel { Id = channel.Id, Name = channel.Name, ItemObject = channel });
+                    Get<DataGridView>(dialog, "dgv").EndEdit();
+                    dialog.Save();
+                });
+                var rule = NotificationRuleAPI.Instance.Search(new NotificationRuleSearch()).Single(x => x.Name == "Rule of " + name);
                 var page = (NotificationTemplatePage)main.Open(Entry("NotificationTemplatePage"));
                 Dialog<NotificationTemplateDialog>(() => page.AddNew(), dialog =>
                 {

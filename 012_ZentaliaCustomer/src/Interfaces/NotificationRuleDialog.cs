@@ -93,6 +93,8 @@ namespace Zentalia.Customer.Interfaces
             if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Update)
             {
                 dgv.ReadOnly = false;
+                // The designer marks its columns read-only while the grid is read-only, which Windows ignores and Mono keeps.
+                foreach (DataGridViewColumn column in dgv.Columns) column.ReadOnly = false;
                 dgv.AllowUserToAddRows = true;
                 dgv.AllowUserToDeleteRows = true;
                 dgv.EditMode = DataGridViewEditMode.EditOnEnter;
