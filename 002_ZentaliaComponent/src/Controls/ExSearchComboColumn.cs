@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Zentalia.Domain.Models;
 
@@ -52,6 +53,10 @@ namespace Zentalia.Component
         /// </summary>
         public DropDownItemModel SelectedObject => Value as DropDownItemModel;
 
+        // A cell given a list of items (as ExSearchCombo.SetValue takes one) shows its first item.
+        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter valueTypeConverter, System.ComponentModel.TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            => base.GetFormattedValue(value is IEnumerable<DropDownItemModel> items ? items.FirstOrDefault() : value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
             => DataGridView?.EditingControl is ExSearchComboCellEditingControl control && control.SelectedObject != null
                 ? control.SelectedObject : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
@@ -75,8 +80,9 @@ namespace Zentalia.Component
             control.ItemActions.Clear();
             control.ItemActions.AddRange(column.ItemActions);
             control.Items.Clear();
-            control.SetValue(Value as DropDownItemModel);
-            if (!(Value is DropDownItemModel)) control.Text = Value?.ToString() ?? string.Empty;
+            var item = Value as DropDownItemModel ?? (Value as IEnumerable<DropDownItemModel>)?.FirstOrDefault();
+            control.SetValue(item);
+            if (item == null) control.Text = Value?.ToString() ?? string.Empty;
         }
     }
 
