@@ -71,6 +71,8 @@ namespace Zentalia.Tests
                     foreach (var (grid, column) in new[] { ("dgvFinalRoundAccounts", "colAccountItem"), ("dgvDefaultBntAcc", "colAccountItem_10"),
                         ("dgvDefaultConnectionFeeAcc", "colAccountItem_11"), ("dgvDefaultMiscIncomeAccounts", "colAccountItem_12"), ("dgvCollection", "colLedger") })
                         Assert.False(F<DataGridView>(company, grid).Rows[0].Cells[column].ReadOnly);
+                    var ledgers = F<DataGridView>(company, "dgvCollection"); // its columns within its width (the ledger picker's arrow on the screen)
+                    Assert.InRange(ledgers.Columns.Cast<DataGridViewColumn>().Where(x => x.Visible).Sum(x => x.Width), 1, ledgers.ClientSize.Width);
                     foreach (var (grid, column) in new[] { ("dgvFinalRoundAccounts", "colAccountItemId"), ("dgvDefaultBntAcc", "colBondAccountItemId"),
                         ("dgvDefaultConnectionFeeAcc", "colConnectionFeeAccountId"), ("dgvDefaultMiscIncomeAccounts", "colAccountItemId_12") })
                         foreach (DataGridViewRow row in F<DataGridView>(company, grid).Rows) row.Cells[column].Value = 1;

@@ -1491,7 +1491,7 @@ namespace Zentalia.Company.Interfaces
             // 
             // colCurrencyNameCollection
             // 
-            this.colCurrencyNameCollection.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.ColumnHeader;
+            this.colCurrencyNameCollection.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.colCurrencyNameCollection.CellTemplate = new Zentalia.Company.Helpers.ListGridComboBoxHandler.DataGridViewLedgerComboBoxCell();
             this.colCurrencyNameCollection.FillWeight = 25F;
             this.colCurrencyNameCollection.HeaderText = "រូបិយបណ្ណ";
