@@ -551,6 +551,8 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
     JsonObject? Stored(JsonObject r) => Records(res).FirstOrDefault(x => Same(S(x["Id"]), S(r["Id"]))) ?? (Blank(S(r["Key"])) ? null : Records(res).FirstOrDefault(x => Same(S(x["Key"]), S(r["Key"]))));
     if (m == "PUT" && raw.Count == 2 && batch.Count > 0 && batch.All(r => Stored(r) != null))
     {
+        // A PUT of one record ({res}/{id}) names the fields of the client's model; the stored record keeps the others (a list row's joined names and totals).
+        if (IsId(raw[1]) && o != null) foreach (var (k, v) in Stored(o)!) if (!o.ContainsKey(k)) o[k] = v?.DeepClone();
         var kept = batch.Select(r => Upsert(Records(res), (JsonObject)Clone(r)!, S(Stored(r)!["Id"]))).ToList();
         return Results.Json(body is JsonArray ? new JsonArray(kept.Select(Clone).ToArray()) : kept[0], json);
     }
