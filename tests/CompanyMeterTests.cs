@@ -339,6 +339,17 @@ namespace Zentalia.Tests
             Until(() => dgv.Rows.Count > 0);
             var shown = dgv.Rows.Cast<DataGridViewRow>().Select(x => $"{x.Cells["colPhoneNumber"].Value} {x.Cells["colStatus"].FormattedValue}").ToList();
             Assert.Equal(new[] { "012345678 Active", "098765432 Terminated" }, shown);
+            // Edit: Is Locked saved (PUT onr/UserProfile/1); the list keeps the user's name and link count.
+            var (locked, listed) = (false, dgv.DataSource);
+            Run(() => { page.Edit(); Until(() => locked); }, form =>
+            {
+                F<CheckBox>(form, "chkIsLocked").Checked = true;
+                ((AdminOnlineRegister.Interface.UserConsumerDialog)form).Save();
+                Until(() => form.DialogResult == DialogResult.OK);
+                locked = true;
+            });
+            Until(() => dgv.DataSource != listed && dgv.Rows.Count > 0 && $"{dgv.Rows[0].Cells["colSOLRAZOAppConsumer"].Value} {dgv.Rows[0].Cells["colTotalActive"].Value}" == "Sok Dara 1");
+            Assert.True(AdminOnlineRegister.Logic.UserProfileAPI.Instance.Find(1).IsLocked);
             var status = F<ComboBox>(page, "cboStatus");
             Assert.Equal(new[] { "Active", "Terminated" }, status.Items.Cast<object>().Skip(1).Select(status.GetItemText));
         });
