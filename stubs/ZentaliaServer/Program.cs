@@ -57,6 +57,9 @@ var itemFields = (seed["itemFields"]?.AsObject() ?? new JsonObject()).ToDictiona
     kv => kv.Value!.AsObject().Select(e => (From: e.Key, To: S(e.Value)!)).ToList(), ci);
 // "owned": the record a record made by an operation owns (Installation: its Consumer account); see Operation.
 var owned = (seed["owned"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => S(kv.Value)!, ci);
+// "defaults": the values a record made by an operation takes where its body names none (an installation's currency,
+// which the consumer it owns then holds); see Operation.
+var defaults = (seed["defaults"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => kv.Value!.AsObject(), ci);
 // "forms": the form a GET {res}/{Verb}/{ownerId} answers (Billing/NewOndemand/{installation}): each list named, of the
 // owner's parts (the records of "of" whose "by" field is the owner's Id), each with "fields" taken from the part's.
 var forms = (seed["forms"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => kv.Value!.AsObject(), ci);
@@ -773,6 +776,7 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
     {
         var rec = (JsonObject)Clone(item)!;
         rec["Id"] = 0;
+        foreach (var (k, v) in defaults.GetValueOrDefault(res) ?? []) rec[k] ??= v?.DeepClone();
         // A record made of a list's item holds the item's values also under the seed's "itemFields" names for {res} (a
         // schedule's FromDate/ToDate: the billing's StartUseDate/EndUseDate).
         if (item != o)
