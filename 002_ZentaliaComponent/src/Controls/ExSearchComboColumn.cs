@@ -68,9 +68,9 @@ namespace Zentalia.Component
             if (Type.GetType("Mono.Runtime") == null) base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             if (!(DataGridView.EditingControl is ExSearchComboCellEditingControl control) || !(OwningColumn is ExSearchComboColumn column)) return;
             control.IsGirdViewColumn = true;
-            // The search parameters are read when the list is searched: screens set them as an edit starts.
+            // The search parameters and source are read when the list is searched: screens set them as an edit starts.
             control.SearchParamFn = () => column.SearchParamFn?.Invoke();
-            control.DataSourceFn = column.DataSourceFn;
+            control.DataSourceFn = p => column.DataSourceFn?.Invoke(p);
             control.ExtSearchParamFn = () => column.ExtSearchParamFn?.Invoke();
             control.ExtDataSourceFn = column.ExtDataSourceFn;
             control.CustomSearchForm = column.CustomSearchForm;
