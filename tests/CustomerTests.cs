@@ -145,7 +145,7 @@ namespace Zentalia.Tests
         // The customer view's jobs on an installation (the view itself draws charts, which Mono cannot,
         // so its dialogs open here as it opens them): a new installation of the customer, its place and
         // meter on a one-step tariff, a reading on an on-demand bill, then a reading and an amount adjusted
-        // on the invoice the bill made.
+        // on the invoice the bill made, which is then payable.
         [Fact]
         public void InstallationAddedWithPlaceAndMeterThenReadAndAdjusted() => Ui.Run(() =>
         {
@@ -212,6 +212,8 @@ namespace Zentalia.Tests
                     dialog.Save();
                 });
                 Assert.Equal(150, Sent<BillingOndemandModel>("Billing/RunOndemand").Readings.Single().Current);
+                // The next bill reads on from it.
+                Assert.Equal(150, InstallationAPI.Instance.InstallationMeters(installation.Id).Single().PreviousReading);
 
                 // The bill's invoice: 150 kWh at 0.25; 10 kWh less read, then 5 taken off.
                 var invoice = InvoiceAPI.Instance.LongList<Domain.ListModels.InvoiceListModel>(new InvoiceSearch { InstallationId = installation.Id }).Single();
@@ -232,6 +234,8 @@ namespace Zentalia.Tests
                     Adjust(dialog, "A-2");
                 });
                 Assert.Equal(32.5m, InvoiceAPI.Instance.Find(invoice.Id).TotalAmount);
+                // What is left is payable: the consumer's debts at the payment counter.
+                Assert.Equal(32.5m, global::Zentalia.Payment.Logics.PaymentAPI.Instance.GetInvoicesByConsumerId(installation.ConsumerId).Debts.Single().UnpaidAmount);
             }
         });
 
