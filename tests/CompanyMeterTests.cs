@@ -78,6 +78,8 @@ namespace Zentalia.Tests
                         foreach (DataGridViewRow row in F<DataGridView>(company, grid).Rows) row.Cells[column].Value = 1;
                     foreach (DataGridViewRow row in F<DataGridView>(company, "dgvCollection").Rows)
                         row.Cells["colLedgerId"].Value = (CollectionType)row.Cells["colCollectionType"].Value == CollectionType.Incoming ? 11 : 12;
+                    F<TabControl>(company, "tabMain").SelectedTab = F<TabPage>(company, "tabAccountSetting"); // Mono commits the footer's blank entry line here
+                    Application.DoEvents();
                     var footer = F<DataGridView>(company, "dgvIFAccountItem");
                     footer.Rows[footer.Rows.Add()].Cells["colInvoiceFooterAccountItemId"].Value = 1;
                     company.Save();

@@ -139,10 +139,10 @@ namespace Zentalia.Company.Interfaces
             if (inValidCollectionAccounts() && control == null)
                 control = tabAccountSetting;
 
-            // Invoice footer account items need at least one real row. The uncommitted "new row"
-            // placeholder is excluded, so a grid showing only the blank entry line still counts as
-            // empty.
-            if (dgvIFAccountItem.Rows.OfType<DataGridViewRow>().Where(x => !x.IsNewRow).Count() == 0)
+            // Invoice footer account items need at least one real row. The blank entry line (the
+            // "new row" placeholder, which Mono commits as a row as soon as EditOnEnter enters it)
+            // is excluded, so a grid showing only the blank entry line still counts as empty.
+            if (dgvIFAccountItem.Rows.OfType<DataGridViewRow>().Where(x => x.Cells[colInvoiceFooterAccountItemId.Name].Value != null).Count() == 0)
             {
                 Validator.ShowValidation(dgvIFAccountItem, string.Format(Domain.Resources.MsgPleaseSelectValue_, Domain.Resources.AccountItem), TabAlignment.Right);
                 control = control ?? tabAccountSetting;
@@ -420,7 +420,7 @@ namespace Zentalia.Company.Interfaces
             // EndEdit commits any cell still being edited, so the value the user just picked is
             // read instead of the old one.
             dgvIFAccountItem.EndEdit();
-            var accountItems = dgvIFAccountItem.Rows.OfType<DataGridViewRow>().Where(x => !x.IsNewRow).Select(x =>
+            var accountItems = dgvIFAccountItem.Rows.OfType<DataGridViewRow>().Where(x => x.Cells[colInvoiceFooterAccountItemId.Name].Value != null).Select(x =>
               (int)x.Cells[colInvoiceFooterAccountItemId.Name].Value).ToList();
             dgvDefaultBntAcc.EndEdit();
             var defaultBondAccounts = dgvDefaultBntAcc.Rows.OfType<DataGridViewRow>().Where(x => !x.IsNewRow)
