@@ -276,7 +276,8 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
         return List(server, raw[0], Records(raw[0]), Query(q));
     // UserGrant/UserGrantBranchesCompanies?UserId= : the branches granted to the user, every branch of its company as
     // stored (the admin passes every permission check; a branch made on the screen is granted too);
-    // UserGrantCompanyBranchesCompanies (the sign-in's branch list) answers that company with them as its AuthorizedBranches.
+    // UserGrantCompanyBranchesCompanies (the sign-in's branch list) answers that company with them as its AuthorizedBranches,
+    // then every other company holding branches with its own (a company made on the screen with its first branch).
     if (m == "GET" && raw.Count == 2 && ci.Equals(raw[0], "UserGrant") && raw[1] is var grant && (ci.Equals(grant, "UserGrantBranchesCompanies") || ci.Equals(grant, "UserGrantCompanyBranchesCompanies"))
         && int.TryParse(q["UserId"], out var uid) && UserById(uid) is { } user)
     {
@@ -284,7 +285,9 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
         if (ci.Equals(grant, "UserGrantBranchesCompanies")) return Results.Json(granted, json);
         var company = (JsonObject)Clone(Records("Company").FirstOrDefault(c => Same(S(c["Id"]), S(user["Company"]?["Id"]))) ?? user["Company"])!;
         company["AuthorizedBranches"] = new JsonArray(granted.Select(Clone).ToArray());
-        return Results.Json(new[] { company }, json);
+        var others = Records("Company").Where(c => !Same(S(c["Id"]), S(company["Id"]))).Select(c => (JsonObject)Clone(c)!).ToList();
+        foreach (var o in others) o["AuthorizedBranches"] = new JsonArray(Records("Branch").Where(b => Same(S(b["CompanyId"]), S(o["Id"]))).Select(Clone).ToArray());
+        return Results.Json(new[] { company }.Concat(others.Where(o => o["AuthorizedBranches"]!.AsArray().Count > 0)), json);
     }
     // A GET of {res}/{Other} where Other is a resource holding records (Billing/BillingRun, the runs StartBilling made)
     // lists them as a list model's rows.
