@@ -93,6 +93,7 @@ namespace Zentalia.Tests
             Assert.Equal("012 345 678", saved.Phone);
             var branches = BranchAPI.Instance.Search(new BranchSearch { CompanyId = saved.Id });
             Assert.Equal("B" + Stamp, branches.Single().Code);
+            Assert.Contains("B" + Stamp, OfferedBranches()); // the new company's first branch, at sign-in
             Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colCode"].Value}" == code));
 
             Grid(page).RowSelected("colCode", code);
@@ -134,7 +135,12 @@ namespace Zentalia.Tests
             });
             Assert.Equal(1, BranchAPI.Instance.Search(new BranchSearch { Search = code }).Single().CompanyId);
             Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colCode"].Value}" == code));
-            // The sign-in's branch dialog offers the new branch.
+            Assert.Contains(code, OfferedBranches()); // by the sign-in's branch dialog
+        });
+
+        // The codes of the branches the sign-in's branch dialog offers.
+        private static List<string> OfferedBranches()
+        {
             var offered = new List<string>();
             Run(() => new Security.Interfaces.SwitchBranchDialog().ShowDialog(), form =>
             {
@@ -143,8 +149,8 @@ namespace Zentalia.Tests
                 offered.AddRange(links().Select(x => ((Domain.OutfaceModels.AuthorizedBranchOutface)x.Tag).Code));
                 form.Close();
             });
-            Assert.Contains(code, offered);
-        });
+            return offered;
+        }
 
         // The branch dialog as a user fills it: code, name, contacts and each setting combo.
         private static void FillBranch(BranchDialog branch, string code)
