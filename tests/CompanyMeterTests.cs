@@ -146,6 +146,8 @@ namespace Zentalia.Tests
             {
                 Func<IEnumerable<Control>> links = () => F<Panel>(form, "pBranchList").Controls.OfType<Component.Components.ExCompanyItem>().SelectMany(x => x.Children);
                 Until(() => links().Any());
+                var tops = F<Panel>(form, "pBranchList").Controls.OfType<Component.Components.ExCompanyItem>().Select(x => x.Top).ToList();
+                Assert.Equal(tops.Count, tops.Distinct().Count()); // each company on its own lines, none drawn over another
                 offered.AddRange(links().Select(x => ((Domain.OutfaceModels.AuthorizedBranchOutface)x.Tag).Code));
                 form.Close();
             });

@@ -21,6 +21,7 @@ namespace Zentalia.Component.Components
         public ExCompanyItem()
         {
             AutoSize = true;
+            Dock = DockStyle.Top;
             Width = 320;
             Controls.Add(_branches);
             Controls.Add(_header);
