@@ -78,6 +78,8 @@ namespace Zentalia.Tests
                         foreach (DataGridViewRow row in F<DataGridView>(company, grid).Rows) row.Cells[column].Value = 1;
                     foreach (DataGridViewRow row in F<DataGridView>(company, "dgvCollection").Rows)
                         row.Cells["colLedgerId"].Value = (CollectionType)row.Cells["colCollectionType"].Value == CollectionType.Incoming ? 11 : 12;
+                    F<TabControl>(company, "tabMain").SelectedTab = F<TabPage>(company, "tabAccountSetting"); // Mono commits the footer's blank entry line here
+                    Application.DoEvents();
                     var footer = F<DataGridView>(company, "dgvIFAccountItem");
                     footer.Rows[footer.Rows.Add()].Cells["colInvoiceFooterAccountItemId"].Value = 1;
                     company.Save();
@@ -91,6 +93,7 @@ namespace Zentalia.Tests
             Assert.Equal("012 345 678", saved.Phone);
             var branches = BranchAPI.Instance.Search(new BranchSearch { CompanyId = saved.Id });
             Assert.Equal("B" + Stamp, branches.Single().Code);
+            Assert.Contains("B" + Stamp, OfferedBranches()); // the new company's first branch, at sign-in
             Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colCode"].Value}" == code));
 
             Grid(page).RowSelected("colCode", code);
@@ -132,17 +135,24 @@ namespace Zentalia.Tests
             });
             Assert.Equal(1, BranchAPI.Instance.Search(new BranchSearch { Search = code }).Single().CompanyId);
             Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colCode"].Value}" == code));
-            // The sign-in's branch dialog offers the new branch.
+            Assert.Contains(code, OfferedBranches()); // by the sign-in's branch dialog
+        });
+
+        // The codes of the branches the sign-in's branch dialog offers.
+        private static List<string> OfferedBranches()
+        {
             var offered = new List<string>();
             Run(() => new Security.Interfaces.SwitchBranchDialog().ShowDialog(), form =>
             {
                 Func<IEnumerable<Control>> links = () => F<Panel>(form, "pBranchList").Controls.OfType<Component.Components.ExCompanyItem>().SelectMany(x => x.Children);
                 Until(() => links().Any());
+                var tops = F<Panel>(form, "pBranchList").Controls.OfType<Component.Components.ExCompanyItem>().Select(x => x.Top).ToList();
+                Assert.Equal(tops.Count, tops.Distinct().Count()); // each company on its own lines, none drawn over another
                 offered.AddRange(links().Select(x => ((Domain.OutfaceModels.AuthorizedBranchOutface)x.Tag).Code));
                 form.Close();
             });
-            Assert.Contains(code, offered);
-        });
+            return offered;
+        }
 
         // The branch dialog as a user fills it: code, name, contacts and each setting combo.
         private static void FillBranch(BranchDialog branch, string code)
