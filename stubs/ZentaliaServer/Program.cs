@@ -338,18 +338,27 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     if (m == "GET" && raw.Count == 3 && IsId(raw[2]) && raw[1].EndsWith("Detail", StringComparison.Ordinal) && !routes.ContainsKey(key)
         && store.TryGetValue(raw[1][..^6] + "History", out var histories) && histories.FirstOrDefault(r => Same(S(r["Id"]), raw[2])) is { } history)
         return Results.Json(Joined(history, raw[1][..^6] + "History"), json);
+    // A field of a record by its names ("a.b": b of its object a; "a|b": the first of them that is not blank).
+    JsonNode? Field(JsonObject r, string names) => names.Split('|').Select(a => a.Split('.').Aggregate((JsonNode?)r, (x, k) => x is JsonObject xo ? xo[k] : null)).FirstOrDefault(v => !Blank(S(v)));
     // A record's parts ({res}/{id}/{X}s, Installation/{id}/InstallationMeters: the meters InstallationMeterUpdating kept;
-    // Installation/{id}/Meters) are the stored X (else {res}X) records of that {res}Id.
+    // Installation/{id}/Meters) are the stored X (else {res}X) records of that {res}Id, each also as a list model's row:
+    // its values also under the seed's "itemFields" names for that resource (a meter line's mid: MeterId; "a.b" and "a|b" as a
+    // form's fields), then joined.
     if (m == "GET" && raw.Count == 3 && IsId(raw[1]) && raw[2].EndsWith('s') && !routes.ContainsKey(key) && new[] { raw[2][..^1], raw[0] + raw[2][..^1] }
-        .Select(x => store.GetValueOrDefault(x)).FirstOrDefault(l => l != null && l.Any(r => r.ContainsKey(raw[0] + "Id"))) is { } held)
-        return Results.Json(held.Where(r => Same(S(r[raw[0] + "Id"]), raw[1])).ToList(), json);
+        .FirstOrDefault(x => store.GetValueOrDefault(x)?.Any(r => r.ContainsKey(raw[0] + "Id")) == true) is { } partRes)
+        return Results.Json(store[partRes].Where(r => Same(S(r[raw[0] + "Id"]), raw[1])).Select(r =>
+        {
+            var row = (JsonObject)Clone(r)!;
+            foreach (var (from, to) in (itemFields.GetValueOrDefault(partRes) ?? []).Where(n => !r.ContainsKey(n.To)))
+                if (Field(r, from) is { } v) row[to] = v.DeepClone();
+            return Joined(row, partRes);
+        }).ToList(), json);
     // A form of the seed's "forms" ({res}/{Verb}/{ownerId}, or {res}/{ownerId}/{Verb}: Invoice/{id}/AdjustmentReading): each
     // of its lists holds the owner's parts (those whose "where" field is not blank), each part with the form's fields taken
     // from it ("a.b": b of the part's object a; "a|b": the first of them that is not blank; a field found blank is left
     // out); the form holds the owner's Id under the "by" name (an adjustment's InvoiceId).
     if (m == "GET" && raw.Count == 3 && IsId(raw[^1]) != IsId(raw[1]) && !routes.ContainsKey(key) && forms.GetValueOrDefault(IsId(raw[1]) ? raw[2] : raw[1]) is { } form)
     {
-        JsonNode? Field(JsonObject r, string names) => names.Split('|').Select(a => a.Split('.').Aggregate((JsonNode?)r, (x, k) => x is JsonObject xo ? xo[k] : null)).FirstOrDefault(v => !Blank(S(v)));
         var (answer, ownerId) = (new JsonObject(), IsId(raw[1]) ? raw[1] : raw[2]);
         foreach (var (list, spec) in form)
             (answer[S(spec!["by"])!], answer[list]) = (Num(JsonValue.Create(ownerId)), new JsonArray(Records(S(spec["of"])!).Where(r => Same(S(r[S(spec["by"])!]), ownerId) && (spec["where"] is null || !Blank(S(r[S(spec["where"])!]))))
