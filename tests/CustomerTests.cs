@@ -295,6 +295,7 @@ namespace Zentalia.Tests
                 Assert.Equal(meter.Id, activated.Meters.Single().MeterId);
                 // The meter is fitted: the installation lists it, and the meter picker offers it no more.
                 Assert.Equal(meter.Id, InstallationAPI.Instance.InstallationMeters(pending.Id).Single().MeterId);
+                Assert.Equal(meter.Serial, InstallationAPI.Instance.GetInstallationMeters(pending.Id, (int)InstallationMeterStatus.Active).Single().MeterCode);
                 Assert.DoesNotContain(ShareAPI.Instance.Search<Domain.Models.Meter>(new MeterSearch { MeterStatus = MeterStatus.Active, CompanyId = 1 }), x => x.Id == meter.Id);
 
                 var disconnected = Installation(InstallationStatus.Disconnected);
