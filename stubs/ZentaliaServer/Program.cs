@@ -376,6 +376,9 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     if (m == "GET" && raw.Count == 3 && raw[1].StartsWith("Invalid", StringComparison.Ordinal) && IsId(raw[2]) && !routes.ContainsKey(key)
         && Records(raw[0]).Any(r => Same(S(r["Id"]), raw[2])))
         return Results.Json(new JsonObject(), json);
+    // {res}/FindByIds?ids=…&ids=… (Meter/FindByIds: the meters a dialog's lines name) answers the records of those Ids.
+    if (m == "GET" && raw.Count == 2 && raw[1] == "FindByIds" && !routes.ContainsKey(key) && store.TryGetValue(raw[0], out var byIds))
+        return Results.Json(byIds.Where(r => Query(q).Where(k => ci.Equals(k.Key, "ids")).SelectMany(k => k.Values).Any(v => Same(S(r["Id"]), v))).Select(WithRelated).ToList(), json);
     // A Find… route with a query ({res}/Find{…}?…: IssueTicket/FindRequest?TicketId=n) answers the first record matching
     // it, a {X}Id value that names no field, X the end of the resource's name (TicketId of IssueTicket), being its Id.
     if (m == "GET" && raw.Count == 2 && raw[1].StartsWith("Find", StringComparison.Ordinal) && q.Count > 0 && !routes.ContainsKey(key) && store.TryGetValue(raw[0], out var findIn))
