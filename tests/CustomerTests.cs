@@ -296,6 +296,12 @@ namespace Zentalia.Tests
                 // The meter is fitted: the installation lists it, and the meter picker offers it no more.
                 Assert.Equal(meter.Id, InstallationAPI.Instance.InstallationMeters(pending.Id).Single().MeterId);
                 Assert.Equal(meter.Serial, InstallationAPI.Instance.GetInstallationMeters(pending.Id, (int)InstallationMeterStatus.Active).Single().MeterCode);
+                Dialog<InstallationMeterDialog>(() => new InstallationMeterDialog(pending, GeneralProcess.Update).ShowDialog(), dialog =>
+                {
+                    WaitFor(() => Get<DataGridView>(dialog, "dgv").DataSource != null, "the installation's meters");
+                    Assert.Equal(meter.Id, ((Domain.Models.Meter)Get<DataGridView>(dialog, "dgv").Rows[0].Cells["colMeter"].Value)?.Id);
+                    dialog.Close();
+                });
                 Assert.DoesNotContain(ShareAPI.Instance.Search<Domain.Models.Meter>(new MeterSearch { MeterStatus = MeterStatus.Active, CompanyId = 1 }), x => x.Id == meter.Id);
 
                 var disconnected = Installation(InstallationStatus.Disconnected);
