@@ -59,6 +59,8 @@ namespace Zentalia.Customer.Interfaces
         /// <summary>The last shown column takes the grid's spare width.</summary>
         public void ApplyFillColumnMode(ExDataGridView dgv)
         {
+            // Mono counts the hidden columns before the shown ones in the sideways scroll: the hidden go last.
+            dgv.Columns.OfType<DataGridViewColumn>().Where(x => !x.Visible).ToList().ForEach(x => x.DisplayIndex = dgv.Columns.Count - 1);
             var columns = dgv.Columns.OfType<DataGridViewColumn>().Where(x => x.Visible).OrderBy(x => x.DisplayIndex).ToList();
             columns.ForEach(x => { if (x.AutoSizeMode == DataGridViewAutoSizeColumnMode.Fill) x.AutoSizeMode = DataGridViewAutoSizeColumnMode.NotSet; });
             if (columns.Any()) columns.Last().AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
