@@ -140,13 +140,15 @@ namespace Zentalia.Tests
             }
         });
 
-        // Billing > Billing Plan: a new plan is saved and shown with the branch's groups not yet planned in N/A.
+        // Billing > Billing Plan: a new plan is saved and shown with the branch's groups not yet planned in N/A; a group
+        // dragged onto a day stays there after Refresh, and Billing Center lists its cycle.
         [Fact]
         public void BillingPlanAddShowsThePlanWithUnplannedGroupsInNA() => Ui.Run(() =>
         {
             using (var main = SignIn())
             {
                 var group = BillingCycleGroupAPI.Instance.Add(new BillingCycleGroup { BranchId = 1, Name = "Plan group " + Run });
+                var cycle = BillingCycleAPI.Instance.Add(new BillingCycle { BranchId = 1, Code = "P" + Run, Name = "Plan cycle " + Run, BillingCycleGroupId = group.Id });
                 OnUiThread(() =>
                 {
                     var page = (BillingPlanPage)OpenEntry(main, "BillingPlanPage");
@@ -164,6 +166,25 @@ namespace Zentalia.Tests
                     Assert.Contains(BillingPlanAPI.Instance.Search(new BillingPlanSearch { BranchId = 1 }), x => x.Name == "Plan " + Run);
                     Assert.Equal(7 + 2, dgv.Columns.Count);
                     Assert.Contains(dgv.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[page.NAColumnName].Value == group.Name);
+
+                    // Dragged from N/A onto the 4th (the mouse down on its cell, the drop on the day's first cell).
+                    var from = dgv.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[page.NAColumnName].Value == group.Name).Cells[page.NAColumnName];
+                    var day = page.ColumnFirstName + new DateTime(2027, 1, 4).ToShortDateString();
+                    var at = dgv.GetCellDisplayRectangle(from.ColumnIndex, from.RowIndex, false);
+                    Invoke(page, "dgv_MouseDown", dgv, new MouseEventArgs(MouseButtons.Left, 1, at.X + 2, at.Y + 2, 0));
+                    var to = dgv.PointToScreen(dgv.GetCellDisplayRectangle(dgv.Columns[day].Index, 0, false).Location + new System.Drawing.Size(2, 2));
+                    Invoke(page, "dgv_DragDrop", dgv, new DragEventArgs(null, 0, to.X, to.Y, DragDropEffects.Move, DragDropEffects.Move));
+                    Pump(() => dgv.Enabled && (string)dgv.Rows[0].Cells[day].Value == group.Name);
+                    Invoke(page, "_btnRefresh_Click", null, EventArgs.Empty);
+                    Pump(() => false, 1000);
+                    Pump(() => !dgv.Executing);
+                    Assert.Equal(group.Name, dgv.Rows[0].Cells[day].Value);
+                    Assert.DoesNotContain(dgv.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[page.NAColumnName].Value == group.Name);
+                    var center = (ListPage)OpenEntry(main, "BillingCenterPage");
+                    var rows = Field<ExDataGridView>(center, "dgv");
+                    center.Reload();
+                    Pump(() => rows.Rows.Cast<DataGridViewRow>().Any(r => (r.DataBoundItem as Domain.ListModels.BillingListModel)?.BillingCycleId == cycle.Id));
+                    Assert.Contains(rows.Rows.Cast<DataGridViewRow>(), r => (r.DataBoundItem as Domain.ListModels.BillingListModel)?.BillingCycleId == cycle.Id);
                 });
             }
         });
@@ -212,6 +233,8 @@ namespace Zentalia.Tests
                         billingCycle = Field<TextBox>(dialog, "txtBillingCycle").Text;
                     });
                     Assert.Equal("C01 Cycle 01", billingCycle);
+                    // The run holds the cycle's installations.
+                    Assert.Equal(10m, history.BillingRunGroups.Values.SelectMany(x => x).Single(x => x.BillingId == made.Id).TotalInstallation);
                 });
             }
         });
@@ -456,7 +479,7 @@ namespace Zentalia.Tests
             }
         });
 
-        // Billing > Digital Bill > Bill Model: with no map saved yet, a valid base URL and mapping save the first map.
+        // Billing > Digital Bill > Bill Model: a valid base URL and mapping save the map, which the dialog shows when reopened.
         [Fact]
         public void BillModelSavesTheFirstMap() => Ui.Run(() =>
         {
@@ -469,6 +492,14 @@ namespace Zentalia.Tests
                     dialog.Save();
                 }));
                 Assert.Contains("https://biller.example.com/" + Run, Posted("BillGateWay/BillerMapModel"));
+                string reopened = null;
+                OnUiThread(() => WorkDialog<BillerModelDialog>(() => OpenEntry(main, "BillerModelDialog"), dialog =>
+                {
+                    Settle(dialog, () => Field<TextBox>(dialog, "txtBaseUrl").Text != "");
+                    reopened = Field<TextBox>(dialog, "txtBaseUrl").Text + " " + Field<TextBox>(dialog, "txtStringMapping").Text.Contains("InvoiceNo");
+                    dialog.Close();
+                }));
+                Assert.Equal("https://biller.example.com/" + Run + " True", reopened);
             }
         });
 

@@ -66,6 +66,8 @@ var forms = (seed["forms"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => k
 // "parts": the lists of an operation's body kept as records of the record operated on (see Operation).
 var parts = (seed["parts"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => kv.Value!.AsObject(), ci);
 var operations = (seed["operations"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => S(kv.Value) ?? "", ci);
+// "wrapped": the resources whose server answers in an envelope, with the field that holds the answer (BillGateWay: its Result).
+var wrapped = (seed["wrapped"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => S(kv.Value)!, ci);
 var who = ""; // the signed-in user's name on the request being handled (the client's X-UserName header)
 var files = new Dictionary<string, byte[]>(ci);
 var access = new Dictionary<string, int>();
@@ -171,7 +173,10 @@ async Task<IResult> Handle(HttpContext c)
     lock (gate)
     {
         try { who = Encoding.UTF8.GetString(Convert.FromBase64String(c.Request.Headers["X-UserName"].ToString())); } catch (FormatException) { who = ""; }
-        return server == "media" ? Media(BaseOf(c), raw, m, c.Request.Query, body) : Dispatch(server, raw, m, c.Request.Query, body, c.Request.Headers.ContainsKey("X-Client-Version"));
+        var envelope = raw.Count > 0 ? wrapped.GetValueOrDefault(raw[0]) : null;
+        var answer = server == "media" ? Media(BaseOf(c), raw, m, c.Request.Query, body) : Dispatch(server, raw, m, c.Request.Query, body, c.Request.Headers.ContainsKey("X-Client-Version"));
+        // A resource the seed's "wrapped" names answers in its envelope: the answer (none: null) under the envelope's field.
+        return envelope == null ? answer : Results.Json(new JsonObject { [envelope] = answer is IValueHttpResult { Value: var v } ? JsonSerializer.SerializeToNode(v, json) : null }, json);
     }
 }
 
@@ -313,6 +318,31 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
                 });
         }
         if (sheets.Count > 0) return Results.Json(sheets, json);
+    }
+    // The billings in a plan's days (GET {res}/{X}In{Y}: BillingPlan/BillingInPlanDetail, X Billing, the {res}'s parts {X}{Y}
+    // stored): the rows the route holds, then a row a cycle ({X}Cycle) of the group ({X}CycleGroupId) that each part puts on a
+    // day of its {res}, where those rows hold none of it: its code and name, group, installations and branch, the part's Id and day
+    // (NextDate), and its last {X}'s Id, dates and status (none: Ready); those matching the query.
+    if (m == "GET" && raw.Count == 2 && Regex.Match(raw[1], "^([A-Z][a-z]+)In([A-Z].*)$") is { Success: true } named && store.TryGetValue(named.Groups[1].Value + named.Groups[2].Value, out var planned))
+    {
+        var (x, rows) = (named.Groups[1].Value, (routes.GetValueOrDefault(key) as JsonArray ?? []).OfType<JsonObject>().Select(r => (JsonObject)Clone(r)!).ToList());
+        DateTime Day(JsonNode? n) => DateTime.TryParse(S(n), CultureInfo.InvariantCulture, DateTimeStyles.None, out var d) ? d.Date : DateTime.MinValue;
+        foreach (var part in planned.Where(d => Records(raw[0]).FirstOrDefault(r => Same(S(r["Id"]), S(d[raw[0] + "Id"]))) is { } plan && Day(plan["FromDate"]) <= Day(d["PlanDate"]) && Day(d["PlanDate"]) <= Day(plan["ToDate"])))
+            foreach (var cycle in Records(x + "Cycle").Where(c => Same(S(c[x + "CycleGroupId"]), S(part[x + "CycleGroupId"])) && !rows.Any(r => Same(S(r[x + "CycleId"]), S(c["Id"])))))
+            {
+                var last = Records(x).LastOrDefault(b => Same(S(b[x + "CycleId"]), S(cycle["Id"])));
+                var row = new JsonObject
+                {
+                    ["Id"] = last?["Id"]?.DeepClone() ?? 0, [x + "CycleId"] = cycle["Id"]!.DeepClone(), [x + "CycleName"] = $"{S(cycle["Code"])} {S(cycle["Name"])}".Trim(),
+                    ["GroupId"] = part[x + "CycleGroupId"]!.DeepClone(), ["GroupName"] = S(Related(part, x + "CycleGroup", S(part[x + "CycleGroupId"]))?["Name"]) ?? "",
+                    ["TotalInstallation"] = Num(cycle["TotalInstallation"]), ["BranchId"] = cycle["BranchId"]?.DeepClone(), [x + named.Groups[2].Value + "Id"] = part["Id"]!.DeepClone(),
+                    ["NextDate"] = part["PlanDate"]?.DeepClone(), ["FromDate"] = last?["StartUseDate"]?.DeepClone(), ["ToDate"] = last?["EndUseDate"]?.DeepClone(),
+                    ["Status"] = last?["Status"]?.DeepClone() ?? long.Parse(EnumValue(x, "Status", "Ready") ?? "1")
+                };
+                foreach (var unset in row.Where(kv => kv.Value is null).Select(kv => kv.Key).ToList()) row.Remove(unset); // the client's dates take no null
+                rows.Add(row);
+            }
+        return List(server, key, rows, Query(q));
     }
     // {res}/Include{Part} (CounterType/IncludeDetail) lists the resource's records with their parts, as stored.
     if (m == "GET" && raw.Count == 2 && raw[1].StartsWith("Include", StringComparison.OrdinalIgnoreCase))
@@ -694,6 +724,17 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
         foreach (var gone in (o["Remove" + ins.Key[14..]] as JsonArray ?? []).OfType<JsonObject>()) part.RemoveAll(r => Same(S(r["Id"]), S(gone["Id"])));
         return Results.Json(kept, json);
     }
+    // {res}/CreateUpdate{…} of a part (BillingPlanDetail/CreateUpdateGroup: a {res} named after its owner, holding the owner's
+    // Id as {Owner}Id) keeps it as a {res} record, added (Id 0) or in place of the one of its Id; the owner's list of them
+    // ({res} less the owner's name, plural: the plan's Details) then holds its stored {res} records. Answers it as kept.
+    if (verb.StartsWith("CreateUpdate", StringComparison.Ordinal) && raw.Count == 2 && o != null
+        && store.Keys.Where(k => res.Length > k.Length && res.StartsWith(k, StringComparison.OrdinalIgnoreCase) && o.ContainsKey(k + "Id")).MaxBy(k => k.Length) is { } ownerRes)
+    {
+        var part = Upsert(Records(res), (JsonObject)Clone(o)!, null);
+        if (Records(ownerRes).FirstOrDefault(r => Same(S(r["Id"]), S(o[ownerRes + "Id"]))) is { } owner)
+            owner[res[ownerRes.Length..] + "s"] = new JsonArray(Records(res).Where(r => Same(S(r[ownerRes + "Id"]), S(owner["Id"]))).Select(Clone).ToArray());
+        return Results.Json(part, json);
+    }
     // Readings: {res}/Input{X} { {res}Id, Items } (Billing/InputReading) keeps each item as an X record of that {res}Id, its
     // values also under the seed's "itemFields" names for X (a reading's imid: InstallationMeterId), with the {Y}Id fields
     // it lacks of each record it names (its meter's InstallationId: of the line of the same Id and meter on a reading sheet
@@ -797,6 +838,12 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
         if (item != o)
             foreach (var (from, to) in itemFields.GetValueOrDefault(res) ?? [])
                 rec[to] ??= item[from]?.DeepClone();
+        // It takes the {Y}Id fields and Total{Y} counts it lacks of each record the item names (a schedule's cycle: its
+        // branch, group and installations), which its run line holds too.
+        if (item != o)
+            foreach (var (k, v) in item.Where(kv => kv.Key.Length > 2 && kv.Key.EndsWith("Id")).ToList())
+                foreach (var (f, fv) in Related(item, k[..^2], S(v)) ?? new JsonObject())
+                    if ((f.Length > 2 && f.EndsWith("Id") || f.StartsWith("Total")) && !rec.ContainsKey(f)) rec[f] = fv?.DeepClone();
         Upsert(recs, rec, null);
         var number = rec.ContainsKey(res + "No") ? res + "No" : "Code";
         if (string.IsNullOrEmpty(S(rec[number]))) rec[number] = $"{S(rec["Id"]),6}".Replace(' ', '0');
@@ -814,6 +861,7 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
         if (item != o)
         {
             var line = (JsonObject)Clone(item)!;
+            foreach (var (f, fv) in rec.Where(kv => kv.Key.Length > 2 && kv.Key.EndsWith("Id") || kv.Key.StartsWith("Total")).ToList()) line[f] ??= fv?.DeepClone();
             (line["Id"], line[res + "Id"], line["RunDate"], line["RunBy"]) = (0, rec["Id"]!.DeepClone(), DateTime.Now.ToString("s"), who);
             Upsert(Records(res + "Run"), line, null);
         }
