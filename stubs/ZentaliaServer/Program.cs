@@ -326,7 +326,8 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     if (m == "GET" && raw.Count == 2 && Regex.Match(raw[1], "^([A-Z][a-z]+)In([A-Z].*)$") is { Success: true } named && store.TryGetValue(named.Groups[1].Value + named.Groups[2].Value, out var planned))
     {
         var (x, rows) = (named.Groups[1].Value, (routes.GetValueOrDefault(key) as JsonArray ?? []).OfType<JsonObject>().Select(r => (JsonObject)Clone(r)!).ToList());
-        DateTime Day(JsonNode? n) => DateTime.TryParse(S(n), CultureInfo.InvariantCulture, DateTimeStyles.None, out var d) ? d.Date : DateTime.MinValue;
+        DateTime Day(JsonNode? n) => Regex.Match(S(n) ?? "", @"^/Date\((-?\d+)") is { Success: true } ms ? DateTimeOffset.FromUnixTimeMilliseconds(long.Parse(ms.Groups[1].Value)).UtcDateTime.Date // the client's dates: /Date(ms)/
+            : DateTime.TryParse(S(n), CultureInfo.InvariantCulture, DateTimeStyles.None, out var d) ? d.Date : DateTime.MinValue;
         foreach (var part in planned.Where(d => Records(raw[0]).FirstOrDefault(r => Same(S(r["Id"]), S(d[raw[0] + "Id"]))) is { } plan && Day(plan["FromDate"]) <= Day(d["PlanDate"]) && Day(d["PlanDate"]) <= Day(plan["ToDate"])))
             foreach (var cycle in Records(x + "Cycle").Where(c => Same(S(c[x + "CycleGroupId"]), S(part[x + "CycleGroupId"])) && !rows.Any(r => Same(S(r[x + "CycleId"]), S(c["Id"])))))
             {
