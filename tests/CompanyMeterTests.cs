@@ -364,6 +364,41 @@ namespace Zentalia.Tests
             Assert.Equal(new[] { "Active", "Terminated" }, status.Items.Cast<object>().Skip(1).Select(status.GetItemText));
         });
 
+        // SOLRAZO App > Request > View: the view of a ticket shows its code, contact and status.
+        [Fact]
+        public void RequestViewShowsTheTicketsCodeContactAndStatus() => Ui.Run(() =>
+        {
+            var page = Open<AdminOnlineRegister.Interface.IssueTicketPage>();
+            page.Reload();
+            var dgv = Grid(page);
+            Until(() => dgv.Rows.Count > 0);
+            dgv.Rows[0].Selected = true;
+            string[] shown = null;
+            Run(() => { page.View(); Until(() => shown != null); }, form => { shown = form.GetAllControls().OfType<TextBox>().Select(x => x.Text).ToArray(); form.Close(); });
+            Assert.Equal(new[] { "APP-0001", "012345678", "Pending" }, new[] { shown[0], shown[1], shown[3] });
+        });
+
+        // SOLRAZO App > Dashboard: the chart asks to be painted again once the statistic the report server answers is
+        // charted, as the page first opens.
+        [Fact]
+        public void DashboardRepaintsTheStatisticWhenFirstOpened() => Ui.Run(() =>
+        {
+            _main.Show();
+            try
+            {
+                var page = Open<AdminOnlineRegister.Interface.DashboardPage>();
+                var repainted = false;
+                F<Control>(page, "chartUser").Invalidated += (s, e) => repainted |= page.Model != null;
+                Until(() => repainted);
+            }
+            finally
+            {
+                // Hidden again, so no paint of its tabs is left for after they are gone.
+                _main.Hide();
+                Application.DoEvents();
+            }
+        });
+
         [Fact]
         public void SequenceIsSavedAndItsFormatPreviewsTheNextNumber() => Ui.Run(() =>
         {

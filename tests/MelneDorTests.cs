@@ -269,7 +269,8 @@ namespace Zentalia.Tests
         }
 
         // Customer Care > Setting: a station, a main status, a service with its status and a sequence, each added
-        // through its page; the status is added under the selected service and kept by the server for it.
+        // through its page; the status is added under the selected service and kept by the server for it, then
+        // updated and removed there.
         [Fact]
         public void StationServiceWithItsStatusesAndSequenceAreAddedFromTheirPages() => Ui.Run(() =>
         {
@@ -301,6 +302,13 @@ namespace Zentalia.Tests
                     Assert.True(status.DisplayStatus == "Received at counter", string.Join(" | ", seen));
                     Assert.Equal(mainStatus.Id, status.MainStatusId);
                     Assert.Single(MelneDor.Logics.ServiceStatusAPI.Instance.Search(new ServiceStatusSearch { ServiceId = service.Id }));
+                    // Update opens on the status's main status (the list's row holds it); Remove takes the status away.
+                    SelectRow(Field<ExDataGridView>(page, "dgvStatus"), status.Id);
+                    object shown = null;
+                    Modal.Run(() => page.OpenStatus(Zentalia.Base.Helpers.GeneralProcess.Update), dialog => { shown = Field<ExSearchCombo>(dialog, "cboMainStatus").SelectedValue; dialog.Close(); });
+                    Assert.Equal(mainStatus.Id.ToString(), $"{shown}");
+                    Modal.Run(() => { page.OpenStatus(Zentalia.Base.Helpers.GeneralProcess.Remove); Pump(() => page.Statuses.Count == 0); }, Saved);
+                    Assert.Empty(page.Statuses);
                     // The stand-in keeps one store per record name for all servers: the sequence leaves it for the
                     // other parts' sequence lists.
                     MelneDor.Logics.SequenceAPI.Instance.Remove(sequence);

@@ -23,6 +23,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
     /// </summary>
     public class NamedCollection<T> : Collection<T> where T : ChartNamedElement, new()
     {
+        internal event Action<T> Inserted;
+
+        protected override void InsertItem(int index, T item)
+        {
+            base.InsertItem(index, item);
+            Inserted?.Invoke(item);
+        }
+
         public T this[string name] => this.FirstOrDefault(x => x.Name == name) ?? throw new ArgumentException($"'{name}' is not in the collection.");
 
         /// <summary>
@@ -165,6 +173,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class DataPointCollection : Collection<DataPoint>
     {
         /// <summary>
+        /// Raised when points are added or cleared: the chart paints them again.
+        /// </summary>
+        internal event EventHandler Changed;
+
+        protected override void InsertItem(int index, DataPoint item) { base.InsertItem(index, item); Changed?.Invoke(this, EventArgs.Empty); }
+        protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(this, EventArgs.Empty); }
+
+        /// <summary>
         /// Adds a point: x becomes its label, the y values its values. Returns its position.
         /// </summary>
         public int AddXY(object xValue, params object[] yValue)
@@ -200,6 +216,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Chart()
         {
             DoubleBuffered = true;
+            // A series' points are painted again when they change, as by the real chart.
+            Series.Inserted += series => { series.Points.Changed += (s, e) => Invalidate(); Invalidate(); };
         }
 
         public void BeginInit()

@@ -439,7 +439,9 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     }
     switch (verb, m)
     {
-        case ("", "GET") when id == null: return List(server, p[0], recs, Query(q));
+        // Rows holding a related record as an object (a service status's Service, as the client posted it) are of a model
+        // that holds its related records: each row carries the others too, as GET {res}/{id} answers it (its MainStatus).
+        case ("", "GET") when id == null: return List(server, p[0], recs.Select(r => r.Any(kv => kv.Value is JsonObject o && !Blank(S(o["Id"])) && Same(S(o["Id"]), S(r[kv.Key + "Id"]))) ? WithRelated(r) : r).ToList(), Query(q));
         case ("list", "GET") when id == null: return List(server, p[0], recs, Query(q), true);
         case ("getsearch" or "query", "POST"): return List(server, p[0], recs, Criteria(server, body), true);
         // DI reads these answers as IsDuplicateOutface and CanRemoveOutface, the other clients as a bare yes or no.
