@@ -181,6 +181,9 @@ namespace Zentalia.Tests
                     dialog.Save();
                 });
                 Assert.Equal("B-9", Sent<InstallationLocationUpdatingModel>("Installation/InstallationLocationUpdating").BoxCode);
+                // The installation is at its new place (the view's box and cycle).
+                var placed = InstallationAPI.Instance.Find(installation.Id);
+                Assert.Equal(new object[] { "B-9", "BC1" }, new object[] { placed.BoxCode, placed.BillingCycle?.Code });
 
                 var meter = Meter("M-" + installation.Id);
                 var item = Add(new AccountItem { Code = "E" + installation.Id, Name = "Energy", CurrencyId = 1, CompanyId = 1 });
@@ -212,8 +215,13 @@ namespace Zentalia.Tests
                     dialog.Save();
                 });
                 Assert.Equal(150, Sent<BillingOndemandModel>("Billing/RunOndemand").Readings.Single().Current);
-                // The next bill reads on from it.
+                // The next bill reads on from it, and the installation's reading log lists it.
                 Assert.Equal(150, InstallationAPI.Instance.InstallationMeters(installation.Id).Single().PreviousReading);
+                Dialog<ReadingLogDialog>(() => new ReadingLogDialog(installation).ShowDialog(), dialog =>
+                {
+                    WaitFor(() => Get<TreeGridView>(dialog, "dgv").Nodes.Any(n => n.Nodes.Any(r => r.Tag is ReadingLogModel log && decimal.Parse(log.Current) == 150)), "the reading in the log");
+                    dialog.Close();
+                });
 
                 // The bill's invoice: 150 kWh at 0.25; 10 kWh less read, then 5 taken off.
                 var invoice = InvoiceAPI.Instance.LongList<Domain.ListModels.InvoiceListModel>(new InvoiceSearch { InstallationId = installation.Id }).Single();
@@ -263,7 +271,8 @@ namespace Zentalia.Tests
         });
 
         // Customer > Activate lists the installations waiting for activation and activates one with its
-        // place and meter; Customer > Reconnect Customer reconnects a disconnected one.
+        // place and meter; the view's actions then take it from status to status (each the one its menu
+        // offers the next action for), Customer > Reconnect Customer reconnecting it once disconnected.
         [Fact]
         public void PendingInstallationActivatesAndDisconnectedOneReconnects() => Ui.Run(() =>
         {
@@ -304,17 +313,31 @@ namespace Zentalia.Tests
                 });
                 Assert.DoesNotContain(ShareAPI.Instance.Search<Domain.Models.Meter>(new MeterSearch { MeterStatus = MeterStatus.Active, CompanyId = 1 }), x => x.Id == meter.Id);
 
-                var disconnected = Installation(InstallationStatus.Disconnected);
+                InstallationStatus After<T>(Func<Installation, T> open) where T : ExDialog
+                {
+                    Dialog<T>(() => open(InstallationAPI.Instance.Find(pending.Id)).ShowDialog(), dialog =>
+                    {
+                        Get<TextBox>(dialog, "txtRefNo").Text = "R-1";
+                        Get<TextBox>(dialog, "txtNote").Text = "Noted";
+                        ((IDialog)dialog).Save();
+                    });
+                    return InstallationAPI.Instance.Find(pending.Id).Status;
+                }
+                Assert.Equal(InstallationStatus.Connected, InstallationAPI.Instance.Find(pending.Id).Status);
+                Assert.Equal(InstallationStatus.Suspend, After(x => new InstallationSuspendDialog(x)));
+                Assert.Equal(InstallationStatus.Connected, After(x => new InstallationResumeDialog(new InstallationResumeModel(), x)));
+                Assert.Equal(InstallationStatus.DisConnect, After(x => new InstallationDisConnectDialog(new InstallationDisconnectModel(), x)));
                 var reconnect = (ReconnectCustomerPage)main.Open(Entry("ReconnectCustomerPage"));
                 grid = Get<ExDataGridView>(reconnect, "dgv");
-                WaitFor(() => Select(grid, disconnected.Id), "the disconnected installation");
+                WaitFor(() => Select(grid, pending.Id), "the disconnected installation");
                 Dialog<InstallationReConnectDialog>(() => reconnect.Edit(), dialog =>
                 {
                     Get<TextBox>(dialog, "txtRefNo").Text = "R-1";
                     Get<TextBox>(dialog, "txtNote").Text = "Debt paid";
                     dialog.Save();
                 });
-                Assert.Equal("R-1", Sent<InstallationReconnectModel>($"Installation/{disconnected.Id}/ReConnect").RefNo);
+                Assert.Equal(InstallationStatus.Connected, InstallationAPI.Instance.Find(pending.Id).Status);
+                Assert.Equal(InstallationStatus.Terminated, After(x => new InstallationCloseDialog(new InstallationCloseModel(), x)));
             }
         });
 

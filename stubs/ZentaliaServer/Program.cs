@@ -694,6 +694,13 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
         foreach (var gone in (o["Remove" + ins.Key[14..]] as JsonArray ?? []).OfType<JsonObject>()) part.RemoveAll(r => Same(S(r["Id"]), S(gone["Id"])));
         return Results.Json(kept, json);
     }
+    // An updating form of no parts ({res}/{X}Updating { Id, ... }: Installation/InstallationLocationUpdating, its place and
+    // cycle) gives the record of that Id the body's plain values; answers the body.
+    if (verb.EndsWith("Updating", StringComparison.Ordinal) && raw.Count == 2 && Records(res).FirstOrDefault(r => Same(S(r["Id"]), S(o?["Id"]))) is { } updated)
+    {
+        foreach (var (k, v) in o!.Where(kv => kv.Value is JsonValue && kv.Key != "Id").ToList()) updated[k] = v!.DeepClone();
+        return Results.Json(o, json);
+    }
     // Readings: {res}/Input{X} { {res}Id, Items } (Billing/InputReading) keeps each item as an X record of that {res}Id, its
     // values also under the seed's "itemFields" names for X (a reading's imid: InstallationMeterId), with the {Y}Id fields
     // it lacks of each record it names (its meter's InstallationId: of the line of the same Id and meter on a reading sheet
@@ -717,13 +724,30 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
         }
         return Results.Json(kept, json);
     }
+    // A log ({res}/{X}Logs { {res}Id, {Y}Id }: Installation/ReadingLogs { InstallationId, InstallationMeterId }) lists the X
+    // records kept for that {res}Id (and {Y}Id, unless blank; the dates filter nothing), a group a {Y}Id: the {Y}Id, the
+    // code of its Y (a meter line's mc, else its meter's Serial: MeterCode) and the records as {X}Logs, each with that code,
+    // its date (LogDate: RowDate, else CurrentDate) and the seed's "enums" {X}Log status for Input{X} (its Type).
+    if (verb.EndsWith("Logs", StringComparison.Ordinal) && raw.Count == 2 && o?.FirstOrDefault(kv => kv.Key.EndsWith("Id") && kv.Key != res + "Id").Key is { } by)
+        return Results.Json(Records(verb[..^4]).Where(r => Same(S(r[res + "Id"]), S(o[res + "Id"])) && (Blank(S(o[by])) || Same(S(r[by]), S(o[by])))).GroupBy(r => S(r[by]) ?? "").Select(g =>
+        {
+            var of = Records(by[..^2]).FirstOrDefault(x => Same(S(x["Id"]), g.Key)) ?? new JsonObject();
+            var code = S(of["mc"]) is { Length: > 0 } mc ? mc : S(Related(of, "Meter", S(of["mid"]))?["Serial"]) ?? "";
+            return new JsonObject { [by] = Num(JsonValue.Create(g.Key)), ["MeterCode"] = code, [verb] = new JsonArray(g.Select(r =>
+            {
+                var log = (JsonObject)Clone(r)!;
+                (log["MeterCode"], log["LogDate"]) = (code, (log["RowDate"] ?? log["CurrentDate"])?.DeepClone());
+                Status(verb[..^1], log, "Input" + verb[..^4]);
+                return (JsonNode)log;
+            }).ToArray()) };
+        }).ToList(), json);
     // Bills: {res}/RunOndemand { Readings, StartUseDate, EndUseDate, DueDate } bills the readings posted (answers the body);
     // {res}/RunBill { Items: [{ Id, DefaultDueDate }], IsTriallRun } bills the readings kept for each of those records (from
     // its StartUseDate to its EndUseDate) that no invoice holds yet, and the record takes the seed's RunBill status (a trial
     // run bills nothing); answers the records. See Bill.
     if (verb == "RunOndemand" && raw.Count == 2 && o?["Readings"] is JsonArray posted)
     {
-        Bill(posted.OfType<JsonObject>().ToList(), o, "Ondemand");
+        Bill(posted.OfType<JsonObject>().Select(r => Upsert(Records("Reading"), (JsonObject)Clone(r)!, "0")).ToList(), o, "Ondemand"); // kept as readings (its reading log)
         return Results.Json(o, json);
     }
     if (verb == "RunBill" && raw.Count == 2 && o?["Items"] is JsonArray runs)
@@ -755,6 +779,20 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
         (adjusted["TotalAmount"], adjusted["Consumption1"]) = (details.Sum(d => Num(d["LineTotal"])), details.Sum(d => Num(d["MeterTotal"])));
         foreach (var unpaid in new[] { "UnpaidAmount", "AmountToPay" }) adjusted[unpaid] = Num(adjusted["TotalAmount"]) - Num(adjusted["PaidAmount"]);
         return Results.Json(adjusted, json);
+    }
+    // A batch ({res}/AddBatch{…} { …, {X}s: a text of one value a line }: Meter/AddBatchMeter { Serials }) adds a {res}
+    // record a line, holding it as {X} and the body's other plain values (the meters' type, phase, comm, currents, digits
+    // and seal), and the seed's "defaults" for {res} where the body names none (a new meter's status); answers the body.
+    if (verb.StartsWith("AddBatch", StringComparison.Ordinal) && raw.Count == 2 && o?.FirstOrDefault(kv => kv.Key.EndsWith('s') && kv.Value is JsonValue v && v.GetValueKind() == JsonValueKind.String).Key is { } batched)
+    {
+        foreach (var line in (S(o[batched]) ?? "").Split('\r', '\n').Select(x => x.Trim()).Where(x => x != ""))
+        {
+            var rec = new JsonObject(nodeOpts) { ["Id"] = 0, [batched[..^1]] = line };
+            foreach (var (k, v) in o.Where(kv => kv.Value is JsonValue && kv.Key != "Id" && kv.Key != batched)) rec[k] = v!.DeepClone();
+            foreach (var (k, v) in defaults.GetValueOrDefault(res) ?? []) rec[k] ??= v?.DeepClone();
+            Upsert(Records(res), rec, null);
+        }
+        return Results.Json(o, json);
     }
     if (!operations.TryGetValue(verb, out var status)) return null;
     var recs = Records(res);

@@ -23,7 +23,7 @@ namespace Zentalia.Customer.Interfaces
 
         protected override AuthKey ModuleKey => AuthKey.Customers;
         protected override object List(string search, Paging paging) =>
-            InstallationAPI.Instance.List<InstallationListModel>(new InstallationSearch { Search = search, Paging = paging }).Where(x => x.Status == InstallationStatus.Disconnected).ToList();
+            InstallationAPI.Instance.List<InstallationListModel>(new InstallationSearch { Search = search, Paging = paging }).Where(x => x.Status == InstallationStatus.DisConnect).ToList();
         protected override Installation Find(object id) => InstallationAPI.Instance.Find(Convert.ToInt32(id));
         protected override Installation NewModel() => new Installation();
         protected override Form CreateDialog(Installation model, GeneralProcess flag) =>
