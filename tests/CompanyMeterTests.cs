@@ -582,10 +582,10 @@ namespace Zentalia.Tests
             });
             Assert.Equal(new[] { "0098", "0099", "0100", "0101" }, batch.Serials.Split(new[] { Environment.NewLine }, StringSplitOptions.None));
             Assert.Equal(3, batch.MaximumCurrentId);
-            // A meter a serial, of the batch's type, phase, comm, currents, digits and seal, listed on the page.
+            // A meter a serial, of the batch's type (its registers too), phase, comm, currents, digits and seal, listed on the page.
             Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Count(x => batch.Serials.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Contains($"{x.Cells["colSerial"].Value}")) == 4);
             var made = MeterAPI.Instance.Search(new MeterSearch { Search = "0100" }).Single(x => x.Serial == "0100");
-            Assert.Equal(new object[] { type.Id, batch.PharseId, batch.CommTypeId, batch.BasicCurrentId, 3, 6, "Sok Dara" }, new object[] { made.MeterTypeId, made.PharseId, made.CommTypeId, made.BasicCurrentId, made.MaximumCurrentId, made.ReadingDigit, made.SealBy });
+            Assert.Equal(new object[] { type.Id, batch.PharseId, batch.CommTypeId, batch.BasicCurrentId, 3, 6, "Sok Dara", "1" }, new object[] { made.MeterTypeId, made.PharseId, made.CommTypeId, made.BasicCurrentId, made.MaximumCurrentId, made.ReadingDigit, made.SealBy, made.MeterRegisters?.Single().Code });
         });
 
         [Fact]

@@ -790,6 +790,10 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
             var rec = new JsonObject(nodeOpts) { ["Id"] = 0, [batched[..^1]] = line };
             foreach (var (k, v) in o.Where(kv => kv.Value is JsonValue && kv.Key != "Id" && kv.Key != batched)) rec[k] = v!.DeepClone();
             foreach (var (k, v) in defaults.GetValueOrDefault(res) ?? []) rec[k] ??= v?.DeepClone();
+            // Its {Y}Id's record's parts ({Y}{Z}s: the meter type's MeterTypeRegisters) become its own ({res}{Z}s: MeterRegisters).
+            foreach (var (k, v) in rec.Where(kv => kv.Key.Length > 2 && kv.Key.EndsWith("Id")).ToList())
+                foreach (var (f, typed) in Related(rec, k[..^2], S(v))?.Where(kv => kv.Value is JsonArray && kv.Key.StartsWith(k[..^2])).ToList() ?? [])
+                    rec[res + f[(k.Length - 2)..]] = new JsonArray(typed!.AsArray().OfType<JsonObject>().Select(x => { var p = (JsonObject)Clone(x)!; (p["Id"], p[res + "Id"]) = (0, 0); p.Remove(k); return (JsonNode)p; }).ToArray());
             Upsert(Records(res), rec, null);
         }
         return Results.Json(o, json);
