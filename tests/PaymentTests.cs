@@ -177,10 +177,16 @@ namespace Zentalia.Tests
                     }
                     else if (form is MiscIncomeDialog misc)
                     {
-                        F<Component.ExSearchCombo>(misc, "cboAccountItem").SetValue(item);
+                        // The account item picked with the keyboard, as a user does: its list loaded, Down, Enter.
+                        var account = F<Component.ExSearchCombo>(misc, "cboAccountItem");
+                        var load = account.RefreshItems();
+                        Pump(() => load.IsCompleted);
+                        foreach (var (msg, key) in new[] { (0x100, Keys.Down), (0x100, Keys.Enter), (0x102, Keys.Enter) })
+                            Call(account, "WndProc", Message.Create(account.Handle, msg, (IntPtr)key, IntPtr.Zero));
                         F<TextBox>(misc, "txtAmount").Text = "25";
                         misc.Save();
                         Pump(() => misc.DialogResult == DialogResult.OK);
+                        if (misc.DialogResult != DialogResult.OK) misc.Close();
                         income = misc.Model;
                     }
                     else if (form is MiscIncomeReceiptDialog receipt)
@@ -280,6 +286,8 @@ namespace Zentalia.Tests
                     F<TextBox>(dialog, "txtNote").Text = "Reconnect";
                     // The Add link adds a line and edits its account in the column's search combo.
                     var dgv = F<DataGridView>(dialog, "dgv");
+                    // Bound to Model.Details, the grid shows only the designer's columns (no generated ones squeezing them).
+                    Assert.Equal(new[] { "colId", "colAccountItem", "colItemName", "colAmount" }, dgv.Columns.Cast<DataGridViewColumn>().Select(x => x.Name));
                     Call(dialog, "btnAdd_LinkClicked", null, null);
                     var account = (Component.ExSearchCombo)dgv.EditingControl;
                     Pump(() => F<bool>(account, "_loaded")); // picked from the loaded list, as a user does

@@ -30,6 +30,13 @@ namespace Zentalia.Component
             else base.OnColumnHeadersHeightChanged(e);
         }
 
+        // Columns given before the grid is bound (the designer's) are its own: it then generates none beside them.
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            if (DataSource == null) AutoGenerateColumns = false;
+            base.OnColumnAdded(e);
+        }
+
         public bool Executing { get; set; }
         public bool AllowRowNumber { get; set; }
         public bool AllowRowNotFound { get; set; } = true;

@@ -234,6 +234,13 @@ namespace Zentalia.Component
             }
         }
 
+        // Mono's edit box drops the selection on the Enter that picks the highlighted item (Down, Enter): the key is the pick's.
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)Keys.Enter && IsSelected) e.Handled = true;
+            base.OnKeyPress(e);
+        }
+
         /// <summary>
         /// Raises SearchButtonClicked and opens CustomSearchForm when one is set.
         /// </summary>
