@@ -16,6 +16,7 @@ namespace Zentalia.Tests
         {
             var seen = new List<string>();
             var handled = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            Exception failed = null;
             using (var timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
@@ -25,12 +26,14 @@ namespace Zentalia.Tests
                         seen.Add(TextOf(form));
                         if (answer != DialogResult.None && form.GetType().Name == "MessageBoxForm") form.DialogResult = answer;
                         else if (handle == null || form.GetType().Name == "MessageBoxForm") form.Close();
-                        else form.BeginInvoke(handle, form);
+                        // A handler that throws closes its form, so that the test fails instead of waiting on it.
+                        else form.BeginInvoke(new Action(() => { try { handle(form); } catch (Exception ex) { failed = failed ?? ex; form.Close(); } }));
                     }
                 };
                 timer.Start();
                 action();
             }
+            if (failed != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failed).Throw();
             return seen;
         }
 
