@@ -56,12 +56,12 @@ namespace Zentalia.AdminOnlineRegister.Interface
 
         public void Read()
         {
-            AddLine(nameof(Model.Code), Model.Code);
-            AddLine(nameof(Model.Contact), Model.Contact);
-            AddLine(nameof(Model.IssueDate), Model.IssueDate);
+            AddLine(OnlineRegister.Domain.Resources.Code, Model.Code);
+            AddLine(OnlineRegister.Domain.Resources.Phone, Model.Contact);
+            AddLine(OnlineRegister.Domain.Resources.IssueDate, Model.IssueDate);
             AddLine(OnlineRegister.Domain.Resources.TicketStatus, Model.TicketStatus);
-            AddLine(nameof(Model.GroupNo), Model.GroupNo);
-            AddLine(nameof(Model.Note), Model.Note);
+            AddLine(OnlineRegister.Domain.Resources.Group, Model.GroupNo);
+            AddLine(OnlineRegister.Domain.Resources.Note, Model.Note);
         }
 
         public void Write()
