@@ -181,9 +181,9 @@ namespace Zentalia.Tests
                     dialog.Save();
                 });
                 Assert.Equal("B-9", Sent<InstallationLocationUpdatingModel>("Installation/InstallationLocationUpdating").BoxCode);
-                // The installation is at its new place (the view's box and cycle).
+                // The installation is at its new place (the view's place box, its transformer, feeder and box, and cycle).
                 var placed = InstallationAPI.Instance.Find(installation.Id);
-                Assert.Equal(new object[] { "B-9", "BC1" }, new object[] { placed.BoxCode, placed.BillingCycle?.Code });
+                Assert.Equal(new object[] { "B-9", "T1-F1-B-9", "BC1" }, new object[] { placed.BoxCode, placed.Title, placed.BillingCycle?.Code });
 
                 var meter = Meter("M-" + installation.Id);
                 var item = Add(new AccountItem { Code = "E" + installation.Id, Name = "Energy", CurrencyId = 1, CompanyId = 1 });

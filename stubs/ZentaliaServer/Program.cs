@@ -60,6 +60,8 @@ var owned = (seed["owned"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => k
 // "defaults": the values a record made by an operation takes where its body names none (an installation's currency,
 // which the consumer it owns then holds); see Operation.
 var defaults = (seed["defaults"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => kv.Value!.AsObject(), ci);
+// "titles": the fields ("a.b": b of its related record a) whose values make a record's Title (an installation's place).
+var titles = (seed["titles"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => kv.Value!.AsArray().Select(f => S(f)!).ToList(), ci);
 // "forms": the form a GET {res}/{Verb}/{ownerId} answers (Billing/NewOndemand/{installation}): each list named, of the
 // owner's parts (the records of "of" whose "by" field is the owner's Id), each with "fields" taken from the part's.
 var forms = (seed["forms"]?.AsObject() ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => kv.Value!.AsObject(), ci);
@@ -650,6 +652,10 @@ JsonObject WithRelated(JsonObject r)
     foreach (var (k, v) in r)
         if (k.Length > 2 && k.EndsWith("Id") && r[k[..^2]] is null or JsonObject && !Same(S(r[k[..^2]]?["Id"]), S(v)) && Related(r, k[..^2], S(v)) is { } rel)
             o[k[..^2]] = Clone(rel);
+    // A record of a resource the seed's "titles" name holds as Title their values that are not blank, joined by "-" as
+    // the client writes a place (RequestWithFilterData: "T1-F2-B3"): an installation's transformer, feeder and box.
+    if (store.FirstOrDefault(kv => kv.Value.Contains(r)).Key is { } res && titles.TryGetValue(res, out var named))
+        o["Title"] = string.Join("-", named.Select(f => S(f.Split('.').Aggregate((JsonNode?)o, (x, k) => x is JsonObject xo ? xo[k] : null))).Where(v => !string.IsNullOrEmpty(v)));
     return o;
 }
 
