@@ -29,6 +29,12 @@ namespace Zentalia.Component
             Text = string.IsNullOrEmpty(title) ? model?.GetType().Name ?? string.Empty : title;
             ClientSize = new System.Drawing.Size(800, 450);
             container.Controls.Add(_dgv);
+            // Closed by its button or Escape (a dialog here may have no title bar to close it by).
+            var btnClose = new ExButtonLoading { Text = "Close", DialogResult = DialogResult.Cancel, Dock = DockStyle.Right };
+            var buttons = new Panel { Dock = DockStyle.Bottom, Height = 32 };
+            buttons.Controls.Add(btnClose);
+            container.Controls.Add(buttons);
+            CancelButton = btnClose;
             Load += async (s, e) =>
             {
                 var id = Convert.ToInt32(_model?.GetType().GetProperty("Id")?.GetValue(_model) ?? 0);
