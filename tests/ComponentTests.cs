@@ -59,20 +59,13 @@ namespace Zentalia.Tests
             Assert.Equal(0, combo.SelectedValue);
         }
 
-        // Period boxes show their texts, not resource keys: the period picker's ranges, and the reading log's
-        // PeriodSearchType, whose text stands in the customer module's own resources.
+        // The period picker shows its ranges' texts, not resource keys.
         [Fact]
-        public void PeriodBoxesShowTheirTextsNotKeys()
+        public void PeriodPickerShowsItsTextsNotKeys()
         {
             var picker = (ComboBox)new ReportDatePicker().Controls[0];
             Assert.Equal("Last Custom Days", picker.GetItemText(ReportDatePicker.DateRanges.LastCustom));
             Assert.Equal("Last 30 Days", picker.GetItemText(ReportDatePicker.DateRanges.Last30Days));
-            using (var log = new Customer.Interfaces.ReadingLogDialog(new Installation()) { Meters = new List<Domain.ListModels.InstallationMeterListModel>() })
-            {
-                log.Bind();
-                var period = (ComboBox)log.GetType().GetField("cboDate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(log);
-                Assert.Equal("Period Search Type Year", period.GetItemText(period.Items[0]));
-            }
         }
 
         // Pages load through button.RunAsync(..., onError: ...); a second click while busy does nothing.

@@ -220,6 +220,9 @@ namespace Zentalia.Tests
                 Dialog<ReadingLogDialog>(() => new ReadingLogDialog(installation).ShowDialog(), dialog =>
                 {
                     WaitFor(() => Get<TreeGridView>(dialog, "dgv").Nodes.Any(n => n.Nodes.Any(r => r.Tag is ReadingLogModel log && decimal.Parse(log.Current) == 150)), "the reading in the log");
+                    // Its period box shows the text from the customer module's own resources, not the key.
+                    var period = Get<ComboBox>(dialog, "cboDate");
+                    Assert.Equal("Period Search Type Year", period.GetItemText(period.Items[0]));
                     dialog.Close();
                 });
 

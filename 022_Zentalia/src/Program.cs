@@ -63,6 +63,8 @@ namespace Zentalia
             try
             {
                 ModuleManager.Instance.LoadModules();
+                // Each module's own resource table: the texts that ResourceHelper finds by key.
+                ModuleManager.Instance.Modules.ForEach(x => ResourceHelper.Register(x.GetResourceManger()));
                 ModuleManager.Instance.SetMelneDorParameter();
                 return null;
             }

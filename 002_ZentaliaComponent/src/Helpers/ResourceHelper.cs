@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using System.Reflection;
 using System.Resources;
-using System.Runtime.CompilerServices;
 
 namespace Zentalia.Component
 {
@@ -20,16 +18,13 @@ namespace Zentalia.Component
 
         /// <summary>
         /// The translation of an enum value (the resource "EnumType_Value", as the domain names it);
-        /// a key the domain lacks is looked up in the calling module's own resources.
+        /// a key the domain lacks is looked up in the registered resources.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static string Translate(System.Enum value)
         {
             if (value == null) return string.Empty;
             var key = value.GetType().Name + "_" + value;
             var text = Domain.Helpers.DomainResourceHelper.Translate(value);
-            var caller = Assembly.GetCallingAssembly();
-            Register(caller.GetType(caller.GetName().Name + ".Properties.Resources")?.GetProperty("ResourceManager", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)?.GetValue(null) as ResourceManager);
             return text != key ? text : Translate(key);
         }
 
