@@ -177,10 +177,10 @@ namespace Zentalia.Tests
                     }
                     else if (form is MiscIncomeDialog misc)
                     {
-                        // The account item picked with the keyboard, as a user does: its list loaded, Down, Enter.
+                        // The account item picked with the keyboard, as a user does: Down loads its list, then Down, Enter.
                         var account = F<Component.ExSearchCombo>(misc, "cboAccountItem");
-                        var load = account.RefreshItems();
-                        Pump(() => load.IsCompleted);
+                        Call(account, "WndProc", Message.Create(account.Handle, 0x100, (IntPtr)Keys.Down, IntPtr.Zero));
+                        Pump(() => account.Items.Count > 0);
                         foreach (var (msg, key) in new[] { (0x100, Keys.Down), (0x100, Keys.Enter), (0x102, Keys.Enter) })
                             Call(account, "WndProc", Message.Create(account.Handle, msg, (IntPtr)key, IntPtr.Zero));
                         F<TextBox>(misc, "txtAmount").Text = "25";

@@ -232,6 +232,13 @@ namespace Zentalia.Component
                 await RefreshItems(Text);
                 if (Items.Count > 0) DroppedDown = true;
             }
+            // Mono drops no list down from the keyboard before it is loaded: Down loads it and drops it down.
+            else if (e.KeyCode == Keys.Down && !_loaded)
+            {
+                e.Handled = true;
+                await RefreshItems(LoadAll || IsSelected ? null : Text);
+                if (Items.Count > 0) DroppedDown = true;
+            }
         }
 
         // Mono's edit box drops the selection on the Enter that picks the highlighted item (Down, Enter): the key is the pick's.
