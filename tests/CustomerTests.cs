@@ -371,7 +371,7 @@ namespace Zentalia.Tests
                 var rules = (NotificationRulePage)main.Open(Entry("NotificationRulePage"));
                 Dialog<NotificationRuleDialog>(() => rules.AddNew(), dialog =>
                 {
-                    WaitFor(() => Get<ComboBox>(dialog, "cboChannelQuantity").Items.Count > 0, "the channels");
+                    WaitFor(() => !dialog.Executing && Get<ComboBox>(dialog, "cboChannelQuantity").Items.Count > 0, "the channels");
                     Get<TextBox>(dialog, "txtName").Text = "Rule of " + name;
                     Get<ComboBox>(dialog, "cboChannelQuantity").SelectedIndex = 0;
                     Invoke(dialog, "btnAdd_LinkClicked");
