@@ -226,14 +226,8 @@ namespace Zentalia.Component
         {
             base.OnKeyDown(e);
             if (e.KeyCode == Keys.F3) { e.Handled = true; OnSearchButtonClicked(); }
-            else if (e.KeyCode == Keys.Enter && !LoadAll && !IsSelected)
-            {
-                e.Handled = true;
-                await RefreshItems(Text);
-                if (Items.Count > 0) DroppedDown = true;
-            }
-            // Mono drops no list down from the keyboard before it is loaded: Down loads it and drops it down.
-            else if (e.KeyCode == Keys.Down && !_loaded)
+            // Enter searches the text typed; Down loads a list not loaded yet (Mono drops no empty list down from the keyboard).
+            else if ((e.KeyCode == Keys.Enter && !LoadAll && !IsSelected) || (e.KeyCode == Keys.Down && !_loaded))
             {
                 e.Handled = true;
                 await RefreshItems(LoadAll || IsSelected ? null : Text);
