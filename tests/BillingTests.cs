@@ -84,14 +84,16 @@ namespace Zentalia.Tests
 
         private static readonly string Run = DateTime.Now.Ticks.ToString().Substring(10);
 
-        // Billing > Billing Center with its first billing selected, and the toolbar button of one of its steps.
-        private static ToolStripItem CenterStep(MainForm main, string step)
+        // Billing > Billing Center with the billing of a cycle (the seed's C01 unless named) selected, and the toolbar button of one of its steps.
+        private static ToolStripItem CenterStep(MainForm main, string step, int cycleId = 1)
         {
             var center = (ListPage)OpenEntry(main, "BillingCenterPage");
             var grid = Field<ExDataGridView>(center, "dgv");
             center.Reload();
-            Pump(() => grid.Rows.Count > 0);
-            grid.Rows[0].Selected = true;
+            Func<DataGridViewRow> row = () => grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => (r.DataBoundItem as Domain.ListModels.BillingListModel)?.BillingCycleId == cycleId);
+            Pump(() => row() != null);
+            grid.ClearSelection();
+            row().Selected = true;
             return center.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().First(x => x.Text == step);
         }
 
@@ -104,6 +106,32 @@ namespace Zentalia.Tests
 
         private static void Invoke(object form, string handler, params object[] args) =>
             form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+
+        // A cycle of its own in group 1, with an edit rule (50 % to 200 % of the usual usage) and two installations of one
+        // meter line each (previous reading 100), as activation leaves them in the store.
+        private static BillingCycle ReadCycle()
+        {
+            var rule = EditRuleAPI.Instance.Add(new EditRule { Name = "Edit " + Run, MinPercent = 50, MaxPercent = 200 });
+            var cycle = BillingCycleAPI.Instance.Add(new BillingCycle { BranchId = 1, Code = "R" + Run, Name = "Read cycle " + Run, BillingCycleGroupId = 1, EditRuleId = rule.Id });
+            foreach (var i in new[] { 1, 2 })
+            {
+                var installation = new RestSharp.RestRequest("Installation", RestSharp.Method.POST).AddJsonBody(new { Code = $"IN-R{i}", BillingCycleId = cycle.Id, ReadingPosition = i });
+                var id = BillingAPI.Instance.ExecuteRequest<Installation>(installation).Id;
+                BillingAPI.Instance.ExecuteRequest<InstallationMeter>(new RestSharp.RestRequest("InstallationMeter", RestSharp.Method.POST).AddJsonBody(new { InstallationId = id, mc = $"M-R{i}", PreviousReading = 100 }));
+            }
+            return cycle;
+        }
+
+        // Starts a billing of the cycle and, as Billing Center's Reading does, inputs a reading a line of its sheet, its usage the next of used.
+        private static int StartAndRead(BillingCycle cycle, params decimal[] used)
+        {
+            var billing = BillingAPI.Instance.StartBilling(new List<Domain.OutfaceModels.BillingSchedulingModel> { new Domain.OutfaceModels.BillingSchedulingModel { BillingCycleId = cycle.Id } }).Single().Id;
+            var lines = BillingAPI.Instance.ReadingLists(new Domain.OutfaceModels.BillingPrintReadingModel { BillingIds = new List<int> { billing } }).SelectMany(x => x.InstallationMeters).ToList();
+            if (used.Any())
+                BillingAPI.Instance.InputReading(new Domain.OutfaceModels.ManualReadingModel { BillingId = billing, Items = lines.Select((x, i) =>
+                    new Domain.OutfaceModels.ManualReadingItemModel { Id = x.Id, InstallationMeterId = x.InstallationMeterId, Previous = x.Previous, Current = x.Previous + used[i], ReadBy = "Reader" }).ToList() });
+            return billing;
+        }
 
         // Billing > Billing Cycle > New: an empty name is refused, a filled one saves the cycle in its group.
         [Fact]
@@ -235,6 +263,33 @@ namespace Zentalia.Tests
                     Assert.Equal("C01 Cycle 01", billingCycle);
                     // The run holds the cycle's installations.
                     Assert.Equal(10m, history.BillingRunGroups.Values.SelectMany(x => x).Single(x => x.BillingId == made.Id).TotalInstallation);
+                });
+            }
+        });
+
+        // Billing > Billing Center > Start Billing on a cycle whose group a plan puts on a day: its schedule runs from the
+        // cycle's start to that day, and the center then lists the cycle's new billing.
+        [Fact]
+        public void StartBillingSchedulesTheCycleToItsPlanDayAndTheCenterListsTheNewBilling() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                var group = BillingCycleGroupAPI.Instance.Add(new BillingCycleGroup { BranchId = 1, Name = "Start group " + Run });
+                var cycle = BillingCycleAPI.Instance.Add(new BillingCycle { BranchId = 1, Code = "S" + Run, Name = "Start cycle " + Run, BillingCycleGroupId = group.Id, StartDate = new DateTime(2027, 3, 1) });
+                var plan = BillingPlanAPI.Instance.Add(new BillingPlan { BranchId = 1, Name = "Start plan " + Run, FromDate = new DateTime(2027, 3, 1), ToDate = new DateTime(2027, 3, 7) });
+                BillingPlanDetailAPI.Instance.CreateUpdateGroup(new BillingPlanDetail { BillingPlanId = plan.Id, BillingCycleGroupId = group.Id, PlanDate = new DateTime(2027, 3, 5), Ordering = BillingPlanDetailAPI.Instance.Max() });
+                OnUiThread(() =>
+                {
+                    object[] dates = null;
+                    WorkDialog<StartBillingDialog>(CenterStep(main, Domain.Resources.StartBilling, cycle.Id).PerformClick, dialog =>
+                    {
+                        var row = Field<TreeGridView>(dialog, "dgv").Rows.Cast<TreeGridNode>().First(x => x.Level != 1);
+                        dates = new[] { "colFromDate", "colToDate" }.Select(c => row.Cells[Field<DataGridViewColumn>(dialog, c).Index].Value).ToArray();
+                        dialog.Save();
+                    });
+                    Assert.Equal(new object[] { new DateTime(2027, 3, 1), new DateTime(2027, 3, 5) }, dates);
+                    var made = BillingAPI.Instance.ExecuteRequest<List<Domain.Models.Billing>>(new RestSharp.RestRequest("Billing")).Last();
+                    Assert.Equal(made.Id, BillingPlanAPI.Instance.GetBillingInPlanDetail(new BillingCycleInPlanDetailSearch { BranchId = 1 }).Single(x => x.BillingCycleId == cycle.Id).Id);
                 });
             }
         });
@@ -452,18 +507,20 @@ namespace Zentalia.Tests
         });
 
         // Billing > Billing Center > Print Reading: the footer counts the billing's group, cycle and installations; printing
-        // builds the reading sheet from the server's report rows (the stand-in's seed) and hands it to the printer (this
-        // machine has none: the row says so).
+        // builds the reading sheet from the server's report rows (of the cycle's installations) and hands it to the printer
+        // (this machine has none: the row says so).
         [Fact]
         public void PrintReadingPrintsTheReadingSheetOfTheBilling() => Ui.Run(() =>
         {
             using (var main = SignIn())
             {
+                var cycle = ReadCycle();
+                StartAndRead(cycle);
                 OnUiThread(() =>
                 {
                     string footer = null;
                     object status = null, error = null;
-                    WorkDialog<PrintReadingReportDialog>(CenterStep(main, Domain.Resources.PrintReading).PerformClick, dialog =>
+                    WorkDialog<PrintReadingReportDialog>(CenterStep(main, Domain.Resources.PrintReading, cycle.Id).PerformClick, dialog =>
                     {
                         footer = Field<Label>(dialog, "lblDescription").Text;
                         var dgv = Field<TreeGridView>(dialog, "dgv");
@@ -473,9 +530,26 @@ namespace Zentalia.Tests
                         status = billing.Cells[Field<DataGridViewColumn>(dialog, "colStatus").Index].Value;
                         error = billing.Cells[Field<DataGridViewColumn>(dialog, "colException").Index].Value;
                     });
-                    Assert.Contains("Total Billing Cycle Group 1 == Total Billing Cycle 1 == Total Installation 10", footer);
+                    Assert.Contains("Total Billing Cycle Group 1 == Total Billing Cycle 1 == Total Installation 2", footer);
                     Assert.True(Equals(status, PrintReadingProcess.Billed) || error is System.Drawing.Printing.InvalidPrinterException, $"{status}: {error}");
                 });
+            }
+        });
+
+        // Billing > Billing Center > Print Edit List (and Reading's edit mode): of a cycle's second billing, the reading whose
+        // usage jumps past the edit rule's highest (200 % of the first billing's) is listed with its message, the other not.
+        [Fact]
+        public void PrintEditListListsTheReadingTheCyclesEditRuleFlags() => Ui.Run(() =>
+        {
+            using (SignIn())
+            {
+                var cycle = ReadCycle();
+                StartAndRead(cycle, 20, 20);
+                var billing = new List<int> { StartAndRead(cycle, 90, 30) };
+                var edit = BillingAPI.Instance.GetEditListReportModel(new Domain.OutfaceModels.BillingPrintEditReportModel { BillingIds = billing }).Single();
+                Assert.Equal(new object[] { 2, 1, "M-R1", "Above the highest usage" }, new object[] { edit.TotalInstallation, edit.TotalEditInstallation, edit.InstallationMeters.Single().MeterCode, edit.InstallationMeters.Single().Message });
+                var toEdit = BillingAPI.Instance.ReadingLists(new Domain.OutfaceModels.BillingPrintReadingModel { BillingIds = billing, EditStatus = Domain.Enums.EditStatus.Edit });
+                Assert.Equal("IN-R1", toEdit.Single().InstallationCode);
             }
         });
 

@@ -283,68 +283,152 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
         routes[key] = body;
         return rows.Count == 0 ? Results.NoContent() : Results.Json(answer, json);
     }
-    // A reading sheet (POST BillingReport/PrintReading { BillingIds }): each of those billings whose cycle holds stored
-    // installations, with its cycle's name and a line a meter line (InstallationMeter) of them: the installation's number,
-    // customer and reading position, the meter's code (mc, else its Serial), multiplier and digits, the previous reading
-    // (the Current of the last reading kept for another billing, else the meter line's PreviousReading) and the reading
-    // kept for this billing (its Id, Current, IsRead). Billings of no such cycle: the sheets the route holds.
+    // A client's date: /Date(ms)/ or a date text (none: DateTime.MinValue).
+    DateTime Day(JsonNode? n) => Regex.Match(S(n) ?? "", @"^/Date\((-?\d+)") is { Success: true } ms ? DateTimeOffset.FromUnixTimeMilliseconds(long.Parse(ms.Groups[1].Value)).UtcDateTime.Date
+        : DateTime.TryParse(S(n), CultureInfo.InvariantCulture, DateTimeStyles.None, out var d) ? d.Date : DateTime.MinValue;
+    // A billing's reading sheet: when its cycle holds stored installations, its cycle's name and a line a meter line
+    // (InstallationMeter) of them: the installation's number, customer, box and reading position, the meter's code (mc, else
+    // its Serial), multiplier and digits, the previous reading (the Current of the last reading kept for another billing,
+    // else the meter line's PreviousReading) and the reading kept for this billing (its Id, Current, usage as Total, IsRead);
+    // else the sheet the route holds for that billing (none: null). A line whose kept reading the cycle's EditRule flags
+    // takes its Message and EditStatus NeedEdit: a usage ((Current - Previous) x Multiplier) below 0, or outside MinPercent..
+    // MaxPercent of its usual usage (Estimated: the mean usage of the meter line's last LastMonthHistory readings kept for
+    // other billings; none without a rule), with the Estimated, Highest and Lowest usage and the dates read (PreviousDate: the last of those
+    // readings', else the meter line's lrd, else the billing's StartUseDate).
+    JsonObject? Sheet(string? billingId)
+    {
+        var billing = Records("Billing").FirstOrDefault(b => Same(S(b["Id"]), billingId)) ?? new JsonObject();
+        var lines = Records("Installation").Where(i => !Blank(S(billing["BillingCycleId"])) && Same(S(i["BillingCycleId"]), S(billing["BillingCycleId"])))
+            .SelectMany(i => Records("InstallationMeter").Where(x => Same(S(x["InstallationId"]), S(i["Id"]))).Select(x => (Installation: i, Line: x))).ToList();
+        var sheet = lines.Count == 0 ? (routes.GetValueOrDefault("BillingReport/PrintReading") as JsonArray ?? []).OfType<JsonObject>().Where(s => Same(S(s["BillingId"]), billingId)).Select(s => (JsonObject)Clone(s)!).FirstOrDefault()
+            : new JsonObject
+            {
+                ["BillingId"] = billing["Id"]!.DeepClone(), ["BillingCycleId"] = billing["BillingCycleId"]?.DeepClone(), ["PrintBy"] = who, ["PrintDate"] = DateTime.Now.ToString("s"),
+                ["BillingCycle"] = S(Related(billing, "BillingCycle", S(billing["BillingCycleId"]))?["Name"]), ["ScheduleDate"] = billing["EndUseDate"]?.DeepClone(),
+                ["Items"] = new JsonArray(lines.Select(l =>
+                {
+                    var readings = Records("Reading").Where(r => Same(S(r["InstallationMeterId"]), S(l.Line["Id"]))).ToList();
+                    var (kept, meter) = (readings.LastOrDefault(r => Same(S(r["BillingId"]), S(billing["Id"]))), Related(l.Line, "Meter", S(l.Line["mid"])) ?? new JsonObject());
+                    var line = new JsonObject
+                    {
+                        ["Id"] = kept?["Id"]?.DeepClone() ?? 0, ["InstallationId"] = l.Installation["Id"]!.DeepClone(), ["Position"] = l.Installation["ReadingPosition"]?.DeepClone() ?? 0,
+                        ["InstallationMeterId"] = l.Line["Id"]!.DeepClone(), ["InstallationNo"] = l.Installation["Code"]?.DeepClone(), ["CustomerId"] = l.Installation["CustomerId"]?.DeepClone(),
+                        ["CustomerName"] = S(Related(l.Installation, "Customer", S(l.Installation["CustomerId"]))?["Name"]), ["CurrencyId"] = l.Installation["CurrencyId"]?.DeepClone(), ["BoxCode"] = l.Installation["BoxCode"]?.DeepClone(),
+                        ["MeterCode"] = S(l.Line["mc"]) is { Length: > 0 } code ? code : meter["Serial"]?.DeepClone(), ["MeterSerial"] = meter["Serial"]?.DeepClone(),
+                        ["Multiplier"] = Num(l.Line["mult"]) is 0 ? 1 : Num(l.Line["mult"]), ["ReadingDigit"] = meter["ReadingDigit"]?.DeepClone(), ["DecimalDigit"] = meter["DecimalDigit"]?.DeepClone(),
+                        ["Previous"] = readings.LastOrDefault(r => r != kept)?["Current"]?.DeepClone() ?? Num(l.Line["PreviousReading"]), ["Current"] = kept?["Current"]?.DeepClone() ?? 0,
+                        ["IsRead"] = kept != null, ["Status"] = l.Line["insmst"]?.DeepClone() ?? 1, ["ReadingBy"] = kept?["ReadBy"]?.DeepClone() ?? "", ["InputBy"] = kept?["InputBy"]?.DeepClone() ?? "", ["LastReadDate"] = l.Line["lrd"]?.DeepClone()
+                    };
+                    foreach (var unset in line.Where(kv => kv.Value is null).Select(kv => kv.Key).ToList()) line.Remove(unset); // the client's numbers take no null
+                    return (JsonNode)line;
+                }).ToArray())
+            };
+        var cycle = Records("BillingCycle").FirstOrDefault(c => Same(S(c["Id"]), S(sheet?["BillingCycleId"]))) ?? new JsonObject();
+        var rule = Related(cycle, "EditRule", S(cycle["EditRuleId"])) ?? new JsonObject();
+        decimal Usage(JsonObject r) => (Num(r["Current"]) - Num(r["Previous"])) * (Num(r["Multiplier"]) is 0 ? 1 : Num(r["Multiplier"]));
+        foreach (var line in (sheet?["Items"] as JsonArray ?? []).OfType<JsonObject>())
+        {
+            var readings = Records("Reading").Where(r => Same(S(r["InstallationMeterId"]), S(line["InstallationMeterId"]))).ToList();
+            if (readings.LastOrDefault(r => Same(S(r["BillingId"]), billingId)) is not { } kept) continue;
+            var history = readings.Where(r => !Same(S(r["BillingId"]), billingId)).TakeLast(Math.Max(1, (int)Num(rule["LastMonthHistory"]))).ToList();
+            var (used, estimated) = (Usage(kept), history.Count == 0 || rule.Count == 0 ? 0 : history.Average(Usage));
+            var (highest, lowest) = (estimated * Num(rule["MaxPercent"]) / 100, estimated * Num(rule["MinPercent"]) / 100);
+            line["Total"] = used;
+            var message = used < 0 ? "Negative usage" : estimated > 0 && used > highest ? "Above the highest usage" : estimated > 0 && used < lowest ? "Below the lowest usage" : null;
+            if (message == null) continue;
+            (line["Message"], line["EditStatus"], line["Estimated"], line["Highest"], line["Lowest"], line["CurrentDate"]) =
+                (message, long.Parse(EnumValue("Reading", "EditStatus", "NeedEdit")!), estimated, highest, lowest, kept["ReadDate"]?.DeepClone());
+            line["PreviousDate"] = (history.LastOrDefault()?["ReadDate"] ?? line["LastReadDate"] ?? billing["StartUseDate"])?.DeepClone();
+        }
+        return sheet;
+    }
+    // A reading sheet (POST BillingReport/PrintReading { BillingIds, EditStatus }): the sheet (Sheet) of each billing asked;
+    // with EditStatus Edit, only its lines whose reading needs editing (a Message).
     if (m == "POST" && ci.Equals(key, "BillingReport/PrintReading") && body?["BillingIds"] is JsonArray billingIds)
     {
-        var sheets = new JsonArray();
-        foreach (var billing in Records("Billing").Where(b => billingIds.Any(i => Same(S(i), S(b["Id"])))))
-        {
-            var lines = Records("Installation").Where(i => Same(S(i["BillingCycleId"]), S(billing["BillingCycleId"])))
-                .SelectMany(i => Records("InstallationMeter").Where(x => Same(S(x["InstallationId"]), S(i["Id"]))).Select(x => (Installation: i, Line: x))).ToList();
-            if (lines.Count > 0)
-                sheets.Add(new JsonObject
-                {
-                    ["BillingId"] = billing["Id"]!.DeepClone(), ["BillingCycleId"] = billing["BillingCycleId"]?.DeepClone(), ["PrintBy"] = who, ["PrintDate"] = DateTime.Now.ToString("s"),
-                    ["BillingCycle"] = S(Related(billing, "BillingCycle", S(billing["BillingCycleId"]))?["Name"]), ["ScheduleDate"] = billing["EndUseDate"]?.DeepClone(),
-                    ["Items"] = new JsonArray(lines.Select(l =>
-                    {
-                        var readings = Records("Reading").Where(r => Same(S(r["InstallationMeterId"]), S(l.Line["Id"]))).ToList();
-                        var (kept, meter) = (readings.LastOrDefault(r => Same(S(r["BillingId"]), S(billing["Id"]))), Related(l.Line, "Meter", S(l.Line["mid"])) ?? new JsonObject());
-                        var line = new JsonObject
-                        {
-                            ["Id"] = kept?["Id"]?.DeepClone() ?? 0, ["InstallationId"] = l.Installation["Id"]!.DeepClone(), ["Position"] = l.Installation["ReadingPosition"]?.DeepClone() ?? 0,
-                            ["InstallationMeterId"] = l.Line["Id"]!.DeepClone(), ["InstallationNo"] = l.Installation["Code"]?.DeepClone(), ["CustomerId"] = l.Installation["CustomerId"]?.DeepClone(),
-                            ["CustomerName"] = S(Related(l.Installation, "Customer", S(l.Installation["CustomerId"]))?["Name"]), ["CurrencyId"] = l.Installation["CurrencyId"]?.DeepClone(),
-                            ["MeterCode"] = S(l.Line["mc"]) is { Length: > 0 } code ? code : meter["Serial"]?.DeepClone(), ["MeterSerial"] = meter["Serial"]?.DeepClone(),
-                            ["Multiplier"] = Num(l.Line["mult"]) is 0 ? 1 : Num(l.Line["mult"]), ["ReadingDigit"] = meter["ReadingDigit"]?.DeepClone(), ["DecimalDigit"] = meter["DecimalDigit"]?.DeepClone(),
-                            ["Previous"] = readings.LastOrDefault(r => r != kept)?["Current"]?.DeepClone() ?? Num(l.Line["PreviousReading"]), ["Current"] = kept?["Current"]?.DeepClone() ?? 0,
-                            ["IsRead"] = kept != null, ["Status"] = l.Line["insmst"]?.DeepClone() ?? 1, ["ReadingBy"] = kept?["ReadBy"]?.DeepClone() ?? "", ["InputBy"] = kept?["InputBy"]?.DeepClone() ?? ""
-                        };
-                        foreach (var unset in line.Where(kv => kv.Value is null).Select(kv => kv.Key).ToList()) line.Remove(unset); // the client's numbers take no null
-                        return (JsonNode)line;
-                    }).ToArray())
-                });
-        }
-        if (sheets.Count > 0) return Results.Json(sheets, json);
+        var sheets = billingIds.Select(i => Sheet(S(i))).OfType<JsonObject>().ToList();
+        if (Same(S(body["EditStatus"]), EnumValue("Reading", "EditStatus", "Edit")))
+            foreach (var sheet in sheets) sheet["Items"] = new JsonArray(sheet["Items"]!.AsArray().Where(l => l?["Message"] != null).Select(Clone).ToArray());
+        return Results.Json(sheets, json);
     }
-    // The billings in a plan's days (GET {res}/{X}In{Y}: BillingPlan/BillingInPlanDetail, X Billing, the {res}'s parts {X}{Y}
-    // stored): the rows the route holds, then a row a cycle ({X}Cycle) of the group ({X}CycleGroupId) that each part puts on a
-    // day of its {res}, where those rows hold none of it: its code and name, group, installations and branch, the part's Id and day
-    // (NextDate), and its last {X}'s Id, dates and status (none: Ready); those matching the query.
-    if (m == "GET" && raw.Count == 2 && Regex.Match(raw[1], "^([A-Z][a-z]+)In([A-Z].*)$") is { Success: true } named && store.TryGetValue(named.Groups[1].Value + named.Groups[2].Value, out var planned))
+    // The reports of a reading sheet (POST BillingReport/PrintReadingReport { BillingIds }, and its edit list PrintEditReport):
+    // one a billing asked that has a sheet (Sheet), with its installations (the first line of each) and its lines as their
+    // meters, of its lines (the edit list: of those needing editing, with their Message, usual usage, dates and days), and
+    // their counts (the edit list's TotalInstallation: of the whole sheet); ScheduleDate the sheet's day.
+    if (m == "POST" && raw.Count == 2 && ci.Equals(raw[0], "BillingReport") && raw[1] is "PrintReadingReport" or "PrintEditReport" && body?["BillingIds"] is JsonArray reported)
     {
-        var (x, rows) = (named.Groups[1].Value, (routes.GetValueOrDefault(key) as JsonArray ?? []).OfType<JsonObject>().Select(r => (JsonObject)Clone(r)!).ToList());
-        DateTime Day(JsonNode? n) => Regex.Match(S(n) ?? "", @"^/Date\((-?\d+)") is { Success: true } ms ? DateTimeOffset.FromUnixTimeMilliseconds(long.Parse(ms.Groups[1].Value)).UtcDateTime.Date // the client's dates: /Date(ms)/
-            : DateTime.TryParse(S(n), CultureInfo.InvariantCulture, DateTimeStyles.None, out var d) ? d.Date : DateTime.MinValue;
-        foreach (var part in planned.Where(d => Records(raw[0]).FirstOrDefault(r => Same(S(r["Id"]), S(d[raw[0] + "Id"]))) is { } plan && Day(plan["FromDate"]) <= Day(d["PlanDate"]) && Day(d["PlanDate"]) <= Day(plan["ToDate"])))
-            foreach (var cycle in Records(x + "Cycle").Where(c => Same(S(c[x + "CycleGroupId"]), S(part[x + "CycleGroupId"])) && !rows.Any(r => Same(S(r[x + "CycleId"]), S(c["Id"])))))
+        var edit = raw[1] == "PrintEditReport";
+        JsonObject Pick(JsonObject l, params string[] names) => new(names.Where(n => l[n] != null).Select(n => KeyValuePair.Create(n, (JsonNode?)(n is "Multiplier" or "Previous" or "Current" or "Total" ? S(l[n]) : l[n]!.DeepClone()))));
+        return Results.Json(reported.Select(i => Sheet(S(i))).OfType<JsonObject>().Select(sheet =>
+        {
+            var all = sheet["Items"]!.AsArray().OfType<JsonObject>().ToList();
+            var lines = edit ? all.Where(l => l["Message"] != null).ToList() : all;
+            var installations = lines.GroupBy(l => S(l["InstallationId"])).Select(g => g.First()).ToList();
+            var report = new JsonObject
             {
-                var last = Records(x).LastOrDefault(b => Same(S(b[x + "CycleId"]), S(cycle["Id"])));
+                ["BillingId"] = sheet["BillingId"]?.DeepClone(), ["BillingCycleId"] = sheet["BillingCycleId"]?.DeepClone(), ["BillingCycle"] = sheet["BillingCycle"]?.DeepClone(),
+                ["TotalCustomer"] = lines.Select(l => S(l["CustomerId"]) ?? S(l["CustomerName"])).Distinct().Count(), ["TotalInstallation"] = all.Select(l => S(l["InstallationId"])).Distinct().Count(),
+                ["TotalMeter"] = lines.Count, ["TotalRegister"] = lines.Count, ["TotalBox"] = lines.Select(l => S(l["BoxCode"])).Where(b => !string.IsNullOrEmpty(b)).Distinct().Count(),
+                ["ScheduleDate"] = Day(sheet["ScheduleDate"]) is var day && day > DateTime.MinValue ? day.ToString("yyyy-MM-dd") : "",
+                ["Installations"] = new JsonArray(installations.Select(l => (JsonNode)Pick(l, "InstallationId", "InstallationNo", "InstallationType", "CustomerName", "CustomerType", "Position", "CurrencyId")).ToArray()),
+                ["InstallationMeters"] = new JsonArray(lines.Select(l =>
+                {
+                    var meter = Pick(l, "InstallationId", "InstallationMeterId", "MeterCode", "Multiplier", "Previous", "Current", "Total", "Message", "PreviousDate", "CurrentDate");
+                    if (edit) (meter["EstimatedString"], meter["HightestString"], meter["LowestString"], meter["TotalDays"]) = (S(l["Estimated"]), S(l["Highest"]), S(l["Lowest"]), ((Day(l["CurrentDate"]) - Day(l["PreviousDate"])).Days).ToString());
+                    return (JsonNode)meter;
+                }).ToArray())
+            };
+            if (edit) (report["TotalEditInstallation"], report["ReadyBy"]) = (installations.Count, who);
+            return report;
+        }), json);
+    }
+    // A billing's default schedules (GET {res}/DefaultSchedule?cycleIds=…: Billing) answer one a cycle ({res}Cycle) asked, from
+    // its stored records: FromDate the day after its last {res}'s EndUseDate, else its StartDate; PlanDate and ToDate its
+    // next date: the first day after that end on which a plan puts its group ({res}PlanDetail's PlanDate, as Billing Center
+    // lists it), else its NextDate.
+    if (m == "GET" && raw.Count == 2 && raw[1] == "DefaultSchedule" && store.TryGetValue(raw[0] + "Cycle", out var scheduled))
+        return Results.Json(Query(q).Where(k => ci.Equals(k.Key, "cycleIds")).SelectMany(k => k.Values).Select(i => scheduled.FirstOrDefault(c => Same(S(c["Id"]), i))).OfType<JsonObject>().Select(cycle =>
+        {
+            var end = Day(Records(raw[0]).LastOrDefault(b => Same(S(b[raw[0] + "CycleId"]), S(cycle["Id"])))?["EndUseDate"]);
+            var next = Records(raw[0] + "PlanDetail").Where(d => Same(S(d[raw[0] + "CycleGroupId"]), S(cycle[raw[0] + "CycleGroupId"])) && Day(d["PlanDate"]) > end)
+                .Select(d => Day(d["PlanDate"])).DefaultIfEmpty(Day(cycle["NextDate"])).Min();
+            var (schedule, from) = (new JsonObject { [raw[0] + "CycleId"] = cycle["Id"]!.DeepClone() }, end > DateTime.MinValue ? end.AddDays(1) : Day(cycle["StartDate"]));
+            if (from > DateTime.MinValue) schedule["FromDate"] = from.ToString("s"); // the client's dates take no null
+            if (next > DateTime.MinValue) (schedule["PlanDate"], schedule["ToDate"]) = (next.ToString("s"), next.ToString("s"));
+            return schedule;
+        }), json);
+    // {res}/Max (BillingPlanDetail/Max: the ordering of a group put on a day) answers its records' highest Ordering + 1 (none: 1).
+    if (m == "GET" && raw.Count == 2 && raw[1] == "Max")
+        return Results.Json((long)Records(raw[0]).Select(r => Num(r["Ordering"])).DefaultIfEmpty(0).Max() + 1, json);
+    // The billings in a plan's days (GET {res}/{X}In{Y}: BillingPlan/BillingInPlanDetail, X Billing, the {res}'s parts {X}{Y}):
+    // a row a cycle ({X}Cycle) for each part that puts its group ({X}CycleGroupId) on a day of its {res}, and for each cycle
+    // billed that no part puts on a day (its {X}{Y}Id 0): its code and name, group, installations (those stored in it, else
+    // its own count) and branch, the part's Id and day (NextDate), and its last {X}'s Id, dates and status (none: Ready);
+    // those matching the query (a part's: its {X}{Y}Id).
+    if (m == "GET" && raw.Count == 2 && Regex.Match(raw[1], "^([A-Z][a-z]+)In([A-Z].*)$") is { Success: true } named && store.TryGetValue(named.Groups[1].Value + "Cycle", out var cycles))
+    {
+        var (x, rows) = (named.Groups[1].Value, new List<JsonObject>());
+        foreach (var cycle in cycles)
+        {
+            var last = Records(x).LastOrDefault(b => Same(S(b[x + "CycleId"]), S(cycle["Id"])));
+            var parts = Records(x + named.Groups[2].Value).Where(d => Same(S(d[x + "CycleGroupId"]), S(cycle[x + "CycleGroupId"])) && Records(raw[0]).FirstOrDefault(r => Same(S(r["Id"]), S(d[raw[0] + "Id"]))) is { } plan
+                && Day(plan["FromDate"]) <= Day(d["PlanDate"]) && Day(d["PlanDate"]) <= Day(plan["ToDate"])).Select(d => (JsonObject?)d).ToList();
+            if (parts.Count == 0 && last != null) parts.Add(null);
+            foreach (var part in parts)
+            {
                 var row = new JsonObject
                 {
                     ["Id"] = last?["Id"]?.DeepClone() ?? 0, [x + "CycleId"] = cycle["Id"]!.DeepClone(), [x + "CycleName"] = $"{S(cycle["Code"])} {S(cycle["Name"])}".Trim(),
-                    ["GroupId"] = part[x + "CycleGroupId"]!.DeepClone(), ["GroupName"] = S(Related(part, x + "CycleGroup", S(part[x + "CycleGroupId"]))?["Name"]) ?? "",
-                    ["TotalInstallation"] = Num(cycle["TotalInstallation"]), ["BranchId"] = cycle["BranchId"]?.DeepClone(), [x + named.Groups[2].Value + "Id"] = part["Id"]!.DeepClone(),
-                    ["NextDate"] = part["PlanDate"]?.DeepClone(), ["FromDate"] = last?["StartUseDate"]?.DeepClone(), ["ToDate"] = last?["EndUseDate"]?.DeepClone(),
+                    ["GroupId"] = cycle[x + "CycleGroupId"]?.DeepClone(), ["GroupName"] = S(Related(cycle, x + "CycleGroup", S(cycle[x + "CycleGroupId"]))?["Name"]) ?? "",
+                    ["TotalInstallation"] = Records("Installation").Count(i => Same(S(i[x + "CycleId"]), S(cycle["Id"]))) is > 0 and var n ? n : Num(cycle["TotalInstallation"]),
+                    ["BranchId"] = cycle["BranchId"]?.DeepClone(), [x + named.Groups[2].Value + "Id"] = part?["Id"]?.DeepClone() ?? 0,
+                    ["NextDate"] = part?["PlanDate"]?.DeepClone(), ["FromDate"] = last?["StartUseDate"]?.DeepClone(), ["ToDate"] = last?["EndUseDate"]?.DeepClone(),
                     ["Status"] = last?["Status"]?.DeepClone() ?? long.Parse(EnumValue(x, "Status", "Ready") ?? "1")
                 };
                 foreach (var unset in row.Where(kv => kv.Value is null).Select(kv => kv.Key).ToList()) row.Remove(unset); // the client's dates take no null
                 rows.Add(row);
             }
+        }
         return List(server, key, rows, Query(q));
     }
     // {res}/Include{Part} (CounterType/IncludeDetail) lists the resource's records with their parts, as stored.
