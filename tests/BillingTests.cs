@@ -681,6 +681,85 @@ namespace Zentalia.Tests
             }
         });
 
+        // Billing > Trial Bill History > View: a trial run (Run Bill with Trial Bill ticked) is listed, and View shows the
+        // run's report as it was kept (its cycle and the user who ran it).
+        [Fact]
+        public void TrialBillHistoryViewShowsTheTrialRunsReport() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                var run = new Domain.OutfaceModels.BillingRunBillModel { IsTriallRun = true, Items = new List<Domain.OutfaceModels.BillingRunBillModel.BillingRunBillItem> { new Domain.OutfaceModels.BillingRunBillModel.BillingRunBillItem { Id = 1 } } };
+                Assert.NotNull(BillingAPI.Instance.RunBill(run));
+                OnUiThread(() =>
+                {
+                    var page = (TrialBillHistoryPage)OpenEntry(main, "TrialBillHistoryPage");
+                    var grid = Field<ExDataGridView>(page, "dgv");
+                    page.Reload();
+                    string shown = null;
+                    var seen = WorkDialog<TrialBillBillingReportDialog>(() =>
+                    {
+                        Pump(() => grid.Rows.Count > 0 && !grid.Executing);
+                        grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                        page.View();
+                        Pump(() => shown != null);
+                    }, dialog =>
+                    {
+                        var viewer = Field<ExReportViewer>(dialog, "viewer");
+                        Settle(dialog, () => viewer.Report != null);
+                        using (var text = new System.IO.StreamReader(viewer.Report.ExportToStream(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat)))
+                            shown = text.ReadToEnd();
+                    });
+                    Assert.Single(seen);
+                    Assert.Contains("Cycle 01", shown);
+                    Assert.Contains("Administrator", shown);
+                });
+            }
+        });
+
+        // The billing dialog (Billing History's cycle link) > Installation tab, option Balance: Print shows the billing
+        // installations report (the billing's installations with a balance), a row an installation of the cycle.
+        [Fact]
+        public void BillingDialogPrintsTheBalanceInstallationsReport() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                // The cycle's installation, taken away after: the cycle's reading sheet of the other jobs holds none.
+                var installation = new Logic<Installation>().Add(new Installation { Code = "IB" + Run, BillingCycleId = 1, BranchId = 1, CurrencyId = 1, ReadingPosition = int.Parse(Run) });
+                try
+                {
+                    OnUiThread(() =>
+                    {
+                        string shown = null;
+                        Modal.Run(() => new BillingDialog(BillingAPI.Instance.Find(1), DateTime.Today).ShowDialog(), form =>
+                        {
+                            if (form is BillingDialog dialog)
+                            {
+                                var options = Field<ComboBox>(dialog, "cboInstallationSearchOptions");
+                                Settle(dialog, () => options.DataSource != null);
+                                options.SelectedValue = Domain.Enums.BillingInstallationSearchOption.Balance;
+                                Invoke(dialog, "_btnPrintReportInstallation_Click", dialog, EventArgs.Empty);
+                                dialog.Close();
+                            }
+                            else if (form is BillInstallationsReportDialog report)
+                            {
+                                var viewer = Field<ExReportViewer>(report, "viewer");
+                                Settle(report, () => viewer.Report != null);
+                                using (var text = new System.IO.StreamReader(viewer.Report.ExportToStream(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat)))
+                                    shown = text.ReadToEnd();
+                                report.Close();
+                            }
+                            else form.Close();
+                        });
+                        Assert.Contains(Run, shown);
+                    });
+                }
+                finally
+                {
+                    new Logic<Installation>().Remove(installation);
+                }
+            }
+        });
+
         // A record type posted through the generic store, for the records a job picks from.
         private class Logic<T> : BaseAPILogic<T, Logic<T>> where T : BaseModel, new()
         {

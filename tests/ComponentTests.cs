@@ -112,5 +112,38 @@ namespace Zentalia.Tests
                 Assert.Equal("12", cbo.SelectedValue);
             }
         }
+
+        // The customer-care system form's place picker (PrepareDV_MVForm_NSS_M1's, of type Location) picks in PointDialog:
+        // an unpicked village is refused (marked); the picked place shows as its village and commune (the lists' texts).
+        [Fact]
+        public void ALocationPickerOfTheSystemFormPicksInPointDialog() => Ui.Run(() =>
+        {
+            Screens.SignIn().Dispose();
+            var model = new MelneDor.Domain.OutfaceModels.PreviewFormModel { Form = new MelneDor.Domain.Models.Form
+                { FormType = MelneDor.Domain.Enums.FormType.SystemForm, MetaData = "{\"FormFullName\":\"MelneDor.Interfaces.PrepareDV_MVForm_NSS_M1\"}" } };
+            using (var form = MelneDor.Components.DynamicControlHelper.GetExDynamicFormByPreviewFormModel(model))
+            {
+                var picker = Screens.Field<ExAddressPicker>(form, "addAddress");
+                string mark = null;
+                Modal.Run(picker.Pick, dialog =>
+                {
+                    var point = (PointDialog)dialog;
+                    foreach (var (name, code) in new[] { ("cboProvince", "KH12"), ("cboDistrict", "KH1201"), ("cboCommune", "KH120101") })
+                    {
+                        var combo = Screens.Field<ComboBox>(point, name);
+                        Screens.Pump(() => combo.Items.Count > 1);
+                        combo.SelectedValue = code;
+                    }
+                    var village = Screens.Field<ComboBox>(point, "cboVillage");
+                    Screens.Pump(() => village.Items.Count > 1);
+                    point.Save();
+                    mark = Screens.ErrorOf(village);
+                    village.SelectedValue = "KH12010101";
+                    point.Save();
+                });
+                Assert.False(string.IsNullOrEmpty(mark));
+                Assert.Equal("VillagePhum 1 CommuneTonle Basak", picker.Text);
+            }
+        });
     }
 }

@@ -732,5 +732,40 @@ namespace Zentalia.Tests
             Assert.Equal("023 888 999", hotline);
             Assert.Equal(template.Name, notice);
         });
+
+        // Interest on late payment: Find opens its filter, which refuses an emptied interest rate (marked); filled, its OK
+        // views the report with the filter's rate, late days, limits and lists sent along with the period and branches.
+        [Fact]
+        public void InterestLatePaymentFindAppliesItsFilter() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/ReportInterestLatePayment", "{\"curId\":1,\"brn\":\"Head Office\",\"conCode\":\"C-77\",\"con\":\"Lim Dara\",\"stu\":15,\"bilDate\":\"2026-11-01T00:00:00\",\"DueDate\":\"2026-11-15T00:00:00\"}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Payment.InterestLatePaymentPage)Open(main, entries, "InterestLatePaymentPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                string mark = null;
+                Modal.Run(() =>
+                {
+                    Reload(page);
+                    page.Find();
+                    Until(() => viewer.Report != null);
+                }, form =>
+                {
+                    var filter = (Report.Interfaces.Payment.InterestLatePaymentFilterDialog)form;
+                    filter.txtInterestRate.Text = "";
+                    filter.Save();
+                    mark = Mark(filter.txtInterestRate);
+                    filter.txtInterestRate.Text = "1.5";
+                    foreach (var combo in filter.GetAllControls().OfType<ExSearchListCombo>().Where(x => !x.IsSelected))
+                        combo.SetValue(combo.GetDropDownForAllText());
+                    filter.Save();
+                    if (filter.DialogResult != DialogResult.OK) filter.Close();
+                });
+                Assert.False(string.IsNullOrEmpty(mark));
+                Assert.Contains("C-77\tLim Dara", Rendered(viewer));
+                Assert.Equal(1.5m, (decimal)Field<Newtonsoft.Json.Linq.JObject>(page, "_applied")["Rate"]);
+            }
+        });
     }
 }

@@ -415,6 +415,44 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // {res}/FindByIds?ids=…&ids=… (Meter/FindByIds: the meters a dialog's lines name) answers the records of those Ids.
     if (m == "GET" && raw.Count == 2 && raw[1] == "FindByIds" && !routes.ContainsKey(key) && store.TryGetValue(raw[0], out var byIds))
         return Results.Json(byIds.Where(r => Query(q).Where(k => ci.Equals(k.Key, "ids")).SelectMany(k => k.Values).Any(v => Same(S(r["Id"]), v))).Select(WithRelated).ToList(), json);
+    // A trial run ({res}/Run{X} { Items: [{ Id }], IsTriallRun }: Billing/RunBill, which then bills nothing) is kept as a
+    // TrialRun of the records' branch, RunType the verb (by the seed's "enums"), Title their cycles' codes, Result the text of
+    // what the run would bill: the records, and a report line a record ({res}Cycle's name, the record's installations, those
+    // of its readings to bill as invoices, their usage, the record's dates).
+    if (m == "POST" && raw.Count == 2 && raw[1].StartsWith("Run", StringComparison.Ordinal) && S(body?["IsTriallRun"]) == "true" && body?["Items"] is JsonArray tried)
+    {
+        var ran = Records(raw[0]).Where(r => tried.Any(x => Same(S(x?["Id"]), S(r["Id"])))).ToList();
+        var lines = ran.Select(r =>
+        {
+            var cycle = Related(r, raw[0] + "Cycle", S(r[raw[0] + "CycleId"]));
+            var due = Records("Reading").Where(x => Same(S(x[raw[0] + "Id"]), S(r["Id"])) && Blank(S(x["InvoiceId"]))).ToList();
+            return (JsonNode)new JsonObject
+            {
+                ["bId"] = r["Id"]!.DeepClone(), ["bcId"] = r[raw[0] + "CycleId"]?.DeepClone(), ["bcName"] = S(cycle?["Name"]), ["name"] = S(cycle?["Code"]),
+                ["totalIn"] = Num(r["TotalInstallation"]), ["totalInv"] = due.Select(x => S(x["InstallationId"])).Distinct().Count(),
+                ["totalC1"] = due.Sum(x => (Num(x["Current"]) - Num(x["Previous"])) * (Num(x["Multiplier"]) is 0 ? 1 : Num(x["Multiplier"]))),
+                ["fromDate"] = r["StartUseDate"]?.DeepClone(), ["endUseD"] = r["EndUseDate"]?.DeepClone(), ["bDate"] = r["BillingDate"]?.DeepClone()
+            };
+        }).ToList();
+        var trial = new JsonObject(nodeOpts) { ["Id"] = 0, ["BranchId"] = ran.FirstOrDefault()?["BranchId"]?.DeepClone(), ["RunDate"] = DateTime.Now.ToString("s"), ["Note"] = "",
+            ["Title"] = string.Join(",", lines.Select(l => S(l!["name"]))), ["Result"] = new JsonObject { [raw[0] + "s"] = new JsonArray(ran.Select(Clone).ToArray()),
+                [raw[0] + "RunReportModel"] = new JsonObject { ["RunDate"] = DateTime.Now.ToString("s"), ["RunBy"] = who, [raw[0] + "Cycles"] = new JsonArray(lines.ToArray()) },
+                ["TotalInvoices"] = lines.Sum(l => Num(l!["totalInv"])) }.ToJsonString(json) };
+        Status("TrialRun", trial, raw[1]);
+        Upsert(Records("TrialRun"), trial, null);
+    }
+    // {res}/{X}History (Billing/TrialRunHistory) lists the stored X records matching the query as a list model's rows;
+    // {res}/Find{X}/{id} (Billing/FindTrialRun/{id}) is the X record of that Id.
+    if (m == "GET" && raw.Count == 2 && raw[1].EndsWith("History", StringComparison.Ordinal) && !routes.ContainsKey(key) && store.TryGetValue(raw[1][..^7], out var histed))
+        return List(server, raw[1][..^7], histed, Query(q), true);
+    if (m == "GET" && raw.Count == 3 && raw[1].StartsWith("Find", StringComparison.Ordinal) && !routes.ContainsKey(key) && store.TryGetValue(raw[1][4..], out var findOf)
+        && findOf.FirstOrDefault(r => Same(S(r["Id"]), raw[2])) is { } foundOf)
+        return Results.Json(WithRelated(foundOf), json);
+    // A POST of a search (a body holding Paging) to {res}/{X}{res} (Installation/BillingInstallation { BillingCycleId, BranchId,
+    // BillingId, Option }) lists the {res} records matching it as a list model's rows (values naming no field filter nothing).
+    if (m == "POST" && raw.Count == 2 && body is JsonObject { } sought && sought["Paging"] is JsonObject && raw[1].Length > raw[0].Length && raw[1].EndsWith(raw[0], StringComparison.Ordinal)
+        && !routes.ContainsKey(key) && !queries.ContainsKey(key))
+        return List(server, raw[0], Records(raw[0]), Criteria(server, body), true);
     // A Find… route with a query ({res}/Find{…}?…: IssueTicket/FindRequest?TicketId=n) answers the first record matching
     // it, a {X}Id value that names no field, X the end of the resource's name (TicketId of IssueTicket), being its Id.
     if (m == "GET" && raw.Count == 2 && raw[1].StartsWith("Find", StringComparison.Ordinal) && q.Count > 0 && !routes.ContainsKey(key) && store.TryGetValue(raw[0], out var findIn))

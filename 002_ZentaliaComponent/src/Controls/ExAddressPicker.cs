@@ -6,7 +6,8 @@ namespace Zentalia.Component
 {
     /// <summary>
     /// A read-only text box that shows an address (its long text, or its short text with
-    /// LocationType Location) and edits it in the AddressDialog on click, Enter or F3.
+    /// LocationType Location) and edits it in the AddressDialog (the PointDialog with LocationType
+    /// Location) on click, Enter or F3.
     /// TmpAddress preselects province and district for an empty address.
     /// </summary>
     public class ExAddressPicker : TextBox
@@ -53,9 +54,9 @@ namespace Zentalia.Component
         public void Pick()
         {
             if (_readOnly || !Enabled) return;
-            using (var dialog = new AddressDialog(Address, TmpAddress))
+            using (var dialog = LocationType == LocationType.Location ? (ExDialog)new PointDialog(Address, LocationType, TmpAddress) : new AddressDialog(Address, TmpAddress))
             {
-                if (dialog.ShowDialog(FindForm()) == DialogResult.OK) Address = dialog.Model;
+                if (dialog.ShowDialog(FindForm()) == DialogResult.OK) Address = ((Helpers.ILongDialog<Address>)dialog).Model;
             }
         }
     }

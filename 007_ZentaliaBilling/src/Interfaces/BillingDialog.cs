@@ -702,6 +702,12 @@ namespace Zentalia.Billing.Interfaces
                 dialog.Text = "ទីតាំងប្រើប្រាស់ចរន្ត(IN) ក្នុងពេលចេញវិក្កយបត្រ៖ " + BillingCycle.ToString() + " (" + Displaydate.ToShortDateString() + ")";
                 dialog.ShowDialog();
             }
+            else if ((BillingInstallationSearchOption)this.cboInstallationSearchOptions.SelectedValue == BillingInstallationSearchOption.Balance)
+            {
+                BillInstallationsReportDialog dialog = new BillInstallationsReportDialog(Model, BillingCycle);
+                dialog.Text = ResourceHelper.Translate(BillingInstallationSearchOption.Balance) + "៖ " + BillingCycle.ToString() + " (" + Displaydate.ToShortDateString() + ")";
+                dialog.ShowDialog();
+            }
         }
 
         private async void BillingCycleDialog_Load(object sender, EventArgs e)

@@ -1,10 +1,13 @@
 using System;
 using System.Windows.Forms;
+using Newtonsoft.Json;
 using Zentalia.Base.Logics;
 using Zentalia.Billing.Logics;
 using Zentalia.Component;
 using Zentalia.Domain.Enums;
+using Zentalia.Domain.ListModels;
 using Zentalia.Domain.Models;
+using Zentalia.Domain.OutfaceModels;
 
 namespace Zentalia.Billing.Interfaces
 {
@@ -27,6 +30,16 @@ namespace Zentalia.Billing.Interfaces
             ToDate = DateTime.Today.AddDays(1).AddMilliseconds(-1)
         }))
         {
+        }
+
+        /// <summary>
+        /// Under TrialBill_View, shows the selected run's report as the run kept it.
+        /// </summary>
+        public override async void View()
+        {
+            if (!(SelectedRow is TrialRunHistoryListModel row) || !ShareAPI.Instance.IsAuthorized(AuthKey.TrialBill_View)) return;
+            var run = await dgv.RunAsync(() => BillingAPI.Instance.FindTrialBillRun(row.Id));
+            if (run != null) new TrialBillBillingReportDialog(JsonConvert.DeserializeObject<TrialBillModel>(run.Result).BillingRunReportModel).ShowDialog();
         }
     }
 

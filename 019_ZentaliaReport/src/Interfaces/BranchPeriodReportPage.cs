@@ -61,7 +61,7 @@ namespace Zentalia.Report.Interfaces
             cboBranch.SetValue(ShareAPI.Instance.Branch);
         }
 
-        public void Find()
+        public virtual void Find()
         {
         }
 
