@@ -88,9 +88,9 @@ namespace Zentalia.Tests
             }
         });
 
-        // Customer service > Notification: New refuses a message to nobody (the mark beside the recipients'
-        // search box) and sends one to a consumer found by its number (its channels as the server links
-        // them); the notification is stored with one channel per account.
+        // Customer service > Notification: New's by-consumer kind refuses a message to nobody (the mark beside
+        // the recipients' search box) and sends one to a consumer found by its number (its channels as the server
+        // links them); the notification is stored with one channel per account.
         [Fact]
         public void NotificationPageSendsANotificationByConsumer() => Ui.Run(() =>
         {
@@ -99,7 +99,7 @@ namespace Zentalia.Tests
                 var consumer = Consumer();
                 var page = (NotificationPage)main.Open(Entry("NotificationPage"));
                 var subject = "Notice " + consumer.Code;
-                Dialog<NotificationByConsumerDialog>(() => page.AddNew(), dialog =>
+                Dialog<NotificationByConsumerDialog>(() => { page.AddNew(); Get<ContextMenuStrip>(page, "addMenu").Items[0].PerformClick(); }, dialog =>
                 {
                     WaitFor(() => !dialog.Executing, "the channels");
                     dialog.Save();
@@ -513,10 +513,12 @@ namespace Zentalia.Tests
             ((IDialog)dialog).Save();
         }
 
-        // Selects the grid's row of the record with this id.
-        private static bool Select(DataGridView grid, int id)
+        // Selects the grid's row of the record with this id (or this value in another column).
+        private static bool Select(DataGridView grid, int id) => Select(grid, "Id", id);
+
+        private static bool Select(DataGridView grid, string column, object id)
         {
-            var row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(x => Equals(x.Cells["Id"].Value, id));
+            var row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(x => Equals(x.Cells[column].Value, id));
             if (row == null) return false;
             grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(x => x.Visible);
             row.Selected = true;
@@ -602,5 +604,131 @@ namespace Zentalia.Tests
                 Thread.Sleep(20);
             }
         }
+
+        // The customer view's meter tab: each line shows its status and time-of-use register in their columns, and its
+        // row takes the status's colour (a removed line grey), under the tab's status filter.
+        [Fact]
+        public void CustomerViewMeterTabShowsEachLinesStatusAndRegister() => Ui.Run(() =>
+        {
+            using (SignedIn())
+            {
+                var installation = Installation(InstallationStatus.Connected);
+                // Its meter lines as the server lists them: one running, one removed, each on a time-of-use register.
+                foreach (var (code, status) in new[] { ("Peak", InstallationMeterStatus.Active), ("Off-peak", InstallationMeterStatus.Removed) })
+                    Answer("InstallationMeter", new { InstallationId = installation.Id, MeterCode = "M-" + code, InstallationMeterStatus = (int)status, TimeOfUseRegisterCode = code });
+                var view = new CustomerViewDialog(CustomerAPI.Instance.Find(installation.CustomerId), GeneralProcess.Update, installation, null);
+                var grid = Get<DataGridView>(view, "dgvMeter");
+                bool Shows(string code, InstallationMeterStatus status, System.Drawing.Color colour) => grid.Rows.Count == 1 && Equals(grid.Rows[0].Cells["colStatus_1"].Value, status)
+                    && Equals(grid.Rows[0].Cells["colTimeOfUseRegister"].Value, code) && grid.Rows[0].DefaultCellStyle.ForeColor == colour;
+                Modal.Run(() => { view.Show(); WaitFor(() => Shows("Peak", InstallationMeterStatus.Active, System.Drawing.Color.Black), "the active line"); });
+                Get<ComboBox>(view, "cboMeterStatus").SelectedIndex = 2;
+                WaitFor(() => Shows("Off-peak", InstallationMeterStatus.Removed, System.Drawing.Color.Gray), "the removed line");
+                view.Close();
+            }
+        });
+
+        // Customer service > Notification: New's by-transformer kind refuses a message to nobody (the mark beside
+        // its Add link), then takes the linked consumers of two transformers; one removed from the grid, the notification
+        // of type Transformer goes to the other's consumer only.
+        [Fact]
+        public void NotificationPageSendsANotificationByTransformer() => Ui.Run(() =>
+        {
+            using (var main = SignedIn())
+            {
+                var placed = new[] { 1, 2 }.Select(_ =>
+                {
+                    var consumer = Consumer();
+                    var transformer = Add(new Transformer { Code = "T" + consumer.Code, BranchId = 1 });
+                    InstallationAPI.Instance.Add(new Installation { Code = "I" + consumer.Code, CustomerId = consumer.CustomerId, ConsumerId = consumer.Id, TransformerId = transformer.Id, BranchId = 1, Status = InstallationStatus.Connected });
+                    Add(new ConsumerChannel { ConsumerId = consumer.Id, Status = ConsumerChannelStatus.Active, Details = { new ConsumerChannelDetail { ChannelId = 1, AccountId = "tg-" + consumer.Code } } });
+                    return (consumer, transformer);
+                }).ToList();
+                var page = (NotificationPage)main.Open(Entry("NotificationPage"));
+                var subject = "Outage " + placed[1].transformer.Code;
+                Dialog<NotificationByTransformerDialog>(() => { page.AddNew(); Get<ContextMenuStrip>(page, "addMenu").Items[1].PerformClick(); }, dialog =>
+                {
+                    var grid = Get<DataGridView>(dialog, "dgv");
+                    dialog.Save();
+                    Assert.NotEmpty(Screens.ErrorOf(Get<LinkLabel>(dialog, "btnAdd")));
+                    // The transformers as the Add link's picker hands them over.
+                    dialog.TransfoIds = placed.Select(x => x.transformer.Id).ToList();
+                    dialog.GetType().GetMethod("DisplayTransfo", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, null);
+                    WaitFor(() => Rows(grid) == 2, "the two transformers");
+                    dialog.GetType().GetMethod("dgv_CellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["_colRemove"].Index, 0) });
+                    Assert.Equal(placed[1].transformer.Code, grid.Rows.Cast<DataGridViewRow>().Single().Cells["colTransformer"].Value);
+                    Get<TextBox>(dialog, "txtMessageTitle").Text = subject;
+                    Get<TextBox>(dialog, "txtMessage").Text = "No power on Sunday.";
+                    dialog.Save();
+                });
+                var sent = NotificationAPI.Instance.Search(new NotificationSearch { Search = subject }).Single();
+                Assert.Equal(new object[] { NotificationType.Transformer, placed[1].consumer.Id, placed[1].transformer.Id }, new object[] { sent.Type, sent.Details.Single().ConsumerId, sent.Details.Single().TransformerId });
+            }
+        });
+
+        // The customer view's debt history: a debt row's menu transfers the debt (an invoice of the consumer, its own
+        // debt) to another consumer found by number; the transfer refuses an empty reference, and once made the history
+        // reloads and tells its caller it changed; the invoice is then the other consumer's.
+        [Fact]
+        public void DebtHistoryTransfersADebtToAnotherConsumer() => Ui.Run(() =>
+        {
+            using (SignedIn())
+            {
+                var (from, to) = (Consumer(), Consumer());
+                Answer("Invoice", new { ConsumerId = from.Id, CurrencyId = 1, TotalAmount = 100m, UnpaidAmount = 100m, InvoiceDebtId = 9101 });
+                var history = new ConsumerHistoryDialog(ConsumerAPI.Instance.Find(from.Id));
+                var grid = Get<DataGridView>(history, "dgv");
+                Modal.Run(() => { history.Show(); WaitFor(() => Select(grid, "DebtId", 9101L), "the debt"); });
+                Dialog<ExDialog>(() => Get<ContextMenuStrip>(history, "menu").Items[0].PerformClick(), dialog =>
+                {
+                    if (dialog is global::Zentalia.Payment.Interfaces.CustomerSearchDialog search)
+                    {
+                        WaitFor(() => Rows(Get<DataGridView>(search, "dgv")) == 1, "the other consumer");
+                        Get<Button>(search, "btnOK").PerformClick();
+                        return;
+                    }
+                    var transfer = (TransferConsumerDebtDialog)dialog;
+                    transfer.Save();
+                    Assert.NotEmpty(Screens.ErrorOf(Get<TextBox>(dialog, "txtRefNo")));
+                    Get<ExTextboxIconPattern>(dialog, "txtSearch").Text = to.Code;
+                    Get<ExTextboxIconPattern>(dialog, "txtSearch").AcceptSearch();
+                    WaitFor(() => Get<ExTextboxIconPattern>(dialog, "txtSearch").ReadOnly, "the other consumer picked");
+                    Get<TextBox>(dialog, "txtRefNo").Text = "TR-1";
+                    Get<TextBox>(dialog, "txtDescription").Text = "Moved to the tenant";
+                    transfer.Save();
+                });
+                WaitFor(() => history.ModelChanged && !history.Executing, "the history reloaded");
+                history.Close();
+                var sent = Sent<DebtTransferModel>($"Consumer/{from.Id}/Transfer");
+                Assert.Equal(new object[] { 9101L, to.Id, "TR-1" }, new object[] { sent.DebtId, sent.ToConsumerId, sent.RefNo });
+                Assert.Single(InvoiceAPI.Instance.LongList<Domain.ListModels.InvoiceListModel>(new InvoiceSearch { ConsumerId = to.Id }));
+            }
+        });
+
+        // The customer view's Update Location on an installation waiting for its activation opens that case's location
+        // dialog, which refuses an empty transformer and feeder and sends the place as not activated.
+        [Fact]
+        public void LocationOfAnInstallationBeforeActivationIsUpdated() => Ui.Run(() =>
+        {
+            using (SignedIn())
+            {
+                var installation = Installation(InstallationStatus.Activate);
+                var view = new CustomerViewDialog(CustomerAPI.Instance.Find(installation.CustomerId), GeneralProcess.Update, installation, null);
+                Modal.Run(() => { view.Show(); WaitFor(() => view.InstallationModel?.Id == installation.Id, "the installation in the view"); });
+                Dialog<InstallationLocationBeforeActivateDialog>(() => Invoke(view, "btnUpdateLocation_Click"), dialog =>
+                {
+                    WaitFor(() => !dialog.Executing, "the customer");
+                    dialog.Save();
+                    Assert.NotEmpty(Screens.ErrorOf(Get<ExSearchCombo>(dialog, "cboTransformer")));
+                    var transformer = Add(new Transformer { Code = "T" + installation.Code, BranchId = 1 });
+                    Get<ExSearchCombo>(dialog, "cboTransformer").SetValue(transformer);
+                    Get<ExSearchCombo>(dialog, "cboFeeder").SetValue(Add(new Feeder { Code = "F" + installation.Code, FeederNo = "F1", TransformerId = transformer.Id }));
+                    Get<TextBox>(dialog, "txtBoxCode").Text = "B-5";
+                    dialog.Save();
+                });
+                view.Close();
+                var sent = Sent<InstallationLocationUpdatingModel>("Installation/InstallationLocationUpdating");
+                Assert.Equal(new object[] { installation.Id, "B-5", false }, new object[] { sent.Id, sent.BoxCode, sent.IsActivated });
+            }
+        });
     }
 }

@@ -438,11 +438,52 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
             ["Debts"] = new JsonArray(debts.Select(v => { var d = Joined(v, "Invoice"); (d["InvoiceId"], d["Priority"]) = (v["Id"]!.DeepClone(), 1); return (JsonNode)d; }).ToArray())
         }, json);
     }
+    // {res}/Retrive{X}?Ids=… (ConsumerChannelGroup/RetriveTransformer, RetriveGroup) with nothing kept there answers the
+    // X records of those Ids (X a stored resource, else {res} when its name ends with X: the groups themselves).
+    if (m == "GET" && raw.Count == 2 && raw[1].StartsWith("Retrive", StringComparison.Ordinal) && !routes.ContainsKey(key)
+        && (store.ContainsKey(raw[1][7..]) ? raw[1][7..] : raw[0].EndsWith(raw[1][7..], StringComparison.Ordinal) ? raw[0] : null) is { } retrived)
+        return Results.Json(Records(retrived).Where(r => Query(q).Where(k => ci.Equals(k.Key, "Ids")).SelectMany(k => k.Values).Any(v => Same(S(r["Id"]), v))).ToList(), json);
+    // Get…{res}?{X}Ids=… of a {res} named after its owner Y (ConsumerChannel/GetCabinConsumerChannel?TransformerIds=…: the
+    // channel links of the consumers on those transformers) with nothing kept there lists the {res} records of each Y that a
+    // record of another resource places at one of those Xs (an installation: its ConsumerId at its TransformerId), joined,
+    // each and each of its Details with that {X}Id and {Y}Id, with its Details' ChannelIds; their values also under the
+    // seed's "itemFields" names for {res} (TransfromerId, the client's name).
+    if (m == "GET" && raw.Count == 2 && raw[1].StartsWith("Get", StringComparison.Ordinal) && raw[1].EndsWith(raw[0], StringComparison.Ordinal) && !routes.ContainsKey(key)
+        && Query(q).FirstOrDefault(k => k.Key.EndsWith("Ids")) is { Key: { } placeIds } placedAt
+        && store.Keys.Where(k => raw[0].Length > k.Length && raw[0].StartsWith(k, StringComparison.OrdinalIgnoreCase)).MaxBy(k => k.Length) is { } linkOwner)
+    {
+        var (x, names) = (placeIds[..^1], itemFields.GetValueOrDefault(raw[0]) ?? []);
+        JsonObject Named(JsonObject r, JsonObject at)
+        {
+            (r[x], r[linkOwner + "Id"]) = (at[x]!.DeepClone(), at[linkOwner + "Id"]!.DeepClone());
+            foreach (var (from, to) in names.Where(n => r.ContainsKey(n.From))) r[to] = r[from]?.DeepClone();
+            return r;
+        }
+        return Results.Json(store.Where(kv => kv.Key != raw[0]).SelectMany(kv => kv.Value).Where(r => !Blank(S(r[linkOwner + "Id"])) && placedAt.Values.Any(v => Same(S(r[x]), v)))
+            .SelectMany(at => Records(raw[0]).Where(l => Same(S(l[linkOwner + "Id"]), S(at[linkOwner + "Id"]))).Select(l =>
+            {
+                var row = Named(Joined(l, raw[0]), at);
+                var details = (row["Details"] as JsonArray ?? []).OfType<JsonObject>().ToList();
+                row["ChannelIds"] = new JsonArray(details.Select(d => d["ChannelId"]?.DeepClone()).ToArray());
+                foreach (var d in details) Named(d, at);
+                return row;
+            })).ToList(), json);
+    }
     // A GET of a named route under a resource ({res}/{Name}, {res}/{id}/{Name}) with nothing kept there answers an
     // empty list: the client reads [] where it wants one record as no record, as it reads a 204.
     if (m == "GET" && client && p.Count > 1 && !routes.ContainsKey(key) && raw.Count is 2 or 3 && (raw.Count == 2 || IsId(raw[1])) && Regex.IsMatch(raw[^1], "^[A-Za-z]*[a-z][A-Za-z]*$"))
         return Results.Json(new JsonArray(), json);
     if ((m is "POST" or "PUT" || m == "DELETE" && body is JsonObject) && raw.Count is 2 or 3 && Operation(server, raw, m, body) is { } done) { routes[key] = body; return done; }
+    // A debt's transfer ({res}/{id}/Transfer { To{res}Id, DebtId }: Consumer/{id}/Transfer) gives the records of that
+    // {res}Id holding the debt (an invoice: its InvoiceDebtId) the To{res}Id, keeps the transfer and answers the first of
+    // them (none: 204).
+    if (m == "POST" && raw.Count == 3 && IsId(raw[1]) && raw[2] == "Transfer" && body is JsonObject debtTransfer && !Blank(S(debtTransfer["DebtId"])))
+    {
+        var debts = store.Values.SelectMany(l => l).Where(r => Same(S(r[raw[0] + "Id"]), raw[1]) && r.Any(kv => kv.Key.EndsWith("DebtId") && Same(S(kv.Value), S(debtTransfer["DebtId"])))).ToList();
+        foreach (var d in debts) d[raw[0] + "Id"] = debtTransfer["To" + raw[0] + "Id"]?.DeepClone();
+        routes[key] = body;
+        return One(debts.FirstOrDefault());
+    }
     // A POST of a search (a body holding Paging: the client's search models) to {res}/{res}{X} (a resource named after its
     // owner: BillingCycle/BillingCycleChangedInstallation) lists the matching records of that resource as a list model's rows ([] when none).
     if (m == "POST" && raw.Count == 2 && body is JsonObject { } searched && searched["Paging"] is JsonObject && raw[1].Length > raw[0].Length && raw[1].StartsWith(raw[0], StringComparison.Ordinal) && char.IsUpper(raw[1][raw[0].Length])

@@ -336,7 +336,9 @@ namespace Zentalia.Customer.Interfaces
 
         private void btnUpdateLocation_Click(object sender, EventArgs e)
         {
-            if (InstallationModel != null) afterAction(new InstallationLocationDialog(InstallationModel, GeneralProcess.Update));
+            // An installation not yet activated (pending or waiting for its activation) has its own location dialog.
+            if (InstallationModel != null) afterAction(InstallationModel.Status is InstallationStatus.PendingActivate or InstallationStatus.Activate
+                ? new InstallationLocationBeforeActivateDialog(InstallationModel, GeneralProcess.Update) : new InstallationLocationDialog(InstallationModel, GeneralProcess.Update));
         }
 
         private void btnUpdateInstallationType_Click(object sender, EventArgs e)

@@ -41,10 +41,10 @@ public partial class CustomerViewDialog
 				return InstallationAPI.Instance.GetInstallationMeters(InstallationModel.Id, status).Select(x => new
 				{
 					x.Id,
-					Status = x.InstallationMeterStatus,
+					x.InstallationMeterStatus,
 					MeterCode = x.MeterCode,
 					MeterClass = x.MeterClass,
-					Code = x.TimeOfUseRegisterCode,
+					x.TimeOfUseRegisterCode,
 					Multiplier = x.Multiplier,
 					Tariff = x.Tariff,
 					LastReading = x.LastReading,

@@ -327,11 +327,13 @@ namespace Zentalia.Customer.Interfaces
         /// </summary>
         public bool InValid()
         {
-            dgv.HideValidation();
+            btnAdd.HideValidation();
             if (!_transformers.Any())
             {
                 tabMain.SelectedTab = tabReciepients;
-                dgv.ShowValidation(Properties.Resources.PleaseSelectCabinToSendNotification, TabAlignment.Right);
+                // The mark goes beside the Add link the recipients come from: the grid fills its tab, so a mark beside
+                // the grid would fall outside it.
+                btnAdd.ShowValidation(Properties.Resources.PleaseSelectCabinToSendNotification, TabAlignment.Left);
                 return true;
             }
             //Tab message
@@ -570,7 +572,7 @@ namespace Zentalia.Customer.Interfaces
         private void AddGridViewDatasource()
         {
             dgv.DataSource = DataGridViewExt._ToDataTable(_transformers
-                .Select(x => new { x.TransfromerId, x.Transformer, x.ConsumerQuantity }), true);
+                .Select(x => new { Id = x.TransfromerId, Code = x.Transformer, x.ConsumerQuantity }), true);
         }
         #endregion
 

@@ -161,8 +161,9 @@ namespace Zentalia.Customer.Interfaces
                             return;
                         }
                         _newConsumerId = consumerId;
-                        txtSearch.Text = consumer.ToString();
+                        // Locked before the consumer's name is written in, so the name starts no search of its own.
                         txtSearch.ReadOnly = true;
+                        txtSearch.Text = consumer.ToString();
 
                         // In the fixed-amount constructor the amount box stays read-only, so focus
                         // skips ahead to the reference number.

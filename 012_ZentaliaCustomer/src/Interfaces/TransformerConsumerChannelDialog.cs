@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using Zentalia.Component;
+using Zentalia.Domain;
 using Zentalia.Domain.OutfaceModels;
 
 namespace Zentalia.Customer.Interfaces
@@ -18,6 +19,12 @@ namespace Zentalia.Customer.Interfaces
             ClientSize = new System.Drawing.Size(700, 420);
             dgv.AllowRowNumber = true;
             container.Controls.Add(dgv);
+            // Closed by its button or Escape (a dialog here may have no title bar to close it by).
+            var btnClose = new ExButtonLoading { Text = Resources.Close, DialogResult = DialogResult.Cancel, Dock = DockStyle.Right };
+            var buttons = new Panel { Dock = DockStyle.Bottom, Height = 32 };
+            buttons.Controls.Add(btnClose);
+            container.Controls.Add(buttons);
+            CancelButton = btnClose;
             dgv.DataSource = model?.ConsumerChannels;
         }
 
