@@ -775,7 +775,7 @@ JsonObject? Related(JsonObject r, string x, string? id)
 }
 
 // A list model's row: each {X}Id's related record's name (its Name, else its Display… text: a service status's
-// DisplayStatus, else its Code) in X, in {X}Name and in the seed's column for X, where the
+// DisplayStatus, else its Code, else its …Code: a time-of-use register's RegisterCode) in X, in {X}Name and in the seed's column for X, where the
 // record holds nothing there (the client leaves out what is null), an empty text or an object (its model's related
 // record, which a list model reads as text).
 // The row of a part ({res} named after its owner: CounterSession of Counter) also carries its owner's {Y}Id fields it
@@ -792,7 +792,7 @@ JsonObject Joined(JsonObject r, string res)
     foreach (var (k, v) in r)
         if (k.Length > 2 && k.EndsWith("Id") && Related(r, k[..^2], S(v)) is { } rel)
         {
-            if ((S(rel["Name"]) ?? rel.Where(kv => kv.Key.StartsWith("Display") && kv.Value is JsonValue).Select(kv => S(kv.Value)).FirstOrDefault() ?? S(rel["Code"])) is { } name)
+            if ((S(rel["Name"]) ?? rel.Where(kv => kv.Key.StartsWith("Display") && kv.Value is JsonValue).Select(kv => S(kv.Value)).FirstOrDefault() ?? S(rel["Code"]) ?? rel.Where(kv => kv.Key.EndsWith("Code") && kv.Value is JsonValue).Select(kv => S(kv.Value)).FirstOrDefault()) is { } name)
                 foreach (var x in new[] { k[..^2], k[..^2] + "Name", columns.GetValueOrDefault(k[..^2]) ?? "" })
                     if (x != "" && (o[x] is null or JsonObject || S(o[x]) == "")) o[x] = name;
             if (res.Length > k.Length - 2 && res.StartsWith(k[..^2], StringComparison.OrdinalIgnoreCase))
