@@ -154,15 +154,22 @@ namespace Zentalia.Tests
                     var page = (BillingPlanPage)OpenEntry(main, "BillingPlanPage");
                     var dgv = Field<ExDataGridView>(page, "dgv");
                     Pump(() => false, 1000);
+                    // A new plan is proposed from the day after the branch's last plan (none: the current month's first).
+                    var last = BillingPlanAPI.Instance.Search(new BillingPlanSearch { BranchId = 1 }).OrderBy(x => x.ToDate).LastOrDefault();
+                    var proposed = DateTime.MinValue;
                     WorkDialog<BillingPlanDialog>(() =>
                     {
                         Field<ToolStripMenuItem>(page, "addNewReadingtable").PerformClick();
                         Pump(() => dgv.Columns.Contains(page.NAColumnName) && dgv.Rows.Cast<DataGridViewRow>().Any(r => (string)r.Cells[page.NAColumnName].Value == group.Name));
                     }, dialog =>
                     {
+                        proposed = Field<DateTimePicker>(dialog, "dtpFrom").Value.Date;
+                        Field<DateTimePicker>(dialog, "dtpFrom").Value = new DateTime(2027, 1, 1);
+                        Field<DateTimePicker>(dialog, "dtpTo").Value = new DateTime(2027, 1, 7);
                         Field<TextBox>(dialog, "txtName").Text = "Plan " + Run;
                         dialog.Save();
                     });
+                    Assert.Equal(last?.ToDate.AddDays(1) ?? DateTime.Today.AddDays(1 - DateTime.Today.Day), proposed);
                     Assert.Contains(BillingPlanAPI.Instance.Search(new BillingPlanSearch { BranchId = 1 }), x => x.Name == "Plan " + Run);
                     Assert.Equal(7 + 2, dgv.Columns.Count);
                     Assert.Contains(dgv.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[page.NAColumnName].Value == group.Name);
@@ -391,8 +398,8 @@ namespace Zentalia.Tests
             }
         });
 
-        // Billing > Billing Center > Print Invoice: the billing's invoices (from the stand-in's seed) render through the
-        // report in the preview; printing hands the same report to the printer (this machine has none: the row says so).
+        // Billing > Billing Center > Print Invoice: the billing's stored invoices render through the report in the preview;
+        // printing hands the same report to the printer (this machine has none: the row says so).
         [Fact]
         public void PrintInvoicePreviewsThroughTheReportAndPrintsToThePrinter() => Ui.Run(() =>
         {
@@ -426,6 +433,7 @@ namespace Zentalia.Tests
                                 Settle(dialog);
                                 var dgv = Field<TreeGridView>(dialog, "dgv");
                                 var billing = dgv.Rows.Cast<TreeGridNode>().First(x => x.Level != 1);
+                                InvoiceAPI.Instance.Add(new Invoice { InvoiceNo = "INV-" + Run, Title = "Power " + Run, TotalAmount = 12.5m, BillingId = (int)billing.Cells[Field<DataGridViewColumn>(dialog, "colId").Index].Value });
                                 dgv.CurrentCell = billing.Cells[0];
                                 // The view link shows within the grid (Mono's grid doesn't scroll to it) and can be clicked.
                                 var view = Field<DataGridViewColumn>(dialog, "_colView").Index;
@@ -445,7 +453,8 @@ namespace Zentalia.Tests
                         else form.Close();
                     });
                     Assert.True(viewInSight);
-                    Assert.Contains("INV-0001\tCU-0001\t1\tIN-0001\tSok Dara", preview);
+                    Assert.Contains($"Power {Run}\tINV-{Run}\t", preview);
+                    Assert.Contains("\t12.5\t12.5\t12.5\t", preview);
                     Assert.True(Equals(status, PrintInvoiceProcess.Ready) || error is System.Drawing.Printing.InvalidPrinterException, $"{status}: {error}");
                 });
             }
@@ -532,14 +541,17 @@ namespace Zentalia.Tests
             ShareAPI.Instance.Branch.BranchSetting = new BranchSetting { InvoiceCycledDefaultDueDateRuleId = dueDateRuleId, DefaultCreditRuleId = creditRuleId };
 
         // Billing > Billing Center > Run Bill: the billing takes the branch's default due date rule, its pay and due dates
-        // come from the rule's workdays (the server's, from the stand-in's seed), and Run sends it and closes.
+        // come from the rule's workdays (the server's), and Run sends it and closes.
         [Fact]
         public void RunBillDatesTheBillingByTheBranchsDueDateRuleAndRunsIt() => Ui.Run(() =>
         {
             using (var main = SignIn())
             {
-                // Rule 1: the due date rule whose workdays the stand-in's seed holds.
-                BranchDefaults(1, 2);
+                var rule = DueDateRuleAPI.Instance.Add(new DueDateRule { Name = "Due " + Run, TotalDay = 10 });
+                BranchDefaults(rule.Id, 2);
+                // Due 10 work days after today: weekends are not counted (no holiday is stored).
+                var due = DateTime.Today;
+                for (var n = 0; n < 10;) if ((due = due.AddDays(1)).DayOfWeek != DayOfWeek.Saturday && due.DayOfWeek != DayOfWeek.Sunday) n++;
                 OnUiThread(() =>
                 {
                     object dueDate = null;
@@ -552,7 +564,7 @@ namespace Zentalia.Tests
                         Settle(dialog, () => dialog.DialogResult != DialogResult.None);
                         result = dialog.DialogResult;
                     });
-                    Assert.Equal(new DateTime(2027, 2, 7), dueDate);
+                    Assert.Equal(due, dueDate);
                     Assert.Equal(DialogResult.OK, result);
                 });
             }

@@ -423,6 +423,27 @@ namespace Zentalia.Tests
             }
         });
 
+        // Customer view > debt history: the consumer's invoice and its payment, newest first, with the running balance.
+        [Fact]
+        public void DebtHistoryListsTheConsumersInvoiceAndPaymentWithTheBalance() => Ui.Run(() =>
+        {
+            using (SignedIn())
+            {
+                var consumer = Consumer();
+                InvoiceAPI.Instance.Add(new Invoice { InvoiceNo = "INV-" + consumer.Code, ConsumerId = consumer.Id, CurrencyId = 1, TotalAmount = 30, InvoiceDate = DateTime.Today });
+                Payment.Logics.PaymentAPI.Instance.AddPayment(new PaymentManualModel { ConsumerId = consumer.Id, ReceiptNo = "RCP-" + consumer.Code, ReceiptDate = DateTime.Now, Amount = 10, CurrencyId = 1 });
+                string[] rows = null;
+                Dialog<ConsumerHistoryDialog>(() => new ConsumerHistoryDialog(consumer).ShowDialog(), dialog =>
+                {
+                    var grid = Get<ExDataGridView>(dialog, "dgv");
+                    WaitFor(() => Rows(grid) == 2, "the history");
+                    rows = grid.Rows.Cast<DataGridViewRow>().Select(x => (Domain.ListModels.ConsumerHistoryModel)x.DataBoundItem).Select(x => $"{x.RefType} {x.RefNumber} {x.Amount:0.##} {x.Balance:0.##}").ToArray();
+                    dialog.Close();
+                });
+                Assert.Equal(new[] { $"Paid RCP-{consumer.Code} -10 20", $"Debt INV-{consumer.Code} 30 30" }, rows);
+            }
+        });
+
         // ---- helpers -------------------------------------------------------------------------
 
         // Runs action; each modal dialog of type T it opens goes to handle, which is to end with the

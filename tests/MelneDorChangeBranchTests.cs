@@ -56,7 +56,7 @@ namespace Zentalia.Tests
             var moved = Modal.Run(() =>
             {
                 page.Reload();
-                Pump(() => dgv.Rows.Count == 2 && !dgv.Executing);
+                Pump(() => dgv.Rows.Count >= 2 && !dgv.Executing);
                 dgv.Rows.Cast<DataGridViewRow>().First(r => ((RequestListModel)r.Tag).Id == 101).Selected = true;
                 typeof(RequestPage).GetMethod("btnMoveBranch_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { null, EventArgs.Empty });
                 Pump(() => Route("Request/RequestsChangeBranch").Contains(refNo) && !dgv.Executing);
@@ -125,9 +125,9 @@ namespace Zentalia.Tests
             Modal.Run(() =>
             {
                 page.Reload();
-                Pump(() => dgv.Rows.Count == 2 && !dgv.Executing);
+                Pump(() => dgv.Rows.Count >= 2 && !dgv.Executing);
             });
-            Assert.Equal(new[] { "REQ-000101", "REQ-000102" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => ((RequestListModel)r.Tag).RequestNo).OrderBy(x => x));
+            Assert.Subset(new HashSet<string>(dgv.Rows.Cast<DataGridViewRow>().Select(r => ((RequestListModel)r.Tag).RequestNo)), new HashSet<string> { "REQ-000101", "REQ-000102" });
             Assert.False(new[] { "_colAction", "_colPrint", "_colUndo" }.Any(x => Field<DataGridViewColumn>(page, x).Visible));
             main.Close();
         });

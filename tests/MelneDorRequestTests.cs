@@ -39,9 +39,9 @@ namespace Zentalia.Tests
             Modal.Run(() =>
             {
                 page.Reload();
-                Pump(() => dgv.Rows.Count == 2);
+                Pump(() => dgv.Rows.Count >= 2);
             });
-            Assert.Equal(new[] { "REQ-000101", "REQ-000102" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => ((MelneDor.Domain.ListModels.RequestListModel)r.Tag).RequestNo).OrderBy(x => x));
+            Assert.Subset(new HashSet<string>(dgv.Rows.Cast<DataGridViewRow>().Select(r => ((MelneDor.Domain.ListModels.RequestListModel)r.Tag).RequestNo)), new HashSet<string> { "REQ-000101", "REQ-000102" });
 
             Field<ExTextboxIconPattern>(page, "txtSearch").Text = "Dara";
             Modal.Run(() =>
@@ -61,7 +61,7 @@ namespace Zentalia.Tests
         }
 
         // Customer Care > Request at a station: Add opens the service's form, which refuses an empty required field
-        // and saves a filled one to the server.
+        // and saves a filled one to the server; the page then lists it.
         [Fact]
         public void AddRequestRefusesAnEmptyRequiredFieldAndSavesAFilledForm() => Ui.Run(() =>
         {
@@ -71,15 +71,21 @@ namespace Zentalia.Tests
             var refused = false;
             var name = "Sok Dara " + Guid.NewGuid().ToString("N").Substring(0, 6);
             var before = Route("Request/AddRequest");
+            int shown = 0, listed = 0;
             Modal.Run(() =>
             {
                 page.Reload();
                 var dgv = Field<TreeGridView>(page, "dgv");
-                Pump(() => dgv.Rows.Count == 2 && !dgv.Executing);
+                Pump(() => dgv.Rows.Count >= 2 && !dgv.Executing);
+                shown = dgv.Rows.Count;
                 // The service's entry of the Add menu.
                 typeof(RequestPage).GetMethod("addRequestMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(page, new object[] { Field<ContextMenuStrip>(page, "addMenuStrip").Items[0], EventArgs.Empty });
                 Pump(() => Route("Request/AddRequest").Contains(name));
+                // The page's list then holds the added request.
+                page.Reload();
+                Pump(() => dgv.Rows.Count > shown && !dgv.Executing);
+                listed = dgv.Rows.Count;
             }, dialog =>
             {
                 try
@@ -98,6 +104,7 @@ namespace Zentalia.Tests
             });
             Assert.True(refused);
             Assert.Contains(name, Route("Request/AddRequest"));
+            Assert.Equal(shown + 1, listed);
         });
 
         // Customer Care > Request: the print cell of a request lists its status transition's reports, and one of
@@ -112,7 +119,7 @@ namespace Zentalia.Tests
             var seen = Modal.Run(() =>
             {
                 page.Reload();
-                Pump(() => dgv.Rows.Count == 2 && !dgv.Executing);
+                Pump(() => dgv.Rows.Count >= 2 && !dgv.Executing);
                 var row = dgv.Rows.Cast<DataGridViewRow>().First(r => ((MelneDor.Domain.ListModels.RequestListModel)r.Tag).Id == 101);
                 var print = Field<DataGridViewColumn>(page, "_colPrint").Index;
                 dgv.CurrentCell = row.Cells[print];
@@ -139,7 +146,7 @@ namespace Zentalia.Tests
             var seen = Modal.Run(() =>
             {
                 page.Reload();
-                Pump(() => dgv.Rows.Count == 2 && !dgv.Executing);
+                Pump(() => dgv.Rows.Count >= 2 && !dgv.Executing);
                 var row = dgv.Rows.Cast<DataGridViewRow>().First(r => ((MelneDor.Domain.ListModels.RequestListModel)r.Tag).Id == 101);
                 var action = Field<DataGridViewColumn>(page, "_colAction").Index;
                 dgv.CurrentCell = row.Cells[action];

@@ -350,6 +350,80 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // {res}/Include{Part} (CounterType/IncludeDetail) lists the resource's records with their parts, as stored.
     if (m == "GET" && raw.Count == 2 && raw[1].StartsWith("Include", StringComparison.OrdinalIgnoreCase))
         return List(server, raw[0], Records(raw[0]), Query(q));
+    // The days a due date rule counts (GET {res}/WorkdaysAndHolidays?StartDate=&{res}Ids=: DueDateRule's): for each stored
+    // rule of those Ids, a day row (DayRow, as a due date counts them) of each day after StartDate up to its ToDate, the day
+    // its TotalDay is reached, counting work days (all days where it IsHolidayIncluded).
+    if (m == "GET" && raw.Count == 2 && raw[1] == "WorkdaysAndHolidays")
+        return Results.Json(Records(raw[0]).Where(r => q[raw[0] + "Ids"].Any(i => Same(i, S(r["Id"])))).Select(r =>
+        {
+            var (day, days, counted) = (DateOf(q["StartDate"]), new JsonArray(), 0);
+            while (counted < Num(r["TotalDay"]))
+            {
+                days.Add(DayRow(day = day.AddDays(1), true));
+                if (S(r["IsHolidayIncluded"]) == "true" || Same(S(days[^1]!["Status"]), EnumValue("HolidayView", "Status", "WorkDay"))) counted++;
+            }
+            return new JsonObject { [raw[0] + "Id"] = r["Id"]!.DeepClone(), [raw[0]] = Clone(r), ["FromDate"] = DateOf(q["StartDate"]).ToString("s"), ["ToDate"] = day.ToString("s"), ["Holidays"] = days };
+        }).ToList(), json);
+    // A calendar of {res} (GET {res}/{res}View?FromDate=&ToDate=: Holiday/HolidayView): a day row (DayRow) a day.
+    if (m == "GET" && raw.Count == 2 && raw[1] == raw[0] + "View")
+        return Results.Json(Enumerable.Range(0, Math.Max(0, (DateOf(q["ToDate"]) - DateOf(q["FromDate"])).Days + 1)).Select(n => DayRow(DateOf(q["FromDate"]).AddDays(n), false)).ToList(), json);
+    // A blank {res} (GET {res}/GetBlank{res}?branchId=: BillingPlan's) of that branch, from the day after the branch's last
+    // {res} ends (none: the current month's first) to that month's end.
+    if (m == "GET" && raw.Count == 2 && raw[1] == "GetBlank" + raw[0])
+    {
+        var last = Records(raw[0]).Where(r => Same(S(r["BranchId"]), q["branchId"])).MaxBy(r => DateOf(S(r["ToDate"])));
+        var from = last != null ? DateOf(S(last["ToDate"])).AddDays(1) : DateTime.Today.AddDays(1 - DateTime.Today.Day);
+        return Results.Json(new JsonObject { ["Id"] = 0, ["BranchId"] = Num(JsonValue.Create(q["branchId"].ToString())), ["Name"] = "", ["FromDate"] = from.ToString("s"),
+            ["ToDate"] = from.AddDays(1 - from.Day).AddMonths(1).AddDays(-1).ToString("s"), ["IsClosed"] = false, ["Note"] = "", ["Details"] = new JsonArray(), ["Active"] = true }, json);
+    }
+    // Printed invoices (POST {res}/ReportInvoiceByBilling { BillingIds, InvoiceIds, IgnoredInvoiceZeroAmount }): the stored
+    // invoices of those billings or Ids (none of zero amount where asked), in reading order, each as its printed row: its
+    // number, consumer and customer, dates and days, amounts (to pay: less its PaidAmount), branch, consumption and reading
+    // position, its lines (InvoiceDetail) as Details and the consumer's earlier invoices, newest first, as Histories.
+    if (m == "POST" && raw.Count == 2 && raw[1] == "ReportInvoiceByBilling" && body is JsonObject print)
+    {
+        bool Asked(string list, JsonNode? id) => (print[list] as JsonArray ?? []).Any(i => Same(S(i), S(id)));
+        var invoices = Records("Invoice").Where(v => (Asked("BillingIds", v["BillingId"]) || Asked("InvoiceIds", v["Id"])) && !(S(print["IgnoredInvoiceZeroAmount"]) == "true" && Num(v["TotalAmount"]) == 0));
+        return Results.Json(invoices.Select(v =>
+        {
+            var (consumer, installation, branch) = (Related(v, "Consumer", S(v["ConsumerId"])), Related(v, "Installation", S(v["InstallationId"])), Related(v, "Branch", S(v["BranchId"])));
+            var customer = Related(consumer ?? new JsonObject(), "Customer", S(consumer?["CustomerId"] ?? installation?["CustomerId"]));
+            var (id, start, end) = (S(v["Id"]), DateOf(S(v["StartUseDate"])), DateOf(S(v["EndUseDate"])));
+            return new JsonObject
+            {
+                ["InvoiceId"] = id, ["InvoiceStatus"] = Num(v["InvoiceStatus"]), ["InvoiceTitle"] = S(v["Title"]), ["InvoiceNo"] = S(v["InvoiceNo"]), ["CustomerCode"] = S(customer?["Code"]) ?? "",
+                ["ConsumerId"] = Num(v["ConsumerId"]), ["ConsumerCode"] = S(consumer?["Code"]) ?? "", ["CustomerName"] = S(customer?["Name"] ?? consumer?["Name"]) ?? "",
+                ["BillingAddress"] = S(customer?["AddressText"]) ?? "", ["CustomerType"] = S(Related(customer ?? new JsonObject(), "CustomerType", S(customer?["CustomerTypeId"] ?? installation?["CustomerTypeId"]))?["Name"]) ?? "",
+                ["InvoiceDate"] = DateOf(S(v["InvoiceDate"])).ToString("s"), ["StartUseDate"] = start.ToString("s"), ["EndUseDate"] = end.ToString("s"), ["TotalDays"] = Math.Max(0, (end - start).Days + 1),
+                ["InvoiceAmount"] = Num(v["TotalAmount"]), ["TotalAmount"] = Num(v["TotalAmount"]), ["AmountToPay"] = Num(v["TotalAmount"]) - Num(v["PaidAmount"]), ["PaidAmount"] = Num(v["PaidAmount"]), ["DueDate"] = DateOf(S(v["DueDate"])).ToString("s"),
+                ["PrintingPosition"] = Num(installation?["ReadingPosition"]), ["BranchId"] = Num(v["BranchId"]), ["BranchName"] = S(branch?["Name"]) ?? "", ["BranchAddress"] = S(branch?["AddressText"]) ?? "",
+                ["BranchPhone"] = S(branch?["Phone"]) ?? "", ["MeterConsumption"] = Num(v["Consumption1"]),
+                ["Details"] = new JsonArray(Records("InvoiceDetail").Where(d => Same(S(d["InvoiceId"]), id)).Select(d => { var o = (JsonObject)Clone(d)!; (o["InvoiceId"], o["ItemPageNumber"]) = (id, 1); return (JsonNode)o; }).ToArray()),
+                ["Histories"] = new JsonArray(Records("Invoice").Where(h => Same(S(h["ConsumerId"]), S(v["ConsumerId"])) && Num(h["Id"]) < Num(v["Id"])).Reverse().Select((h, n) => (JsonNode)new JsonObject
+                    { ["InvoiceId"] = id, ["GroupNo"] = n + 1, ["InvoiceNo"] = S(h["InvoiceNo"]), ["InvoiceDate"] = S(h["InvoiceDate"]), ["Consumption"] = Num(h["Consumption1"]), ["TotalAmount"] = Num(h["TotalAmount"]) }).ToArray())
+            };
+        }).OrderBy(r => Num(r["PrintingPosition"])).ToList(), json);
+    }
+    // A debt history (GET {res}/DebtHistories?{res}Id=&FromDate=&ToDate=: a consumer's) of a {res} holding stored invoices,
+    // of those and its receipts: each invoice a Debt of its TotalAmount, each receipt Paid less its Amount and due on the
+    // client's unset date, 1900-01-01 (the seed's "enums" for ConsumerHistory.RefType), with the Balance run from the
+    // first; those within the dates (unset: all), newest first (the payment dialog reads the first row's balance as the
+    // last). With none stored: the rows the route holds.
+    if (m == "GET" && raw.Count == 2 && raw[1] == "DebtHistories" && new[] { "Invoice", "Receipt" }.SelectMany(Records).Where(x => Same(S(x[raw[0] + "Id"]), q[raw[0] + "Id"])).ToList() is var entries && entries.Any(x => x.ContainsKey("InvoiceNo")))
+    {
+        var balance = 0m;
+        var rows = entries.Select(x => (Of: x, Date: DateOf(S(x["InvoiceDate"] ?? x["ReceiptDate"])), Row: x.ContainsKey("InvoiceNo")
+                ? new JsonObject { ["DebtId"] = Num(x["InvoiceDebtId"]), ["RefNumber"] = S(x["InvoiceNo"]), ["Description"] = S(x["Title"]), ["Amount"] = Num(x["TotalAmount"]), ["RefType"] = "Debt", ["DueDate"] = DateOf(S(x["DueDate"])).ToString("s") }
+                : new JsonObject { ["RefNumber"] = S(x["ReceiptNo"]), ["Description"] = S(x["Note"]) ?? "", ["Amount"] = -Num(x["Amount"]), ["RefType"] = "Paid", ["DueDate"] = "1900-01-01T00:00:00", ["CreatedBy"] = S(x["ReceiptBy"]), ["IsReverse"] = S(x["IsReverse"]) == "true" }))
+            .OrderBy(e => e.Date).Select((e, n) =>
+            {
+                (e.Row["Id"], e.Row["RefId"], e.Row[raw[0] + "Id"], e.Row["TransactionDate"], e.Row["Balance"]) = (n + 1, e.Of["Id"]!.DeepClone(), e.Of[raw[0] + "Id"]!.DeepClone(), e.Date.ToString("s"), balance += Num(e.Row["Amount"]));
+                (e.Row["RefType"], e.Row["Currency"]) = (long.Parse(EnumValue("ConsumerHistory", "RefType", S(e.Row["RefType"])!)!), S(Related(e.Of, "Currency", S(e.Of["CurrencyId"]))?["Code"]) ?? "");
+                e.Row["AccountDivision"] = S(Related(e.Of, "AccountDivision", S(e.Of["AccountDivisionId"]))?["Name"]) ?? "";
+                return e;
+            }).Where(e => e.Date.Date >= DateOf(q["FromDate"]).Date && (DateOf(q["ToDate"]) == DateTime.MinValue || e.Date.Date <= DateOf(q["ToDate"]).Date)).Reverse().Select(e => e.Row).ToList();
+        return List(server, raw[1], rows, Query(q));
+    }
     // UserGrant/UserGrantBranchesCompanies?UserId= : the branches granted to the user, every branch of its company as
     // stored (the admin passes every permission check; a branch made on the screen is granted too);
     // UserGrantCompanyBranchesCompanies (the sign-in's branch list) answers that company with them as its AuthorizedBranches,
@@ -448,7 +522,7 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     if (m == "POST" && raw.Count == 2 && body is JsonObject { } searched && searched["Paging"] is JsonObject && raw[1].Length > raw[0].Length && raw[1].StartsWith(raw[0], StringComparison.Ordinal) && char.IsUpper(raw[1][raw[0].Length])
         && !routes.ContainsKey(key) && !queries.ContainsKey(key))
         return List(server, raw[1], store.GetValueOrDefault(raw[1]) ?? [], Criteria(server, body), true);
-    if (p.Count != 1) return Other(server, key, m, body);
+    if (p.Count != 1) return Other(server, key, m, body, q);
     var recs = Records(p[0]);
     JsonObject? Find() => recs.FirstOrDefault(r => Same(S(r["Id"]), id));
     // Places at a level (GET Location?Level=Province&Search=…: the Location page's tree; records holding a ParentCode and a
@@ -499,7 +573,7 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
             if (gone != null) recs.Remove(gone);
             return One(gone);
     }
-    return Other(server, key, m, body);
+    return Other(server, key, m, body, q);
 }
 
 // DI's query body (BasicQueryParam) names its filters in Filter, [{ Field, Operator, Values }]: an equal (1) or
@@ -515,18 +589,37 @@ IEnumerable<(string Key, string[] Values)> DIFilters(string server, JsonNode? bo
 
 // A POST of an object to a route that holds a list of records (a query the real server works out) answers the
 // records matching the body's values and keeps the list; any other POST or PUT keeps what was sent.
-IResult Other(string server, string key, string m, JsonNode? body)
+IResult Other(string server, string key, string m, JsonNode? body, IQueryCollection? q = null)
 {
     // A POST or PUT to a route seeded under "queries" answers the seeded value (an object, a list, a yes/no); a PUT
     // keeps what was sent.
     if (m == "POST" && queries.TryGetValue(key, out var answer)) return Results.Json(answer, json);
     if (m == "PUT" && queries.TryGetValue(key, out answer)) { routes[key] = body; return Results.Json(answer, json); }
+    // {res}/List (Request/List) lists the stored {res} records its rows lack too (those Add{res} kept), joined, their Id as
+    // {res}Id and Root{res}Id.
     if (m == "POST" && body is JsonObject && routes.GetValueOrDefault(key) is JsonArray kept)
-        return List(server, key, kept.OfType<JsonObject>().ToList(), Criteria(server, body));
+    {
+        var rows = kept.OfType<JsonObject>().ToList();
+        if (key.Split('/') is [var res, "List"])
+            rows.AddRange(Records(res).Where(r => !rows.Any(x => Same(S(x["Id"]), S(r["Id"])))).Select(r => { var o = Joined(r, res); (o[res + "Id"], o["Root" + res + "Id"]) = (r["Id"]!.DeepClone(), r["Id"]!.DeepClone()); return o; }).ToList());
+        return List(server, key, rows, Criteria(server, body));
+    }
+    // A POST of {res}/Add{res} { {res} } (Request/AddRequest) also keeps its {res} as a stored record (next Id; a blank {res}No:
+    // that Id in six digits; the seed's "defaults" for {res} where it names none), which the body answers with, and its {res}Id.
+    if (m == "POST" && key.Split('/') is [var added, var verb] && verb == "Add" + added && body?[added] is JsonObject made)
+    {
+        var rec = Upsert(Records(added), (JsonObject)Clone(made)!, "0");
+        if (Blank(S(rec[added + "No"]))) rec[added + "No"] = $"{S(rec["Id"]),6}".Replace(' ', '0');
+        foreach (var (k, v) in defaults.GetValueOrDefault(added) ?? []) rec[k] ??= v?.DeepClone();
+        (body[added], body[added + "Id"]) = (Clone(rec), rec["Id"]!.DeepClone());
+    }
     // DI's other POSTs ask the server to do work (RequestSyncData/{feed}, HandleOperation): it keeps the request and
     // answers the yes the client reads for a request taken; a query there with nothing kept answers an empty page.
     if (m == "POST" && server == "di" && key.EndsWith("/query", StringComparison.OrdinalIgnoreCase)) return List(server, key, [], []);
     if (m == "POST" && server == "di") { routes[key] = body; return Results.Json(true, json); }
+    // A GET with a query of a route holding a list of records answers those matching the query's values, as a list route does.
+    if (m == "GET" && q is { Count: > 0 } && routes.GetValueOrDefault(key) is JsonArray listed && listed.All(x => x is JsonObject))
+        return List(server, key, listed.OfType<JsonObject>().ToList(), Query(q));
     if (m is "POST" or "PUT") routes[key] = body;
     else if (m == "DELETE") return routes.Remove(key, out var old) ? One(old) : Results.NoContent();
     return One(routes.GetValueOrDefault(key));
@@ -1044,6 +1137,21 @@ async Task<JsonNode?> ReadJson(HttpRequest r)
     if (string.IsNullOrWhiteSpace(text)) return null;
     try { return JsonNode.Parse(text, nodeOpts); } catch (JsonException) { return JsonValue.Create(text); }
 }
+
+// A day as the calendars read it (HolidayView): a stored Holiday holding it (FromDate to ToDate, in a later year too where it
+// RepeatNextYear) with its Name as Description, else a weekend or week day; as a due date counts days (due), a holiday,
+// Saturday (Sunday: a holiday) or work day (the seed's "enums" for HolidayView.Status).
+JsonObject DayRow(DateTime d, bool due)
+{
+    var holiday = Records("Holiday").FirstOrDefault(h => DateOf(S(h["FromDate"])) is var from && (S(h["RepeatNextYear"]) == "true" && d.Year > from.Year ? d.AddYears(from.Year - d.Year) : d) is var day
+        && from.Date <= day && day <= DateOf(S(h["ToDate"])).Date);
+    var status = holiday != null || due && d.DayOfWeek == DayOfWeek.Sunday ? "Holiday" : d.DayOfWeek is DayOfWeek.Saturday or DayOfWeek.Sunday ? (due ? "Saturday" : "Weekend") : due ? "WorkDay" : "Week";
+    return new JsonObject { ["Day"] = d.ToString("s"), ["Status"] = long.Parse(EnumValue("HolidayView", "Status", status)!), ["Description"] = S(holiday?["Name"]) ?? "" };
+}
+
+// A date as the client sends it (ISO text, or /Date(ms)/); none: DateTime.MinValue.
+static DateTime DateOf(string? s) => Regex.Match(s ?? "", @"^/Date\((-?\d+)") is { Success: true } ms ? DateTimeOffset.FromUnixTimeMilliseconds(long.Parse(ms.Groups[1].Value)).UtcDateTime
+    : DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out var d) ? d : DateTime.MinValue;
 
 static string? S(JsonNode? n) => n switch { null => null, JsonValue v when v.TryGetValue<string>(out var s) => s, _ => n.ToJsonString() };
 static decimal Num(JsonNode? n) => decimal.TryParse(S(n), NumberStyles.Float, CultureInfo.InvariantCulture, out var d) ? d : 0;
