@@ -283,9 +283,8 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
         routes[key] = body;
         return rows.Count == 0 ? Results.NoContent() : Results.Json(answer, json);
     }
-    // A client's date: /Date(ms)/ or a date text (none: DateTime.MinValue).
-    DateTime Day(JsonNode? n) => Regex.Match(S(n) ?? "", @"^/Date\((-?\d+)") is { Success: true } ms ? DateTimeOffset.FromUnixTimeMilliseconds(long.Parse(ms.Groups[1].Value)).UtcDateTime.Date
-        : DateTime.TryParse(S(n), CultureInfo.InvariantCulture, DateTimeStyles.None, out var d) ? d.Date : DateTime.MinValue;
+    // A client's date's day (DateOf).
+    DateTime Day(JsonNode? n) => DateOf(S(n)).Date;
     // A billing's reading sheet: when its cycle holds stored installations, its cycle's name and a line a meter line
     // (InstallationMeter) of them: the installation's number, customer, box and reading position, the meter's code (mc, else
     // its Serial), multiplier and digits, the previous reading (the Current of the last reading kept for another billing,
