@@ -115,7 +115,7 @@ namespace Zentalia.Tests
             var cycle = BillingCycleAPI.Instance.Add(new BillingCycle { BranchId = 1, Code = "R" + Run, Name = "Read cycle " + Run, BillingCycleGroupId = 1, EditRuleId = rule.Id });
             foreach (var i in new[] { 1, 2 })
             {
-                var installation = new RestSharp.RestRequest("Installation", RestSharp.Method.POST).AddJsonBody(new { Code = $"IN-R{i}", BillingCycleId = cycle.Id, ReadingPosition = i });
+                var installation = new RestSharp.RestRequest("Installation", RestSharp.Method.POST).AddJsonBody(new { Code = $"IN-R{i}", CustomerId = 0, BillingCycleId = cycle.Id, ReadingPosition = i }); // of no customer: no customer's list holds it
                 var id = BillingAPI.Instance.ExecuteRequest<Installation>(installation).Id;
                 BillingAPI.Instance.ExecuteRequest<InstallationMeter>(new RestSharp.RestRequest("InstallationMeter", RestSharp.Method.POST).AddJsonBody(new { InstallationId = id, mc = $"M-R{i}", PreviousReading = 100 }));
             }

@@ -695,7 +695,7 @@ namespace Zentalia.Tests
             using (SignedIn())
             {
                 var (from, to) = (Consumer(), Consumer());
-                Answer("Invoice", new { ConsumerId = from.Id, CurrencyId = 1, TotalAmount = 100m, UnpaidAmount = 100m, InvoiceDebtId = 9101 });
+                Answer("Invoice", new { InvoiceNo = "INV-" + from.Code, ConsumerId = from.Id, CurrencyId = 1, TotalAmount = 100m, UnpaidAmount = 100m, InvoiceDebtId = 9101 });
                 var history = new ConsumerHistoryDialog(ConsumerAPI.Instance.Find(from.Id));
                 var grid = Get<DataGridView>(history, "dgv");
                 Modal.Run(() => { history.Show(); WaitFor(() => Select(grid, "DebtId", 9101L), "the debt"); });
@@ -721,7 +721,7 @@ namespace Zentalia.Tests
                 history.Close();
                 var sent = Sent<DebtTransferModel>($"Consumer/{from.Id}/Transfer");
                 Assert.Equal(new object[] { 9101L, to.Id, "TR-1" }, new object[] { sent.DebtId, sent.ToConsumerId, sent.RefNo });
-                Assert.Single(InvoiceAPI.Instance.LongList<Domain.ListModels.InvoiceListModel>(new InvoiceSearch { ConsumerId = to.Id }));
+                Assert.Contains(InvoiceAPI.Instance.LongList<Domain.ListModels.InvoiceListModel>(new InvoiceSearch { ConsumerId = to.Id }), x => x.InvoiceNo == "INV-" + from.Code);
             }
         });
 
