@@ -57,6 +57,12 @@ namespace Zentalia.Billing.Interfaces
             Width = 900;
             Height = 500;
             container.Controls.Add(new TrialBillHistoryPage(runType) { TopLevel = false, FormBorderStyle = FormBorderStyle.None, Dock = DockStyle.Fill, Visible = true });
+            // Closed by its button or Escape (a dialog here may have no title bar to close it by).
+            var btnClose = new ExButtonLoading { Text = "Close", DialogResult = DialogResult.Cancel, Dock = DockStyle.Right };
+            var buttons = new Panel { Dock = DockStyle.Bottom, Height = 32 };
+            buttons.Controls.Add(btnClose);
+            container.Controls.Add(buttons);
+            CancelButton = btnClose;
         }
     }
 }
