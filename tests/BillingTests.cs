@@ -115,7 +115,7 @@ namespace Zentalia.Tests
             var cycle = BillingCycleAPI.Instance.Add(new BillingCycle { BranchId = 1, Code = "R" + Run, Name = "Read cycle " + Run, BillingCycleGroupId = 1, EditRuleId = rule.Id });
             foreach (var i in new[] { 1, 2 })
             {
-                var installation = new RestSharp.RestRequest("Installation", RestSharp.Method.POST).AddJsonBody(new { Code = $"IN-R{i}", CustomerId = 0, BillingCycleId = cycle.Id, ReadingPosition = i }); // of no customer: no customer's list holds it
+                var installation = new RestSharp.RestRequest("Installation", RestSharp.Method.POST).AddJsonBody(new { Code = $"IN-R{i}", CustomerId = 0, CurrencyId = 1, BillingCycleId = cycle.Id, ReadingPosition = i }); // of no customer: no customer's list holds it
                 var id = BillingAPI.Instance.ExecuteRequest<Installation>(installation).Id;
                 BillingAPI.Instance.ExecuteRequest<InstallationMeter>(new RestSharp.RestRequest("InstallationMeter", RestSharp.Method.POST).AddJsonBody(new { InstallationId = id, mc = $"M-R{i}", PreviousReading = 100 }));
             }
@@ -809,40 +809,32 @@ namespace Zentalia.Tests
         {
             using (var main = SignIn())
             {
-                // The cycle's installation, taken away after: the cycle's reading sheet of the other jobs holds none.
-                var installation = new Logic<Installation>().Add(new Installation { Code = "IB" + Run, BillingCycleId = 1, BranchId = 1, CurrencyId = 1, ReadingPosition = int.Parse(Run) });
-                try
+                var billing = StartAndRead(ReadCycle());
+                OnUiThread(() =>
                 {
-                    OnUiThread(() =>
+                    string shown = null;
+                    Modal.Run(() => new BillingDialog(BillingAPI.Instance.Find(billing), DateTime.Today).ShowDialog(), form =>
                     {
-                        string shown = null;
-                        Modal.Run(() => new BillingDialog(BillingAPI.Instance.Find(1), DateTime.Today).ShowDialog(), form =>
+                        if (form is BillingDialog dialog)
                         {
-                            if (form is BillingDialog dialog)
-                            {
-                                var options = Field<ComboBox>(dialog, "cboInstallationSearchOptions");
-                                Settle(dialog, () => options.DataSource != null);
-                                options.SelectedValue = Domain.Enums.BillingInstallationSearchOption.Balance;
-                                Invoke(dialog, "_btnPrintReportInstallation_Click", dialog, EventArgs.Empty);
-                                dialog.Close();
-                            }
-                            else if (form is BillInstallationsReportDialog report)
-                            {
-                                var viewer = Field<ExReportViewer>(report, "viewer");
-                                Settle(report, () => viewer.Report != null);
-                                using (var text = new System.IO.StreamReader(viewer.Report.ExportToStream(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat)))
-                                    shown = text.ReadToEnd();
-                                report.Close();
-                            }
-                            else form.Close();
-                        });
-                        Assert.Contains(Run, shown);
+                            var options = Field<ComboBox>(dialog, "cboInstallationSearchOptions");
+                            Settle(dialog, () => options.DataSource != null);
+                            options.SelectedValue = Domain.Enums.BillingInstallationSearchOption.Balance;
+                            Invoke(dialog, "_btnPrintReportInstallation_Click", dialog, EventArgs.Empty);
+                            dialog.Close();
+                        }
+                        else if (form is BillInstallationsReportDialog report)
+                        {
+                            var viewer = Field<ExReportViewer>(report, "viewer");
+                            Settle(report, () => viewer.Report != null);
+                            using (var text = new System.IO.StreamReader(viewer.Report.ExportToStream(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat)))
+                                shown = text.ReadToEnd();
+                            report.Close();
+                        }
+                        else form.Close();
                     });
-                }
-                finally
-                {
-                    new Logic<Installation>().Remove(installation);
-                }
+                    Assert.Contains("IN-R2", shown);
+                });
             }
         });
 

@@ -402,8 +402,9 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // The billings in a plan's days (GET {res}/{X}In{Y}: BillingPlan/BillingInPlanDetail, X Billing, the {res}'s parts {X}{Y}):
     // a row a cycle ({X}Cycle) for each part that puts its group ({X}CycleGroupId) on a day of its {res}, and for each cycle
     // billed that no part puts on a day (its {X}{Y}Id 0): its code and name, group, installations (those stored in it, else
-    // its own count) and branch, the part's Id and day (NextDate), and its last {X}'s Id, dates and status (none: Ready);
-    // those matching the query (a part's: its {X}{Y}Id).
+    // its own count) and branch, the part's Id and day (NextDate), and its last {X}'s Id, dates and status (none: Ready),
+    // invoices (TotalInvoice; none stored: its own count) and sheet's lines not read (PendingRead) and to edit
+    // (PendingEdit); those matching the query (a part's: its {X}{Y}Id).
     if (m == "GET" && raw.Count == 2 && Regex.Match(raw[1], "^([A-Z][a-z]+)In([A-Z].*)$") is { Success: true } named && store.TryGetValue(named.Groups[1].Value + "Cycle", out var cycles))
     {
         var (x, rows) = (named.Groups[1].Value, new List<JsonObject>());
@@ -424,6 +425,9 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
                     ["NextDate"] = part?["PlanDate"]?.DeepClone(), ["FromDate"] = last?["StartUseDate"]?.DeepClone(), ["ToDate"] = last?["EndUseDate"]?.DeepClone(),
                     ["Status"] = last?["Status"]?.DeepClone() ?? long.Parse(EnumValue(x, "Status", "Ready") ?? "1")
                 };
+                var lines = (last == null ? null : Sheet(S(last["Id"])))?["Items"] as JsonArray ?? [];
+                (row["TotalInvoice"], row["PendingRead"], row["PendingEdit"]) = (Records("Invoice").Count(v => last != null && Same(S(v[x + "Id"]), S(last["Id"]))) is > 0 and var c ? c : Num(last?["TotalInvoice"]),
+                    lines.Count(l => S(l?["IsRead"]) != "true"), lines.Count(l => l?["Message"] != null));
                 foreach (var unset in row.Where(kv => kv.Value is null).Select(kv => kv.Key).ToList()) row.Remove(unset); // the client's dates take no null
                 rows.Add(row);
             }
@@ -606,10 +610,11 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
         && findOf.FirstOrDefault(r => Same(S(r["Id"]), raw[2])) is { } foundOf)
         return Results.Json(WithRelated(foundOf), json);
     // A POST of a search (a body holding Paging) to {res}/{X}{res} (Installation/BillingInstallation { BillingCycleId, BranchId,
-    // BillingId, Option }) lists the {res} records matching it as a list model's rows (values naming no field filter nothing).
+    // BillingId, Option }) lists the {res} records matching it as a list model's rows (values naming no field filter nothing),
+    // each naming its Status and Code also as {res}Status and {res}No (the list model's InstallationStatus, InstallationNo).
     if (m == "POST" && raw.Count == 2 && body is JsonObject { } sought && sought["Paging"] is JsonObject && raw[1].Length > raw[0].Length && raw[1].EndsWith(raw[0], StringComparison.Ordinal)
         && !routes.ContainsKey(key) && !queries.ContainsKey(key))
-        return List(server, raw[0], Records(raw[0]), Criteria(server, body), true);
+        return List(server, raw[0], Records(raw[0]).Select(r => { var o = (JsonObject)Clone(r)!; foreach (var (f, to) in new[] { ("Status", "Status"), ("Code", "No") }) if (r[f] is { } v && o[raw[0] + to] is null) o[raw[0] + to] = v.DeepClone(); return o; }).ToList(), Criteria(server, body), true);
     // A Find… route with a query ({res}/Find{…}?…: IssueTicket/FindRequest?TicketId=n) answers the first record matching
     // it, a {X}Id value that names no field, X the end of the resource's name (TicketId of IssueTicket), being its Id.
     if (m == "GET" && raw.Count == 2 && raw[1].StartsWith("Find", StringComparison.Ordinal) && q.Count > 0 && !routes.ContainsKey(key) && store.TryGetValue(raw[0], out var findIn))
