@@ -324,7 +324,6 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
             };
         var cycle = Records("BillingCycle").FirstOrDefault(c => Same(S(c["Id"]), S(sheet?["BillingCycleId"]))) ?? new JsonObject();
         var rule = Related(cycle, "EditRule", S(cycle["EditRuleId"])) ?? new JsonObject();
-        decimal Usage(JsonObject r) => (Num(r["Current"]) - Num(r["Previous"])) * (Num(r["Multiplier"]) is 0 ? 1 : Num(r["Multiplier"]));
         foreach (var line in (sheet?["Items"] as JsonArray ?? []).OfType<JsonObject>())
         {
             var readings = Records("Reading").Where(r => Same(S(r["InstallationMeterId"]), S(line["InstallationMeterId"]))).ToList();
@@ -591,7 +590,7 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
             {
                 ["bId"] = r["Id"]!.DeepClone(), ["bcId"] = r[raw[0] + "CycleId"]?.DeepClone(), ["bcName"] = S(cycle?["Name"]), ["name"] = S(cycle?["Code"]),
                 ["totalIn"] = Num(r["TotalInstallation"]), ["totalInv"] = due.Select(x => S(x["InstallationId"])).Distinct().Count(),
-                ["totalC1"] = due.Sum(x => (Num(x["Current"]) - Num(x["Previous"])) * (Num(x["Multiplier"]) is 0 ? 1 : Num(x["Multiplier"]))),
+                ["totalC1"] = due.Sum(Usage),
                 ["fromDate"] = r["StartUseDate"]?.DeepClone(), ["endUseD"] = r["EndUseDate"]?.DeepClone(), ["bDate"] = r["BillingDate"]?.DeepClone()
             };
         }).ToList();
@@ -1213,7 +1212,7 @@ void Bill(List<JsonObject> readings, JsonObject run, string type)
         {
             var meter = Records("InstallationMeter").FirstOrDefault(x => Same(S(x["Id"]), S(reading["InstallationMeterId"]))) ?? new JsonObject();
             var multiplier = Num(reading["Multiplier"]) is 0 ? 1 : Num(reading["Multiplier"]);
-            var used = (Num(reading["Current"]) - Num(reading["Previous"])) * multiplier;
+            var used = Usage(reading);
             var tariff = Records("Tariff").FirstOrDefault(t => Same(S(t["Id"]), S(meter["tid"])));
             var steps = (tariff?["TariffDetails"] as JsonArray ?? []).OfType<JsonObject>().ToList();
             if (invoice["CurrencyId"] is null && tariff?["CurrencyId"] is { } currency) invoice["CurrencyId"] = currency.DeepClone();
@@ -1321,6 +1320,8 @@ static DateTime DateOf(string? s) => Regex.Match(s ?? "", @"^/Date\((-?\d+)") is
     : DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out var d) ? d : DateTime.MinValue;
 
 static string? S(JsonNode? n) => n switch { null => null, JsonValue v when v.TryGetValue<string>(out var s) => s, _ => n.ToJsonString() };
+// A reading's usage: (Current - Previous) x Multiplier (unset: 1).
+static decimal Usage(JsonObject r) => (Num(r["Current"]) - Num(r["Previous"])) * (Num(r["Multiplier"]) is 0 ? 1 : Num(r["Multiplier"]));
 static decimal Num(JsonNode? n) => decimal.TryParse(S(n), NumberStyles.Float, CultureInfo.InvariantCulture, out var d) ? d : 0;
 static bool IsId(string s) => long.TryParse(s, out _) || Guid.TryParse(s, out _);
 static bool Blank(string? s) => string.IsNullOrEmpty(s) || s == "0" || s == Guid.Empty.ToString() || s == "-1";
