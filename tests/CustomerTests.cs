@@ -90,7 +90,8 @@ namespace Zentalia.Tests
 
         // Customer service > Notification: New's by-consumer kind refuses a message to nobody (the mark beside
         // the recipients' search box) and sends one to a consumer found by its number (its channels as the server
-        // links them); the notification is stored with one channel per account.
+        // links them; the count beside the message names its length); the notification is stored with one channel
+        // per account.
         [Fact]
         public void NotificationPageSendsANotificationByConsumer() => Ui.Run(() =>
         {
@@ -108,6 +109,7 @@ namespace Zentalia.Tests
                     WaitFor(() => Rows(Get<DataGridView>(dialog, "dgv")) == 1, "the consumer in the recipients");
                     Get<TextBox>(dialog, "txtMessageTitle").Text = subject;
                     Get<TextBox>(dialog, "txtMessage").Text = Get<TextBox>(dialog, "txtMessageKH").Text = Get<TextBox>(dialog, "txtMessageEN").Text = "The power is off on Sunday.";
+                    Assert.Contains("27", Get<Label>(dialog, "_lblCountCharater").Text);
                     Get<TextBox>(dialog, "txtSubjectKH").Text = Get<TextBox>(dialog, "txtSubjectEN").Text = subject;
                     dialog.Save();
                 });
