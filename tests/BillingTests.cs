@@ -108,16 +108,18 @@ namespace Zentalia.Tests
             form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
 
         // A cycle of its own in group 1, with an edit rule (50 % to 200 % of the usual usage) and two installations of one
-        // meter line each (previous reading 100), as activation leaves them in the store.
-        private static BillingCycle ReadCycle()
+        // meter line each (previous reading 100, a meter of 6 digits; the first of lines), as activation leaves them in the store.
+        private static BillingCycle ReadCycle(int lines = 1)
         {
+            var meter = BillingAPI.Instance.ExecuteRequest<Domain.Models.Meter>(new RestSharp.RestRequest("Meter", RestSharp.Method.POST).AddJsonBody(new { Serial = "S-R" + Run, ReadingDigit = 6 })).Id;
             var rule = EditRuleAPI.Instance.Add(new EditRule { Name = "Edit " + Run, MinPercent = 50, MaxPercent = 200 });
             var cycle = BillingCycleAPI.Instance.Add(new BillingCycle { BranchId = 1, Code = "R" + Run, Name = "Read cycle " + Run, BillingCycleGroupId = 1, EditRuleId = rule.Id });
             foreach (var i in new[] { 1, 2 })
             {
                 var installation = new RestSharp.RestRequest("Installation", RestSharp.Method.POST).AddJsonBody(new { Code = $"IN-R{i}", CustomerId = 0, CurrencyId = 1, BillingCycleId = cycle.Id, ReadingPosition = i }); // of no customer: no customer's list holds it
                 var id = BillingAPI.Instance.ExecuteRequest<Installation>(installation).Id;
-                BillingAPI.Instance.ExecuteRequest<InstallationMeter>(new RestSharp.RestRequest("InstallationMeter", RestSharp.Method.POST).AddJsonBody(new { InstallationId = id, mc = $"M-R{i}", PreviousReading = 100 }));
+                foreach (var mc in new[] { $"M-R{i}", "M-R1b" }.Take(i == 1 ? lines : 1))
+                    BillingAPI.Instance.ExecuteRequest<InstallationMeter>(new RestSharp.RestRequest("InstallationMeter", RestSharp.Method.POST).AddJsonBody(new { InstallationId = id, mc, mid = meter, PreviousReading = 100 }));
             }
             return cycle;
         }
@@ -449,6 +451,50 @@ namespace Zentalia.Tests
                     });
                     Assert.Equal(new[] { "IN-0001", "IN-0001", "IN-0002" }, new[] { first, refused, next });
                     Assert.Equal($"Save Reader {Run} 150, Save Reader {Run} 95 (Saved 2, Total Installation 2)", saved);
+                });
+            }
+        });
+
+        // Billing > Billing Center > Reading: after Enter on the second of an installation's two lines, the next installation's
+        // one line takes a click in its reading cell and the reading typed; the three readings are kept for the billing.
+        [Fact]
+        public void ManualReadingTakesAClickInTheNextInstallationsLineAfterTwoLines() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                var cycle = ReadCycle(2);
+                var billing = StartAndRead(cycle);
+                OnUiThread(() =>
+                {
+                    string saved = null;
+                    WorkDialog<ManualReadingDialog>(CenterStep(main, Domain.Resources.Reading, cycle.Id).PerformClick, dialog =>
+                    {
+                        var installation = Field<TextBox>(dialog, "txtInstallation");
+                        var meters = Field<ExDataGridView>(dialog, "dgv");
+                        var current = Field<DataGridViewColumn>(dialog, "colMeterCurrentReading").Index;
+                        Field<TextBox>(dialog, "txtReadBy").Text = "Reader " + Run;
+                        typeof(ManualReadingDialog).GetProperty("_delay", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dialog, 100);
+                        foreach (var (row, reading) in new[] { (0, "150"), (1, "160"), (0, "170") })
+                        {
+                            var shown = installation.Text;
+                            // As a click in the cell sets it.
+                            meters.CurrentCell = meters.Rows[row].Cells[current];
+                            meters.BeginEdit(true);
+                            meters.EditingControl.Text = reading;
+                            // An installation's last line is committed with Enter, which moves on.
+                            if (row < meters.Rows.Count - 1)
+                                meters.EndEdit();
+                            else
+                                typeof(ManualReadingDialog).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic)
+                                    .Invoke(dialog, new object[] { Message.Create(meters.EditingControl.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero), Keys.Enter });
+                            Pump(() => row == 0 || installation.Text != shown);
+                        }
+                        // The footer counts the saved installations.
+                        Pump(() => Field<Button>(dialog, "lblSaved_").Text == "Saved 2");
+                        saved = Field<Button>(dialog, "lblSaved_").Text;
+                    });
+                    var lines = BillingAPI.Instance.ReadingLists(new Domain.OutfaceModels.BillingPrintReadingModel { BillingIds = new List<int> { billing } }).SelectMany(x => x.InstallationMeters);
+                    Assert.Equal("Saved 2: M-R1 150, M-R1b 160, M-R2 170", saved + ": " + string.Join(", ", lines.Select(x => $"{x.MeterCode} {x.Current:0}")));
                 });
             }
         });

@@ -1096,6 +1096,9 @@ namespace Zentalia.Billing.Interfaces
             // Rebinding while in EditOnKeystrokeOrF2 stops the grid from opening an editor on the
             // first cell when the source changes. EditOnEnter is restored afterwards.
             dgv.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+            // Moves to the first line before rebinding: Mono's CurrencyManager keeps the old position,
+            // which the first click in a shorter list's grid then reads past.
+            _bindingInstallationMeter.Position = 0;
             _bindingInstallationMeter.DataSource = currentReading.InstallationMeters;
 
             dgv.ShowCellErrors = false;
