@@ -108,14 +108,14 @@ namespace Zentalia.Tests
             form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
 
         // A cycle of its own in group 1, with an edit rule (50 % to 200 % of the usual usage) and two installations of one
-        // meter line each (previous reading 100), as activation leaves them in the store.
-        private static BillingCycle ReadCycle()
+        // meter line each (previous reading 100), as activation leaves them in the store (of the consumer named).
+        private static BillingCycle ReadCycle(int consumerId = 0)
         {
             var rule = EditRuleAPI.Instance.Add(new EditRule { Name = "Edit " + Run, MinPercent = 50, MaxPercent = 200 });
             var cycle = BillingCycleAPI.Instance.Add(new BillingCycle { BranchId = 1, Code = "R" + Run, Name = "Read cycle " + Run, BillingCycleGroupId = 1, EditRuleId = rule.Id });
             foreach (var i in new[] { 1, 2 })
             {
-                var installation = new RestSharp.RestRequest("Installation", RestSharp.Method.POST).AddJsonBody(new { Code = $"IN-R{i}", CustomerId = 0, CurrencyId = 1, BillingCycleId = cycle.Id, ReadingPosition = i }); // of no customer: no customer's list holds it
+                var installation = new RestSharp.RestRequest("Installation", RestSharp.Method.POST).AddJsonBody(new { Code = $"IN-R{i}", CustomerId = 0, ConsumerId = consumerId, CurrencyId = 1, BillingCycleId = cycle.Id, ReadingPosition = i }); // of no customer: no customer's list holds it
                 var id = BillingAPI.Instance.ExecuteRequest<Installation>(installation).Id;
                 BillingAPI.Instance.ExecuteRequest<InstallationMeter>(new RestSharp.RestRequest("InstallationMeter", RestSharp.Method.POST).AddJsonBody(new { InstallationId = id, mc = $"M-R{i}", PreviousReading = 100 }));
             }
@@ -454,7 +454,8 @@ namespace Zentalia.Tests
         });
 
         // Billing > Billing Center > Print Invoice: the billing's stored invoices render through the report in the preview;
-        // printing hands the same report to the printer (this machine has none: the row says so).
+        // printing hands the same report to the printer (this machine has none: the row says so), and the center's row then
+        // counts them printed (the preview does not).
         [Fact]
         public void PrintInvoicePreviewsThroughTheReportAndPrintsToThePrinter() => Ui.Run(() =>
         {
@@ -465,6 +466,7 @@ namespace Zentalia.Tests
                     string preview = null;
                     object status = null, error = null;
                     var viewInSight = false;
+                    var notPrinted = new List<decimal>();
                     Modal.Run(CenterStep(main, Domain.Resources.PrintInvoice).PerformClick, form =>
                     {
                         if (form is PreviewInvoiceDialog invoice)
@@ -488,15 +490,19 @@ namespace Zentalia.Tests
                                 Settle(dialog);
                                 var dgv = Field<TreeGridView>(dialog, "dgv");
                                 var billing = dgv.Rows.Cast<TreeGridNode>().First(x => x.Level != 1);
-                                InvoiceAPI.Instance.Add(new Invoice { InvoiceNo = "INV-" + Run, Title = "Power " + Run, TotalAmount = 12.5m, BillingId = (int)billing.Cells[Field<DataGridViewColumn>(dialog, "colId").Index].Value });
+                                var billingId = (int)billing.Cells[Field<DataGridViewColumn>(dialog, "colId").Index].Value;
+                                InvoiceAPI.Instance.Add(new Invoice { InvoiceNo = "INV-" + Run, Title = "Power " + Run, TotalAmount = 12.5m, BillingId = billingId });
+                                Action count = () => notPrinted.Add(BillingPlanAPI.Instance.GetBillingInPlanDetail(new BillingCycleInPlanDetailSearch { BranchId = 1 }).First(x => x.Id == billingId).TotalNotPrintInvoice);
                                 dgv.CurrentCell = billing.Cells[0];
                                 // The view link shows within the grid (Mono's grid doesn't scroll to it) and can be clicked.
                                 var view = Field<DataGridViewColumn>(dialog, "_colView").Index;
                                 var cell = dgv.GetCellDisplayRectangle(view, billing.RowIndex, false);
                                 viewInSight = cell.Width > 0 && cell.Right <= dgv.ClientSize.Width && billing.Cells[view].ContentBounds.Width > 0;
                                 Invoke(dialog, "dgv_CellContentClick", dgv, new DataGridViewCellEventArgs(view, billing.RowIndex));
+                                count();
                                 Field<ExButtonLoading>(dialog, "btnStartPrint").PerformClick();
                                 Settle(dgv);
+                                count();
                                 status = billing.Cells[Field<DataGridViewColumn>(dialog, "colStatus").Index].Value;
                                 error = billing.Cells[Field<DataGridViewColumn>(dialog, "colException").Index].Value;
                             }
@@ -508,6 +514,7 @@ namespace Zentalia.Tests
                         else form.Close();
                     });
                     Assert.True(viewInSight);
+                    Assert.True(notPrinted[0] > notPrinted[1], string.Join(" ", notPrinted));
                     Assert.Contains($"Power {Run}\tINV-{Run}\t", preview);
                     Assert.Contains("\t12.5\t12.5\t12.5\t", preview);
                     Assert.True(Equals(status, PrintInvoiceProcess.Ready) || error is System.Drawing.Printing.InvalidPrinterException, $"{status}: {error}");
@@ -803,13 +810,19 @@ namespace Zentalia.Tests
         });
 
         // The billing dialog (Billing History's cycle link) > Installation tab, option Balance: Print shows the billing
-        // installations report (the billing's installations with a balance), a row an installation of the cycle.
+        // installations report (the billing's installations with a balance), a row an installation of the cycle, with what
+        // its consumer's invoices leave unpaid. The billing's run counts the cycle's installations and meter lines.
         [Fact]
         public void BillingDialogPrintsTheBalanceInstallationsReport() => Ui.Run(() =>
         {
             using (var main = SignIn())
             {
-                var billing = StartAndRead(ReadCycle());
+                var consumer = new Logic<Consumer>().Add(new Consumer { Code = "BAL" + Run, Name = "Balance " + Run, CurrencyId = 1 });
+                InvoiceAPI.Instance.Add(new Invoice { InvoiceNo = "INV-B" + Run, ConsumerId = consumer.Id, CurrencyId = 1, TotalAmount = 75, PaidAmount = 30 });
+                var cycle = ReadCycle(consumer.Id);
+                var billing = StartAndRead(cycle);
+                var run = BillingAPI.Instance.BillingRunList(new BillingRunSearch { BillingCycleId = cycle.Id }).Single();
+                Assert.Equal(new[] { 2m, 2m }, new[] { run.TotalInstallation, run.TotalMeter });
                 OnUiThread(() =>
                 {
                     string shown = null;
@@ -834,6 +847,7 @@ namespace Zentalia.Tests
                         else form.Close();
                     });
                     Assert.Contains("IN-R2", shown);
+                    Assert.Contains("\t45.0 ", shown);
                 });
             }
         });

@@ -175,6 +175,9 @@ async Task<IResult> Handle(HttpContext c)
     lock (gate)
     {
         try { who = Encoding.UTF8.GetString(Convert.FromBase64String(c.Request.Headers["X-UserName"].ToString())); } catch (FormatException) { who = ""; }
+        // A consumer's Debt, as every route reads it, is what its invoices leave unpaid (TotalAmount - PaidAmount): Run Bill
+        // and RunOndemand bill it, a debt transfer moves an invoice to another consumer, a payment pays it down.
+        foreach (var consumer in Records("Consumer")) consumer["Debt"] = Records("Invoice").Where(v => Same(S(v["ConsumerId"]), S(consumer["Id"]))).Sum(v => Num(v["TotalAmount"]) - Num(v["PaidAmount"]));
         var envelope = raw.Count > 0 ? wrapped.GetValueOrDefault(raw[0]) : null;
         var answer = server == "media" ? Media(BaseOf(c), raw, m, c.Request.Query, body) : Dispatch(server, raw, m, c.Request.Query, body, c.Request.Headers.ContainsKey("X-Client-Version"));
         // A resource the seed's "wrapped" names answers in its envelope: the answer (none: null) under the envelope's field.
@@ -402,8 +405,8 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // a row a cycle ({X}Cycle) for each part that puts its group ({X}CycleGroupId) on a day of its {res}, and for each cycle
     // billed that no part puts on a day (its {X}{Y}Id 0): its code and name, group, installations (those stored in it, else
     // its own count) and branch, the part's Id and day (NextDate), and its last {X}'s Id, dates and status (none: Ready),
-    // invoices (TotalInvoice; none stored: its own count) and sheet's lines not read (PendingRead) and to edit
-    // (PendingEdit); those matching the query (a part's: its {X}{Y}Id).
+    // invoices (TotalInvoice; none stored: its own count), those not printed yet (TotalNotPrintInvoice: no LastPrintDate)
+    // and sheet's lines not read (PendingRead) and to edit (PendingEdit); those matching the query (a part's: its {X}{Y}Id).
     if (m == "GET" && raw.Count == 2 && Regex.Match(raw[1], "^([A-Z][a-z]+)In([A-Z].*)$") is { Success: true } named && store.TryGetValue(named.Groups[1].Value + "Cycle", out var cycles))
     {
         var (x, rows) = (named.Groups[1].Value, new List<JsonObject>());
@@ -427,6 +430,7 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
                 var lines = (last == null ? null : Sheet(S(last["Id"])))?["Items"] as JsonArray ?? [];
                 (row["TotalInvoice"], row["PendingRead"], row["PendingEdit"]) = (Records("Invoice").Count(v => last != null && Same(S(v[x + "Id"]), S(last["Id"]))) is > 0 and var c ? c : Num(last?["TotalInvoice"]),
                     lines.Count(l => S(l?["IsRead"]) != "true"), lines.Count(l => l?["Message"] != null));
+                row["TotalNotPrintInvoice"] = Records("Invoice").Count(v => last != null && Same(S(v[x + "Id"]), S(last["Id"])) && v["LastPrintDate"] is null);
                 foreach (var unset in row.Where(kv => kv.Value is null).Select(kv => kv.Key).ToList()) row.Remove(unset); // the client's dates take no null
                 rows.Add(row);
             }
@@ -465,11 +469,13 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // Printed invoices (POST {res}/ReportInvoiceByBilling { BillingIds, InvoiceIds, IgnoredInvoiceZeroAmount }): the stored
     // invoices of those billings or Ids (none of zero amount where asked), in reading order, each as its printed row: its
     // number, consumer and customer, dates and days, amounts (to pay: less its PaidAmount), branch, consumption and reading
-    // position, its lines (InvoiceDetail) as Details and the consumer's earlier invoices, newest first, as Histories.
+    // position, its lines (InvoiceDetail) as Details and the consumer's earlier invoices, newest first, as Histories. A print
+    // (RecordInBilling; not the preview) keeps them as printed (LastPrintDate), which Billing Center's row counts.
     if (m == "POST" && raw.Count == 2 && raw[1] == "ReportInvoiceByBilling" && body is JsonObject print)
     {
         bool Asked(string list, JsonNode? id) => (print[list] as JsonArray ?? []).Any(i => Same(S(i), S(id)));
         var invoices = Records("Invoice").Where(v => (Asked("BillingIds", v["BillingId"]) || Asked("InvoiceIds", v["Id"])) && !(S(print["IgnoredInvoiceZeroAmount"]) == "true" && Num(v["TotalAmount"]) == 0));
+        foreach (var printed in invoices.Where(_ => S(print["RecordInBilling"]) == "true")) printed["LastPrintDate"] = DateTime.Now.ToString("s");
         return Results.Json(invoices.Select(v =>
         {
             var (consumer, installation, branch) = (Related(v, "Consumer", S(v["ConsumerId"])), Related(v, "Installation", S(v["InstallationId"])), Related(v, "Branch", S(v["BranchId"])));
@@ -610,10 +616,11 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
         return Results.Json(WithRelated(foundOf), json);
     // A POST of a search (a body holding Paging) to {res}/{X}{res} (Installation/BillingInstallation { BillingCycleId, BranchId,
     // BillingId, Option }) lists the {res} records matching it as a list model's rows (values naming no field filter nothing),
-    // each naming its Status and Code also as {res}Status and {res}No (the list model's InstallationStatus, InstallationNo).
+    // each naming its Status and Code also as {res}Status and {res}No (the list model's InstallationStatus, InstallationNo),
+    // and its consumer's Debt as its Balance (the Balance report's).
     if (m == "POST" && raw.Count == 2 && body is JsonObject { } sought && sought["Paging"] is JsonObject && raw[1].Length > raw[0].Length && raw[1].EndsWith(raw[0], StringComparison.Ordinal)
         && !routes.ContainsKey(key) && !queries.ContainsKey(key))
-        return List(server, raw[0], Records(raw[0]).Select(r => { var o = (JsonObject)Clone(r)!; foreach (var (f, to) in new[] { ("Status", "Status"), ("Code", "No") }) if (r[f] is { } v && o[raw[0] + to] is null) o[raw[0] + to] = v.DeepClone(); return o; }).ToList(), Criteria(server, body), true);
+        return List(server, raw[0], Records(raw[0]).Select(r => { var o = (JsonObject)Clone(r)!; foreach (var (f, to) in new[] { ("Status", "Status"), ("Code", "No") }) if (r[f] is { } v && o[raw[0] + to] is null) o[raw[0] + to] = v.DeepClone(); o["Balance"] ??= S(Related(r, "Consumer", S(r["ConsumerId"]))?["Debt"]); return o; }).ToList(), Criteria(server, body), true);
     // A Find… route with a query ({res}/Find{…}?…: IssueTicket/FindRequest?TicketId=n) answers the first record matching
     // it, a {X}Id value that names no field, X the end of the resource's name (TicketId of IssueTicket), being its Id.
     if (m == "GET" && raw.Count == 2 && raw[1].StartsWith("Find", StringComparison.Ordinal) && q.Count > 0 && !routes.ContainsKey(key) && store.TryGetValue(raw[0], out var findIn))
@@ -1154,6 +1161,10 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
             foreach (var (k, v) in item.Where(kv => kv.Key.Length > 2 && kv.Key.EndsWith("Id")).ToList())
                 foreach (var (f, fv) in Related(item, k[..^2], S(v)) ?? new JsonObject())
                     if ((f.Length > 2 && f.EndsWith("Id") || f.StartsWith("Total")) && !rec.ContainsKey(f)) rec[f] = fv?.DeepClone();
+        // A cycle holding stored installations counts them and their meter lines instead (TotalInstallation, TotalMeter), as
+        // Billing Center's row counts them.
+        if (item != o && Records("Installation").Where(i => !Blank(S(rec[res + "CycleId"])) && Same(S(i[res + "CycleId"]), S(rec[res + "CycleId"]))).ToList() is { Count: > 0 } installed)
+            (rec["TotalInstallation"], rec["TotalMeter"]) = (installed.Count, Records("InstallationMeter").Count(x => installed.Any(i => Same(S(i["Id"]), S(x["InstallationId"])))));
         Upsert(recs, rec, null);
         var number = rec.ContainsKey(res + "No") ? res + "No" : "Code";
         if (string.IsNullOrEmpty(S(rec[number]))) rec[number] = $"{S(rec["Id"]),6}".Replace(' ', '0');
