@@ -145,7 +145,7 @@ namespace Zentalia.Tests
         // The customer view's jobs on an installation (the view itself draws charts, which Mono cannot,
         // so its dialogs open here as it opens them): a new installation of the customer, its place and
         // meter on a one-step tariff, a reading on an on-demand bill, then a reading and an amount adjusted
-        // on the invoice the bill made, which is then payable.
+        // on the invoice the bill made, which is then payable; at last the meter taken off with its final reading.
         [Fact]
         public void InstallationAddedWithPlaceAndMeterThenReadAndAdjusted() => Ui.Run(() =>
         {
@@ -247,6 +247,38 @@ namespace Zentalia.Tests
                 Assert.Equal(32.5m, InvoiceAPI.Instance.Find(invoice.Id).TotalAmount);
                 // What is left is payable: the consumer's debts at the payment counter.
                 Assert.Equal(32.5m, global::Zentalia.Payment.Logics.PaymentAPI.Instance.GetInvoicesByConsumerId(installation.ConsumerId).Debts.Single().UnpaidAmount);
+
+                // The meter taken off by its line's remove link, from the last reading on: an empty final reading is
+                // refused, a typed one saved; the line stays, Removed, with its final reading.
+                var refused = false;
+                Modal.Run(() => new InstallationMeterDialog(installation, GeneralProcess.Update).ShowDialog(), form =>
+                {
+                    if (form is InstallationMeterRemoveDialog remove)
+                    {
+                        var readings = Get<DataGridView>(remove, "dgv");
+                        WaitFor(() => Rows(readings) == 1 && remove.Model.Readings.Single().Previous == 150, "the meter's reading");
+                        remove.Save();
+                        refused = remove.DialogResult == DialogResult.None && readings.Rows[0].Cells["colMeterCurrentReading"].ErrorText != "";
+                        readings.CurrentCell = readings.Rows[0].Cells["colMeterCurrentReading"];
+                        Assert.True(readings.IsCurrentCellInEditMode || readings.BeginEdit(true), "the reading takes no input");
+                        readings.EditingControl.Text = "180";
+                        WaitFor(() => remove.Model.Readings.Single().Current == 180, "the reading typed");
+                        readings.EndEdit();
+                        remove.Save();
+                    }
+                    else if (form is InstallationMeterDialog dialog)
+                    {
+                        WaitFor(() => !dialog.Executing && Rows(Get<DataGridView>(dialog, "dgv")) == 1, "the installation's meters");
+                        Get<DataGridView>(dialog, "dgv").Rows[0].Selected = true;
+                        Invoke(dialog, "btnRemove_LinkClicked");
+                        WaitFor(() => dialog.Model.RemoveMeters.Count == 1, "the meter's removal");
+                        dialog.Save();
+                        WaitFor(() => dialog.DialogResult == DialogResult.OK, "the meters saved");
+                    }
+                    else form.Close();
+                });
+                var line = InstallationAPI.Instance.InstallationMeters(installation.Id).Single();
+                Assert.Equal(new object[] { true, InstallationMeterStatus.Removed, 180m }, new object[] { refused, line.InstallationMeterStatus, line.FinalRead });
             }
         });
 
@@ -634,16 +666,19 @@ namespace Zentalia.Tests
             using (SignedIn())
             {
                 var installation = Installation(InstallationStatus.Connected);
-                // Its meter lines as the server lists them: one running, one removed, each on a time-of-use register.
+                // Its meter lines as the server lists them: one running, one removed, each on a time-of-use register (shown by its code).
                 foreach (var (code, status) in new[] { ("Peak", InstallationMeterStatus.Active), ("Off-peak", InstallationMeterStatus.Removed) })
-                    Answer("InstallationMeter", new { InstallationId = installation.Id, MeterCode = "M-" + code, InstallationMeterStatus = (int)status, TimeOfUseRegisterCode = code });
+                {
+                    var register = new BaseAPILogic<TimeOfUseRegister, object>().ExecuteRequest<TimeOfUseRegister>(new RestRequest("TimeOfUseRegister", Method.POST).AddJsonBody(new { RegisterCode = code.ToUpper(), Name = code }));
+                    Answer("InstallationMeter", new { InstallationId = installation.Id, MeterCode = "M-" + code, InstallationMeterStatus = (int)status, TimeOfUseRegisterId = register.Id });
+                }
                 var view = new CustomerViewDialog(CustomerAPI.Instance.Find(installation.CustomerId), GeneralProcess.Update, installation, null);
                 var grid = Get<DataGridView>(view, "dgvMeter");
                 bool Shows(string code, InstallationMeterStatus status, System.Drawing.Color colour) => grid.Rows.Count == 1 && Equals(grid.Rows[0].Cells["colStatus_1"].Value, status)
                     && Equals(grid.Rows[0].Cells["colTimeOfUseRegister"].Value, code) && grid.Rows[0].DefaultCellStyle.ForeColor == colour;
-                Modal.Run(() => { view.Show(); WaitFor(() => Shows("Peak", InstallationMeterStatus.Active, System.Drawing.Color.Black), "the active line"); });
+                Modal.Run(() => { view.Show(); WaitFor(() => Shows("PEAK", InstallationMeterStatus.Active, System.Drawing.Color.Black), "the active line"); });
                 Get<ComboBox>(view, "cboMeterStatus").SelectedIndex = 2;
-                WaitFor(() => Shows("Off-peak", InstallationMeterStatus.Removed, System.Drawing.Color.Gray), "the removed line");
+                WaitFor(() => Shows("OFF-PEAK", InstallationMeterStatus.Removed, System.Drawing.Color.Gray), "the removed line");
                 view.Close();
             }
         });

@@ -342,8 +342,8 @@ namespace Zentalia.Tests
             Assert.Equal(new object[] { 901, "ME-1", item.Id, 7.5m }, new object[] { entry.ConsumerId, entry.RefNo, line.AccountItemId, line.Amount });
         });
 
-        // Gateway Verify > New: the bank file picked in the open-file window, its rows sent for verification,
-        // the verification saved and listed with its counts.
+        // Gateway Verify > New: the bank file picked in the open-file window, its rows sent for verification (one
+        // detail row a line, a consumer paying twice too), the verification saved and listed with its counts.
         [Fact]
         public void GatewayVerifyReadsTheBankFileAndSavesItsVerification() => Ui.Run(() =>
         {
@@ -352,6 +352,7 @@ namespace Zentalia.Tests
             var verified = new List<PaymentGatewayOperationVerifyStatus>();
             var fits = false;
             object shown = null;
+            var rows = 0;
             using (var main = new MainForm())
             {
                 var page = (PaymentGatewayOperationVerifyPage)main.Open(Entry(typeof(PaymentGatewayOperationVerifyPage)));
@@ -365,20 +366,22 @@ namespace Zentalia.Tests
                         Pump(() => F<DataGridView>(dialog, "dgvFilePaths").Rows.Count == 1 && F<Component.ExButtonLoading>(dialog, "btnSave").Enabled);
                         verified.AddRange(F<List<PaymentGatewayOperationVerify>>(dialog, "models").SelectMany(x => x.Details).Select(x => x.Status));
                         shown = F<DataGridView>(dialog, "dgv").Rows[0].Cells["colResult"].FormattedValue;
+                        rows = F<DataGridView>(dialog, "dgv").Rows.Count;
                         dialog.Save();
                         Pump(() => dialog.DialogResult == DialogResult.OK);
                         dialog.Close();
                     }
                     else Choose(form, file);
                 }));
-                // The file's one payment (BR-1001, PAY-001) as the stand-in's gateway settled it.
-                Assert.Equal(new[] { "Success" }, verified.Select(x => x.ToString()));
+                // The file's two payments of PAY-001 (BR-1001, BNK-9001) as the stand-in's gateway settled them.
+                Assert.Equal(new[] { "Success", "Success" }, verified.Select(x => x.ToString()));
                 Assert.Equal("Success", shown);
+                Assert.Equal(2, rows);
                 Assert.True(fits);
                 var list = F<DataGridView>(page, "dgv");
                 Pump(() => list.Rows.Count > 0);
                 Assert.Contains(list.Rows.Cast<DataGridViewRow>(), x => x.Cells["FilesPath"].Value as string == file && x.Cells["Title"].Value as string == "pg-verify.csv"
-                    && Equals(x.Cells["TotalRecord"].Value, 1) && Equals(x.Cells["TotalSuccess"].Value, 1));
+                    && Equals(x.Cells["TotalRecord"].Value, 2) && Equals(x.Cells["TotalSuccess"].Value, 2));
             }
         });
 

@@ -268,9 +268,9 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
         p.RemoveAt(1);
     }
     // An inquiry by codes (POST {res}/{name} of a Codes list, or of a list of items with a Code) answers one record a
-    // code, in order: the stored record holding that Code, else the code alone with Id 0.
+    // code (a code asked twice: once), in order: the stored record holding that Code, else the code alone with Id 0.
     if (m == "POST" && p.Count == 2 && id == null && verb == "" && CodesOf(body) is { } codes)
-        return Results.Json(codes.Select(c => Clone(Records(p[0]).FirstOrDefault(r => ci.Equals(S(r["Code"]), c))) ?? new JsonObject { ["Code"] = c, ["Id"] = 0 }).ToList(), json);
+        return Results.Json(codes.Distinct(ci).Select(c => Clone(Records(p[0]).FirstOrDefault(r => ci.Equals(S(r["Code"]), c))) ?? new JsonObject { ["Code"] = c, ["Id"] = 0 }).ToList(), json);
     // The report server's dynamic procedure (POST Report/ReportDynamic { Report, JsonParam }) answers the records stored
     // under the procedure's name, as a JSON text (the client reads a string and parses it); one stored record of lists
     // only (a statistic's tables) is the answer itself. ReportDynamicStream answers them as the body (the client
@@ -540,15 +540,31 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // Installation/{id}/Meters) are the stored X (else {res}X) records of that {res}Id, each also as a list model's row:
     // its values also under the seed's "itemFields" names for that resource (a meter line's mid: MeterId; "a.b" and "a|b" as a
     // form's fields), then joined.
+    JsonObject Part(JsonObject r, string partRes)
+    {
+        var row = (JsonObject)Clone(r)!;
+        foreach (var (from, to) in (itemFields.GetValueOrDefault(partRes) ?? []).Where(n => !r.ContainsKey(n.To)))
+            if (Field(r, from) is { } v) row[to] = v.DeepClone();
+        return row;
+    }
     if (m == "GET" && raw.Count == 3 && IsId(raw[1]) && raw[2].EndsWith('s') && !routes.ContainsKey(key) && new[] { raw[2][..^1], raw[0] + raw[2][..^1] }
         .FirstOrDefault(x => store.GetValueOrDefault(x)?.Any(r => r.ContainsKey(raw[0] + "Id")) == true) is { } partRes)
-        return Results.Json(store[partRes].Where(r => Same(S(r[raw[0] + "Id"]), raw[1])).Select(r =>
+        return Results.Json(store[partRes].Where(r => Same(S(r[raw[0] + "Id"]), raw[1])).Select(r => Joined(Part(r, partRes), partRes)).ToList(), json);
+    // A removal's form ({res}/{id}/Remove{X}List, X being {res}{Y}: Installation/{meterId}/RemoveInstallationMeterList) answers
+    // as Readings the parts X of that {Y}Id on its last {res} (that of its latest X), each as a reading of its line: the
+    // part's values (as above), its Id as {X}Id, as Previous the Current of the last Reading kept for it, else its
+    // PreviousReading; not read yet.
+    if (m == "GET" && raw.Count == 3 && IsId(raw[1]) && raw[2].StartsWith("Remove", StringComparison.Ordinal) && raw[2].EndsWith("List", StringComparison.Ordinal)
+        && raw[2][6..^4] is var removed && removed.StartsWith(raw[0], StringComparison.Ordinal) && !routes.ContainsKey(key) && store.TryGetValue(removed, out var meterLines))
+    {
+        var fitted = meterLines.Select(r => Part(r, removed)).Where(r => Same(S(r[removed[raw[0].Length..] + "Id"]), raw[1])).ToList();
+        return Results.Json(new JsonObject { ["Readings"] = new JsonArray(fitted.Where(r => Same(S(r[raw[0] + "Id"]), S(fitted.LastOrDefault()?[raw[0] + "Id"]))).Select(r =>
         {
-            var row = (JsonObject)Clone(r)!;
-            foreach (var (from, to) in (itemFields.GetValueOrDefault(partRes) ?? []).Where(n => !r.ContainsKey(n.To)))
-                if (Field(r, from) is { } v) row[to] = v.DeepClone();
-            return Joined(row, partRes);
-        }).ToList(), json);
+            (r[removed + "Id"], r["Id"], r["Current"], r["IsRead"]) = (r["Id"]!.DeepClone(), 0, 0, false);
+            r["Previous"] = Records("Reading").LastOrDefault(x => Same(S(x[removed + "Id"]), S(r[removed + "Id"])))?["Current"]?.DeepClone() ?? Num(r["PreviousReading"]);
+            return (JsonNode)r;
+        }).ToArray()) }, json);
+    }
     // A form of the seed's "forms" ({res}/{Verb}/{ownerId}, or {res}/{ownerId}/{Verb}: Invoice/{id}/AdjustmentReading): each
     // of its lists holds the owner's parts (those whose "where" field is not blank), each part with the form's fields taken
     // from it ("a.b": b of the part's object a; "a|b": the first of them that is not blank; a field found blank is left
@@ -871,7 +887,8 @@ JsonObject? Related(JsonObject r, string x, string? id)
 }
 
 // A list model's row: each {X}Id's related record's name (its Name, else its Display… text: a service status's
-// DisplayStatus, else its Code, else its …Code: a time-of-use register's RegisterCode) in X, in {X}Name and in the seed's column for X, where the
+// DisplayStatus, else its Code, else its …Code: a time-of-use register's RegisterCode; a column ending in Code takes its
+// code first: TimeOfUseRegisterCode) in X, in {X}Name and in the seed's column for X, where the
 // record holds nothing there (the client leaves out what is null), an empty text or an object (its model's related
 // record, which a list model reads as text).
 // The row of a part ({res} named after its owner: CounterSession of Counter) also carries its owner's {Y}Id fields it
@@ -888,9 +905,10 @@ JsonObject Joined(JsonObject r, string res)
     foreach (var (k, v) in r)
         if (k.Length > 2 && k.EndsWith("Id") && Related(r, k[..^2], S(v)) is { } rel)
         {
-            if ((S(rel["Name"]) ?? rel.Where(kv => kv.Key.StartsWith("Display") && kv.Value is JsonValue).Select(kv => S(kv.Value)).FirstOrDefault() ?? S(rel["Code"]) ?? rel.Where(kv => kv.Key.EndsWith("Code") && kv.Value is JsonValue).Select(kv => S(kv.Value)).FirstOrDefault()) is { } name)
+            var code = S(rel["Code"]) ?? rel.Where(kv => kv.Key.EndsWith("Code") && kv.Value is JsonValue).Select(kv => S(kv.Value)).FirstOrDefault();
+            if ((S(rel["Name"]) ?? rel.Where(kv => kv.Key.StartsWith("Display") && kv.Value is JsonValue).Select(kv => S(kv.Value)).FirstOrDefault() ?? code) is { } name)
                 foreach (var x in new[] { k[..^2], k[..^2] + "Name", columns.GetValueOrDefault(k[..^2]) ?? "" })
-                    if (x != "" && (o[x] is null or JsonObject || S(o[x]) == "")) o[x] = name;
+                    if (x != "" && (o[x] is null or JsonObject || S(o[x]) == "")) o[x] = x.EndsWith("Code") ? code ?? name : name;
             if (res.Length > k.Length - 2 && res.StartsWith(k[..^2], StringComparison.OrdinalIgnoreCase))
                 foreach (var (f, fv) in rel)
                     if (f.Length > 2 && f.EndsWith("Id") && !o.ContainsKey(f)) o[f] = fv?.DeepClone();
@@ -982,14 +1000,20 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
         return Results.Json(true, json);
     }
     // A parts' updating form ({res}/{X}Updating { Id, InsertOrUpdate{Y}s, Remove{Y}s }: Installation/InstallationMeterUpdating)
-    // keeps each inserted or updated item as an X record holding the body's Id as {res}Id, and takes the removed ones
-    // away; answers the body with the items as kept.
+    // keeps each inserted or updated item as an X record holding the body's Id as {res}Id; a removed item (a meter taken
+    // off: { EndUseDate, Readings }) leaves the X records its readings name by {X}Id, each taking the reading's {X}Status,
+    // the item's EndUseDate and the reading's Current as FinalRead (under its names of the seed's "itemFields": insmst, eud,
+    // fr); answers the body with the items as kept.
     if (verb.EndsWith("Updating", StringComparison.Ordinal) && raw.Count == 2 && o?.FirstOrDefault(kv => kv.Key.StartsWith("InsertOrUpdate") && kv.Value is JsonArray) is { Value: JsonArray upserts } ins)
     {
-        var part = Records(verb[..^8]);
+        var (part, names) = (Records(verb[..^8]), itemFields.GetValueOrDefault(verb[..^8]) ?? []);
         var kept = (JsonObject)Clone(o)!;
         kept[ins.Key] = new JsonArray(upserts.OfType<JsonObject>().Select(i => { var r = (JsonObject)Clone(i)!; r[res + "Id"] ??= o["Id"]?.DeepClone(); return Clone(Upsert(part, r, null)); }).ToArray());
-        foreach (var gone in (o["Remove" + ins.Key[14..]] as JsonArray ?? []).OfType<JsonObject>()) part.RemoveAll(r => Same(S(r["Id"]), S(gone["Id"])));
+        foreach (var gone in (o["Remove" + ins.Key[14..]] as JsonArray ?? []).OfType<JsonObject>())
+            foreach (var read in (gone["Readings"] as JsonArray ?? []).OfType<JsonObject>())
+                if (part.FirstOrDefault(r => Same(S(r["Id"]), S(read[verb[..^8] + "Id"]))) is { } line)
+                    foreach (var (to, v) in new[] { (verb[..^8] + "Status", read[verb[..^8] + "Status"]), ("EndUseDate", gone["EndUseDate"]), ("FinalRead", read["Current"]) })
+                        line[names.FirstOrDefault(n => n.To == to).From ?? to] = v?.DeepClone();
         return Results.Json(kept, json);
     }
     // {res}/CreateUpdate{…} of a part (BillingPlanDetail/CreateUpdateGroup: a {res} named after its owner, holding the owner's

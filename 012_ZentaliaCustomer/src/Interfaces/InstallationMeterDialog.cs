@@ -420,10 +420,12 @@ namespace Zentalia.Customer.Interfaces
 
             // Blank rows (MeterId 0) and removed lines are taken out of the update list but kept
             // in _removedMeter. If saving fails, Save adds them back so the grid shows the same
-            // rows again.
+            // rows again. The edit ends while its line is still listed, and the binding is told of
+            // the lines taken out (Mono's binding reads its current line, which may be gone).
+            _metersBinding.EndEdit();
             _removedMeter.AddRange(Model.InsertOrUpdateMeters.Where(x => x.MeterId == 0 || x.InstallationMeterStatus == InstallationMeterStatus.Removed));
             Model.InsertOrUpdateMeters.RemoveAll(x => x.MeterId == 0 || x.InstallationMeterStatus == InstallationMeterStatus.Removed);
-            _metersBinding.EndEdit();
+            _metersBinding.ResetBindings(false);
             // When no time-of-use is selected, the id is stored as 0.
             Model.TimeOfUseId = (int?)cboTimeOfUse.SelectedValue ?? 0;
             Model.Note = txtNote.Text;
@@ -472,7 +474,7 @@ namespace Zentalia.Customer.Interfaces
                 // The rows that Write took out are put back so the user can fix them and try
                 // again.
                 Model.InsertOrUpdateMeters.AddRange(_removedMeter);
-                _metersBinding.EndEdit();
+                _metersBinding.ResetBindings(false);
             }
         }
 

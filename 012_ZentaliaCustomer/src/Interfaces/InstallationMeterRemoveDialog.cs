@@ -52,6 +52,8 @@ namespace Zentalia.Customer.Interfaces
         public void InitEvent()
         {
             dgv.ReadOnly = false;
+            // The designer marks its columns read-only while the grid is read-only, which Windows ignores and Mono keeps.
+            foreach (DataGridViewColumn column in dgv.Columns) column.ReadOnly = false;
             dgv.EditMode = DataGridViewEditMode.EditOnEnter;
             dgv.EditColumnIcon(colMeterCurrentReading);
             btnPullReading.Click += BtnPullReading_Click;
@@ -94,9 +96,8 @@ namespace Zentalia.Customer.Interfaces
             // Only the current-reading column is validated. Header cells and other columns pass
             // through.
             if (e.RowIndex == -1 || e.ColumnIndex != dgv.Columns[colMeterCurrentReading.Name].Index) return;
-            // The typed text is committed to the bound Reading before ValidCurrent runs. Otherwise
-            // the check would see the old value.
-            dgv.EndEdit();
+            // ValidCurrent sees the typed value, which updateReading put in the reading as it was
+            // typed (ending the edit here made Mono validate the cell again, until the program fell over).
             var currentReading = dgv.CurrentRow.DataBoundItem as Reading;
             if (currentReading != null)
             {
