@@ -249,9 +249,10 @@ namespace Zentalia.Tests
                 Assert.Equal(32.5m, InvoiceAPI.Instance.Find(invoice.Id).TotalAmount);
                 // What is left is payable: the consumer's debts at the payment counter.
                 Assert.Equal(32.5m, global::Zentalia.Payment.Logics.PaymentAPI.Instance.GetInvoicesByConsumerId(installation.ConsumerId).Debts.Single().UnpaidAmount);
-                // The consumer's debt (the customer view's balance) is what it leaves, less a part payment of 12.5.
+                // The consumer's debt (the customer view's balance, the customer list's consumer row) is what it leaves, less a part payment of 12.5.
                 global::Zentalia.Payment.Logics.PaymentAPI.Instance.AddPayment(new PaymentManualModel { ConsumerId = installation.ConsumerId, Amount = 12.5m, CurrencyId = 1, Details = new List<PaymentManualDetailModel> { new PaymentManualDetailModel { InvoiceDebtId = invoice.Id, Amount = 12.5m } } });
                 Assert.Equal(20m, InstallationAPI.Instance.Find(installation.Id).Consumer.Debt);
+                Assert.Equal(20m, InstallationAPI.Instance.Consumers(installation.Id).Single().Debt);
 
                 // The meter taken off by its line's remove link, from the last reading on: an empty final reading is
                 // refused, a typed one saved; the line stays, Removed, with its final reading.

@@ -545,7 +545,7 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // A record's parts ({res}/{id}/{X}s, Installation/{id}/InstallationMeters: the meters InstallationMeterUpdating kept;
     // Installation/{id}/Meters) are the stored X (else {res}X) records of that {res}Id, each also as a list model's row:
     // its values also under the seed's "itemFields" names for that resource (a meter line's mid: MeterId; "a.b" and "a|b" as a
-    // form's fields), then joined.
+    // form's fields), then joined. An account the record owns (the seed's "owned": Installation/{id}/Consumers) is the X its {X}Id names.
     JsonObject Part(JsonObject r, string partRes)
     {
         var row = (JsonObject)Clone(r)!;
@@ -554,8 +554,9 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
         return row;
     }
     if (m == "GET" && raw.Count == 3 && IsId(raw[1]) && raw[2].EndsWith('s') && !routes.ContainsKey(key) && new[] { raw[2][..^1], raw[0] + raw[2][..^1] }
-        .FirstOrDefault(x => store.GetValueOrDefault(x)?.Any(r => r.ContainsKey(raw[0] + "Id")) == true) is { } partRes)
-        return Results.Json(store[partRes].Where(r => Same(S(r[raw[0] + "Id"]), raw[1])).Select(r => Joined(Part(r, partRes), partRes)).ToList(), json);
+        .FirstOrDefault(x => store.GetValueOrDefault(x)?.Any(r => r.ContainsKey(raw[0] + "Id")) == true || owned.GetValueOrDefault(raw[0]) == x && store.ContainsKey(x)) is { } partRes)
+        return Results.Json(store[partRes].Where(r => Same(S(r[raw[0] + "Id"]), raw[1]) || owned.GetValueOrDefault(raw[0]) == partRes
+            && Records(raw[0]).Any(o => Same(S(o["Id"]), raw[1]) && Same(S(o[partRes + "Id"]), S(r["Id"])))).Select(r => Joined(Part(r, partRes), partRes)).ToList(), json);
     // A removal's form ({res}/{id}/Remove{X}List, X being {res}{Y}: Installation/{meterId}/RemoveInstallationMeterList) answers
     // as Readings the parts X of that {Y}Id on its last {res} (that of its latest X), each as a reading of its line: the
     // part's values (as above), its Id as {X}Id, as Previous the Current of the last Reading kept for it, else its
