@@ -428,9 +428,9 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
                     ["Status"] = last?["Status"]?.DeepClone() ?? long.Parse(EnumValue(x, "Status", "Ready") ?? "1")
                 };
                 var lines = (last == null ? null : Sheet(S(last["Id"])))?["Items"] as JsonArray ?? [];
-                (row["TotalInvoice"], row["PendingRead"], row["PendingEdit"]) = (Records("Invoice").Count(v => last != null && Same(S(v[x + "Id"]), S(last["Id"]))) is > 0 and var c ? c : Num(last?["TotalInvoice"]),
-                    lines.Count(l => S(l?["IsRead"]) != "true"), lines.Count(l => l?["Message"] != null));
-                row["TotalNotPrintInvoice"] = Records("Invoice").Count(v => last != null && Same(S(v[x + "Id"]), S(last["Id"])) && v["LastPrintDate"] is null);
+                var billed = Records("Invoice").Where(v => last != null && Same(S(v[x + "Id"]), S(last["Id"]))).ToList();
+                (row["TotalInvoice"], row["TotalNotPrintInvoice"], row["PendingRead"], row["PendingEdit"]) = (billed.Count is > 0 and var c ? c : Num(last?["TotalInvoice"]),
+                    billed.Count(v => v["LastPrintDate"] is null), lines.Count(l => S(l?["IsRead"]) != "true"), lines.Count(l => l?["Message"] != null));
                 foreach (var unset in row.Where(kv => kv.Value is null).Select(kv => kv.Key).ToList()) row.Remove(unset); // the client's dates take no null
                 rows.Add(row);
             }
