@@ -342,6 +342,44 @@ namespace Zentalia.Tests
             Assert.Equal(new object[] { 901, "ME-1", item.Id, 7.5m }, new object[] { entry.ConsumerId, entry.RefNo, line.AccountItemId, line.Amount });
         });
 
+        // Transaction > Batch add: the total follows every consumer's amount (each cell edit has its own box under Mono).
+        [Fact]
+        public void MassTransactionEntryTotalsEveryConsumersAmount() => Ui.Run(() =>
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var item = Accounting.Logic.AccountItemAPI.Instance.Add(new AccountItem { Code = "FEE3", Name = "Meter rent", CurrencyId = 1, CompanyId = 1 });
+            ConsumerAPI.Instance.Add(new Consumer { Id = 902, Code = "PAY-002", Name = "Chan Sophea", CurrencyId = 1 });
+            ConsumerAPI.Instance.Add(new Consumer { Id = 903, Code = "PAY-003", Name = "Keo Mony", CurrencyId = 1 });
+            var totals = new List<string>();
+            using (var main = new MainForm())
+            {
+                var page = (TransactionPage)main.Open(Entry(typeof(TransactionPage)));
+                Modal.Run(() => Call(F<Component.ExButtonLoading>(page, "btnBatchAdd"), "OnClick", EventArgs.Empty), Guard(form =>
+                {
+                    if (form is CustomerSearchDialog found) { Pick(found); return; }
+                    if (!(form is MassTransactionEntryDialog dialog)) { form.Close(); return; }
+                    F<Component.ExSearchCombo>(dialog, "cboAccountItem").SetValue(item);
+                    var dgv = F<DataGridView>(dialog, "dgv");
+                    var total = F<TextBox>(dialog, "txtTransaction");
+                    foreach (var (code, amount) in new[] { ("PAY-001", "5"), ("PAY-002", "7.5"), ("PAY-003", "2.25") })
+                    {
+                        Type(F<Component.ExTextboxIconPattern>(dialog, "txtSearchConsumer"), code);
+                        Pump(() => dgv.CurrentRow?.Cells["colConsumerNumber"].Value as string == code);
+                        TypeInCell(dgv, "colAmount", amount);
+                        Pump(() => Equals(dgv.CurrentRow.Cells["colAmount"].Value, decimal.Parse(amount)));
+                    }
+                    Pump(() => total.Text == "14.75", 3000);
+                    totals.Add(total.Text);
+                    dgv.CurrentCell = dgv.Rows[1].Cells["colAmount"];
+                    TypeInCell(dgv, "colAmount", "10");
+                    Pump(() => total.Text == "17.25", 3000);
+                    totals.Add(total.Text);
+                    dialog.Close();
+                }));
+            }
+            Assert.Equal(new[] { "14.75", "17.25" }, totals);
+        });
+
         // Gateway Verify > New: the bank file picked in the open-file window, its rows sent for verification (one
         // detail row a line, a consumer paying twice too), the verification saved and listed with its counts.
         [Fact]

@@ -132,7 +132,7 @@ namespace Zentalia.Payment.Interfaces
                     // Without this guard each cell edit would add another TextChanged handler to
                     // the same control and the total would be recomputed several times per
                     // keystroke.
-                    if ((_txtAmount == null) || (txtAmount.IsDisposed))
+                    if ((_txtAmount == null) || (_txtAmount.IsDisposed))
                     {
                         _txtAmount = txtAmount;
                         _txtAmount.InputDecimalOnly();
