@@ -263,6 +263,8 @@ namespace Zentalia.Tests
                     {
                         var readings = Get<DataGridView>(remove, "dgv");
                         WaitFor(() => Rows(readings) == 1 && remove.Model.Readings.Single().Previous == 150, "the meter's reading");
+                        // The line names its meter: its serial and meter class.
+                        Assert.Equal(new object[] { meter.Serial, "kWh" }, new[] { readings.Rows[0].Cells["colSerial"].FormattedValue, readings.Rows[0].Cells["colMeterClass"].FormattedValue });
                         remove.Save();
                         refused = remove.DialogResult == DialogResult.None && readings.Rows[0].Cells["colMeterCurrentReading"].ErrorText != "";
                         readings.CurrentCell = readings.Rows[0].Cells["colMeterCurrentReading"];
@@ -686,6 +688,64 @@ namespace Zentalia.Tests
                 Get<ComboBox>(view, "cboMeterStatus").SelectedIndex = 2;
                 WaitFor(() => Shows("OFF-PEAK", InstallationMeterStatus.Removed, System.Drawing.Color.Gray), "the removed line");
                 view.Close();
+            }
+        });
+
+        // A meter line's time-of-use register is picked in its cell as a user does, in the activation (the plan picked
+        // once the lines are there) and then in meter info: each line shows its register's code, and Save sends its Id.
+        [Fact]
+        public void MeterLinesTakeTheirTimeOfUseRegisterInActivationAndMeterInfo() => Ui.Run(() =>
+        {
+            using (var main = SignedIn())
+            {
+                var pending = Installation(InstallationStatus.PendingActivate);
+                var registers = new[] { "PEAK", "OFFPEAK" }.Select(code => Add(new TimeOfUseRegister { RegisterCode = code })).ToList();
+                var tou = Add(new TimeOfUse { Code = "TOU" + pending.Id, Name = "Two rate", Registers = registers });
+                var meters = new[] { Meter("P-" + pending.Id), Meter("O-" + pending.Id) };
+                void Pick(DataGridView grid, int row, string code)
+                {
+                    grid.CurrentCell = grid.Rows[row].Cells["colTimeOfUseRegister"];
+                    Assert.True(grid.IsCurrentCellInEditMode || grid.BeginEdit(true), "the register takes no input");
+                    var combo = (ComboBox)grid.EditingControl;
+                    combo.SelectedIndex = combo.FindStringExact(code);
+                    Assert.True(grid.EndEdit(), "the register's cell keeps its edit");
+                }
+                object[] Shown(DataGridView grid) => grid.Rows.Cast<DataGridViewRow>().Select(x => x.Cells["colTimeOfUseRegister"].FormattedValue).ToArray();
+                var activate = (CustomerActivatePage)main.Open(Entry("CustomerActivatePage"));
+                WaitFor(() => Select(Get<ExDataGridView>(activate, "dgv"), pending.Id), "the pending installation");
+                Dialog<CustomerActivateDialog>(() => activate.Edit(), dialog =>
+                {
+                    var grid = Get<DataGridView>(dialog, "dgvMeter");
+                    WaitFor(() => grid.DataSource != null, "the activation");
+                    Place(dialog, "cboTransformer", "cboFeeder", "cboFeederLink", "cboMeterPosition", "cboBillingCycle");
+                    Get<TextBox>(dialog, "txtBoxCode").Text = "B-8";
+                    Get<TextBox>(dialog, "txtReadingPosition").Text = Get<TextBox>(dialog, "txtPrintingPosition").Text = "3";
+                    Get<DateTimePicker>(dialog, "dtpActivateDate").Value = DateTime.Today;
+                    foreach (var meter in meters)
+                    {
+                        Invoke(dialog, "btnAdd_1_LinkClicked");
+                        ((ExSearchCombo)grid.EditingControl).SetValue(meter);
+                        WaitFor(() => dialog.Model.Meters.Any(x => x.MeterId == meter.Id && x.MeterRegisterId != 0), "the meter's line");
+                    }
+                    dialog.Model.Meters.ForEach(x => x.TariffId = 1);
+                    Get<ExSearchCombo>(dialog, "cboTimeOfUse").SetValue(tou);
+                    Pick(grid, 0, "PEAK");
+                    Pick(grid, 1, "OFFPEAK");
+                    Assert.Equal(new object[] { "PEAK", "OFFPEAK" }, Shown(grid));
+                    dialog.Save();
+                });
+                Assert.Equal(registers.Select(x => x.Id), Sent<InstallationActivatingModel>("Installation/Activating").Meters.Select(x => x.TimeOfUseRegisterId));
+                Dialog<InstallationMeterDialog>(() => new InstallationMeterDialog(InstallationAPI.Instance.Find(pending.Id), GeneralProcess.Update).ShowDialog(), dialog =>
+                {
+                    var grid = Get<DataGridView>(dialog, "dgv");
+                    WaitFor(() => !dialog.Executing && Rows(grid) == 2, "the installation's meters");
+                    Assert.Equal(new object[] { "PEAK", "OFFPEAK" }, Shown(grid));
+                    Pick(grid, 0, "OFFPEAK");
+                    Pick(grid, 1, "PEAK");
+                    Assert.Equal(new object[] { "OFFPEAK", "PEAK" }, Shown(grid));
+                    dialog.Save();
+                });
+                Assert.Equal(registers.Select(x => x.Id).Reverse(), Sent<InstallationMeterUpdatingModel>("Installation/InstallationMeterUpdating").InsertOrUpdateMeters.Select(x => x.TimeOfUseRegisterId));
             }
         });
 

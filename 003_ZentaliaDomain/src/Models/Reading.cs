@@ -25,6 +25,8 @@ namespace Zentalia.Domain.Models
 
         public int InstallationId { get; set; }
         public int InstallationMeterId { get; set; }
+        public string MeterCode { get; set; }
+        public MeterClass MeterClass { get; set; }
         public InstallationMeterStatus InstallationMeterStatus { get; set; }
         public DateTime PreviousDate { get; set; } = Consts.MIN_DATE;
         public DateTime CurrentDate { get; set; } = Consts.MIN_DATE;

@@ -156,6 +156,8 @@ namespace Zentalia.Customer.Interfaces
             // feeder is chosen.
             this.cboBillingCycle.CustomSearchForm = () => new ChooseBillingCycleDialog(this.cboBillingCycle.Text, (int?)this.cboFeeder.SelectedValue ?? 0, 0, null, 0, false);
 
+            // A line's register cell shows, takes and opens on the register's code under Mono too.
+            this.colTimeOfUseRegister.CellTemplate = new TimeOfUseRegisterCell { DisplayStyleForCurrentCellOnly = true };
             BindTimeOfUseRegister();
         }
 

@@ -124,6 +124,8 @@ namespace Zentalia.Customer.Interfaces
             {
                 return new TimeOfUseSearch { IncludeRegister = true };
             };
+            // A line's register cell shows, takes and opens on the register's code under Mono too.
+            colTimeOfUseRegister.CellTemplate = new TimeOfUseRegisterCell { DisplayStyleForCurrentCellOnly = true };
             BindTimeOfUseRegister();
 
             void newMeter()
