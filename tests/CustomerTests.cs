@@ -692,7 +692,8 @@ namespace Zentalia.Tests
         });
 
         // A meter line's time-of-use register is picked in its cell as a user does, in the activation (the plan picked
-        // once the lines are there) and then in meter info: each line shows its register's code, and Save sends its Id.
+        // once the lines are there; one meter of two registers gives a line each) and then in meter info: each line shows
+        // its register's code, and Save sends its Id.
         [Fact]
         public void MeterLinesTakeTheirTimeOfUseRegisterInActivationAndMeterInfo() => Ui.Run(() =>
         {
@@ -701,7 +702,7 @@ namespace Zentalia.Tests
                 var pending = Installation(InstallationStatus.PendingActivate);
                 var registers = new[] { "PEAK", "OFFPEAK" }.Select(code => Add(new TimeOfUseRegister { RegisterCode = code })).ToList();
                 var tou = Add(new TimeOfUse { Code = "TOU" + pending.Id, Name = "Two rate", Registers = registers });
-                var meters = new[] { Meter("P-" + pending.Id), Meter("O-" + pending.Id) };
+                var meter = Add(new Domain.Models.Meter { Serial = "P-" + pending.Id, Multiplier = 1, CompanyId = 1, MeterStatus = MeterStatus.Active, MeterRegisters = new[] { "R1", "R2" }.Select(code => new MeterRegister { Code = code, MeterClass = MeterClass.kWh }).ToList() });
                 void Pick(DataGridView grid, int row, string code)
                 {
                     grid.CurrentCell = grid.Rows[row].Cells["colTimeOfUseRegister"];
@@ -721,12 +722,9 @@ namespace Zentalia.Tests
                     Get<TextBox>(dialog, "txtBoxCode").Text = "B-8";
                     Get<TextBox>(dialog, "txtReadingPosition").Text = Get<TextBox>(dialog, "txtPrintingPosition").Text = "3";
                     Get<DateTimePicker>(dialog, "dtpActivateDate").Value = DateTime.Today;
-                    foreach (var meter in meters)
-                    {
-                        Invoke(dialog, "btnAdd_1_LinkClicked");
-                        ((ExSearchCombo)grid.EditingControl).SetValue(meter);
-                        WaitFor(() => dialog.Model.Meters.Any(x => x.MeterId == meter.Id && x.MeterRegisterId != 0), "the meter's line");
-                    }
+                    Invoke(dialog, "btnAdd_1_LinkClicked");
+                    ((ExSearchCombo)grid.EditingControl).SetValue(meter);
+                    WaitFor(() => dialog.Model.Meters.Select(x => x.MeterRegisterId).SequenceEqual(meter.MeterRegisters.Select(x => x.Id)), "a line for each of the meter's registers");
                     dialog.Model.Meters.ForEach(x => x.TariffId = 1);
                     Get<ExSearchCombo>(dialog, "cboTimeOfUse").SetValue(tou);
                     Pick(grid, 0, "PEAK");

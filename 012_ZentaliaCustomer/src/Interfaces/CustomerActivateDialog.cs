@@ -1251,10 +1251,9 @@ namespace Zentalia.Customer.Interfaces
                     //update remaining
                     foreach (var item in meterRegisters.Skip(1))
                     {
-                        // `AddNew` moves the current row to the new item, so `CurrentRow` refers
-                        // to that item on the next line.
+                        // The new item shows up as the grid's last row.
                         this._metersBinding.AddNew();
-                        var row2 = dgvMeter.CurrentRow;
+                        var row2 = dgvMeter.Rows[dgvMeter.Rows.Count - 1];
                         dgvMeterUpdateRow(row2, meter, item);
                     }
                 }
