@@ -156,6 +156,8 @@ namespace Zentalia.Customer.Interfaces
             // feeder is chosen.
             this.cboBillingCycle.CustomSearchForm = () => new ChooseBillingCycleDialog(this.cboBillingCycle.Text, (int?)this.cboFeeder.SelectedValue ?? 0, 0, null, 0, false);
 
+            // A line's register cell shows, takes and opens on the register's code under Mono too.
+            this.colTimeOfUseRegister.CellTemplate = new TimeOfUseRegisterCell { DisplayStyleForCurrentCellOnly = true };
             BindTimeOfUseRegister();
         }
 
@@ -1249,10 +1251,9 @@ namespace Zentalia.Customer.Interfaces
                     //update remaining
                     foreach (var item in meterRegisters.Skip(1))
                     {
-                        // `AddNew` moves the current row to the new item, so `CurrentRow` refers
-                        // to that item on the next line.
+                        // The new item shows up as the grid's last row.
                         this._metersBinding.AddNew();
-                        var row2 = dgvMeter.CurrentRow;
+                        var row2 = dgvMeter.Rows[dgvMeter.Rows.Count - 1];
                         dgvMeterUpdateRow(row2, meter, item);
                     }
                 }
