@@ -899,6 +899,62 @@ namespace Zentalia.Tests
             }
         });
 
+        // Billing > Billing History: a billed cycle's run counts its billing's invoices, those not printed and printed, and its
+        // readings (three meter lines read), before and after a print.
+        [Fact]
+        public void BillingHistoryCountsTheRunsInvoicesAndReadingsBeforeAndAfterAPrint() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                var cycle = ReadCycle(2);
+                var billing = StartAndRead(cycle, 10, 20, 30);
+                BillingAPI.Instance.RunBill(new Domain.OutfaceModels.BillingRunBillModel { Items = new List<Domain.OutfaceModels.BillingRunBillModel.BillingRunBillItem> { new Domain.OutfaceModels.BillingRunBillModel.BillingRunBillItem { Id = billing } } });
+                OnUiThread(() =>
+                {
+                    var history = (BillingRunPage)OpenEntry(main, "BillingRunPage");
+                    Field<ExSearchCombo>(history, "cboBillingCycle").SetValue(cycle);
+                    Field<ExSearchCombo>(history, "cboBillingCycleGroup").SetValue(BillingCycleGroupAPI.Instance.Find(1));
+                    decimal[] Counts()
+                    {
+                        Pump(() => !Field<TreeGridView>(history, "dgv").Executing);
+                        var search = history.Search();
+                        Pump(() => search.IsCompleted);
+                        var run = history.BillingRunGroups.Values.SelectMany(x => x).Single(x => x.BillingId == billing);
+                        return new[] { run.TotalInvoice, run.TotalNotPrintInvoice, run.TotalPrintInvoice, run.TotalReading1 };
+                    }
+                    Assert.Equal(new[] { 2m, 2m, 0m, 3m }, Counts());
+                    Report.Logics.InvoiceReportAPI.Instance.GetInvoiceReportModels(new Domain.OutfaceModels.PrintInvoiceModel { BillingIds = new List<int> { billing }, RecordInBilling = true, IgnoredInvoiceZeroAmount = false });
+                    Assert.Equal(new[] { 2m, 0m, 2m, 3m }, Counts());
+                });
+            }
+        });
+
+        // Billing > Billing Center > Print Invoice: a print keeps its date and user on the billing, which Print Invoice shows
+        // when reopened (its rows are Billing Center's).
+        [Fact]
+        public void PrintInvoiceShowsTheLastPrintsDateAndUserWhenReopened() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                var cycle = ReadCycle();
+                StartAndRead(cycle);
+                OnUiThread(() =>
+                {
+                    object[] shown = null;
+                    foreach (var print in new[] { true, false })
+                        WorkDialog<PrintInvoiceDialog>(CenterStep(main, Domain.Resources.PrintInvoice, cycle.Id).PerformClick, dialog =>
+                        {
+                            var dgv = Field<TreeGridView>(dialog, "dgv");
+                            var row = dgv.Rows.Cast<TreeGridNode>().First(x => x.Level != 1);
+                            if (print) { Field<ExButtonLoading>(dialog, "btnStartPrint").PerformClick(); Settle(dgv); }
+                            shown = new[] { "colLastPrintDate", "colPrintBy" }.Select(c => row.Cells[Field<DataGridViewColumn>(dialog, c).Index].Value).ToArray();
+                        });
+                    Assert.Equal("Administrator", shown[1]);
+                    Assert.Equal(DateTime.Today, DateTime.Parse((string)shown[0]).Date);
+                });
+            }
+        });
+
         // A record type posted through the generic store, for the records a job picks from.
         private class Logic<T> : BaseAPILogic<T, Logic<T>> where T : BaseModel, new()
         {

@@ -200,6 +200,8 @@ namespace Zentalia.Tests
                     dialog.Save();
                 });
                 Assert.Equal(meter.Id, Sent<InstallationMeterUpdatingModel>("Installation/InstallationMeterUpdating").InsertOrUpdateMeters.Single().MeterId);
+                // The meter added is fitted, as an activation fits one (Power > Meter: Inused).
+                Assert.Equal(MeterStatus.Inused, ShareAPI.Instance.Find<Domain.Models.Meter>(meter.Id).MeterStatus);
 
                 // The on-demand bill reads the meter just fitted, as the installation now lists it.
                 var ondemand = BillingAPI.Instance.GetNewOndemand(installation.Id);
@@ -285,6 +287,8 @@ namespace Zentalia.Tests
                 });
                 var line = InstallationAPI.Instance.InstallationMeters(installation.Id).Single();
                 Assert.Equal(new object[] { true, InstallationMeterStatus.Removed, 180m }, new object[] { refused, line.InstallationMeterStatus, line.FinalRead });
+                // The meter taken off has the status its removal picked (Permanent Stop).
+                Assert.Equal(MeterStatus.PermanantStop, ShareAPI.Instance.Find<Domain.Models.Meter>(meter.Id).MeterStatus);
             }
         });
 

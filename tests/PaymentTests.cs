@@ -385,6 +385,34 @@ namespace Zentalia.Tests
             }
         });
 
+        // Gateway Verify > New: a bank file whose checksum a saved verification holds is marked uploaded, and Save waits for
+        // the force box.
+        [Fact]
+        public void GatewayVerifyMarksAFileSavedBeforeAsUploaded() => Ui.Run(() =>
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var file = Path.Combine(Path.GetTempPath(), $"pg-saved-{DateTime.Now.Ticks}.csv");
+            File.WriteAllText(file, File.ReadAllText(Path.GetFullPath(Path.Combine("..", "..", "..", "tests", "Payment", "pg-verify.csv"))).Replace("BNK-9001", Path.GetFileNameWithoutExtension(file)));
+            PaymentGatewayOperationVerifyAPI.Instance.Add(new PaymentGatewayOperationVerify { FilesPath = file, CheckSum = PaymentGatewayOperationVerifyAPI.Instance.CalculateCheckSum(file) });
+            object status = null;
+            var save = true;
+            using (var main = new MainForm())
+                Modal.Run(() => ((PaymentGatewayOperationVerifyPage)main.Open(Entry(typeof(PaymentGatewayOperationVerifyPage)))).AddNew(), Guard(form =>
+                {
+                    if (form is PaymentGatewayOperationVerifyDialog dialog)
+                    {
+                        Call(dialog, "BtnBrowse__Click", null, EventArgs.Empty);
+                        Pump(() => (status = F<DataGridView>(dialog, "dgvFilePaths").Rows.Cast<DataGridViewRow>().FirstOrDefault()?.Cells["colStatus"].Value) != null);
+                        save = F<Component.ExButtonLoading>(dialog, "btnSave").Enabled;
+                        dialog.Close();
+                    }
+                    else Choose(form, file);
+                }));
+            File.Delete(file);
+            Assert.Equal(Domain.Resources.HasBeenUploaded, status);
+            Assert.False(save);
+        });
+
         // Setting > Payment > Counter Type > Add: the debt types it takes, picked in its grid's search combo.
         [Fact]
         public void CounterTypeIsSavedWithTheDebtTypePickedInItsGrid() => Ui.Run(() =>

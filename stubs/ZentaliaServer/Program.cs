@@ -404,7 +404,7 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // The billings in a plan's days (GET {res}/{X}In{Y}: BillingPlan/BillingInPlanDetail, X Billing, the {res}'s parts {X}{Y}):
     // a row a cycle ({X}Cycle) for each part that puts its group ({X}CycleGroupId) on a day of its {res}, and for each cycle
     // billed that no part puts on a day (its {X}{Y}Id 0): its code and name, group, installations (those stored in it, else
-    // its own count) and branch, the part's Id and day (NextDate), and its last {X}'s Id, dates and status (none: Ready),
+    // its own count) and branch, the part's Id and day (NextDate), and its last {X}'s Id, dates, last print and status (none: Ready),
     // invoices (TotalInvoice; none stored: its own count), those not printed yet (TotalNotPrintInvoice: no LastPrintDate)
     // and sheet's lines not read (PendingRead) and to edit (PendingEdit); those matching the query (a part's: its {X}{Y}Id).
     if (m == "GET" && raw.Count == 2 && Regex.Match(raw[1], "^([A-Z][a-z]+)In([A-Z].*)$") is { Success: true } named && store.TryGetValue(named.Groups[1].Value + "Cycle", out var cycles))
@@ -425,6 +425,7 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
                     ["TotalInstallation"] = Records("Installation").Count(i => Same(S(i[x + "CycleId"]), S(cycle["Id"]))) is > 0 and var n ? n : Num(cycle["TotalInstallation"]),
                     ["BranchId"] = cycle["BranchId"]?.DeepClone(), [x + named.Groups[2].Value + "Id"] = part?["Id"]?.DeepClone() ?? 0,
                     ["NextDate"] = part?["PlanDate"]?.DeepClone(), ["FromDate"] = last?["StartUseDate"]?.DeepClone(), ["ToDate"] = last?["EndUseDate"]?.DeepClone(),
+                    ["LastPrintInvoiceDate"] = last?["LastPrintInvoiceDate"]?.DeepClone(), ["LastPrintInvoiceBy"] = last?["LastPrintInvoiceBy"]?.DeepClone(),
                     ["Status"] = last?["Status"]?.DeepClone() ?? long.Parse(EnumValue(x, "Status", "Ready") ?? "1")
                 };
                 var lines = (last == null ? null : Sheet(S(last["Id"])))?["Items"] as JsonArray ?? [];
@@ -470,12 +471,15 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // invoices of those billings or Ids (none of zero amount where asked), in reading order, each as its printed row: its
     // number, consumer and customer, dates and days, amounts (to pay: less its PaidAmount), branch, consumption and reading
     // position, its lines (InvoiceDetail) as Details and the consumer's earlier invoices, newest first, as Histories. A print
-    // (RecordInBilling; not the preview) keeps them as printed (LastPrintDate), which Billing Center's row counts.
+    // (RecordInBilling; not the preview) keeps them as printed (LastPrintDate), which Billing Center's row counts, and the
+    // billings asked keep its date and the signed-in user (LastPrintInvoiceDate, LastPrintInvoiceBy), which their rows show.
     if (m == "POST" && raw.Count == 2 && raw[1] == "ReportInvoiceByBilling" && body is JsonObject print)
     {
         bool Asked(string list, JsonNode? id) => (print[list] as JsonArray ?? []).Any(i => Same(S(i), S(id)));
         var invoices = Records("Invoice").Where(v => (Asked("BillingIds", v["BillingId"]) || Asked("InvoiceIds", v["Id"])) && !(S(print["IgnoredInvoiceZeroAmount"]) == "true" && Num(v["TotalAmount"]) == 0));
         foreach (var printed in invoices.Where(_ => S(print["RecordInBilling"]) == "true")) printed["LastPrintDate"] = DateTime.Now.ToString("s");
+        foreach (var printed in Records("Billing").Where(b => S(print["RecordInBilling"]) == "true" && Asked("BillingIds", b["Id"])))
+            (printed["LastPrintInvoiceDate"], printed["LastPrintInvoiceBy"]) = (DateTime.Now.ToString("s"), who);
         return Results.Json(invoices.Select(v =>
         {
             var (consumer, installation, branch) = (Related(v, "Consumer", S(v["ConsumerId"])), Related(v, "Installation", S(v["InstallationId"])), Related(v, "Branch", S(v["BranchId"])));
@@ -532,9 +536,22 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
         return Results.Json(new[] { company }.Concat(others.Where(o => o["AuthorizedBranches"]!.AsArray().Count > 0)), json);
     }
     // A GET of {res}/{Other} where Other is a resource holding records (Billing/BillingRun, the runs StartBilling made)
-    // lists them as a list model's rows.
+    // lists them as a list model's rows; a row of a {res} (its {res}Id) holding stored invoices or readings counts them: its
+    // invoices (TotalInvoice; none stored: its own count), those not printed yet and printed (TotalNotPrintInvoice,
+    // TotalPrintInvoice: by LastPrintDate) and its readings (TotalReading1), as Billing Center's row counts them.
     if (m == "GET" && raw.Count == 2 && !routes.ContainsKey(key) && store.TryGetValue(raw[1], out var other) && other.Count > 0)
-        return List(server, raw[1], other, Query(q), true);
+    {
+        JsonObject Counted(JsonObject r)
+        {
+            var (billed, read) = (Records("Invoice").Where(v => Same(S(v[raw[0] + "Id"]), S(r[raw[0] + "Id"]))).ToList(), Records("Reading").Count(x => Same(S(x[raw[0] + "Id"]), S(r[raw[0] + "Id"]))));
+            if (billed.Count + read == 0) return r;
+            var row = (JsonObject)Clone(r)!;
+            (row["TotalInvoice"], row["TotalNotPrintInvoice"], row["TotalPrintInvoice"], row["TotalReading1"]) = (billed.Count is > 0 and var c ? c : Num(r["TotalInvoice"]),
+                billed.Count(v => v["LastPrintDate"] is null), billed.Count(v => v["LastPrintDate"] is not null), read);
+            return row;
+        }
+        return List(server, raw[1], other.Select(Counted).ToList(), Query(q), true);
+    }
     // A history's detail ({res}/{X}Detail/{id}, Request/RequestChangeBranchDetail/{id}) with nothing kept there is the
     // {X}History record of that id, as its list shows it, with its lines.
     if (m == "GET" && raw.Count == 3 && IsId(raw[2]) && raw[1].EndsWith("Detail", StringComparison.Ordinal) && !routes.ContainsKey(key)
@@ -590,6 +607,10 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     if (m == "GET" && raw.Count == 3 && IsId(raw[1]) && raw[2].StartsWith("New", StringComparison.Ordinal) && !routes.ContainsKey(key)
         && Records(raw[0]).FirstOrDefault(r => Same(S(r["Id"]), raw[1])) is { } subject)
         return Results.Json(new JsonObject { [raw[0]] = WithRelated(subject) }, json);
+    // A check of a value ({res}/Validate{X}/{value}: PaymentGatewayOperationVerify/ValidateCheckSum/{sum}, a file's checksum)
+    // with nothing kept there answers whether a stored {res} record holds it as its X (the file was saved before).
+    if (m == "GET" && raw.Count == 3 && raw[1].StartsWith("Validate", StringComparison.Ordinal) && !routes.ContainsKey(key))
+        return Results.Json((store.GetValueOrDefault(raw[0]) ?? []).Any(r => ci.Equals(S(r[raw[1][8..]]), raw[2])), json);
     // A check of what stops an operation on a stored record ({res}/Invalid{X}/{id}: Transformer/InvalidWhenChangeBranch)
     // with nothing kept there answers an empty object: nothing stops it (the client's model starts its lists empty).
     if (m == "GET" && raw.Count == 3 && raw[1].StartsWith("Invalid", StringComparison.Ordinal) && IsId(raw[2]) && !routes.ContainsKey(key)
@@ -1011,17 +1032,23 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
     // keeps each inserted or updated item as an X record holding the body's Id as {res}Id; a removed item (a meter taken
     // off: { EndUseDate, Readings }) leaves the X records its readings name by {X}Id, each taking the reading's {X}Status,
     // the item's EndUseDate and the reading's Current as FinalRead (under its names of the seed's "itemFields": insmst, eud,
-    // fr); answers the body with the items as kept.
+    // fr); answers the body with the items as kept. Where the seed's "parts" name the list (Meters), each item fits its record
+    // as an activation's does (the meter of its mid: Inused, its Current{res}Id the body's Id), and a removed item's lines'
+    // records take the item's {of}Status (MeterStatus: the status its removal picked).
     if (verb.EndsWith("Updating", StringComparison.Ordinal) && raw.Count == 2 && o?.FirstOrDefault(kv => kv.Key.StartsWith("InsertOrUpdate") && kv.Value is JsonArray) is { Value: JsonArray upserts } ins)
     {
-        var (part, names) = (Records(verb[..^8]), itemFields.GetValueOrDefault(verb[..^8]) ?? []);
+        var (part, names, spec) = (Records(verb[..^8]), itemFields.GetValueOrDefault(verb[..^8]) ?? [], parts.GetValueOrDefault(ins.Key[14..]));
         var kept = (JsonObject)Clone(o)!;
         kept[ins.Key] = new JsonArray(upserts.OfType<JsonObject>().Select(i => { var r = (JsonObject)Clone(i)!; r[res + "Id"] ??= o["Id"]?.DeepClone(); return Clone(Upsert(part, r, null)); }).ToArray());
+        foreach (var item in upserts.OfType<JsonObject>().Where(_ => spec != null)) Fit(spec!, item, res, o["Id"]);
         foreach (var gone in (o["Remove" + ins.Key[14..]] as JsonArray ?? []).OfType<JsonObject>())
             foreach (var read in (gone["Readings"] as JsonArray ?? []).OfType<JsonObject>())
                 if (part.FirstOrDefault(r => Same(S(r["Id"]), S(read[verb[..^8] + "Id"]))) is { } line)
+                {
+                    if (spec != null && Fitted(spec, line) is { } taken) taken[S(spec["of"]) + "Status"] = gone[S(spec["of"]) + "Status"]?.DeepClone();
                     foreach (var (to, v) in new[] { (verb[..^8] + "Status", read[verb[..^8] + "Status"]), ("EndUseDate", gone["EndUseDate"]), ("FinalRead", read["Current"]) })
                         line[names.FirstOrDefault(n => n.To == to).From ?? to] = v?.DeepClone();
+                }
         return Results.Json(kept, json);
     }
     // {res}/CreateUpdate{…} of a part (BillingPlanDetail/CreateUpdateGroup: a {res} named after its owner, holding the owner's
@@ -1155,11 +1182,7 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
                 var r = (JsonObject)Clone(item)!;
                 r[res + "Id"] = one["Id"]!.DeepClone();
                 Upsert(Records(S(spec["as"])!), r, null);
-                if (Records(S(spec["of"])!).FirstOrDefault(x => Same(S(x["Id"]), S(item[S(spec["fits"])!]))) is { } fitted)
-                {
-                    Status(S(spec["of"])!, fitted, S(spec["status"])!);
-                    fitted["Current" + res + "Id"] = one["Id"]!.DeepClone();
-                }
+                Fit(spec, item, res, one["Id"]);
             }
             foreach (var (k, v) in o.Where(kv => kv.Value is JsonValue && kv.Key != "Id").ToList()) one[k] = v!.DeepClone();
         }
@@ -1272,6 +1295,16 @@ void Bill(List<JsonObject> readings, JsonObject run, string type)
             (reading["InvoiceId"], meter["PreviousReading"]) = (invoice["Id"]!.DeepClone(), reading["Current"]?.DeepClone());
         }
     }
+}
+
+// The record a part fits (the seed's "parts": the "of" record its "fits" field names, a meter line's meter by its mid); Fit
+// gives it the part's status and the owner's Id as Current{res}Id.
+JsonObject? Fitted(JsonObject spec, JsonObject part) => Records(S(spec["of"])!).FirstOrDefault(x => Same(S(x["Id"]), S(part[S(spec["fits"])!])));
+void Fit(JsonObject spec, JsonObject part, string res, JsonNode? owner)
+{
+    if (Fitted(spec, part) is not { } fitted) return;
+    Status(S(spec["of"])!, fitted, S(spec["status"])!);
+    fitted["Current" + res + "Id"] = owner?.DeepClone();
 }
 
 // The record's status fields (those the seed's "enums" name for {res}) set to the named value (unset: only those 0 or missing).
