@@ -189,6 +189,7 @@ namespace Zentalia.Tests
 
                 var meter = Meter("M-" + installation.Id);
                 var item = Add(new AccountItem { Code = "E" + installation.Id, Name = "Energy", CurrencyId = 1, CompanyId = 1 });
+                var tou = Add(new TimeOfUse { Code = "TOU" + installation.Id, Name = "Two rate", Registers = new List<TimeOfUseRegister> { Add(new TimeOfUseRegister { RegisterCode = "PEAK" }) } });
                 var tariff = Add(new Tariff { Code = "T" + installation.Id, Name = "Flat", CompanyId = 1, CurrencyId = 1, TariffDetails = new List<TariffDetail> { new TariffDetail { AccountItemId = item.Id, EndQty = 100000, Rate = 0.25m } } });
                 Dialog<InstallationMeterDialog>(() => new InstallationMeterDialog(installation, GeneralProcess.Update).ShowDialog(), dialog =>
                 {
@@ -197,9 +198,13 @@ namespace Zentalia.Tests
                     Invoke(dialog, "btnRemove_LinkClicked");
                     PickMeter(dialog, "btnAdd_LinkClicked", "dgv", meter, () => dialog.Model.InsertOrUpdateMeters);
                     dialog.Model.InsertOrUpdateMeters.Single().TariffId = tariff.Id;
+                    Get<ExSearchCombo>(dialog, "cboTimeOfUse").SetValue(tou);
+                    dialog.Model.InsertOrUpdateMeters.Single().TimeOfUseRegisterId = tou.Registers[0].Id;
                     dialog.Save();
                 });
                 Assert.Equal(meter.Id, Sent<InstallationMeterUpdatingModel>("Installation/InstallationMeterUpdating").InsertOrUpdateMeters.Single().MeterId);
+                // The installation takes the time of use picked (the customer view's TOU box).
+                Assert.Equal(tou.Id, InstallationAPI.Instance.Find(installation.Id).TimeOfUseId);
                 // The meter added is fitted, as an activation fits one (Power > Meter: Inused).
                 Assert.Equal(MeterStatus.Inused, ShareAPI.Instance.Find<Domain.Models.Meter>(meter.Id).MeterStatus);
 

@@ -1034,7 +1034,8 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
     // the item's EndUseDate and the reading's Current as FinalRead (under its names of the seed's "itemFields": insmst, eud,
     // fr); answers the body with the items as kept. Where the seed's "parts" name the list (Meters), each item fits its record
     // as an activation's does (the meter of its mid: Inused, its Current{res}Id the body's Id), and a removed item's lines'
-    // records take the item's {of}Status (MeterStatus: the status its removal picked).
+    // records take the item's {of}Status (MeterStatus: the status its removal picked); it then goes on as a form of no parts
+    // (below): the record of its Id takes the body's plain values (meter info's TimeOfUseId).
     if (verb.EndsWith("Updating", StringComparison.Ordinal) && raw.Count == 2 && o?.FirstOrDefault(kv => kv.Key.StartsWith("InsertOrUpdate") && kv.Value is JsonArray) is { Value: JsonArray upserts } ins)
     {
         var (part, names, spec) = (Records(verb[..^8]), itemFields.GetValueOrDefault(verb[..^8]) ?? [], parts.GetValueOrDefault(ins.Key[14..]));
@@ -1049,7 +1050,7 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
                     foreach (var (to, v) in new[] { (verb[..^8] + "Status", read[verb[..^8] + "Status"]), ("EndUseDate", gone["EndUseDate"]), ("FinalRead", read["Current"]) })
                         line[names.FirstOrDefault(n => n.To == to).From ?? to] = v?.DeepClone();
                 }
-        return Results.Json(kept, json);
+        o = kept;
     }
     // {res}/CreateUpdate{…} of a part (BillingPlanDetail/CreateUpdateGroup: a {res} named after its owner, holding the owner's
     // Id as {Owner}Id) keeps it as a {res} record, added (Id 0) or in place of the one of its Id; the owner's list of them
@@ -1063,7 +1064,7 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
         return Results.Json(part, json);
     }
     // An updating form of no parts ({res}/{X}Updating { Id, ... }: Installation/InstallationLocationUpdating, its place and
-    // cycle) gives the record of that Id the body's plain values; answers the body.
+    // cycle), or one of parts with its items kept (above), gives the record of that Id the body's plain values; answers the body.
     if (verb.EndsWith("Updating", StringComparison.Ordinal) && raw.Count == 2 && Records(res).FirstOrDefault(r => Same(S(r["Id"]), S(o?["Id"]))) is { } updated)
     {
         foreach (var (k, v) in o!.Where(kv => kv.Value is JsonValue && kv.Key != "Id").ToList()) updated[k] = v!.DeepClone();
