@@ -23,7 +23,10 @@ namespace Zentalia.Tests
         private static Form OpenEntry(MainForm main, string page)
         {
             var entry = Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith("." + page) == true);
-            return main.Open(entry);
+            // The main window loads the page it opens: the test's own search waits for that load.
+            var form = main.Open(entry);
+            Pump(() => form == null || !form.GetAllControls().OfType<IAsyncTask>().Any(x => x.Executing));
+            return form;
         }
 
         // Lets a form's pending loads (RunAsync) finish while its modal loop keeps running.

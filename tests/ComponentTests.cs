@@ -145,5 +145,31 @@ namespace Zentalia.Tests
                 Assert.Equal("VillagePhum 1 CommuneTonle Basak", picker.Text);
             }
         });
+
+        // A dialog loads as it opens (ExDialog runs its Reload once): Customer service > Notification's View shows the
+        // saved notification's subject, message and the message's count.
+        [Fact]
+        public void ADialogLoadsAsItOpens() => Ui.Run(() =>
+        {
+            using (var main = Screens.SignIn())
+            {
+                var saved = Customer.Logics.NotificationAPI.Instance.Add(new Notification { CompanyId = 1, PushDate = DateTime.Now,
+                    Subject = "Power cut " + DateTime.Now.Ticks, Message = "Sunday 8-12.", NotificationChannels = new List<NotificationChannel>() });
+                var page = (IPage)main.Open(Screens.Flatten(Base.BaseModules.ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith(".NotificationPage") == true));
+                var grid = Screens.Field<DataGridView>(page, "dgv");
+                Func<DataGridViewRow> row = () => grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Equals(r.Cells["Id"].Value, saved.Id));
+                Screens.Pump(() => row() != null);
+                row().Selected = true;
+                string[] shown = null;
+                Modal.Run(() => { page.View(); Screens.Pump(() => shown != null); }, dialog =>
+                {
+                    var subject = Screens.Field<TextBox>(dialog, "txtMessageTitle");
+                    Screens.Pump(() => subject.Text != "", 5000);
+                    shown = new[] { subject.Text, Screens.Field<TextBox>(dialog, "txtMessage").Text, Screens.Field<Label>(dialog, "_lblCountCharater").Text };
+                    dialog.Close();
+                });
+                Assert.Equal(new[] { saved.Subject, "Sunday 8-12.", "Count Charater: 12" }, shown);
+            }
+        });
     }
 }

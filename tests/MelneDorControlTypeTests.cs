@@ -41,7 +41,10 @@ namespace Zentalia.Tests
                 {
                     IEnumerable<MenuBar> Flatten(IEnumerable<MenuBar> bars) => (bars ?? Enumerable.Empty<MenuBar>()).SelectMany(x => new[] { x }.Concat(Flatten(x.Children)));
                     var entry = Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith(".ControlTypePage") == true);
-                    job((ControlTypePage)main.Open(entry));
+                    // The main window loads the page it opens: the test's own reload waits for that load.
+                    var page = (ControlTypePage)main.Open(entry);
+                    Pump(() => !Grid(page).Executing);
+                    job(page);
                     Pump(() => false, 300);
                 }
             }

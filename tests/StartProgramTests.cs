@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 using Zentalia.Base.BaseModules;
 using Zentalia.Base.Logics;
@@ -28,20 +29,24 @@ namespace Zentalia.Tests
             Assert.Contains(ModuleManager.Instance.GetMenubars(), x => x.Children.Any());
         }
 
-        // An entry opens its form from the module's assembly: a page lands in a tab of the main window.
+        // An entry opens its form from the module's assembly: a page lands in a tab of the main window, which loads it
+        // once (Position loads its rows only in Reload), so its stored rows are listed as it opens.
         [Fact]
-        public void MenuEntryOpensItsPage()
+        public void MenuEntryOpensItsPageWithItsStoredRows() => Ui.Run(() =>
         {
-            LocprivaViable.ServerEncryptUrl = TestServer.Settings;
-            Assert.Null(LoginDialog.SignIn("admin", "admin"));
-            ShareAPI.Instance.Branch = ShareAPI.Instance.Find<Branch>(1);
-            Program.LoadModules();
-            using (var main = new MainForm())
+            using (var main = Screens.SignIn())
             {
+                var code = "P" + System.DateTime.Now.Ticks % 100000000;
+                Staff.Logics.PositionAPI.Instance.Add(new Position { CompanyId = 1, Code = code, Name = "Cashier" });
                 var entry = Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith(".PositionPage") == true);
-                Assert.Equal("PositionPage", main.Open(entry)?.GetType().Name);
+                var page = main.Open(entry);
+                Assert.Equal("PositionPage", page?.GetType().Name);
+                var grid = Screens.Field<DataGridView>(page, "dgv");
+                System.Func<bool> listed = () => grid.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.Value, code)));
+                Screens.Pump(listed, 5000);
+                Assert.True(listed());
             }
-        }
+        });
 
         private static IEnumerable<MenuBar> Flatten(IEnumerable<MenuBar> bars) =>
             (bars ?? Enumerable.Empty<MenuBar>()).SelectMany(x => new[] { x }.Concat(Flatten(x.Children)));

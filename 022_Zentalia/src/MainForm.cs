@@ -103,6 +103,7 @@ namespace Zentalia
                 _pages.TabPages.Add(tab);
                 _pages.SelectedTab = tab;
                 form.Show();
+                if (form is IPage page) page.Reload();
                 return form;
             }
             catch (Exception ex)

@@ -47,12 +47,13 @@ namespace Zentalia.Component
 
         /// <summary>
         /// When the dialog loads, InitializeDialog sets it up (after the designer's controls
-        /// exist), then OnInit fills it.
+        /// exist), Reload loads it once, then OnInit fills it.
         /// </summary>
         protected override async void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
             InitializeDialog();
+            Reload();
             await OnInit();
         }
 
