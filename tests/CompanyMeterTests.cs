@@ -288,8 +288,8 @@ namespace Zentalia.Tests
             Assert.Equal(new object[] { 3, 5 }, new object[] { rules.MinFailedAttemptCountStricted, rules.Rules.Single(x => x.FailedNumber == 3).WaitDuration });
         });
 
-        // Company > Location: Reload lists the country; with it selected, New's dialog refuses an empty code, then saves a
-        // province under it.
+        // Company > Location: Reload lists the country; Edit of its province shows the country in the parent combo; with the
+        // country selected, New's dialog refuses an empty code, then saves a province under it.
         [Fact]
         public void LocationAddsAProvinceUnderTheCountry() => Ui.Run(() =>
         {
@@ -300,6 +300,15 @@ namespace Zentalia.Tests
             bool Province() => dgv.Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colCode"].Value}" == "KH12");
             Until(Province);
             Assert.True(Province());
+            dgv.RowSelected("colCode", "KH12");
+            string parent = null;
+            Run(() => { page.Edit(); Until(() => parent != null); }, form =>
+            {
+                var combo = F<ExSearchCombo>(form, "cboParentLocation");
+                parent = $"{combo.Visible} {combo.SelectedObject?.Code}";
+                form.Close();
+            });
+            Assert.Equal("True KH", parent);
             dgv.RowSelected("colCode", "KH");
             var code = "P" + Stamp;
             string mark = null;

@@ -958,6 +958,11 @@ JsonObject WithRelated(JsonObject r)
     foreach (var (k, v) in r)
         if (k.Length > 2 && k.EndsWith("Id") && r[k[..^2]] is null or JsonObject && !Same(S(r[k[..^2]]?["Id"]), S(v)) && Related(r, k[..^2], S(v)) is { } rel)
             o[k[..^2]] = Clone(rel);
+    // Its ParentCode's record (a place's) in Parent, the record of its own resource of that Code, where it holds nothing
+    // there or an object of another Code; one level: that record as stored.
+    if (r["Parent"] is null or JsonObject && !Blank(S(r["ParentCode"])) && !ci.Equals(S(r["Parent"]?["Code"]), S(r["ParentCode"]))
+        && store.Values.FirstOrDefault(l => l.Contains(r))?.FirstOrDefault(x => ci.Equals(S(x["Code"]), S(r["ParentCode"]))) is { } parent)
+        o["Parent"] = Clone(parent);
     // A record of a resource the seed's "titles" name holds as Title their values that are not blank, joined by "-" as
     // the client writes a place (RequestWithFilterData: "T1-F2-B3"): an installation's transformer, feeder and box.
     if (store.FirstOrDefault(kv => kv.Value.Contains(r)).Key is { } res && titles.TryGetValue(res, out var named))
