@@ -326,6 +326,17 @@ namespace Zentalia.Tests
             Assert.False(string.IsNullOrEmpty(mark));
             var saved = LocationAPI.Instance.Find(code);
             Assert.Equal(new object[] { "KH", LocationLevel.Province }, new object[] { saved.ParentCode, saved.LocationLevel });
+            // Edit of the new province and Save stores its new name (PUT Location/Update/{code}).
+            Until(() => dgv.Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colCode"].Value}" == code));
+            dgv.RowSelected("colCode", code);
+            var edited = false;
+            Run(() => { page.Edit(); Until(() => edited); }, form =>
+            {
+                F<TextBox>(form, "txtName").Text = "Edited " + code;
+                ((GeographyDialog)form).Save();
+                Until(() => edited = form.DialogResult == DialogResult.OK);
+            });
+            Assert.Equal("Edited " + code, LocationAPI.Instance.Find(code).Name);
         });
 
         // SOLRAZO App > Report > Request Info: Reload picks the period, and View renders the rows the report server answers.

@@ -249,6 +249,16 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     // of that ParentCode whose …Level is the number.
     if (m == "GET" && raw.Count == 3 && int.TryParse(raw[1], out _) && store.TryGetValue(raw[0], out var places) && places.Any(r => r.ContainsKey("ParentCode")))
         return Results.Json(places.Where(r => ci.Equals(S(r["ParentCode"]), raw[2]) && r.Any(kv => kv.Key.EndsWith("Level") && Same(S(kv.Value), raw[1]))).ToList(), json);
+    // A place's line (GET Location/AncestorOf/{code}: the page reselects a saved place): the record of that Code, then each
+    // parent by its ParentCode up to the top. The code after the greatest Code of a ParentCode (GET Location/MaxCodeOf/{code}:
+    // the new code of a place moved there), its trailing number plus one; none: no answer.
+    if (m == "GET" && raw.Count == 3 && raw[1] is "AncestorOf" or "MaxCodeOf" && store.TryGetValue(raw[0], out var line) && line.Any(r => r.ContainsKey("ParentCode")))
+    {
+        var up = new List<JsonObject>();
+        for (var x = line.FirstOrDefault(r => ci.Equals(S(r["Code"]), raw[2])); x != null && !up.Contains(x); x = line.FirstOrDefault(r => ci.Equals(S(r["Code"]), S(x["ParentCode"])))) up.Add(x);
+        var max = line.Where(r => ci.Equals(S(r["ParentCode"]), raw[2])).Select(r => S(r["Code"]) ?? "").Order(StringComparer.Ordinal).LastOrDefault();
+        return raw[1] == "AncestorOf" ? Results.Json(up, json) : One(max == null ? null : Regex.Replace(max, @"\d+$", d => (long.Parse(d.Value) + 1).ToString().PadLeft(d.Value.Length, '0')));
+    }
     // {res}/GetBy{X}/{xId}/{yId} (DI's QuarterReportRun/GetByQuarterReport/{table}/{run}): the {res} record of that {X}Id
     // and {Y}Id, Y the stored resource {res} ends with (ReportRun); the server keeps one a table and run, so it is made
     // (status 0) when first asked for.
@@ -264,11 +274,12 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     if (verb != "") p.RemoveAt(p.Count - 1);
     var id = p.Count > 1 && IsId(p[^1]) ? p[^1] : null;
     if (id != null) p.RemoveAt(p.Count - 1);
-    if (p.Count == 2 && id == null && verb == "" && m is "GET" or "DELETE" && store.TryGetValue(p[0], out var byCode)
-        && byCode.FirstOrDefault(r => ci.Equals(S(r["Code"]), p[1])) is { } coded)
+    // A PUT {res}/{Verb}/{code} (Location/Update/{code}: the old code, the body the edited place) replaces the record of that Code.
+    if ((p.Count == 2 && m is "GET" or "DELETE" || p.Count == 3 && m == "PUT") && id == null && verb == "" && store.TryGetValue(p[0], out var byCode)
+        && byCode.FirstOrDefault(r => ci.Equals(S(r["Code"]), p[^1])) is { } coded)
     {
         id = S(coded["Id"]);
-        p.RemoveAt(1);
+        p.RemoveRange(1, p.Count - 1);
     }
     // An inquiry by codes (POST {res}/{name} of a Codes list, or of a list of items with a Code) answers one record a
     // code (a code asked twice: once), in order: the stored record holding that Code, else the code alone with Id 0.
