@@ -440,9 +440,9 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
                     ["Status"] = last?["Status"]?.DeepClone() ?? long.Parse(EnumValue(x, "Status", "Ready") ?? "1")
                 };
                 var lines = (last == null ? null : Sheet(S(last["Id"])))?["Items"] as JsonArray ?? [];
-                var billed = Records("Invoice").Where(v => last != null && Same(S(v[x + "Id"]), S(last["Id"]))).ToList();
-                (row["TotalInvoice"], row["TotalNotPrintInvoice"], row["PendingRead"], row["PendingEdit"]) = (billed.Count is > 0 and var c ? c : Num(last?["TotalInvoice"]),
-                    billed.Count(v => v["LastPrintDate"] is null), lines.Count(l => S(l?["IsRead"]) != "true"), lines.Count(l => l?["Message"] != null));
+                var billed = Invoices(x + "Id", last?["Id"], last?["TotalInvoice"]);
+                (row["TotalInvoice"], row["TotalNotPrintInvoice"], row["PendingRead"], row["PendingEdit"]) = (billed.All, billed.NotPrinted,
+                    lines.Count(l => S(l?["IsRead"]) != "true"), lines.Count(l => l?["Message"] != null));
                 foreach (var unset in row.Where(kv => kv.Value is null).Select(kv => kv.Key).ToList()) row.Remove(unset); // the client's dates take no null
                 rows.Add(row);
             }
@@ -488,9 +488,12 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     {
         bool Asked(string list, JsonNode? id) => (print[list] as JsonArray ?? []).Any(i => Same(S(i), S(id)));
         var invoices = Records("Invoice").Where(v => (Asked("BillingIds", v["BillingId"]) || Asked("InvoiceIds", v["Id"])) && !(S(print["IgnoredInvoiceZeroAmount"]) == "true" && Num(v["TotalAmount"]) == 0));
-        foreach (var printed in invoices.Where(_ => S(print["RecordInBilling"]) == "true")) printed["LastPrintDate"] = DateTime.Now.ToString("s");
-        foreach (var printed in Records("Billing").Where(b => S(print["RecordInBilling"]) == "true" && Asked("BillingIds", b["Id"])))
-            (printed["LastPrintInvoiceDate"], printed["LastPrintInvoiceBy"]) = (DateTime.Now.ToString("s"), who);
+        if (S(print["RecordInBilling"]) == "true")
+        {
+            var now = DateTime.Now.ToString("s");
+            foreach (var printed in invoices) printed["LastPrintDate"] = now;
+            foreach (var printed in Records("Billing").Where(b => Asked("BillingIds", b["Id"]))) (printed["LastPrintInvoiceDate"], printed["LastPrintInvoiceBy"]) = (now, who);
+        }
         return Results.Json(invoices.Select(v =>
         {
             var (consumer, installation, branch) = (Related(v, "Consumer", S(v["ConsumerId"])), Related(v, "Installation", S(v["InstallationId"])), Related(v, "Branch", S(v["BranchId"])));
@@ -554,11 +557,10 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     {
         JsonObject Counted(JsonObject r)
         {
-            var (billed, read) = (Records("Invoice").Where(v => Same(S(v[raw[0] + "Id"]), S(r[raw[0] + "Id"]))).ToList(), Records("Reading").Count(x => Same(S(x[raw[0] + "Id"]), S(r[raw[0] + "Id"]))));
-            if (billed.Count + read == 0) return r;
+            var (billed, read) = (Invoices(raw[0] + "Id", r[raw[0] + "Id"], r["TotalInvoice"]), Records("Reading").Count(x => Same(S(x[raw[0] + "Id"]), S(r[raw[0] + "Id"]))));
+            if (billed.NotPrinted + billed.Printed + read == 0) return r;
             var row = (JsonObject)Clone(r)!;
-            (row["TotalInvoice"], row["TotalNotPrintInvoice"], row["TotalPrintInvoice"], row["TotalReading1"]) = (billed.Count is > 0 and var c ? c : Num(r["TotalInvoice"]),
-                billed.Count(v => v["LastPrintDate"] is null), billed.Count(v => v["LastPrintDate"] is not null), read);
+            (row["TotalInvoice"], row["TotalNotPrintInvoice"], row["TotalPrintInvoice"], row["TotalReading1"]) = (billed.All, billed.NotPrinted, billed.Printed, read);
             return row;
         }
         return List(server, raw[1], other.Select(Counted).ToList(), Query(q), true);
@@ -1312,6 +1314,15 @@ void Bill(List<JsonObject> readings, JsonObject run, string type)
             (reading["InvoiceId"], meter["PreviousReading"]) = (invoice["Id"]!.DeepClone(), reading["Current"]?.DeepClone());
         }
     }
+}
+
+// A billing's stored invoices (those whose {field} is its id), as its rows count them: all (none stored: its own count),
+// those not printed yet (no LastPrintDate) and those printed.
+(decimal All, int NotPrinted, int Printed) Invoices(string field, JsonNode? id, JsonNode? own)
+{
+    var billed = Records("Invoice").Where(v => id != null && Same(S(v[field]), S(id))).ToList();
+    var notPrinted = billed.Count(v => v["LastPrintDate"] is null);
+    return (billed.Count > 0 ? billed.Count : Num(own), notPrinted, billed.Count - notPrinted);
 }
 
 // The record a part fits (the seed's "parts": the "of" record its "fits" field names, a meter line's meter by its mid); Fit
