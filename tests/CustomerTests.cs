@@ -272,12 +272,16 @@ namespace Zentalia.Tests
                         WaitFor(() => Rows(readings) == 1 && remove.Model.Readings.Single().Previous == 150, "the meter's reading");
                         // The line names its meter: its serial and meter class.
                         Assert.Equal(new object[] { meter.Serial, "kWh" }, new[] { readings.Rows[0].Cells["colSerial"].FormattedValue, readings.Rows[0].Cells["colMeterClass"].FormattedValue });
+                        // Its usage reads 0, in a cell within the grid's edge (Mono's fill put it past).
+                        var usage = readings.Rows[0].Cells["colTotalUsage"];
+                        Assert.Equal(new object[] { "0", true }, new object[] { usage.FormattedValue, readings.GetCellDisplayRectangle(usage.ColumnIndex, 0, false).Right <= readings.ClientSize.Width });
                         remove.Save();
                         refused = remove.DialogResult == DialogResult.None && readings.Rows[0].Cells["colMeterCurrentReading"].ErrorText != "";
                         readings.CurrentCell = readings.Rows[0].Cells["colMeterCurrentReading"];
                         Assert.True(readings.IsCurrentCellInEditMode || readings.BeginEdit(true), "the reading takes no input");
                         readings.EditingControl.Text = "180";
                         WaitFor(() => remove.Model.Readings.Single().Current == 180, "the reading typed");
+                        Assert.Equal("30", usage.FormattedValue);
                         readings.EndEdit();
                         remove.Save();
                     }

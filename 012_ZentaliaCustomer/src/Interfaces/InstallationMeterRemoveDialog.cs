@@ -83,6 +83,8 @@ namespace Zentalia.Customer.Interfaces
             colIsRenew.FormatWith("", DataGridViewContentAlignment.MiddleCenter, colMeterClass);
             colMultiplier.Format(FormatHelper.Decimal[FormatHelper.DecimalType.Default], DataGridViewContentAlignment.MiddleCenter);
             colMeterPrevoiusReading.FormatWith(FormatHelper.Decimal[FormatHelper.DecimalType.Reading], DataGridViewContentAlignment.MiddleRight, colTotalUsage);
+            // Mono's fill leaves the header-sized columns' widths out, so the usage column ran past the grid's edge.
+            colMultiplier.AutoSizeMode = colIsRenew.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
         }
 
         private void dgv_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
