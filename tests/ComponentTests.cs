@@ -147,7 +147,7 @@ namespace Zentalia.Tests
         });
 
         // A dialog loads as it opens (ExDialog runs its Reload once): Customer service > Notification's View shows the
-        // saved notification's subject, message and the message's count.
+        // saved notification's subject, message, the message's count and who sent it.
         [Fact]
         public void ADialogLoadsAsItOpens() => Ui.Run(() =>
         {
@@ -165,10 +165,10 @@ namespace Zentalia.Tests
                 {
                     var subject = Screens.Field<TextBox>(dialog, "txtMessageTitle");
                     Screens.Pump(() => subject.Text != "", 5000);
-                    shown = new[] { subject.Text, Screens.Field<TextBox>(dialog, "txtMessage").Text, Screens.Field<Label>(dialog, "_lblCountCharater").Text };
+                    shown = new[] { subject.Text, Screens.Field<TextBox>(dialog, "txtMessage").Text, Screens.Field<Label>(dialog, "_lblCountCharater").Text, Screens.Field<TextBox>(dialog, "txtSendBy").Text };
                     dialog.Close();
                 });
-                Assert.Equal(new[] { saved.Subject, "Sunday 8-12.", "Count Charater: 12" }, shown);
+                Assert.Equal(new[] { saved.Subject, "Sunday 8-12.", "Count Charater: 12", "Administrator" }, shown); // sent by who added it
             }
         });
     }

@@ -273,6 +273,7 @@ namespace Zentalia.Tests
             var item = Accounting.Logic.AccountItemAPI.Instance.Add(new AccountItem { Code = "FEE1", Name = "Reconnect fee", CurrencyId = 1, CompanyId = 1 });
             var saved = false;
             var searches = 0;
+            var debt = ConsumerAPI.Instance.Find(901).Debt;
             using (var main = new MainForm())
             {
                 var page = (TransactionPage)main.Open(Entry(typeof(TransactionPage)));
@@ -300,6 +301,11 @@ namespace Zentalia.Tests
                     saved = dialog.DialogResult == DialogResult.OK;
                     dialog.Close();
                 }));
+                // The entry is kept as the consumer's Transaction invoice: the page lists it, by the signed-in user, and it is owed.
+                var grid = F<DataGridView>(page, "dgv");
+                Pump(() => grid.Rows.Cast<DataGridViewRow>().Any(r => Equals(r.Cells["InvoiceType"].Value, InvoiceType.Transaction)));
+                var row = grid.Rows.Cast<DataGridViewRow>().Single(r => Equals(r.Cells["InvoiceType"].Value, InvoiceType.Transaction) && Equals(r.Cells["TotalAmount"].Value, 15m));
+                Assert.Equal(new object[] { "Administrator", debt + 15 }, new object[] { row.Cells["CreatedBy"].Value, ConsumerAPI.Instance.Find(901).Debt });
             }
             // The typed code is the consumer's: found by it, no search window.
             Assert.Equal(new object[] { true, 0 }, new object[] { saved, searches });
@@ -316,6 +322,7 @@ namespace Zentalia.Tests
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             var item = Accounting.Logic.AccountItemAPI.Instance.Add(new AccountItem { Code = "FEE2", Name = "Meter rent", CurrencyId = 1, CompanyId = 1 });
             var saved = false;
+            var debt = ConsumerAPI.Instance.Find(901).Debt;
             using (var main = new MainForm())
             {
                 var page = (TransactionPage)main.Open(Entry(typeof(TransactionPage)));
@@ -340,6 +347,7 @@ namespace Zentalia.Tests
             var entry = Assert.Single(Billing.Logics.InvoiceAPI.Instance.ExecuteRequest<List<TransactionEntryModel>>(new RestSharp.RestRequest("Invoice/SubmitBatchTransactionEntries")));
             var line = Assert.Single(entry.Details);
             Assert.Equal(new object[] { 901, "ME-1", item.Id, 7.5m }, new object[] { entry.ConsumerId, entry.RefNo, line.AccountItemId, line.Amount });
+            Assert.Equal(debt + 7.5m, ConsumerAPI.Instance.Find(901).Debt); // kept as an invoice the consumer owes
         });
 
         // Transaction > Batch add: the total follows every consumer's amount (each cell edit has its own box under Mono).

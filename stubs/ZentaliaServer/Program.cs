@@ -1149,6 +1149,28 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
         }
         return Results.Json(ran, json);
     }
+    // Transaction entries: {res}/Submit{…} of an entry { ConsumerId, InstallationId, AdjustDate, DueDate, RefNo, Note, AdjustBy,
+    // Details }, or of a list of them (Invoice/SubmitTransactionEntry, SubmitBatchTransactionEntries), keep each as a
+    // Transaction invoice (NewInvoice) of its installation (none named: its consumer's), dated its AdjustDate and due on its
+    // DueDate, with its RefNo, Note and AdjustBy as CreatedBy, titled its lines' names, a line an InvoiceDetail of its account
+    // item and name and its Amount as LineTotal (Charge). Answers the invoice; a list: the entries as kept.
+    if (verb.StartsWith("Submit", StringComparison.Ordinal) && raw.Count == 2 && batch.Count > 0 && batch.All(e => e["Details"] is JsonArray && e.ContainsKey("ConsumerId")))
+    {
+        var entries = batch.Select(e =>
+        {
+            var lines = e["Details"]!.AsArray().OfType<JsonObject>().ToList();
+            var invoice = NewInvoice(Records("Installation").FirstOrDefault(i => Same(S(i["Id"]), S(e["InstallationId"])))
+                ?? Records("Installation").FirstOrDefault(i => Same(S(i["ConsumerId"]), S(e["ConsumerId"]))) ?? new JsonObject(),
+                new JsonObject { ["InvoiceDate"] = e["AdjustDate"]?.DeepClone(), ["DueDate"] = e["DueDate"]?.DeepClone(), ["ConsumerId"] = e["ConsumerId"]?.DeepClone() },
+                "Transaction", string.Join(", ", lines.Select(l => S(l["ItemName"]))));
+            (invoice["RefNo"], invoice["Note"], invoice["CreatedBy"]) = (S(e["RefNo"]) ?? "", S(e["Note"]) ?? "", S(e["AdjustBy"]) ?? "");
+            foreach (var (line, n) in lines.Select((l, n) => (l, n)))
+                Charge(invoice, new JsonObject(nodeOpts) { ["Id"] = 0, ["InvoiceId"] = invoice["Id"]!.DeepClone(), ["RowNo"] = n + 1, ["AccountItemId"] = Num(line["AccountItemId"]),
+                    ["ItemName"] = S(line["ItemName"]) ?? "", ["LineTotal"] = Num(line["Amount"]) });
+            return invoice;
+        }).ToList();
+        return Results.Json(body is JsonArray ? body : entries[0], json);
+    }
     // An adjustment: {res}/Submit{X} { {res}Id, Lines } (Invoice/SubmitAdjustment) is kept as a {res}{X} record, and each
     // line changes the record's part (its InvoiceDetail) of the same InstallationMeterId (else of its AccountItemId): the
     // line's Reading adds to the part's usage (MeterTotal, Quantity), its Amount to the part's LineTotal; the record's
@@ -1264,27 +1286,18 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
 }
 
 // An invoice an installation of the readings (InstallationId, InstallationMeterId, Previous, Current, Multiplier), of the
-// type named (the seed's "enums" for Invoice) and Pending, its dates, due date and {X}Id the run's, its branch, consumer and
-// currency the installation's (else its tariff's); an InvoiceDetail line a reading: its usage ((Current - Previous) x Multiplier) as
-// MeterTotal and Quantity, its meter's code (mc, else the Serial of its mid), at the Rate of the step (TariffDetails) of its meter's tariff (the installation meter's tid)
-// whose StartQty..EndQty holds it (else the first step) as UnitPrice and LineTotal, with the step's account item (the
-// invoice takes its account type's DebtTypeId and AccountDivisionId: a debt of that type and division), the step's Id
-// as RatingRefId; the invoice's TotalAmount and Consumption1 the lines' sums, all of it unpaid (UnpaidAmount, AmountToPay),
-// its own debt (InvoiceDebtId: its Id). Each reading keeps the invoice's Id, and its meter line's PreviousReading becomes
-// the reading billed (the next bill's previous).
+// type named (the seed's "enums" for Invoice), made by NewInvoice, its currency else its tariff's; an InvoiceDetail line a
+// reading (Charge): its usage ((Current - Previous) x Multiplier) as MeterTotal and Quantity, its meter's code (mc, else the
+// Serial of its mid), at the Rate of the step (TariffDetails) of its meter's tariff (the installation meter's tid) whose
+// StartQty..EndQty holds it (else the first step) as UnitPrice and LineTotal, with the step's account item, the step's Id as
+// RatingRefId; the invoice's Consumption1 the lines' usage. Each reading keeps the invoice's Id, and its meter line's
+// PreviousReading becomes the reading billed (the next bill's previous).
 void Bill(List<JsonObject> readings, JsonObject run, string type)
 {
     foreach (var byInstallation in readings.GroupBy(r => S(r["InstallationId"]) ?? ""))
     {
-        var installation = Records("Installation").FirstOrDefault(i => Same(S(i["Id"]), byInstallation.Key)) ?? new JsonObject();
-        var invoice = new JsonObject(nodeOpts) { ["Id"] = 0, ["InvoiceNo"] = "", ["InvoiceDate"] = DateTime.Now.ToString("s"), ["Title"] = $"Power {DateTime.Now:MM-yyyy}",
-            ["InstallationId"] = Num(JsonValue.Create(byInstallation.Key)), ["PaidAmount"] = 0 };
-        foreach (var f in new[] { "BranchId", "ConsumerId", "CurrencyId" }.Where(f => installation[f] != null)) invoice[f] = installation[f]!.DeepClone();
-        foreach (var (k, v) in run.Where(kv => kv.Value is JsonValue && (kv.Key.EndsWith("Date") || kv.Key.EndsWith("Id")))) invoice[k] = v!.DeepClone();
-        Status("Invoice", invoice, type);
-        Status("Invoice", invoice, "Pending");
-        Upsert(Records("Invoice"), invoice, null);
-        (invoice["InvoiceNo"], invoice["InvoiceDebtId"]) = ($"INV-{S(invoice["Id"]),6}".Replace(' ', '0'), invoice["Id"]!.DeepClone());
+        var invoice = NewInvoice(Records("Installation").FirstOrDefault(i => Same(S(i["Id"]), byInstallation.Key)) ?? new JsonObject { ["Id"] = Num(JsonValue.Create(byInstallation.Key)) },
+            run, type, $"Power {DateTime.Now:MM-yyyy}");
         var row = 0;
         foreach (var reading in byInstallation)
         {
@@ -1295,25 +1308,50 @@ void Bill(List<JsonObject> readings, JsonObject run, string type)
             var steps = (tariff?["TariffDetails"] as JsonArray ?? []).OfType<JsonObject>().ToList();
             if (invoice["CurrencyId"] is null && tariff?["CurrencyId"] is { } currency) invoice["CurrencyId"] = currency.DeepClone();
             var step = steps.FirstOrDefault(s => Num(s["StartQty"]) <= used && used <= Num(s["EndQty"])) ?? steps.FirstOrDefault() ?? new JsonObject();
-            var item = Related(step, "AccountItem", S(step["AccountItemId"])) ?? new JsonObject();
-            foreach (var f in new[] { "DebtTypeId", "AccountDivisionId" })
-                if (invoice[f] is null && Related(item, "AccountType", S(item["AccountTypeId"]))?[f] is { } v) invoice[f] = v.DeepClone();
             var detail = new JsonObject(nodeOpts)
             {
                 ["Id"] = 0, ["InvoiceId"] = invoice["Id"]!.DeepClone(), ["RowNo"] = ++row, ["AccountItemId"] = step["AccountItemId"]?.DeepClone(),
-                ["ItemName"] = S(item["Name"]) ?? "Energy", ["AccountDivisionId"] = invoice["AccountDivisionId"]?.DeepClone(), ["Quantity"] = used, ["UnitPrice"] = Num(step["Rate"]),
+                ["ItemName"] = S(Related(step, "AccountItem", S(step["AccountItemId"]))?["Name"]) ?? "Energy", ["Quantity"] = used, ["UnitPrice"] = Num(step["Rate"]),
                 ["LineTotal"] = used * Num(step["Rate"]), ["RatingRefId"] = step["Id"]?.DeepClone(), ["TariffId"] = meter["tid"]?.DeepClone(), ["MeterClass"] = meter["mcc"]?.DeepClone(),
                 ["InstallationMeterId"] = reading["InstallationMeterId"]?.DeepClone(), ["MeterMultiplier"] = multiplier, ["MeterCode"] = S(meter["mc"]) is { Length: > 0 } code ? code : S(Related(meter, "Meter", S(meter["mid"]))?["Serial"]),
                 ["MeterPrevoius"] = S(reading["Previous"]), ["MeterCurrent"] = S(reading["Current"]), ["MeterTotal"] = used
             };
             foreach (var unset in detail.Where(kv => kv.Value is null).Select(kv => kv.Key).ToList()) detail.Remove(unset); // the client's numbers take no null
-            Upsert(Records("InvoiceDetail"), detail, null);
-            invoice["TotalAmount"] = Num(invoice["TotalAmount"]) + used * Num(step["Rate"]);
+            Charge(invoice, detail);
             invoice["Consumption1"] = Num(invoice["Consumption1"]) + used;
-            (invoice["UnpaidAmount"], invoice["AmountToPay"]) = (Num(invoice["TotalAmount"]), Num(invoice["TotalAmount"]));
             (reading["InvoiceId"], meter["PreviousReading"]) = (invoice["Id"]!.DeepClone(), reading["Current"]?.DeepClone());
         }
     }
+}
+
+// An invoice of an installation (none stored: of its Id), of the type named (the seed's "enums" for Invoice) and Pending,
+// titled, dated now, its branch, consumer and currency the installation's, then its dates, due date and {X}Id the run's;
+// kept, numbered INV- its Id in six digits and its own debt (InvoiceDebtId: its Id).
+JsonObject NewInvoice(JsonObject installation, JsonObject run, string type, string title)
+{
+    var invoice = new JsonObject(nodeOpts) { ["Id"] = 0, ["InvoiceNo"] = "", ["InvoiceDate"] = DateTime.Now.ToString("s"), ["Title"] = title,
+        ["InstallationId"] = installation["Id"]?.DeepClone() ?? 0, ["PaidAmount"] = 0 };
+    foreach (var f in new[] { "BranchId", "ConsumerId", "CurrencyId" }.Where(f => installation[f] != null)) invoice[f] = installation[f]!.DeepClone();
+    foreach (var (k, v) in run.Where(kv => kv.Value is JsonValue && (kv.Key.EndsWith("Date") || kv.Key.EndsWith("Id")))) invoice[k] = v!.DeepClone();
+    Status("Invoice", invoice, type);
+    Status("Invoice", invoice, "Pending");
+    Upsert(Records("Invoice"), invoice, null);
+    (invoice["InvoiceNo"], invoice["InvoiceDebtId"]) = ($"INV-{S(invoice["Id"]),6}".Replace(' ', '0'), invoice["Id"]!.DeepClone());
+    return invoice;
+}
+
+// A line charged on an invoice: the invoice takes its account item's account type's DebtTypeId and AccountDivisionId where
+// it has none (a debt of that type and division), the line the invoice's division; the line is kept as an InvoiceDetail
+// and its LineTotal added to the invoice's TotalAmount, all of it unpaid (UnpaidAmount, AmountToPay).
+void Charge(JsonObject invoice, JsonObject line)
+{
+    var item = Related(line, "AccountItem", S(line["AccountItemId"])) ?? new JsonObject();
+    foreach (var f in new[] { "DebtTypeId", "AccountDivisionId" })
+        if (invoice[f] is null && Related(item, "AccountType", S(item["AccountTypeId"]))?[f] is { } v) invoice[f] = v.DeepClone();
+    if (invoice["AccountDivisionId"] is { } division) line["AccountDivisionId"] = division.DeepClone();
+    Upsert(Records("InvoiceDetail"), line, null);
+    invoice["TotalAmount"] = Num(invoice["TotalAmount"]) + Num(line["LineTotal"]);
+    (invoice["UnpaidAmount"], invoice["AmountToPay"]) = (Num(invoice["TotalAmount"]), Num(invoice["TotalAmount"]));
 }
 
 // A billing's stored invoices (those whose {field} is its id), as its rows count them: all (none stored: its own count),
@@ -1369,6 +1407,9 @@ JsonObject Upsert(List<JsonObject> recs, JsonObject e, string? id)
     else if (long.TryParse(given, out var n) && n != 0) e["Id"] = n;
     else e["Id"] = recs.Select(r => long.TryParse(S(r["Id"]), out var x) ? x : 0).DefaultIfEmpty(0).Max() + 1;
     var i = recs.FindIndex(r => Same(S(r["Id"]), S(e["Id"])));
+    // Who added it (a model's CreatedBy): an added record left blank there takes the signed-in user; an edit keeps the first.
+    if (i >= 0 && recs[i]["CreatedBy"] is { } first) e["CreatedBy"] = first.DeepClone();
+    else if (i < 0 && e.ContainsKey("CreatedBy") && Blank(S(e["CreatedBy"]))) e["CreatedBy"] = who;
     if (i >= 0) recs[i] = e; else recs.Add(e);
     // The items of its lists with Id 0 (a meter's MeterRegisters) get the next Id of that list's items in the resource, and
     // the items holding a blank {res}Id the record's Id there (the register's MeterId).
