@@ -301,11 +301,12 @@ namespace Zentalia.Tests
                     saved = dialog.DialogResult == DialogResult.OK;
                     dialog.Close();
                 }));
-                // The entry is kept as the consumer's Transaction invoice: the page lists it, by the signed-in user, and it is owed.
+                // The entry is kept as the consumer's Transaction invoice: the page lists it under its code, by the signed-in user, and it is owed.
                 var grid = F<DataGridView>(page, "dgv");
-                Pump(() => grid.Rows.Cast<DataGridViewRow>().Any(r => Equals(r.Cells["InvoiceType"].Value, InvoiceType.Transaction)));
-                var row = grid.Rows.Cast<DataGridViewRow>().Single(r => Equals(r.Cells["InvoiceType"].Value, InvoiceType.Transaction) && Equals(r.Cells["TotalAmount"].Value, 15m));
-                Assert.Equal(new object[] { "Administrator", debt + 15 }, new object[] { row.Cells["CreatedBy"].Value, ConsumerAPI.Instance.Find(901).Debt });
+                bool Kept(DataGridViewRow r) => Equals(r.Cells["InvoiceType"].Value, InvoiceType.Transaction) && Equals(r.Cells["TotalAmount"].Value, 15m);
+                Pump(() => grid.Rows.Cast<DataGridViewRow>().Any(Kept));
+                var row = grid.Rows.Cast<DataGridViewRow>().Single(Kept);
+                Assert.Equal(new object[] { "Administrator", "PAY-001", debt + 15 }, new object[] { row.Cells["CreatedBy"].Value, row.Cells["ConsumerCode"].Value, ConsumerAPI.Instance.Find(901).Debt });
             }
             // The typed code is the consumer's: found by it, no search window.
             Assert.Equal(new object[] { true, 0 }, new object[] { saved, searches });

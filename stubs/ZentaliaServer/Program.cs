@@ -1325,13 +1325,13 @@ void Bill(List<JsonObject> readings, JsonObject run, string type)
 }
 
 // An invoice of an installation (none stored: of its Id), of the type named (the seed's "enums" for Invoice) and Pending,
-// titled, dated now, its branch, consumer and currency the installation's, then its dates, due date and {X}Id the run's;
+// titled, dated now, its branch, consumer, customer and currency the installation's, then its dates, due date and {X}Id the run's;
 // kept, numbered INV- its Id in six digits and its own debt (InvoiceDebtId: its Id).
 JsonObject NewInvoice(JsonObject installation, JsonObject run, string type, string title)
 {
     var invoice = new JsonObject(nodeOpts) { ["Id"] = 0, ["InvoiceNo"] = "", ["InvoiceDate"] = DateTime.Now.ToString("s"), ["Title"] = title,
         ["InstallationId"] = installation["Id"]?.DeepClone() ?? 0, ["PaidAmount"] = 0 };
-    foreach (var f in new[] { "BranchId", "ConsumerId", "CurrencyId" }.Where(f => installation[f] != null)) invoice[f] = installation[f]!.DeepClone();
+    foreach (var f in new[] { "BranchId", "ConsumerId", "CustomerId", "CurrencyId" }.Where(f => installation[f] != null)) invoice[f] = installation[f]!.DeepClone();
     foreach (var (k, v) in run.Where(kv => kv.Value is JsonValue && (kv.Key.EndsWith("Date") || kv.Key.EndsWith("Id")))) invoice[k] = v!.DeepClone();
     Status("Invoice", invoice, type);
     Status("Invoice", invoice, "Pending");
