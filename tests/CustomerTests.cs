@@ -347,6 +347,10 @@ namespace Zentalia.Tests
                     Get<DateTimePicker>(dialog, "dtpActivateDate").Value = DateTime.Today;
                     // A line added and removed again leaves the grid empty for the next Add.
                     Invoke(dialog, "btnAdd_1_LinkClicked");
+                    // F3 on the meter cell's first edit opens the meter picker: the cell's combo takes the key, and its form is the picker.
+                    var combo = (ExSearchCombo)Get<DataGridView>(dialog, "dgvMeter").EditingControl;
+                    Assert.True(combo.Focused, "the meter cell does not take the keys");
+                    using (var picker = combo.CustomSearchForm?.Invoke()) Assert.IsType<ChooseMeterDialog>(picker);
                     Invoke(dialog, "btnRemove_1_LinkClicked");
                     PickMeter(dialog, "btnAdd_1_LinkClicked", "dgvMeter", meter, () => dialog.Model.Meters);
                     dialog.Save();

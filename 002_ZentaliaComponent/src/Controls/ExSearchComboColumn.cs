@@ -68,12 +68,12 @@ namespace Zentalia.Component
             if (Type.GetType("Mono.Runtime") == null) base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             if (!(DataGridView.EditingControl is ExSearchComboCellEditingControl control) || !(OwningColumn is ExSearchComboColumn column)) return;
             control.IsGirdViewColumn = true;
-            // The search parameters and source are read when the list is searched: screens set them as an edit starts.
+            // The search parameters, source and form are read when used: screens set them as an edit starts.
             control.SearchParamFn = () => column.SearchParamFn?.Invoke();
             control.DataSourceFn = p => column.DataSourceFn?.Invoke(p);
             control.ExtSearchParamFn = () => column.ExtSearchParamFn?.Invoke();
             control.ExtDataSourceFn = column.ExtDataSourceFn;
-            control.CustomSearchForm = column.CustomSearchForm;
+            control.CustomSearchForm = () => column.CustomSearchForm?.Invoke();
             control.Choose = column.Choose;
             control.TextAll = column.TextAll;
             control.ShowAll = column.ShowAll;
@@ -107,7 +107,8 @@ namespace Zentalia.Component
         public bool EditingControlWantsInputKey(Keys key, bool dataGridViewWantsInputKey)
             => (key & Keys.KeyCode) == Keys.Up || (key & Keys.KeyCode) == Keys.Down || (key & Keys.KeyCode) == Keys.Enter || (key & Keys.KeyCode) == Keys.F3 || !dataGridViewWantsInputKey;
 
-        public void PrepareEditingControlForEdit(bool selectAll) { }
+        // Mono's grid leaves the focus where it was: an edit begun by code (a line's Add link) takes F3 and typing at once.
+        public void PrepareEditingControlForEdit(bool selectAll) => Focus();
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
