@@ -933,7 +933,7 @@ namespace Zentalia.Tests
         });
 
         // Billing > Billing Center > Print Invoice: a print keeps its date and user on the billing, which Print Invoice shows
-        // when reopened (its rows are Billing Center's).
+        // when reopened (its rows are Billing Center's), as does Billing Center, which shows "-" before the first print.
         [Fact]
         public void PrintInvoiceShowsTheLastPrintsDateAndUserWhenReopened() => Ui.Run(() =>
         {
@@ -944,16 +944,23 @@ namespace Zentalia.Tests
                 OnUiThread(() =>
                 {
                     object[] shown = null;
+                    var dates = new List<object>();
                     foreach (var print in new[] { true, false })
-                        WorkDialog<PrintInvoiceDialog>(CenterStep(main, Domain.Resources.PrintInvoice, cycle.Id).PerformClick, dialog =>
+                    {
+                        var step = CenterStep(main, Domain.Resources.PrintInvoice, cycle.Id);
+                        dates.Add(Field<ExDataGridView>(step.Owner.Parent, "dgv").SelectedRows[0].Cells["LastPrintInvoiceDate"].FormattedValue);
+                        WorkDialog<PrintInvoiceDialog>(step.PerformClick, dialog =>
                         {
                             var dgv = Field<TreeGridView>(dialog, "dgv");
                             var row = dgv.Rows.Cast<TreeGridNode>().First(x => x.Level != 1);
                             if (print) { Field<ExButtonLoading>(dialog, "btnStartPrint").PerformClick(); Settle(dgv); }
                             shown = new[] { "colLastPrintDate", "colPrintBy" }.Select(c => row.Cells[Field<DataGridViewColumn>(dialog, c).Index].Value).ToArray();
                         });
+                    }
                     Assert.Equal("Administrator", shown[1]);
                     Assert.Equal(DateTime.Today, DateTime.Parse((string)shown[0]).Date);
+                    Assert.Equal("-", dates[0]);
+                    Assert.Equal(DateTime.Today, DateTime.Parse((string)dates[1]).Date);
                 });
             }
         });

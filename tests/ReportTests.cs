@@ -170,7 +170,7 @@ namespace Zentalia.Tests
             }
         });
 
-        // General ledger: View asks for a period until Reload gives one; then it renders the day's ledger lines the
+        // General ledger: it opens with its period; View renders the day's ledger lines the
         // report server sends, and Download CSV writes them.
         [Fact]
         public void GeneralLedgerViewsAndDownloadsTheDailyLedger() => Ui.Run(() =>
@@ -184,9 +184,7 @@ namespace Zentalia.Tests
                 Assert.Empty(Modal.Run(() =>
                 {
                     Until(() => Field<ComboBox>(page, "cboCompany").SelectedIndex >= 0);
-                    page.View();
-                    Assert.Equal("*", Mark(Field<Control>(page, "dtpPeroid")));
-                    Reload(page);
+                    Until(() => Field<ComboBox>(page, "dtpPeroid").SelectedIndex >= 0); // its period, set as it opens
                     page.View();
                     Until(() => viewer.Report != null);
                 }));
@@ -276,7 +274,7 @@ namespace Zentalia.Tests
             }
         });
 
-        // Aged debt (debt): View asks for a period until Reload gives one; the summary by connection type then renders
+        // Aged debt (debt): it opens with its period; the summary by connection type then renders
         // the aged balances the report server sends (the pickers its dialog hides are not asked for), and Download CSV
         // writes them.
         [Fact]
@@ -290,9 +288,7 @@ namespace Zentalia.Tests
                 var viewer = Field<ExReportViewer>(page, "viewer");
                 Modal.Run(() =>
                 {
-                    page.View();
-                    Assert.Equal("*", Mark(Field<Control>(page, "dtpPeroid")));
-                    Reload(page);
+                    Until(() => Field<ComboBox>(page, "dtpPeroid").SelectedIndex >= 0); // its period, set as it opens
                     page.View();
                     Until(() => viewer.Report != null);
                 });

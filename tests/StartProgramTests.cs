@@ -30,7 +30,8 @@ namespace Zentalia.Tests
         }
 
         // An entry opens its form from the module's assembly: a page lands in a tab of the main window, which loads it
-        // once (Position loads its rows only in Reload), so its stored rows are listed as it opens.
+        // once (Position loads its rows only in Reload), so its stored rows are listed as it opens; a report page too
+        // (Journal Entry sets up its period from the report server's last run date in its first Reload).
         [Fact]
         public void MenuEntryOpensItsPageWithItsStoredRows() => Ui.Run(() =>
         {
@@ -45,6 +46,10 @@ namespace Zentalia.Tests
                 System.Func<bool> listed = () => grid.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.Value, code)));
                 Screens.Pump(listed, 5000);
                 Assert.True(listed());
+                main.Show(); // as the program shows it: the page's own loads run as it opens
+                var period = Screens.Field<Component.ExReportDatePicker>(main.Open(Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith(".JournalEntryPage") == true)), "dtpPeroid");
+                Screens.Pump(() => period.SelectedPeroid != null, 5000);
+                Assert.True(period.SelectedPeroid?.ToDate > Consts.MIN_DATE); // from the report server's last run date
             }
         });
 

@@ -104,6 +104,7 @@ namespace Zentalia
                 _pages.SelectedTab = tab;
                 form.Show();
                 if (form is IPage page) page.Reload();
+                else if (form is IPageReport report) FirstReload(form, report);
                 return form;
             }
             catch (Exception ex)
@@ -111,6 +112,16 @@ namespace Zentalia
                 MessageBox.Show(this, (ex.InnerException ?? ex).Message, Text);
                 return null;
             }
+        }
+
+        /// <summary>
+        /// A report page sets up its period in its first Reload, once its own loads are done: a busy control would
+        /// answer that Reload's load with nothing.
+        /// </summary>
+        private static async void FirstReload(Form form, IPageReport report)
+        {
+            while (form.GetAllControls().OfType<IAsyncTask>().Any(x => x.Executing)) await System.Threading.Tasks.Task.Delay(100);
+            report.Reload();
         }
 
         /// <summary>

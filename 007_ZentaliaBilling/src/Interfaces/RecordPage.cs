@@ -34,12 +34,12 @@ namespace Zentalia.Billing.Interfaces
             Controls.Add(txtSearch);
             txtSearch.KeyDown += async (s, e) => { if (e.KeyCode == Keys.Enter) await Search(); };
             dgv.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) Edit(); };
-            // Enum values show their translated name (an unset 0 shows as it is).
+            // Enum values show their translated name (an unset 0 shows as it is); an unset date (at or before MIN_DATE) shows "-".
             dgv.CellFormatting += (s, e) =>
             {
-                if (e.Value is Enum value)
+                if (e.Value is Enum || e.Value is DateTime date && date <= Consts.MIN_DATE)
                 {
-                    e.Value = ResourceHelper.Translate(value);
+                    e.Value = e.Value is Enum value ? ResourceHelper.Translate(value) : "-";
                     e.FormattingApplied = true;
                 }
             };
