@@ -159,6 +159,7 @@ namespace Zentalia.Tests
                 var grid = Screens.Field<DataGridView>(page, "dgv");
                 Func<DataGridViewRow> row = () => grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Equals(r.Cells["Id"].Value, saved.Id));
                 Screens.Pump(() => row() != null);
+                Assert.Equal("Administrator", row().Cells["CreateBy"].Value); // the list's Create By
                 row().Selected = true;
                 string[] shown = null;
                 Modal.Run(() => { page.View(); Screens.Pump(() => shown != null); }, dialog =>

@@ -960,6 +960,8 @@ JsonObject Joined(JsonObject r, string res)
                 foreach (var (y, d) in data)
                     if (!o.ContainsKey(y) && !rel.ContainsKey(y + "Data")) o[y] = Clone(d);
         }
+    // A plain field is also given under the seed's columns name the model reads it by, where it holds none there (CreatedBy: a list's CreateBy).
+    foreach (var (f, c) in columns) if (r[f] is JsonValue fv && o[c] is null) o[c] = fv.DeepClone();
     return o;
 }
 
