@@ -277,6 +277,7 @@ namespace Zentalia.Tests
             using (var main = new MainForm())
             {
                 var page = (TransactionPage)main.Open(Entry(typeof(TransactionPage)));
+                F<TextBox>(page, "txtSearch").Text = "TE-1"; // the page lists the entry's ref after the save, whatever else is stored
                 Modal.Run(() => page.AddNew(), Guard(form =>
                 {
                     if (form is CustomerSearchDialog found) { searches++; Pick(found); return; }
