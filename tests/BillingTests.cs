@@ -541,7 +541,7 @@ namespace Zentalia.Tests
                                 var dgv = Field<TreeGridView>(dialog, "dgv");
                                 var billing = dgv.Rows.Cast<TreeGridNode>().First(x => x.Level != 1);
                                 var billingId = (int)billing.Cells[Field<DataGridViewColumn>(dialog, "colId").Index].Value;
-                                InvoiceAPI.Instance.Add(new Invoice { InvoiceNo = "INV-" + Run, Title = "Power " + Run, TotalAmount = 12.5m, BillingId = billingId });
+                                InvoiceAPI.Instance.Add(new Invoice { InvoiceType = Domain.Enums.InvoiceType.Cycled, InvoiceNo = "INV-" + Run, Title = "Power " + Run, TotalAmount = 12.5m, BillingId = billingId });
                                 Action count = () => notPrinted.Add(BillingPlanAPI.Instance.GetBillingInPlanDetail(new BillingCycleInPlanDetailSearch { BranchId = 1 }).First(x => x.Id == billingId).TotalNotPrintInvoice);
                                 dgv.CurrentCell = billing.Cells[0];
                                 // The view link shows within the grid (Mono's grid doesn't scroll to it) and can be clicked.
@@ -868,7 +868,7 @@ namespace Zentalia.Tests
             using (var main = SignIn())
             {
                 var consumer = new Logic<Consumer>().Add(new Consumer { Code = "BAL" + Run, Name = "Balance " + Run, CurrencyId = 1 });
-                InvoiceAPI.Instance.Add(new Invoice { InvoiceNo = "INV-B" + Run, ConsumerId = consumer.Id, CurrencyId = 1, TotalAmount = 75, PaidAmount = 30 });
+                InvoiceAPI.Instance.Add(new Invoice { InvoiceType = Domain.Enums.InvoiceType.Cycled, InvoiceNo = "INV-B" + Run, ConsumerId = consumer.Id, CurrencyId = 1, TotalAmount = 75, PaidAmount = 30 });
                 var cycle = ReadCycle(consumerId: consumer.Id);
                 var billing = StartAndRead(cycle);
                 var run = BillingAPI.Instance.BillingRunList(new BillingRunSearch { BillingCycleId = cycle.Id }).Single();

@@ -487,7 +487,7 @@ namespace Zentalia.Tests
             using (SignedIn())
             {
                 var consumer = Consumer();
-                InvoiceAPI.Instance.Add(new Invoice { InvoiceNo = "INV-" + consumer.Code, ConsumerId = consumer.Id, CurrencyId = 1, TotalAmount = 30, InvoiceDate = DateTime.Today });
+                InvoiceAPI.Instance.Add(new Invoice { InvoiceType = InvoiceType.Cycled, InvoiceNo = "INV-" + consumer.Code, ConsumerId = consumer.Id, CurrencyId = 1, TotalAmount = 30, InvoiceDate = DateTime.Today });
                 Payment.Logics.PaymentAPI.Instance.AddPayment(new PaymentManualModel { ConsumerId = consumer.Id, ReceiptNo = "RCP-" + consumer.Code, ReceiptDate = DateTime.Now, Amount = 10, CurrencyId = 1 });
                 string[] rows = null;
                 Dialog<ConsumerHistoryDialog>(() => new ConsumerHistoryDialog(consumer).ShowDialog(), dialog =>
@@ -811,7 +811,7 @@ namespace Zentalia.Tests
             using (SignedIn())
             {
                 var (from, to) = (Consumer(), Consumer());
-                Answer("Invoice", new { InvoiceNo = "INV-" + from.Code, ConsumerId = from.Id, CurrencyId = 1, TotalAmount = 100m, UnpaidAmount = 100m, InvoiceDebtId = 9101 });
+                Answer("Invoice", new { InvoiceType = InvoiceType.Cycled, InvoiceNo = "INV-" + from.Code, ConsumerId = from.Id, CurrencyId = 1, TotalAmount = 100m, UnpaidAmount = 100m, InvoiceDebtId = 9101 });
                 var history = new ConsumerHistoryDialog(ConsumerAPI.Instance.Find(from.Id));
                 var grid = Get<DataGridView>(history, "dgv");
                 Modal.Run(() => { history.Show(); WaitFor(() => Select(grid, "DebtId", 9101L), "the debt"); });
