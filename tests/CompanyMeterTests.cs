@@ -295,7 +295,6 @@ namespace Zentalia.Tests
         {
             var page = Open<GeographyPage>();
             var dgv = F<DataGridView>(page, "dgv");
-            page.Reload();
             // The country with its province beneath it (the search answers the country holding its provinces).
             bool Province() => dgv.Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colCode"].Value}" == "KH12");
             Until(Province);
@@ -350,7 +349,7 @@ namespace Zentalia.Tests
             }
             var page = (AdminOnlineRegister.Interfaces.RequestInfoReportPage)_main.Open(Flatten(ModuleManager.Instance.GetMenubars())
                 .First(x => x.FormName == typeof(AdminOnlineRegister.Interfaces.RequestInfoReportPage).FullName));
-            page.Reload();
+            Until(() => F<ComboBox>(page, "dtpPeroid").SelectedIndex >= 0); // the page's own first Reload picks the period
             page.View();
             var viewer = F<ExReportViewer>(page, "viewer");
             Until(() => viewer.Report != null);
@@ -364,7 +363,6 @@ namespace Zentalia.Tests
         {
             var page = (IPage)_main.Open(Flatten(ModuleManager.Instance.GetMenubars())
                 .First(x => x.FormName == typeof(AdminOnlineRegister.Interface.UserConsumerPage).FullName));
-            page.Reload();
             var dgv = Grid((Form)page);
             Until(() => dgv.Rows.Count > 0);
             var shown = dgv.Rows.Cast<DataGridViewRow>().Select(x => $"{x.Cells["colPhoneNumber"].Value} {x.Cells["colStatus"].FormattedValue}").ToList();
@@ -389,7 +387,6 @@ namespace Zentalia.Tests
         public void RequestViewShowsTheTicketsCodeContactAndStatus() => Ui.Run(() =>
         {
             var page = Open<AdminOnlineRegister.Interface.IssueTicketPage>();
-            page.Reload();
             var dgv = Grid(page);
             Until(() => dgv.Rows.Count > 0);
             dgv.Rows[0].Selected = true;
@@ -572,7 +569,6 @@ namespace Zentalia.Tests
         public void BulkOperationViewOpensItsResultDialogWithItsLines() => Ui.Run(() =>
         {
             var page = Open<BulkOperationPage>();
-            page.Reload();
             Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colTitle"].Value}" == "transactions-processed.csv"));
             Grid(page).RowSelected("colTitle", "transactions-processed.csv");
             var lines = new List<string>();

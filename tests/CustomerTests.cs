@@ -410,7 +410,6 @@ namespace Zentalia.Tests
             {
                 var type = Add(new InstallationType { Code = "IT" + Guid.NewGuid().ToString("N").Substring(0, 4), Name = "Three phase" });
                 var page = (InstallationTypePage)main.Open(Entry("InstallationTypePage"));
-                page.Reload();
                 var grid = Get<ExDataGridView>(page, "dgv");
                 WaitFor(() => grid.Rows.Cast<DataGridViewRow>().Any(x => x.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.Value, type.Code))), "the type in the list");
             }
@@ -865,6 +864,38 @@ namespace Zentalia.Tests
                 view.Close();
                 var sent = Sent<InstallationLocationUpdatingModel>("Installation/InstallationLocationUpdating");
                 Assert.Equal(new object[] { installation.Id, "B-5", false }, new object[] { sent.Id, sent.BoxCode, sent.IsActivated });
+            }
+        });
+
+        // The customer view's installation tab: Add > Transaction opens a new entry for the view's consumer and installation,
+        // whose line takes its account and amount in the grid; Save keeps it as the consumer's Transaction invoice.
+        [Fact]
+        public void CustomerViewTransactionEntryChargesTheConsumer() => Ui.Run(() =>
+        {
+            using (SignedIn())
+            {
+                var installation = Installation(InstallationStatus.Connected);
+                var item = Add(new AccountItem { Code = "E" + installation.Id, Name = "Energy", CurrencyId = 1, CompanyId = 1 });
+                var view = new CustomerViewDialog(CustomerAPI.Instance.Find(installation.CustomerId), GeneralProcess.Update, installation, null);
+                Modal.Run(() => { view.Show(); WaitFor(() => view.InstallationModel?.Id == installation.Id, "the installation in the view"); });
+                Dialog<TransactionEntryDialog>(() => Get<ToolStripMenuItem>(view, "btnTransactionEntry").PerformClick(), dialog =>
+                {
+                    WaitFor(() => !dialog.Executing && dialog.Consumer != null, "the consumer");
+                    var grid = Get<DataGridView>(dialog, "dgv");
+                    Get<TextBox>(dialog, "txtRefNo").Text = "TRE-" + installation.Id;
+                    Get<TextBox>(dialog, "txtNote").Text = "Energy";
+                    Invoke(dialog, "btnAdd_LinkClicked");
+                    ((ExSearchCombo)grid.EditingControl).SetValue(item);
+                    grid.CurrentCell = grid.Rows[0].Cells["colAmount"];
+                    Assert.True(grid.IsCurrentCellInEditMode || grid.BeginEdit(true), "the amount takes no input");
+                    grid.EditingControl.Text = "7.50";
+                    WaitFor(() => dialog.Model.Details.Single().Amount == 7.5m, "the amount in the line");
+                    dialog.Save();
+                });
+                view.Close();
+                var sent = Sent<TransactionEntryModel>("Invoice/SubmitTransactionEntry");
+                Assert.Equal(new object[] { installation.ConsumerId, installation.Id, item.Id, 7.5m }, new object[] { sent.ConsumerId, sent.InstallationId, sent.Details.Single().AccountItemId, sent.Details.Single().Amount });
+                Assert.Contains(InvoiceAPI.Instance.LongList<Domain.ListModels.InvoiceListModel>(new InvoiceSearch { ConsumerId = installation.ConsumerId }), x => x.InvoiceType == InvoiceType.Transaction && x.TotalAmount == 7.5m);
             }
         });
     }

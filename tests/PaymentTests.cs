@@ -541,9 +541,9 @@ namespace Zentalia.Tests
             using (var main = new MainForm())
             {
                 var page = (CounterSessionPage)main.Open(Entry(typeof(CounterSessionPage)));
-                var list = F<DataGridView>(page, "dgv");
-                page.Reload();
-                Pump(() => list.Rows.Cast<DataGridViewRow>().Any(x => Equals(x.Cells["Id"].Value, session.Id)));
+                var list = F<Component.ExDataGridView>(page, "dgv");
+                // The page's own first load lists the session; a row picked while a load runs is reselected as it ends.
+                Pump(() => !list.Executing && list.Rows.Cast<DataGridViewRow>().Any(x => Equals(x.Cells["Id"].Value, session.Id)));
                 list.Rows.Cast<DataGridViewRow>().First(x => Equals(x.Cells["Id"].Value, session.Id)).Selected = true;
                 Modal.Run(() => { page.Remove(); Pump(() => CounterSessionAPI.Instance.Find(session.Id).CounterStatus == CounterStatus.Closed, 5000); }, Guard(form =>
                 {
@@ -627,7 +627,7 @@ namespace Zentalia.Tests
             {
                 var page = (Payment.Interfaces.Payment.PaymentReportPage)main.Open(Entry(typeof(Payment.Interfaces.Payment.PaymentReportPage)));
                 var viewer = F<Component.ExReportViewer>(page, "viewer");
-                page.Reload();
+                Pump(() => F<ComboBox>(page, "dtpPeroid").Items.Count > 0); // the page's own first Reload fills the periods
                 F<ComboBox>(page, "cboReport").SelectedValue = Component.CounterSessionReport.ReceiptTotalByCashierReport;
                 F<ComboBox>(page, "dtpPeroid").SelectedIndex = 3;
                 page.View();

@@ -726,6 +726,10 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
                 return row;
             })).ToList(), json);
     }
+    // A new entry's form ({res}/{X}Entry, the entry {res}/Submit{X}Entry keeps: Invoice/TransactionEntry) with nothing kept
+    // there answers an entry dated now (AdjustDate, DueDate) with no Details.
+    if (m == "GET" && raw.Count == 2 && raw[1].EndsWith("Entry", StringComparison.Ordinal) && !routes.ContainsKey(key))
+        return Results.Json(new JsonObject { ["AdjustDate"] = DateTime.Now.ToString("s"), ["DueDate"] = DateTime.Now.ToString("s"), ["Details"] = new JsonArray() }, json);
     // A GET of a named route under a resource ({res}/{Name}, {res}/{id}/{Name}) with nothing kept there answers an
     // empty list: the client reads [] where it wants one record as no record, as it reads a 204.
     if (m == "GET" && client && p.Count > 1 && !routes.ContainsKey(key) && raw.Count is 2 or 3 && (raw.Count == 2 || IsId(raw[1])) && Regex.IsMatch(raw[^1], "^[A-Za-z]*[a-z][A-Za-z]*$"))
@@ -1261,12 +1265,14 @@ IResult? Operation(string server, List<string> raw, string m, JsonNode? body)
         if (string.IsNullOrEmpty(S(rec[number]))) rec[number] = $"{S(rec["Id"]),6}".Replace(' ', '0');
         Status(res, rec, status);
         // The account a new record owns (the seed's "owned": an installation's consumer) is made with it, of its plain
-        // values (its number as Code), named as its first related record with a name (the customer); it holds its Id.
+        // values (its number as Code), named as its first related record with a name (the customer); it holds its Id, and
+        // the account holds the record's as Last{res}Id (a consumer's LastInstallationId).
         if (owned.GetValueOrDefault(res) is { } part && Blank(S(rec[part + "Id"])))
         {
             var account = new JsonObject(nodeOpts);
             foreach (var (k, v) in rec)
                 if (v is JsonValue && k != "Id" && k != "Status" && k != part + "Id") account[k] = v.DeepClone();
+            account["Last" + res + "Id"] = rec["Id"]!.DeepClone();
             account["Name"] = rec.Where(kv => kv.Key.Length > 2 && kv.Key.EndsWith("Id")).Select(kv => S(Related(rec, kv.Key[..^2], S(kv.Value))?["Name"])).FirstOrDefault(n => !string.IsNullOrEmpty(n)) ?? "";
             rec[part + "Id"] = Upsert(Records(part), account, "0")["Id"]!.DeepClone();
         }

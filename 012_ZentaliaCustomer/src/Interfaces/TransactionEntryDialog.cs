@@ -60,11 +60,13 @@ namespace Zentalia.Customer.Interfaces
         }
         public void InitEvent()
         {
+            // Lines are added by the Add link: a bound grid's new row adds a blank line under Mono each time it is entered.
             dgv.ReadOnly = false;
             dgv.AllowRowNotFound = false;
-            dgv.AllowUserToAddRows = true;
             dgv.AllowEnterToNextCell = true;
             dgv.EditMode = DataGridViewEditMode.EditOnEnter;
+            // .NET ignores the designer's read-only columns of a read-only grid; Mono keeps them.
+            colAccountItem.ReadOnly = colItemName.ReadOnly = colAmount.ReadOnly = false;
             dgv.EditColumnIcon(colAccountItem, colItemName,colAmount);
 
             dgv.CellEndEdit += dgv_CellEndEdit;
@@ -366,8 +368,6 @@ namespace Zentalia.Customer.Interfaces
 
         private void updateTotalTransactionEntry()
         {
-            if (dgv.Rows.Count == 0)
-                return;
             var rows = dgv.Rows.OfType<DataGridViewRow>().Where(x => !x.IsNewRow);
             // Sums only bound rows, leaving out the placeholder new row; every such row must be
             // bound to a TransactionEntryDetailModel or the cast gives null.
@@ -467,13 +467,9 @@ namespace Zentalia.Customer.Interfaces
         {
             if (dgv.CurrentCell?.IsInEditMode != true)
             {
-                // When the grid holds only the placeholder row and no cell is current, the rows
-                // are cleared before the new row is selected for editing.
-                if (dgv.Rows.OfType<DataGridViewRow>().Where(x=>x.IsNewRow).Count() == 1 && dgv.CurrentCell == null)
-                {
-                    dgv.Rows.Clear();
-                }
-                dgv.CurrentCell = dgv.Rows[dgv.NewRowIndex].Cells[colAccountItem.Name];
+                // Editing starts on the account cell of a new line.
+                _binding.Add(new TransactionEntryDetailModel());
+                dgv.CurrentCell = dgv.Rows[dgv.Rows.Count - 1].Cells[colAccountItem.Name];
                 dgv.BeginEdit(true);
             }
         }
