@@ -877,8 +877,10 @@ namespace Zentalia.Tests
                 var installation = Installation(InstallationStatus.Connected);
                 var item = Add(new AccountItem { Code = "E" + installation.Id, Name = "Energy", CurrencyId = 1, CompanyId = 1 });
                 var view = new CustomerViewDialog(CustomerAPI.Instance.Find(installation.CustomerId), GeneralProcess.Update, installation, null);
-                Modal.Run(() => { view.Show(); WaitFor(() => view.InstallationModel?.Id == installation.Id, "the installation in the view"); });
-                Dialog<TransactionEntryDialog>(() => Get<ToolStripMenuItem>(view, "btnTransactionEntry").PerformClick(), dialog =>
+                var entry = Get<ToolStripMenuItem>(view, "btnTransactionEntry");
+                // The menu item is enabled, and its button free, once the view's loads are done.
+                Modal.Run(() => { view.Show(); WaitFor(() => view.InstallationModel?.Id == installation.Id && entry.Enabled && !view.GetAllControls().OfType<IAsyncTask>().Any(x => x.Executing), "the installation in the view"); });
+                Dialog<TransactionEntryDialog>(() => entry.PerformClick(), dialog =>
                 {
                     WaitFor(() => !dialog.Executing && dialog.Consumer != null, "the consumer");
                     var grid = Get<DataGridView>(dialog, "dgv");
