@@ -153,7 +153,8 @@ namespace Zentalia.Tests
         {
             using (var main = Screens.SignIn())
             {
-                var saved = Customer.Logics.NotificationAPI.Instance.Add(new Notification { CompanyId = 1, PushDate = DateTime.Now,
+                var saved = Customer.Logics.NotificationAPI.Instance.Add(new Notification { CompanyId = 1, Type = Domain.Enums.NotificationType.Consumer,
+                    TriggerType = Domain.Enums.TriggerType.Manual, PushDate = DateTime.Now,
                     Subject = "Power cut " + DateTime.Now.Ticks, Message = "Sunday 8-12.", NotificationChannels = new List<NotificationChannel>() });
                 var page = (IPage)main.Open(Screens.Flatten(Base.BaseModules.ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith(".NotificationPage") == true));
                 var grid = Screens.Field<DataGridView>(page, "dgv");
