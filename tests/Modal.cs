@@ -38,7 +38,7 @@ namespace Zentalia.Tests
         }
 
         // Mono's message box keeps its text in a field; any other form shows its title.
-        internal static string TextOf(Form form) =>
+        private static string TextOf(Form form) =>
             form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form) as string ?? form.Text;
     }
 }

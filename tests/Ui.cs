@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using System.Collections.Generic;
-using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -29,22 +27,6 @@ namespace Zentalia.Tests
             _thread = new Thread(() =>
             {
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-                // A modal window still open after a minute (one that an await, ending after its test had failed, opened
-                // with no test to close it) is named and closed, so that the run goes on instead of waiting on it.
-                var opened = new Dictionary<Form, DateTime>();
-                var watch = new System.Windows.Forms.Timer { Interval = 1000 };
-                watch.Tick += (s, e) =>
-                {
-                    var now = DateTime.Now;
-                    var modal = Application.OpenForms.OfType<Form>().Where(x => x.Modal && !x.InvokeRequired).ToList();
-                    opened = modal.ToDictionary(x => x, x => opened.TryGetValue(x, out var since) ? since : now);
-                    foreach (var form in modal.Where(x => now - opened[x] > TimeSpan.FromMinutes(1)))
-                    {
-                        Console.WriteLine("closed a modal window left open: " + Modal.TextOf(form));
-                        form.Close();
-                    }
-                };
-                watch.Start();
                 ready.Set();
                 foreach (var work in Work.GetConsumingEnumerable()) work();
             }) { IsBackground = true, Name = "UI" };
