@@ -69,5 +69,20 @@ namespace Zentalia.Tests
             Assert.Equal("BillPage", borrowed.ReportFormName);
             Assert.Equal("Billing.dll", borrowed.ModuleLocation);
         }
+
+        // A report with no form name whose Key no other report implements stays in the tree as it is.
+        [Fact]
+        public void AReportNoModuleImplementsLeavesTheReportTreeBuilding()
+        {
+            var module = new FakeModule();
+            module.Reports.Add(new Report { Key = AuthKey.Reports, Level = 1 });
+            module.Reports.Add(new Report { Key = AuthKey.ReportBilling, ParentKey = AuthKey.Reports, Level = 2 });
+            module.Reports.Add(new Report { Key = AuthKey.Billing, ParentKey = AuthKey.ReportBilling, Level = 3 });
+
+            var root = Assert.Single(With(module).GetAllReports());
+
+            var blank = Assert.Single(Assert.Single(root.Children).Children);
+            Assert.True(string.IsNullOrEmpty(blank.ReportFormName));
+        }
     }
 }

@@ -15,11 +15,11 @@ namespace Zentalia.Base.BaseModules
     public class LocprivaViable
     {
         /// <summary>
-        /// These are fixed when the class is first touched, from the current directory at that
-        /// moment, not from the executable's folder.
+        /// These are fixed when the class is first touched, from the executable's folder, not from
+        /// the current directory.
         /// </summary>
-        public static string ModuleLocation = Directory.GetCurrentDirectory() + @"\Modules\";
-        public static string ReportLocation = Directory.GetCurrentDirectory() + @"\Reports\";
+        public static string ModuleLocation = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Modules\");
+        public static string ReportLocation = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Reports\");
         public static string AuthServerAddress => ServerSetting.SecurityApiUrl;
         public static string ClientId = "zentalia_billing";
         public static string ClientSecret = "secret";

@@ -159,7 +159,7 @@ namespace Zentalia.Base.BaseModules
             //Zentalia.Acct
             Registries[AuthKey.Accounting] = Path.Combine(LocprivaViable.ModuleLocation, "Zentalia.Accounting.dll");
             //Zentalia.Security
-            Registries[AuthKey.SystemSecurity] = Path.Combine(Directory.GetCurrentDirectory(), "Zentalia.Security.dll");
+            Registries[AuthKey.SystemSecurity] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Zentalia.Security.dll");
             //Zentalia.Staff
             Registries[AuthKey.Staff] = Path.Combine(LocprivaViable.ModuleLocation, "Zentalia.Staff.dll");
             //Zentalia.Customer
@@ -175,7 +175,7 @@ namespace Zentalia.Base.BaseModules
             Registries[AuthKey.DataIntegration] = Path.Combine(LocprivaViable.ModuleLocation, "Zentalia.DI.dll");
 
             //Report
-            Registries[AuthKey.Reports] = Path.Combine(Directory.GetCurrentDirectory(), "Zentalia.Report.dll");
+            Registries[AuthKey.Reports] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Zentalia.Report.dll");
         }
 
         /// <summary>
@@ -301,14 +301,14 @@ namespace Zentalia.Base.BaseModules
                     {
                         hasEmptyClildrenReport.ForEach(x =>
                         {
-                            // Every level-3 Key that has a blank form name must also appear with a
-                            // form name. Otherwise this lookup is null and the next line throws
-                            // NullReferenceException.
+                            // A level-3 Key with a blank form name should also appear with a form
+                            // name. Otherwise this lookup is null and the entry is left as it is.
                             var emptyFormNameItem =
                                 lv3Children.FirstOrDefault(lv3 => lv3.Key == x.Key && !string.IsNullOrEmpty(lv3.ReportFormName));
-                            currentlv3Children.FirstOrDefault(clv3 => clv3.Key == x.Key).ModuleLocation =
+                            if (emptyFormNameItem == null) return;
+                            x.ModuleLocation =
                                 emptyFormNameItem.ModuleLocation;
-                            currentlv3Children.FirstOrDefault(clv3 => clv3.Key == x.Key).ReportFormName =
+                            x.ReportFormName =
                                 emptyFormNameItem.ReportFormName;
                         });
                     }
