@@ -59,7 +59,7 @@ namespace Zentalia.Base.Logics
 
             var request = new RestRequest(this.resource + "/{code}", Method.GET);
             request.AddParameter("code", code, ParameterType.UrlSegment);
-            request.AddParameter("includeSubLocation", includeSubLocation, ParameterType.UrlSegment);
+            request.AddParameter("includeSubLocation", includeSubLocation, ParameterType.QueryString);
             var locations = this.ExecuteRequest<List<Location>>(request);
 
             return locations;
