@@ -6,6 +6,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Runtime.Caching;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using Zentalia.Base.BaseModules;
 using Zentalia.Base.Helpers;
@@ -127,7 +129,7 @@ namespace Zentalia.Base.Logics
             {
 
                 var exceptions = Serializer.Deserialize<HandleFluentException>(response);
-                if (exceptions.Errors != null)
+                if (exceptions?.Errors != null)
                 {
                     throw new FluentException(string.Empty, exceptions);
                 }
@@ -137,7 +139,7 @@ namespace Zentalia.Base.Logics
                 {
                     throw new InfoMessage(result.Error);
                 }
-                else if (result.Type.EndsWith(typeof(LogicException).Name))
+                else if (result?.Type?.EndsWith(typeof(LogicException).Name) == true)
                 {
 
                     throw new LogicException(result.Code, result.Error);
@@ -301,9 +303,8 @@ namespace Zentalia.Base.Logics
             try
             {
                 Media media = null;
-                // The URL already carries app=zentalia, and the app parameter below is added to the
-                // query as well.
-                var client = new RestClient($"{BaseUrl}/Base64?app=zentalia");
+                // The app parameter below is added to the query.
+                var client = new RestClient($"{BaseUrl}/Base64");
                 var request = new RestRequest(Method.POST);
                 client.UseSerializer(Serializer);
                 request.Timeout = int.MaxValue;
@@ -424,6 +425,29 @@ namespace Zentalia.Base.Logics
             {
                 return string.Empty;
             }
+            // With no name given, a file: URL supplies its file name. Any other URL is named from
+            // a hash of the URL, so different URLs never share a file.
+            if (string.IsNullOrEmpty(name))
+            {
+                try
+                {
+                    Uri uri = new Uri(url);
+                    if (uri.IsFile)
+                    {
+                        name = Path.GetFileName(uri.LocalPath);
+                    }
+                    else
+                    {
+                        using (var sha = SHA256.Create())
+                        {
+                            name = BitConverter.ToString(sha.ComputeHash(Encoding.UTF8.GetBytes(url))).Replace("-", "");
+                        }
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
             string p;
             while (true)
             {
@@ -441,22 +465,6 @@ namespace Zentalia.Base.Logics
                     if (!Directory.Exists(folders))
                     {
                         Directory.CreateDirectory(folders);
-                    }
-                    // With no name given, a file: URL supplies its file name. Any other URL leaves
-                    // name empty, and the file becomes ".png".
-                    if (string.IsNullOrEmpty(name))
-                    {
-                        try
-                        {
-                            Uri uri = new Uri(url);
-                            if (uri.IsFile)
-                            {
-                                name = Path.GetFileName(uri.LocalPath);
-                            }
-                        }
-                        catch (Exception)
-                        {
-                        }
                     }
                     var path = folders + "\\" + name + ".png";
                     this.ProcessDownLoadImage(url, path, isSign);
