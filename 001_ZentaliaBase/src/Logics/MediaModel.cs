@@ -64,7 +64,7 @@ namespace Zentalia.Base.Logics
             // Formats the current date as a relative folder, with literal backslashes before year,
             // month and day.
             get; set;
-        } = DateTime.Now.ToString("\\yyyy\\MM\\dd");
+        } = DateTime.Now.ToString(@"\\yyyy\\MM\\dd");
 
         /// <summary>
         /// Full address of the stored file
