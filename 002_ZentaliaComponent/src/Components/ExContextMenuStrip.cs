@@ -125,13 +125,14 @@ namespace Zentalia.Component.Components
             else if (value is IEnumerable<object> jArray)
             {
                 // A list adds "[]" to the path and only its first element is used to build the
-                // submenu, so every element is assumed to share that shape; an empty list makes
-                // First throw.
+                // submenu, so every element is assumed to share that shape; an empty list gets no
+                // submenu.
                 keyName += "[]";
                 item.Text = GetPropertyName(item.ToString()) ?? item.ToString();
                 // The list item gets the children of its first element directly, with no extra
                 // menu level for the element itself.
-                BuildDropDownItem(item, jArray.First());
+                if (jArray.Any())
+                    BuildDropDownItem(item, jArray.First());
             }
             else
             {
@@ -191,6 +192,7 @@ namespace Zentalia.Component.Components
             {
                 // Copy and cut need a selection; select all is enabled only when some text is not
                 // yet selected.
+                ParentTextBox = textBox;
                 tsmiCopy.Enabled = tsmiCut.Enabled = textBox.SelectionLength > 0;
                 tsmiPaste.Enabled = Clipboard.ContainsText();
                 tsmiSelectAll.Enabled = !string.IsNullOrEmpty(textBox.Text) && (textBox.TextLength > textBox.SelectionLength);
@@ -203,7 +205,7 @@ namespace Zentalia.Component.Components
 
         private void tsmiCopy_Click(object sender, EventArgs e)
         {
-            Clipboard.SetText(ParentTextBox.SelectedText);
+            ParentTextBox.Copy();
         }
 
         private void tsmiCut_Click(object sender, EventArgs e)
