@@ -136,7 +136,8 @@ namespace Zentalia.Component
 			dtp.SetValue(dtp.Value, noneValue, format, noneValueMessage); //Değeri ata
 
 			// Settings are stored only on the first registration for a picker. Later calls,
-			// including ones after RemoveChangeValue, keep the first settings.
+			// including ones after RemoveChangeValue, keep the first settings until the picker is
+			// disposed.
 			if (RegisteredValueChangeds.ContainsKey(dtp) == false)
 			{
 				var eventObj = new DateTimePickerEventObj()
@@ -149,6 +150,7 @@ namespace Zentalia.Component
 					IsFirst = true
 				};
 				RegisteredValueChangeds.Add(dtp, eventObj);
+				dtp.Disposed += Dtp_Disposed;
 			}
 
 			dtp.ValueChanged += Dtp_ValueChanged;
@@ -160,8 +162,19 @@ namespace Zentalia.Component
 		/// <param name="dtp">DateTimePicker</param>
 		public static void RemoveChangeValue(this DateTimePicker dtp)
 		{
-			// This only detaches the handler. The picker's stored settings stay in the dictionary.
+			// This only detaches the handler. The picker's stored settings stay in the dictionary
+			// until the picker is disposed.
 			dtp.ValueChanged -= Dtp_ValueChanged;
+		}
+
+		/// <summary>
+		/// DateTimePicker dispose edildiğinde kaydı kaldırma.
+		/// </summary>
+		/// <param name="sender">DateTimePicker</param>
+		/// <param name="e"></param>
+		private static void Dtp_Disposed(object sender, EventArgs e)
+		{
+			RegisteredValueChangeds.Remove((DateTimePicker)sender);
 		}
 
 		/// <summary>
