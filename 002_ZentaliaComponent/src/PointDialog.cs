@@ -400,13 +400,17 @@ namespace Zentalia.Component
                     return;
                 }
 
-                // Write copies the current selections and coordinates into Model, so ToLongText
-                // reads them from there.
+                // Write copies the current selections and coordinates into a temporary Model, so
+                // ToLongText reads them from there and the given address stays as it is until Save.
+                Address model = Model;
+                Model = new Address();
                 Write();
                 // The parts run from smallest to largest, for example "village commune district
                 // province".
                 string region = String.Join(" ", new List<string> { cboVillage.Text, cboCommune.Text, cboDistrict.Text, cboProvince.Text });
-                txtAddress.Text = Model.ToLongText(region, LocationType.Address);
+                string longText = Model.ToLongText(region, LocationType.Address);
+                Model = model;
+                txtAddress.Text = longText;
             }
         }
     }
