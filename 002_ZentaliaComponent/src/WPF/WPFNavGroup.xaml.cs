@@ -34,6 +34,10 @@ namespace Zentalia.Component.WPF {
         /// </summary>
         private UIElement MovingElement = null;
         /// <summary>
+        /// Maps each copy on tmpCanvas to the real item it was made from.
+        /// </summary>
+        private Dictionary<UIElement, WPFNavItem> TmpOriginals = new Dictionary<UIElement, WPFNavItem>();
+        /// <summary>
         /// Offset of the press point inside the dragged item, so the item keeps its grip point
         /// instead of jumping its top to the cursor.
         /// </summary>
@@ -165,10 +169,11 @@ namespace Zentalia.Component.WPF {
             tmpCanvas.Visibility = Visibility.Visible;
 
             TmpChildren = new List<UIElement>();
+            TmpOriginals.Clear();
             tmpCanvas.Children.Clear();
             foreach (var child in Children) {
-                // Copies carry the same Model so PicSave_Click can map each copy back to its real
-                // item.
+                // Copies carry the same Model; TmpOriginals lets PicSave_Click map each copy back to
+                // its real item.
                 var tmpChild = new WPFNavItem() {
                     Icon = WPFHelper.ToBitmapImage(Properties.Resources.imgMove),
                     Title = child.Title,
@@ -177,6 +182,7 @@ namespace Zentalia.Component.WPF {
                     Model = child.Model
                 };
                 TmpChildren.Add(tmpChild);
+                TmpOriginals[tmpChild] = child;
                 tmpCanvas.Children.Add(tmpChild);
 
                 tmpChild.PreviewMouseLeftButtonDown += MenuItem_PreviewMouseLeftButtonDown;
@@ -196,14 +202,14 @@ namespace Zentalia.Component.WPF {
 
         /// <summary>
         /// Rebuilds pnlChildren in the order of TmpChildren and moves each matching item to the
-        /// same index in Children; a copy whose Model matches no item is skipped.
+        /// same index in Children; a copy whose item is no longer in Children is skipped.
         /// </summary>
         private void PicSave_Click(object sender, EventArgs e) {
             pnlChildren.Children.Clear();
             foreach (var tmpChild in TmpChildren) {
                 // The position in the edited order is the target index in Children.
                 var oldIndex = TmpChildren.IndexOf(tmpChild);
-                var child = Children.FirstOrDefault(x => x.Model == (tmpChild as WPFNavItem).Model);
+                var child = Children.FirstOrDefault(x => x == TmpOriginals[tmpChild]);
                 if(child != null) {
                     pnlChildren.Children.Add(child);
                     Children.Remove(child);
@@ -219,8 +225,11 @@ namespace Zentalia.Component.WPF {
         }
 
         private void PicRestoreDefault_Click(object sender, EventArgs e) {
-            // Default order is the ascending Model.Index, regardless of any earlier drag.
-            TmpChildren = TmpChildren.OrderBy(x => (x as WPFNavItem).Model.Index).ToList();
+            // Default order is the ascending Model.Index, regardless of any earlier drag; when an
+            // item has no Model, the order from the start of editing is used.
+            TmpChildren = TmpChildren.Any(x => (x as WPFNavItem).Model == null)
+                ? TmpChildren.OrderBy(x => tmpCanvas.Children.IndexOf(x)).ToList()
+                : TmpChildren.OrderBy(x => (x as WPFNavItem).Model.Index).ToList();
             this.ReorderTmpChildren();
         }
 
@@ -330,6 +339,7 @@ namespace Zentalia.Component.WPF {
             picCancel.Visibility = Visibility.Hidden;
             tmpCanvas.Visibility = Visibility.Hidden;
             TmpChildren?.Clear();
+            TmpOriginals.Clear();
             tmpCanvas.Children.Clear();
         }
     }
