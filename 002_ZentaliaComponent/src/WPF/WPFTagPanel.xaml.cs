@@ -169,6 +169,8 @@ namespace Zentalia.Component.WPF
         protected override void OnGotFocus(RoutedEventArgs e)
         {
             base.OnGotFocus(e);
+            if (e.OriginalSource is DependencyObject source && (source == lstBox || lstBox.IsAncestorOf(source)))
+                return;
             FocusTextSearch();
         }
 
