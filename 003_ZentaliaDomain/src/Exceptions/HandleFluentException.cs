@@ -19,7 +19,11 @@ namespace Zentalia.Domain.Exceptions{
             if(Data?.Any() != true){
                 return string.Empty;
             }
-            var MessageDatas = Data.Select(x=> x.Value.First().Replace(x.Value.First().Split('\'')[1],DomainResourceHelper.Translate(x.Key)).Replace("'","")).ToList();
+            var MessageDatas = Data.Where(x=> x.Value?.Any() == true).Select(x=> {
+                var first = x.Value.First();
+                var parts = first.Split('\'');
+                return parts.Length > 1 && parts[1].Length > 0 ? first.Replace(parts[1],DomainResourceHelper.Translate(x.Key)).Replace("'","") : first.Replace("'","");
+            }).ToList();
             return string.Join("\n",MessageDatas);
         }
     }
