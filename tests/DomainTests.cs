@@ -1,7 +1,9 @@
+using System.Linq;
 using Xunit;
 using Zentalia.Domain;
 using Zentalia.Domain.Enums;
 using Zentalia.Domain.Helpers;
+using Zentalia.Domain.Models;
 
 namespace Zentalia.Tests
 {
@@ -21,6 +23,18 @@ namespace Zentalia.Tests
         {
             Assert.Equal("Adjust Amount", AccountOperationType.AdjustAmount.Translate());
             Assert.Equal("BillingStatusSearchOption_All", BillingStatusSearchOption.All.Translate());
+        }
+
+        // A company's settings are stored as JSON: a default final-round account the admin removed stays removed.
+        [Fact]
+        public void ARemovedFinalRoundAccountStaysRemovedWhenTheSettingIsReadBack()
+        {
+            var setting = new CompanySetting();
+            setting.FinalRoundAccounts.Remove(2);
+
+            var read = CompanySetting.FromJson(setting.ToJson());
+
+            Assert.Equal(new[] { 1 }, read.FinalRoundAccounts.Keys.ToArray());
         }
     }
 }

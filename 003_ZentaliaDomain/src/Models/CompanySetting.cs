@@ -22,11 +22,12 @@ namespace Zentalia.Domain.Models
             //ถ้าไม่มีค่า (ครั้งแรกที่ใช้งาน) ให้ตั้งค่า จาก Default Form 
             if (string.IsNullOrEmpty(json))
                 return new CompanySetting();
-            // Properties absent from the JSON keep their defaults. Newtonsoft reuses dictionaries
-            // that are already created, so the two FinalRoundAccounts default entries stay in
-            // place and the stored entries are added to them. The JSON literal "null" returns
+            // Properties absent from the JSON keep their defaults. Collections present in the JSON
+            // replace the pre-filled ones, so the two FinalRoundAccounts default entries are kept
+            // only when the stored JSON has no such property. The JSON literal "null" returns
             // null.
-            return JsonConvert.DeserializeObject<CompanySetting>(json);
+            return JsonConvert.DeserializeObject<CompanySetting>(json,
+                new JsonSerializerSettings { ObjectCreationHandling = ObjectCreationHandling.Replace });
         }
 
         /// <summary>
