@@ -44,17 +44,18 @@ namespace Zentalia.Domain.Models
         public List<Location> SubLocations { get; set; } = null!;
 
         /// <summary>
-        /// Removes the prefix from Name in place, so the object is changed and later calls see the
-        /// shortened Name. Replace strips every occurrence of the prefix, not only the leading one.
+        /// Returns Title and Name with the leading prefix removed; Name itself is not changed.
+        /// Only the leading occurrence of the prefix is removed.
         /// A null Name throws.
         /// </summary>
         public override string ToString()
         {
-            if (Name.StartsWith("ភូមិ"))
+            var name = Name;
+            if (name.StartsWith("ភូមិ", System.StringComparison.Ordinal))
             {
-                Name = Name.Replace("ភូមិ", "");
+                name = name.Substring("ភូមិ".Length);
             }
-            return Title + Name;
+            return Title + name;
         }
     }
 

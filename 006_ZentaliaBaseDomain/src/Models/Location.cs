@@ -17,17 +17,18 @@ namespace Zentalia.Base.Domain.Models
 
         public List<Location> SubLocations { get; set; } = new List<Location>();
         /// <summary>
-        /// When Name starts with the prefix, every occurrence of it is removed and written back to
-        /// Name, so ToString changes the stored value. Title and Name are joined with no separator.
+        /// When Name starts with the prefix, the leading prefix is left out of the output; Name
+        /// itself is not changed. Title and Name are joined with no separator.
         /// </summary>
         public override string ToString()
         {
             // for inofficial reason
-            if (Name.StartsWith("ភូមិ"))
+            var name = Name;
+            if (name.StartsWith("ភូមិ", System.StringComparison.Ordinal))
             {
-                Name =   Name.Replace("ភូមិ", "");
+                name = name.Substring("ភូមិ".Length);
             }
-            return Title + Name;
+            return Title + name;
         }
     }
 

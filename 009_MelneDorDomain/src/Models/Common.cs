@@ -21,17 +21,18 @@ namespace MelneDor.Domain.Models
         public Enums.LocationLevel LocationLevel { get; set; }
         public List<Location> SubLocations { get; set; }
         /// <summary>
-        /// Name must not be null. This changes Name itself, not just the output, and Replace
-        /// removes every occurrence of the literal, not only the leading one.
+        /// Name must not be null. Only the leading prefix is left out of the output; Name itself
+        /// is not changed.
         /// </summary>
         public override string ToString()
         {
-            if (Name.StartsWith("ភូមិ"))
+            var name = Name;
+            if (name.StartsWith("ភូមិ", StringComparison.Ordinal))
             {
-                Name = Name.Replace("ភូមិ", "");
+                name = name.Substring("ភូមិ".Length);
             }
             // Title and Name are joined with no separator, and a null Title adds nothing.
-            return Title + Name;
+            return Title + name;
         }
     }
 

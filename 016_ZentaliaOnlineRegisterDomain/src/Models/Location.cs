@@ -19,13 +19,14 @@ namespace Zentalia.OnlineRegister.Domain.Models
         public List<Location> SubLocations { get; set; }
         public override string ToString()
         {
-            // The village prefix is taken out of Name itself, so the first call changes the
-            // object, and Name must not be null.
-            if(Name.StartsWith("ភូមិ"))
+            // The leading village prefix is left out of the output, not out of Name itself, and
+            // Name must not be null.
+            var name = Name;
+            if(name.StartsWith("ភូមិ", System.StringComparison.Ordinal))
             {
-                Name = Name.Replace("ភូមិ", "");
+                name = name.Substring("ភូមិ".Length);
             }
-            return Title + Name;
+            return Title + name;
         }
     }
 }
