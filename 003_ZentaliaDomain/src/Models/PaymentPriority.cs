@@ -53,6 +53,8 @@ namespace Zentalia.Domain.Models
         /// </summary>
         public bool AcceptDebtType(int debtTypeId)
         {
+            if (Details == null) return false;
+
             return Details.Any(x => x.DebtTypeId == debtTypeId && x.Priority != 999);
         }
     }
