@@ -117,7 +117,7 @@ namespace Zentalia.Domain.ReportModels
         [JsonProperty("p5Str")]
         public string P5String { get; set; }
 
-        [JsonProperty("p6")]
+        [JsonProperty("p6Str")]
         public string P6String { get; set; }
 
         [JsonProperty("p7Str")]
@@ -132,7 +132,7 @@ namespace Zentalia.Domain.ReportModels
         [JsonProperty("p10Str")]
         public string P10String { get; set; }
 
-        [JsonProperty("p11")]
+        [JsonProperty("p11Str")]
         public string P11String { get; set; }
 
         [JsonProperty("p12Str")]
