@@ -64,7 +64,7 @@ namespace Zentalia.Accounting {
         Level = 3,
         Option = MenuOption.Create,
         ParentKey = AuthKey.Finance,
-        Key = AuthKey.DebtType,
+        Key = AuthKey.AccountType,
       };
 
       var accountitemMenu = new MenuBar() {
