@@ -182,7 +182,7 @@ namespace Zentalia.AdminOnlineRegister.Interface
             area.AxisX.LabelStyle.Font = _font;
             area.AxisY.LabelStyle.Font = _font;
             area.Position.X = 0;
-            area.Position.Y = 100;
+            area.Position.Y = 0;
             area.Position.Width = 100;
             area.Position.Height = 100;
             area.AxisX.MinorGrid.Enabled = false;
