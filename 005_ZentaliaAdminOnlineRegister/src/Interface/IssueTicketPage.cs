@@ -333,6 +333,9 @@ namespace Zentalia.AdminOnlineRegister.Interface
 
         public async void View()
         {
+            if (!ShareAPI.Instance.IsAuthorized(Zentalia.Domain.Enums.AuthKey.IssueTicket))
+                return;
+
             if (dgv.SelectedRows.Count == 0)
                 return;
 
