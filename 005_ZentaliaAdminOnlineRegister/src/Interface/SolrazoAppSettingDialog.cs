@@ -323,7 +323,7 @@ namespace Zentalia.AdminOnlineRegister.Interface
                     AppStore = txtAppStoreUrl.Text,
                     PlayStore = txtPlayStoreUrl.Text
                 }),
-                FacebookPageSetting = JsonConvert.DeserializeObject<SolrazoAppSetting>(Model.Value).FacebookPageSetting
+                FacebookPageSetting = JsonConvert.DeserializeObject<SolrazoAppSetting>(Model.Value)?.FacebookPageSetting
             };
 
             // dBConfig holds the ids just cast from the combos. InValid has already required a
@@ -385,6 +385,7 @@ namespace Zentalia.AdminOnlineRegister.Interface
             if (this.Flag == GeneralProcess.View)
             {
                 this.Close();
+                return;
             }
 
             if (this.InValid())
