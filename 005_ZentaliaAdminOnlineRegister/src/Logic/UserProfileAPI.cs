@@ -8,10 +8,10 @@ namespace Zentalia.AdminOnlineRegister.Logic
         public UserProfile FindByConsumerId(int consumerId)
         {
 
-            // The URL is the bare resource with no "{consumerId}" token, so the segment added
-            // below has nowhere to go in the path.
+            // The URL is the bare resource with no "{consumerId}" token, so the id goes in the
+            // query; "{resource}/{id}" is Find's route and would look the profile up by its own Id.
             var request = new RestRequest(resource, Method.GET);
-            request.AddUrlSegment("consumerId", consumerId);
+            request.AddParameter("consumerId", consumerId, ParameterType.QueryString);
             return ExecuteRequest<UserProfile>(request);
         }
     }
