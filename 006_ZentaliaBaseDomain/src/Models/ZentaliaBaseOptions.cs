@@ -42,8 +42,9 @@ namespace Zentalia.Base.Domain.Models
                 return;
             }
             // Every slash is removed, not only a leading one: "/prod" becomes "prod" and "a/b"
-            // becomes "ab". Null or empty restores the default "/".
-            this.VirtualHost = vhost.Replace("/", "");
+            // becomes "ab". Null, empty or slashes only restore the default "/".
+            var stripped = vhost.Replace("/", "");
+            this.VirtualHost = string.IsNullOrEmpty(stripped) ? _vhost : stripped;
         }
         public void SetCredential(string usr, string pass)
         {
