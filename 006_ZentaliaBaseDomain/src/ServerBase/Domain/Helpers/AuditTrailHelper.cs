@@ -326,18 +326,16 @@ namespace ServerBase.Domain.Helpers
 						if (type is not null && type.IsGenericType &&
 							((type.GetGenericTypeDefinition() == typeof(List<>) || type.GetGenericTypeDefinition() == typeof(IQueryable<>))))
 						{
-							// Returns an empty list rather than skipping: once a non-null List<>
-							// or IQueryable<> property is met, every change already collected for
-							// earlier properties is discarded.
-							return new List<ChangeLog>();
+							// A non-null List<> or IQueryable<> property is skipped; changes
+							// collected for other properties are kept.
+							continue;
 						}
 
 						if (typeof(decimal) == type)
 						{
-							// The old value is parsed only on Update. On Delete the old value
-							// stays text, so the comparison below is between a string and a
-							// decimal.
-							if (flag == Flag.Update)
+							// The old value is parsed on Update and Delete, so both sides are
+							// decimals in the comparison below.
+							if (flag != Flag.Add)
 							{
 								old_val = Parse.ToDecimal(old_val);
 							}
@@ -379,7 +377,7 @@ namespace ServerBase.Domain.Helpers
 						}
 						if (typeof(int) == type)
 						{
-							if (flag == Flag.Update)
+							if (flag != Flag.Add)
 							{
 								old_val = Parse.ToInt(old_val);
 							}
@@ -431,7 +429,7 @@ namespace ServerBase.Domain.Helpers
 								DisplayName = displayName ?? "",
 								NewValue = new_val ?? string.Empty,
 								OldValue = old_val ?? string.Empty,
-								ValueType = ChangeLogValueType.Enum
+								ValueType = type is not null && type.BaseType == typeof(Enum) ? ChangeLogValueType.Enum : ChangeLogValueType.None
 							});
 						}
 					}
