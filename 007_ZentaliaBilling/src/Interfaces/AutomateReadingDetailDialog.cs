@@ -198,7 +198,7 @@ namespace Zentalia.Billing.Interfaces
 			{
 				this.Close();
 			}
-			else if ((keyData == (Keys.Control | Keys.R)) && btnRetry.Visible)
+			else if ((keyData == (Keys.Control | Keys.R)) && btnRetry.Visible && btnRetry.Enabled)
 			{
 				this.btnRetry_Click(this.btnRetry, EventArgs.Empty);
 			}
