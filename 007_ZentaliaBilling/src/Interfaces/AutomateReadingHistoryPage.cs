@@ -184,6 +184,7 @@ namespace Zentalia.Billing.Interfaces
         {
             // New search text drops the kept item so it is resolved again from that text.
             _selectedObject = null;
+            pagination.Repaging();
             await Search();
         }
 

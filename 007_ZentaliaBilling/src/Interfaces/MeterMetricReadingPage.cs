@@ -117,6 +117,7 @@ namespace Zentalia.Billing.Interfaces
 
         private async void txtSearch_QuickSearch(object sender, EventArgs e)
         {
+            pagination.Repaging();
             await Search();
         }
 
