@@ -568,7 +568,8 @@ namespace Zentalia.Billing.Interfaces
 
         /// <summary>
         /// Returns true if some leaf that still needs an action has no process value. Leaves are
-        /// skipped when their channel is Success, InActive or AccountError, or has no AccountId.
+        /// skipped when their channel is Success, InActive or AccountError, or has no AccountId; a
+        /// read-only process cell, which no edit can fill, needs no value.
         /// Nested calls use the default false, so they stop at the first gap without a message. The
         /// top-level call then selects and scrolls to the root-level row holding it and names that
         /// row in the warning.
@@ -606,7 +607,7 @@ namespace Zentalia.Billing.Interfaces
                     var processCell = n.Level == 1
                                 ? n.Cells[colProcess.Name]
                                 : n.Cells[dgv.Columns[colProcess.Name].Index];
-                    isNull = processCell.Value == null;
+                    isNull = !processCell.ReadOnly && processCell.Value == null;
                 }
 
                 // Only the first gap is reported; the loop stops either way.
