@@ -636,11 +636,11 @@ namespace Zentalia.Billing.Interfaces
             var billFilter = (BillFilter)this.cboBillFilter.SelectedValue;
             var hangeFilter = (DigitalBillHangeFilter)this.cboHangedFilter.SelectedValue;
             // When the stuck filter is anything but All, only the single-day picker is shown. The
-            // window then runs from midnight to noon of that day, so 5 March gives 00:00 to 12:00.
+            // window then covers the whole of that day, so 5 March gives 00:00 to the end of 5 March.
             // Otherwise the range picker's from/to are used. If neither picker is visible yet, the
             // single-day picker's date is used.
             var fromDate = !this.rdtp.Visible ? this.dtpFromDate.Value.Date : this.rdtp.FromDate;
-            var toDate = !this.rdtp.Visible ? this.dtpFromDate.Value.Date.AddHours(12) : this.rdtp.ToDate;
+            var toDate = !this.rdtp.Visible ? this.dtpFromDate.Value.Date.AddDays(1).AddTicks(-1) : this.rdtp.ToDate;
             var billingCycleIds = this.cboBillingCycle.SelectedItems.Select(x => (int)x.Id).ToList();
             // The list always holds exactly one id. When no installation is selected it holds 0.
             var installationIds = new List<int>() { (int)(this.cboInstallation.SelectedValue ?? 0) };
