@@ -224,7 +224,8 @@ namespace Zentalia.Billing.Interfaces
                             ty.Visible = false;
                         }
                     }
-                    dgv.Nodes[0]?.Expand();
+                    if (dgv.Nodes.Count > 0)
+                        dgv.Nodes[0].Expand();
                 }
                 else {
                     dgv.ShowRowNotFound();
