@@ -248,7 +248,7 @@ namespace Zentalia.Billing.Interfaces
             Model.Note = txtNote.Text;
             Model.RefNo = txtRefNo.Text;
 
-            Model.Items = Model.Items ?? new List<InstallationBatchDisconnectItemModel>();
+            Model.Items = new List<InstallationBatchDisconnectItemModel>();
             var items = dgv.Rows
                            .OfType<DataGridViewRow>()
                            .Where(x => (Boolean)(x.Cells[_colMark.Index].Value ?? false))
