@@ -171,14 +171,14 @@ namespace Zentalia.Billing.Interfaces
 
             if ((InstallationAPI.InstallationSortBy)cboInstallationSort.SelectedValue == InstallationAPI.InstallationSortBy.PrintPosition)
             {
-                await this.RunAsync(() =>
+                _installationListReportModels = await this.RunAsync(() =>
                 {
                     return _installationListReportModels.OrderByDescending(x => x.PrintingPosition).ToList();
                 });
             }
             else
             {
-                await this.RunAsync(() =>
+                _installationListReportModels = await this.RunAsync(() =>
                 {
                     return _installationListReportModels.OrderByDescending(x => x.ReadingPosition).ToList();
                 });
