@@ -127,6 +127,7 @@ namespace Zentalia.Meter.Interfaces
             if (Flag == GeneralProcess.View)
             {
                 Close();
+                return;
             }
 
             if (InValid())

@@ -266,10 +266,12 @@ namespace Zentalia.Meter.Interfaces
         /// </summary>
         public async void Save()
         {
-            // Close is called but execution goes on, so a View dialog still runs validation and
-            // the save path below.
+            // A View dialog is closed and nothing is validated or saved.
             if (Flag == GeneralProcess.View)
+            {
                 Close();
+                return;
+            }
 
             if (InValid())
                 return;

@@ -204,6 +204,7 @@ namespace Zentalia.Meter.Interfaces
             if (Flag == GeneralProcess.View)
             {
                 this.Close();
+                return;
             }
 
             if(InValid())

@@ -336,6 +336,7 @@ namespace Zentalia.Meter.Interfaces
             if (Flag == GeneralProcess.View)
             {
                 Close();
+                return;
             }
             if (InValid()) return;
             // Focus moves off the grids before Write reads their cells.

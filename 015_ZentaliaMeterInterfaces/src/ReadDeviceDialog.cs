@@ -111,7 +111,7 @@ namespace Zentalia.Meter.Interfaces
         public async void Save()
         {
             // Begin close on details flag
-            if (Flag == GeneralProcess.View) { Close(); }
+            if (Flag == GeneralProcess.View) { Close(); return; }
 
             // Begin validation form
             if (InValid()) { return; }

@@ -197,7 +197,10 @@ namespace Zentalia.Meter.Interfaces
         public async void Save()
         {
             if (Flag == GeneralProcess.View)
+            {
                 Close();
+                return;
+            }
             if (InValid())
             {
                 return;

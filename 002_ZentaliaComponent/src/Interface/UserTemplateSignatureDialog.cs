@@ -214,6 +214,7 @@ namespace Zentalia.Component.Interface
             if (Flag == GeneralProcess.View)
             {
                 Close();
+                return;
             }
 
             if (InValid())

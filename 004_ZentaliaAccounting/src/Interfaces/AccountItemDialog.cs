@@ -441,6 +441,7 @@ namespace Zentalia.Accounting.Interfaces
             if (Flag == GeneralProcess.View)
             {
                 Close();
+                return;
             }
             if (InValid())
             {

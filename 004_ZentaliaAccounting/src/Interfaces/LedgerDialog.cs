@@ -126,7 +126,10 @@ namespace Zentalia.Accounting.Interfaces
         public async void Save()
         {
             if (Flag == GeneralProcess.View) 
+            {
                 Close();
+                return;
+            }
             if (InValid()) 
                 return;
             

@@ -386,7 +386,7 @@ namespace Zentalia.Billing.Interfaces
 
         private void newTransformer()
         {
-            Branch cboBranchObj = this.cboBranch.SelectedObject.ItemObject as Branch;
+            Branch cboBranchObj = this.cboBranch.SelectedObject?.ItemObject as Branch;
 
             // Without permission for other branches, a transformer may only be created in the
             // user's own branch.
@@ -442,7 +442,7 @@ namespace Zentalia.Billing.Interfaces
             }
 
             var transformer = (Transformer)this.cboTransformer.SelectedObject.ItemObject;
-            transformer.Branch = (Branch)(this.cboBranch.SelectedObject.ItemObject ?? transformer.Branch);
+            transformer.Branch = (Branch)(this.cboBranch.SelectedObject?.ItemObject ?? transformer.Branch);
 
             if (!ShareAPI.Instance.IsAuthorized(AuthKey.OtherBranchFeeder))
             {
@@ -572,11 +572,11 @@ namespace Zentalia.Billing.Interfaces
 
         public async void Save()
         {
-            // In view mode the dialog is closed, but execution goes on to validation and saving
-            // below.
+            // In view mode the dialog is closed and nothing is validated or saved.
             if (this.Flag == GeneralProcess.View)
             {
                 Close();
+                return;
             }
 
             if (this.InValid())

@@ -384,11 +384,11 @@ namespace Zentalia.Billing.Interfaces
 
         public async void Save()
         {
-            // Close does not return from this method, so in View mode validation and the rest of
-            // Save still run after it.
+            // In View mode the dialog is closed and nothing is validated or saved.
             if (Flag == GeneralProcess.View)
             {
                 Close();
+                return;
             }
             if (InValid())
             {

@@ -280,6 +280,7 @@ namespace Zentalia.Billing.Interfaces
 			if (Flag == GeneralProcess.View)
 			{
 				Close();
+				return;
 			}
 			if (InValid())
 				return;

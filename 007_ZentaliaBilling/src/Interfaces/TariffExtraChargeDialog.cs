@@ -304,6 +304,7 @@ namespace Zentalia.Billing.Interfaces
             if (Flag == GeneralProcess.View)
             {
                 Close();
+                return;
             }
             if (InValid())
             {

@@ -697,6 +697,7 @@ namespace Zentalia.Customer.Interfaces
             if (Flag == GeneralProcess.View)
             {
                 this.Close();
+                return;
             }
 
             if (InValid())

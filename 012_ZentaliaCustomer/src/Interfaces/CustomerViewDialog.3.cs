@@ -533,11 +533,11 @@ namespace Zentalia.Customer.Interfaces
 
         public async void Save()
         {
-            // Close does not end this method, so display-only mode still runs validation and the
-            // save below.
+            // Display-only mode closes the dialog and nothing is validated or saved.
             if (Flag == GeneralProcess.View)
             {
                 Close();
+                return;
             }
             if (InValid())
             {

@@ -201,6 +201,7 @@ namespace Zentalia.Customer.Interfaces
             if (this.Flag == GeneralProcess.View)
             {
                 this.Close();
+                return;
             }
 
             if (this.InValid())

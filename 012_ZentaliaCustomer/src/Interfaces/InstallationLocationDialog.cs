@@ -267,6 +267,7 @@ namespace Zentalia.Customer.Interfaces
             if (Flag == GeneralProcess.View)
             {
                 Close();
+                return;
             }
 
             if (InValid()) return;

@@ -476,6 +476,7 @@ namespace Zentalia.Customer.Interfaces
             if (Flag == GeneralProcess.View)
             {
                 Close();
+                return;
             }
             if (InValid()) return;
             // save group template

@@ -299,7 +299,10 @@ namespace Zentalia.Customer.Interfaces
         public async void Save()
         {
             if (this.Flag == GeneralProcess.View)
+            {
                 this.Close();
+                return;
+            }
 
             if (InValid())
                 return;

@@ -369,11 +369,11 @@ namespace Zentalia.Customer.Interfaces
 
         public async void Save()
         {
-            // In Detail mode Close is called but the method keeps going, so validation and saving
-            // still run.
+            // In Detail mode the dialog is closed and nothing is validated or saved.
             if (this.Flag == GeneralProcess.View)
             {
                 this.Close();
+                return;
             }
 
             if (this.InValid())

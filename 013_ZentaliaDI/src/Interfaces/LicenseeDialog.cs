@@ -146,7 +146,7 @@ namespace Zentalia.DI.Interfaces
 
         public async void Save()
         {
-            if (Flag == GeneralProcess.View) { Close(); }
+            if (Flag == GeneralProcess.View) { Close(); return; }
             if (InValid()) { return; }
             Write();
             //If dulicate

@@ -281,6 +281,7 @@ namespace Zentalia.DI.Interfaces
             if (this.Flag == GeneralProcess.View)
             {
                 this.Close();
+                return;
             }
             if (InValid())
             {

@@ -368,6 +368,7 @@ namespace Zentalia.DI.Interfaces
             if (Flag == GeneralProcess.View)
             {
                 this.Close();
+                return;
             }
 
             // Moving focus to the button takes it out of the grid, so a cell still being edited is

@@ -172,6 +172,7 @@ namespace Zentalia.DI.Interfaces
             if (Flag == GeneralProcess.View)
             {
                 this.Close();
+                return;
             }
             if (InValid())
             {

@@ -684,6 +684,7 @@ namespace Zentalia.DI.Interfaces
             if (Flag == GeneralProcess.View)
             {
                 Close();
+                return;
             }
             if (InValid())
                 return;

@@ -177,6 +177,7 @@ public class Quarter_T11Dialog : ExDialog, IDialog
         if (this.Flag == GeneralProcess.View)
         {
             this.Close();
+            return;
         }
 
         // InValid returns true when a required field is missing, so saving stops here.

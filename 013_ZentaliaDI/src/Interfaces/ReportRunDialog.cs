@@ -221,6 +221,7 @@ namespace Zentalia.DI.Interfaces
             if (Flag == GeneralProcess.View)
             {
                 Close();
+                return;
             }
             if (InValid())
             {

@@ -300,6 +300,7 @@ namespace Zentalia.DI.Interfaces
             if (Flag == GeneralProcess.View)
             {
                 Close();
+                return;
             }
 
             if (InValid())

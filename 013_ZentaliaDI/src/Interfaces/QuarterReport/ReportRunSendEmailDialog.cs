@@ -107,7 +107,7 @@ namespace Zentalia.DI.Interfaces.QuarterReport
         public async void Save()
         {
             //Close form if is view flag
-            if (Flag == GeneralProcess.View) { this.Close(); }
+            if (Flag == GeneralProcess.View) { this.Close(); return; }
             //Check if previous save is not finished
             if (btnOpenEmailApp.Executing) { return; }
             //Validate
