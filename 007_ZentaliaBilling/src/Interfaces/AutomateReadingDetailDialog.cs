@@ -110,6 +110,7 @@ namespace Zentalia.Billing.Interfaces
 
 		private async void cboBillingCycle_SelectedIndexChanged(object sender, EventArgs e)
 		{
+			pagination.Repaging();
 			await this.Search();
 		}
 

@@ -117,6 +117,7 @@ namespace Zentalia.Billing.Interfaces
                 this.colInstallationChangeBillingCycleType.Visible = true;
             }
 
+            this.pagination.Repaging();
             await Search();
         }
 

@@ -100,7 +100,7 @@ namespace Zentalia.Billing.Interfaces
             colTotalPrintInvoice.HeaderText = Properties.Resources.TotalPrintInvoice;
             colTotalNotPrintInvoice.HeaderText = Properties.Resources.TotalNotPrintInvoice;
 
-            // Only a date change calls Repaging. The combo handlers search with the current
+            // A date or cycle change calls Repaging. The group handler searches with the current
             // Paging.
             rdtp.ValueChanged += txtSearch_QuickSearch;
             // The designer wires no Click for btnBillInstallation_1, so both menus share
@@ -132,6 +132,7 @@ namespace Zentalia.Billing.Interfaces
                     }
                 }
             }
+            pagination.Repaging();
             await Search();
         }
 

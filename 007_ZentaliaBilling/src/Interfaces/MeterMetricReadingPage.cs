@@ -297,6 +297,7 @@ namespace Zentalia.Billing.Interfaces
 
         private async void CboBillingCycle_SelectedIndexChanged(object sender, EventArgs e)
         {
+            pagination.Repaging();
             await Search();
         }
 
