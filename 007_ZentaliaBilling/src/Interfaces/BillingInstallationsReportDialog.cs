@@ -194,12 +194,12 @@ namespace Zentalia.Billing.Interfaces
 
             if ((InstallationSortBy)cboInstallationSort.SelectedValue == InstallationSortBy.PrintPosition)
             {
-                await this.RunAsync(() => _installationListReportModels.OrderByDescending(x => x.PrintingPosition)
+                _installationListReportModels = await this.RunAsync(() => _installationListReportModels.OrderByDescending(x => x.PrintingPosition)
                     .ToList());
             }
             else
             {
-                await this.RunAsync(() => _installationListReportModels.OrderByDescending(x => x.ReadingPosition)
+                _installationListReportModels = await this.RunAsync(() => _installationListReportModels.OrderByDescending(x => x.ReadingPosition)
                     .ToList());
             }
 
