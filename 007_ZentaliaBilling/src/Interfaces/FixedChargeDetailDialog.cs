@@ -60,7 +60,7 @@ namespace Zentalia.Billing.Interfaces
             this.cboAccountItem.SearchParamFn = () =>
             {
                 AccountItemSearch s = new AccountItemSearch();
-                s.CurrencyId = this.Currencies.Id;
+                s.CurrencyId = this.FixedChargeModel.CurrencyId;
                 s.AccountOperationType = AccountOperationType.Revenue;
                 return s;
             };
@@ -133,7 +133,7 @@ namespace Zentalia.Billing.Interfaces
                 this.txtValue.ReadOnly = false;
                 return;
             }
-            this.txtValue.Text = decimal.Zero.ToString(FormatHelper.UnitPriceFormat(this.Currencies.Id));
+            this.txtValue.Text = decimal.Zero.ToString(FormatHelper.UnitPriceFormat(this.FixedChargeModel.CurrencyId));
             this.txtValue.ReadOnly = true;
         }
         private void TxtValue_TextChanged(object sender, EventArgs e)
@@ -235,7 +235,7 @@ namespace Zentalia.Billing.Interfaces
         {
             // The range is checked only when a parameter is chosen; with None both boxes are
             // read-only and their text is still written back by Write.
-            if ((ParamTariff)this.cboParamTariff.SelectedValue != ParamTariff.None)
+            if (this.cboParamTariff.SelectedValue != null && (ParamTariff)this.cboParamTariff.SelectedValue != ParamTariff.None)
             {
                 this.panelParam.HideValidation();
                 if (!Validator.IsNumeric(this.txtParamFrom.Text))
@@ -282,7 +282,7 @@ namespace Zentalia.Billing.Interfaces
             this.dtpToDate.SetValue(this.Model.EffectiveToDate, Consts.MAX_DATE);
             this.dtpFromDate.SetValue(this.Model.EffectiveFromDate, Consts.MIN_DATE);
             this.lblCurrency_.Text = this.Currencies == null ? string.Empty : this.Currencies.ToString();
-            this.txtValue.Text = this.Model.Value.ToString(FormatHelper.UnitPriceFormat(this.Currencies.Id));
+            this.txtValue.Text = this.Model.Value.ToString(FormatHelper.UnitPriceFormat(this.FixedChargeModel.CurrencyId));
             this.txtParamTo.Text = this.Model.ParamTo.ToString(FormatHelper.Decimal[FormatHelper.DecimalType.Ton]);
             this.txtParamFrom.Text = this.Model.ParamFrom.ToString(FormatHelper.Decimal[FormatHelper.DecimalType.Ton]);
             this.txtFixedCharge.Text = string.Join(" ", this.FixedChargeModel.Code, this.FixedChargeModel.Name + (this.Currencies == null ? string.Empty: this.Currencies.ToString()));
