@@ -786,6 +786,57 @@ namespace Zentalia.Tests
             }
         });
 
+        // Billing > Fixed Charge > Edit: a saved line removed, a save refused for a code another charge holds, then a save
+        // with the code put back keeps the removed line once, as inactive.
+        [Fact]
+        public void FixedChargeEditSavesARemovedLineOnceAfterARefusedCode() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                var item = new Logic<AccountItem>().Add(new AccountItem { Code = "FE" + Run, Name = "Meter rent", CurrencyId = 1, CompanyId = 1 });
+                Func<int, FixedChargeDetail> line = id => new FixedChargeDetail { Id = id, Active = true, AccountItemId = item.Id, AccountItem = item, ChargeType = Domain.Enums.ChargeType.FixedRate, Value = id, EffectiveToDate = Consts.MAX_DATE };
+                var charge = FixedChargeAPI.Instance.Add(new FixedCharge { Code = "FR" + Run, Name = "Rent " + Run, PrintingName = "Rent", CompanyId = 1, CurrencyId = 1, Details = new List<FixedChargeDetail> { line(1), line(2) } });
+                FixedChargeAPI.Instance.Add(new FixedCharge { Code = "FO" + Run, Name = "Other " + Run, PrintingName = "Other", CompanyId = 1, CurrencyId = 1, Details = new List<FixedChargeDetail> { line(1) } });
+                OnUiThread(() =>
+                {
+                    var page = (FixedChargePage)OpenEntry(main, "FixedChargePage");
+                    var dgv = Field<ExDataGridView>(page, "dgv");
+                    Pump(() => dgv.Rows.Cast<DataGridViewRow>().Any(r => (r.DataBoundItem as FixedCharge)?.Id == charge.Id));
+                    dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().First(r => ((FixedCharge)r.DataBoundItem).Id == charge.Id).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    var done = false;
+                    Modal.Run(() => { page.Edit(); Pump(() => done); }, form =>
+                    {
+                        if (form is FixedChargeDialog dialog)
+                        {
+                            try
+                            {
+                                Settle(dialog);
+                                var lines = Field<DataGridView>(dialog, "dgv");
+                                lines.Rows.Cast<DataGridViewRow>().First(r => ((FixedChargeDetail)r.DataBoundItem).Id == 1).Selected = true;
+                                Invoke(dialog, "lblRemove_LinkClicked", null, null);
+                                Field<TextBox>(dialog, "txtCode").Text = "FO" + Run;
+                                dialog.Save();
+                                Settle(dialog);
+                                Field<TextBox>(dialog, "txtCode").Text = "FR" + Run;
+                                dialog.Save();
+                                Settle(dialog, () => dialog.DialogResult != DialogResult.None);
+                            }
+                            finally
+                            {
+                                done = true;
+                                if (dialog.Visible) dialog.Close();
+                            }
+                        }
+                        else if (form is FixedChargeDetailDialog detail) detail.Save();
+                        else form.Close();
+                    });
+                });
+                var details = FixedChargeAPI.Instance.Find(charge.Id).Details;
+                Assert.Equal(2, details.Count);
+                Assert.False(Assert.Single(details, x => x.Id == 1).Active);
+            }
+        });
+
         // Billing > Bond Charge > New: an empty bond amount is refused; a filled charge is saved open-ended, so it is listed
         // among the active bond charges.
         [Fact]

@@ -233,7 +233,7 @@ namespace Zentalia.Billing.Interfaces
 			{
 				string paramTariff = fixedChargeDetail.ParamTariff.Translate();
 				string fee = fixedChargeDetail.Value.ToString(FormatHelper.UnitPriceFormat(Model.CurrencyId));
-				Currency currency = ShareAPI.Instance.Currencies?.FirstOrDefault(x => x.Id == fixedChargeDetail.AccountItem.CurrencyId);
+				Currency currency = ShareAPI.Instance.Currencies?.FirstOrDefault(x => x.Id == fixedChargeDetail.AccountItem?.CurrencyId);
 
 				row.Cells[colEffectiveDate.Name].Value = $"{fixedChargeDetail.EffectiveFromDate.ToDateString()} {Resources.ToDate} {fixedChargeDetail.EffectiveToDate.ToDateString()}";
 				row.Cells[colChargeType.Name].Value = $"ChargeType_{fixedChargeDetail.ChargeType.ToString()}".Translate();
@@ -305,6 +305,13 @@ namespace Zentalia.Billing.Interfaces
 			// A null result means the check did not complete, and nothing further happens. True
 			// marks the code as a duplicate.
 			bool? isExists = await this.btnSave.RunAsync(() => FixedChargeAPI.Instance.IsExists(Model));
+			if (isExists != false)
+			{
+				_removeFixedChargeDetail.ForEach(x =>
+				{
+					Model.Details.Remove(x);
+				});
+			}
 
 			if (isExists.HasValue)
 			{

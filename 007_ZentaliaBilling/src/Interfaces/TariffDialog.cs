@@ -707,7 +707,7 @@ namespace Zentalia.Billing.Interfaces
                 {
                     var paramTariff = tariffExtraCharge.ParamTariff.Translate();
                     var value = tariffExtraCharge.Value.ToString(FormatHelper.UnitPriceFormat(Model.CurrencyId));
-                    var currency = ShareAPI.Instance.Currencies?.FirstOrDefault(x => x.Id == tariffExtraCharge.AccountItem.CurrencyId);
+                    var currency = ShareAPI.Instance.Currencies?.FirstOrDefault(x => x.Id == tariffExtraCharge.AccountItem?.CurrencyId);
                     newRow.Cells[colEffectiveDate.Name].Value = $"{tariffExtraCharge.EffectiveFromDate.ToDateString()} {Resources.ToDate} {tariffExtraCharge.EffectiveToDate.ToDateString()}";
                     newRow.Cells[colChargeType.Name].Value = tariffExtraCharge.ChargeType.ToString().Translate();
                     // Percentage values get the percent label; amounts get the currency of the
