@@ -211,6 +211,7 @@ namespace Zentalia.Billing.Interfaces
         {
             Model.RefNo = txtRefNo.Text;
             Model.Note = txtNote.Text;
+            Model.Installations.Clear();
 
             foreach (var row in dgv.Rows.OfType<DataGridViewRow>())
             {
@@ -232,8 +233,8 @@ namespace Zentalia.Billing.Interfaces
                             InstallationId = x.Id,
                             NewFeederId = newFeederId,
                         };
-                        // Installations are appended to the existing list, so calling Write twice
-                        // on the same model would add each one twice.
+                        // Installations are appended to the list, which Write empties first, so
+                        // calling Write twice on the same model adds each one once.
                         Model.Installations.Add(installationChangeFeeder);
                     });
                 }
