@@ -971,9 +971,8 @@ namespace Zentalia.Billing.Interfaces
                 return BillingAPI.Instance.ReadingLists(printReading);
             }, invisible: false, joinWith: new IAsyncTask[] { dgv });
 
-            // If the list is empty, the form is cleared. If the list is null, this test is false
-            // and the code below runs.
-            if (_readingList?.Any() == false)
+            // If the list is empty or null, the form is cleared.
+            if (_readingList?.Any() != true)
             {
                 clear();
                 return;
@@ -1311,7 +1310,7 @@ namespace Zentalia.Billing.Interfaces
                 return BillingAPI.Instance.InputReading(maualReading);
             });
 
-            if (readingItem != null)
+            if (result != null)
             {
                 // Installations are marked Save only when the server returned a reading for their
                 // installation id.
@@ -1322,9 +1321,9 @@ namespace Zentalia.Billing.Interfaces
                 udpateStatistic();
             }
 
-            // An empty result counts as a failure. Yes retries recursively. No writes the pending
-            // readings to a file and empties the list, so closing is no longer blocked.
-            if (result?.Any() == false && isTry)
+            // An empty or missing result counts as a failure. Yes retries recursively. No writes the
+            // pending readings to a file and empties the list, so closing is no longer blocked.
+            if (result?.Any() != true && isTry)
             {
                 if (MsgBox.ShowQuestion(Properties.Resources.MsgCannotSaveReadingPleaseTryAgain, Text, false) == DialogResult.Yes)
                 {
@@ -1445,7 +1444,7 @@ namespace Zentalia.Billing.Interfaces
         /// </summary>
         private void updateReadingItem()
         {
-            if (_readingList?.Any() == false)
+            if (_readingList?.Any() != true)
             {
                 return;
             }
