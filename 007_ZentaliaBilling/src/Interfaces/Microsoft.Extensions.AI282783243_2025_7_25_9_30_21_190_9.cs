@@ -453,7 +453,7 @@ namespace Zentalia.Billing.Interfaces
                         // For 0 or 1 days the range collapses to the last date alone. A 1-day tail
                         // therefore totals only its single day, and the range does not reach back
                         // to the Sunday.
-                        var fromSaturday = (numberOfDays == 1 || numberOfDays == 0 ? lastSunday : lastSunday.AddDays(-numberOfDays));
+                        var fromSaturday = (numberOfDays == 1 || numberOfDays == 0 ? lastSunday : lastSunday.AddDays(1 - numberOfDays));
                         var toSunday = lastSunday;
 
                         var innerPlanDetail = Model.Details.Where(x => x.PlanDate.Date >= fromSaturday.Date && x.PlanDate.Date <= toSunday.Date && billingCycleGroupIds.Contains(x.BillingCycleGroupId)).ToList();
