@@ -147,7 +147,7 @@ namespace Zentalia.Billing.Interfaces
                 GroupId = _groupId
             }));
 
-            if (groups != null)
+            if (groups != null && _groupId != 0)
             {
                 var tmp = groups.FirstOrDefault();
                 if (tmp != null)
