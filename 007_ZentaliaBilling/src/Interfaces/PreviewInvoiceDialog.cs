@@ -125,7 +125,7 @@ namespace Zentalia.Billing.Interfaces
             ViewInvoice();
         }
 
-        private void PreviewInvoiceDialog_Load(object sender, EventArgs e)
+        private async void PreviewInvoiceDialog_Load(object sender, EventArgs e)
         {
             chkInvoiceAmount.Checked = IsFilterAmount;
             txtAmount.Text = AmountFilter.ToString();
@@ -139,12 +139,19 @@ namespace Zentalia.Billing.Interfaces
             // Printers are bound and data loaded before events are wired, so filling the template
             // list here does not trigger a render through SelectedIndexChanged.
             Bind();
-            LoadReportModel();
+            try
+            {
+                await LoadReportModel();
+            }
+            catch (Exception ex)
+            {
+                ex.ShowError();
+            }
             InitEvent();
             ViewInvoice();
         }
 
-        private async void LoadReportModel()
+        private async Task LoadReportModel()
         {
             _model = await this.RunAsync(() =>
             {
@@ -160,9 +167,10 @@ namespace Zentalia.Billing.Interfaces
                     if (_invoice == null) return null;
                     // The word for invoice is added to the window title only when the title does
                     // not already start or end with it, so it never appears twice.
-                    if (_invoice.Title.StartsWith(Resources.Invoice) || _invoice.Title.EndsWith(Resources.Invoice))
-                        this.Text = _invoice.Title;
-                    else this.Text = Resources.Invoice + " " + _invoice.Title;
+                    string title = _invoice.Title.StartsWith(Resources.Invoice) || _invoice.Title.EndsWith(Resources.Invoice)
+                        ? _invoice.Title
+                        : Resources.Invoice + " " + _invoice.Title;
+                    this.Invoke(new MethodInvoker(delegate { this.Text = title; }));
                     // The stored invoice type replaces the Billing default, and it decides which
                     // view method and which template list are used.
                     _invoiceType = _invoice.InvoiceType;
