@@ -211,8 +211,10 @@ namespace Zentalia.Billing.Interfaces
       model.BillingIds = new List<int>();
       model.BillingIds.Add(billingId);
       var data = await dgv.RunAsync(() => BillingAPI.Instance.GetEditListReportModel(model));
+      // A failed or skipped fetch leaves the row as it is.
+      if (data == null) return;
       // An empty result means the server has nothing for this cycle.
-      if (data != null && !data.Any())
+      if (!data.Any())
       {
         row1.Cells[colStatus.Name].Value = PrintReadingProcess.NoDatasToPrint;
         return;

@@ -158,7 +158,7 @@ namespace Zentalia.Billing.Interfaces
             model.BillingIds = new List<int> { billingId };
             var data = await this.dgv.RunAsync(() => T.Instance.GetReadingReportModel(model));
 
-            if (data != null && !data.Any())
+            if (data == null || !data.Any())
                 return;
 
             var reportModel = data.FirstOrDefault(x => x.BillingId == billingId);
