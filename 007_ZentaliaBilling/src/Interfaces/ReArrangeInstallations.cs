@@ -32,11 +32,15 @@ namespace Zentalia.Billing.Interfaces
         public List<InstallationListModel> InstallationListModels { get; set; } = new List<InstallationListModel>();
         /// <summary>
         /// Snapshot of the cycle as first loaded from the server. Search filters run against it
-        /// locally, and the position compare methods diff against its values. While it is empty,
+        /// locally, and the position compare methods diff against a copy of its first values. While it is empty,
         /// the next InitInstallations fetches from the server again, so clearing it forces a
         /// reload.
         /// </summary>
         private List<InstallationListModel> _firstInstallationList { get; set; } = new List<InstallationListModel>();
+        /// <summary>
+        /// Positions as first loaded, kept apart from the snapshot objects that the grid rows edit.
+        /// </summary>
+        private List<InstallationListModel> _originalPositions = new List<InstallationListModel>();
         private DataGridViewCheckBoxColumn _colMark = new DataGridViewCheckBoxColumn();
         DatagridViewCheckBoxHeaderCell _chkMarkAll = new DatagridViewCheckBoxHeaderCell();
         private TextBox textBox;
@@ -774,7 +778,8 @@ namespace Zentalia.Billing.Interfaces
             // aborts the save.
             if (dgvInstallation.Executing | dgvInstallation.Rows.Count == 0 | !btnSave.Enabled) return;
             // Write runs first so that UpdateReadingAndPrintingPositions is filled before the
-            // batch call. The form is then marked changed and closed with OK.
+            // batch call. The form is then marked changed and closed with OK, unless the batch
+            // call fails, which leaves the form open with the edits.
             if (!await dgvInstallation.RunAsync(() =>
             {
                 //=======================
@@ -782,10 +787,10 @@ namespace Zentalia.Billing.Interfaces
                 //=======================
                 return true;
             }, true)) return;
-            await dgvInstallation.RunAsync(() =>
+            if (await dgvInstallation.RunAsync(() =>
             {
                 return InstallationAPI.Instance.BatchUpdateReadingAndPrintingPosition(UpdateReadingAndPrintingPositions);
-            }, true);
+            }, true) == null) return;
             IsModelChanged = true;
             DialogResult = DialogResult.OK;
         }
@@ -880,6 +885,12 @@ namespace Zentalia.Billing.Interfaces
                     IsInBilling = x.IsInBilling,
                     TransformerId = x.TransformerId,
                     FeederId = x.FeederId
+                }).ToList();
+                _originalPositions = _firstInstallationList.Select(x => new InstallationListModel
+                {
+                    Id = x.Id,
+                    ReadingPosition = x.ReadingPosition,
+                    PrintingPosition = x.PrintingPosition
                 }).ToList();
                 _transformerCodes = InstallationListModels.Select(x => x.Transformer).Distinct().ToList();
                 _feederCodes = InstallationListModels.Select(x => x.Feeder).Distinct().ToList();
@@ -1048,7 +1059,8 @@ namespace Zentalia.Billing.Interfaces
         }
         /// <summary>
         /// Runs after installations were moved or re-fed. It drops them from the snapshot, the
-        /// pending box code edits and the marks. It then clears the snapshot so the cycle is
+        /// pending box code edits and the marks, and drops all pending position edits, since the
+        /// reload shows the stored positions. It then clears the snapshot so the cycle is
         /// fetched again, and re-reads the cycle itself.
         /// </summary>
         private async Task RefreshForm()
@@ -1059,6 +1071,8 @@ namespace Zentalia.Billing.Interfaces
                 _updateBoxCodeInstallations.RemoveAll(x => _checkedInstallations.Any(c => c.Id == x.Id));
             }
             _checkedInstallations.Clear();
+            _installationUpdateReadingPositions.Clear();
+            _installationUpdatePrintingPosition.Clear();
             _checkedInstallations = _checkedInstallations ?? new List<InstallationListModel>();
             _updateBoxCodeInstallations = _updateBoxCodeInstallations ?? new List<InstallationListModel>();
             lblSelectedInstallation.Text = string.Format(Resources.TotalInstallations_, _checkedInstallations.Count.ToString());
@@ -1125,7 +1139,7 @@ namespace Zentalia.Billing.Interfaces
         /// </summary>
         private void compareReadingPosition(InstallationListModel installation, int newReadingPosition)
         {
-            var _oldReadingPosition = _firstInstallationList.FirstOrDefault(y => y.Id == installation.Id).ReadingPosition;
+            var _oldReadingPosition = _originalPositions.FirstOrDefault(y => y.Id == installation.Id).ReadingPosition;
             installation.ReadingPosition = newReadingPosition;
             if (installation.ReadingPosition == _oldReadingPosition)
             {
@@ -1174,7 +1188,7 @@ namespace Zentalia.Billing.Interfaces
         /// </summary>
         private void comparePrintingPosition(InstallationListModel installation, int newPrintingPosition)
         {
-            var _oldPrintingPosition = _firstInstallationList.FirstOrDefault(y => y.Id == installation.Id).PrintingPosition;
+            var _oldPrintingPosition = _originalPositions.FirstOrDefault(y => y.Id == installation.Id).PrintingPosition;
             installation.PrintingPosition = newPrintingPosition;
             if (installation.PrintingPosition == _oldPrintingPosition)
             {
