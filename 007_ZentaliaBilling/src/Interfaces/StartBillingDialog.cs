@@ -120,9 +120,10 @@ namespace Zentalia.Billing.Interfaces
                         {
                             var dialog = new BillingCycleDialog(cycle, true);
                             dialog.ShowDialog();
+                            if (dialog.Model == null) return;
 
-                            // A missing dialog model counts as Consts.MIN_DATE in both comparisons
-                            // below. Nothing changes unless the cycle's stored next date differs
+                            // A missing dialog model leaves the grid untouched.
+                            // Nothing changes unless the cycle's stored next date differs
                             // from the one the dialog returns.
                             if (cycle.NextDate != (dialog.Model?.NextDate ?? Consts.MIN_DATE))
                             {
