@@ -378,6 +378,64 @@ namespace Zentalia.Tests
             }
         });
 
+        // Billing > Tariff > Edit: a saved extra charge removed, a save refused for a code another tariff holds, then a save
+        // with the code put back keeps the removed charge once, as inactive.
+        [Fact]
+        public void TariffEditSavesARemovedExtraChargeOnceAfterARefusedCode() => Ui.Run(() =>
+        {
+            using (var main = SignIn())
+            {
+                var item = new Logic<AccountItem>().Add(new AccountItem { Code = "TX" + Run, Name = "Energy", CurrencyId = 1, CompanyId = 1 });
+                var customerClass = new Logic<CustomerClass>().Add(new CustomerClass { Code = "TK" + Run, Name = "Residential" });
+                Func<int, TariffExtraCharge> extra = id => new TariffExtraCharge { Id = id, Active = true, AccountItemId = item.Id, AccountItem = item, ItemName = "Extra " + id,
+                    ChargeType = Domain.Enums.ChargeType.FixedRate, Value = id, EffectiveFromDate = DateTime.Today, EffectiveToDate = Consts.MAX_DATE };
+                Func<string, Tariff> tariff = code => TariffAPI.Instance.Add(new Tariff { Code = code, Name = "Tariff " + code, CompanyId = 1, Company = ShareAPI.Instance.Company,
+                    CurrencyId = 1, Currency = ShareAPI.Instance.Find<Currency>(1), CustomerClassId = customerClass.Id, CustomerClass = customerClass,
+                    MeterClass = Domain.Enums.MeterClass.kWh, TariffCalculation = Domain.Enums.TariffCalculation.StepTariff, EffectiveFromDate = DateTime.Today, EffectiveToDate = Consts.MAX_DATE,
+                    TariffDetails = new List<TariffDetail> { new TariffDetail { Id = 1, AccountItemId = item.Id, AccountItem = item, EndQty = 100, Rate = 0.25m, EffectiveToDate = Consts.MAX_DATE } },
+                    TariffMinimumCharges = new List<TariffMinimumCharge>(), ExtraCharges = new List<TariffExtraCharge> { extra(1), extra(2) } });
+                var saved = tariff("TE" + Run);
+                tariff("TO" + Run);
+                OnUiThread(() =>
+                {
+                    var page = (TariffPage)OpenEntry(main, "TariffPage");
+                    var dgv = Field<ExDataGridView>(page, "dgv");
+                    Pump(() => dgv.Rows.Cast<DataGridViewRow>().Any(r => (r.DataBoundItem as Tariff)?.Id == saved.Id));
+                    dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().First(r => ((Tariff)r.DataBoundItem).Id == saved.Id).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    var done = false;
+                    Modal.Run(() => { page.Edit(); Pump(() => done); }, form =>
+                    {
+                        if (form is TariffDialog dialog)
+                        {
+                            try
+                            {
+                                Settle(dialog);
+                                var charges = Field<DataGridView>(dialog, "dgvExtraCharged");
+                                charges.Rows.Cast<DataGridViewRow>().First(r => ((TariffExtraCharge)r.DataBoundItem).Id == 1).Selected = true;
+                                dialog.Remove();
+                                Field<TextBox>(dialog, "txtCode").Text = "TO" + Run;
+                                dialog.Save();
+                                Settle(dialog);
+                                Field<TextBox>(dialog, "txtCode").Text = "TE" + Run;
+                                dialog.Save();
+                                Settle(dialog, () => dialog.DialogResult != DialogResult.None);
+                            }
+                            finally
+                            {
+                                done = true;
+                                if (dialog.Visible) dialog.Close();
+                            }
+                        }
+                        else if (form is TariffExtraChargeDialog charge) charge.Save();
+                        else form.Close();
+                    });
+                });
+                var kept = TariffAPI.Instance.Find(saved.Id).ExtraCharges;
+                Assert.Equal(2, kept.Count);
+                Assert.False(Assert.Single(kept, x => x.Id == 1).Active);
+            }
+        });
+
         // Billing > Edit Rule (a record page): Search lists the stored rules that match the typed text.
         [Fact]
         public void RecordPageSearchFiltersTheStoredRules() => Ui.Run(() =>

@@ -319,10 +319,10 @@ namespace Zentalia.Billing.Interfaces
         private bool inValidReactiveRate()
         {
             Validator.HideValidation(txtReactiveRate);
-            // The cast assumes a meter class is selected. InValid runs IsSelected on cboMeterClass
-            // in the same expression, but the | operator still evaluates this call when nothing is
-            // selected.
-            if ((MeterClass)cboMeterClass.SelectedValue == MeterClass.TOU
+            // The nullable cast allows no meter class to be selected. InValid runs IsSelected on
+            // cboMeterClass in the same expression, but the | operator still evaluates this call
+            // when nothing is selected.
+            if ((MeterClass?)cboMeterClass.SelectedValue == MeterClass.TOU
                 && !Domain.Helpers.Validator.IsNumeric(txtReactiveRate.Text))
             {
 
@@ -439,13 +439,13 @@ namespace Zentalia.Billing.Interfaces
             _bindingMinimumCharge.EndEdit();
             // Removed charges that were already saved are added back as inactive, so the service
             // receives them as removals. They were taken out of the bound list only for display.
-            Model.TariffMinimumCharges.AddRange(_removetariffMinimumCharges);
+            Model.TariffMinimumCharges.AddRange(_removetariffMinimumCharges.Except(Model.TariffMinimumCharges).ToList());
 
             // Rows with AccountItemId 0 were never given an account item and are dropped before
             // saving.
             Model.TariffMinimumCharges.RemoveAll(x => x.AccountItemId == 0);
             _bindingExtraCharge.EndEdit();
-            Model.ExtraCharges.AddRange(_removeTariffExtraCharge);
+            Model.ExtraCharges.AddRange(_removeTariffExtraCharge.Except(Model.ExtraCharges).ToList());
         }
 
         public async void Save()
