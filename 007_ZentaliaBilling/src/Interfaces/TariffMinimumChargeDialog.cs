@@ -166,9 +166,9 @@ namespace Zentalia.Billing.Interfaces
         private bool InValidEffectiveFrom()
         {
             var mc = Tariff.TariffMinimumCharges;
-            // This check applies only when more than one charge already exists and a latest charge
+            // This check applies only when at least one charge already exists and a latest charge
             // was picked up in Read.
-            if (mc?.Count() > 1 && MinimumCharge != null)
+            if (mc?.Count() > 0 && MinimumCharge != null)
             {
                 dtpEffectiveFrom.HideValidation();
                 // Only inserts must start after the latest period. Edits keep their own dates
