@@ -202,7 +202,8 @@ namespace Zentalia.Billing.Interfaces
                 // mark.
                 row.Cells[colCurrency.Name].ErrorText = string.Empty;
                 // A null cell is treated like 0, so both count as "no currency selected".
-                if (((int?)row.Cells[colCurrency.Name].Value ?? 0) == 0)
+                var currencyText = row.Cells[colCurrency.Name].Value?.ToString();
+                if (string.IsNullOrEmpty(currencyText) || currencyText == "0")
                 {
                     row.Cells[colCurrency.Name].ErrorText = Resources.MsgPleaseSelectValue;
                     isInValidGrid = true;
