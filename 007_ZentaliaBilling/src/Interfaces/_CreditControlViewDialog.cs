@@ -126,6 +126,7 @@ namespace Zentalia.Billing.Interfaces
             
             if (e.RowIndex != -1 && e.ColumnIndex == _colIsIgnored.Index)
             {
+                if (e.RowIndex != dgv.CurrentRow?.Index) return;
                 TreeGridNode? node = dgv.CurrentNode;
                 if (node.Level == 1)
                 {
@@ -344,16 +345,16 @@ namespace Zentalia.Billing.Interfaces
         public void Write()
         {
             dgv.EndEdit();
-                    // Only ticked rows with a nonzero Id are added, and the Id cell holds a long.
+                    // Only rows with a nonzero Id are added, and the Id cell holds a long.
                     // Entries are appended to Ignoreds without being cleared first, so saving
                     // twice adds the same rows again.
-                    var childRows = dgv.Rows.OfType<TreeGridNode>().Where(x => x.Tag is CreditControlDetail && (bool?)x.Cells[_colIsIgnored.Name].Value == true).ToList();
+                    var childRows = dgv.Nodes.OfType<TreeGridNode>().SelectMany(p => p.Nodes.OfType<TreeGridNode>()).Where(x => x.Tag is CreditControlDetail).ToList();
                     foreach (var crow in childRows)
                     {
                         CreditIgnored ignore = new CreditIgnored()
                             {
-                                Id = (long?)crow.Cells[colId.Name].Value ?? 0,
-                                IsIgnored = (bool?)crow.Cells[_colIsIgnored.Name].Value ?? false
+                                Id = (long?)crow.Cells[colId.Index].Value ?? 0,
+                                IsIgnored = (bool?)crow.Cells[_colIsIgnored.Index].Value ?? false
                             };
                             if (ignore.Id != 0)
                             {
