@@ -177,7 +177,7 @@ namespace Zentalia.Billing.Logics
             // string.
             if (dig.ShowDialog() == DialogResult.OK)
             {
-                var path = Path.GetTempPath();
+                var path = dig.FileName;
 
                 lines.ForEach((string line) =>
                 {
