@@ -144,14 +144,14 @@ namespace MelneDor.Components.Components
         }
 
         /// <summary>
-        /// Read enumerates DataSources, ComboBoxExtraProperties, ExtraDatas and the company and
-        /// branch lists directly, so all must be set first. Nodes are added without clearing the
+        /// Read enumerates ComboBoxExtraProperties, ExtraDatas and the company and branch lists
+        /// directly, so all must be set first. A null DataSources adds no nodes. Nodes are added without clearing the
         /// existing ones, so a second call appends a second copy of the tree.
         /// </summary>
         public void Read()
         {
             //first load source property
-            foreach (var source in DataSources)
+            foreach (var source in DataSources ?? Enumerable.Empty<ValueObject>())
             {
                 TreeGridNode row = dgv.Nodes.Add();
 
