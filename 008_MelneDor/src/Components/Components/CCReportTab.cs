@@ -65,7 +65,7 @@ namespace MelneDor.Components.Components
 
         public int? GetActiveReportIndex()
         {
-            if (ActiveButton == null)
+            if (ActiveButton == null || !pnlItems.Controls.Contains(ActiveButton))
                 return null;
 
             // This is a position in pnlItems. It follows Details ordered by Index, because buttons
