@@ -251,7 +251,7 @@ namespace MelneDor.Components.Components
         private void ChkPrintAllRequestInGruop_CheckedChanged(object sender, EventArgs e)
         {
             SaveSetting();
-            View();
+            RefreshReport();
         }
 
         #endregion Event report changed
