@@ -152,7 +152,7 @@ namespace MelneDor.Components.Components
 				// Skips redisplay when the restored debt has the same query date as the one shown,
 				// or Consts.MIN_DATE when none is shown.
 				if ((consumerDebtData?.ConsumerId ?? 0) == ConsumerId
-					&& consumerDebtData.QueryDate == (_consumerDebt == null ? Consts.MIN_DATE : _consumerDebt.QueryDate))
+					&& consumerDebtData?.QueryDate == (_consumerDebt == null ? Consts.MIN_DATE : _consumerDebt.QueryDate))
 					return;
 				_consumerDebt = consumerDebtData;
 				await prepareShowConsumerDebt(refreshCurrent);
