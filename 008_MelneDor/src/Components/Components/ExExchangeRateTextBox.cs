@@ -199,6 +199,7 @@ namespace MelneDor.Components.Components
             if (Executing || NotAllowShowExchangeRate()) return;
             if (MultipleCurrencyOption)
             {
+                btnSelectCurrency.Visible = true;
                 // The list is rebuilt on each open and leaves out the source currency. Each item's
                 // Tag holds the currency id.
                 btnSelectCurrency.DropDownItems.Clear();
@@ -281,8 +282,8 @@ namespace MelneDor.Components.Components
                 return;
             }
             // With riel as source and exactly one other currency, the target is chosen
-            // automatically. Otherwise the target stays 0 and the currency menu lets the user pick
-            // one.
+            // automatically. Otherwise the target is 0 until the user picks one from the currency
+            // menu, and a picked target is kept.
             if (CurrencyId == CurrencyConstants.KHR_ID)
             {
                 var otherCurrencies = Logics.CCShareValue.Instance
@@ -294,7 +295,7 @@ namespace MelneDor.Components.Components
                 }
                 else
                 {
-                    ToCurrencyId = 0;
+                    if (!otherCurrencies.Any(x => x.Id == ToCurrencyId)) ToCurrencyId = 0;
                     _multipleCurrencyOption = true;
                 }
             }
