@@ -204,6 +204,21 @@ namespace Zentalia.Tests
             Assert.Equal(ExSearchType.Lookup, JsonHelper.DeserializeObject<ExSearchComboMetaData>(ControlTypeAPI.Instance.Find(Row(page, lookup).Id).MetaData).ExSearchType);
         }));
 
+        // A request form's text box of a type with a prefix: a value read back with the prefix, then one typed without
+        // it, keeps the second value as typed (the prefix box is not left ticked from the first).
+        [Fact]
+        public void TextBoxExtendKeepsAValueWithoutThePrefixAfterOneWithIt() => Ui.Run(() =>
+        {
+            var type = new ControlType { StaticControlType = StaticControlType.TextBoxExtend, MetaData = JsonHelper.SerializeObject(new TextBoxExtendMetaData { Prefix = "+855", UsePrefix = true }) };
+            using (var control = MelneDor.Components.DynamicControlHelper.GetControl(type, new Request(), new Field()))
+            {
+                MelneDor.Components.DynamicControlHelper.SetControlValue(control, "+85512345678");
+                Assert.Equal("+85512345678", MelneDor.Components.DynamicControlHelper.GetControlValue(control));
+                MelneDor.Components.DynamicControlHelper.SetControlValue(control, "012345678");
+                Assert.Equal("012345678", MelneDor.Components.DynamicControlHelper.GetControlValue(control));
+            }
+        });
+
         // From a request form the combo box dialog gets the type's Id only: it reads the saved type, and a new option
         // is added to it (the type is updated, not added again).
         [Fact]

@@ -49,6 +49,7 @@ namespace MelneDor.Components.Components {
         /// ticked. Only the prefix and suffix already set are stripped, so set them before Text.
         /// </summary>
         private void refreshText() {
+            this.chkPrefix.Checked = this.chkSuffix.Checked = false;
             if (string.IsNullOrEmpty(_text)) {
                 txtTextBox.Text = string.Empty;
             } else {
