@@ -77,7 +77,7 @@ namespace MelneDor.Components
                         // A child value that is still among the filtered items is kept; otherwise
                         // it falls back to the first default entry, or is cleared when there is no
                         // default.
-                        var isAlreadyHadValue = filterData?.Any(x => x.Value == previouseSelectedValue) == true;
+                        var isAlreadyHadValue = filterData?.Any(x => x.Id == previouseSelectedValue) == true;
                         if (isAlreadyHadValue)
                         {
                             continue;
@@ -87,7 +87,7 @@ namespace MelneDor.Components
                         if (hasDefaultDatas)
                         {
                             var defaultValue = customValues?.FirstOrDefault(x => x.IsDefault)?.Value ?? string.Empty;
-                            filteredComboBoxCell.Value = filterData?.FirstOrDefault(x => x.Id == defaultValue);                            
+                            filteredComboBoxCell.Value = filterData?.FirstOrDefault(x => x.Id == defaultValue)?.Id;                            
                         }
                         else
                         {
