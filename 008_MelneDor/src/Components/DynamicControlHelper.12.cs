@@ -120,7 +120,9 @@ public static partial class DynamicControlHelper
 		}
 
 		// Typed text that matches no existing display text becomes a new list entry.
-		if (autoComboBoxTuple.colMetaData.Datasource?.Any(x => x.DisplayText == autoComboBoxTuple.cbo.Text) != true)
+		if (autoComboBoxTuple.colMetaData.CanInputValue &&
+			!string.IsNullOrWhiteSpace(autoComboBoxTuple.cbo.Text) &&
+			autoComboBoxTuple.colMetaData.Datasource?.Any(x => x.DisplayText == autoComboBoxTuple.cbo.Text) != true)
 		{
 			// The new entry's id goes below every existing id so it never collides with a real
 			// one. For example, ids {5, 12} give a minimum of 5, which is reset to -99 and becomes
@@ -236,6 +238,11 @@ public static partial class DynamicControlHelper
 				var formatRow = (DataGridViewRow)(index == row.Index ? row : null);
 				if (formatRow == null)
 				{
+					if (index >= ((DataGridView)dgv.dgv).Rows.Count)
+					{
+						break;
+					}
+
 					formatRow = ((DataGridView)dgv.dgv).Rows[index];
 					// Rows filled after the first get the meter, the remove icon and a 1-based row
 					// number. Their meter cell is then locked.
