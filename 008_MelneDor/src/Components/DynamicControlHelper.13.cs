@@ -42,9 +42,9 @@ namespace MelneDor.Components
             var txt = new TextBox();
             var pnl = new Panel();
             var pictureBox = new PictureBox();
-            // PasswordChar of a new TextBox is kept so the toggle can restore it; the box then
+            // A mask character is kept so the toggle can restore it; the box then
             // starts with plain text shown and the "hide" image.
-            var passwordChar = txt.PasswordChar;
+            var passwordChar = txt.PasswordChar == '\0' ? '*' : txt.PasswordChar;
             txt.PasswordChar = '\0';
 
             txt.Margin = default;
