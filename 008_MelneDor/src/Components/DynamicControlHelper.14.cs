@@ -27,12 +27,12 @@ namespace MelneDor.Components
             if (valueObject != null)
             {
                 // Only the first visible Default-type item counts. Its position is taken before
-                // the blank is inserted.
+                // the blank is inserted, and moved one place to allow for it.
                 var defaultId = valueObject.FirstOrDefault(x => x.Type == ValueObjectType.Default && x.IsHidden == false);
                 var indexSelected = 0;
                 if (defaultId != null)
                 {
-                    indexSelected = valueObject.Select((vo, i) => new { vo, i }).First(x => x.vo.Id == defaultId.Id).i;
+                    indexSelected = valueObject.Select((vo, i) => new { vo, i }).First(x => x.vo.Id == defaultId.Id).i + 1;
                 }
                 valueObject.Insert(0, new ValueObject() { Id = "0", Name = "", Type = ValueObjectType.Default, IsHidden = false });
                 cbo.DataSource = valueObject;
@@ -93,11 +93,12 @@ namespace MelneDor.Components
                     // index is valid for the CheckedListBox because items were added in list
                     // order.
                     int index = valueObject.IndexOf(valueObject.First(x => x.ParentId == requestChecklistBoxData.ParentId && x.Value == requestChecklistBoxData.Value));
+                    var previousMode = checkList.SelectionMode;
                     checkList.SelectionMode = SelectionMode.One;
                     checkList.SetItemChecked(index, true);
-                    // The selection mode always ends as MultiExtended, whatever it was before this
+                    // The selection mode is put back to what it was before this
                     // call.
-                    checkList.SelectionMode = SelectionMode.MultiExtended;
+                    checkList.SelectionMode = previousMode;
                 }
             }
         }
@@ -109,7 +110,7 @@ namespace MelneDor.Components
                 var indexSelected = 0;
                 if (defaultId != null)
                 {
-                    indexSelected = valueObject.Select((vo, i) => new { vo, i }).First(x => x.vo.Id == defaultId.Id).i;
+                    indexSelected = valueObject.Select((vo, i) => new { vo, i }).First(x => x.vo.Id == defaultId.Id).i + 1;
                 }
                 valueObject.Insert(0, new ValueObject { Id = "0", Text = "", Type = ValueObjectType.Default, IsHidden = false });
                 cbo.DataSource = valueObject;
@@ -130,7 +131,7 @@ namespace MelneDor.Components
                 var indexSelected = 0;
                 if (defaultId != null)
                 {
-                    indexSelected = valueObject.Select((vo, i) => new { vo, i }).First(x => x.vo.Id == defaultId.Id).i;
+                    indexSelected = valueObject.Select((vo, i) => new { vo, i }).First(x => x.vo.Id == defaultId.Id).i + 1;
                 }
                 valueObject.Insert(0, new ValueObject { Id = "0", Text = "", Type = ValueObjectType.Default, IsHidden = false });
                 cbo.DataSource = valueObject;
@@ -154,7 +155,7 @@ namespace MelneDor.Components
                 var indexSelected = 0;
                 if (defaultId != null)
                 {
-                    indexSelected = valueObject.Select((vo, i) => new { vo, i }).First(x => x.vo.Id == defaultId.Id).i;
+                    indexSelected = valueObject.Select((vo, i) => new { vo, i }).First(x => x.vo.Id == defaultId.Id).i + (addFistIndex ? 1 : 0);
                 }
                 if (addFistIndex)
                 {
@@ -181,7 +182,7 @@ namespace MelneDor.Components
                 var indexSelected = 0;
                 if (defaultId != null)
                 {
-                    indexSelected = valueObject.Select((vo, i) => new { vo, i }).First(x => x.vo.Id == defaultId.Id).i;
+                    indexSelected = valueObject.Select((vo, i) => new { vo, i }).First(x => x.vo.Id == defaultId.Id).i + 1;
                 }
                 valueObject.Insert(0, new ValueObject { Id = "0", Text = "", Type = ValueObjectType.Default, IsHidden = false });
                 cbo.ValueMember = "Text";
@@ -204,7 +205,7 @@ namespace MelneDor.Components
                 var indexSelected = 0;
                 if (defaultId != null)
                 {
-                    indexSelected = valueObject.Select((vo, i) => new { vo, i }).First(x => x.vo.Id == defaultId.Id).i;
+                    indexSelected = valueObject.Select((vo, i) => new { vo, i }).First(x => x.vo.Id == defaultId.Id).i + 1;
                 }
                 valueObject.Insert(0, new ValueObject { Id = "0", Text = "", Type = ValueObjectType.Default, IsHidden = false });
                 cbo.DataSource = valueObject;
@@ -228,7 +229,7 @@ namespace MelneDor.Components
                 var indexSelected = 0;
                 if (defaultId != null)
                 {
-                    indexSelected = valueObject.Select((vo, i) => new { vo, i }).First(x => x.vo.Id == defaultId.Id).i;
+                    indexSelected = valueObject.Select((vo, i) => new { vo, i }).First(x => x.vo.Id == defaultId.Id).i + 1;
                 }
                 valueObject.Insert(0, new ValueObject { Id = "0", Text = "", Type = ValueObjectType.Default, IsHidden = false });
                 cbo.DataSource = valueObject;
@@ -249,7 +250,7 @@ namespace MelneDor.Components
                 var indexSelected = 0;
                 if (defaultId != null)
                 {
-                    indexSelected = valueObject.Select((vo, i) => new { vo, i }).First(x => x.vo.Id == defaultId.Id).i;
+                    indexSelected = valueObject.Select((vo, i) => new { vo, i }).First(x => x.vo.Id == defaultId.Id).i + 1;
                 }
                 valueObject.Insert(0, new ValueObject { Id = "0", Text = "", Type = ValueObjectType.Default, IsHidden = false });
                 cbo.DataSource = valueObject;
