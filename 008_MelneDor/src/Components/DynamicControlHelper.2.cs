@@ -128,10 +128,10 @@ namespace MelneDor.Components
                     view.Enabled = false && true;
                     var currentRow = view.CurrentRow;
                     // Clicks on the header row, or on any row other than the one holding the
-                    // current cell, change nothing; the grid stays disabled until later code
-                    // re-enables it.
+                    // current cell, change nothing; the grid is enabled again before returning.
                     if (e.RowIndex < 0 || e.RowIndex!=view.CurrentCell.RowIndex)
                     {
+                        view.Enabled = true;
                         return;
                     }
                     if (view.Columns[e.ColumnIndex].Name == Constants.SpecialColumnName[SpecialColumn.UnlockRowToEdit])
@@ -1000,9 +1000,9 @@ namespace MelneDor.Components
                             foreach (var sepecialField in allChildColumns)
                             {
                                 var ctrl = ctrlHelper.Controls.Find(sepecialField.KeyName, true).FirstOrDefault();
-                                // The special-column handling reads view.SelectedRows[0], so it
-                                // expects at least one selected row.
-                                ActivateCurrentEditControl(ctrl as Control, view.SelectedRows[0].Index, cell.ColumnIndex, a =>
+                                // The special-column handling works on the row whose value
+                                // changed.
+                                ActivateCurrentEditControl(ctrl as Control, e.RowIndex, cell.ColumnIndex, a =>
                                 {
                                     if (a is DataGridViewComboBoxEditingControl)
                                     {
@@ -1014,7 +1014,7 @@ namespace MelneDor.Components
 
 
                             ActivateCurrentEditControl(ctrlHelper.Controls.Find(fieldName, true).FirstOrDefault(),
-                                 view.SelectedRows[0].Index, cell.ColumnIndex, a =>
+                                 e.RowIndex, cell.ColumnIndex, a =>
                                  {
                                      int rowIndex = dgv.CurrentRow.Index;
                                      Func<string, string> wrapReturn = (value) =>
@@ -1056,8 +1056,8 @@ namespace MelneDor.Components
                                          }
                                          else if (a is DataGridViewComboBoxEditingControl)
                                          {
-                                             ((DataGridViewComboBoxEditingControl)a).SelectedIndex -= 3;
-                                             ((DataGridViewComboBoxEditingControl)a).Text += wrapReturn("1");
+                                             ((DataGridViewComboBoxEditingControl)a).SelectedIndex = -1;
+                                             ((DataGridViewComboBoxEditingControl)a).Text += wrapReturn("");
                                          }
 
                                          // The changed cell is cleared after each special column
