@@ -409,7 +409,7 @@ namespace MelneDor.Components
                         else
                         {
                             var dialog = new CustomerSearchDialog(txtSearch.Text, metaData.CustomerSearchType, searchKey);
-                            dialog.SelectConsumerLevel = frm.SelectConsumerLevel;
+                            if (frm != null) dialog.SelectConsumerLevel = frm.SelectConsumerLevel;
                             if (dialog.ShowDialog() == DialogResult.OK)
                             {
                                 consumer = dialog.Consumer;
