@@ -463,6 +463,7 @@ namespace MelneDor.Components
 			{
 				cbo.ExtDataSourceFn = p => TBaseAPILogic<PowerTariff, int, PowerTariffAPI>.Instance.List<PowerTariffListModel>(p as ISearchModel).Select(x => new DropDownItemModel() { Id = x.Id, Code = x.ToString(), Name = x.ToString(), ItemObject = new ValueObject { Id = x.Id.ToString(), Value = "", KeyName = "", DisplayText = x.ToString(), RowIndex = 0, ValueType = Domain.Enums.ValueType.Lookup } }).ToList();
 				var search = new TariffSearch() { CompanyId = CCShareValue.Instance.Company.Id };
+				cbo.ExtSearchParamFn = () => search;
 				cbo.CustomSearchForm = () => new ExCommonSearch(typeof(Tariff));
 			}
 		}
