@@ -323,7 +323,7 @@ namespace MelneDor.Components
                 foreach (RadioButton radio in radios.Controls)
                 {
                     // Unlike SetControlValue, radios are matched on Id here.
-                    if ((defaultValue != null) && ((radio.Tag as ValueObject)!=null ? radioValue.Id == ((ValueObject)radio.Tag)?.Id : false))
+                    if ((radioValue != null) && ((radio.Tag as ValueObject)!=null ? radioValue.Id == ((ValueObject)radio.Tag)?.Id : false))
                     {
                         radio.Checked = true;
                     }
