@@ -349,6 +349,21 @@ namespace Zentalia.Tests
             });
         });
 
+        // A form laid out top to down in two columns (as its preview renders it): five one-row fields fill the first
+        // column, then the second from its top, and none is left off the form.
+        [Fact]
+        public void AFormLaidOutTopToDownInTwoColumnsShowsEveryField() => Ui.Run(() =>
+        {
+            var type = new MelneDor.Domain.Models.ControlType { Id = 1, StaticControlType = MelneDor.Domain.Enums.StaticControlType.TextBox };
+            var fields = Enumerable.Range(1, 5).Select(i => new MelneDor.Domain.Models.Field { Id = i, Name = "F" + i, DisplayLabel = "Field " + i, ControlTypeId = 1, DisplayOrder = i }).ToList();
+            using (var panel = new Panel())
+            {
+                var tags = MelneDor.Components.DynamicControlHelper.Render(panel, new List<MelneDor.Domain.Models.ControlType> { type }, fields, MelneDor.Domain.Enums.ColumnCount.Two, MelneDor.Domain.Enums.ControlDirection.TopToDown, new MelneDor.Domain.Models.Request());
+                Assert.Equal(new[] { 1, 2, 3, 4, 5 }, tags.Select(x => x.FieldId).ToArray());
+                Assert.Equal(tags[0].Control.Top, tags[3].Control.Top);
+            }
+        });
+
         // Customer Care > Setting: a tag, a priority and a template (through its own dialog), each added from its page.
         [Fact]
         public void TagPriorityAndTemplateAreAddedFromTheirPages() => Ui.Run(() =>

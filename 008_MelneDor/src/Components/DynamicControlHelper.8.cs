@@ -191,9 +191,9 @@ namespace MelneDor.Components
             {
                 var controlType = controlTypes?.FirstOrDefault(x => x.Id == field.ControlTypeId);
                 if (controlType == null) continue;
-                // Only cells at or below the row of the last placed field are searched, so a later
-                // field never fills a gap above an earlier one.
-                var cells = matrix.Where(x => x.Available && x.Row >= lastAddedRow);
+                // In horizontal layout only cells at or below the row of the last placed field are
+                // searched, so a later field never fills a gap above an earlier one.
+                var cells = matrix.Where(x => x.Available && (controlDirection != ControlDirection.LeftToRight || x.Row >= lastAddedRow));
                 switch (controlDirection)
                 {
                     case ControlDirection.LeftToRight:
