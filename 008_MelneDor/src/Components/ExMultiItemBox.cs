@@ -73,8 +73,8 @@ namespace MelneDor.Components
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public new bool Enabled
         {
-            get { return ReadOnly; }
-            set { ReadOnly = value; }
+            get { return !ReadOnly; }
+            set { ReadOnly = !value; }
         }
 
         public ExMultiItemBox()
