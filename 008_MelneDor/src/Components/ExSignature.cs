@@ -68,6 +68,7 @@ namespace MelneDor.Components
             set
             {
                 _media = value;
+                this.failedGetMedia = false;
                 this.SetProfilePicture();
             }
         }
@@ -175,11 +176,11 @@ namespace MelneDor.Components
 
         private async void changeValue(string id)
         {
-            // Same id as now: reassigning Media reloads the image and raises MediaChanged, without
+            // Same id as now: the image is reloaded and MediaChanged raised, without
             // a new lookup.
             if (id == Value)
             {
-                Media = Media;
+                this.SetProfilePicture();
                 return;
             }
             Media media = null;
@@ -188,6 +189,7 @@ namespace MelneDor.Components
                 media = MediaAPI.Instance.FindMedia(id);
                 return true;
             });
+            Media = media;
             // A lookup failure is remembered only for an id that converts to a non-empty Guid;
             // other ids just clear the media.
             if (media == null && id.ToGuid() != Guid.Empty)
@@ -195,7 +197,6 @@ namespace MelneDor.Components
                 failedGetMedia = true;
                 initialValue = id;
             }
-            Media = media;
         }
         /// <summary>
         /// Shows the placeholder when there is no URL and returns without raising MediaChanged.
@@ -462,9 +463,9 @@ namespace MelneDor.Components
             {
                 picSignature.Image = Placeholder ?? Resources.imgSignature;
             }
-            if (invokeEvent && Refreshed != null)
+            if (invokeEvent)
             {
-                Refreshed.Invoke(this, EventArgs.Empty);
+                Refreshed?.Invoke(this, EventArgs.Empty);
                 this.valueChange();
             }
         }
