@@ -233,6 +233,10 @@ namespace MelneDor.Components.Interface
                 bool isMark = (bool)(row.Cells[_colMark.Name].Value ?? false);
                 var copyFrom = row.Cells[colCopyFrom.Name].Value?.ToString() ?? string.Empty;
                 var dataCol = dgvCopyDatas.Columns[copyFrom];
+                if (dataCol == null)
+                {
+                    continue;
+                }
                 if (isMark)
                 {
                     dataCol.DefaultCellStyle.ForeColor = dataCol.DefaultCellStyle.SelectionForeColor = System.Drawing.Color.Black;
@@ -411,7 +415,7 @@ namespace MelneDor.Components.Interface
                         var dataRow = dgvCopyDatas.Rows[dataRowIndex];
                         foreach (DataGridViewCell cell in row.Cells.OfType<DataGridViewCell>().Where(x => x.Visible && !ignoreColumnIndexes.Contains(x.ColumnIndex)))
                         {
-                            var findDataColumn = allowColumns.FirstOrDefault(x => x.Index == cell.ColumnIndex);
+                            var findDataColumn = allowColumns.FirstOrDefault(x => x.Index == cell.ColumnIndex && !x.Frozen);
                             if (findDataColumn == null)
                             {
                                 continue;
@@ -559,7 +563,7 @@ namespace MelneDor.Components.Interface
                             // appending.
                             var length = row.Cells.OfType<DataGridViewCell>().Where(x => x.Visible && x.ColumnIndex != removeColumn.Index);
                             var emptyLength = length.Where(x => string.IsNullOrEmpty(x.Value?.ToString() ?? string.Empty));
-                            if (length.Count() == emptyLength.Count())
+                            if (!row.IsNewRow && length.Count() == emptyLength.Count())
                             {
                                 destinationGridView.Rows.Remove(row);
                                 // Step back so the row that slid into this index after the removal
