@@ -243,13 +243,13 @@ namespace MelneDor.Components.Interface
                                         List<ControlType> controlTypesTrimmed = new List<ControlType>();
 
 
-                                        var refField = this.Form?.Fields.Find(x => x.Name == ((ControlTag)refTag.Control.Tag).PropertyName);
+                                        var refField = this.Form?.Fields.Find(x => x.Name == refTag.PropertyName);
                                         ControlType? controlTypePrimaryName = null;
                                         // With a PrimaryFieldId of 0, the data source type comes
                                         // from the referenced field's
                                         // FilterDependentControlTypeId, and it is null when that
                                         // is unset. Otherwise it comes from the PrimaryFieldId.
-                                        if (((ControlTag)refTag.Control.Tag).PrimaryFieldId == 0)
+                                        if (refTag.PrimaryFieldId == 0)
                                         {
                                             controlTypePrimaryName = refField != null && refField.FilterDependentControlTypeId != null
                                                                     ? controlTypes.FirstOrDefault(x => x.Id == refField.FilterDependentControlTypeId)
@@ -257,7 +257,7 @@ namespace MelneDor.Components.Interface
                                         }
                                         else
                                         {
-                                            controlTypePrimaryName = controlTypes.FirstOrDefault(x => x.Id == ((ControlTag)refTag.Control.Tag).PrimaryFieldId);
+                                            controlTypePrimaryName = controlTypes.FirstOrDefault(x => x.Id == refTag.PrimaryFieldId);
                                         }
 
                                         var controlTrimmedData = DynamicControlHelper.GetComboBoxItemDataSource(controlTypePrimaryName, null, cbExtraDatas);
@@ -445,15 +445,15 @@ namespace MelneDor.Components.Interface
                                 // With a document present, the from date is compared against the
                                 // transactional date for the corporate plan. A mismatch prompts
                                 // the user to adopt that date.
-                                if (document != null)
+                                if (document != null && corpa != null)
                                 {
                                     var documentTransactionId = document.DocumentTransactionId;
 
                                     // Only a decision rule containing a rule on FieldId 12 drives
                                     // this check.
                                     var ttd = this.Form.DecisionRules.FirstOrDefault(y => y.Rules.Any(z => z.FieldId == 12));
-                                    // corpa is dereferenced without a null check. A document with
-                                    // no corporate plan throws at this point.
+                                    // corpa is known to be present here, because the block is
+                                    // entered only when a corporate plan is selected.
                                     var corporatePlanId = corpa.Id;
                                     if (ttd != null)
                                     {
