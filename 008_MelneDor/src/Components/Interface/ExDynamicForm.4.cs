@@ -330,7 +330,7 @@ namespace MelneDor.Components.Interface
                         // I know it's hard to understand. But PreviewReportRequestIds contains two kind of report models. First one, reports which need to be printed. The rest of them are remaining reports which are read only and do not need to be printed.
                         // We have to filter by only reports which need to be printed. These are displayed on print dialog.
                         // We can distinguish report, which need to printed, with other reports by this format of field name: RPT_PrintingFormCertificateOfIncome_ReportName
-                        int printedReportCount = DataSourceAPILogic.Instance.CountPrintedReport(string.Format(Constants.PrintedFieldDisplayNameFormat, this.PreviewReportRequestIds.Join()));
+                        int printedReportCount = DataSourceAPILogic.Instance.CountPrintedReport(string.Format(Constants.PrintedFieldDisplayNameFormat, previewReportRequestIds.Join()));
                         if (printedReportCount > 0)
                         {
                             System.Windows.Forms.DialogResult confirmationResult = MessageBox.Show(string.Format(Zentalia.Domain.Resources.ConfirmToPrintReport, selectedReportTemplateName), Zentalia.Domain.Resources.QuestionMessageBoxTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
