@@ -74,6 +74,7 @@ namespace MelneDor.Components.Interface
             var separator = new ToolStripSeparator();
 
             var separatorIndex = 0;
+            var separatorIndexAll = 0;
             var rowIndex = 0;
             var addedReports = new List<int>();
             // The sort by IsCurrentTransition puts reports of other transitions before those of
@@ -86,6 +87,9 @@ namespace MelneDor.Components.Interface
                     continue;
 
                 addedReports.Add(report.ReportSourceId);
+
+                var visibleCount = reportsMenuStrip.Count;
+                var allCount = reportsMenuStripAll.Count;
 
                 if (RequestsPreviewForms?.Any() ?? false)
                 {
@@ -121,12 +125,12 @@ namespace MelneDor.Components.Interface
                     });
                 }
 
-                // Records the row where the transition group changes. rowIndex counts every
-                // distinct report, including ones not visible for this request, so with reports A
-                // (other), B (other), C (current) the separator goes in at index 2.
+                // Records the row where the transition group changes, counted separately in each
+                // list from the items added before this report.
                 if (isCurrentTransition != null && isCurrentTransition != report.IsCurrentTransition)
                 {
-                    separatorIndex = rowIndex;
+                    separatorIndex = visibleCount;
+                    separatorIndexAll = allCount;
                 }
 
                 isCurrentTransition = report.IsCurrentTransition;
@@ -148,7 +152,9 @@ namespace MelneDor.Components.Interface
                 // separator is added.
                 if(separatorIndex > 0) {
                     reportSubMenuStrip.DropDownItems.Insert(separatorIndex, new ToolStripSeparator());
-                    reportSubMenuStripAll.DropDownItems.Insert(separatorIndex, new ToolStripSeparator());
+                }
+                if(separatorIndexAll > 0) {
+                    reportSubMenuStripAll.DropDownItems.Insert(separatorIndexAll, new ToolStripSeparator());
                 }
 
                 reportMenuStrip.Items.Add(reportSubMenuStrip);
@@ -199,9 +205,8 @@ namespace MelneDor.Components.Interface
 
             var reports = await this.RunAsync(() => TBaseAPILogic<ReportSource,int,ReportSourceAPILogic>.Instance.GetSpecificTransitionReportSource(param));
 
-            // A null result makes this test false, so only an empty list shows the message; a null
-            // list is passed on to the menu builder.
-            if (!reports?.Any() ?? false)
+            // A null or empty result shows the message instead of building the menu.
+            if (!(reports?.Any() ?? false))
             {
                 MsgBox.ShowInformation(Resources.NoReportTransition, Text);
                 return;
