@@ -54,10 +54,11 @@ namespace MelneDor.Components.Interface
             System.Windows.Forms.DateTimePicker refDtp = dtp;
 
             var debounceMeetingDate = new DebounceDispatcher();
+            bool settingMeetingDate = false;
 
             dtp.ValueChanged += (s, e) =>
             {
-                if (!_userUpdateValue) return;
+                if (!_userUpdateValue || settingMeetingDate) return;
 
                 // The first change of a field that already has a saved value is only recorded, so
                 // the stored meeting date is not moved when the form loads.
@@ -68,8 +69,8 @@ namespace MelneDor.Components.Interface
                 }
 
                 // Rapid ValueChanged events within 100 ms fold into one lookup. Setting the value
-                // again below can raise ValueChanged on this same picker, and the debounce limits
-                // that loop.
+                // again below can raise ValueChanged on this same picker, and that change is
+                // skipped.
                 debounceMeetingDate.Debounce(100, async p =>
                 {
                     string value = DynamicControlHelper.GetControlValue(refDtp, true);
@@ -94,7 +95,9 @@ namespace MelneDor.Components.Interface
                         date = await dtp.RunAsync<DateTime>(() => BrideriaBillingAPI.Instance.GetExpectedWorkDate(date, days));
                     }
 
+                    settingMeetingDate = true;
                     DynamicControlHelper.SetControlValue(dtp, date.ToString(Formats.RequestDataDateTimeFormat), null, refDtp.CustomFormat);
+                    settingMeetingDate = false;
                 }, null, System.Windows.Threading.DispatcherPriority.ApplicationIdle);
             };
         }
@@ -217,7 +220,8 @@ namespace MelneDor.Components.Interface
             dtp.GotFocus += (s, e) => OnDateChanged();
 
             // Runs the same calculation once at setup, so the target date is filled in before the
-            // user touches either picker.
+            // user touches either picker, unless a value is saved or auto values are disallowed.
+            if (!((dtpTransitionMetaData?.NotAutoValueForEmptyData ?? false) && data == null) && string.IsNullOrEmpty(data?.Value))
             debounceNormalDtp.Debounce(100, async p =>
             {
                 string value = DynamicControlHelper.GetControlValue(refDtp, true);
