@@ -93,7 +93,10 @@ namespace MelneDor.Components.Interface
                 this.requestDatas = dataModel.RequestDatas;
                 // The server returns a new RowDate; both the parent and the preview must keep it,
                 // or the next save sends an old RowDate.
-                this.Model.Request.RowDate = dataModel.RowDate;
+                if (this.Model?.Request != null)
+                {
+                    this.Model.Request.RowDate = dataModel.RowDate;
+                }
 
                 // 再跑一次以取得最新幣別
                 if (dataModel.CurrencyId != 0)
