@@ -156,7 +156,8 @@ namespace MelneDor.Components
 
             _list.Insert(index, item);
             _root.Controls.Add(item);
-            _root.Controls.SetChildIndex(item, _root.Controls.Count - 2);
+            var next = index + 1 < _list.Count ? _list[index + 1] : null;
+            _root.Controls.SetChildIndex(item, next != null ? _root.Controls.GetChildIndex(next) : _root.Controls.Count - 2);
             _root.OnAddedTag(item);
         }
     }
