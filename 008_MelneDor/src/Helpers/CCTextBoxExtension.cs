@@ -60,6 +60,7 @@ namespace MelneDor.Helpers
                                 break;
                             }
                         }
+                        if (!contain && row == dgv.CurrentRow) dgv.CurrentCell = null;
                         row.Visible = contain;
                     }
                        
