@@ -26,7 +26,7 @@ namespace MelneDor.Helpers
             // SelectedValue as the matching type.
             List<KeyValuePair<object, object>> list = isValueInt ? source.Select(x => new KeyValuePair<object, object>(x.ValueInt, x.Name)).ToList() : source.Select(x => new KeyValuePair<object, object>(x.ValueText, x.Name)).ToList();
             if (!string.IsNullOrEmpty(all))
-                list.Insert(0, new KeyValuePair<object, object>(isValueInt ? "0" : "", string.Format(ResourcesZentalia.All_, all)));
+                list.Insert(0, new KeyValuePair<object, object>(isValueInt ? (object)0 : "", string.Format(ResourcesZentalia.All_, all)));
 
             // The members are set before DataSource so the binding picks up the key and value
             // columns when the list is attached.
