@@ -75,8 +75,8 @@ namespace MelneDor.Helpers
         public static Dictionary<SpecialSearchParameter, string> SpecialSearchParameterName => new Lazy<Dictionary<SpecialSearchParameter, string>>(() => new Dictionary<SpecialSearchParameter, string>
         {
             {SpecialSearchParameter.ConnectionType, "ConnectionTypeId"},
-            {SpecialSearchParameter.CustomerType, "CustomerTypeId)"},
-            {SpecialSearchParameter.InstallationType, "InstallationTypeId)"},
+            {SpecialSearchParameter.CustomerType, "CustomerTypeId"},
+            {SpecialSearchParameter.InstallationType, "InstallationTypeId"},
         }).Value;
 
         /// <summary>
