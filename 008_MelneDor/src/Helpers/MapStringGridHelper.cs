@@ -202,7 +202,8 @@ namespace MelneDor.Helpers
             // Scrolls to and selects the last duplicate found at this level.
             if (rowFound != null)
             {
-                dgvMapping.FirstDisplayedScrollingRowIndex = rowFound.RowIndex;
+                if (((DataGridViewBand)rowFound).Visible)
+                    dgvMapping.FirstDisplayedScrollingRowIndex = rowFound.RowIndex;
                 ((DataGridViewBand)rowFound).Selected = true;
             }
 
@@ -233,6 +234,7 @@ namespace MelneDor.Helpers
                         if (!node.IsExpanded)
                             node.Expand();
                         var nodeFounds = highlighMatchSearch(dgvMapping, node.Nodes, search, node);
+                        listRowFound.AddRange(nodeFounds);
                         if (string.IsNullOrEmpty(search))
                             ((DataGridViewBand)node).Visible = true;
                         else
