@@ -528,7 +528,7 @@ namespace MelneDor.Helpers
                             RequestDataId = 0,
                             Value = string.Empty,
                             PropertyName = field.DefaultPropertyName,
-                            ValueType = controlType.ValueType
+                            ValueType = controlType?.ValueType ?? ValueType.Text
                         };
                     // An empty outface value falls back to the value mapped from the request,
                     // compared by property name ignoring case.
@@ -666,9 +666,9 @@ namespace MelneDor.Helpers
             if (!string.IsNullOrEmpty(search.Search))
             {
                 // Matches the request number or any non-empty outface value, ignoring case.
-                // RequestDataOutfaces must not be null here.
+                // A null RequestDataOutfaces list matches on the request number only.
                 retVals = retVals.Where(x=>x.Key.RequestNo.ToLower().Contains(search.Search.ToLower()) 
-                || x.Value.RequestDataOutfaces.Where(r => !string.IsNullOrEmpty(r.Value)).Any(r => r.Value.ToLower().Contains(search.Search.ToLower()))).ToList();
+                || (x.Value.RequestDataOutfaces?.Where(r => !string.IsNullOrEmpty(r.Value)).Any(r => r.Value.ToLower().Contains(search.Search.ToLower())) ?? false)).ToList();
             }
             // A negative group id keeps only requests that are not in a group (negative id). Zero
             // applies no group filter, and a positive id keeps only that group.
