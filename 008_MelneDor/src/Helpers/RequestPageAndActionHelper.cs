@@ -292,7 +292,7 @@ namespace MelneDor.Helpers
         public async Task<MelneDor.Domain.SearchModels.SpecificTransitionReportSearch> GetTransitionReportSearchByRequestListModel(RequestListModel request)
         {
             var result = GetTransitionReportSearchByRequestListModel(new List<RequestListModel>() { request });
-            result.StatusTransitionId = result.StatusTransitionId;
+            result.StatusTransitionId = (int)request.LastTransitionId;
             var requests = await _requestPage.GetAdditionalRequestsByRequestListType(request);
             result.RequestIds = requests.Select(x => x.Id).Distinct().ToList();
             return result;
