@@ -1,7 +1,9 @@
+using System.Collections.Generic;
 using System.Windows.Forms;
 using MelneDor.Components;
 using MelneDor.Domain.Enums;
 using MelneDor.Domain.OutfaceModels;
+using MelneDor.Interfaces.SystemForm;
 using Xunit;
 
 namespace Zentalia.Tests
@@ -25,6 +27,25 @@ namespace Zentalia.Tests
                 Assert.Equal(fullName, form.GetType().FullName);
                 Assert.Same(model, form.Model);
             }
+        });
+
+        // A batch download's totals for a request whose earlier bond exceeds the new one: as on the form's grid, the
+        // bond left to pay is 0, not a negative amount that lowers the total saved.
+        [Fact]
+        public void BatchTotalsLeaveNothingToPayWhenTheOldBondExceedsTheNewOne() => Ui.Run(() =>
+        {
+            Screens.SignIn().Dispose();
+            // As the customer-care main page does on loading.
+            MelneDor.Logics.CCShareValue.Instance.Currencies = Zentalia.Base.Logics.ShareAPI.Instance.Search<Zentalia.Domain.Models.Currency>(new Zentalia.Domain.Models.CurrencySearch());
+            MVCCBondCharegeAndConnectionFee Line(bool bond, bool old, decimal total, bool auto = false) =>
+                new MVCCBondCharegeAndConnectionFee { IsBond = bond, IsOld = old, Total = total, IsAutoAdd = auto, CurrencyId = 1 };
+            var lines = new List<MVCCBondCharegeAndConnectionFee>
+            {
+                Line(false, false, 300), Line(false, true, 120), Line(false, false, 180, true),
+                Line(true, false, 100), Line(true, true, 150), Line(true, false, 0, true)
+            };
+            var totals = new BondAndConnectionFeeMVHelper().CalculateAmountByLines(lines);
+            Assert.Equal((0m, 180m, 180m), (totals.Item1, totals.Item2, totals.Item3));
         });
     }
 }

@@ -919,6 +919,7 @@ namespace MelneDor.Interfaces
             {
                 connceetionFeeToPayAmount = lines.Where(x => !x.IsBond && !x.IsAutoAdd)
                                         .Sum(x => x.IsOld ? -x.Total : x.Total);
+                connceetionFeeToPayAmount = connceetionFeeToPayAmount < 0 ? 0 : connceetionFeeToPayAmount;
             }
             else
             {
@@ -930,6 +931,7 @@ namespace MelneDor.Interfaces
             {
                 bondToPayAmount = lines.Where(x => x.IsBond && !x.IsAutoAdd)
                                         .Sum(x => x.IsOld ? -x.Total : x.Total);
+                bondToPayAmount = bondToPayAmount < 0 ? 0 : bondToPayAmount;
             }
             else
             {

@@ -640,8 +640,8 @@ namespace MelneDor.Interfaces.SystemForm
             return message;
         }
         /// <summary>
-        /// Computes the same totals as the grid from plain lines, without clamping negative
-        /// differences and without rounding. It returns (bond, non-bond, total, total in words).
+        /// Computes the same totals as the grid from plain lines, with negative differences
+        /// clamped at 0 but without rounding. It returns (bond, non-bond, total, total in words).
         /// </summary>
         public Tuple<decimal, decimal, decimal, string> CalculateAmountByLines(List<MVCCBondCharegeAndConnectionFee> lines)
         {
@@ -662,6 +662,7 @@ namespace MelneDor.Interfaces.SystemForm
             if (autoConnectionFee != null)
             {
                 totalNoneBond = lines.Where(x => !x.IsBond && !x.IsAutoAdd).Sum(x => x.IsOld ? -x.Total : x.Total); // when calculate: if oldValue is checked then - 
+                totalNoneBond = totalNoneBond < 0 ? 0 : totalNoneBond;
             }
             else
             {
@@ -671,6 +672,7 @@ namespace MelneDor.Interfaces.SystemForm
             if (autoBondmFee != null)
             {
                 totalBond = lines.Where(x => x.IsBond && !x.IsAutoAdd).Sum(x => x.IsOld ? -x.Total : x.Total); // when calculate: if oldValue is checked then - 
+                totalBond = totalBond < 0 ? 0 : totalBond;
             }
             else
             {
