@@ -605,9 +605,9 @@ namespace MelneDor.Interfaces
         public override void SetEnabled(bool enabled, bool showSaveButton = false)
         {
             base.SetEnabled(enabled, showSaveButton);
-            // The action panel follows the enabled state only when the grid is read-only.
+            // The action panel follows the enabled state only when the grid is editable.
             // Otherwise it keeps the state set when the saved data was loaded.
-            if (dgvBond.ReadOnly)
+            if (!dgvBond.ReadOnly)
             {
                 pnlAction.Enabled = enabled;
             }
