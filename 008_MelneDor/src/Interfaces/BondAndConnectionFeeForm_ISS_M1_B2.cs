@@ -209,9 +209,9 @@ namespace MelneDor.Interfaces {
 
         public override void SetEnabled(bool enabled, bool showSaveButton = false) {
             base.SetEnabled(enabled, showSaveButton);
-            // The panel follows the enabled state only while the grid is read-only. Otherwise the
+            // The panel follows the enabled state only while the grid is editable. Otherwise the
             // state loadSavedBondAndConnectionFee set is kept.
-            if (dgvBond.ReadOnly) {
+            if (!dgvBond.ReadOnly) {
                 pnlAction.Enabled = enabled;
             }
         }
