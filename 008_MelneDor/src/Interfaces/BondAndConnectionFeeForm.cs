@@ -532,10 +532,10 @@ namespace MelneDor.Interfaces
                     hasData = true;
                 }
             }
-            // dgvField is dereferenced here, so the grid must have a field in the form. A
+            // Without a field for the grid in the form, the grid keeps its read-only state. A
             // read-only field also disables the download links.
-            dgvBond.ReadOnly = dgvField.ReadOnly;
-            if (dgvField.ReadOnly)
+            dgvBond.ReadOnly = dgvField?.ReadOnly ?? dgvBond.ReadOnly;
+            if (dgvField?.ReadOnly == true)
             {
                 pnlAction.Enabled = false;
             }

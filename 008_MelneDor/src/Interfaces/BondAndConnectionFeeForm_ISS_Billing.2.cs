@@ -91,8 +91,8 @@ namespace MelneDor.Interfaces
             }
             // A read-only field also disables the action panel, so rows can't be added or removed
             // through it.
-            dgvBond.ReadOnly = field.ReadOnly;
-            if (field.ReadOnly)
+            dgvBond.ReadOnly = field?.ReadOnly ?? dgvBond.ReadOnly;
+            if (field?.ReadOnly == true)
             {
                 pnlAction.Enabled = false;
             }

@@ -419,8 +419,8 @@ namespace MelneDor.Interfaces
             }
             // When the field is read-only, the grid becomes read-only and the download links are
             // disabled.
-            dgvBond.ReadOnly = field.ReadOnly;
-            if (field.ReadOnly)
+            dgvBond.ReadOnly = field?.ReadOnly ?? dgvBond.ReadOnly;
+            if (field?.ReadOnly == true)
             {
                 pnlAction.Enabled = false;
             }

@@ -68,11 +68,11 @@ namespace MelneDor.Interfaces {
             }
 
             // Runs whether or not saved data was found. If no form field matches the grid's name,
-            // field is null and this line throws.
-            dgvBond.ReadOnly = field.ReadOnly;
+            // field is null and the grid keeps its read-only state.
+            dgvBond.ReadOnly = field?.ReadOnly ?? dgvBond.ReadOnly;
             // A read-only field also disables the action panel, so rows cannot be added or
             // removed. The panel is never re-enabled here.
-            if (field.ReadOnly) {
+            if (field?.ReadOnly == true) {
                 pnlAction.Enabled = false;
             }
 

@@ -86,8 +86,8 @@ namespace MelneDor.Interfaces
             }
             // The grid's editability follows the form field. A read-only field also disables the
             // action panel, and this method never re-enables it.
-            dgvBond.ReadOnly = field.ReadOnly;
-            if (field.ReadOnly)
+            dgvBond.ReadOnly = field?.ReadOnly ?? dgvBond.ReadOnly;
+            if (field?.ReadOnly == true)
             {
                 pnlAction.Enabled = false;
             }

@@ -440,9 +440,9 @@ namespace MelneDor.Interfaces
             }
             // Whether the grid is read-only always follows the form field. A read-only field also
             // disables the download links.
-            dgvBond.ReadOnly = field.ReadOnly;
+            dgvBond.ReadOnly = field?.ReadOnly ?? dgvBond.ReadOnly;
 
-            if (field.ReadOnly)
+            if (field?.ReadOnly == true)
             {
                 pnlAction.Enabled = false;
             }

@@ -518,9 +518,9 @@ namespace MelneDor.Interfaces
             // The grid's read-only state and the action panel follow the form field setting
             // whether or not saved lines existed. This must happen before InitEvent checks
             // ReadOnly.
-            this.dgvBond.ReadOnly = field.ReadOnly;
+            this.dgvBond.ReadOnly = field?.ReadOnly ?? this.dgvBond.ReadOnly;
 
-            if (field.ReadOnly)
+            if (field?.ReadOnly == true)
             {
                 this.pnlAction.Enabled = false;
             }

@@ -77,12 +77,12 @@ namespace MelneDor.Interfaces
                     result = true;
                 }
             }
-            // dgvBondMVC is dereferenced without a null check here, so the form definition must
-            // contain a field named after dgvBond.
-            this.dgvBond.ReadOnly = dgvBondMVC.ReadOnly;
+            // Without a field named after dgvBond in the form definition, the grid keeps its
+            // read-only state.
+            this.dgvBond.ReadOnly = dgvBondMVC?.ReadOnly ?? this.dgvBond.ReadOnly;
             // A read-only field definition also disables the action panel, so rows cannot be added
             // or removed through it.
-            if (dgvBondMVC.ReadOnly)
+            if (dgvBondMVC?.ReadOnly == true)
             {
                 this.pnlAction.Enabled = false;
             }

@@ -578,8 +578,8 @@ namespace MelneDor.Interfaces
             }
             // The grid's editability comes from the field definition and replaces the designer
             // value. A read-only field also disables the download links.
-            dgvBond.ReadOnly = field.ReadOnly;
-            if (field.ReadOnly)
+            dgvBond.ReadOnly = field?.ReadOnly ?? dgvBond.ReadOnly;
+            if (field?.ReadOnly == true)
             {
                 pnlAction.Enabled = false;
             }

@@ -375,9 +375,9 @@ namespace MelneDor.Interfaces
             }
             // Grid editability and the download links follow the field setting on every load.
             // SetEnabled later re-enables pnlAction with the form only while the grid is
-            // read-only.
-            dgvBond.ReadOnly = field.ReadOnly;
-            if (field.ReadOnly)
+            // editable.
+            dgvBond.ReadOnly = field?.ReadOnly ?? dgvBond.ReadOnly;
+            if (field?.ReadOnly == true)
             {
                 pnlAction.Enabled = false;
             }
