@@ -150,7 +150,7 @@ namespace MelneDor.Interfaces
         }
 
         /// <summary>
-        /// This takes the same path as downloadAllInclucdeOldBond, fetching without old deposits.
+        /// Unlike downloadAllInclucdeOldBond, this fetches without old deposits.
         /// </summary>
         private async void downloadAll()
         {
@@ -170,7 +170,7 @@ namespace MelneDor.Interfaces
         {
             if (dgvBond.Executing)
                 return;
-            await downloadBondAndConnectionFee(false, false);
+            await downloadBondAndConnectionFee(false, true);
         }
 
         public async System.Threading.Tasks.Task downloadBondAndConnectionFee(bool isAutoDownload, bool includeOld)
