@@ -281,9 +281,9 @@ namespace MelneDor.Interfaces
         public override void SetEnabled(bool enabled, bool showSaveButton = false)
         {
             base.SetEnabled(enabled, showSaveButton);
-            // The action panel follows the enabled state only while the grid is read-only.
+            // The action panel follows the enabled state only while the grid is editable.
             // Otherwise it keeps whatever loadSavedBondAndConnectionFee left.
-            if (this.dgvBond.ReadOnly)
+            if (!this.dgvBond.ReadOnly)
             {
                 this.pnlAction.Enabled = enabled;
             }
