@@ -994,12 +994,12 @@ namespace MelneDor.Interfaces
         }
 
         /// <summary>
-        /// When the grid is read-only, the download links follow the form's enabled state.
+        /// When the grid is editable, the download links follow the form's enabled state.
         /// </summary>
         public override void SetEnabled(bool enabled, bool showSaveButton = false)
         {
             base.SetEnabled(enabled, showSaveButton);
-            if (dgvBond.ReadOnly)
+            if (!dgvBond.ReadOnly)
             {
                 pnlAction.Enabled = enabled;
             }

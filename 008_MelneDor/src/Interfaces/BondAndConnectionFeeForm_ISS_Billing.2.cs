@@ -726,9 +726,9 @@ namespace MelneDor.Interfaces
         public override void SetEnabled(bool enabled, bool showSaveButton = false)
         {
             base.SetEnabled(enabled, showSaveButton);
-            // The action panel follows the enabled state only while the grid is read-only.
+            // The action panel follows the enabled state only while the grid is editable.
             // Otherwise the base class alone decides.
-            if (dgvBond.ReadOnly)
+            if (!dgvBond.ReadOnly)
             {
                 pnlAction.Enabled = enabled;
             }

@@ -242,13 +242,13 @@ namespace MelneDor.Interfaces
             Read(false, false);
         }
         /// <summary>
-        /// The action panel follows the enabled state only while the grid is read-only. An editable
+        /// The action panel follows the enabled state only while the grid is editable. A read-only
         /// grid leaves the panel as it is.
         /// </summary>
         public override void SetEnabled(bool enabled, bool showSaveButton = false)
         {
             base.SetEnabled(enabled, showSaveButton);
-            if (dgvBond.ReadOnly)
+            if (!dgvBond.ReadOnly)
             {
                 pnlAction.Enabled = enabled;
             }

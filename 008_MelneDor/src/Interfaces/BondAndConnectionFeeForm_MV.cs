@@ -653,8 +653,8 @@ namespace MelneDor.Interfaces
         public override void SetEnabled(bool enabled, bool showSaveButton = false)
         {
             base.SetEnabled(enabled, showSaveButton);
-            // The download links follow the form's enabled state only when the grid is read-only.
-            if (dgvBond.ReadOnly)
+            // The download links follow the form's enabled state only when the grid is editable.
+            if (!dgvBond.ReadOnly)
             {
                 pnlAction.Enabled = enabled;
             }

@@ -722,10 +722,10 @@ namespace MelneDor.Interfaces
         /// </summary>
         public override void SetEnabled(bool enabled, bool showSaveButton = false)
         {
-            // The action panel follows the enabled state only when the grid is read-only. When the
-            // grid is editable, the panel keeps whatever state the base class gave it.
+            // The action panel follows the enabled state only when the grid is editable. When the
+            // grid is read-only, the panel keeps whatever state the base class gave it.
             base.SetEnabled(enabled, showSaveButton);
-            if (this.dgvBond.ReadOnly)
+            if (!this.dgvBond.ReadOnly)
             {
                 this.pnlAction.Enabled = enabled;
             }

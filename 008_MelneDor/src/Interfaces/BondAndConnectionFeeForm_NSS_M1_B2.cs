@@ -789,7 +789,7 @@ namespace MelneDor.Interfaces
         public override void SetEnabled(bool enabled, bool showSaveButton = false)
         {
             base.SetEnabled(enabled, showSaveButton);
-            if (dgvBond.ReadOnly)
+            if (!dgvBond.ReadOnly)
             {
                 pnlAction.Enabled = enabled;
             }

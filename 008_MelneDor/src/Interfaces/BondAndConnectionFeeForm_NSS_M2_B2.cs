@@ -887,9 +887,9 @@ namespace MelneDor.Interfaces
         public override void SetEnabled(bool enabled, bool showSaveButton = false)
         {
             base.SetEnabled(enabled, showSaveButton);
-            // A read-only grid disables pnlAction on load; here it follows the form's enabled
-            // state instead.
-            if (dgvBond.ReadOnly)
+            // A read-only grid disables pnlAction on load and keeps it so; only an editable
+            // grid's panel follows the form's enabled state.
+            if (!dgvBond.ReadOnly)
             {
                 pnlAction.Enabled = enabled;
             }
