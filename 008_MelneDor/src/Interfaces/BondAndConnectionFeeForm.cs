@@ -1081,7 +1081,7 @@ namespace MelneDor.Interfaces
                 if (onlyGetForEmpty)
                 {
                     needBondRequests = RequestsPreviewForms
-                                       .Where(x => !x.Value.RequestDataOutfaces.Any(o => o.PropertyName == dgvBondControlTag.PropertyName && !string.IsNullOrEmpty(o.Value)));
+                                       .Where(x => !(x.Value.RequestDataOutfaces?.Any(o => o.PropertyName == dgvBondControlTag.PropertyName && !string.IsNullOrEmpty(o.Value)) ?? false));
                 }
 
                 if (needBondRequests.Any())
@@ -1096,9 +1096,9 @@ namespace MelneDor.Interfaces
                         CompanyId = x.Key.CompanyId,
                         BranchId = x.Key.BranchId,
                         CurrencyId = 0,
-                        InstallationTypeId = getIdByValue(x.Value.RequestDataOutfaces.FirstOrDefault(o => o.PropertyName == cboInstallationTypeTag.PropertyName)?.Value ?? string.Empty),
-                        CustomerTypeId = getIdByValue(x.Value.RequestDataOutfaces.FirstOrDefault(o => o.PropertyName == cboCustomerTypeTag.PropertyName)?.Value ?? string.Empty),
-                        ConnectionTypeId = getIdByValue(x.Value.RequestDataOutfaces.FirstOrDefault(o => o.PropertyName == cboConnectionTypeTag.PropertyName)?.Value ?? string.Empty),
+                        InstallationTypeId = getIdByValue(x.Value.RequestDataOutfaces?.FirstOrDefault(o => o.PropertyName == cboInstallationTypeTag.PropertyName)?.Value ?? string.Empty),
+                        CustomerTypeId = getIdByValue(x.Value.RequestDataOutfaces?.FirstOrDefault(o => o.PropertyName == cboCustomerTypeTag.PropertyName)?.Value ?? string.Empty),
+                        ConnectionTypeId = getIdByValue(x.Value.RequestDataOutfaces?.FirstOrDefault(o => o.PropertyName == cboConnectionTypeTag.PropertyName)?.Value ?? string.Empty),
                         IncludeOldBond = isAutoDownload ? x.Key.InstallationId != 0 : !getOnlyNewBond
                     }).ToList();
 

@@ -51,7 +51,7 @@ namespace MelneDor.Interfaces
                 // A request counts as empty when it has no bond grid entry or only ones with a
                 // null or empty value.
                 var needBondRequests = onlyGetForEmpty
-                    ? this.RequestsPreviewForms.Where(x => !x.Value.RequestDataOutfaces.Any(o => o.PropertyName == dgvBondControlTag.PropertyName && !string.IsNullOrEmpty(o.Value)))
+                    ? this.RequestsPreviewForms.Where(x => !(x.Value.RequestDataOutfaces?.Any(o => o.PropertyName == dgvBondControlTag.PropertyName && !string.IsNullOrEmpty(o.Value)) ?? false))
                     : this.RequestsPreviewForms;
                 if (needBondRequests.Any())
                 {
@@ -68,7 +68,7 @@ namespace MelneDor.Interfaces
                         BranchId = x.Key.BranchId,
 
                         CurrencyId = 0,
-                        ConnectionTypeId = getIdByValue(x.Value.RequestDataOutfaces.FirstOrDefault(o => o.PropertyName == cboConnectionTypeTag.PropertyName)?.Value ?? string.Empty),
+                        ConnectionTypeId = getIdByValue(x.Value.RequestDataOutfaces?.FirstOrDefault(o => o.PropertyName == cboConnectionTypeTag.PropertyName)?.Value ?? string.Empty),
                         IncludeOldBond = isAutoDownload ? x.Key.InstallationId != 0 : !getOnlyNewBond
                     }).ToList();
 

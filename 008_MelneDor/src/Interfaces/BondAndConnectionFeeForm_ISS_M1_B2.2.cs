@@ -44,7 +44,7 @@ namespace MelneDor.Interfaces
                 // With onlyGetForEmpty, a request is skipped once it holds a non-empty bond grid
                 // value, so manual edits survive. Otherwise every request is fetched again and its
                 // stored lines are replaced.
-                var needBondRequests = !onlyGetForEmpty ? RequestsPreviewForms : RequestsPreviewForms.Where(x => !x.Value.RequestDataOutfaces.Any(o => o.PropertyName == dgvBondControlTag.PropertyName && !string.IsNullOrEmpty(o.Value)));
+                var needBondRequests = !onlyGetForEmpty ? RequestsPreviewForms : RequestsPreviewForms.Where(x => !(x.Value.RequestDataOutfaces?.Any(o => o.PropertyName == dgvBondControlTag.PropertyName && !string.IsNullOrEmpty(o.Value)) ?? false));
                 if (needBondRequests.Any())
                 {
                     var searchParams = needBondRequests.Select(x => new GetBondChargeAndConnectionFeeForRequest

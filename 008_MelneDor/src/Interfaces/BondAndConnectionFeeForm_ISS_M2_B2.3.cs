@@ -54,8 +54,8 @@ namespace MelneDor.Interfaces
                 // overwritten.
                 var needBondRequests = (!onlyGetForEmpty ? RequestsPreviewForms
                     : RequestsPreviewForms
-                    .Where(x => !x.Value.RequestDataOutfaces.Any(o => o.PropertyName == dgvBondControlTag.PropertyName
-                    && !string.IsNullOrEmpty(o.Value))));
+                    .Where(x => !(x.Value.RequestDataOutfaces?.Any(o => o.PropertyName == dgvBondControlTag.PropertyName
+                    && !string.IsNullOrEmpty(o.Value)) ?? false)));
                 if (needBondRequests.Any())
                 {
                     var searchParams = needBondRequests.Select(x => new GetBondChargeAndConnectionFeeForRequest

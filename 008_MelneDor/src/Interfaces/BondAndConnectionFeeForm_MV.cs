@@ -826,8 +826,8 @@ namespace MelneDor.Interfaces
                 // out. Otherwise every request is fetched again and its lines replaced.
                 var needBondRequests = !onlyGetForEmpty
                     ? RequestsPreviewForms
-                    : RequestsPreviewForms.Where(x => !x.Value.RequestDataOutfaces.Any(o =>
-                        o.PropertyName == dgvBondControlTag.PropertyName && !string.IsNullOrEmpty(o.Value)));
+                    : RequestsPreviewForms.Where(x => !(x.Value.RequestDataOutfaces?.Any(o =>
+                        o.PropertyName == dgvBondControlTag.PropertyName && !string.IsNullOrEmpty(o.Value)) ?? false));
                 if (needBondRequests.Any())
                 {
                     var searchParams = needBondRequests.Select(x => new GetBondChargeAndConnectionFeeForRequest
@@ -838,7 +838,7 @@ namespace MelneDor.Interfaces
                         BranchId = x.Key.BranchId,
                         CurrencyId = 0,
                         ConnectionTypeId = getIdByValue(x.Value.RequestDataOutfaces
-                                .FirstOrDefault(o => o.PropertyName == cboConnectionTypeTag.PropertyName)?.Value ?? ""),
+                                ?.FirstOrDefault(o => o.PropertyName == cboConnectionTypeTag.PropertyName)?.Value ?? ""),
                         IncludeOldBond = isAutoDownload
                             ? x.Key.InstallationId != 0
                             : !getOnlyNewBond

@@ -822,8 +822,8 @@ namespace MelneDor.Interfaces
                 // refetched and overwritten.
                 var needBondRequests = !onlyGetForEmpty
                                         ? this.RequestsPreviewForms
-                                        :  this.RequestsPreviewForms.Where(x => !x.Value.RequestDataOutfaces.Any(o => o.PropertyName == dgvBondControlTag.PropertyName
-                                            && !string.IsNullOrEmpty(o.Value)));
+                                        :  this.RequestsPreviewForms.Where(x => !(x.Value.RequestDataOutfaces?.Any(o => o.PropertyName == dgvBondControlTag.PropertyName
+                                            && !string.IsNullOrEmpty(o.Value)) ?? false));
 
                 if (needBondRequests.Any())
                 {

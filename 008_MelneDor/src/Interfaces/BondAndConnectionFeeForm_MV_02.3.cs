@@ -53,7 +53,7 @@ namespace MelneDor.Interfaces
                 // With onlyGetForEmpty, only requests with no non-empty value for the bond grid
                 // property are fetched; otherwise every previewed request is refetched and
                 // overwritten.
-                var needBondRequests = onlyGetForEmpty ? RequestsPreviewForms.Where(x => !x.Value.RequestDataOutfaces.Any(o => o.PropertyName == dgvBondControlTag.PropertyName && !string.IsNullOrEmpty(o.Value))) : RequestsPreviewForms;
+                var needBondRequests = onlyGetForEmpty ? RequestsPreviewForms.Where(x => !(x.Value.RequestDataOutfaces?.Any(o => o.PropertyName == dgvBondControlTag.PropertyName && !string.IsNullOrEmpty(o.Value)) ?? false)) : RequestsPreviewForms;
                 if (needBondRequests.Any())
                 {
                     var searchParams = needBondRequests.Select(x => new GetBondChargeAndConnectionFeeForRequest
@@ -63,7 +63,7 @@ namespace MelneDor.Interfaces
                         CompanyId = x.Key.CompanyId,
                         BranchId = x.Key.BranchId,
                         CurrencyId = 0,
-                        ConnectionTypeId = getIdByValue(x.Value.RequestDataOutfaces.FirstOrDefault(o => o.PropertyName == cboConnectionTypeTag.PropertyName)?.Value ?? string.Empty),
+                        ConnectionTypeId = getIdByValue(x.Value.RequestDataOutfaces?.FirstOrDefault(o => o.PropertyName == cboConnectionTypeTag.PropertyName)?.Value ?? string.Empty),
                         // If auto then check include old bond by any installation is blank, so in new bond request installation will be blank
                         IncludeOldBond = isAutoDownload ? x.Key.InstallationId != 0 : !getOnlyNewBond
                     }).ToList();

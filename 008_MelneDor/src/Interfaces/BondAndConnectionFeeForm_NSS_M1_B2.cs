@@ -878,7 +878,7 @@ namespace MelneDor.Interfaces
                 // fetched. Requests that already hold grid data keep it.
                 var needBondRequests = !onlyGetForEmpty
                                         ? RequestsPreviewForms.AsEnumerable()
-                                        : RequestsPreviewForms.Where(x => !x.Value.RequestDataOutfaces.Any(o => o.PropertyName == dgvBondControlTag.PropertyName && !string.IsNullOrEmpty(o.Value)));
+                                        : RequestsPreviewForms.Where(x => !(x.Value.RequestDataOutfaces?.Any(o => o.PropertyName == dgvBondControlTag.PropertyName && !string.IsNullOrEmpty(o.Value)) ?? false));
                 if (needBondRequests.Any())
                 {
 
@@ -889,7 +889,7 @@ namespace MelneDor.Interfaces
                         CompanyId = x.Key.CompanyId,
                         BranchId = x.Key.BranchId,
                         CurrencyId = 0,
-                        ConnectionTypeId = getIdByValue(x.Value.RequestDataOutfaces.FirstOrDefault(o => o.PropertyName == cboConnectionTypeTag.PropertyName)?.Value ?? string.Empty),
+                        ConnectionTypeId = getIdByValue(x.Value.RequestDataOutfaces?.FirstOrDefault(o => o.PropertyName == cboConnectionTypeTag.PropertyName)?.Value ?? string.Empty),
                         IncludeOldBond = isAutoDownload ? x.Key.InstallationId != 0 : !getOnlyNewBond
                     }).ToList();
 

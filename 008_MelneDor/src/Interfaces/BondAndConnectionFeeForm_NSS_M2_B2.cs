@@ -686,7 +686,7 @@ namespace MelneDor.Interfaces
                 // value. Saved or edited lines are kept, and only requests with no lines are
                 // fetched. Without the flag every request in the batch is fetched again and
                 // overwritten.
-                var needBondRequests = onlyGetForEmpty ? RequestsPreviewForms.Where(x => !x.Value.RequestDataOutfaces.Any(o => o.PropertyName == dgvBondControlTag.PropertyName && !string.IsNullOrEmpty(o.Value))) : RequestsPreviewForms;
+                var needBondRequests = onlyGetForEmpty ? RequestsPreviewForms.Where(x => !(x.Value.RequestDataOutfaces?.Any(o => o.PropertyName == dgvBondControlTag.PropertyName && !string.IsNullOrEmpty(o.Value)) ?? false)) : RequestsPreviewForms;
                 if (needBondRequests.Any())
                 {
                     var searchParams = needBondRequests.Select(x => new GetBondChargeAndConnectionFeeForRequest
@@ -696,7 +696,7 @@ namespace MelneDor.Interfaces
                         CompanyId = x.Key.CompanyId,
                         BranchId = x.Key.BranchId,
                         CurrencyId = 0, //all 0 means KHR & others
-                        ConnectionTypeId = getIdByValue(x.Value.RequestDataOutfaces.FirstOrDefault(o => o.PropertyName == cboConnectionTypeTag.PropertyName)?.Value ?? string.Empty),
+                        ConnectionTypeId = getIdByValue(x.Value.RequestDataOutfaces?.FirstOrDefault(o => o.PropertyName == cboConnectionTypeTag.PropertyName)?.Value ?? string.Empty),
                         IncludeOldBond = isAutoDownload ? x.Key.InstallationId != 0 : !getOnlyNewBond//isAutoDownload: true - new request (Download all) false - old request (Skip)
                     }).ToList();
 
