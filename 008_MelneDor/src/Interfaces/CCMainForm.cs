@@ -589,7 +589,7 @@ namespace MelneDor.Interfaces
                     {
                         // Cross branch, always back to CCPendingRequest nav item
                         this.defaultRequestTextSearch = dig.SelectedRequest.RequestNo;
-                        _defaultRequestPageNavItem.IsSelected = true;
+                        if (_defaultRequestPageNavItem != null) _defaultRequestPageNavItem.IsSelected = true;
                         NavItem_Click(_defaultRequestPageNavItem, EventArgs.Empty);
                         this.defaultRequestTextSearch = string.Empty;
                     }
@@ -605,7 +605,7 @@ namespace MelneDor.Interfaces
                     else
                     {
                         // back to default nav item if last page is not request page to open view request dialog
-                        _defaultRequestPageNavItem.IsSelected = true;
+                        if (_defaultRequestPageNavItem != null) _defaultRequestPageNavItem.IsSelected = true;
                         NavItem_Click(_defaultRequestPageNavItem, EventArgs.Empty);
 
                         // pass to view req dialog on last request page
@@ -759,12 +759,12 @@ namespace MelneDor.Interfaces
                     // A missing type makes CreateInstance throw. A type that is not a Form returns
                     // without switching the page.
                     if (!(Activator.CreateInstance(type, stationReport) is Form customReportForm)) return;
-                    formName = customReportForm.GetType().Name;
+                    formName = customReportForm.GetType().Name + "_" + stationReport.ReportSource.Id;
                     frm = customReportForm;
                     frm = frm.ModifyBorderlessForm();
 
-                    // Cached by class name, so every report that uses the same custom form shares
-                    // one instance. A new instance is still built on each click and dropped when
+                    // Cached by class name and report id, so each report that uses the same custom
+                    // form keeps its own instance. A new instance is still built on each click and dropped when
                     // the cache already has one.
                     if (_forms.ContainsKey(formName))
                     {
