@@ -486,14 +486,17 @@ namespace MelneDor.Interfaces
                     // Case: All station request page
                     else
                     {
-                        defaultRequestTextSearch = dig.SelectedRequest.RequestNo;
-                        _defaultRequestPageNavItem._Selected = true;
+                        if (_defaultRequestPageNavItem != null)
+                        {
+                            defaultRequestTextSearch = dig.SelectedRequest.RequestNo;
+                            _defaultRequestPageNavItem._Selected = true;
 
-                        NavItem_Click(_defaultRequestPageNavItem, EventArgs.Empty);
+                            NavItem_Click(_defaultRequestPageNavItem, EventArgs.Empty);
 
-                        pLeftMenu.ScrollControlIntoView(_defaultRequestPageNavItem);
+                            pLeftMenu.ScrollControlIntoView(_defaultRequestPageNavItem);
 
-                        defaultRequestTextSearch = string.Empty;
+                            defaultRequestTextSearch = string.Empty;
+                        }
                     }
                 }
                 else
@@ -508,7 +511,7 @@ namespace MelneDor.Interfaces
                     }
                     else
                     {
-                        _defaultRequestPageNavItem._Selected = true;
+                        if (_defaultRequestPageNavItem != null) _defaultRequestPageNavItem._Selected = true;
                         NavItem_Click(_defaultRequestPageNavItem, EventArgs.Empty);
 
                         if (_lastPage is RequestPage defaultRequestPage)
@@ -675,11 +678,17 @@ namespace MelneDor.Interfaces
                     frm = FormHelper.ModifyBorderlessForm(frm);
 
                     // The cache key is the created form's type name, so all reports using the same
-                    // form class share one cached page.
+                    // form class share one cached slot, which holds the page built last.
                     if (_forms.ContainsKey(reportName))
                     {
                         Form cacheForm = _forms[reportName];
-                        form = cacheForm;
+                        pContainForm.Controls.Remove(cacheForm);
+                        if (pContainForm.Tag == cacheForm)
+                            pContainForm.Tag = null;
+                        cacheForm.Dispose();
+                        _forms[reportName] = frm;
+                        pContainForm.Controls.Add(frm);
+                        form = frm;
                     }
                     else
                     {
