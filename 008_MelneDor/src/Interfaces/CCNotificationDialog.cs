@@ -124,7 +124,7 @@ namespace MelneDor.Interfaces
 
             this.txtStatus_1.ReadOnly = this.txtRequest.ReadOnly = this.txtStation_1.ReadOnly = this.txtStatus.ReadOnly = this.txtStation.ReadOnly = this.txtType.ReadOnly = this.txtDateTime.ReadOnly = this.txtFromStation.ReadOnly = this.txtUserName.ReadOnly = this.txtBranch.ReadOnly = this.txtToStation.ReadOnly = this.txtToUser.ReadOnly = this.txtBody.ReadOnly = this.txtTitle.ReadOnly = true;
 
-            var types = Enum.GetValues(typeof(MobileNotificationType)).OfType<MobileNotificationType>().Where(x => !Constants.SupportNotificationTypes.Contains(x));
+            var types = Enum.GetValues(typeof(MobileNotificationType)).OfType<MobileNotificationType>().Where(x => Constants.SupportNotificationTypes.Contains(x));
             cboType.SetDataSource<MobileNotificationType>(Resources.Type, types.OfType<Enum>().ToArray());
         }
 
@@ -324,8 +324,8 @@ namespace MelneDor.Interfaces
                     {
                         // For comments, the comment's own transition log replaces the one matched
                         // by request id above.
-                        this.SelectedRequestTransitionLogId = metaInfo.RequestComment?.RequestTransitionLogId ?? 0;
-                        this.SelectedCommentId = metaInfo.RequestComment?.Id ?? 0;
+                        this.SelectedRequestTransitionLogId = metaInfo?.RequestComment?.RequestTransitionLogId ?? 0;
+                        this.SelectedCommentId = metaInfo?.RequestComment?.Id ?? 0;
                     }
 
                     // OK closes the modal dialog with JumpToRequest still false. The caller reads
@@ -465,7 +465,7 @@ namespace MelneDor.Interfaces
                             }
                             else
                             {
-                                transitionLog = metaInfo?.RequestTransitionLogs?.FirstOrDefault(x => x.RequestId == request.Id);
+                                transitionLog = metaInfo?.RequestTransitionLogs?.FirstOrDefault(x => x.RequestId == (request?.Id ?? 0));
                             }
                             // The jump button stays hidden unless a request was found.
                             this.btnJumpToRequest_.Visible = false;
