@@ -59,7 +59,7 @@ namespace MelneDor.Interfaces
                     // In add-only mode the value is generated rather than typed: one past the
                     // largest numeric value in _datasouce, with non-numeric values counted as 0;
                     // e.g. values 3 and 7 give 8.
-                    var val = _datasouce?.Max(x => x.Value?.ToString().ToInt() ?? 0) ?? 0;
+                    var val = _datasouce?.Select(x => x.Value?.ToString().ToInt() ?? 0).DefaultIfEmpty(0).Max() ?? 0;
                     row.Cells[colValue.Name].Value = val + 1;
                 }
             }
@@ -360,8 +360,8 @@ namespace MelneDor.Interfaces
 
                     // Show items are drawn from this dialog's options, leaving out those already
                     // picked under the same parent, except this row's own value.
-                    IEnumerable<string> existsValues = row.Parent.Nodes?.Select(x =>x.Cells[dgvFilterData.Columns[colShowItem.Name].Index].Value?.ToString());
-                    string currentValue = row.Cells[dgvFilterData.Columns[colShowItem.Name].Index].Value?.ToString();
+                    IEnumerable<string> existsValues = row.Parent.Nodes?.Select(x => showItemId(x.Cells[dgvFilterData.Columns[colShowItem.Name].Index].Value));
+                    string currentValue = showItemId(row.Cells[dgvFilterData.Columns[colShowItem.Name].Index].Value);
                     var datasource = _datasouce?.AsQueryable();
 
                     existsValues = existsValues?.Where(x => x != currentValue);
@@ -373,6 +373,15 @@ namespace MelneDor.Interfaces
                     DynamicControlHelper.SetExSearchDataSourceFromValueObjects(dgvFilterData, colShowItem, datasource.ToList(), multiSelect: true, dialogOkAction: ChildItemSelected);
                 }
             }
+        }
+
+        private string showItemId(object value)
+        {
+            if (value is IEnumerable<DropDownItemModel> items)
+            {
+                return (items.FirstOrDefault()?.ItemObject as ValueObject)?.Id;
+            }
+            return value?.ToString();
         }
 
         private void DgvFilterData_CellValueChanged(object sender, DataGridViewCellEventArgs e)
