@@ -174,6 +174,7 @@ namespace MelneDor.Interfaces
                 // Ctrl+S acts only when the save button is usable, and then consumes the key.
                 if (btnSave.Enabled && btnSave.Visible)
                 {
+                    dgv.EndEdit();
                     save();
                     return true;
                 }

@@ -410,6 +410,7 @@ namespace MelneDor.Interfaces
             // afterwards.
             if (keyData == (Keys.Control | Keys.S))
             {
+                this.dgvStatusTransiton.EndEdit();
                 btnSave_Click(this.btnOk, EventArgs.Empty);
             }
             else if (keyData == (Keys.Control | Keys.Q))
