@@ -125,7 +125,7 @@ namespace MelneDor.Interfaces
             StaticFormAddControlTags(btnBondForm_SOLRAZO, btnBondForm_SOLRAZO);
             StaticFormAddControlTags(btnBondSlipForm_SOLRAZO, btnBondSlipForm_SOLRAZO);
             StaticFormAddControlTags(btnTechnicalRoleForm_SOLRAZO, btnTechnicalRoleForm_SOLRAZO);
-            StaticFormAddControlTags(btnTechnicalPlanForm_SOLRAZO, btnTechnicalPlanForm_Customer);
+            StaticFormAddControlTags(btnTechnicalPlanForm_SOLRAZO, btnTechnicalPlanForm_SOLRAZO);
             StaticFormAddControlTags(btnInvoiceTaxForm_Customer, btnInvoiceTaxForm_Customer);
             StaticFormAddControlTags(btnBondForm_Customer, btnBondForm_Customer);
             StaticFormAddControlTags(btnBondSlipForm_Customer, btnBondSlipForm_Customer);
