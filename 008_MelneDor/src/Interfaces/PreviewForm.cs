@@ -281,7 +281,7 @@ namespace MelneDor.Interfaces
                     {
                         // Ids are filled only for controls whose metadata sets AffectRequest.
                         var controlData = JsonHelper.DeserializeObject<CustomerSearchMetaData>(tag.ControlType?.MetaData ?? string.Empty);
-                        if (controlData.AffectRequest)
+                        if (controlData?.AffectRequest == true)
                         {
                             var currentIds = customerTxtIcon.ExTag as CustomerSearchTag ?? new CustomerSearchTag();
                             // Zero means unset. Ids already on the tag are kept, and only zero ids
