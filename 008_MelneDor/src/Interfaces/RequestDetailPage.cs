@@ -545,7 +545,7 @@ namespace MelneDor.Interfaces
                 // socket, live comments are not received.
                 if (_socket != null)
                 {
-                    SocketRoomExtension.ListenRoom<TimeLineDetailOutfaceModel>(_socket, SocketRoom.RequestCommentSocketRoom(this.Model.Id, outface.RequestTransitionLogId), (info) =>
+                    SocketRoomExtension.ListenRoom<TimeLineDetailOutfaceModel>(_socket, SocketRoom.RequestCommentSocketRoom(requestId, outface.RequestTransitionLogId), (info) =>
                     {
                         try
                         {
