@@ -214,7 +214,7 @@ namespace MelneDor.Interfaces
                                 // Without permission, the form's enabled state is reset once it
                                 // has rendered, after the read-only form built above has finished
                                 // drawing.
-                                updateRequestPreviewForm.Rendered += (sender, arg) => updateRequestPreviewForm.SetEnabled(readOnly: false, updateTemplate: false);
+                                updateRequestPreviewForm.Rendered += (sender, arg) => updateRequestPreviewForm.SetEnabled(readOnly: true, updateTemplate: false);
                             }
                             // Side-page forms are shown inside this page and register a back
                             // action on the parent page; every other style opens as a modal
