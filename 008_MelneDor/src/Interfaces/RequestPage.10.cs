@@ -106,6 +106,7 @@ namespace MelneDor.Interfaces
 
             var reportSource = await dgv.RunAsync(() =>
                 ReportSourceAPILogic.Instance.Find(reportTransition.ReportSourceId, false));
+            if (reportSource == null) return;
 
             // A report source with no script is served by a fixed endpoint chosen by section; one
             // with a script sends that script together with the payload.
@@ -154,14 +155,15 @@ namespace MelneDor.Interfaces
             [NotNull] GetNextStatusTransitionOutface nextTransitionSearch,
             [NotNull] SpecificTransitionReportSearch reportSourceSearch)
         {
-            // The task is never awaited and its result is not stored, so this call changes no
-            // field of the page.
-            var task1 = dgv.RunAsync(() => requestPageHelper.GetNextTransitionAndReportSource(
+            // Both the report sources and the next statuses are read from the combined result.
+            var result = await dgv.RunAsync(() => requestPageHelper.GetNextTransitionAndReportSource(
                 new NextTransitionAndReportSourcesSearch
                 {
                     NextTransitionSearch = nextTransitionSearch,
                     TransitionReportSourceSearch = reportSourceSearch
                 }));
+            reportResources = result?.ReportSources;
+            nextStatuses = result?.NextStatusTransition;
         }
 
         private async void retrieveNextStatusTransition(GetNextStatusTransitionOutface searchModel)
