@@ -317,7 +317,11 @@ namespace MelneDor.Interfaces
                             {
                                 CompanyId = requestListModel.CompanyId,
                                 BranchId = NoBranchPage ? -1 : requestListModel.BranchId,
+                                Search = txtSearch.Searched ? param.TextSearch : string.Empty,
+                                SearchParams = JsonHelper.SerializeObject(getTxtSearchParam()),
+                                StationId = requestListModel.StationId,
                                 ServiceId = requestListModel.ServiceId,
+                                ServiceStatusId = requestListModel.ServiceStatusId,
                                 RequestGroupIds = new List<long>() { requestListModel.RequestGroupId },
                                 GroupRequest = false,
                                 SourceFilter = param.RequestSource,
