@@ -367,11 +367,11 @@ namespace MelneDor.Interfaces
                 {
                     preResult.ShowBoxCode = true;
                 }
-                if (!string.IsNullOrEmpty(cellCuttingExpireDate?.FormattedValue?.ToString()) && !preResult.ShowCuttingDate)
+                if (!string.IsNullOrEmpty(cellCuttingDate?.FormattedValue?.ToString()) && !preResult.ShowCuttingDate)
                 {
                     preResult.ShowCuttingDate = true;
                 }
-                if (!string.IsNullOrEmpty(cellCuttingDate?.FormattedValue?.ToString()) && !preResult.ShowConnectionDate)
+                if (!string.IsNullOrEmpty(cellCuttingExpireDate?.FormattedValue?.ToString()) && !preResult.ShowConnectionDate)
                 {
                     preResult.ShowConnectionDate = true;
                 }
