@@ -50,9 +50,11 @@ namespace MelneDor.Interfaces
                         StatusTransitionId = userServiceListModel.EntryStatusTransition?.Id ?? 0
                     });
 
-                    // Unlike the template search above, this dereferences EntryStatusTransition
-                    // without a null check, so a service without an entry transition fails here.
-                    statusTransition = MelneDor.Logics.StatusTransitionAPI.Instance.Find(userServiceListModel.EntryStatusTransition.Id, false);
+                    // Like the template search above, a service without an entry transition
+                    // leaves statusTransition null.
+                    statusTransition = userServiceListModel.EntryStatusTransition == null
+                        ? null
+                        : MelneDor.Logics.StatusTransitionAPI.Instance.Find(userServiceListModel.EntryStatusTransition.Id, false);
 
                     return previewForm;
                 });
@@ -91,10 +93,12 @@ namespace MelneDor.Interfaces
                                 }
 
                                 // The main form shows the first batch request and its data. If no
-                                // detail had requests, FirstOrDefault gives a default pair, so
-                                // Value is null and the next line throws.
-                                objPreviewForm.Request = addRequests.FirstOrDefault().Key;
-                                objPreviewForm.RequestDataOutfaces = addRequests.FirstOrDefault().Value.RequestDataOutfaces;
+                                // detail had requests, the main form keeps its own state.
+                                if (addRequests.Any())
+                                {
+                                    objPreviewForm.Request = addRequests.FirstOrDefault().Key;
+                                    objPreviewForm.RequestDataOutfaces = addRequests.FirstOrDefault().Value.RequestDataOutfaces;
+                                }
                             }
                         }
 
