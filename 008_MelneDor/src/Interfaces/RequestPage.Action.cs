@@ -30,6 +30,8 @@ namespace MelneDor.Interfaces
 
         private async void actionItem_Click(object sender, EventArgs e)
         {
+            try
+            {
             if (CurrentFirstSelectedRow == null) return;
             //PreventDoubleClick;
             if (dgv.Executing)
@@ -272,9 +274,13 @@ namespace MelneDor.Interfaces
                     }
                 }
             }
-            // Reset on every exit that reaches the end, since the multi-request menu handler sets
-            // this flag just before calling in; early returns above leave it set.
-            multipleRequestsSelection = false;
+            }
+            finally
+            {
+                // Reset on every exit, since the multi-request menu handler sets
+                // this flag just before calling in.
+                multipleRequestsSelection = false;
+            }
         }
 
         #endregion
