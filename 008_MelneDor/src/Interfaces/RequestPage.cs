@@ -531,10 +531,12 @@ namespace MelneDor.Interfaces
             if (request.Type == RequestListModelType.RequestGroup)
             {
                 MsgBox.ShowInformation(string.Format(Properties.Resources.CannotCopyRequestOn_, Properties.Resources.RequestGroup));
+                return;
             }
             else if (request.Type == RequestListModelType.RequestGroupRange)
             {
                 MsgBox.ShowInformation(string.Format(Properties.Resources.CannotCopyRequestOn_, Properties.Resources.RequestGroupRange));
+                return;
             }
             var pointTop = this.btnCopy.PointToScreen(new Point(this.btnCopy.Width - this.copyMenuStrip.Width, 0));
             var pointBottom = Point.Add(pointTop, new Size(0, this.btnCopy.Height));
