@@ -187,6 +187,12 @@ namespace MelneDor.Interfaces
                 requestDatas = dynamicForm.WriteRequestData();
             }
 
+            // A null list means the form produced no data to save, so nothing is sent.
+            if (requestDatas == null)
+            {
+                return;
+            }
+
             var submit = new UpdateRequestOutfaceModel();
             submit.RowDate = previewForm.Model.Request.RowDate;
             if (previewForm is PreviewForm form)
