@@ -114,10 +114,10 @@ namespace MelneDor.Interfaces
                         {
                             statusTransition?.CCToDropDownItemModel() ?? new DropDownItemModel()
                         };
-                        row.Cells[colToStation_1.Name].Value = toStation.ToString();
-                        row.Cells[colMobileAppStation.Name].Value = ResourceHelper.Translate(toStation.MobileAppStation);
-                        row.Cells[colToStatus_1.Name].Value = toStatus.ToString();
-                        row.Cells[colMobileStatus.Name].Value = ResourceHelper.Translate(toStatus.MobileAppStatus);
+                        row.Cells[colToStation_1.Name].Value = toStation?.ToString();
+                        row.Cells[colMobileAppStation.Name].Value = toStation == null ? null : ResourceHelper.Translate(toStation.MobileAppStation);
+                        row.Cells[colToStatus_1.Name].Value = toStatus?.ToString();
+                        row.Cells[colMobileStatus.Name].Value = toStatus == null ? null : ResourceHelper.Translate(toStatus.MobileAppStatus);
                         row.Cells[colStatusTransitionId.Name].Value = statusTransition.Id;
                         row.Cells[colOrder_2.Name].Value = statusTransition.Order;
                     }
@@ -211,12 +211,14 @@ namespace MelneDor.Interfaces
                         if (!_stations.Any(s => s.Id == statusTransition?.ToStationId))
                         {
                             var toStation = TBaseAPILogic<Station, int, StationAPI>.Instance.Find(statusTransition?.ToStationId ?? 0, false);
-                            _stations.Add(toStation);
+                            if (toStation != null)
+                                _stations.Add(toStation);
                         }
                         if (!_serviceStatuses.Any(s => s.Id == statusTransition?.ToServiceStatusId))
                         {
                             var toStatus = TBaseAPILogic<ServiceStatus, int, ServiceStatusAPI>.Instance.Find(statusTransition?.ToServiceStatusId ?? 0, false);
-                            _serviceStatuses.Add(toStatus);
+                            if (toStatus != null)
+                                _serviceStatuses.Add(toStatus);
                         }
                     }
                 }
