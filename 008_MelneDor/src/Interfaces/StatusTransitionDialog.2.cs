@@ -34,7 +34,7 @@ namespace MelneDor.Interfaces {
             cboFromServiceStatus.RegisterPrimaryInputWith(
                 cboToServiceStatus, txtAction);
 
-            dgv.ReadOnly = false;
+            dgv.ReadOnly = true;
             dgvExternalAction.ReadOnly = true;
             dgv.EditMode = DataGridViewEditMode.EditOnEnter;
             dgv.ChangeCursor(Cursors.Hand,
@@ -155,6 +155,8 @@ namespace MelneDor.Interfaces {
                 btnRemove_5.Enabled = btnUpdate_5.Enabled = btnAdd_5.Enabled = true;
 
                 _colMetaData.Visible = true;
+
+                dgv.ReadOnly = false;
 
                 btnRemove_1.Enabled = btnAdd_1.Enabled = true;
 
