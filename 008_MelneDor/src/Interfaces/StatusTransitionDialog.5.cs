@@ -30,6 +30,7 @@ namespace MelneDor.Interfaces
             if (Flag == GeneralProcess.View)
             {
                 this.Close();
+                return;
             }
 
             if (InValid())
@@ -310,8 +311,8 @@ namespace MelneDor.Interfaces
 
             if (row != null)
             {
-                // Reading the label assumes the current row's label cell is not null.
-                var lable = resetInputForm ? (row.Cells[colDisplayLabel.Name].Value.ToString()) : (row.Cells[colDisplayLabel_1.Name].Value.ToString());
+                // An empty label cell is read as an empty string.
+                var lable = resetInputForm ? (row.Cells[colDisplayLabel.Name].Value?.ToString() ?? string.Empty) : (row.Cells[colDisplayLabel_1.Name].Value?.ToString() ?? string.Empty);
 
                 btnResetField.Visible = true;
                 btnResetField.Text = "កំណត់ឡើងវិញ " + lable;
