@@ -322,14 +322,16 @@ namespace MelneDor.Interfaces
 							if (!_stations.Any(s => s.Id == statusTransition.ToStationId))
 							{
 								Station station = StationAPI.Instance.Find(statusTransition.ToStationId, false);
-								_stations.Add(station);
+								if (station != null)
+									_stations.Add(station);
 							}
 
 							if (!_serviceStatuses.Any(s => s.Id == statusTransition.ToServiceStatusId))
 							{
 								ServiceStatus serviceStatus =
 									ServiceStatusAPI.Instance.Find(statusTransition.ToServiceStatusId, false);
-								_serviceStatuses.Add(serviceStatus);
+								if (serviceStatus != null)
+									_serviceStatuses.Add(serviceStatus);
 							}
 
 							return true;
@@ -338,10 +340,10 @@ namespace MelneDor.Interfaces
 						ServiceStatus serviceStatus =
 							_serviceStatuses.FirstOrDefault(x => x.Id == statusTransition.ToServiceStatusId);
 
-						row.Cells[colToStation_1.Name].Value = toStation.ToString();
-						row.Cells[colMobileAppStation_1.Name].Value = toStation.MobileAppStation.Translate();
-						row.Cells[colToStatus_1.Name].Value = serviceStatus.ToString();
-						row.Cells[colMobileStatus_1.Name].Value = serviceStatus.MobileAppStatus.Translate();
+						row.Cells[colToStation_1.Name].Value = toStation?.ToString();
+						row.Cells[colMobileAppStation_1.Name].Value = toStation?.MobileAppStation.Translate();
+						row.Cells[colToStatus_1.Name].Value = serviceStatus?.ToString();
+						row.Cells[colMobileStatus_1.Name].Value = serviceStatus?.MobileAppStatus.Translate();
 						updateStatusTransition = true;
 					}
 					else if (cboMobileStatusTransition.SelectedObject?.ItemObject is

@@ -261,12 +261,14 @@ namespace MelneDor.Interfaces
                             if (!_stations.Any(s => s.Id == statusTransition.ToStationId))
                             {
                                 var station = StationAPI.Instance.Find(statusTransition.ToStationId);
-                                _stations.Add(station);
+                                if (station != null)
+                                    _stations.Add(station);
                             }
                             if (!_serviceStatuses.Any(s => s.Id == statusTransition.ToServiceStatusId))
                             {
                                 var serviceStatus = ServiceStatusAPI.Instance.Find(statusTransition.ToServiceStatusId);
-                                _serviceStatuses.Add(serviceStatus);
+                                if (serviceStatus != null)
+                                    _serviceStatuses.Add(serviceStatus);
                             }
                             return true;
                         });
@@ -274,10 +276,10 @@ namespace MelneDor.Interfaces
                         // service status into the caches.
                         var toStation = _stations.FirstOrDefault(x => x.Id == statusTransition.ToStationId);
                         var serviceStatus = _serviceStatuses.FirstOrDefault(x => x.Id == statusTransition.ToServiceStatusId);
-                        row.Cells[colToStation_1.Name].Value = toStation.ToString();
-                        row.Cells[colMobileAppStation_1.Name].Value = toStation.MobileAppStation.Translate();
-                        row.Cells[colToStatus_1.Name].Value = serviceStatus.ToString();
-                        row.Cells[colMobileStatus_1.Name].Value = serviceStatus.MobileAppStatus.Translate();
+                        row.Cells[colToStation_1.Name].Value = toStation?.ToString();
+                        row.Cells[colMobileAppStation_1.Name].Value = toStation?.MobileAppStation.Translate();
+                        row.Cells[colToStatus_1.Name].Value = serviceStatus?.ToString();
+                        row.Cells[colMobileStatus_1.Name].Value = serviceStatus?.MobileAppStatus.Translate();
                         updateStatusTransition = true;
                     }
                     else if (cboMobileStatusTransition.SelectedObject?.ItemObject is ServiceStatusTransitionListModel statusTransitionListModel)

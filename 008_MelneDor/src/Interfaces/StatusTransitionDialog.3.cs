@@ -187,27 +187,29 @@ namespace MelneDor.Interfaces
                             if (!_stations.Any(s => s.Id == statusTransition.ToStationId))
                             {
                                 var station = StationAPI.Instance.Find(statusTransition.ToStationId, false);
-                                _stations.Add(station);
+                                if (station != null)
+                                    _stations.Add(station);
                             }
 
                             if (!_serviceStatuses.Any(s => s.Id == statusTransition.ToServiceStatusId))
                             {
                                 var serviceStatus = ServiceStatusAPI.Instance.Find(statusTransition.ToServiceStatusId, false);
-                                _serviceStatuses.Add(serviceStatus);
+                                if (serviceStatus != null)
+                                    _serviceStatuses.Add(serviceStatus);
                             }
 
                             return true;
                         });
 
-                        // These use the caches filled above. The results are dereferenced without
-                        // a null check, so they rely on Find having added a match.
+                        // These use the caches filled above. A station or status that Find did not
+                        // return leaves its cells empty.
                         var toStation = _stations.FirstOrDefault(x => x.Id == statusTransition.ToStationId);
                         var serviceStatus = _serviceStatuses.FirstOrDefault(x => x.Id == statusTransition.ToServiceStatusId);
 
-                        row.Cells[colToStation_1.Name].Value = toStation.ToString();
-                        row.Cells[colMobileAppStation.Name].Value = toStation.MobileAppStation.Translate();
-                        row.Cells[colToStatus_1.Name].Value = serviceStatus.ToString();
-                        row.Cells[colMobileStatus.Name].Value = serviceStatus.MobileAppStatus.Translate();
+                        row.Cells[colToStation_1.Name].Value = toStation?.ToString();
+                        row.Cells[colMobileAppStation.Name].Value = toStation?.MobileAppStation.Translate();
+                        row.Cells[colToStatus_1.Name].Value = serviceStatus?.ToString();
+                        row.Cells[colMobileStatus.Name].Value = serviceStatus?.MobileAppStatus.Translate();
 
                         updateStatusTransition = true;
                     }
@@ -344,13 +346,15 @@ namespace MelneDor.Interfaces
                             if (!_stations.Any(s => s.Id == statusTransition.ToStationId))
                             {
                                 var station = StationAPI.Instance.Find(statusTransition.ToStationId, false);
-                                _stations.Add(station);
+                                if (station != null)
+                                    _stations.Add(station);
                             }
 
                             if (!_serviceStatuses.Any(s => s.Id == statusTransition.ToServiceStatusId))
                             {
                                 var serviceStatus = ServiceStatusAPI.Instance.Find(statusTransition.ToServiceStatusId, false);
-                                _serviceStatuses.Add(serviceStatus);
+                                if (serviceStatus != null)
+                                    _serviceStatuses.Add(serviceStatus);
                             }
 
                             return true;

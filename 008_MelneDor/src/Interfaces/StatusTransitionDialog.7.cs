@@ -132,13 +132,15 @@ namespace MelneDor.Interfaces
 								if (!_stations.Any(s => s.Id == statusTransition.ToStationId))
 								{
 									var station = TBaseAPILogic<Station, int, StationAPI>.Instance.Find(statusTransition.ToStationId);
-									_stations.Add(station);
+									if (station != null)
+										_stations.Add(station);
 								}
 
 								if (!_serviceStatuses.Any(s => s.Id == statusTransition.ToServiceStatusId))
 								{
 									var status = TBaseAPILogic<ServiceStatus, int, ServiceStatusAPI>.Instance.Find(statusTransition.ToServiceStatusId);
-									_serviceStatuses.Add(status);
+									if (status != null)
+										_serviceStatuses.Add(status);
 								}
 							}
 							return true;
@@ -156,11 +158,11 @@ namespace MelneDor.Interfaces
 								statusTransition.CCToDropDownItemModel("") ?? new DropDownItemModel(),
 							};
 
-							row.Cells[colToStation_1.Name].Value = toStation.ToString();
-							row.Cells[colMobileAppStation.Name].Value = toStation.MobileAppStation.Translate();
+							row.Cells[colToStation_1.Name].Value = toStation?.ToString();
+							row.Cells[colMobileAppStation.Name].Value = toStation?.MobileAppStation.Translate();
 
-							row.Cells[colToStatus_1.Name].Value = toServiceStatus.ToString();
-							row.Cells[colMobileStatus.Name].Value = toServiceStatus.MobileAppStatus.Translate();
+							row.Cells[colToStatus_1.Name].Value = toServiceStatus?.ToString();
+							row.Cells[colMobileStatus.Name].Value = toServiceStatus?.MobileAppStatus.Translate();
 
 							row.Cells[colStatusTransitionId.Name].Value = statusTransition.Id;
 							row.Cells[colOrder_2.Name].Value = statusTransition.Order;

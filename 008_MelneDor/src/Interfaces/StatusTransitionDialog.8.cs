@@ -174,23 +174,27 @@ namespace MelneDor.Interfaces
                 var statusTransition = _transitions.FirstOrDefault(x => x.Id == direct.StatusTranstionId) ?? StatusTransitionAPI.Instance.Find(direct.StatusTranstionId);
                 if (!_transitions.Any(x => x.Id == direct.StatusTranstionId))
                 {
-                    _transitions.Add(statusTransition);
+                    if (statusTransition != null)
+                        _transitions.Add(statusTransition);
                 }
                 if (!_stations.Any(s => s.Id == statusTransition?.ToStationId))
                 {
                     var station = StationAPI.Instance.Find(statusTransition?.ToStationId ?? 0);
-                    _stations.Add(station);
+                    if (station != null)
+                        _stations.Add(station);
                 }
                 if (!_serviceStatuses.Any(s => s.Id == statusTransition?.ToServiceStatusId))
                 {
                     var serviceStatus = ServiceStatusAPI.Instance.Find(statusTransition?.ToServiceStatusId ?? 0);
-                    _serviceStatuses.Add(serviceStatus);
+                    if (serviceStatus != null)
+                        _serviceStatuses.Add(serviceStatus);
                 }
                 // A condition setup id of 0 means none, so nothing is fetched for it.
                 if (direct.ConditionSetupId != 0 && !_conditionSetups.Any(c => c.Id == direct.ConditionSetupId))
                 {
                     var setup = ConditionSetupAPI.Instance.Find(direct.ConditionSetupId);
-                    _conditionSetups.Add(setup);
+                    if (setup != null)
+                        _conditionSetups.Add(setup);
                 }
             }
         }

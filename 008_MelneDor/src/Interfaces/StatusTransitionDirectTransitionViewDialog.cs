@@ -105,18 +105,21 @@ namespace MelneDor.Interfaces
                     if (!_stations.Any(s => s.Id == statusTransition.ToStationId))
                     {
                         var station = TBaseAPILogic<Station, int, StationAPI>.Instance.Find(statusTransition.ToStationId);
-                        _stations.Add(station);
+                        if (station != null)
+                            _stations.Add(station);
                     }
                     if (!_serviceStatuses.Any(s => s.Id == statusTransition.ToServiceStatusId))
                     {
                         var serviceStatus = TBaseAPILogic<ServiceStatus, int, ServiceStatusAPI>.Instance.Find(statusTransition.ToServiceStatusId);
-                        _serviceStatuses.Add(serviceStatus);
+                        if (serviceStatus != null)
+                            _serviceStatuses.Add(serviceStatus);
                     }
                     // A condition id of 0 means no condition, so nothing is fetched for it.
                     if (!_conditionSetups.Any(c => c.Id == conditionId) && conditionId != 0)
                     {
                         var conditionSetup = TBaseAPILogic<ConditionSetup, int, ConditionSetupAPI>.Instance.Find(conditionId);
-                        _conditionSetups.Add(conditionSetup);
+                        if (conditionSetup != null)
+                            _conditionSetups.Add(conditionSetup);
                     }
                     return true;
                 });
