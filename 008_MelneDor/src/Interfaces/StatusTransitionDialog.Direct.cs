@@ -75,7 +75,7 @@ namespace MelneDor.Interfaces
                             // station is always null at this point, so the station is looked up
                             // for every ticked row.
                             if (station == null)
-                                station = !_stations.Any(s => s.Id == statusTransition.ToStationId)
+                                station = !_stations.Any(s => s.Id == __settingHelper.StationId)
                                                 ? StationAPI.Instance.Find(__settingHelper.StationId)
                                                 : _stations.FirstOrDefault(s => s.Id == __settingHelper.StationId);
                             // An ID of -1 means no target config, so ResultServiceId stays null.
