@@ -48,13 +48,17 @@ namespace MelneDor.Interfaces
                 string configurationCode = cell.Value.ToString();
 
                 // Typed input in the form "A" - "B", with quotes, is turned into A-B. The first
-                // part is parsed as an int and the second as a double, so non-numeric parts throw
-                // here.
+                // part is parsed as an int and the second as a double; text that does not parse
+                // is searched as typed.
                 if (configurationCode.Length > 4 && configurationCode[0] == '"')
                 {
-                    configurationCode = configurationCode.Substring(1);
-                    var configurationCodeSplit = configurationCode.Split(new string[] { "\" - \"" }, StringSplitOptions.None);
-                    configurationCode = Convert.ToInt32(configurationCodeSplit[0]).ToString() + "-" + Convert.ToDouble(configurationCodeSplit[1].Substring(0, configurationCodeSplit[1].Length - 1)).ToString();
+                    var configurationCodeSplit = configurationCode.Substring(1).Split(new string[] { "\" - \"" }, StringSplitOptions.None);
+                    int firstPart;
+                    double secondPart;
+                    if (configurationCodeSplit.Length > 1 && configurationCodeSplit[1].Length > 0
+                        && int.TryParse(configurationCodeSplit[0], out firstPart)
+                        && double.TryParse(configurationCodeSplit[1].Substring(0, configurationCodeSplit[1].Length - 1), out secondPart))
+                        configurationCode = firstPart.ToString() + "-" + secondPart.ToString();
                 }
 
                 var list = await cell.DataGridView.RunAsync(() =>
