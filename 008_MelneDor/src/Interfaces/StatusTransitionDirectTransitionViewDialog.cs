@@ -87,6 +87,7 @@ namespace MelneDor.Interfaces
             // value other than None. Once shown, it stays visible for the remaining rows.
             colMobileAppStation.Visible = false;
             colMobileStatus.Visible = false;
+            dgvDirectStatusTransition.Rows.Clear();
 
             foreach (var direct in Model.Setting.DirectStatusTranstions)
             {
