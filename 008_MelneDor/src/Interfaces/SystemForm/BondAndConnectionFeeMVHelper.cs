@@ -62,6 +62,12 @@ namespace MelneDor.Interfaces.SystemForm
             }
         }
 
+        private static string GetBondCurrencyFormat(int currencyId)
+        {
+            var formats = BondCurrencyFormat;
+            return formats.ContainsKey(currencyId) ? formats[currencyId] : formats[0];
+        }
+
         public int ExtIndexGetInstallationTypeLVMV => 1;
 
         private ComboBox cboConsumerType => this.CboConsumerTypeTag?.Control as ComboBox;
@@ -186,9 +192,9 @@ namespace MelneDor.Interfaces.SystemForm
         /// </summary>
         public void CopyValueIfEmpty(bool forceCheck = false)
         {
-            // The method continues when only one of the two combos is missing, so the lines that
-            // follow still need both to be present.
-            if (this.cboCustomerTypeMV == null && this.cboValidityPaymentDay == null) return;
+            // The method stops when either of the two combos is missing, so the lines that
+            // follow have both present.
+            if (this.cboCustomerTypeMV == null || this.cboValidityPaymentDay == null) return;
 
             var customerTypeMV = JsonHelper.DeserializeObject<ValueObject>(MelneDor.Components.DynamicControlHelper.GetControlValue(this.cboCustomerTypeMV, true));
             if (string.IsNullOrEmpty(customerTypeMV?.Id)) return;
@@ -534,8 +540,8 @@ namespace MelneDor.Interfaces.SystemForm
                     var extVal = this.Context.GetExtraValueFromControl(this.cboConsumerType, ComboboxExtraProperty.GetKeyByNumber(currencyId));
                     decimal expectedBondRate = Parse.ToDecimal(extVal ?? string.Empty);
 
-                    var roundedBondRateValue = bondRate.ToString(BondCurrencyFormat[currencyId]);
-                    var roundedExpectedBondRateValue = expectedBondRate.ToString(BondCurrencyFormat[currencyId]);
+                    var roundedBondRateValue = bondRate.ToString(GetBondCurrencyFormat(currencyId));
+                    var roundedExpectedBondRateValue = expectedBondRate.ToString(GetBondCurrencyFormat(currencyId));
                     // The comparison is on formatted strings, so differences finer than the
                     // format's precision are ignored.
                     if (roundedBondRateValue != roundedExpectedBondRateValue)
@@ -627,9 +633,9 @@ namespace MelneDor.Interfaces.SystemForm
                 if (otherCurrencyBondRates.Any())
                 {
                     var otherCurrencyNames = string.Join(", ", otherCurrencyBondRates);
-                    // currentCurrency can be null for an id that is not in the list, which would
-                    // throw here.
-                    message = string.Format(Resources.BondRateHasSetupWithCurrency_ButNotWithCurrency_PlsCheck_Again, otherCurrencyNames, currentCurrency.Name, this.CboConnectionType.Label.Text);
+                    // currentCurrency can be null for an id that is not in the list, in which
+                    // case an empty name is used.
+                    message = string.Format(Resources.BondRateHasSetupWithCurrency_ButNotWithCurrency_PlsCheck_Again, otherCurrencyNames, currentCurrency?.Name ?? string.Empty, this.CboConnectionType.Label.Text);
                 }
             }
 
@@ -786,9 +792,9 @@ namespace MelneDor.Interfaces.SystemForm
             var extVal = this.Context.GetExtraValueFromControl(this.cboConsumerType, ComboboxExtraProperty.GetKeyByNumber(currencyId));
 
             decimal bondRateValue = Parse.ToDecimal(extVal ?? string.Empty);
-            // BondCurrencyFormat has entries only for 0, KHR and USD. Any other currency id throws
-            // here.
-            displayBondRate =bondRateValue.ToString(BondCurrencyFormat[currencyId]);
+            // BondCurrencyFormat has entries only for 0, KHR and USD. Any other currency id uses
+            // the entry for 0.
+            displayBondRate =bondRateValue.ToString(GetBondCurrencyFormat(currencyId));
 
             var newBondLine = q.FirstOrDefault(x => x.IsBond && !x.IsOld);
             if (newBondLine != null)
