@@ -177,6 +177,30 @@ namespace Zentalia.Tests
             Assert.Contains("\"SubmitToNextStatus\":true", posted);
         });
 
+        // Customer Care > Request, Undo of two ticked requests outside any group: the undo dialog lists each of them.
+        [Fact]
+        public void UndoDialogListsEveryUngroupedRequest() => Ui.Run(() =>
+        {
+            var main = SignIn();
+            var page = OpenRequestPage(main);
+            var dgv = Field<TreeGridView>(page, "dgv");
+            Modal.Run(() =>
+            {
+                page.Reload();
+                Pump(() => dgv.Rows.Count >= 2 && !dgv.Executing);
+            });
+            var requests = dgv.Rows.Cast<DataGridViewRow>().Select(r => (MelneDor.Domain.ListModels.RequestListModel)r.Tag).Where(x => x.Id == 101 || x.Id == 102).ToList();
+            var listed = new List<string>();
+            var seen = Modal.Run(() => new UndoBatchRequestDialog(requests).ShowDialog(), dialog =>
+            {
+                var tree = Field<TreeGridView>(dialog, "dgv");
+                Pump(() => tree.Rows.Count >= 2 && !tree.Executing, 5000);
+                listed.AddRange(tree.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colRequestGroup_Request"].Value?.ToString()));
+                dialog.Close();
+            });
+            Assert.True(new[] { "REQ-000101", "REQ-000102" }.SequenceEqual(listed.OrderBy(x => x)), string.Join(" | ", listed.Concat(seen)));
+        });
+
         // Customer Care > Request, comment on a request: the comment time line is WPF (no Mono), but the comment it
         // opens for writing is the WinForms submit dialog, whose Save posts the comment to the server.
         [Fact]

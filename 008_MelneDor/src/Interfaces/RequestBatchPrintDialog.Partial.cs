@@ -300,7 +300,7 @@ namespace MelneDor.Interfaces
             var q = RequestListModels.OrderByDescending(x => x.LastUpdate)
                                      .ThenByDescending(x => x.LastStatusTranitionDate)
                                      .ThenBy(x => x.Type)
-                                     .GroupBy(x => x.RequestGroupId)
+                                     .GroupBy(x => new { x.RequestGroupId, Request = x.RequestGroupId > 0 ? null : (object)x.Id })
                                      .Select(x => new RequestListModel(x.First())).ToList();
 
             foreach (var model in q)

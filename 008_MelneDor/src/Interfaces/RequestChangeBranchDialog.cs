@@ -336,11 +336,11 @@ namespace MelneDor.Interfaces
 
         private void generateFirstRows()
         {
-            // One top-level row per distinct RequestGroupId. It is taken from the first entry
+            // One top-level row per group, and one per request outside any group. It is taken from the first entry
             // after ordering by LastUpdate descending, then LastStatusTranitionDate descending,
             // then Type.
             var masters = RequestListModels.OrderByDescending(x => x.LastUpdate).ThenByDescending(x => x.LastStatusTranitionDate).ThenBy(x => x.Type)
-                    .GroupBy(x => x.RequestGroupId).Select(x => new RequestListModel(x.First())).ToList();
+                    .GroupBy(x => new { x.RequestGroupId, Request = x.RequestGroupId > 0 ? null : (object)x.Id }).Select(x => new RequestListModel(x.First())).ToList();
 
             foreach (var master in masters)
             {

@@ -268,7 +268,7 @@ namespace MelneDor.Interfaces
             this.InitEvent();
             generateGridViewNodes();
 
-            if(this.parallelActionRequests.ParallelActionRequests.Any()){
+            if(this.parallelActionRequests.ParallelActionRequests?.Any() == true){
                 // Counts are taken from the tagged request nodes. For example, three flagged
                 // requests, two in group 5 and one ungrouped, give "3 requests, 1 group".
                 // Non-positive group ids are not counted as groups.
@@ -360,7 +360,7 @@ namespace MelneDor.Interfaces
                 .OrderByDescending(x => x.LastUpdate)
                 .ThenByDescending(x => x.LastStatusTranitionDate)
                 .ThenBy(x => x.Type)
-                .GroupBy(x => x.RequestGroupId)
+                .GroupBy(x => new { x.RequestGroupId, Request = x.RequestGroupId > 0 ? null : (object)x.Id })
                 .Select(x => (RequestListModel)new RequestListModel(x.First())).ToList(); // Clone object to separate Reference Type Memory
 
 
