@@ -49,9 +49,17 @@ namespace MelneDor.Logics
             {
                 model.RequestAuditrails.ForEach(x =>
                 {
-                    // A null ChangeJson makes JsonConvert throw, and malformed JSON fails the
-                    // whole call.
-                    x.RequestChangeLogs = JsonConvert.DeserializeObject<List<RequestChangeLog>>(x.ChangeJson);
+                    // A null or malformed ChangeJson leaves that entry with no change logs.
+                    try
+                    {
+                        x.RequestChangeLogs = string.IsNullOrEmpty(x.ChangeJson)
+                            ? new List<RequestChangeLog>()
+                            : JsonConvert.DeserializeObject<List<RequestChangeLog>>(x.ChangeJson) ?? new List<RequestChangeLog>();
+                    }
+                    catch (JsonException)
+                    {
+                        x.RequestChangeLogs = new List<RequestChangeLog>();
+                    }
                 });
             }
 
