@@ -135,10 +135,15 @@ namespace MelneDor.Logics
                     // Both offsets are zero, so the image is drawn at the top left, at its own
                     // size.
                     g2.DrawImageUnscaled(resizedImage2, (image.Width - image.Width) / 2, (image.Height - image.Height) / 2);
+                    g2.Dispose();
+                    resizedImage2.Dispose();
                     resizedImage = bmp;
                 }
                 
                 resizedImage?.Save(path, ImageFormat.Jpeg);
+                resizedImage?.Dispose();
+                image.Dispose();
+                memoryStream.Dispose();
             }
             catch (Exception ex)
             {
@@ -204,6 +209,8 @@ namespace MelneDor.Logics
 
             // Centres the scaled image; odd leftover pixels go to the right or bottom.
             g2.DrawImageUnscaled(resizedImage, (fixedWidth - resizeWidth) / 2, (fixedHeight - resizeHeight) / 2);
+            g2.Dispose();
+            resizedImage.Dispose();
             return bmp;
         }
     }
