@@ -117,8 +117,9 @@ namespace MelneDor.Logics
                 currency = Currencies.Where(c => c.Id == currencyId)
                     .Select(c => Copier.CopyTo(c, new MelneDor.Domain.Models.Currency()))
                     .FirstOrDefault();
-                // An unknown id adds null to the list, and later lookups repeat the conversion.
-                currencies.Add(currency);
+                // An unknown id is not cached, so later lookups for it repeat the search.
+                if (currency != null)
+                    currencies.Add(currency);
             }
 
             return currency;
