@@ -76,6 +76,10 @@ namespace MelneDor.Logics
         /// </summary>
         public TResult ExecuteCCRequest<TResult>(IRestRequest request) where TResult : new()
         {
+            if (CCShareValue.StromCCAuthorizeModel != null && CCShareValue.StromCCAuthorizeModel.TokenExpireTime <= DateTime.Now.AddMinutes(10))
+            {
+                ModuleHelper.AuthorizeMelneDor();
+            }
             var token = CCShareValue.StromCCAuthorizeModel?.Token ?? string.Empty;
             var refreshToken = CCShareValue.StromCCAuthorizeModel?.RefreshToken ?? string.Empty;
 
