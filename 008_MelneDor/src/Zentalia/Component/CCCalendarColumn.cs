@@ -76,6 +76,15 @@ namespace Zentalia.Component
         public bool ShowUpDown { get; set; }
 
         public bool ShowCheckBox { get; set; }
+
+        public override object Clone()
+        {
+            CCCalendarColumn column = (CCCalendarColumn)base.Clone();
+            column._customFormat = _customFormat;
+            column.ShowUpDown = ShowUpDown;
+            column.ShowCheckBox = ShowCheckBox;
+            return column;
+        }
     }
 
     /// <summary>
@@ -177,7 +186,7 @@ namespace Zentalia.Component
             // Stays Now only when the value is neither string nor DateTime, so such a value is
             // shown as the current time.
             DateTime dateTime = DateTime.Now;
-            if (value == null)
+            if (value == null || value == DBNull.Value)
                 return string.Empty;
 
             if (value is string strVal)
