@@ -54,12 +54,11 @@ namespace MelneDor.Domain
         public static string GetLateString(this DateTime dateTime, DateTime compareDate)
         {
             string lateString = string.Empty;
-            // Whole-day difference rounds up, so being 25 hours late gives 2 days, and any
-            // positive part of a day counts as 1 day.
-            int diffDay = Parse.ToInt(Math.Ceiling((compareDate - dateTime).TotalDays).ToString());
-            // Compares only the time of day, ignoring dates, so this can be negative even when the
-            // day difference is positive.
-            double diffMinute = (compareDate.TimeOfDay.TotalMinutes - dateTime.TimeOfDay.TotalMinutes);
+            // Whole-day difference rounds down, so being 25 hours late gives 1 day, and the rest
+            // is counted in hours and minutes.
+            int diffDay = Parse.ToInt(Math.Floor((compareDate - dateTime).TotalDays).ToString());
+            // Minutes left over after the whole days are taken off.
+            double diffMinute = (compareDate - dateTime - TimeSpan.FromDays(diffDay)).TotalMinutes;
 
             if (diffDay > 0)
             {
