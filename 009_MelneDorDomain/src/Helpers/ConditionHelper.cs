@@ -158,13 +158,13 @@ namespace MelneDor.Domain.Helpers
             }
             else if (conditionItem.RelationalOperator == RelationalOperator.Contain)
             {
-                var split = conditionItem.CompareValue.Split(',');
+                var split = compareWithValueString.Split(',');
 
                 return split.Contains(compareValueString);
             }
             else if (conditionItem.RelationalOperator == RelationalOperator.NotContain)
             {
-                var split = conditionItem.CompareValue.Split(',');
+                var split = compareWithValueString.Split(',');
 
                 return !split.Contains(compareValueString);
             }
@@ -244,27 +244,32 @@ namespace MelneDor.Domain.Helpers
         public static bool CompareConditionGroups(List<ConditionGroup> conditionGroups, Dictionary<string, object> expressionWithValues, Dictionary<int, bool> extraConditionResults)
         {
             var result = true;
+            var isFirstGroup = true;
             foreach (var item in conditionGroups.Where(x => x.IsUsed))
             {
                 item.ConditionItems = item.ConditionItems ?? new List<ConditionItem>();
                 item.ConditionGroups = item.ConditionGroups ?? new List<ConditionGroup>();
 
                 var resultItem = true;
+                var isFirstItem = true;
                 foreach (var conditionItem in item.ConditionItems.Where(x => x.IsUsed))
                 {
                     var compareResItem = CompareConditionItem(conditionItem, expressionWithValues, extraConditionResults);
 
-                    resultItem = Comparer(resultItem, compareResItem, conditionItem.ConditonalOperator);
+                    resultItem = isFirstItem ? compareResItem : Comparer(resultItem, compareResItem, conditionItem.ConditonalOperator);
+                    isFirstItem = false;
                 }
 
                 foreach (var group in item.ConditionGroups.Where(x => x.IsUsed))
                 {
                     var compareResGroup = CompareConditionGroups(new List<ConditionGroup> { group }, expressionWithValues, extraConditionResults);
 
-                    resultItem = Comparer(resultItem, compareResGroup, group.ConditonalOperator);
+                    resultItem = isFirstItem ? compareResGroup : Comparer(resultItem, compareResGroup, group.ConditonalOperator);
+                    isFirstItem = false;
                 }
 
-                result = Comparer(result, resultItem, item.ConditonalOperator);
+                result = isFirstGroup ? resultItem : Comparer(result, resultItem, item.ConditonalOperator);
+                isFirstGroup = false;
             }
 
             return result;
