@@ -49,8 +49,8 @@ namespace Zentalia.Domain.Helpers
         }
 
         /// <summary>
-        /// Copies every public property of T not named in excludeColums; a read-only property
-        /// throws on SetValue.
+        /// Copies every public property of T not named in excludeColums; a read-only property is
+        /// skipped.
         /// </summary>
         public static void CopyTo<T>(this T objSource, T objDes, params string[] excludeColums)
         {
@@ -65,7 +65,7 @@ namespace Zentalia.Domain.Helpers
             // Uses typeof(T), not the runtime type, so properties declared only on a subclass are
             // not copied.
             PropertyInfo[] Ps = Ts.GetProperties();
-            foreach (PropertyInfo Pi in Ps.Where(x => !excludeColums.Contains(x.Name)))
+            foreach (PropertyInfo Pi in Ps.Where(x => !excludeColums.Contains(x.Name) && x.GetSetMethod() != null))
             {
                 Pi.SetValue(objDes, Pi.GetValue(objSource, null), null);
             }

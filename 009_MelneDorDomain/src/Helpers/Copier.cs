@@ -48,7 +48,8 @@ namespace MelneDor.Domain.Helpers
             Type typeDest = typeof(T);
             PropertyInfo[] arrPropDest = typeDest.GetProperties();
             foreach (var p in arrPropDest)
-                p.SetValue(objDes, p.GetValue(objSource, null), null);
+                if (p.GetSetMethod() != null)
+                    p.SetValue(objDes, p.GetValue(objSource, null), null);
         }
     }
 }

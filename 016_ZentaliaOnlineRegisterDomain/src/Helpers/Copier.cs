@@ -56,7 +56,8 @@ namespace Zentalia.OnlineRegister.Domain.Helpers
             PropertyInfo[] properties = t.GetProperties();
             foreach (var item in properties)
             {
-                item.SetValue(objDes, item.GetValue(objSource, null), null);
+                if (item.GetSetMethod() != null)
+                    item.SetValue(objDes, item.GetValue(objSource, null), null);
             }
         }
     }
