@@ -77,8 +77,8 @@ namespace MelneDor.Domain.Helpers
 
 
         /// <summary>
-        /// Only the first element of an array is read as the row template, so an empty array makes
-        /// First null and the call throws.
+        /// Only the first element of an array is read as the row template; an empty array, or one
+        /// whose first element is not an object, gives the row no details.
         /// </summary>
         private static List<MapStringGridData> generateGridViewData(JObject jObject, List<MapPropertyResource> propertyResources)
         {
@@ -90,7 +90,10 @@ namespace MelneDor.Domain.Helpers
                 if (item.Value.Type == JTokenType.Array)
                 {
                     gridData.Type = GridMappingType.List;
-                    gridData.Details.AddRange(generateGridViewData(item.Value.First.ToObject<JObject>(), propertyResources));
+                    if (item.Value.First?.Type == JTokenType.Object)
+                    {
+                        gridData.Details.AddRange(generateGridViewData(item.Value.First.ToObject<JObject>(), propertyResources));
+                    }
                 }
                 else if (item.Value.Type == JTokenType.Object)
                 {
@@ -134,7 +137,7 @@ namespace MelneDor.Domain.Helpers
         {
             // Strips every "$.", "{" and "}", not only the outer wrapper, e.g. "$.{a.b}" becomes
             // "a.b".
-            return mapValue.Replace("$.", "").Replace("{", "").Replace("}", "");
+            return (mapValue ?? string.Empty).Replace("$.", "").Replace("{", "").Replace("}", "");
         }
 
         /// <summary>
@@ -175,6 +178,8 @@ namespace MelneDor.Domain.Helpers
             }
 
             var resources = new List<MapPropertyResource>();
+            // Each type's list is cached before its properties are walked.
+            MapPropertiesResourcesByType.Add(type, resources);
             foreach (var prop in type.GetProperties())
             {
                 var propertyResource = new MapPropertyResource();
@@ -184,8 +189,8 @@ namespace MelneDor.Domain.Helpers
                 if (prop.PropertyType.IsGenericType)
                 {
                     var propertyType = prop.PropertyType.GetGenericArguments()[0];
-                    // A type that refers to itself through a generic property recurses without
-                    // end, because it is cached only after its properties are walked.
+                    // A type that refers to itself through a generic property gets its own
+                    // cached, partly built list, because it is cached before its properties are walked.
                     var subResources = GetMapPropertyResourcesByType(propertyType);
                     resources.AddRange(subResources);
                 }
@@ -196,8 +201,6 @@ namespace MelneDor.Domain.Helpers
                 resources.Add(propertyResource);
             }
 
-            // Each type's list is cached once it is built.
-            MapPropertiesResourcesByType.Add(type, resources);
             return resources;
         }
 
