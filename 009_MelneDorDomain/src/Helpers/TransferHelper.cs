@@ -223,11 +223,11 @@ namespace MelneDor.Domain.Helpers
                             }
                             else if (dic1 != null && dic2 != null)
                             {
-                                // The dictionary indexer is given the int i as a key, so this only
-                                // lines up entries whose keys are the integers 0..Count-1.
-                                for (int i = 0; i < dic1.Count; i++)
+                                // Entries are lined up by key; a key missing from the second
+                                // dictionary counts as a difference.
+                                foreach (var key in dic1.Keys)
                                 {
-                                    if (IsDifferentValue(dic1[i], dic2[i]))
+                                    if (!dic2.Contains(key) || IsDifferentValue(dic1[key], dic2[key]))
                                     {
                                         isDiff = true;
 
@@ -369,7 +369,7 @@ namespace MelneDor.Domain.Helpers
             }
             else if (model1 is MainStatus m1 && model2 is MainStatus m2)
             {
-                return m1.Name == m2.Name;
+                return m1.Id == m2.Id;
             }
             else if (model1 is Sequence s11 && model2 is Sequence s22)
             {
@@ -381,7 +381,7 @@ namespace MelneDor.Domain.Helpers
             }
             else if (model1 is WarningMessageSetup w1 && model2 is WarningMessageSetup w2)
             {
-                return w1.Code == w2.Code;
+                return w1.Name == w2.Name;
             }
             else if (model1 is WarningMessageTemplate wm1 && model2 is WarningMessageTemplate wm2)
             {
