@@ -192,9 +192,9 @@ namespace MelneDor.Domain.Models
             {
                 if (_settings == null)
                 {
-                    // Json.NET returns null for an empty or null string, which would leave nothing
-                    // in the cache.
-                    _settings = JsonConvert.DeserializeObject<StatusTransitionSetting>(this.SettingString);
+                    // A null string is read as empty, and Json.NET returns null for an empty string,
+                    // which would leave nothing in the cache.
+                    _settings = JsonConvert.DeserializeObject<StatusTransitionSetting>(this.SettingString ?? string.Empty);
                     // Falls back to a new default setting, so this getter never returns null and
                     // never parses again after the first read. The defaults are empty lists and
                     // WaitForAllRequiredParallelActions set to true.
