@@ -223,6 +223,7 @@ namespace MelneDor.Report.Interfaces
             };
             var json = ReportSourceAPILogic.Instance.Serializer.Serialize(param);
             var reportSource = await dgv.RunAsync(() => ReportSourceAPILogic.Instance.Find(Model.ReportSource.Id, false));
+            if (reportSource == null) return;
             // An empty Script uses the built-in station report; otherwise the stored script is run
             // with the same JSON.
             if (String.IsNullOrEmpty(reportSource.Script))
@@ -357,13 +358,13 @@ namespace MelneDor.Report.Interfaces
         }
         private void CboStation_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var station = cboStation.SelectedObject.ItemObject as Station;
+            var station = cboStation.SelectedObject?.ItemObject as Station;
 
             // Status and service lists are narrowed to the chosen station. The service choice
             // resets to "all" so it cannot point at another station's service.
             cboStatusTransition.ExtSearchParamFn = () => new StatusTransitionSearch()
             {
-                FromStationId = station.Id
+                FromStationId = station?.Id ?? 0
             };
             cboService.ExtSearchParamFn=()=>new ServiceSearch()
             {

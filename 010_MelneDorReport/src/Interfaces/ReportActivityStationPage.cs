@@ -492,7 +492,7 @@ namespace MelneDor.Report.Interfaces
                     userServiceIds = userServices.Select(s => s.Id).ToList();
             }
 
-            Station station = cboStation.SelectedObject.ItemObject as Station;
+            Station station = cboStation.SelectedObject?.ItemObject as Station ?? new Station();
             // selectedStation is static, so every instance of this page shares it, and the default
             // status search reads it.
             selectedStation = station;
