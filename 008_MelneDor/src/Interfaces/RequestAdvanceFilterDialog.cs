@@ -373,7 +373,9 @@ namespace MelneDor.Interfaces
             await bindAddress();
             _loading = false;
             controlConfigs();
+            btnResetFilter.Click -= btnResetFilter_Click;
             btnResetFilter.Click += btnResetFilter_Click;
+            cboBranch.SelectedIndexChanged -= cboBranch_SelectedIndexChanged;
             cboBranch.SelectedIndexChanged += cboBranch_SelectedIndexChanged;
             return true;
         }

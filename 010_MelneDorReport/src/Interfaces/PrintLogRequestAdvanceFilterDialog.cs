@@ -316,7 +316,9 @@ namespace MelneDor.Report.Interfaces
             // The reset and branch handlers are attached only after bindAddress completes. Setting
             // the branch in Bind therefore does not trigger an address reload while loading is
             // still in progress.
+            btnResetFilter.Click -= btnResetFilter_Click;
             btnResetFilter.Click += btnResetFilter_Click;
+            cboBranch.SelectedIndexChanged -= cboBranch_SelectedIndexChanged;
             cboBranch.SelectedIndexChanged += cboBranch_SelectedIndexChanged;
             return true;
         }
