@@ -126,12 +126,16 @@ namespace MelneDor.Report.Interfaces
 
         public void Save()
         {
-            // Every top-level node is expanded before dgv.Rows is scanned, so the scan covers the
-            // rows nested under groups and ranges.
+            // Every top-level node and every range node is expanded before dgv.Rows is scanned, so
+            // the scan covers the rows nested under groups and ranges.
             var nodes = dgv.Nodes.OfType<TreeGridNode>().ToList();
             foreach (var node in nodes)
             {
                 node.Expand();
+                foreach (var child in node.Nodes.OfType<TreeGridNode>().ToList())
+                {
+                    child.Expand();
+                }
             }
             // Only individual requests are returned. Group and range rows are dropped even when
             // ticked. Every row's Tag is set to a RequestListModel when the tree is built, so the
@@ -347,8 +351,8 @@ namespace MelneDor.Report.Interfaces
                     {
                         // A group row shows the service, dates, author and branch of the first
                         // Request in the same group, replacing the values set above from the group
-                        // model.
-                        var refRequest = requestListModels.FirstOrDefault(x => x.Type == RequestListModelType.Request && x.RequestGroupId == res.RequestGroupId);
+                        // model. With no such Request, the group model's own values are kept.
+                        var refRequest = requestListModels.FirstOrDefault(x => x.Type == RequestListModelType.Request && x.RequestGroupId == res.RequestGroupId) ?? res;
                         nodeL1.Cells[colRequestGroup_Request.Name].Style.Font = new Font(defaultFont, FontStyle.Bold);
                         nodeL1.Cells[colService.Name].Value = refRequest.Service;
                         nodeL1.Cells[colLastStatusTransitionDate.Name].Value = refRequest.LastStatusTranitionDate;
