@@ -527,6 +527,11 @@ namespace MelneDor.Report.Interfaces
                 return;
             }
 
+            if (this._source.IsCancellationRequested)
+            {
+                this._source = new CancellationTokenSource();
+            }
+
             var invalid = false;
             // Every marked row, station rows included, must have a printer. One empty printer cell
             // stops the whole batch before anything prints.
@@ -758,6 +763,14 @@ namespace MelneDor.Report.Interfaces
 
         private System.Windows.Forms.ImageList dgvImageList = new System.Windows.Forms.ImageList();
         private CancellationTokenSource _source = new CancellationTokenSource();
+
+        // However the dialog is closed, printing stops before the next row; a new print starts a
+        // new source.
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            this._source.Cancel();
+            base.OnFormClosed(e);
+        }
         #region Windows Form
 
         private System.ComponentModel.IContainer components = null;
