@@ -207,6 +207,10 @@ namespace MelneDor.Report.Interfaces
             };
             string json = Logics.ReportSourceAPILogic.Instance.Serializer.Serialize(param);
             var reportSource = await btnView.RunAsync(() => Logics.ReportSourceAPILogic.Instance.Find(currentReportId));
+            if (reportSource == null)
+            {
+                return;
+            }
             DataSet dataSet;
             // A report source without a script goes to DynamicReportStation. One with a script
             // runs it through DynamicReportCustom with the same JSON.
@@ -426,7 +430,7 @@ namespace MelneDor.Report.Interfaces
 
             // When the current branch is a different branch, both are preselected. The Id 0 item's
             // text comes from Properties.Resources.Choosed with a count of 2.
-            if(solrazoAppBranch.Id != currentBranch.Id)
+            if(solrazoAppBranch != null && solrazoAppBranch.Id != currentBranch.Id)
             {
                 cboBranch.SetValue(new List<DropDownItemModel> { new DropDownItemModel { Id = 0, Name = string.Format(Properties.Resources.Choosed, 2), Code = string.Format(Properties.Resources.Choosed, 2) } });
                 var selectedObjs = new List<DropDownItemModel>
