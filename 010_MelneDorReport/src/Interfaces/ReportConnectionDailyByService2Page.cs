@@ -126,8 +126,10 @@ namespace MelneDor.Report.Interfaces
             var peroids = ExReportDatePicker.GetPeroids(now);
             var defPeroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, now, false);
             dtpPeroid.SetMaxDate(now);
-            dtpPeroid.Items.Add(defPeroid);
-            dtpPeroid.SelectedIndex = 0;
+            dtpPeroid.Items.AddRange(peroids.Cast<object>().ToArray());
+            if (!dtpPeroid.Items.Contains(defPeroid))
+                dtpPeroid.Items.Insert(0, defPeroid);
+            dtpPeroid.SelectedItem = defPeroid;
         }
 
         private void InitEvent()
