@@ -139,7 +139,7 @@ namespace MelneDor.Report.Interfaces
         {
             // Executing blocks a second run while one is in progress, whether started by the
             // button, Ctrl+O or the filter dialog.
-            if (InValid() || btnView.Executing) return;
+            if (InValid() || btnView.Executing || cboStation.SelectedValue == null) return;
 
             List<int> branchIds = cboBranch.SelectedItems?.Select(x => (int)x.Id)?.ToList() ?? new List<int>();
             // A selected Id of 0 stands for "all"; it is replaced by every branch authorized for
@@ -171,6 +171,7 @@ namespace MelneDor.Report.Interfaces
             // current; an empty Script selects the standard station query, otherwise the script is
             // run with the same JSON.
             var reportSource = await btnView.RunAsync(() => ReportSourceAPILogic.Instance.Find(Model.ReportSource.Id));
+            if (reportSource == null) return;
 
             // Get data from api
             var dataSet = string.IsNullOrEmpty(reportSource.Script)
