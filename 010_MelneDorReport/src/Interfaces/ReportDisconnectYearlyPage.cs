@@ -175,6 +175,8 @@ namespace MelneDor.Report.Interfaces
             // Ids are wrapped as { Id } objects so the serialized JSON carries Services and
             // Branches as arrays of objects, e.g. [{"Id":3},{"Id":7}].
             var serviceIds = userServiceIds.Select(x => new { Id = x });
+            if (cboStation.SelectedValue == null)
+                return;
             var stationId = (int)cboStation.SelectedValue;
             var param = new
             {
@@ -190,6 +192,8 @@ namespace MelneDor.Report.Interfaces
 
             //Get report source
             var reportSource = await btnView.RunAsync(() => ReportSourceAPILogic.Instance.Find(Model.ReportSource.Id));
+            if (reportSource == null)
+                return;
 
             //Load data
             var ds = !string.IsNullOrEmpty(reportSource.Script)
