@@ -156,6 +156,7 @@ namespace MelneDor.Report.Interfaces
 			// Each id is wrapped in an object, so the ids [3, 7] serialize as
 			// [{"serviceIds":3},{"serviceIds":7}]; branchId below is shaped the same way.
 			var serviceIds = userServiceIds.Select(x => new { serviceIds = x });
+			if (cboStation.SelectedValue == null) return;
 			var stationId = (int)cboStation.SelectedValue;
 
 			var param = new
@@ -173,6 +174,7 @@ namespace MelneDor.Report.Interfaces
 
 			// The report source is fetched again, so the Script and FileName in use are current.
 			var reportSource = await btnView.RunAsync(() => ReportSourceAPILogic.Instance.Find(Model.ReportSource.Id, false));
+			if (reportSource == null) return;
 
 			DataSet dataSet;
 			// With no Script, the station report is used; otherwise the script runs with the same
@@ -200,7 +202,7 @@ namespace MelneDor.Report.Interfaces
 	            {"D1", dtpPeroid.SelectedPeroid.FromDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.ShortDate])},
 	            { "D2", dtpPeroid.SelectedPeroid.ToDate.Date.ToString(FormatHelper.DateTime[FormatHelper.DateTimeType.ShortDate]) },
 	            { "Branch",branch?.Name ?? cboBranch.Text},
-	            { "Station", station.Name },
+	            { "Station", station?.Name ?? cboStation.Text },
 	            { "Template", ((ReportDisconnectedTemplate)cboTemplate.SelectedValue).Translate() }
             };
 
