@@ -196,6 +196,7 @@ namespace MelneDor.Report.Interfaces
             // same shape as BranchIds.
             var serviceIds = userServiceIds.Select(x => new { Id = x });
 
+            if (cboStation.SelectedValue == null) return;
             var stationId = (int)cboStation.SelectedValue;
 
             // FromDate is cut to midnight while ToDate keeps its time part.
