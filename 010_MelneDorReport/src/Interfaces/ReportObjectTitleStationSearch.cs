@@ -126,7 +126,7 @@ namespace MelneDor.Report.Interfaces
                 };
                 var childStations = await dgv.RunAsync(() => StationAPI.Instance.Search(search));
 
-                if (childStations.Any())
+                if (childStations != null && childStations.Any())
                 {
                     // A hidden first child is put back ahead of the fetched children, as when the
                     // node was built.
