@@ -374,7 +374,7 @@ namespace MelneDor.Report.Interfaces
             };
 
             cboStatusTransition.SelectedValue = 0;
-            cboStatusTransition.Choose = string.Format(CCDomain.Resources.All_, Zentalia.Domain.Resources.Status);
+            cboStatusTransition.Choose = string.Format(CCDomain.Resources.All_, Zentalia.Domain.Resources.Activity);
         }
 
         /// <summary>
