@@ -202,7 +202,11 @@ namespace MelneDor.Report.Interfaces
             // Each Id is wrapped in an object so the serialized JSON carries a named serviceId
             // field per entry; branch Ids below get the same treatment as branchId.
             var serviceIds = userServiceIds.Select(x => new { serviceId = x });
-            var stationId = (int)(cboStation.SelectedValue);
+            if (!(cboStation.SelectedValue is int stationId))
+            {
+                btnAdvanceSearch.ShowValidation(Zentalia.Domain.Resources.MsgPleaseSelectValue, TabAlignment.Right);
+                return;
+            }
             // From is cut to midnight, while To keeps its time part; the header below shows both
             // as dates only.
             var param = new
@@ -219,6 +223,7 @@ namespace MelneDor.Report.Interfaces
 
             //Get Report Source
             var reportSource = await btnView.RunAsync(() => ReportSourceAPILogic.Instance.Find(Model.ReportSource.Id));
+            if (reportSource == null) return;
 
             //Get DataSet
             var dataSet = string.IsNullOrEmpty(reportSource.Script) ? await btnView.RunAsync(() => ReportDynamicAPILogic.Instance.DynamicReportStation(json)) :
