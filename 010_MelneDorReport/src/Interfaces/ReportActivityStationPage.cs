@@ -172,7 +172,12 @@ namespace MelneDor.Report.Interfaces
             // stops a second view from starting while one is still running.
             if (inValid() || btnView.Executing) return;
             List<int> stationIds = new List<int>();
-            var station = cboStation.SelectedObject.ItemObject as Station;
+            var station = cboStation.SelectedObject?.ItemObject as Station;
+            if (station == null)
+            {
+                Validator.ShowValidation(btnAdvanceSearch, Zentalia.Domain.Resources.MsgPleaseSelectValue);
+                return;
+            }
             int stationId;
             int parentStationId;
             // A child station reports on itself only. A parent station reports on all of its child

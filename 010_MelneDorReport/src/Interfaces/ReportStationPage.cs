@@ -137,8 +137,8 @@ namespace MelneDor.Report.Interfaces
         public async void View()
         {
 			
-            // Only the period is checked here. Branch, station and service are validated by the
-            // advance filter dialog through inValid.
+            // Only the period is checked here, and a missing station before the parameters are built.
+            // Branch, station and service are validated by the advance filter dialog through inValid.
             if (InValid()) return;
 
             // This guard stops a second view from starting while a previous one is still running.
@@ -165,6 +165,11 @@ namespace MelneDor.Report.Interfaces
             // rather than a bare number list. Branches get the same shape.
             var  serviceIds = userServiceIds.Select(x => new { serviceId = x });
 
+            if (cboStation.SelectedValue == null)
+            {
+                Validator.ShowValidation(btnAdvanceSearch, Zentalia.Domain.Resources.MsgPleaseSelectValue);
+                return;
+            }
             var stationId = (int)cboStation.SelectedValue;
             var param = new
             {
