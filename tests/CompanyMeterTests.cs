@@ -564,6 +564,36 @@ namespace Zentalia.Tests
             Assert.Contains("12.5", saved.Contents.Single().Content);
         });
 
+        // The processed-records line of the summary shows the found consumer alone, so Save sends it and not the unknown one.
+        [Fact]
+        public void VipConsumerImportSavesTheProcessedLineItShows() => Ui.Run(() =>
+        {
+            ConsumerAPI.Instance.Add(new Consumer { Code = "CON-VIP", Name = "Sokha", CurrencyId = 1 });
+            var page = Open<BulkOperationPage>();
+            var shown = new List<string>();
+            Run(() => Item(page, Domain.Resources.VIPConsumer).PerformClick(), form =>
+            {
+                if (form is BulkConsumerSpecialDialog dialog)
+                {
+                    F<ExButtonLoading>(dialog, "btnBrowse_").PerformClick();
+                    var dgv = F<DataGridView>(dialog, "dgv");
+                    var dgvSummary = F<DataGridView>(dialog, "dgvSummary");
+                    Until(() => dgv.Rows.Count == 2 && dgvSummary.Rows.Count == 3);
+                    dgvSummary.Rows[1].Selected = true;
+                    Call(dialog, "dgvSummary_CellContentClick", dgvSummary, new DataGridViewCellEventArgs(0, 1));
+                    shown.AddRange(dgv.Rows.Cast<DataGridViewRow>().Where(x => x.Visible).Select(x => $"{x.Cells["colConsumer"].Value}"));
+                    dialog.Save();
+                    Until(() => dialog.DialogResult == DialogResult.OK);
+                }
+                else PickFile(form, "vipconsumers.csv");
+            });
+
+            Assert.Equal(new[] { "CON-VIP" }, shown);
+            var saved = BulkOperationAPI.Instance.Search(new BulkOperationSearch()).Last(x => x.Title == "vipconsumers.csv");
+            Assert.Equal(1, saved.RecordTotal);
+            Assert.DoesNotContain("CON-NOVIP", saved.Contents.Single().Content);
+        });
+
         // View on the bulk-operation page opens the result dialog the operation's type names (UiHandler), with its lines.
         [Fact]
         public void BulkOperationViewOpensItsResultDialogWithItsLines() => Ui.Run(() =>

@@ -314,6 +314,7 @@ namespace Zentalia.Company.Interfaces
             // InvalidOperationException, so binding is suspended while rows are shown or hidden.
             // With all set, every row is shown; otherwise only rows whose Error flag equals
             // isError stay visible.
+            if (this.dgv.DataSource == null) return;
             var cm = (CurrencyManager)this.BindingContext[this.dgv.DataSource];
             cm.SuspendBinding();
             foreach (DataGridViewRow row in dgv.Rows)
@@ -355,7 +356,7 @@ namespace Zentalia.Company.Interfaces
 
             // Re-applies the last chosen filter so recounting after a delete keeps the current
             // view.
-            VisibleRow(_lastStatus == BulkProcessStatus.Valid, (_lastStatus == BulkProcessStatus.Row));
+            VisibleRow(_lastStatus == BulkProcessStatus.Invalid, (_lastStatus == BulkProcessStatus.Row));
         }
         private void paintRow()
         {
@@ -406,7 +407,7 @@ namespace Zentalia.Company.Interfaces
 
             // Remembered so SummaryRow can restore this filter after rows change.
             _lastStatus = status;
-            VisibleRow(status == BulkProcessStatus.Valid, (status == BulkProcessStatus.Row));
+            VisibleRow(status == BulkProcessStatus.Invalid, (status == BulkProcessStatus.Row));
 
         }
 
