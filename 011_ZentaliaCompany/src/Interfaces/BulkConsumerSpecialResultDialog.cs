@@ -66,6 +66,7 @@ namespace Zentalia.Company.Interfaces
         /// </summary>
         public async void Search()
         {
+            if (this.Model == null) return;
             var search = this.txtSearch.Text;
             // If the selected value is not a BulkOperationLineStatus, status becomes null and all
             // statuses are shown.

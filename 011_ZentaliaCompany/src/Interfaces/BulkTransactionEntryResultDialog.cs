@@ -70,6 +70,7 @@ namespace Zentalia.Company.Interfaces
 
         public async void Search()
         {
+            if (Model == null) return;
             var search = txtSearch.Text;
             // A null status means no status filter, and every line is kept.
             var status = (BulkOperationLineStatus?)cboStatus.SelectedValue;

@@ -87,6 +87,7 @@ namespace Zentalia.DI.Interfaces
 
         public async void Search()
         {
+            if (Model == null) return;
             var search = txtSearch.Text;
             // A null value means no status filter, so every status passes.
             var status = (BulkOperationLineStatus?)cboStatus.SelectedValue;
