@@ -108,6 +108,11 @@ namespace Zentalia.Company.Interfaces
 
     public async void Search()
     {
+      if ( Model == null )
+      {
+        return;
+      }
+
       var search = txtSearch.Text.ToLower();
 
       // A null value skips the status filter, so only the text filter applies.
