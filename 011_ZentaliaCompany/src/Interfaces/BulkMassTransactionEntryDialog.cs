@@ -155,7 +155,7 @@ namespace Zentalia.Company.Interfaces
                         return new AccountItemSearch
                         {
                             AccountOperationType = AccountOperationType.WithDrawLoan,
-                            CurrencyId = (int)(dgv.CurrentRow.Cells[colCurrencyId.Name].Value ?? -1)
+                            CurrencyId = dgv.CurrentRow.Cells[colCurrencyId.Name].Value is int currencyId ? currencyId : -1
                         };
                     };
                 }
@@ -261,9 +261,10 @@ namespace Zentalia.Company.Interfaces
             Model.Contents = new List<BulkOperationContent>();
 
             var entries = new List<BulkTransactionEntryModel>();
-            // A row is sent when its account cell is not null and at least one of its cells is
-            // filled and error-free.
+            // A row is sent when it has a loaded consumer, its account cell is not null and at
+            // least one of its cells is filled and error-free.
             dgv.Rows.OfType<DataGridViewRow>().Where(x => x.Cells[colAccountItem.Name].Value != null
+                && !string.IsNullOrEmpty(x.Cells[colCustomerName.Name].Value?.ToString())
                 && x.Cells.OfType<DataGridViewCell>().Any(cell => string.IsNullOrEmpty(cell.ErrorText) && !string.IsNullOrEmpty(cell.Value?.ToString()))
             ).ToList().ForEach(row =>
             {
