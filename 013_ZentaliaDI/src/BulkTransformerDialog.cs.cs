@@ -306,6 +306,7 @@ using Zentalia.Base.Domain.Constants; using Zentalia.Base.Domain.Helps; using Ze
         {
             // Hiding the current row of a bound grid throws in Windows Forms, so binding is
             // suspended while rows are shown or hidden and resumed afterwards.
+            if (dgv.DataSource == null) return;
             var cm = (CurrencyManager)BindingContext[dgv.DataSource];
             cm.SuspendBinding();
             foreach (DataGridViewRow dgvRow in dgv.Rows)

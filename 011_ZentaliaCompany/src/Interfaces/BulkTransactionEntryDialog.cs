@@ -328,6 +328,7 @@ namespace Zentalia.Company.Interfaces
         {
             // WinForms refuses to hide the row at the currency manager's current position, so
             // binding is suspended while Visible changes.
+            if (dgv.DataSource == null) return;
             var cm = (CurrencyManager)BindingContext[dgv.DataSource];
             cm.SuspendBinding();
             foreach (DataGridViewRow row in dgv.Rows)

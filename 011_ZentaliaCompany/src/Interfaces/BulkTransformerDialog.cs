@@ -272,6 +272,7 @@ namespace Zentalia.Company.Interfaces
             // The grid is bound, and a bound row that is the CurrencyManager's current position
             // cannot be hidden without an InvalidOperationException; binding is suspended while
             // row visibility changes and resumed afterwards.
+            if (dgv.DataSource == null) return;
             CurrencyManager cm = (CurrencyManager)BindingContext[dgv.DataSource];
             cm.SuspendBinding();
             foreach (DataGridViewRow row in dgv.Rows)

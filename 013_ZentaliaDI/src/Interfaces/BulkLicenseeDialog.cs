@@ -257,6 +257,7 @@ namespace Zentalia.DI.Interfaces
         {
             // Binding is suspended because WinForms will not hide the row that is current in a
             // bound CurrencyManager.
+            if (dgv.DataSource == null) return;
             CurrencyManager cm = (CurrencyManager)BindingContext[dgv.DataSource];
             cm.SuspendBinding();
 
