@@ -115,7 +115,7 @@ namespace Zentalia.Company.Interfaces
                 // A hidden placeholder child with no Tag gives the row an expand glyph, so its
                 // children can be fetched on first expand. It is added only above the requested
                 // level and never under a village.
-                if (c.LocationLevel != LocationLevel.Village && _locationLevel != LocationLevel.Village && _locationLevel > c.LocationLevel)
+                if (c.LocationLevel != LocationLevel.Village && _locationLevel > c.LocationLevel)
                 {
                     TreeGridNode node = n.Nodes.Add();
                     node.Visible = false;
