@@ -438,9 +438,9 @@ namespace Zentalia.Company.Interfaces
             if (e.ColumnIndex == colAccountItem.Index)
             {
                 this.ChangeInput(UI.English);
-                // Unlike the other grids, the currency is read once when editing starts, and a
-                // null cell value throws here instead of falling back to -1.
-                int currencyId = (int)this.dgvFinalRoundAccounts.CurrentRow.Cells[colCurrencyId.Name].Value;
+                // Unlike the other grids, the currency is read once when editing starts; an empty
+                // currency cell falls back to -1 as the other grids do.
+                int currencyId = (int)(this.dgvFinalRoundAccounts.CurrentRow.Cells[colCurrencyId.Name].Value ?? -1);
                 colAccountItem.DataSourceFn = (ISearchModel p) => ShareAPI.Instance.Search<AccountItem>(p).ToDropDownItemModelList<AccountItem>();
                 colAccountItem.SearchParamFn = () => new AccountItemSearch { CurrencyId = currencyId };
             }
