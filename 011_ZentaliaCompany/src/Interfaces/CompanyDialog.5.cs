@@ -42,7 +42,7 @@ namespace Zentalia.Company.Interfaces
                 {
                     int ledgerId = (int)row.Cells[colCurrencyId.Name].Value;
                     Ledger ledger;
-                    if (_accountItems.Any(a => a.Id == ledgerId))
+                    if (_ledgers.Any(a => a.Id == ledgerId))
                     {
                         ledger = _ledgers.FirstOrDefault(a => a.Id == ledgerId);
                     }
