@@ -46,7 +46,7 @@ namespace Zentalia.Company.Interfaces
             this.cboExternalReceiptPaymentPriority.SetValue(paymentPriority);
             this.cboBillingInvoiceNotificationTemplate.SetValue(_notificationTemplate[Domain.Enums.NotificationTemplateType.BillingInvoice]);
             this.cboCreditControlNotificationTemplate.SetValue(_notificationTemplate[Domain.Enums.NotificationTemplateType.CreditControl]);
-            this.cboReceiptNotificationTemplate.SetValue(_notificationTemplate[Domain.Enums.NotificationTemplateType.ReceiptInvoice]);
+            this.cboReceiptNotificationTemplate.SetValue(_notificationTemplate[Domain.Enums.NotificationTemplateType.ReceiptNotification]);
             this.txtQtySendPerday.Value = this.Model.CompanySetting?.SolrazoAppCreditControlQtySendPerday ?? 0;
             // CheckedChanged only fires when the value actually changes. Calling the handler
             // directly brings the dependent controls in line with the loaded value even when it
@@ -59,8 +59,13 @@ namespace Zentalia.Company.Interfaces
                 this.txtAddressText.Address = this.Model.Address;
             }
 
-            // From this line on CompanySetting is dereferenced without a null check, so it must be
-            // set even though the lines above tolerate null. Replacing a null misc income tax map
+            if (this.Model.CompanySetting == null)
+            {
+                return;
+            }
+
+            // From this line on CompanySetting is dereferenced without a null check, so loading
+            // stops above when it is not set. Replacing a null misc income tax map
             // with an empty one keeps the Concat below from throwing on a null source.
             this.Model.CompanySetting.DefaultMiscIncomeTaxBillAccounts = this.Model.CompanySetting.DefaultMiscIncomeTaxBillAccounts ?? new Dictionary<int, int>();
             // InvoiceFooterAccounts holds account item ids directly; the other maps hold ids as
@@ -74,11 +79,14 @@ namespace Zentalia.Company.Interfaces
             foreach(var id in ids)
             {
                 // Each id is a separate awaited query, run one after another. An id with no
-                // matching row still adds its FirstOrDefault result to _accountItems.
+                // matching row adds nothing to _accountItems.
                 await this.RunAsync(() =>
                 {
                     var item = this.Executer<ZentaliaContext>().NewExecuter().AccountItems.FirstOrDefault(x => x.Id == id);
-                    this._accountItems.Add(item);
+                    if (item != null)
+                    {
+                        this._accountItems.Add(item);
+                    }
                     return item;
                 });
             }
