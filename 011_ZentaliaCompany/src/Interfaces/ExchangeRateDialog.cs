@@ -144,6 +144,7 @@ namespace Zentalia.Company.Interfaces
             if (Flag == GeneralProcess.View)
             {
                 this.Close();
+                return;
             }
             if (InValid()) { return; }
             Write();
@@ -223,6 +224,10 @@ namespace Zentalia.Company.Interfaces
             debounceTimer.Debounce(100,
                         p =>
                         {
+                            if (string.IsNullOrEmpty(txtExchangeRate.Text) || Parse.ToDecimal(txtExchangeRate.Text) == 0)
+                            {
+                                return;
+                            }
                             SetExchangeRateText();
                         }
                  );
