@@ -119,6 +119,40 @@ namespace Zentalia.Tests
             Assert.Equal(12, edited.CompanySetting.OutgoingCollectionLedgers[2]);
         });
 
+        // Company > Edit > the fixed exchange rates link: the dialog lists every rate the company holds, in its order.
+        [Fact]
+        public void FixedExchangeRatesListEveryRateOfTheCompany() => Ui.Run(() =>
+        {
+            var code = "FX" + Stamp;
+            CompanyAPI.Instance.Add(new Domain.Models.Company { Code = code, Name = "Company " + code, ExchangeRates = new List<ExchangeRate>
+            {
+                new ExchangeRate { FromCurrencyId = 1, ToCurrencyId = 2, DisplayRate = 4100, Active = true },
+                new ExchangeRate { FromCurrencyId = 2, ToCurrencyId = 1, DisplayRate = 4000, ReverseCalculatation = true, Active = true },
+            } });
+            var page = Open<CompanyPage>();
+            Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colCode"].Value}" == code));
+            Grid(page).RowSelected("colCode", code);
+            var rates = new List<string>();
+            var done = false;
+            Run(() => { page.Edit(); Until(() => done); }, form =>
+            {
+                if (form is CompanyDialog company)
+                {
+                    Call(company, "lblView_LinkClicked", company, null);
+                    company.Close();
+                    done = true;
+                }
+                else
+                {
+                    var dgv = F<DataGridView>(form, "dgv");
+                    Until(() => dgv.Rows.Count == 2);
+                    rates.AddRange(dgv.Rows.Cast<DataGridViewRow>().Select(x => $"{x.Cells["colFromCurrenyId"].Value}>{x.Cells["colToCurrencyId"].Value}"));
+                    form.Close();
+                }
+            });
+            Assert.Equal(new[] { "1>2", "2>1" }, rates);
+        });
+
         // Company > Branch: New adds a second branch to the session's company (picked first in the dialog), which the
         // page then lists.
         [Fact]

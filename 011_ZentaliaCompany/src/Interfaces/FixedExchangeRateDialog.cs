@@ -9,6 +9,7 @@ using Zentalia.Domain.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace Zentalia.Company.Interfaces
@@ -61,6 +62,11 @@ namespace Zentalia.Company.Interfaces
 
         private async void AddExchangeRate(ExchangeRate exchange)
         {
+            await AddExchangeRateAsync(exchange);
+        }
+
+        private async Task AddExchangeRateAsync(ExchangeRate exchange)
+        {
             var fromCurrency = _currencies?.FirstOrDefault(x => x.Id == exchange.FromCurrencyId);
             var toCurrency = _currencies?.FirstOrDefault(x => x.Id == exchange.ToCurrencyId);
 
@@ -112,9 +118,14 @@ namespace Zentalia.Company.Interfaces
 
         public void Read()
         {
+            ReadAsync();
+        }
+
+        private async void ReadAsync()
+        {
             foreach (var item in Model)
             {
-                AddExchangeRate(item);
+                await AddExchangeRateAsync(item);
             }
         }
 
