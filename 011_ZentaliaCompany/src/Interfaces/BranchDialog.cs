@@ -372,7 +372,10 @@ namespace Zentalia.Company.Interfaces
 		public async void Save()
 		{
 			if (Flag == GeneralProcess.View)
+			{
 				Close();
+				return;
+			}
 
 			if (InValid()) 
 				return;

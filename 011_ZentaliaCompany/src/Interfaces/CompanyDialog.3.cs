@@ -489,9 +489,8 @@ namespace Zentalia.Company.Interfaces
         }
         public async void Save()
         {
-            // Close does not stop this method, so in view mode validation and saving still go on
-            // afterwards.
-            if (Flag == GeneralProcess.View) Close();
+            // In view mode the dialog is closed and nothing is validated or saved.
+            if (Flag == GeneralProcess.View) { Close(); return; }
             if (InValid()) return;
             Write();
 

@@ -124,6 +124,7 @@ namespace Zentalia.Company.Interfaces
             if (Flag == GeneralProcess.View)
             {
                 this.Close();
+                return;
             }
             Write();
             // ParentCode differs from Parent.Code only after a new parent is picked in the combo,
