@@ -237,7 +237,7 @@ namespace Zentalia.Company.Interfaces
 
 			var result = await btnSave.RunAsync(() =>
 			{
-				if (Flag == GeneralProcess.Add) { return Logics.SequenceAPI.Instance.Add(Model); }
+				if (Flag == GeneralProcess.Add || Flag == GeneralProcess.Import) { return Logics.SequenceAPI.Instance.Add(Model); }
 				else if (Flag == GeneralProcess.Update) { return Logics.SequenceAPI.Instance.Update(Model); }
 				else if (Flag == GeneralProcess.Remove) { return Logics.SequenceAPI.Instance.Remove(Model); }
 				// Any other flag yields null, which leaves the dialog open without a result.
