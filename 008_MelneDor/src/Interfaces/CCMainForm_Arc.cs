@@ -484,19 +484,16 @@ namespace MelneDor.Interfaces
                         }
                     }
                     // Case: All station request page
-                    else
+                    else if (_defaultRequestPageNavItem != null)
                     {
-                        if (_defaultRequestPageNavItem != null)
-                        {
-                            defaultRequestTextSearch = dig.SelectedRequest.RequestNo;
-                            _defaultRequestPageNavItem._Selected = true;
+                        defaultRequestTextSearch = dig.SelectedRequest.RequestNo;
+                        _defaultRequestPageNavItem._Selected = true;
 
-                            NavItem_Click(_defaultRequestPageNavItem, EventArgs.Empty);
+                        NavItem_Click(_defaultRequestPageNavItem, EventArgs.Empty);
 
-                            pLeftMenu.ScrollControlIntoView(_defaultRequestPageNavItem);
+                        pLeftMenu.ScrollControlIntoView(_defaultRequestPageNavItem);
 
-                            defaultRequestTextSearch = string.Empty;
-                        }
+                        defaultRequestTextSearch = string.Empty;
                     }
                 }
                 else
