@@ -504,6 +504,7 @@ namespace Zentalia.Customer.Interfaces
                     this._bindingAdjustment.Remove(selectedRow?.DataBoundItem as InvoiceAdjustLineModel);
                     this._bindingAdjustment.EndEdit();
                     this.dgv.EndEdit();
+                    this.updateAdjustment();
                 }
             }
         }
