@@ -90,7 +90,7 @@ namespace Zentalia.Customer.Interfaces {
 
 		private void dgv_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e) {
 			if (!e.Row.IsNewRow) {
-				updateAdjustment();
+				BeginInvoke(new System.Action(updateAdjustment));
 			}
 		}
 
