@@ -144,6 +144,36 @@ namespace Zentalia.Tests
             }
         });
 
+        // A saved group of cabins opens with each cabin listed, also one whose consumers the server links to
+        // no channel now; the Add link's picker confirmed with the cabins it opens with keeps the cabin with a
+        // linked consumer, and Save stores that consumer once.
+        [Fact]
+        public void ConsumerChannelGroupOfCabinsOpensAndRepickedSavesEachConsumerOnce() => Ui.Run(() =>
+        {
+            using (SignedIn())
+            {
+                var linked = Consumer();
+                var cabins = new[] { "A", "B" }.Select(x => Add(new Transformer { Code = "T" + linked.Code + x, BranchId = 1 })).ToList();
+                InstallationAPI.Instance.Add(new Installation { Code = "I" + linked.Code, CustomerId = linked.CustomerId, ConsumerId = linked.Id, TransformerId = cabins[0].Id, BranchId = 1, Status = InstallationStatus.Connected });
+                Add(new ConsumerChannel { ConsumerId = linked.Id, Status = ConsumerChannelStatus.Active, Details = { new ConsumerChannelDetail { ChannelId = 1, AccountId = "tg-" + linked.Code } } });
+                var unlinked = Consumer();
+                var group = ConsumerChannelGroupAPI.Instance.Add(new ConsumerChannelGroup
+                {
+                    Name = "Cabins " + linked.Code, Type = ConsumerChannelGroupType.Transformer, CompanyId = 1, BranchId = 1,
+                    Details = new[] { (cabins[0], linked), (cabins[1], unlinked) }.Select(x => new ConsumerChannelGroupDetail { TransformerId = x.Item1.Id, ConsumerId = x.Item2.Id }).ToList(),
+                    DetailsView = new[] { (cabins[0], linked), (cabins[1], unlinked) }.Select(x => new ConsumerChannelGroupModel { TransformerId = x.Item1.Id, Transformer = x.Item1.Code, ConsumerId = x.Item2.Id, Consumer = x.Item2.Name }).ToList()
+                });
+                var dialog = new ConsumerChannelGroupDialog(ConsumerChannelGroupAPI.Instance.Find(group.Id), GeneralProcess.Update, null);
+                var grid = Get<DataGridView>(dialog, "dgvCabin");
+                Modal.Run(() => { dialog.Show(); WaitFor(() => Rows(grid) == 2, "the group's two cabins"); });
+                Modal.Run(() => { Invoke(dialog, "btnAdd_LinkClickedAsync"); WaitFor(() => Rows(grid) == 1 && !dialog.Executing, "the cabin with a linked consumer"); }, picker => picker.DialogResult = DialogResult.OK);
+                dialog.Save();
+                WaitFor(() => dialog.DialogResult == DialogResult.OK, "the group saved");
+                dialog.Close();
+                Assert.Equal(linked.Id, ConsumerChannelGroupAPI.Instance.Find(group.Id).Details.Single().ConsumerId);
+            }
+        });
+
         // The customer view's jobs on an installation (the view itself draws charts, which Mono cannot,
         // so its dialogs open here as it opens them): a new installation of the customer, its place and
         // meter on a one-step tariff, a reading on an on-demand bill, then a reading and an amount adjusted

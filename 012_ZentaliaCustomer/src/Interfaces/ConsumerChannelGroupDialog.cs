@@ -374,9 +374,9 @@ namespace Zentalia.Customer.Interfaces
                         ConsumerChannels = new List<AccountChannelModel>()
                     };
                     var itemOfModels = Model.DetailsView.Where(o => o.TransformerId == item).ToList();
-                    // Channel ids come from the server per cabin and are copied to every consumer
-                    // of that cabin.
-                    var cabinModel = channelByCabins.FirstOrDefault(o => o.TransfromerId == item);
+                    // Channel ids come from the server per consumer of that cabin. A consumer with
+                    // no server row gets no channel ids.
+                    var cabinModels = channelByCabins.Where(o => o.TransfromerId == item).ToList();
                     if (itemOfModels.Any())
                     {
                         itemOfModels.ForEach(o => tran.ConsumerChannels.Add(
@@ -386,7 +386,7 @@ namespace Zentalia.Customer.Interfaces
                                 TransfromerId = o.TransformerId,
                                 ConsumerId = o.ConsumerId,
                                 Consumer = o.Consumer,
-                                ChannelIds = cabinModel.ChannelIds
+                                ChannelIds = cabinModels.FirstOrDefault(c => c.ConsumerId == o.ConsumerId)?.ChannelIds
                             }));
                     }
                     _transformers.Add(tran);
@@ -511,6 +511,9 @@ namespace Zentalia.Customer.Interfaces
                 // The picker returns the full selection, so the cabin list is rebuilt from it
                 // rather than added to.
                 _transformers = new List<CabinConsumerChannelModel>();
+                var oldDetails = Model.Details.ToList();
+                Model.Details.Clear();
+                AddCabinGridViewDatasource();
                 SelectedItems = dialog.SelectedItems;
                 var trans = dialog.SelectedItems;
                 if (trans?.Any() == true)
@@ -555,7 +558,7 @@ namespace Zentalia.Customer.Interfaces
                                 // Each linked consumer of the cabin becomes a saved detail that
                                 // carries its transformer id. Removing the cabin later removes
                                 // these details by that id.
-                                Model.Details.Add(new ConsumerChannelGroupDetail
+                                Model.Details.Add(oldDetails.FirstOrDefault(d => d.TransformerId == o.TransfromerId && d.ConsumerId == o.ConsumerId) ?? new ConsumerChannelGroupDetail
                                 {
                                     TransformerId = o.TransfromerId,
                                     ConsumerId = o.ConsumerId
