@@ -1091,7 +1091,7 @@ namespace Zentalia.Customer.Interfaces
                             CurrencyId = Installation.CurrencyId,
                             MeterClass = im.MeterClass,
                             CustomerTypeId = Installation.CustomerTypeId,
-                            CustomerClassId = Installation?.CustomerType.CustomerClassId ?? 0
+                            CustomerClassId = Installation?.CustomerType?.CustomerClassId ?? 0
                         };
                         this.colTariff.SearchParamFn = () => search;
                         this.colTariff.CustomSearchForm = () => new TariffSearchDialog(search, Installation, cboTariff.Text ?? string.Empty);
