@@ -104,7 +104,7 @@ namespace Zentalia.Customer.Interfaces
         {
             // The cell holds an image only when StatusValue is 2 (see Search), so clicks on rows
             // without the icon do nothing.
-            if (e.ColumnIndex == _colSolved.Index
+            if (e.RowIndex >= 0 && e.ColumnIndex == _colSolved.Index
                 && dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value != null)
             {
                 var id = (int)dgv.Rows[e.RowIndex].Cells[Id.Name].Value;
@@ -171,7 +171,7 @@ namespace Zentalia.Customer.Interfaces
                 InstallationId = (int?)cboInstallation.SelectedValue ?? 0,
                 RecordDate = DateTime.Now,
                 RecordBy = ShareAPI.Instance.FormalUserName,
-                FeedbackTypeId = (int)cboFeedbackType.SelectedValue
+                FeedbackTypeId = (int?)cboFeedbackType.SelectedValue ?? 0
             }, GeneralProcess.Add, false);
             // The list is refreshed only when the child dialog returns OK with a model.
             if (dialog.ShowDialog() == DialogResult.OK && dialog.Model != null)
@@ -357,8 +357,8 @@ namespace Zentalia.Customer.Interfaces
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // Ctrl+A starts an add, and the key is still passed to the base handler.
-            if (keyData == (Keys.Control | Keys.A))
+            // Ctrl+A starts an add when the user may add, and the key is still passed to the base handler.
+            if (keyData == (Keys.Control | Keys.A) && ShareAPI.Instance.IsAuthorized(AuthKey.FeedBackAdd))
             {
                 BtnAdd_Click(btnAdd, EventArgs.Empty);
             }
