@@ -1072,8 +1072,11 @@ namespace Zentalia.Customer.Interfaces
 
                             if (installations != null && installations.Any())
                             {
-                                customerNode.Nodes.Clear();
-                                addInstallationNode(customerNode, installations);
+                                dgv.Invoke((System.Action)(() =>
+                                {
+                                    customerNode.Nodes.Clear();
+                                    addInstallationNode(customerNode, installations);
+                                }));
                             }
                         }
 
@@ -1086,8 +1089,11 @@ namespace Zentalia.Customer.Interfaces
                                     var consumers = InstallationAPI.Instance.Consumers(installation.Id);
                                     if (consumers != null && consumers.Any())
                                     {
-                                        installationNode.Nodes.Clear();
-                                        addConsumerNode(installationNode, consumers);
+                                        dgv.Invoke((System.Action)(() =>
+                                        {
+                                            installationNode.Nodes.Clear();
+                                            addConsumerNode(installationNode, consumers);
+                                        }));
                                     }
                                 }
                             }
