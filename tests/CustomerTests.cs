@@ -737,6 +737,29 @@ namespace Zentalia.Tests
             }
         });
 
+        // The customer view shows the installation last picked in its box, also when it was picked while the
+        // one picked before was still being fetched.
+        [Fact]
+        public void CustomerViewShowsTheInstallationLastPicked() => Ui.Run(() =>
+        {
+            using (SignedIn())
+            {
+                var first = Installation(InstallationStatus.Connected);
+                var others = new[] { "B", "C" }.Select(x => InstallationAPI.Instance.Add(new Installation
+                {
+                    Code = first.Code + x, CustomerId = first.CustomerId, ConsumerId = first.ConsumerId, CurrencyId = 1,
+                    BranchId = 1, Status = InstallationStatus.Connected, RequestDate = DateTime.Today, ActivateDate = DateTime.Today, TotalFamily = 1
+                })).ToList();
+                var view = new CustomerViewDialog(CustomerAPI.Instance.Find(first.CustomerId), GeneralProcess.Update, first, null);
+                Modal.Run(() => { view.Show(); WaitFor(() => view.InstallationModel?.Id == first.Id && !view.GetAllControls().OfType<IAsyncTask>().Any(x => x.Executing), "the installation in the view"); });
+                var box = Get<ExSearchCombo>(view, "cboInstallation");
+                box.SetValue(others[0]);
+                box.SetValue(others[1]);
+                WaitFor(() => !view.Executing && view.InstallationModel?.Id == others[1].Id, "the installation last picked");
+                view.Close();
+            }
+        });
+
         // A meter line's time-of-use register is picked in its cell as a user does, in the activation (the plan picked
         // once the lines are there; one meter of two registers gives a line each) and then in meter info: each line shows
         // its register's code, and Save sends its Id.

@@ -25,8 +25,9 @@ namespace Zentalia.Customer.Interfaces
 
         private void ctrlCustomerView_Load(object sender, EventArgs e)
         {
-            // The handler is async void, so a quick second selection can start a second fetch
-            // before the first one finishes, and the later assignment wins.
+            // The handler is async void, so a second selection can come while the first fetch
+            // runs (its own fetch refused as busy); the selection current when a fetch ends is
+            // the one fetched and shown.
             cboInstallation.SelectedValueChanged += async (sender1, e1) =>
             {
                 if (cboInstallation.SelectedValue == null)
@@ -44,7 +45,18 @@ namespace Zentalia.Customer.Interfaces
                     if (InstallationModel?.Id != id)
                     {
                         // fetch from server for latest update
-                        InstallationModel = await this.RunAsync(() => ((TBaseAPILogic<Installation, int, InstallationAPI>)InstallationAPI.Instance).Find(id));
+                        var fetchedModel = await this.RunAsync(() => ((TBaseAPILogic<Installation, int, InstallationAPI>)InstallationAPI.Instance).Find(id));
+                        while (cboInstallation.SelectedValue is int selectedId && selectedId != id)
+                        {
+                            id = selectedId;
+                            fetchedModel = await this.RunAsync(() => ((TBaseAPILogic<Installation, int, InstallationAPI>)InstallationAPI.Instance).Find(id));
+                        }
+                        if (!Equals(cboInstallation.SelectedValue, id))
+                        {
+                            return;
+                        }
+
+                        InstallationModel = fetchedModel;
 
                         // search
                         if (InstallationModel != null)
@@ -98,7 +110,7 @@ namespace Zentalia.Customer.Interfaces
                 var canClose = await this.RunAsync(() => InstallationAPI.Instance.CanClose(InstallationModel.Id));
                 // Only an explicit false from CanClose lets the bill proceed; true stops here
                 // without a message, and so does null when the lookup fails.
-                if (canClose != false && canClose != null)
+                if (canClose != false)
                 {
                     return;
                 }
