@@ -71,7 +71,7 @@ namespace Zentalia.Customer.Interfaces
                     BillGateWaySyncStatus = x.BillGetWaySyncStatus
                 }).ToList());
 
-            list.ForEach((InvoiceModel item) =>
+            list?.ForEach((InvoiceModel item) =>
             {
                 // Notification and gateway sync columns only apply to digital bills; clearing them
                 // here leaves those cells blank for paper invoices instead of showing a default
