@@ -403,21 +403,21 @@ public partial class CustomerViewDialog
 				try
 				{
 					// The temp file is named after the usage-history tab for both charts, so each
-					// copy overwrites the last. Image.FromFile keeps the file open.
+					// copy overwrites the last. The loaded image is released once it is on the clipboard.
 					var filePath = System.IO.Path.GetTempPath() + this.tabUsageHistory.Text + ".png"; ;
 					chart.SaveImage(filePath, ImageFormat.Png);
-					Clipboard.SetImage(System.Drawing.Image.FromFile(filePath));
+					using (var image = System.Drawing.Image.FromFile(filePath))
+					{
+						Clipboard.SetImage(image);
+					}
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
+					MsgBox.ShowWarning(ex.Message, base.Text);
 					return;
 				}
-				finally
-				{
-					// This sits in finally, so the toast appears even after the catch returns on a
-					// failure.
-					ToastManager.Instance.ShowToast(string.Format(Resources.MsgCopied_, ResourceHelper.Translate(chart.Name.Replace("cht", ""))));
-				}
+				// The toast appears only after a successful copy.
+				ToastManager.Instance.ShowToast(string.Format(Resources.MsgCopied_, ResourceHelper.Translate(chart.Name.Replace("cht", ""))));
 			}
 		}
 		private void btnPrint_Click(object sender, EventArgs e)
