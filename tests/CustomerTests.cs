@@ -333,6 +333,30 @@ namespace Zentalia.Tests
             }
         });
 
+        // The customer view's invoice tab: Update on an adjustment invoice changes its adjustment's reference and note; the
+        // adjustment still names the invoice it adjusts.
+        [Fact]
+        public void AdjustmentInvoiceTitleKeepsTheAdjustedInvoice() => Ui.Run(() =>
+        {
+            using (SignedIn())
+            {
+                var consumer = Consumer();
+                var adjusted = InvoiceAPI.Instance.Add(new Invoice { InvoiceType = InvoiceType.Cycled, InvoiceNo = "INV-" + consumer.Code, ConsumerId = consumer.Id, CurrencyId = 1, TotalAmount = 40m });
+                var adjustment = InvoiceAPI.Instance.Add(new Invoice { InvoiceType = InvoiceType.Adjustment, InvoiceNo = "ADJ-" + consumer.Code, ConsumerId = consumer.Id, CurrencyId = 1, TotalAmount = -5m });
+                // Its adjustment as the server answers it (an Id of no invoice's).
+                Answer($"Invoice/{adjustment.Id}/InvoiceAdjust", new InvoiceAdjust { Id = 900000 + adjustment.Id, InvoiceId = adjustment.Id, AdjustedInvoiceId = adjusted.Id, InvoiceAdjustmentType = InvoiceAdjustmentType.Amount, Amount = -5m, RefNo = "A-1", Note = "Misread" });
+                Dialog<EditInvoiceTitleDialog>(() => new EditInvoiceTitleDialog(adjustment.Id).ShowDialog(), dialog =>
+                {
+                    WaitFor(() => dialog.Adjust != null && Get<TextBox>(dialog, "txtRefNo").Text == "A-1", "the adjustment");
+                    Get<TextBox>(dialog, "txtRefNo").Text = "A-2";
+                    Get<TextBox>(dialog, "txtNote").Text = "Misread twice";
+                    dialog.Save();
+                });
+                var sent = Sent<InvoiceAdjust>("Invoice/InvoiceAdjust");
+                Assert.Equal(new object[] { adjustment.Id, adjusted.Id, "A-2", "Misread twice" }, new object[] { sent.InvoiceId, sent.AdjustedInvoiceId, sent.RefNo, sent.Note });
+            }
+        });
+
         // An installation's status (the customer view's status label): suspending it sends the
         // suspension and the status dialog reloads the installation.
         [Fact]
@@ -813,6 +837,8 @@ namespace Zentalia.Tests
                     dialog.Save();
                 });
                 Assert.Equal(registers.Select(x => x.Id).Reverse(), Sent<InstallationMeterUpdatingModel>("Installation/InstallationMeterUpdating").InsertOrUpdateMeters.Select(x => x.TimeOfUseRegisterId));
+            }
+        });
             }
         });
 

@@ -117,8 +117,6 @@ namespace Zentalia.Customer.Interfaces
         {
             Adjust.Note = txtNote.Text;
             Adjust.RefNo = txtRefNo.Text;
-            // Binds the adjustment to this dialog's invoice before sending.
-            Adjust.AdjustedInvoiceId = InvoiceId;
         }
 
         private async void EditInvoiceTitleDialog_Load(object sender, EventArgs e)
