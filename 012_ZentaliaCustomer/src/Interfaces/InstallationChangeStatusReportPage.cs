@@ -233,7 +233,7 @@ namespace Zentalia.Customer.Interfaces
                     InstallationStatus.CompleteInstallation,
                     InstallationStatus.VerifyCompletedInstallation,
                     InstallationStatus.Disturbing,
-
+                    InstallationStatus.Using,
                     InstallationStatus.ReadyToUse
                 });
             cboStatusChange.SearchParamFn = () => new BasicSearchModel();
