@@ -202,7 +202,7 @@ namespace Zentalia.Customer.Interfaces
         {
             txtNote.Text = Model.Note ?? string.Empty;
             txtInstallationNo.Text = InstallationModel?.ToString() ?? string.Empty;
-            txtCustomerName.Text = InstallationModel?.Customer.ToString() ?? string.Empty;
+            txtCustomerName.Text = InstallationModel?.Customer?.ToString() ?? string.Empty;
 
             // The customer type is locked while the installation is in a billing process.
             if (InstallationModel != null && InstallationModel.IsInBillingProcess())
