@@ -146,7 +146,7 @@ namespace Zentalia.Customer.Interfaces
             this.txtInstallationLocation.Text = InstallationModel.Title ?? string.Empty;
             this.txtRequestNo.Text = InstallationModel.RefNo ?? string.Empty;
             dtpRequestDate.SetValue(InstallationModel.RequestDate);
-            if (InstallationModel.AddressId == _customer.AddressId)
+            if (_customer != null && InstallationModel.AddressId == _customer.AddressId)
             {
                 chkInstallationAddress.Checked = true;
                 txtInstallationAddress.Enabled = false;

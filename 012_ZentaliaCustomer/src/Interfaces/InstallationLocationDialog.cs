@@ -215,7 +215,7 @@ namespace Zentalia.Customer.Interfaces
             cboBillingCycle.SetValue(InstallationModel.BillingCycle);
             // The box starts ticked when the installation uses the same address id as its
             // customer, and the picker is then locked.
-            if (InstallationModel.AddressId == _customer.AddressId)
+            if (_customer != null && InstallationModel.AddressId == _customer.AddressId)
             {
                 chkInstallationAddress.Checked = true;
                 txtInstallationAddress.Enabled = false;
