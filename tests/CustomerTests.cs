@@ -839,6 +839,30 @@ namespace Zentalia.Tests
                 Assert.Equal(registers.Select(x => x.Id).Reverse(), Sent<InstallationMeterUpdatingModel>("Installation/InstallationMeterUpdating").InsertOrUpdateMeters.Select(x => x.TimeOfUseRegisterId));
             }
         });
+
+        // Meter info: a meter of two registers added gives a line each; the multiplier typed on one line is the other's too
+        // (one meter, one multiplier).
+        [Fact]
+        public void MeterInfoMultiplierTypedOnALineIsThatMetersOtherLines() => Ui.Run(() =>
+        {
+            using (SignedIn())
+            {
+                var installation = Installation(InstallationStatus.Connected);
+                var meter = Add(new Domain.Models.Meter { Serial = "X-" + installation.Id, Multiplier = 1, CompanyId = 1, MeterStatus = MeterStatus.Active, MeterRegisters = new[] { "R1", "R2" }.Select(code => new MeterRegister { Code = code, MeterClass = MeterClass.kWh }).ToList() });
+                Dialog<InstallationMeterDialog>(() => new InstallationMeterDialog(installation, GeneralProcess.Update).ShowDialog(), dialog =>
+                {
+                    var grid = Get<DataGridView>(dialog, "dgv");
+                    WaitFor(() => !dialog.Executing && dialog.Model.InsertOrUpdateMeters != null, "the installation's meters");
+                    Invoke(dialog, "btnAdd_LinkClicked");
+                    ((ExSearchCombo)grid.EditingControl).SetValue(meter);
+                    WaitFor(() => dialog.Model.InsertOrUpdateMeters.Count(x => x.MeterId == meter.Id && x.MeterRegisterId != 0) == 2, "a line for each of the meter's registers");
+                    grid.CurrentCell = grid.Rows[0].Cells["colMultiplier"];
+                    Assert.True(grid.IsCurrentCellInEditMode || grid.BeginEdit(true), "the multiplier takes no input");
+                    grid.EditingControl.Text = "2";
+                    WaitFor(() => dialog.Model.InsertOrUpdateMeters.All(x => x.Multiplier == 2), "the multiplier on both lines");
+                    grid.CancelEdit();
+                    dialog.Close();
+                });
             }
         });
 

@@ -1158,7 +1158,7 @@ namespace Zentalia.Customer.Interfaces
                         // Every row showing the same meter gets the same multiplier, since all
                         // registers of one meter share it.
                         var multipliedRows = this.dgvMeter.Rows.OfType<DataGridViewRow>()
-                            .Where(x => (int)(x.Cells[colMeter.Index].Value ?? 0) == im.MeterId).ToList();
+                            .Where(x => (x.DataBoundItem as InstallationMeterEditingModel)?.MeterId == im.MeterId).ToList();
 
                         if (multipliedRows.Any())
                         {

@@ -691,7 +691,7 @@ namespace Zentalia.Customer.Interfaces
 
                         // All registers of one physical meter share one multiplier, so every row
                         // showing the same meter gets the new value.
-                        var rows = dgv.Rows.OfType<DataGridViewRow>().Where(x => (int)(x.Cells[colMeter.Index].Value ?? 0) == im.MeterId).ToList();
+                        var rows = dgv.Rows.OfType<DataGridViewRow>().Where(x => (x.DataBoundItem as InstallationMeterEditingModel)?.MeterId == im.MeterId).ToList();
                         if (rows.Any())
                         {
                             rows.ForEach(item =>
