@@ -189,7 +189,7 @@ namespace Zentalia.Customer.Interfaces
                         curCell.Style.Format = Reading.GetEditingFormat(
                                                                     reading.ReadingDigit
                                                                     , reading.DecimalDigit
-                                                                    , !isEnded
+                                                                    , isEnded
                                                                 );
                         preCell.Style.Format =
                             Reading.GetEditingFormat(
@@ -544,7 +544,7 @@ namespace Zentalia.Customer.Interfaces
 
             // Every reading is marked read and given the bill's start and end dates, including
             // ended meters.
-            Model.Readings.ForEach(x =>
+            Model.Readings?.ForEach(x =>
             {
                 x.IsRead = true;
                 x.PreviousDate = Model.StartUseDate;
