@@ -83,10 +83,11 @@ namespace Zentalia.Customer.Interfaces
 		{
 			base.Reload();
 			
-			// Reload must run before the channel tab is opened. The grid projection looks up
-			// channel name and image in _channels, and it is null until this call returns.
+			// The grid projection looks up channel name and image in _channels, and it is null
+			// until this call returns. If the channel tab is already open, its grid is built here.
 			var channels = await this.RunAsync(() => ChannelAPI.Instance.Search(new ChannelSearch()));
 			_channels = channels;
+			tabMain_SelectedIndexChanged(tabMain, EventArgs.Empty);
             
 			// Read runs after the await so the form's fields are filled once the channel list is
 			// known. It assumes Model is non-null, since only Consumer is null-guarded.
@@ -150,7 +151,7 @@ namespace Zentalia.Customer.Interfaces
 
 		async void tabMain_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (tabMain.SelectedTab == tabChannelStatus)
+			if (tabMain.SelectedTab == tabChannelStatus && _channels != null)
 			{
 				// The grid is rebuilt on every switch to this tab, and each row's image URL is
 				// fetched again each time. When a ChannelId has no match, the image and name stay
