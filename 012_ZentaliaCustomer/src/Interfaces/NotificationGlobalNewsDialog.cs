@@ -39,6 +39,9 @@ namespace Zentalia.Customer.Interfaces
         /// </summary>
         private bool _firstReadRule { get; set; } = true;
 
+        // True while Read sets the saved template, so that selection keeps the stored texts.
+        private bool _readingTemplate;
+
         #region ILongDialog<Notification>
 
         public GeneralProcess Flag { get; set; }
@@ -89,9 +92,9 @@ namespace Zentalia.Customer.Interfaces
         }
 
         /// <summary>
-        /// The body runs after the await, so a template picked before Read or in Update mode
-        /// overwrites the subject, message and rule with the template's values. View mode returns
-        /// early so the stored values stay.
+        /// The body runs after the await, so a template picked before Read or by the user in Update
+        /// mode overwrites the subject, message and rule with the template's values. The pick made
+        /// by Read in Update mode keeps them. View mode returns early so the stored values stay.
         /// </summary>
         private async void CboNotificationTemplate_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -106,8 +109,9 @@ namespace Zentalia.Customer.Interfaces
             }
 
             int templateId = (int)this.cboNotificationTemplate.SelectedValue;
+            bool keepStored = _readingTemplate && Flag == GeneralProcess.Update;
             var selectItem = await this.RunAsync(() => TBaseAPILogic<NotificationTemplate, int, Logics.NotificationTemplateAPI>.Instance.Find(templateId));
-            if (selectItem != null)
+            if (selectItem != null && !keepStored)
             {
                 this.cboRule.SetValue<NotificationRule>(selectItem.Rule);
                 this.txtMessageTitle.Text = selectItem.Subject;
@@ -188,7 +192,9 @@ namespace Zentalia.Customer.Interfaces
             // GetLengthNFMessage. The label may change as soon as the user edits the text.
             _lblCountCharater.Text = string.Format(Resources.CountCharater, this.txtMessage.Text.Length);
             //message template
+            _readingTemplate = true;
             cboNotificationTemplate.SetValue(Model.Template);
+            _readingTemplate = false;
             //rule
             cboRule.SetValue(Model.Rule);
         }
