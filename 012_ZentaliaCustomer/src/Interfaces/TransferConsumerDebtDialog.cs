@@ -131,6 +131,7 @@ namespace Zentalia.Customer.Interfaces
             // Cancelling the search unlocks the box so a new target account can be searched for.
             txtSearch.CanceledSearch += (s, e) =>
             {
+                _newConsumerId = 0;
                 txtSearch.ReadOnly = false;
             };
         }
