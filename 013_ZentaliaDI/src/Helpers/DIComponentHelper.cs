@@ -316,7 +316,7 @@ namespace Zentalia.DI.Helpers
 				var p = new BasicQuerySearchModel();
 				// Reads DIShareValue.Ins.Company when the search runs, not when it is bound, so a
 				// current company must exist by then.
-				p.AddFilter(nameof(ReportRunListModel.CompanyId), FilterOperator.Contains, DIShareValue.Ins.Company.Id);
+				p.AddFilter(nameof(ReportRunListModel.CompanyId), FilterOperator.Equals, DIShareValue.Ins.Company.Id);
 				p.AddFilter(nameof(ReportRunListModel.Status), FilterOperator.NotIn, ReportRunStatus.Finalized, ReportRunStatus.Done);
 				return p;
 			};
@@ -394,9 +394,9 @@ namespace Zentalia.DI.Helpers
 			{
 				cbo.TextAll = Zentalia.Domain.Resources.Branch;
 			}
-			// The params are cast rather than converted with ToQueryParam, so p must already be a
-			// BasicQueryParam; otherwise the query gets null.
-			cbo.DataSourceFn = (p) => BranchAPI.Instance.Query<BranchListModel>(p as BasicQueryParam).ToDropDownItemModelList();
+			// The params are converted with ToQueryParam, so the filter and sorts from
+			// SearchParamFn reach the query.
+			cbo.DataSourceFn = (p) => BranchAPI.Instance.Query<BranchListModel>(p.ToQueryParam()).ToDropDownItemModelList();
 			cbo.SearchParamFn = () =>
 			{
 				var p = new BasicQuerySearchModel();
