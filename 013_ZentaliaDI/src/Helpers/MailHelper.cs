@@ -76,17 +76,19 @@ namespace Zentalia.DI.Helpers
             // Recipients
             var recipients = new List<MapiRecipient>();
 
-            // Each semicolon-separated entry becomes its own recipient; empty entries from
-            // trailing semicolons are passed on as-is.
+            // Each semicolon-separated entry becomes its own recipient, trimmed; empty entries
+            // from trailing semicolons are skipped.
             if (!string.IsNullOrEmpty(to))
             {
                 foreach (var addr in to.Split(new[] { ';' }))
                 {
+                    if (string.IsNullOrWhiteSpace(addr))
+                        continue;
                     recipients.Add(new MapiRecipient
                     {
                         RecipientClass = 1, // MAPI.TO
-                        Name = addr,
-                        Address = "SMTP:" + addr
+                        Name = addr.Trim(),
+                        Address = "SMTP:" + addr.Trim()
                     });
                 }
             }
@@ -95,11 +97,13 @@ namespace Zentalia.DI.Helpers
             {
                 foreach (var addr in cc.Split(';'))
                 {
+                    if (string.IsNullOrWhiteSpace(addr))
+                        continue;
                     recipients.Add(new MapiRecipient
                     {
                         RecipientClass = 2, // MAPI.CC
-                        Name = addr,
-                        Address = "SMTP:" + addr
+                        Name = addr.Trim(),
+                        Address = "SMTP:" + addr.Trim()
                     });
                 }
             }
@@ -142,8 +146,8 @@ namespace Zentalia.DI.Helpers
             }
 
             // Null session and window handle let MAPI log on and show its own compose dialog;
-            // flags 0 means no extra options.
-            int result = MAPISendMail(IntPtr.Zero, IntPtr.Zero, message, 0, 0);
+            // flags request the logon UI (0x1) and the compose dialog (0x8).
+            int result = MAPISendMail(IntPtr.Zero, IntPtr.Zero, message, 0x1 | 0x8, 0);
             if (result != 0)
             {
                 // Failure is only written to the console, so a Windows Forms caller sees nothing
