@@ -330,6 +330,7 @@ namespace Zentalia.DI.Interfaces
             txtSendTo.Text = Response?.EmailConfigure?.SendTo ?? string.Empty;
             txtCC.Text = Response?.EmailConfigure?.CC ?? string.Empty;
             txtSubject.Text = Response?.EmailConfigure?.Subject ?? string.Empty;
+            txtAttachmentName.Text = Response?.EmailConfigure?.AttachmentName ?? string.Empty;
             txtMessageBody.Text = Response?.EmailConfigure?.MessageBody ?? string.Empty;
 
             Dictionary<InstallationStatus, string> installationStatusForT05 = Response?.CompanyConfigure?.IncludedInstallationStatus.T05;
@@ -557,7 +558,7 @@ namespace Zentalia.DI.Interfaces
 
             param.AddFilter("locationCode", FilterOperator.Is, code);
 
-            _list = await dgv.RunAsync(() => DITBaseAPILogic<Company, int, CompanyAPI, CompanyDto, CompanyViewDto>.Instance.QueryLocDistribution(Response.Id, param)?.Result);
+            _list = await dgv.RunAsync(() => DITBaseAPILogic<Company, int, CompanyAPI, CompanyDto, CompanyViewDto>.Instance.QueryLocDistribution(Response.Id, param)?.Result) ?? new List<LocationDistributionListModel>();
 
             dgv.Nodes.Clear();
             dgv.Controls.Clear();
@@ -676,7 +677,7 @@ namespace Zentalia.DI.Interfaces
                 return;
             }
 
-            BatchUpdateLocationDistributionDialog dialog = new BatchUpdateLocationDistributionDialog(Response.Id, _list.SelectMany(x => x.Children).ToList());
+            BatchUpdateLocationDistributionDialog dialog = new BatchUpdateLocationDistributionDialog(Response.Id, _list.SelectMany(x => x.Children ?? new List<LocationDistributionListModel>()).ToList());
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 await LoadLocDistribution();
