@@ -105,7 +105,7 @@ namespace Zentalia.DI.Interfaces
                 var queryParam = new Base.Domain.Models.BasicQueryParam();
                 queryParam.AddFilter(nameof(Lookup.ValueInt), Base.Domain.Constants.FilterOperator.Equal, Response.OperationTypeId);
                 queryParam.AddFilter(nameof(Lookup.LookupGroupId), Base.Domain.Constants.FilterOperator.Equal, LookupType.EnergySourceType);
-                lookups = LookupAPI.Instance.Query<LookupListModel>(queryParam)?.Result?.ToList();
+                lookups = LookupAPI.Instance.Query<LookupListModel>(queryParam)?.Result?.ToList() ?? new List<LookupListModel>();
                 return true;
             }))
             {

@@ -263,7 +263,7 @@ namespace Zentalia.DI.Interfaces {
                 // group and value.
                 lookups = DITBaseAPILogic<Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance
                     .Query<LookupListModel>(new BasicQueryParam().AddFilter("ValueInt", FilterOperator.EQ, Response!.VoltageMeasureId, Response!.CableTypeId)
-                                                                    .AddFilter("LookupGroupId", FilterOperator.EQ, LookupType.VoltageMeasure, LookupType.CableType))?.Result?.ToList();
+                                                                    .AddFilter("LookupGroupId", FilterOperator.EQ, LookupType.VoltageMeasure, LookupType.CableType))?.Result?.ToList() ?? new List<LookupListModel>();
                 return true;
             });
             if (result) {

@@ -193,7 +193,7 @@ namespace Zentalia.DI.Interfaces
                     var lookupParam = new BasicQueryParam();
                     lookupParam.AddFilter(nameof(Lookup.ValueInt), FilterOperator.Equal, Response.VoltageMeasureId, Response.EnergySourceTypeId);
                     lookupParam.AddFilter(nameof(Lookup.LookupGroupId), FilterOperator.Equal, LookupType.VoltageMeasure, LookupType.EnergySourceType);
-                    lookups = DITBaseAPILogic<Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.Query<LookupListModel>(lookupParam)?.Result?.ToList();
+                    lookups = DITBaseAPILogic<Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.Query<LookupListModel>(lookupParam)?.Result?.ToList() ?? new List<LookupListModel>();
                 }
 
                 return true;

@@ -232,7 +232,7 @@ namespace Zentalia.DI.Interfaces
                     {
                         new BasicFilter("ValueInt", Zentalia.Base.Domain.Constants.FilterOperator.In, new object[]{Response.TransformerTypeId, Response.TransformerLocationId, Response.CapacityMeasureId}, DataType.Int)
                     }
-                })?.Result;
+                })?.Result ?? new List<LookupListModel>();
 
                 return true;
             });
