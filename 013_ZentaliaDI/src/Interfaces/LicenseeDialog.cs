@@ -119,7 +119,7 @@ namespace Zentalia.DI.Interfaces
                 query.AddFilter("ValueInt", Base.Domain.Constants.FilterOperator.Equal, Response.OperationTypeId);
                 query.AddFilter("LookupGroupId", Base.Domain.Constants.FilterOperator.Equal, Domain.Enums.LookupType.LicenseeOperationType);
                 var result_query = DITBaseAPILogic<Domain.Entities.Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.Query<Domain.Models.List.LookupListModel>(query);
-                lookups = result_query?.Result?.ToList();
+                lookups = result_query?.Result?.ToList() ?? new List<Domain.Models.List.LookupListModel>();
                 return true;
             }))
             {
