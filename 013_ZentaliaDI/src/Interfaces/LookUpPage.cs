@@ -199,6 +199,7 @@ namespace Zentalia.DI.Interfaces
                 if (dig.ShowDialog() == DialogResult.OK)
                 {
                     v = null;
+                    await Search();
                     NodeSelected(dig.Response.Id);
                 }
             }
