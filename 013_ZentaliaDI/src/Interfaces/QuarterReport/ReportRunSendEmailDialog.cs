@@ -134,14 +134,23 @@ namespace Zentalia.DI.Interfaces.QuarterReport
 
             // Cancelling the save dialog leaves the path empty and stops here without exporting.
             if (String.IsNullOrEmpty(localFilePath)) return;
-            var filePath = await ExportReport(btnOpenEmailApp, localFilePath);
-            //Open Folder Location and select file, so user can drag and drop file manually into email body
-            Process.Start(new ProcessStartInfo("explorer.exe", "/select,\""+filePath+"\"") { UseShellExecute = true });
-            // Delay lets Explorer open before the mail client takes focus.
-            await Task.Delay(TimeSpan.FromSeconds(3));
-            // Subject and body are escaped; sendTo and cc go in as typed, so a '&' or '?' in them
-            // changes the link.
-            Process.Start(new ProcessStartInfo($"mailto:{sendTo}?cc={cc}&subject={Uri.EscapeDataString(subject)}&body={Uri.EscapeDataString(body)}") { UseShellExecute = true });
+            try
+            {
+                var filePath = await ExportReport(btnOpenEmailApp, localFilePath);
+                //Check if empty, do not open or attach anything
+                if (String.IsNullOrEmpty(filePath)) return;
+                //Open Folder Location and select file, so user can drag and drop file manually into email body
+                Process.Start(new ProcessStartInfo("explorer.exe", "/select,\""+filePath+"\"") { UseShellExecute = true });
+                // Delay lets Explorer open before the mail client takes focus.
+                await Task.Delay(TimeSpan.FromSeconds(3));
+                // Subject and body are escaped; sendTo and cc go in as typed, so a '&' or '?' in them
+                // changes the link.
+                Process.Start(new ProcessStartInfo($"mailto:{sendTo}?cc={cc}&subject={Uri.EscapeDataString(subject)}&body={Uri.EscapeDataString(body)}") { UseShellExecute = true });
+            }
+            catch (Exception ex)
+            {
+                MsgBox.ShowWarning(ex.Message, Text);
+            }
         }
 
         private void BtnView_Report_Click(object sender, EventArgs e)
