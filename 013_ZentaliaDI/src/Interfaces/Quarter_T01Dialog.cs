@@ -200,7 +200,7 @@ namespace Zentalia.DI.Interfaces
                 this.cboGenerator.SetValue(DIComponentHelper.ToDropDownItemModelList<int>(generatores));
                 // NewRow inserts at the top, so operations appear in reverse order. The first
                 // operation ends at the bottom and is numbered 1.
-                foreach (var generatorOperation in Response.Operations)
+                foreach (var generatorOperation in Response.Operations ?? Enumerable.Empty<GeneratorOperationDto>())
                 {
                     var row = NewRow();
                     row.Cells[colId.Name].Value = generatorOperation.Id;
