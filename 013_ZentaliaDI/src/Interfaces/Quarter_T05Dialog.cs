@@ -73,7 +73,7 @@ namespace Zentalia.DI.Interfaces
             // for a new entry, so the user can never change them here.
             cboReportRun.Enabled = false;
             cboCustomerType.Enabled = false;
-            txtTotalCustomer.ReadOnly = true;
+            txtTotalCustomer.ReadOnly = Flag == GeneralProcess.View || Flag == GeneralProcess.Remove;
             txtSuppliedMeasure.ReadOnly = true;
             // Enter moves focus through the fields in this order.
             cboReportRun.RegisterKeyEnterNextControlWith(cboCustomerType, txtTotalCustomer, txtSuppliedPeriod, txtNote);
