@@ -219,7 +219,7 @@ namespace Zentalia.DI.Interfaces
                 details.Add(new T06LicenseeConsumerDetailDto()
                 {
                     Id = (row.Cells[colLicenseeConsumerDetailId.Name].Value?.ToString() ?? "0").ToInt(),
-                    TransformerId = (row.Cells[colTransformer.Name].Value?.ToString() ?? "0").ToInt()
+                    TransformerId = (row.Cells[colTransformerId.Name].Value?.ToString() ?? "0").ToInt()
                 });
             }
 
