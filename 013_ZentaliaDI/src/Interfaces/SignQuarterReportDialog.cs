@@ -203,6 +203,9 @@ namespace Zentalia.DI.Interfaces
                 return DIReportHelper.LoadFullQuarterReport(reportParam);
             });
 
+            if (response == null)
+                return;
+
             viewer.View(response.ReportDocument);
 
             // Otherwise the signature controls and comment are filled from the first cover's
