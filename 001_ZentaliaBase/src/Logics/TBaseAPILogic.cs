@@ -190,9 +190,7 @@ namespace Zentalia.Base.Logics
             request.AddHeader("X-SessionId", ShareAPI.Instance.SessionId.ToString());
             request.AddHeader("X-RefreshToken", ShareAPI.Instance.RefreshToken);
 
-            // OpenWrite does not truncate, so a shorter download over an existing longer file
-            // leaves its old tail bytes in place.
-            using (var writer = File.OpenWrite(path))
+            using (var writer = File.Create(path))
             {
                 request.ResponseWriter = (responseStream) =>
                 {
@@ -201,7 +199,8 @@ namespace Zentalia.Base.Logics
                         responseStream.CopyTo(writer);
                     }
                 };
-                var response = DownloadData(request, true);
+                var response = Execute(request);
+                if (!response.IsSuccessful) throw response.ErrorException ?? new Exception(response.StatusDescription);
             }
         }
 

@@ -225,9 +225,7 @@ namespace Zentalia.AdminOnlineRegister.Logic
             request.AddHeader("X-RefreshToken", ShareAPI.Instance.RefreshToken);
 
 
-            // OpenWrite does not truncate, so a longer existing file would keep trailing bytes
-            // past the new content.
-            using (var writer = File.OpenWrite(path))
+            using (var writer = File.Create(path))
             {
                 // The writer delegate owns and disposes the response stream; the file stream is
                 // closed by the outer using after the download returns.
@@ -239,7 +237,8 @@ namespace Zentalia.AdminOnlineRegister.Logic
                     }
                 };
 
-                this.DownloadData(request, true);
+                var response = Execute(request);
+                if (!response.IsSuccessful) throw response.ErrorException ?? new Exception(response.StatusDescription);
             }
         }
         /// <summary>

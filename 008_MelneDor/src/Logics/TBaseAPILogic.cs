@@ -251,9 +251,9 @@ namespace MelneDor.Logics
             request.AddHeader("X-SessionId", CCShareValue.Instance.SessionId.ToString());
             request.AddHeader("X-RefreshToken", CCShareValue.StromCCAuthorizeModel?.RefreshToken ?? string.Empty);
  
-            // The file stays open until DownloadData returns, so the writer callback can copy into
+            // The file stays open until Execute returns, so the writer callback can copy into
             // it.
-            using (FileStream writer = File.OpenWrite(path))
+            using (FileStream writer = File.Create(path))
             {
                 request.ResponseWriter = (responseStream) =>
                 {
@@ -263,7 +263,8 @@ namespace MelneDor.Logics
                         responseStream.CopyTo(writer);
                     }
                 };
-                DownloadData(request, true);
+                var response = Execute(request);
+                if (!response.IsSuccessful) throw response.ErrorException ?? new Exception(response.StatusDescription);
             }
         }
 

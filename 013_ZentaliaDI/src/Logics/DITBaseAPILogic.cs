@@ -76,7 +76,7 @@ namespace Zentalia.DI.Logics
             // AssignCurrentCompany calls back into this method with autoQueryCurrentCompany false,
             // which stops the lookup from recursing. It runs before the headers are added so the
             // X-CompanyId and X-BranchId lines below can already use the company it stores.
-            if (autoQueryCurrentCompany && DIShareValue.Ins.Company == null && ShareAPI.Instance.AuthorizedUser != null)
+            if (autoQueryCurrentCompany && DIShareValue.Ins.Company == null && ShareAPI.Instance.AuthorizedUser != null && ShareAPI.Instance.Company != null)
             {
                 AssignCurrentCompany();
             }
@@ -198,8 +198,7 @@ namespace Zentalia.DI.Logics
 
         /// <summary>
         /// Streams the response body straight into the file at path instead of buffering it. The
-        /// file is opened for writing, so an existing longer file keeps its old trailing bytes past
-        /// the new length.
+        /// file is created or truncated first, so no old bytes of an existing file remain.
         /// </summary>
         public void ExecuteDownloadData(IRestRequest request, string path)
         {
@@ -226,9 +225,9 @@ namespace Zentalia.DI.Logics
             request.AddHeader("X-SessionId", ShareAPI.Instance.SessionId.ToString());
             request.AddHeader("X-RefreshToken", ShareAPI.Instance.RefreshToken);
 
-            // The writer has to stay open until DownloadData returns, because ResponseWriter is
+            // The writer has to stay open until Execute returns, because ResponseWriter is
             // called during that call.
-            using (var writer = File.OpenWrite(path))
+            using (var writer = File.Create(path))
             {
                 request.ResponseWriter = responseStream =>
                 {
@@ -238,7 +237,14 @@ namespace Zentalia.DI.Logics
                     }
                 };
 
-                DownloadData(request, true);
+                var response = Execute(request);
+                if (response.ResponseStatus == ResponseStatus.Error)
+                    throw response.ErrorException;
+                if ((int)response.StatusCode < 200 || (int)response.StatusCode > 299)
+                {
+                    var headers = response.Headers.ToDictionary(h_ => h_.Name, h_ => h_.Value.ToString());
+                    throw new SwaggerException("Download error", (int)response.StatusCode, response.Content, headers, null);
+                }
             }
         }
 
@@ -279,8 +285,8 @@ namespace Zentalia.DI.Logics
 
         protected void AssignCurrentCompany()
         {
-            // Assumes ShareAPI.Instance.Company is set. The only caller checks that AuthorizedUser
-            // is set, not Company.
+            // Assumes ShareAPI.Instance.Company is set. The only caller checks that both
+            // AuthorizedUser and Company are set.
             var companyId = ShareAPI.Instance.Company.Id;
             var branchId = ShareAPI.Instance.Branch?.Id ?? 0;
 
@@ -342,8 +348,11 @@ namespace Zentalia.DI.Logics
                 {
                     // Dates use the serializer's JSON format with the quotes stripped, so the
                     // server can parse them the way it parses its JSON bodies.
-                    var val = Serializer.Serialize(property.GetValue(obj)).Replace("\"", "");
-                    queryParams.Add(new Parameter(prefix + property.Name, val, ParameterType.QueryString) { DataFormat = DataFormat.Json });
+                    if (property.GetValue(obj) != null)
+                    {
+                        var val = Serializer.Serialize(property.GetValue(obj)).Replace("\"", "");
+                        queryParams.Add(new Parameter(prefix + property.Name, val, ParameterType.QueryString) { DataFormat = DataFormat.Json });
+                    }
                 }
                 else
                 {

@@ -57,7 +57,9 @@ namespace Zentalia.DI.Logics
             {
                 var client = new RestClient(mediaUrl);
                 var restRequest = new RestRequest();
-                var bytes = client.DownloadData(restRequest, true);
+                var response = client.Execute(restRequest);
+                if (!response.IsSuccessful) throw response.ErrorException ?? new Exception(response.StatusDescription);
+                var bytes = response.RawBytes;
                 client.UseSerializer((IRestSerializer)Serializer);
                 using (FileStream fs = File.Create(filePath, 4021, FileOptions.None))
                 {
