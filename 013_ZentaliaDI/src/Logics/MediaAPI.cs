@@ -107,6 +107,7 @@ namespace Zentalia.DI.Logics
                     var dowloadFilePath = directory + $"\\{name}" + ".jpg";
 
                     ProcessDownLoadImage(url, dowloadFilePath, true);
+                    if (!File.Exists(dowloadFilePath)) return string.Empty;
 
                     var policy = new CacheItemPolicy();
                     // The cache entry is dropped when the TempFile changes, which forces a fresh
@@ -155,8 +156,7 @@ namespace Zentalia.DI.Logics
                 var restRequest = new RestRequest();
                 var response = client.Execute(restRequest);
                 if (response.IsSuccessful)
-                    using (MemoryStream ms = new MemoryStream(response.RawBytes))
-                        image = Image.FromStream(ms);
+                    image = Image.FromStream(new MemoryStream(response.RawBytes));
 
                 var newImage = default(Image);
                 // Signatures are fitted onto a fixed 16:9 white canvas; other images are copied
