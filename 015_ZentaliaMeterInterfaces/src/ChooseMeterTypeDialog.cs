@@ -234,7 +234,7 @@ namespace Zentalia.Meter.Interfaces
             {
                 this.meterTypeSelected();
             }
-            else if (keyData == (Keys.N | Keys.Control))
+            else if (keyData == (Keys.N | Keys.Control) && this.btnAdd.Enabled)
             {
                 this.btnAdd_Click(this.btnAdd, EventArgs.Empty);
             }
