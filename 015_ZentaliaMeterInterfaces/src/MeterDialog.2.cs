@@ -135,13 +135,12 @@ namespace Zentalia.Meter.Interfaces
         private void dgv_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
             var id = (int)e.Row.Cells[colId_1.Name].Value;
-            // The row is read from the selection, not from e.Row, so deletion assumes a single
-            // selected row.
-            var row = dgv.SelectedRows[0];
+            // The row is read from e.Row, so each deleted row is handled on its own.
+            var row = e.Row;
             if (row.IsNewRow) return;
             // Only the register with the highest code can be deleted; any other row returns here
             // with its removal skipped.
-            if (maxRegister() - 1 != row.Cells[colCode.Name].Value?.ToString().ToInt()) return;
+            if (maxRegister() - 1 != row.Cells[colCode.Name].Value?.ToString().ToInt()) { e.Cancel = true; return; }
 
             // A saved register (non-zero id) is marked inactive and kept in _removeRegister so
             // Save can send the deactivation; an unsaved one is just dropped.
@@ -409,6 +408,8 @@ namespace Zentalia.Meter.Interfaces
                 ToDate = rdDateReading.ToDate
             };
             var r = await chartReading.RunAsync(() => TBaseAPILogic<Domain.Models.Meter, int, LM.MeterAPI>.Instance.MeterHistories(search), false, false, null, null, null, tgvReading);
+            if (r == null)
+                return;
 
             // One chart series per meter code, newest code first; an empty result only shows the
             // not-found label.
