@@ -84,7 +84,7 @@ namespace Zentalia.Meter.Interfaces
             Close();
         }
 
-        public void Delete()
+        public async void Delete()
         {
             try
             {
@@ -93,7 +93,7 @@ namespace Zentalia.Meter.Interfaces
                 {
                     return;
                 }
-                btnRemove.RunAsync(() =>
+                await btnRemove.RunAsync(() =>
                 {
                     var dbModel = ReadDeviceAPI.Instance.Find(Model.Id);
                     if (ModelExtension.isNull(dbModel))
@@ -116,7 +116,7 @@ namespace Zentalia.Meter.Interfaces
             }
         }
 
-        public void Retrieve()
+        public async void Retrieve()
         {
             try
             {
@@ -126,7 +126,7 @@ namespace Zentalia.Meter.Interfaces
                 {
                     return;
                 }
-                btnRemove.RunAsync(() =>
+                await btnRemove.RunAsync(() =>
                 {
                     var dbModel = ReadDeviceAPI.Instance.Find(Model.Id);
                     if (ModelExtension.isNull(dbModel))
