@@ -137,6 +137,10 @@ namespace Zentalia.Meter.Interfaces
                     // The meter's current installation is looked up, and the installation combo
                     // follows it, so the two selections stay consistent.
                     var installation = await this.RunAsync(() => ShareAPI.Instance.Find<Installation>(meter.CurrentInstallationId));
+                    if (installation == null)
+                    {
+                        return;
+                    }
                     txtBoxCode.Text = installation.BoxCode;
                     Model.MeterSerial = meter.Serial;
                     _meterChange = true;
@@ -185,6 +189,8 @@ namespace Zentalia.Meter.Interfaces
             Model.Note = txtNote.Text;
             Model.BoxCode = txtBoxCode.Text;
             Model.Fixed = chkFixed.Checked;
+            Model.FixDate = dtpFixedDate.Value;
+            Model.ReadingIssueDate = dtpIssueDate.Value;
             // These casts assume every combo has a selection, which InValid checks before Save
             // calls Write.
             Model.MeterId = (int)cboMeter.SelectedValue;
