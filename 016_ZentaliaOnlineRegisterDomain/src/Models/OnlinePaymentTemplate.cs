@@ -14,11 +14,11 @@ namespace Zentalia.OnlineRegister.Domain.Models
         public string MetaData { get; set; }
         public bool IsFavourited { get; set; }
         /// <summary>
-        /// MetaData is parsed again on every read; it must hold a JSON array of consumer ids.
+        /// MetaData is parsed again on every read; it holds a JSON array of consumer ids, and when it holds none the total is zero.
         /// </summary>
         public int TotalConsumer
         {
-            get => JsonHelper.DeserializeObject<List<int>>(MetaData).Count;
+            get => MetaData == null ? 0 : (JsonHelper.DeserializeObject<List<int>>(MetaData)?.Count ?? 0);
         }
         /// <summary>
         /// Left out of JSON because the data is already carried by MetaData.
