@@ -108,8 +108,8 @@ namespace Zentalia.OnlineRegister.Domain.OutfaceModels
         public override string ToString()
         {
             return string.Format(Resources.RangeFrom_To_,
-                MappedRanges[From.ToString()],
-                MappedRanges[To.ToString()]);
+                SubStringPosition == SubStringPosition.Front ? SubString + From : From + SubString,
+                SubStringPosition == SubStringPosition.Front ? SubString + To : To + SubString);
         }
     }
 
