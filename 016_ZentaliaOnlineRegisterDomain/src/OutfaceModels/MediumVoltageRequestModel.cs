@@ -54,6 +54,7 @@ namespace Zentalia.OnlineRegister.Domain.OutfaceModels
             set
             {
                 _altContacts = value;
+                if (_altContacts is null) return;
                 foreach (var item in _defaultAltContacts)
                 {
                     if (_altContacts.ContainsKey(item.Key)) continue;
