@@ -17,7 +17,7 @@ namespace Zentalia.OnlineRegister.Domain.OutfaceModels
         public QueueChannelOutface(Channel source)
         {
             source.CopyTo(this);
-            Active = Enable;
+            Enable = Active;
         }
 
         public string? Image { get; set; }
