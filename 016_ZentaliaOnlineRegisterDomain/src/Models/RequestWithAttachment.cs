@@ -67,13 +67,13 @@ namespace Zentalia.OnlineRegister.Domain.Models
         }
 
         /// <summary>
-        /// Until completion, the OldAddress held in RequestData is shown, falling back to
+        /// Until completion, the NewAddress held in RequestData is shown, falling back to
         /// AddressText. After completion only AddressText is used.
         /// </summary>
         public string GetAddressText()
         {
             var reqData = Status != RequestStatus.Completed
-                ? FromJson(RequestData)?.OldAddress?.LongText ?? AddressText
+                ? FromJson(RequestData)?.NewAddress?.LongText ?? AddressText
                 : AddressText;
 
             return reqData;

@@ -91,9 +91,9 @@ namespace Zentalia.OnlineRegister.Domain.OutfaceModels
                         {
                             NameLatin = data.NameLatin;
                         }
-                        if (data.OldAddress != null && !string.IsNullOrEmpty(data.OldAddress.LongText))
+                        if (data.NewAddress != null && !string.IsNullOrEmpty(data.NewAddress.LongText))
                         {
-                            AddressText = data.OldAddress.LongText;
+                            AddressText = data.NewAddress.LongText;
                         }
                     }
                 }
