@@ -354,11 +354,17 @@ namespace Zentalia.Payment.Interfaces
             // null means the check did not finish; nothing is saved and the dialog stays open.
             bool? isExists = await this.btnSave.RunAsync(() => CounterAPI.Instance.IsExists(Model), false);
 
+            // A save that does not go through takes Write's re-added removed lines back out, so a
+            // retry does not add them a second time.
             if (isExists == null)
+            {
+                _removedUsers.ForEach(x => Model.Users.Remove(x));
                 return;
+            }
 
             if (isExists == true)
             {
+                _removedUsers.ForEach(x => Model.Users.Remove(x));
                 txtCode.IsExists(lblCode.Text, TabAlignment.Right);
             }
             else
@@ -385,6 +391,10 @@ namespace Zentalia.Payment.Interfaces
                 {
                     Model = result;
                     DialogResult = DialogResult.OK;
+                }
+                else
+                {
+                    _removedUsers.ForEach(x => Model.Users.Remove(x));
                 }
             }
         }
