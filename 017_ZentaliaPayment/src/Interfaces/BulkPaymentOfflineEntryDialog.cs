@@ -236,12 +236,12 @@ namespace Zentalia.Payment.Interfaces
             }
 
             // Stops a second submit while a save or a grid load is still running.
-            if (this.Executing | dgv.Executing | btnSave.Executing)
+            if (this.Executing | dgv.Executing | btnSave.Executing | btnBrowse_.Executing)
             {
                 return;
             }
 
-            if (this.InValid())
+            if (this.InValid() || this.inValidLine())
             {
                 return;
             }
@@ -258,6 +258,7 @@ namespace Zentalia.Payment.Interfaces
 
                     // Each file becomes its own bulk operation. A failed Add marks the save as not
                     // valid, but the remaining files are still submitted.
+                    var submitted = new List<string>();
                     foreach (var bulkpo in _bulkPaymentOfflineEntryModelsByFiles)
                     {
                         Write(bulkpo.Key, bulkpo.Value.Select(x => new BulkPaymentOfflineEntryModel()
@@ -279,12 +280,20 @@ namespace Zentalia.Payment.Interfaces
                         {
                             valid = false;
                         }
-                        else if (_chkMoveDoneFile.Checked)
+                        else
                         {
-                            var fileBasePath = Path.GetDirectoryName(bulkpo.Key);
-                            var doneFolder = getDoneFolderDirectory(fileBasePath);
-                            BulkOperationAPI.Instance.MoveUploadedFile(bulkpo.Key, doneFolder);
+                            submitted.Add(bulkpo.Key);
+                            if (_chkMoveDoneFile.Checked)
+                            {
+                                var fileBasePath = Path.GetDirectoryName(bulkpo.Key);
+                                var doneFolder = getDoneFolderDirectory(fileBasePath);
+                                BulkOperationAPI.Instance.MoveUploadedFile(bulkpo.Key, doneFolder);
+                            }
                         }
+                    }
+                    foreach (var key in submitted)
+                    {
+                        _bulkPaymentOfflineEntryModelsByFiles.Remove(key);
                     }
                     return valid;
                 }
