@@ -182,7 +182,7 @@ namespace Zentalia.Payment.Interfaces
             // checked for numeric input.
             this.Model.CounterSessionCashNote = GetCounterSessionCashNote();
             this.Model.CounterSessionCurrencies = GetCounterSessionCurrencies();
-            this.Model.TotalActual = this.Model.CounterSessionCurrencies?.Sum(x => x.Total) ?? 0;
+            this.Model.TotalActual = this.Model.CounterSessionCurrencies?.Where(x => x.Active).Sum(x => x.Total) ?? 0;
 
             // Example: counted total 500, _totalCounterCashAmount 1000 and TotalExpected 1200 give
             // TotalActual 500 + (1200 - 1000) = 700. The Variance line then takes CashFloat off
