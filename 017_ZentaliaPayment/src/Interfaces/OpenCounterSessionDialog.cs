@@ -169,9 +169,9 @@ namespace Zentalia.Payment.Interfaces
             // _openCounter.CurrencyId.
             Write();
 
-            // If a session is already open for this currency, saving stops before the confirmation
-            // prompt.
-            bool isExistCurrency = await btnSave.RunAsync(() => CounterSessionAPI.Instance.IsExistCurrency(_openCounter.CurrencyId));
+            // When opening a new session, if a session is already open for this currency, saving
+            // stops before the confirmation prompt.
+            bool isExistCurrency = Model == null && await btnSave.RunAsync(() => CounterSessionAPI.Instance.IsExistCurrency(_openCounter.CurrencyId));
 
             if (isExistCurrency)
             {
