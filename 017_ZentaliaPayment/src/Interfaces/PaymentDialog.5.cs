@@ -91,7 +91,7 @@ public partial class PaymentDialog : ExDialog
                 _consumerId = _payableModel.ConsumerId;
                 // A missing CurrencyId is looked up as id 0.
                 _currentCurrency = _currencies.FirstOrDefault(x => x.Id == (_payableModel?.CurrencyId ?? 0));
-                lblCurrency1.Text = lblCurrency2.Text = lblCurrency3.Text = _currentCurrency.ToString();
+                lblCurrency1.Text = lblCurrency2.Text = lblCurrency3.Text = _currentCurrency?.ToString() ?? string.Empty;
                 chkCheckAll_.CheckState = CheckState.Checked;
                 ChangeDecimalFromatColumn(_currentCurrency?.Format ?? string.Empty);
                 changeBranchBackColor();
