@@ -121,7 +121,7 @@ namespace Zentalia.Payment.Interfaces
 
                 // A null payload leaves bankSubmit null; no consumer codes are then requested and
                 // the grid stays empty.
-                bankSubmit = Newtonsoft.Json.JsonConvert.DeserializeObject<PGBankSubmit>(Model.OriginalPayload);
+                bankSubmit = Model.OriginalPayload == null ? null : Newtonsoft.Json.JsonConvert.DeserializeObject<PGBankSubmit>(Model.OriginalPayload);
                 
                 var param = new ConsumerInfoParam
                 {
