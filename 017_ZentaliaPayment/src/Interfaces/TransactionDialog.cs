@@ -158,7 +158,7 @@ namespace Zentalia.Payment.Interfaces
                     }
                     // The consumer's own location wins. Otherwise it is built from the
                     // installation and the connection type code.
-                    txtInstallationLocation.Text = !string.IsNullOrEmpty(consumer.Location) ? consumer.Location : FormatHelper.LocationFormat(installation, consumer?.ConnectionType?.Code ?? string.Empty);
+                    txtInstallationLocation.Text = !string.IsNullOrEmpty(consumer?.Location) ? consumer.Location : FormatHelper.LocationFormat(installation, consumer?.ConnectionType?.Code ?? string.Empty);
                     txtInstallationType.Text = consumer == null ? string.Empty : FormatHelper.TypeFormat(consumer);
                 }
             }
