@@ -117,11 +117,11 @@ namespace Zentalia.Power.Interfaces
 
         private void addArea()
         {
-            var branch = cboBranch.SelectedObject.ItemObject as Branch;
+            var branch = cboBranch.SelectedObject?.ItemObject as Branch;
             // Without Area_Update_Branch, a new area can only be created under the user's own
             // branch.
             if (!ShareAPI.Instance.IsAuthorized(AuthKey.Area_Update_Branch) &&
-                branch.Id != ShareAPI.Instance.Branch.Id)
+                branch != null && branch.Id != ShareAPI.Instance.Branch.Id)
             {
                 MsgBox.ShowInformation(string.Format(ErrResx.MsgYouNotAuthorizeToChange_WhenCreate_, Resources.Branch,
                     Resources.Area));
