@@ -70,7 +70,9 @@ namespace Zentalia.Report.Interfaces.Audit
         {
             // The non-short-circuit | runs both checks even when the first one fails.
             if (!Validator.IsSelected(dtpPeroid)
-                | !Validator.IsSelected(cboTariff)
+                | !((AuditTemplate)(cboTemplate.SelectedValue ?? AuditTemplate.Tariff) == AuditTemplate.Tariff
+                    ? Validator.IsSelected(cboTariff)
+                    : Validator.IsSelected(cboFixedCharge))
                 ) return true;
 
             return false;
