@@ -559,6 +559,29 @@ namespace Zentalia.Tests
             }
         });
 
+        // User list (audit): after a View, a changed status filter is what Download CSV writes, not the viewed one.
+        [Fact]
+        public void UserListDownloadsTheCsvOfTheChangedStatus() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/UserListReport", "{\"usrid\":8,\"usr\":\"dara\",\"eml\":\"dara@zentalia.example\",\"pos\":\"Teller\"}");
+            Store("report/UserGrantedBranchs", "{\"usrid\":8,\"brnid\":1,\"brn\":\"Head Office\"}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Audit.UserListReportPage)Open(main, entries, "UserListReportPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                Modal.Run(() =>
+                {
+                    page.Find();
+                    Until(() => viewer.Report != null);
+                }, AllFilters);
+                var status = Field<ComboBox>(page, "cboStatus");
+                status.SelectedValue = Domain.Enums.UserStatus.Locked;
+                var csv = DownloadCsv(page);
+                Assert.Contains(status.Text, csv);
+            }
+        });
+
         // Monitor (audit): on the status picker's "All" item, View renders the job steps the report server sends.
         [Fact]
         public void MonitorViewsEveryStatusOnItsAllItem() => Ui.Run(() =>

@@ -278,10 +278,14 @@ namespace Zentalia.Report.Interfaces.Audit
             }
             var header = GetReportHeader(template);
             ReportCaching cache;
-            // An existing entry for the template is reused as is, and its header and title are
-            // left as stored. The CSV is written only when FileCSV is empty, which GetDataSource
-            // resets on each new load.
+            // An existing entry for the template is reused only when it was loaded with the same
+            // parameters, and its header and title are left as stored. The CSV is written only
+            // when FileCSV is empty, which GetDataSource resets on each new load.
             Caching.TryGetValue(template, out cache);
+            if (cache != null && cache.JsonParam != js)
+            {
+                cache = null;
+            }
 
             var r = await btnDownLoadCsv.RunAsync(() =>
             {
