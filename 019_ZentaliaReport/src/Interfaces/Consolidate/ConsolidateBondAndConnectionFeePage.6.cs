@@ -34,11 +34,11 @@ namespace Zentalia.Report.Interfaces.Consolidate
 
             if ((ConsolidateBondAndConnectionFeeReport)_reportTemplate == ConsolidateBondAndConnectionFeeReport.ConsolidateBondAndConnectionFee)
             {
-                _cache = Caching.FirstOrDefault(x => x.Key.ToString() == template);
+                _cache = Caching.FirstOrDefault(x => x.Key.ToString() == (string)template.ToString());
             }
             else
             {
-                _cache = Caching.FirstOrDefault(x => x.Key.ToString() == template);
+                _cache = Caching.FirstOrDefault(x => x.Key.ToString() == (string)template.ToString());
             }
 
             var file = await btnDownLoadCsv.RunAsync(() => true);
