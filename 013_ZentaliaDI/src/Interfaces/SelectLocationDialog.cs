@@ -133,8 +133,9 @@ namespace Zentalia.DI.Interfaces
 
         public void Save()
         {
-            // Setting DialogResult on a modal form closes it, which raises FormClosing, where
-            // validation and the result fields are handled.
+            // An unselected level keeps the dialog open. Setting DialogResult on a modal form
+            // closes it, which raises FormClosing, where the result fields are handled.
+            if (InValid()) return;
             DialogResult = DialogResult.OK;
         }
 
@@ -164,14 +165,6 @@ namespace Zentalia.DI.Interfaces
 
         private void InstallationAddressFilterDialog_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Any close, including the title-bar button, is cancelled until all four levels are
-            // selected, so the dialog stays open rather than returning a partial location.
-            if (InValid())
-            {
-                e.Cancel = true;
-                return;
-            }
-
             // LocationCode is reset before the branches, so an earlier result never carries over.
             LocationCode = "";
             LocationText = cboProvince.Text;

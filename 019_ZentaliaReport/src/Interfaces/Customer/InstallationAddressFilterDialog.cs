@@ -108,6 +108,7 @@ namespace Zentalia.Report.Interfaces.Customer
         }
         public void Save()
         {
+            if (InValid()) return;
             DialogResult = DialogResult.OK;
         }
         public void ViewChangeLog()
@@ -136,46 +137,40 @@ namespace Zentalia.Report.Interfaces.Customer
         }
 
         /// <summary>
-        /// Validation runs on every close, including the close that setting DialogResult in Save
-        /// starts; an invalid selection cancels it and keeps the dialog open. Otherwise the outputs
-        /// are rebuilt from the current controls.
+        /// Validation runs in Save, so an invalid selection keeps the dialog open on OK, while
+        /// the close box still closes it. Every close rebuilds the outputs
+        /// from the current controls.
         /// </summary>
         private void InstallationAddressFilterDialog_FormClosing(object sender, FormClosingEventArgs e)
-        {if (InValid())
-            {
-                e.Cancel = true;
-            }
-            else
-            {
-                // Cleared first because the shared Instant dialog keeps values from its previous
-                // use. If no list has a selected value, LocationCode stays "" and LocationText is
-                // the province list's text.
-                this.LocationCode = "";
-                this.Street = this.txtStreet.Text.Trim();
-                this.LocationText = cboProvince.Text;
+        {
+            // Cleared first because the shared Instant dialog keeps values from its previous
+            // use. If no list has a selected value, LocationCode stays "" and LocationText is
+            // the province list's text.
+            this.LocationCode = "";
+            this.Street = this.txtStreet.Text.Trim();
+            this.LocationText = cboProvince.Text;
 
-                // The most specific level with a selected value wins: village, then commune,
-                // district, province.
-                if (cboVillage.SelectedValue != null)
-                {
-                    LocationText = cboVillage.Text;
-                    LocationCode = cboVillage.SelectedValue.ToString();
-                }
-                else if (cboCommune.SelectedValue != null)
-                {
-                    LocationText = cboCommune.Text;
-                    LocationCode = cboCommune.SelectedValue.ToString();
-                }
-                else if (cboDistrict.SelectedValue != null)
-                {
-                    LocationText = cboDistrict.Text;
-                    LocationCode = cboDistrict.SelectedValue.ToString();
-                }
-                else if (cboProvince.SelectedValue != null)
-                {
-                    LocationText = cboProvince.Text;
-                    LocationCode = cboProvince.SelectedValue.ToString();
-                }
+            // The most specific level with a selected value wins: village, then commune,
+            // district, province.
+            if (cboVillage.SelectedValue != null)
+            {
+                LocationText = cboVillage.Text;
+                LocationCode = cboVillage.SelectedValue.ToString();
+            }
+            else if (cboCommune.SelectedValue != null)
+            {
+                LocationText = cboCommune.Text;
+                LocationCode = cboCommune.SelectedValue.ToString();
+            }
+            else if (cboDistrict.SelectedValue != null)
+            {
+                LocationText = cboDistrict.Text;
+                LocationCode = cboDistrict.SelectedValue.ToString();
+            }
+            else if (cboProvince.SelectedValue != null)
+            {
+                LocationText = cboProvince.Text;
+                LocationCode = cboProvince.SelectedValue.ToString();
             }
         }
     }
