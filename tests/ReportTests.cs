@@ -537,6 +537,41 @@ namespace Zentalia.Tests
             }
         });
 
+        // Meter by age (customer): a filter left empty in Find's dialog marks the advanced search; Find then opens the
+        // dialog again, and with the filter on its "all" item its OK renders the meters.
+        [Fact]
+        public void MeterByAgeFindOpensItsFiltersAgainAfterOneWasLeftEmpty() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("report/ReportMeterByAged", "{\"BranchCode\":\"B01\",\"InstallationNo\":\"IN-32\",\"ConsumerName\":\"Chan Dara\",\"MeterCode\":\"M-32\"}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Customer.MeterAgeReportPage)Open(main, entries, "MeterAgeReportPage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                var cycle = Field<ExSearchListCombo>(page, "cboListBillingCycle");
+                Modal.Run(() =>
+                {
+                    var load = cycle.RefreshItems();
+                    Until(() => load.IsCompleted);
+                    cycle.SetValue(cycle.Items[0]);
+                    page.Find();
+                    Until(() => !Field<ExButtonLoading>(page, "btnView").Executing);
+                }, form =>
+                {
+                    ((Report.Interfaces.Customer.MeterAgeReportFilterWithMultiSelectDialog)form).cboTransformer.SetValue(null);
+                    form.AcceptButton.PerformClick();
+                });
+                var marked = Mark(Field<ExButtonLoading>(page, "btnAdvanceSearch"));
+                Modal.Run(() =>
+                {
+                    page.Find();
+                    Until(() => viewer.Report != null);
+                }, AllFilters);
+                Assert.NotEqual("", marked);
+                Assert.Contains("IN-32\tM-32", Rendered(viewer));
+            }
+        });
+
         // User list (audit): with the advanced filters on their "all" items and the status on its "All" item, Find
         // views the users of every status the security server sends.
         [Fact]

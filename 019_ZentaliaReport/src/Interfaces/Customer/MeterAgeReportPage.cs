@@ -152,7 +152,7 @@ namespace Zentalia.Report.Interfaces.Customer
             {
                 Validator.ShowValidation(btnAdvanceSearch, Resources.MsgPleaseSelectValue);
             }
-            else if (advanceSearchDialog.ShowDialog() == DialogResult.OK)
+            if (advanceSearchDialog.ShowDialog() == DialogResult.OK)
             {
                 View();
             }
