@@ -594,6 +594,34 @@ namespace Zentalia.Tests
             }
         });
 
+        // Counter session cash note (payment), by counter session with two branches picked: the CSV holds the notes
+        // counted at the sessions of each branch.
+        [Fact]
+        public void CounterSessionCashNoteBySessionListsTheSessionsOfEveryPickedBranch() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            Store("core/Branch", "{\"Id\":9102,\"Code\":\"B92\",\"Name\":\"River Branch\",\"CompanyId\":1}");
+            Store("core/CounterSession", "{\"Id\":9101,\"BranchId\":1,\"CurrencyId\":1,\"Counter\":\"K91\",\"SessionDate\":\"" + DateTime.Today.ToString("s") + "\"}");
+            Store("core/CounterSession", "{\"Id\":9102,\"BranchId\":9102,\"CurrencyId\":1,\"Counter\":\"K92\",\"SessionDate\":\"" + DateTime.Today.ToString("s") + "\"}");
+            Store("report/ReportTotalCounterSessionCashNoteGroupByCounterSession", "{\"BranchCode\":\"B01\",\"CurrencyId\":1,\"CashNote\":\"10 Dollar\",\"Value\":10,\"Count\":2,\"Amount\":20,\"CounterSessionId\":9101}");
+            Store("report/ReportTotalCounterSessionCashNoteGroupByCounterSession", "{\"BranchCode\":\"B92\",\"CurrencyId\":1,\"CashNote\":\"10 Dollar\",\"Value\":10,\"Count\":3,\"Amount\":30,\"CounterSessionId\":9102}");
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Payment.TotalCounterSessionCashNotePage)Open(main, entries, "TotalCounterSessionCashNotePage");
+                var viewer = Field<ExReportViewer>(page, "viewer");
+                Reload(page);
+                Field<ComboBox>(page, "cboTemplate").SelectedValue = Component.TotalCounterSessionCashNoteReportTemplate.GroupByCounterSession;
+                Field<ExSearchListCombo>(page, "cboBranch").SelectedItems = new List<DropDownItemModel>
+                {
+                    new DropDownItemModel { Id = 1, Code = "B01", Name = "Head Office" }, new DropDownItemModel { Id = 9102, Code = "B92", Name = "River Branch" }
+                };
+                page.View();
+                Until(() => viewer.Report != null);
+                var csv = DownloadCsv(page);
+                Assert.Equal(new[] { true, true }, new[] { csv.Contains("K91"), csv.Contains("K92") });
+            }
+        });
+
         // User list (audit): after a View, a changed status filter is what Download CSV writes, not the viewed one.
         [Fact]
         public void UserListDownloadsTheCsvOfTheChangedStatus() => Ui.Run(() =>

@@ -107,14 +107,16 @@ namespace Zentalia.Report.Interfaces.Payment
             }
             else if (template == TotalCounterSessionCashNoteReportTemplate.GroupByCounterSession)
             {
-                // This session list uses only the single SelectedValue, or 0 when nothing is
-                // selected. The API request above uses every selected branch.
-                var sessionSearch = new CounterSessionSearch { BranchId = (int)(cboBranch.SelectedValue ?? 0), FromDate = fromDate, ToDate = toDate };
+                // Sessions are listed for every selected branch, or with 0 when the whole list is
+                // selected, matching the branches of the API request above.
+                var sessionBranchIds = cboBranch.SelectedItems.Any(x => (int)x.Id == 0) ? new List<int> { 0 } : cboBranch.SelectedItems.Select(x => (int)x.Id).ToList();
+                var sessionSearches = (sessionBranchIds.Any() ? sessionBranchIds : new List<int> { (int)(cboBranch.SelectedValue ?? 0) })
+                    .Select(id => new CounterSessionSearch { BranchId = id, FromDate = fromDate, ToDate = toDate }).ToList();
                 ReportDocument report = await btnView.RunAsync(() =>
                 {
                     var json = PaymentCoreReportAPI.Instance.Serializer.Serialize(param);
                     var dataFromAPI = PaymentCoreReportAPI.Instance.TotalCounterSessionCashNoteGroupByCounterSessionDynamicReport(json);
-                    var counterSessions = CounterSessionAPI.Instance.List<CounterSessionListModel>(sessionSearch);
+                    var counterSessions = sessionSearches.SelectMany(s => CounterSessionAPI.Instance.List<CounterSessionListModel>(s)).ToList();
                     var reportHeader = new Dictionary<string, object>
                     {
                         { "Branch",branch },
