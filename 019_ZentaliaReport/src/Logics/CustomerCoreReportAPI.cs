@@ -33,8 +33,9 @@ namespace Zentalia.Report.Logics
         public List<InstallationCurrentReportModel> InstallationCurrent(string js)
         {
             var result = DynamicExecuteProc<List<InstallationCurrentReportModel>>("ReportInstallationCurrent", js, 20);
-            // Unlike InstallationFixedCharge, a null result is not replaced here, so ForEach would
-            // throw on null.
+            // As in InstallationFixedCharge, a null result becomes an empty list, so ForEach runs
+            // on zero items.
+            if (result == null) { result = new List<InstallationCurrentReportModel>() { }; }
             result.ForEach(x => { x.StatusString = ((InstallationStatus)x.Status).Translate(); });
             return result;
         }
