@@ -349,7 +349,8 @@ namespace Zentalia.Report.Logics
 
         public List<TotalCounterSessionCashNoteSumaryReportLineModel> TotalCounterSessionCashNoteSumaryDynamicReport(string js)
         {
-            var reportData = DynamicExecuteProc<List<TotalCounterSessionCashNoteSumaryReportLineModel>>("ReportTotalCounterSessionCashNoteSumary", js, 10);
+            var reportData = DynamicExecuteProc<List<TotalCounterSessionCashNoteSumaryReportLineModel>>("ReportTotalCounterSessionCashNoteSumary", js, 10)
+                ?? new List<TotalCounterSessionCashNoteSumaryReportLineModel>();
             // When the procedure returns no rows, one placeholder line is added, the same way as
             // in TotalCounterSessionCashNoteSumaryReport.
             if (reportData?.Any() != true)
