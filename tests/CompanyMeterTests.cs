@@ -322,6 +322,35 @@ namespace Zentalia.Tests
             Assert.Equal(new object[] { 3, 5 }, new object[] { rules.MinFailedAttemptCountStricted, rules.Rules.Single(x => x.FailedNumber == 3).WaitDuration });
         });
 
+        // The login rule's dialog: Delete on the selected Unlimited row takes no row away, so the grid keeps showing every
+        // rule that Save stores.
+        [Fact]
+        public void LoginRuleGridKeepsItsRowsOnDelete() => Ui.Run(() =>
+        {
+            var entry = Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName == typeof(Security.Interfaces.SystemSettingPage).FullName);
+            int rows = -1, items = -1;
+            Run(() => _main.Open(entry), form =>
+            {
+                if (form is Security.Interfaces.FailedAttemptLoginRuleDialog rule)
+                {
+                    var grid = F<DataGridView>(rule, "dgv");
+                    Until(() => grid.RowCount > 0);
+                    grid.CurrentCell = grid.Rows[grid.RowCount - 1].Cells["colXTime"];
+                    grid.Rows[grid.RowCount - 1].Selected = true;
+                    Call(grid, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Delete));
+                    rows = grid.RowCount;
+                    items = rule.Items.Count;
+                    rule.Close();
+                    return;
+                }
+                var setting = (Security.Interfaces.SystemSettingPage)form;
+                Until(() => setting.Settings != null);
+                Call(setting, "exLinkLabel1_LinkClicked", null, null);
+                setting.Close();
+            });
+            Assert.Equal(items, rows);
+        });
+
         // Company > Location: Reload lists the country; Edit of its province shows the country in the parent combo; with the
         // country selected, New's dialog refuses an empty code, then saves a province under it.
         [Fact]

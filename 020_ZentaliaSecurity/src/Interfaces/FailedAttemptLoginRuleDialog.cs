@@ -70,7 +70,7 @@ namespace Zentalia.Security.Interfaces
 
             dgv.ReadOnly = false;
             dgv.AllowUserToAddRows = false;
-            dgv.AllowUserToDeleteRows = true;
+            dgv.AllowUserToDeleteRows = false;
             dgv.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
             colXTime.ReadOnly = true;
             // .NET ignores the designer's read-only columns of a read-only grid; Mono keeps them.
