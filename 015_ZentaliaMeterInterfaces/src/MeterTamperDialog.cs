@@ -109,6 +109,9 @@ namespace Zentalia.Meter.Interfaces
                 p => ShareAPI.Instance.Search<Employee>(p).ToDropDownItemModelList();
             cboFixEmployee.SearchParamFn = () => new EmployeeSearch();
             cboFixEmployee.Choose = string.Format(Resources.Choose_, Resources.FixEmployee);
+            cboCustomer.DataSourceFn =
+                p => ShareAPI.Instance.Search<Customer>(p).ToDropDownItemModelList();
+            cboCustomer.SearchParamFn = () => new CustomerSearch();
         }
 
         public void InitEvent()
