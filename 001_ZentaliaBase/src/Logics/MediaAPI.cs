@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Runtime.Caching;
-using System.Security.Cryptography;
-using System.Text;
 using System.Windows.Forms;
 using Zentalia.Base.BaseModules;
 using Zentalia.Base.Helpers;
@@ -438,10 +436,7 @@ namespace Zentalia.Base.Logics
                     }
                     else
                     {
-                        using (var sha = SHA256.Create())
-                        {
-                            name = BitConverter.ToString(sha.ComputeHash(Encoding.UTF8.GetBytes(url))).Replace("-", "");
-                        }
+                        name = Cryptor.ToSha256String(url);
                     }
                 }
                 catch (Exception)
