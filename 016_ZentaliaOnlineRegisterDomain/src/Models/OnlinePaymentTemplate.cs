@@ -18,7 +18,7 @@ namespace Zentalia.OnlineRegister.Domain.Models
         /// </summary>
         public int TotalConsumer
         {
-            get => MetaData == null ? 0 : (JsonHelper.DeserializeObject<List<int>>(MetaData)?.Count ?? 0);
+            get => SelectedConsumerIds?.Count ?? 0;
         }
         /// <summary>
         /// Left out of JSON because the data is already carried by MetaData.
