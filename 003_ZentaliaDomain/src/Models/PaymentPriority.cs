@@ -53,9 +53,7 @@ namespace Zentalia.Domain.Models
         /// </summary>
         public bool AcceptDebtType(int debtTypeId)
         {
-            if (Details == null) return false;
-
-            return Details.Any(x => x.DebtTypeId == debtTypeId && x.Priority != 999);
+            return Details?.Any(x => x.DebtTypeId == debtTypeId && x.Priority != 999) == true;
         }
     }
 }
