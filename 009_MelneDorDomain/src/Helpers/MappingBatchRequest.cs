@@ -154,7 +154,7 @@ namespace MelneDor.Domain.Helpers
                 // key set inside it; otherwise the whole value is overwritten.
                 if (!string.IsNullOrEmpty(lastPropertyName) && !requestData.DataPropertyName.Contains('.'))
                 {
-                    var jObject = (string.IsNullOrEmpty(requestData.Value) ? null : JsonConvert.DeserializeObject<JObject>(requestData.Value)) ?? new JObject();
+                    var jObject = JsonConvert.DeserializeObject<JObject>(requestData.Value ?? string.Empty) ?? new JObject();
                     _jsonHelper.SetValue(jObject, lastPropertyName, value);
                     var convertToJsonString = JsonConvert.SerializeObject(jObject);
                     requestData.Value = convertToJsonString;
