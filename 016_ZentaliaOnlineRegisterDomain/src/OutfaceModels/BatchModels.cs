@@ -69,9 +69,8 @@ namespace Zentalia.OnlineRegister.Domain.OutfaceModels
         }
 
         [JsonIgnore]
-        public Dictionary<string, string> MappedRanges => RangeValues.ToDictionary(k => k, val => 
-                                                                SubStringPosition == SubStringPosition.Front ?
-                                                                SubString + val : val + SubString);
+        public Dictionary<string, string> MappedRanges => RangeValues.ToDictionary(k => k, WithSubString);
+        private string WithSubString(string? val) => SubStringPosition == SubStringPosition.Front ? SubString + val : val + SubString;
         [JsonIgnore]
         public string? RangeText
         {
@@ -108,8 +107,8 @@ namespace Zentalia.OnlineRegister.Domain.OutfaceModels
         public override string ToString()
         {
             return string.Format(Resources.RangeFrom_To_,
-                SubStringPosition == SubStringPosition.Front ? SubString + From : From + SubString,
-                SubStringPosition == SubStringPosition.Front ? SubString + To : To + SubString);
+                WithSubString(From),
+                WithSubString(To));
         }
     }
 
