@@ -36,14 +36,9 @@ namespace Zentalia.Base.Domain.Models
         }
         public void SetVHost(string vhost)
         {
-            if (string.IsNullOrEmpty(vhost))
-            {
-                this.VirtualHost = _vhost;
-                return;
-            }
             // Every slash is removed, not only a leading one: "/prod" becomes "prod" and "a/b"
             // becomes "ab". Null, empty or slashes only restore the default "/".
-            var stripped = vhost.Replace("/", "");
+            var stripped = vhost?.Replace("/", "");
             this.VirtualHost = string.IsNullOrEmpty(stripped) ? _vhost : stripped;
         }
         public void SetCredential(string usr, string pass)
