@@ -75,7 +75,6 @@ namespace MelneDor.Components.Interface
 
             var separatorIndex = 0;
             var separatorIndexAll = 0;
-            var rowIndex = 0;
             var addedReports = new List<int>();
             // The sort by IsCurrentTransition puts reports of other transitions before those of
             // the current one, so the separator falls once at the boundary between the two groups.
@@ -134,8 +133,6 @@ namespace MelneDor.Components.Interface
                 }
 
                 isCurrentTransition = report.IsCurrentTransition;
-
-                rowIndex++;
             }
 
             if (reportsMenuStripAll?.Any() ?? false)
