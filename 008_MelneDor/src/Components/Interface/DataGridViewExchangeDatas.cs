@@ -391,16 +391,12 @@ namespace MelneDor.Components.Interface
                     }
 
                     var ignoreColumnIndexes = DynamicControlHelper.GetDynamicGridViewIgnoreColumnIndexes(copyFromGridView);
-                    var allowColumns = copyFromGridView.Columns.OfType<DataGridViewColumn>().Where(x => x.Visible && !ignoreColumnIndexes.Contains(x.Index)).ToList();
+                    var allowColumns = copyFromGridView.Columns.OfType<DataGridViewColumn>().Where(x => x.Visible && !x.Frozen && !ignoreColumnIndexes.Contains(x.Index)).ToList();
                     // Only visible, non-ignored, non-frozen source columns are cloned, and the
                     // clones are read-only. Cells are later matched back to them by the source
                     // column index.
                     foreach (var column in allowColumns)
                     {
-                        if (column.Frozen)
-                        {
-                            continue;
-                        }
                         var clone = column.Clone() as DataGridViewColumn;
                         clone.ReadOnly = true;
                         dgvCopyDatas.Columns.Add(clone);
@@ -415,7 +411,7 @@ namespace MelneDor.Components.Interface
                         var dataRow = dgvCopyDatas.Rows[dataRowIndex];
                         foreach (DataGridViewCell cell in row.Cells.OfType<DataGridViewCell>().Where(x => x.Visible && !ignoreColumnIndexes.Contains(x.ColumnIndex)))
                         {
-                            var findDataColumn = allowColumns.FirstOrDefault(x => x.Index == cell.ColumnIndex && !x.Frozen);
+                            var findDataColumn = allowColumns.FirstOrDefault(x => x.Index == cell.ColumnIndex);
                             if (findDataColumn == null)
                             {
                                 continue;
