@@ -125,13 +125,13 @@ namespace Zentalia.Billing.Interfaces
                             // A missing dialog model leaves the grid untouched.
                             // Nothing changes unless the cycle's stored next date differs
                             // from the one the dialog returns.
-                            if (cycle.NextDate != (dialog.Model?.NextDate ?? Consts.MIN_DATE))
+                            if (cycle.NextDate != dialog.Model.NextDate)
                             {
                                 // The new next date equals this row's end date, so the period
                                 // stays listed. Only the schedule's end date and the visible cell
                                 // move to the new date, and the handler returns before the rebuild
                                 // below.
-                                if ((dialog.Model?.NextDate ?? Consts.MIN_DATE) == billing.ToDate)
+                                if (dialog.Model.NextDate == billing.ToDate)
                                 {
                                     MsgBox.ShowWarning(string.Format(
                                         Properties.Resources.BillingCycle_UpdateNextDateFrom_To_,
@@ -153,7 +153,7 @@ namespace Zentalia.Billing.Interfaces
                                 }
                             }
 
-                            if (cycle.NextDate != (dialog.Model?.NextDate ?? Consts.MIN_DATE))
+                            if (cycle.NextDate != dialog.Model.NextDate)
                             {
                                 MsgBox.ShowWarning(string.Format(
                                         Properties.Resources.BillingCycle_UpdateNextDateFrom_To_,
