@@ -213,17 +213,13 @@ namespace Zentalia.Company.Interfaces
 
         private void chkReverseCalculation_CheckedChanged(object sender, EventArgs e)
         {
-            // Empty or zero rate leaves the preview as it was, and this is what keeps the 1 / rate
-            // above from dividing by zero.
-            if (string.IsNullOrEmpty(txtExchangeRate.Text) || Parse.ToDecimal(txtExchangeRate.Text) == 0)
-            {
-                return;
-            }
             // Every input handler funnels into this call, so the preview is refreshed through the
             // debouncer with a 100 ms interval.
             debounceTimer.Debounce(100,
                         p =>
                         {
+                            // Empty or zero rate when the preview fires leaves it as it was, and this
+                            // is what keeps the 1 / rate above from dividing by zero.
                             if (string.IsNullOrEmpty(txtExchangeRate.Text) || Parse.ToDecimal(txtExchangeRate.Text) == 0)
                             {
                                 return;
