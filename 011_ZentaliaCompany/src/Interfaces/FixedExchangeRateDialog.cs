@@ -116,12 +116,7 @@ namespace Zentalia.Company.Interfaces
             return false;
         }
 
-        public void Read()
-        {
-            ReadAsync();
-        }
-
-        private async void ReadAsync()
+        public async void Read()
         {
             foreach (var item in Model)
             {
