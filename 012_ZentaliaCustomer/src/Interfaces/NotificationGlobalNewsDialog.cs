@@ -34,13 +34,10 @@ namespace Zentalia.Customer.Interfaces
         }
 
         /// <summary>
-        /// Starts true so the saved rule is restored only once in Update mode. Later template picks
-        /// may replace the rule with the template's own.
+        /// Starts true so the saved rule is restored only once in Update mode, and the pick Read makes
+        /// keeps the stored texts. Later template picks may replace the rule with the template's own.
         /// </summary>
         private bool _firstReadRule { get; set; } = true;
-
-        // True while Read sets the saved template, so that selection keeps the stored texts.
-        private bool _readingTemplate;
 
         #region ILongDialog<Notification>
 
@@ -109,7 +106,7 @@ namespace Zentalia.Customer.Interfaces
             }
 
             int templateId = (int)this.cboNotificationTemplate.SelectedValue;
-            bool keepStored = _readingTemplate && Flag == GeneralProcess.Update;
+            bool keepStored = Flag == GeneralProcess.Update && _firstReadRule;
             var selectItem = await this.RunAsync(() => TBaseAPILogic<NotificationTemplate, int, Logics.NotificationTemplateAPI>.Instance.Find(templateId));
             if (selectItem != null && !keepStored)
             {
@@ -192,9 +189,7 @@ namespace Zentalia.Customer.Interfaces
             // GetLengthNFMessage. The label may change as soon as the user edits the text.
             _lblCountCharater.Text = string.Format(Resources.CountCharater, this.txtMessage.Text.Length);
             //message template
-            _readingTemplate = true;
             cboNotificationTemplate.SetValue(Model.Template);
-            _readingTemplate = false;
             //rule
             cboRule.SetValue(Model.Rule);
         }
