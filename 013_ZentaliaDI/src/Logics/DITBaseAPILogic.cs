@@ -238,13 +238,7 @@ namespace Zentalia.DI.Logics
                 };
 
                 var response = Execute(request);
-                if (response.ResponseStatus == ResponseStatus.Error)
-                    throw response.ErrorException;
-                if ((int)response.StatusCode < 200 || (int)response.StatusCode > 299)
-                {
-                    var headers = response.Headers.ToDictionary(h_ => h_.Name, h_ => h_.Value.ToString());
-                    throw new SwaggerException("Download error", (int)response.StatusCode, response.Content, headers, null);
-                }
+                if (!response.IsSuccessful) throw response.ErrorException ?? new Exception(response.StatusDescription);
             }
         }
 
