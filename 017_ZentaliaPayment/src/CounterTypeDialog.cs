@@ -205,9 +205,11 @@ public class CounterTypeDialog : ExDialog, IDialog<CounterType>
         Write();
         // Write runs first so the duplicate check sees the name now typed.
         var isDup = await btnSave.RunAsync(() => Logics.CounterTypeAPI.Instance.IsExists(Model), false, false);
+        // Unless the save goes on, Write's re-added removed rows are taken back out.
+        if (isDup != false) _removedCounterTypeDebts.ForEach(x => Model.CounterTypeDebtTypes.Remove(x));
         // No value means the check did not complete, so nothing is saved.
-        if (!isDup.HasValue) { _removedCounterTypeDebts.ForEach(x => Model.CounterTypeDebtTypes.Remove(x)); return; }
-        if (isDup.HasValue && isDup.Value) { _removedCounterTypeDebts.ForEach(x => Model.CounterTypeDebtTypes.Remove(x)); txtName.IsExists(txtName.Text); return; }
+        if (!isDup.HasValue) return;
+        if (isDup.HasValue && isDup.Value) { txtName.IsExists(txtName.Text); return; }
 
 
         var res = await btnSave.RunAsync(() =>
