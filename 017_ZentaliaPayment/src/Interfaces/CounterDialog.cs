@@ -356,15 +356,14 @@ namespace Zentalia.Payment.Interfaces
 
             // A save that does not go through takes Write's re-added removed lines back out, so a
             // retry does not add them a second time.
-            if (isExists == null)
-            {
+            if (isExists != false)
                 _removedUsers.ForEach(x => Model.Users.Remove(x));
+
+            if (isExists == null)
                 return;
-            }
 
             if (isExists == true)
             {
-                _removedUsers.ForEach(x => Model.Users.Remove(x));
                 txtCode.IsExists(lblCode.Text, TabAlignment.Right);
             }
             else
