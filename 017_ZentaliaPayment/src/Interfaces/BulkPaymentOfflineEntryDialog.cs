@@ -258,8 +258,7 @@ namespace Zentalia.Payment.Interfaces
 
                     // Each file becomes its own bulk operation. A failed Add marks the save as not
                     // valid, but the remaining files are still submitted.
-                    var submitted = new List<string>();
-                    foreach (var bulkpo in _bulkPaymentOfflineEntryModelsByFiles)
+                    foreach (var bulkpo in _bulkPaymentOfflineEntryModelsByFiles.ToList())
                     {
                         Write(bulkpo.Key, bulkpo.Value.Select(x => new BulkPaymentOfflineEntryModel()
                         {
@@ -282,7 +281,7 @@ namespace Zentalia.Payment.Interfaces
                         }
                         else
                         {
-                            submitted.Add(bulkpo.Key);
+                            _bulkPaymentOfflineEntryModelsByFiles.Remove(bulkpo.Key);
                             if (_chkMoveDoneFile.Checked)
                             {
                                 var fileBasePath = Path.GetDirectoryName(bulkpo.Key);
@@ -290,10 +289,6 @@ namespace Zentalia.Payment.Interfaces
                                 BulkOperationAPI.Instance.MoveUploadedFile(bulkpo.Key, doneFolder);
                             }
                         }
-                    }
-                    foreach (var key in submitted)
-                    {
-                        _bulkPaymentOfflineEntryModelsByFiles.Remove(key);
                     }
                     return valid;
                 }
