@@ -73,7 +73,7 @@ namespace MelneDor.Domain.Helpers
         /// <summary>
         /// Callers compare against 4216; 4207 no longer maps to this button.
         /// </summary>
-        public static int ButtonActionBondForm_Customer { get { return 4216; } } // changed from 4207 to 4216 cause of PCCA-5842
+        public static int ButtonActionBondForm_Customer { get { return 4216; } } // changed from 4207 to 4216
         public static int ButtonActionBondSlipForm_Customer { get { return 4208; } }
         public static int ButtonActionTechnicalRoleForm_Customer { get { return 4209; } }
         public static int ButtonActionTechnicalPlanForm_Customer { get { return 4210; } }

@@ -313,7 +313,6 @@ namespace MelneDor.Components.Interface
                 // already printed. Cancelling ends the click before any further action.
                 if (StatusTransition != null && StatusTransition.RequestAccessTypeBlockId == 1)
                 {
-                    // ITR-3720::Solution::1.
                     // Show confirmation message when the BA sets “Reject” on block request access for re-printing.
                     Domain.OutfaceModels.ButtonActionPrintReportMetaData printReporModelMetadata = MappingProperty.GetAppPropertyValue<Domain.OutfaceModels.ButtonActionPrintReportMetaData>(btnAction.Tag);
                     if (printReporModelMetadata != null)
@@ -323,7 +322,6 @@ namespace MelneDor.Components.Interface
                         selectedReportTemplateName = printReporModelMetadata.ReportConfigs.FirstOrDefault(x => x.ReportCommandIdSelected == 0)?.ReportName;
                     }
 
-                    // ITR-3720::Solution::1.
                     // Show confirmation message when the BA sets “Reject” on block request access for re-printing.
                     if (!string.IsNullOrWhiteSpace(selectedReportTemplateName))
                     {
@@ -619,7 +617,7 @@ namespace MelneDor.Components.Interface
                 }
             }
 
-            //// We need this line, because of ITR-3680::Issue::10. this.btnSave.Visible = showSaveButton; is only
+            //// We need this line. this.btnSave.Visible = showSaveButton; is only
             //// the button which allow user to complete this form, once you hide it. The only using help is to display the
             //// UI in read-only mode, therefore, once you hide this save button. you can not modify this form anymore
             //// In the header, the ExTag components stay enabled.
