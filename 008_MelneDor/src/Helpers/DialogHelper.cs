@@ -26,8 +26,7 @@ namespace MelneDor.Helpers
         public static object DialogGetPropertyModel(this Form form)
         {
             var property = form.GetType().GetProperties().FirstOrDefault(x => x.Name == "Model");
-            var val = property?.GetValue(form);
-            return val;
+            return property?.GetValue(form);
         }
     }
 }

@@ -372,8 +372,7 @@ namespace MelneDor.Helpers
             // EndEdit commits a pending cell edit, so the value being typed is included in the
             // result.
             dgvMapping.EndEdit();
-            var result = gatherGridDatas(dgvMapping, dgvMapping.Nodes);
-            return result;
+            return gatherGridDatas(dgvMapping, dgvMapping.Nodes);
         }
         public static List<MapStringGridData> GatherGridViewData(this CCMapStringTreeGrid ccMapStringGrid)
         {
@@ -391,8 +390,7 @@ namespace MelneDor.Helpers
         public static List<TreeGridNode> HighLighMatchSearch(this TreeGridView dgvMapping, string search)
         {
             dgvMapping.EndEdit();
-            var listRowFound = highlighMatchSearch(dgvMapping, dgvMapping.Nodes, search);
-            return listRowFound;
+            return highlighMatchSearch(dgvMapping, dgvMapping.Nodes, search);
         }
     }
 }

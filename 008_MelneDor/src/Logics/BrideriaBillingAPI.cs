@@ -339,8 +339,7 @@ namespace MelneDor.Logics
             var request = new RestRequest($"{resource}/ConsumerProfiles", Method.POST);
             request.AddJsonBody(param);
 
-            var result = ExecuteCCRequest<List<ConsumerProfile>>(request);
-            return result;
+            return ExecuteCCRequest<List<ConsumerProfile>>(request);
         }
 
         public List<ConsumerLastDebt> GetConsumersLastDebts(List<int> consumerIds)
@@ -349,8 +348,7 @@ namespace MelneDor.Logics
             // The body is the bare id list, not a wrapper object.
             request.AddJsonBody(consumerIds);
 
-            var result = ExecuteCCRequest<List<ConsumerLastDebt>>(request);
-            return result;
+            return ExecuteCCRequest<List<ConsumerLastDebt>>(request);
         }
     }
 }

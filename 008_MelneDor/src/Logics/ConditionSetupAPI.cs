@@ -19,8 +19,7 @@ namespace MelneDor.Logics
         {
             var request = new RestRequest(this.resource + "/CheckRequestsMultiConditions", Method.POST);
             request.AddJsonBody(model);
-            var ret = this.ExecuteCCRequest<List<ConditionAllowRequests>>(request);
-            return ret;
+            return this.ExecuteCCRequest<List<ConditionAllowRequests>>(request);
         }
     }
 }

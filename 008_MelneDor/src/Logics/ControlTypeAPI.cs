@@ -23,16 +23,14 @@ namespace MelneDor.Logics
         {
             RestRequest restRequest = new RestRequest(resource + "/ExSearchDatasource", Method.POST);
             restRequest.AddJsonBody(param);
-            var result = ExecuteCCRequest<List<CCDropDownItemModel>>(restRequest);
-            return result;
+            return ExecuteCCRequest<List<CCDropDownItemModel>>(restRequest);
         }
 
         public List<CCDropDownItemModel> ExSearchDatasourceByControlType(ExSearchComboByControlTypeSearch param)
         {
             RestRequest restRequest = new RestRequest(resource + "/ExSearchDatasourceByControlType", Method.POST);
             restRequest.AddJsonBody(param);
-            var result = ExecuteCCRequest<List<CCDropDownItemModel>>(restRequest);
-            return result;
+            return ExecuteCCRequest<List<CCDropDownItemModel>>(restRequest);
         }
 
         public CCDropDownItemModel ExSearchFindSelectedValue(ExSearchComboSearch param)
@@ -136,8 +134,7 @@ namespace MelneDor.Logics
         {
             RestRequest restRequest = new RestRequest(resource + "/ControlTypeByCondition", Method.POST);
             restRequest.AddJsonBody(param);
-            var result = ExecuteCCRequest<List<ControlTypeByCondition>>(restRequest);
-            return result;
+            return ExecuteCCRequest<List<ControlTypeByCondition>>(restRequest);
         }
 
         public List<ControlTypeByCondition> FindControlTypeByCondition(ControlTypeByConditionParam param) => ControlTypeByCondition(param);
@@ -146,8 +143,7 @@ namespace MelneDor.Logics
         {
             RestRequest restRequest = new RestRequest(resource + "/DynamicComboBoxDatasource");
             restRequest.Parameters.AddRange(GetQueryParameters(param));
-            var result = ExecuteCCRequest<List<ValueObject>>(restRequest);
-            return result;
+            return ExecuteCCRequest<List<ValueObject>>(restRequest);
         }
 
     }

@@ -29,8 +29,7 @@ namespace MelneDor.Logics
         {
             RestRequest request = new RestRequest(resource + "/NextTransitionByRequestId/{requestId}", RestSharp.Method.GET);
             request.AddParameter("requestId", requestId, ParameterType.UrlSegment);
-            NextStatusReturnModel nextStatusTransition = ExecuteCCRequest<NextStatusReturnModel>(request);
-            return nextStatusTransition;
+            return ExecuteCCRequest<NextStatusReturnModel>(request);
         }
         #endregion
 
@@ -43,16 +42,14 @@ namespace MelneDor.Logics
         {
             RestRequest request = new RestRequest(resource + "/NextTransition", RestSharp.Method.POST);
             request.AddJsonBody(model);
-            NextStatusReturnModel nextStatusTransition = ExecuteCCRequest<NextStatusReturnModel>(request);
-            return nextStatusTransition;
+            return ExecuteCCRequest<NextStatusReturnModel>(request);
         }
 
         public AddRequestOutfaceModel AddRequest(AddRequestOutfaceModel submitRequestOutfaceModel)
         {
             RestRequest request = new RestRequest(resource + "/AddRequest", RestSharp.Method.POST);
             request.AddJsonBody(submitRequestOutfaceModel);
-            AddRequestOutfaceModel returnModel = ExecuteCCRequest<AddRequestOutfaceModel>(request);
-            return returnModel;
+            return ExecuteCCRequest<AddRequestOutfaceModel>(request);
         }
 
         /// <summary>
@@ -65,8 +62,7 @@ namespace MelneDor.Logics
             // RestSharp takes the timeout in milliseconds: 30 minutes gives 1,800,000.
             request.Timeout = (int)TimeSpan.FromMinutes(30).TotalMilliseconds;
             request.AddJsonBody(submitRequestOutfaceModel);
-            AddRequestOutfaceModel returnModel = ExecuteCCRequest<AddRequestOutfaceModel>(request);
-            return returnModel;
+            return ExecuteCCRequest<AddRequestOutfaceModel>(request);
         }
 
         /// <summary>
@@ -77,8 +73,7 @@ namespace MelneDor.Logics
         {
             RestRequest request = new RestRequest(resource + "/CrudRequestTag", RestSharp.Method.POST);
             request.AddJsonBody(model);
-            RequestTag returnModel = ExecuteCCRequest<RequestTag>(request);
-            return returnModel;
+            return ExecuteCCRequest<RequestTag>(request);
         }
         #endregion
 
@@ -90,16 +85,14 @@ namespace MelneDor.Logics
         {
             RestRequest request = new RestRequest(resource + "/CrudMultipleRequestTag", RestSharp.Method.POST);
             request.AddJsonBody(model);
-            List<RequestTag> returnModel = ExecuteCCRequest<List<RequestTag>>(request);
-            return returnModel;
+            return ExecuteCCRequest<List<RequestTag>>(request);
         }
 
         public List<RequestTag> GetRequestTag(long requestId)
         {
             RestRequest request = new RestRequest(resource + "/GetRequestTag/{requestId}", RestSharp.Method.GET);
             request.AddParameter("requestId", requestId, ParameterType.UrlSegment);
-            List<RequestTag> model = ExecuteCCRequest<List<RequestTag>>(request);
-            return model;
+            return ExecuteCCRequest<List<RequestTag>>(request);
         }
 
         /// <summary>
@@ -111,8 +104,7 @@ namespace MelneDor.Logics
             RestRequest request = new RestRequest(resource + "/FindReqeustTag/{requestId}/{tagId}", RestSharp.Method.GET);
             request.AddParameter("requestId", requestId, ParameterType.UrlSegment);
             request.AddParameter("tagId", tagId, ParameterType.UrlSegment);
-            RequestTag model = ExecuteCCRequest<RequestTag>(request);
-            return model;
+            return ExecuteCCRequest<RequestTag>(request);
         }
         #endregion
 
@@ -120,16 +112,14 @@ namespace MelneDor.Logics
         {
             RestRequest request = new RestRequest(resource + "/GetCopyRequestDataListModel/{requestId}", RestSharp.Method.GET);
             request.AddParameter("requestId", requestId, ParameterType.UrlSegment);
-            List<CopyRequestDataListModel> copyRequestDataLists = ExecuteCCRequest<List<CopyRequestDataListModel>>(request);
-            return copyRequestDataLists;
+            return ExecuteCCRequest<List<CopyRequestDataListModel>>(request);
         }
 
         public UpdateRequestOutfaceModel UpdateRequest(UpdateRequestOutfaceModel submitRequestOutfaceModel)
         {
             RestRequest request = new RestRequest(resource + "/UpdateRequest", RestSharp.Method.POST);
             request.AddJsonBody(submitRequestOutfaceModel);
-            UpdateRequestOutfaceModel returnModel = ExecuteCCRequest<UpdateRequestOutfaceModel>(request);
-            return returnModel;
+            return ExecuteCCRequest<UpdateRequestOutfaceModel>(request);
         }
         
         public MelneDor.Domain.Models.Request UndoRequest(UndoRequestOutfaceModel undoRequestOutface)
@@ -146,8 +136,7 @@ namespace MelneDor.Logics
         {
             RestRequest request = new RestRequest(resource + "/TimeLine/{requestId}", RestSharp.Method.GET);
             request.AddParameter("requestId", requestId, ParameterType.UrlSegment);
-            List<TimeLineOutfaceModel> returnModel = ExecuteCCRequest<List<TimeLineOutfaceModel>>(request);
-            return returnModel;
+            return ExecuteCCRequest<List<TimeLineOutfaceModel>>(request);
         }
 
         #region  Request Group
@@ -157,8 +146,7 @@ namespace MelneDor.Logics
             // GET cannot carry a body, so the search model is flattened into query-string
             // parameters.
             request.Parameters.AddRange(GetQueryParameters(model));
-            List<RequestGroup> requestGroup = ExecuteCCRequest<List<RequestGroup>>(request);
-            return requestGroup;
+            return ExecuteCCRequest<List<RequestGroup>>(request);
         }
         #endregion
 
@@ -171,8 +159,7 @@ namespace MelneDor.Logics
             RestRequest request = new RestRequest(resource + "/UpdateBatchRequest", RestSharp.Method.PUT);
             request.Timeout = (int)TimeSpan.FromMinutes(30).TotalMilliseconds;
             request.AddJsonBody(submitBatchRequest);
-            BatchUpdateRequestReturnModel returnModel = ExecuteCCRequest<BatchUpdateRequestReturnModel>(request);
-            return returnModel;
+            return ExecuteCCRequest<BatchUpdateRequestReturnModel>(request);
         }
 
         public BatchUndoRequestOutfaceModel UndoBatchRequest(BatchUndoRequestOutfaceModel undoRequestOutface)
@@ -181,8 +168,7 @@ namespace MelneDor.Logics
             // Batch undo gets a shorter 10-minute timeout, 600,000 ms.
             request.Timeout = (int)TimeSpan.FromMinutes(10).TotalMilliseconds;
             request.AddJsonBody(undoRequestOutface);
-            BatchUndoRequestOutfaceModel returnModel = ExecuteCCRequest<BatchUndoRequestOutfaceModel>(request);
-            return returnModel;
+            return ExecuteCCRequest<BatchUndoRequestOutfaceModel>(request);
         }
         #endregion
 
@@ -194,8 +180,7 @@ namespace MelneDor.Logics
         {
             RestRequest request = new RestRequest(resource + "/List", RestSharp.Method.POST);
             request.AddJsonBody(param);
-            List<TList> returnModel = ExecuteCCRequest<List<TList>>(request);
-            return returnModel;
+            return ExecuteCCRequest<List<TList>>(request);
         }
 
         public List<Domain.Models.Request> RequestChangeBranch(RequestChangeBranchOutface requestChangeBranch)
@@ -213,48 +198,42 @@ namespace MelneDor.Logics
         {
             RestRequest request = new RestRequest(resource + "/TotalPendingNoBranchRequest/{CompanyId}", RestSharp.Method.GET);
             request.AddParameter("CompanyId", CompanyId, ParameterType.UrlSegment);
-            var returnModel = ExecuteCCRequest<int>(request);
-            return returnModel;
+            return ExecuteCCRequest<int>(request);
         }
 
         public List<RequestChangeBrachHistoryListModel> RequestChangeBranchHistoryList(RequestChangeBranchSearch param)
         {
             RestRequest request = new RestRequest(resource + "/RequestChangeBranchHistory", RestSharp.Method.GET);
             request.Parameters.AddRange(GetQueryParameters(param));
-            List<RequestChangeBrachHistoryListModel> RequestChangeBranchHistoryList = ExecuteCCRequest<List<RequestChangeBrachHistoryListModel>>(request);
-            return RequestChangeBranchHistoryList;
+            return ExecuteCCRequest<List<RequestChangeBrachHistoryListModel>>(request);
         }
 
         public List<InvalidRequestChangeBranch> InvalidRequestsChangeBranch(List<long> requestIds)
         {
             RestRequest request = new RestRequest(resource + "/InvalidRequestsChangeBranch", RestSharp.Method.POST);
             request.AddJsonBody(requestIds);
-            List<InvalidRequestChangeBranch> returnModel = ExecuteCCRequest<List<InvalidRequestChangeBranch>>(request);
-            return returnModel;
+            return ExecuteCCRequest<List<InvalidRequestChangeBranch>>(request);
         }
 
         public RequestChangeBranchHistoryOutface RequestsChangeBranchDetail(long id)
         {
             RestRequest request = new RestRequest(resource + "/RequestChangeBranchDetail/{Id}", RestSharp.Method.GET);
             request.AddParameter("Id", id, ParameterType.UrlSegment);
-            RequestChangeBranchHistoryOutface returnModel = ExecuteCCRequest<RequestChangeBranchHistoryOutface>(request);
-            return returnModel;
+            return ExecuteCCRequest<RequestChangeBranchHistoryOutface>(request);
         }
 
         public ParallelActionRequestsOutface GetParallelActionRequest(ParallelActionRequestInquiry param)
         {
             RestRequest request = new RestRequest(resource + "/ParallelActionRequests", RestSharp.Method.POST);
             request.AddJsonBody(param);
-            ParallelActionRequestsOutface returnModel = ExecuteCCRequest<ParallelActionRequestsOutface>(request);
-            return returnModel;
+            return ExecuteCCRequest<ParallelActionRequestsOutface>(request);
         }
 
         public List<CheckRequestTaskAssignResult> CheckRequestTaskAssignee(CheckRequestTaskAssign param)
         {
             RestRequest request = new RestRequest(resource + "/CheckRequestTaskAssignee", RestSharp.Method.GET);
             request.Parameters.AddRange(GetQueryParameters(param));
-            var returnModel = ExecuteCCRequest<List<CheckRequestTaskAssignResult>>(request);
-            return returnModel;
+            return ExecuteCCRequest<List<CheckRequestTaskAssignResult>>(request);
         }
 
         /// <summary>
@@ -272,8 +251,7 @@ namespace MelneDor.Logics
         {
             RestRequest request = new RestRequest(resource + "/CountRequest", RestSharp.Method.POST);
             request.AddJsonBody(requestSearch);
-            List<CountRequestResult> returnModel = ExecuteCCRequest<List<CountRequestResult>>(request);
-            return returnModel;
+            return ExecuteCCRequest<List<CountRequestResult>>(request);
         }
 
         #region ExDLL

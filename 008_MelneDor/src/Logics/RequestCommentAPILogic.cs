@@ -15,8 +15,7 @@ namespace MelneDor.Logics
             RestRequest request = new RestRequest(resource + "/TimeLineDetail/{requestId}/{logId}", RestSharp.Method.GET);
             request.AddParameter("requestId", requestId, ParameterType.UrlSegment);
             request.AddParameter("logId", logId, ParameterType.UrlSegment);
-            List<TimeLineDetailOutfaceModel> returnModel = ExecuteCCRequest<List<TimeLineDetailOutfaceModel>>(request);
-            return returnModel;
+            return ExecuteCCRequest<List<TimeLineDetailOutfaceModel>>(request);
         }
     }
 }

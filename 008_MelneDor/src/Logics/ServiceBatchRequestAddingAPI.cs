@@ -16,8 +16,7 @@ namespace MelneDor.Logics
         {
             var request = new RestRequest(resource + "/BatchRequestAddingTemplate/{batchRequestAddingId}", Method.GET);
             request.AddParameter("batchRequestAddingId", batchRequestAddingId, ParameterType.UrlSegment);
-            var ret = ExecuteCCRequest<BatchRquestAddingTemplate>(request);
-            return ret;
+            return ExecuteCCRequest<BatchRquestAddingTemplate>(request);
         }
     }
 }

@@ -325,8 +325,7 @@ namespace MelneDor.Logics
         {
             var request = new RestRequest($"{resource}/List", Method.GET);
             request.Parameters.AddRange(GetQueryParameters(param));
-            var result = ExecuteCCRequest<List<TList>>(request);
-            return result;
+            return ExecuteCCRequest<List<TList>>(request);
         }
 
         public virtual T Find(TKey id, bool include = false)
@@ -358,8 +357,7 @@ namespace MelneDor.Logics
                 request.AddParameter("include", include, ParameterType.UrlSegment);
             }
 
-            var result = ExecuteCCRequest<T>(request);
-            return result;
+            return ExecuteCCRequest<T>(request);
         }
         public virtual T Add(T entity)
         {
@@ -545,8 +543,7 @@ namespace MelneDor.Logics
         {
             var request = new RestRequest($"{resource}/List", Method.GET);
             request.Parameters.AddRange(GetQueryParameters(param));
-            var result = ExecuteCCRequest<List<TList>>(request);
-            return result;
+            return ExecuteCCRequest<List<TList>>(request);
         }
     }
 

@@ -23,8 +23,7 @@ namespace MelneDor.Logics
             // long as it precedes the call.
             request.Timeout = (int)TimeSpan.FromMinutes(10).TotalMilliseconds;
 
-            var result = ExecuteCCRequest<ExportServiceModel>(request);
-            return result;
+            return ExecuteCCRequest<ExportServiceModel>(request);
         }
 
         public ExportServiceModel ExportService(List<int> serviceIds)
@@ -36,8 +35,7 @@ namespace MelneDor.Logics
 
             request.Timeout = (int)TimeSpan.FromMinutes(10).TotalMilliseconds;
 
-            var result = ExecuteCCRequest<ExportServiceModel>(request);
-            return result;
+            return ExecuteCCRequest<ExportServiceModel>(request);
         }
 
         public ImportServiceCheckResult ImportServiceCheck(ExportServiceModel model)
@@ -47,8 +45,7 @@ namespace MelneDor.Logics
 
             request.Timeout = (int)TimeSpan.FromMinutes(10).TotalMilliseconds;
 
-            var result = ExecuteCCRequest<ImportServiceCheckResult>(request);
-            return result;
+            return ExecuteCCRequest<ImportServiceCheckResult>(request);
         }
 
         public Transfer ImportService(SubmitTransferServiceModel model)
@@ -59,8 +56,7 @@ namespace MelneDor.Logics
             // Import gets 30 minutes, three times the other transfer calls.
             request.Timeout = (int)TimeSpan.FromMinutes(30).TotalMilliseconds;
 
-            var result = ExecuteCCRequest<Transfer>(request);
-            return result;
+            return ExecuteCCRequest<Transfer>(request);
         }
     }
 }

@@ -48,8 +48,7 @@ namespace MelneDor.Domain.Helpers
                 }
             }
 
-            var removeChacheResults = results.Distinct().ToList();
-            return removeChacheResults;
+            return results.Distinct().ToList();
         }
 
         public static JsonPropertyMapped GetJsonPropertyMapped(string expression)

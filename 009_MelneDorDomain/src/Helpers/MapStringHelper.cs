@@ -211,8 +211,7 @@ namespace MelneDor.Domain.Helpers
 
             var mappedStringModelJson = JsonConvert.DeserializeObject<JObject>(mappedString);
 
-            var datas = generateGridViewData(mappedStringModelJson, propertyResources);
-            return datas;
+            return generateGridViewData(mappedStringModelJson, propertyResources);
         }
 
 

@@ -290,8 +290,7 @@ namespace MelneDor.Domain.SearchModels
         public List<Int32> GetFilterStationIds()
         {
             var allStationIds = (StationIds ?? new List<Int32>()).Union(new List<Int32> { StationId });
-            var filterStationIds = allStationIds.Where(x => x > 0).Distinct().ToList();
-            return filterStationIds;
+            return allStationIds.Where(x => x > 0).Distinct().ToList();
         }
     }
 

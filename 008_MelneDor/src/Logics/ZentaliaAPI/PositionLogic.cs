@@ -21,8 +21,7 @@ namespace MelneDor.Logics.ZentaliaAPI
 
             request.Parameters.AddRange(GetQueryParameters(param));
 
-            var result = ExecuteCCRequest<List<Position>>(request);
-            return result;
+            return ExecuteCCRequest<List<Position>>(request);
         }
     }
 }
