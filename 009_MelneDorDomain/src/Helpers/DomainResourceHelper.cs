@@ -26,7 +26,7 @@ namespace MelneDor.Domain.Helpers
         {
             // Resources that are not strings are skipped. When no manager matches, the key itself
             // is returned.
-            var result = (object)key;
+            object result = key;
 
             if (resxmgr.Any())
             {
