@@ -147,9 +147,9 @@ namespace MelneDor.Components
                     control.RegisterEnglishInput();
                     // Upper-case input needs both the English registration and CharacterCasing,
                     // which only a TextBox has.
-                    if (control is TextBox control1)
+                    if (control is TextBox textBox)
                     {
-                        control1.CharacterCasing = CharacterCasing.Upper;
+                        textBox.CharacterCasing = CharacterCasing.Upper;
                     }
                 }
             }

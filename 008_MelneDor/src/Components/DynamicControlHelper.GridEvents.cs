@@ -195,11 +195,11 @@ namespace MelneDor.Components
                 // Rows linked by the same group id in referenceRows are deleted together with the
                 // clicked row. The group is also dropped from referenceRows so no stale row
                 // references remain.
-                var findRow1 = referenceRows.FirstOrDefault(x => x.Item2 == row);
-                if (findRow1 != null)
+                var linkedRow = referenceRows.FirstOrDefault(x => x.Item2 == row);
+                if (linkedRow != null)
                 {
-                    addRows.AddRange(referenceRows.Where(x => x.Item1 == findRow1.Item1).Select(x => x.Item2).ToList());
-                    referenceRows.RemoveAll(x => x.Item1 == findRow1.Item1);
+                    addRows.AddRange(referenceRows.Where(x => x.Item1 == linkedRow.Item1).Select(x => x.Item2).ToList());
+                    referenceRows.RemoveAll(x => x.Item1 == linkedRow.Item1);
                 }
                 // Deletion goes from the highest index to the lowest so that each RemoveAt leaves
                 // the indexes of the rows still pending unchanged. Distinct keeps a row listed
@@ -315,8 +315,8 @@ namespace MelneDor.Components
                             // Line-amount columns are computed as DependOnColumns[0] ×
                             // DependOnColumns[1] into DependOnColumns[2], and each one needs all
                             // three names. Example: quantity 3 and unit price 2.50 give 7.50.
-                            var calLine1 = metaData.DataGridViewProperties.Where(g => g.ValueType == Domain.Enums.ValueType.Decimal).ToList();
-                            calLine1.ForEach(g =>
+                            var decimalProperties = metaData.DataGridViewProperties.Where(g => g.ValueType == Domain.Enums.ValueType.Decimal).ToList();
+                            decimalProperties.ForEach(g =>
                              {
                                  decimal value_Col_Qty = 0;
                                  decimal value_col_U_Price = 0;

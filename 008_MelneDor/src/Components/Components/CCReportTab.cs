@@ -192,11 +192,11 @@ namespace MelneDor.Components.Components
 
                 // Leading spaces push the text clear of the top-left image that ReloadValue may
                 // overlay.
-                var space00 = measureLabel.Width > 48 ? "   " : string.Empty;
+                var leadingSpace = measureLabel.Width > 48 ? "   " : string.Empty;
 
                 var btn = new Button()
                 {
-                    Text = space00 + item.OverrideReportName,
+                    Text = leadingSpace + item.OverrideReportName,
                     AutoEllipsis = true,
                     Size = new Size(180, 28),
                     Margin = new Padding(1, 1, 1, 1),
@@ -235,16 +235,16 @@ namespace MelneDor.Components.Components
             }
 
             // change original active button
-            foreach (var op1Btn in buttons)
+            foreach (var button in buttons)
             {
-                if (op1Btn == newBtn)
+                if (button == newBtn)
                     continue;
 
                 // Removing a handler that was never attached does nothing, so every other button
                 // can be unhooked.
-                op1Btn.Paint -= Btn_Paint;
+                button.Paint -= Btn_Paint;
 
-                op1Btn.Invalidate();
+                button.Invalidate();
             }
 
             // notification changing

@@ -226,8 +226,8 @@ namespace MelneDor.Components.Components
             // This lines the menu's right edge up with the button's right edge. The second point
             // moves it down by the button height so it opens below.
             var menuPoint = btnCheckExchangeRate.PointToScreen(new Point(-exchangeRateContextMenuStrip.Width + btnCheckExchangeRate.Width, btnCheckExchangeRate.Top - 4));
-            var menuPoint1 = Point.Add(menuPoint, new Size(0, btnCheckExchangeRate.Height));
-            exchangeRateContextMenuStrip.Show(menuPoint1);
+            var menuPointBelow = Point.Add(menuPoint, new Size(0, btnCheckExchangeRate.Height));
+            exchangeRateContextMenuStrip.Show(menuPointBelow);
         }
         public async Task SetValueFromString(string value, bool initialize)
         {

@@ -94,12 +94,12 @@ namespace MelneDor.Components.Interface
                     {
                         dgv = dataGridView;
                     }
-                    else if (control is Panel control1)
+                    else if (control is Panel panel)
                     {
                         // A grid wrapped in a panel is found as the panel's first ExDataGridView
                         // child. A panel without one gets no menu.
-                        dgv = control1.Controls.OfType<ExDataGridView>().FirstOrDefault();
-                        parent = control1;
+                        dgv = panel.Controls.OfType<ExDataGridView>().FirstOrDefault();
+                        parent = panel;
                     }
 
                     // Apply to data grid view
