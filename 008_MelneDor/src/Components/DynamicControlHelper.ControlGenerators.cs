@@ -109,7 +109,7 @@ namespace MelneDor.Components
                         {
                             IsPaging = !showAll,
                             CurrentPage = 1,
-                            PageSize = 25
+                            PageSize = Paging.DEFAULT_PAGE_SIZE
                         }
                     };
                 };
@@ -184,7 +184,7 @@ namespace MelneDor.Components
                             {
                                 IsPaging = true,
                                 CurrentPage = 1,
-                                PageSize = 25
+                                PageSize = Paging.DEFAULT_PAGE_SIZE
                             }
                         }).Select(x => ComboBoxHelper.ToDropDownItem(x)).ToList();
                         ext.SourceDataSet = Domain.Helpers.ListHelper.ConvertToDropDownItem(ds);
@@ -290,7 +290,7 @@ namespace MelneDor.Components
                     {
                         IsPaging = !showAll,
                         CurrentPage = 1,
-                        PageSize = 25
+                        PageSize = Paging.DEFAULT_PAGE_SIZE
                     }
                 };
             };
