@@ -129,9 +129,9 @@ namespace MelneDor.Components.Components
 			{
 				// Aligns the menu's right edge with the button's right edge, e.g. a 186-wide menu
 				// and a 22-wide button give x = -164, then drops it below the button.
-				var xyz = new Point(-exchangeRateContextMenuStrip.Width + btnRefreshConsumerDebt.Width,
+				var menuOffset = new Point(-exchangeRateContextMenuStrip.Width + btnRefreshConsumerDebt.Width,
 					btnRefreshConsumerDebt.Top - 4);
-				Point showAt = btnRefreshConsumerDebt.PointToScreen(xyz);
+				Point showAt = btnRefreshConsumerDebt.PointToScreen(menuOffset);
 				showAt = Point.Add(showAt, new Size(0, btnRefreshConsumerDebt.Height));
 				exchangeRateContextMenuStrip.Show(showAt);
 				return;

@@ -421,7 +421,7 @@ namespace MelneDor.Components.Interface
                         {
                             // Corporate plan and document are read when the change happens, not
                             // when the debounced work later runs.
-                            var corpa = this.data?.RequestProperties.GetData<CorporatePlanProperty>("corporatePlanName")?.DataValue;
+                            var corporatePlan = this.data?.RequestProperties.GetData<CorporatePlanProperty>("corporatePlanName")?.DataValue;
                             var document = this.data?.RequestProperties.GetData<DocumentProperty>("document")?.DataValue;
 
                             if (_controlTags is null || !_controlTags.Any()) return;
@@ -437,7 +437,7 @@ namespace MelneDor.Components.Interface
                                 var currentDate = DateTime.Now;
 
                                 bool isDontSetEffectiveDate = false;
-                                string displayValue = corpa?.DisplayText ?? "";
+                                string displayValue = corporatePlan?.DisplayText ?? "";
 
 
                                 #region Combine With Status Transition From Date + Duration to Due Date
@@ -445,19 +445,19 @@ namespace MelneDor.Components.Interface
                                 // With a document present, the from date is compared against the
                                 // transactional date for the corporate plan. A mismatch prompts
                                 // the user to adopt that date.
-                                if (document != null && corpa != null)
+                                if (document != null && corporatePlan != null)
                                 {
                                     var documentTransactionId = document.DocumentTransactionId;
 
                                     // Only a decision rule containing a rule on FieldId 12 drives
                                     // this check.
-                                    var ttd = this.Form.DecisionRules.FirstOrDefault(y => y.Rules.Any(z => z.FieldId == 12));
-                                    // corpa is known to be present here, because the block is
+                                    var decisionRule = this.Form.DecisionRules.FirstOrDefault(y => y.Rules.Any(z => z.FieldId == 12));
+                                    // corporatePlan is known to be present here, because the block is
                                     // entered only when a corporate plan is selected.
-                                    var corporatePlanId = corpa.Id;
-                                    if (ttd != null)
+                                    var corporatePlanId = corporatePlan.Id;
+                                    if (decisionRule != null)
                                     {
-                                        var includeReportTransaction = (IncludeReportTransactionType)ttd.IncludeReportTransaction;
+                                        var includeReportTransaction = (IncludeReportTransactionType)decisionRule.IncludeReportTransaction;
                                         switch (includeReportTransaction)
                                         {
                                             case IncludeReportTransactionType.AllHaveTransaction:
