@@ -394,7 +394,7 @@ namespace MelneDor.Components.Interface
                     }
 
                     this.OnSubmited?.Invoke(this, new Zentalia.Component.Common.BaseEventArgs());
-                    this.e?.InvokeOnPreviewReport?.Invoke(this, new PreviewReportEventArg(model, 0));
+                    this.saveArg?.InvokeOnPreviewReport?.Invoke(this, new PreviewReportEventArg(model, 0));
                 }
             }
         }

@@ -126,9 +126,9 @@ namespace MelneDor.Components.Interface
         /// </summary>
         private Task prepareBeforeSave(bool submitToNextStatus)
         {
-            e.RequestId = Model?.Request?.Id ?? 0;
-            e.SubmitToNextStatus = submitToNextStatus;
-            e.SocketRoomId = SocketRoomId;
+            saveArg.RequestId = Model?.Request?.Id ?? 0;
+            saveArg.SubmitToNextStatus = submitToNextStatus;
+            saveArg.SocketRoomId = SocketRoomId;
             return Task.CompletedTask;
         }
 

@@ -33,7 +33,7 @@ namespace MelneDor.Components.Interface
                 // CurrentNavigatorRequest counts from 1, so position 1 reads index 0.
                 var batchIndex = CurrentNavigatorRequest - 1;
                 var batchRequest = RequestsPreviewForms.ElementAtOrDefault(batchIndex);
-                e.RequestId = batchRequest.Key.Id;
+                saveArg.RequestId = batchRequest.Key.Id;
                 // Batch data is gathered only when AddBatchRequestSubmit has a handler, and
                 // finishes before the status flag and room are set.
                 if (AddBatchRequestSubmit != null)
@@ -42,10 +42,10 @@ namespace MelneDor.Components.Interface
             else
             {
                 // With no model or request loaded, the id falls back to 0.
-                e.RequestId = Model?.Request?.Id ?? 0;
+                saveArg.RequestId = Model?.Request?.Id ?? 0;
             }
-            e.SubmitToNextStatus = submitToNext;
-            e.SocketRoomId = SocketRoomId;
+            saveArg.SubmitToNextStatus = submitToNext;
+            saveArg.SocketRoomId = SocketRoomId;
         }
     }
 }

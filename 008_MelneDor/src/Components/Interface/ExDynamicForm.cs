@@ -210,7 +210,7 @@ namespace MelneDor.Components.Interface
         /// <summary>
         /// This single argument object is shared by every Save and Submit raised by this form.
         /// </summary>
-        private DynamicSaveArg e = new DynamicSaveArg();
+        private DynamicSaveArg saveArg = new DynamicSaveArg();
         private ImageList imageList1;
         private ContextMenuStrip commentContextMenuStrip;
         private ToolStripMenuItem btnComment_1;
@@ -544,12 +544,12 @@ namespace MelneDor.Components.Interface
             }
 
             // The argument false marks this as a plain save; submitAction passes true. The shared
-            // DynamicSaveArg e is filled in before the handler receives it.
+            // DynamicSaveArg saveArg is filled in before the handler receives it.
             await prepareBeforeSave(false);
 
             // The same DynamicSaveArg instance is reused for every Save and Submit raised by this
             // form.
-            Save(btnSave, e);
+            Save(btnSave, saveArg);
         }
 
         private async void submitAction()
@@ -565,7 +565,7 @@ namespace MelneDor.Components.Interface
 
             await prepareBeforeSave(true);
 
-            Submit(btnSubmitAction_, e);
+            Submit(btnSubmitAction_, saveArg);
         }
 
         #endregion
