@@ -36,10 +36,10 @@ namespace MelneDor.Domain.Helpers
                 item.ConditionGroups = item.ConditionGroups ?? new List<ConditionGroup>();
                 item.ConditionItems = item.ConditionItems ?? new List<ConditionItem>();
 
-                var stups = item.ConditionItems.Where(x => x.ConditionSetupId != 0 && x.IsUsed).Select(x => x.ConditionSetupId).Distinct();
-                if (stups.Any())
+                var setupIds = item.ConditionItems.Where(x => x.ConditionSetupId != 0 && x.IsUsed).Select(x => x.ConditionSetupId).Distinct();
+                if (setupIds.Any())
                 {
-                    results.AddRange(stups.ToList());
+                    results.AddRange(setupIds.ToList());
                 }
 
                 if (item.ConditionGroups.Any())

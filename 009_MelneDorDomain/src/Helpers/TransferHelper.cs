@@ -160,11 +160,11 @@ namespace MelneDor.Domain.Helpers
                     var isDiff = false;
                     // A non-null result from CustomCheck decides the property by itself and skips
                     // the type-based comparison below.
-                    var ckCustomRs = CustomCheck(model1, model2, pi);
+                    var customCheckResult = CustomCheck(model1, model2, pi);
 
-                    if (ckCustomRs != null)
+                    if (customCheckResult != null)
                     {
-                        if (ckCustomRs == true)
+                        if (customCheckResult == true)
                         {
                             isDiff = true;
                         }
