@@ -178,8 +178,7 @@ namespace MelneDor.Domain.Models
         public string GetLongText()
         {
             // Null or empty parts still get their separating space; only the two ends are trimmed.
-            var testApproxAdddress = string.Join(" ", Village, Commune, District, Province);
-            var cleanAddress = testApproxAdddress;
+            var cleanAddress = string.Join(" ", Village, Commune, District, Province);
 
             // Quotation marks and the fixed text literal are stripped from the area part only,
             // never from the detail parts.
