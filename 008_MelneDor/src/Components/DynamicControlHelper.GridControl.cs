@@ -200,7 +200,7 @@ namespace MelneDor.Components
             // Row rules of the grid (none are tracked yet), the container the editing controls are
             // looked up in, and the listener of the grid's values.
             bool isAnyDataRowRuleHandled = false;
-            DataRowRuleTracking trackingMlibTrsbRefSO = null;
+            DataRowRuleTracking dataRowRuleTracking = null;
             Control ctrlHelper = panel;
             EventHandler OnValueChanged = null;
             List<ComboBoxFilter> trackingComboBoxFilter = null;
@@ -775,7 +775,7 @@ namespace MelneDor.Components
                         // Grid row e.RowIndex is removed from the bound DataTable at the same
                         // index, so grid rows and table rows must line up one-to-one.
                         dataTable.Rows.RemoveAt(e.RowIndex);
-                        var result = trackingMlibTrsbRefSO == null ? false : trackingMlibTrsbRefSO.DataRowRuleChanged(fn_UpdateFormularCalculation, trackingKeysWithReferenceyKeys, comboBoxDatas, out dataTable, out isAnyDataRowRuleHandled);
+                        var result = dataRowRuleTracking == null ? false : dataRowRuleTracking.DataRowRuleChanged(fn_UpdateFormularCalculation, trackingKeysWithReferenceyKeys, comboBoxDatas, out dataTable, out isAnyDataRowRuleHandled);
                         // The data source is replaced and formulas are recalculated only when a
                         // data-row rule reports that it handled the change.
                         if (isAnyDataRowRuleHandled)
@@ -959,7 +959,7 @@ namespace MelneDor.Components
                             {
                                 dataTable.Rows.RemoveAt(e.RowIndex);
                             }
-                            var result = trackingMlibTrsbRefSO == null ? false : trackingMlibTrsbRefSO.DataRowRuleChanged(fn_UpdateFormularCalculation, trackingKeysWithReferenceyKeys, comboBoxDatas, out dataTable, out isAnyDataRowRuleHandled);
+                            var result = dataRowRuleTracking == null ? false : dataRowRuleTracking.DataRowRuleChanged(fn_UpdateFormularCalculation, trackingKeysWithReferenceyKeys, comboBoxDatas, out dataTable, out isAnyDataRowRuleHandled);
                             if (isAnyDataRowRuleHandled)
                             {
                                 view.DataSource = dataTable;

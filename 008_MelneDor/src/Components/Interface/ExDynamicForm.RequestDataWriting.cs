@@ -220,7 +220,7 @@ namespace MelneDor.Components.Interface
 
             }
             //copy
-            var copyInsteadDatares = CopyRequestDataListModels?.Where(x => !requestDatas.Select(r => r.DataPropertyName).Contains(x.PropertyName)).Select(x => new SubmitRequestDataOutface
+            var copiedRequestDatas = CopyRequestDataListModels?.Where(x => !requestDatas.Select(r => r.DataPropertyName).Contains(x.PropertyName)).Select(x => new SubmitRequestDataOutface
             {
                 FormId = Form.Id,
                 FieldId = x.FieldId,
@@ -231,9 +231,9 @@ namespace MelneDor.Components.Interface
                 StaticControlType = x.StaticControlType,
                 CanSearch = x.CanSearch
             });
-            if (copyInsteadDatares?.Any() ?? false)
+            if (copiedRequestDatas?.Any() ?? false)
             {
-                requestDatas.AddRange(copyInsteadDatares);
+                requestDatas.AddRange(copiedRequestDatas);
             }
 
 
