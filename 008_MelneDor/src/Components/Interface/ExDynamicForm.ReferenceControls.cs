@@ -503,9 +503,8 @@ namespace MelneDor.Components.Interface
                                                     // applied afterwards.
                                                     this.data.RequestProperties.GetData<DocumentCabinetProperty>("documentcabinet").DisplayText = displayValue;
                                                 }
-                                                catch (Exception ex)
+                                                catch (Exception)
                                                 {
-                                                    var temp = ex;
                                                 }
                                                 
                                                 dtp!.Value = currentDate;
