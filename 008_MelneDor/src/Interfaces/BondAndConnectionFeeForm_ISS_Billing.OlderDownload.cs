@@ -21,14 +21,14 @@ namespace MelneDor.Interfaces
         private BondAndConnectionFeeMVHelper bondAndConnectionFeeMVHelper;
         #region Events
 
-        private void dnc(object s, EventArgs e)
+        private void btnBondCertificate_Click(object s, EventArgs e)
         {
             this.bondAndConnectionFeeMVHelper.OpenBondCertificateReportDialog();
         }
-        private void dnd(object s, EventArgs e) => this.download();
-        private void dne(object s, EventArgs e) => this.downloadAll();
-        private void dnf(object s, EventArgs e) => this.downloadIncludeOldBond();
-        private void dng(object s, EventArgs e) => this.downloadAllInclucdeOldBond();
+        private void btnDownload_Click(object s, EventArgs e) => this.download();
+        private void btnDownloadAll_Click(object s, EventArgs e) => this.downloadAll();
+        private void btnDownloadIncludeOldBond_Click(object s, EventArgs e) => this.downloadIncludeOldBond();
+        private void btnDownloadAllIncludeOldBond_Click(object s, EventArgs e) => this.downloadAllInclucdeOldBond();
         #endregion
 
         #region Methods

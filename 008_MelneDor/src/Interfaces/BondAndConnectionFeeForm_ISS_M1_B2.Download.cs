@@ -17,7 +17,7 @@ namespace MelneDor.Interfaces
 {
     public partial class BondAndConnectionFeeForm_ISS_M1_B2 : ExDynamicForm, IDynamicForm
     {
-        private void flowLayoutBondAndOtherFee_Resize(object s, EventArgs e)
+        private void btnBondCertificate_Click(object s, EventArgs e)
         {
             bondAndConnectionFeeMVHelper.OpenBondCertificateReportDialog();
         }

@@ -18,7 +18,7 @@ namespace MelneDor.Interfaces
 {
     public partial class BondAndConnectionFeeForm_ISS_M2_B2 : ExDynamicForm, IDynamicForm
     {
-        private void ClickButon3_Click(object s, EventArgs e)
+        private void btnBondCertificate_Click(object s, EventArgs e)
         {
             bondAndConnectionFeeMVHelper.OpenBondCertificateReportDialog();
         }

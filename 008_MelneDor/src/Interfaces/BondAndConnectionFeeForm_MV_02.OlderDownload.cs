@@ -19,7 +19,7 @@ namespace MelneDor.Interfaces
     /// </summary>
     public partial class BondAndConnectionFeeForm_MV_02 : ExDynamicForm, IDynamicForm
     {
-        private void dgvBond_DisableModelRowsChanged(object s, EventArgs e)
+        private void btnBondCertificate_Click(object s, EventArgs e)
         {
             bondAndConnectionFeeMVHelper.OpenBondCertificateReportDialog();
         }
@@ -28,7 +28,7 @@ namespace MelneDor.Interfaces
             await downloadBondAndConnectionFee(false, false);
             await lblExchangeRate.SetCurrencyId(this.CurrencyId);
         }
-        private async void _load()
+        private async void loadIncludeOldBond()
         {
             await downloadBondAndConnectionFee(false, true);
             await lblExchangeRate.SetCurrencyId(this.CurrencyId);
