@@ -65,8 +65,7 @@ namespace MelneDor.Report.Interfaces
         }
         public bool InValid()
         {
-            var result = false;
-            return result;
+            return false;
         }
         public void Read()
         {

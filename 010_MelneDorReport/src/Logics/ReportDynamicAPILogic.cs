@@ -23,8 +23,7 @@ namespace MelneDor.Report.Logics
             // Wraps the server procedure by name; the json argument goes to
             // DynamicReportStreamExecute unchanged, so its shape must match what that procedure
             // expects.
-            var model = this.DynamicReportStreamExecute<DataSet>("ReportRequestDynamic", json);
-            return model;
+            return this.DynamicReportStreamExecute<DataSet>("ReportRequestDynamic", json);
         }
 
         /// <summary>
@@ -34,8 +33,7 @@ namespace MelneDor.Report.Logics
         /// <returns></returns>
         public DataSet DynamicReportService(string json)
         {
-            var model = this.DynamicReportStreamExecute<DataSet>("ReportListServiceDynamic", json);
-            return model;
+            return this.DynamicReportStreamExecute<DataSet>("ReportListServiceDynamic", json);
         }
 
         /// <summary>
@@ -45,8 +43,7 @@ namespace MelneDor.Report.Logics
         /// <returns></returns>
         public DataSet DynamicReportStation(string json)
         {
-            var model = this.DynamicReportStreamExecute<DataSet>("ReportListStationDynamic", json);
-            return model;
+            return this.DynamicReportStreamExecute<DataSet>("ReportListStationDynamic", json);
         }
 
         /// <summary>
@@ -58,8 +55,7 @@ namespace MelneDor.Report.Logics
         {
             // Batch, MV, custom and equipment calls pass an extra argument of 10, which the
             // service, station and viewer calls leave out.
-            var model = this.DynamicReportStreamExecute<DataSet>("ReportBatchRequestDynamic", json, 10);
-            return model;
+            return this.DynamicReportStreamExecute<DataSet>("ReportBatchRequestDynamic", json, 10);
         }
 
         /// <summary>
@@ -69,8 +65,7 @@ namespace MelneDor.Report.Logics
         /// <returns></returns>
         public DataSet DynamicReportMVRequest(string json)
         {
-            var model = this.DynamicReportStreamExecute<DataSet>("ReportMVRequestDynamic", json, 10);
-            return model;
+            return this.DynamicReportStreamExecute<DataSet>("ReportMVRequestDynamic", json, 10);
         }
 
         /// <summary>
@@ -83,8 +78,7 @@ namespace MelneDor.Report.Logics
         {
             // The procedure name comes from the caller, so whatever name is given here is sent as
             // is.
-            var model = this.DynamicReportStreamExecute<DataSet>(storeProcedure, json, 10);
-            return model;
+            return this.DynamicReportStreamExecute<DataSet>(storeProcedure, json, 10);
         }
 
         /// <summary>Inqueries the request equipment.</summary>
@@ -94,8 +88,7 @@ namespace MelneDor.Report.Logics
         {
             // The same streamed call returns a typed list rather than a DataSet, so the response
             // must deserialize into RequestListModel items.
-            var model = this.DynamicReportStreamExecute<List<RequestListModel>>("ReportInqueryRequestEquipment", json, 10);
-            return model;
+            return this.DynamicReportStreamExecute<List<RequestListModel>>("ReportInqueryRequestEquipment", json, 10);
         }
     }
 }

@@ -19,8 +19,7 @@ namespace MelneDor.Report.Logics
         {
             // The report name must match the name the server registers; json is passed through as
             // given, and 10 and false are arguments of the base-class executor.
-            var list = DynamicReportStreamExecute<List<RequestChangeBranchSummaryLine>>("ReportRequestChangeBranchSummary", json, 10, false);
-            return list;
+            return DynamicReportStreamExecute<List<RequestChangeBranchSummaryLine>>("ReportRequestChangeBranchSummary", json, 10, false);
         }
     }
 }
