@@ -109,8 +109,7 @@ namespace MelneDor.Interfaces
                         // back null, no dialog opens.
                         var controlType = await dgv.RunAsync(() =>
                         {
-                            var btn = ServiceAPIHelper.GetAPIControlTypeByID(conf.StaticControlId);
-                            return btn;
+                            return ServiceAPIHelper.GetAPIControlTypeByID(conf.StaticControlId);
                         }, false, false);
                         if (controlType != null)
                         {
@@ -127,8 +126,7 @@ namespace MelneDor.Interfaces
                     {
                         var controlType = await dgv.RunAsync(() =>
                         {
-                            var seq = ServiceAPIHelper.GetAPIControlTypeByID(conf.StaticControlId);
-                            return seq;
+                            return ServiceAPIHelper.GetAPIControlTypeByID(conf.StaticControlId);
                         }, false, false);
 
                         if (controlType != null)
