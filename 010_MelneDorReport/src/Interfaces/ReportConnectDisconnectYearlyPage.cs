@@ -109,7 +109,7 @@ namespace MelneDor.Report.Interfaces
         {
             // The Executing check stops a second run while a load is still in progress.
             if (inValid() || btnView.Executing) { return; }
-            List<int> userServiceIds = cboService.SelectedItems.Select(x => (int)(object)x.Id).ToList();
+            List<int> userServiceIds = cboService.SelectedItems.Select(x => (int)x.Id).ToList();
             // A selected id of 0 is replaced by the station's services that are also in
             // ReportNewConsumerServiceIds. If that search returns null or nothing, the list keeps
             // the 0.
@@ -125,7 +125,7 @@ namespace MelneDor.Report.Interfaces
             {
                 TypeServiceId = x
             });
-            List<int> branchIds = cboBranch.SelectedItems?.Select(x => (int)(object)x.Id)?.ToList() ?? new List<int>();
+            List<int> branchIds = cboBranch.SelectedItems?.Select(x => (int)x.Id)?.ToList() ?? new List<int>();
             // A branch id of 0 expands to every branch authorized for the current company.
             if (branchIds.Any(x => x == 0)) branchIds = CCShareValue.Instance.AuthorizedBranchesByCurrentCompany.Select(x => x.Id).ToList();
 
