@@ -118,12 +118,12 @@ namespace MelneDor.Interfaces
                                 // For example, three requests with ids 5, 6 and 7, where defaults
                                 // come back only for 5 and 7: request 6 keeps the data copied from
                                 // its batch detail.
-                                var aa = defaultRequestDataOutfaces.Where(x => x.RequestId == requestForm.Key.Id);
-                                if (!aa.Any())
+                                var requestDefaults = defaultRequestDataOutfaces.Where(x => x.RequestId == requestForm.Key.Id);
+                                if (!requestDefaults.Any())
                                 {
                                     continue;
                                 }
-                                requestForm.Value.RequestDataOutfaces = aa.ToList();
+                                requestForm.Value.RequestDataOutfaces = requestDefaults.ToList();
                             }
                         }
 

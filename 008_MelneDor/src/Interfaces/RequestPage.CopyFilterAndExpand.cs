@@ -396,7 +396,7 @@ namespace MelneDor.Interfaces
 
             try
             {
-                var myAssiShe = Resources.MyAssignedRequest;
+                var myAssignedRequestText = Resources.MyAssignedRequest;
                 var param = GetRequestParam();
 
                 var countSearch = new RequestSearch
@@ -421,7 +421,7 @@ namespace MelneDor.Interfaces
 
                     if (sum > 0)
                     {
-                        myAssiShe = $"{Resources.MyAssignedRequest} ({sum} {Resources.Request})";
+                        myAssignedRequestText = $"{Resources.MyAssignedRequest} ({sum} {Resources.Request})";
                     }
                 });
 
@@ -430,7 +430,7 @@ namespace MelneDor.Interfaces
                 // text.
                 chkMyAssignedRequest.Invoke(new MethodInvoker(() =>
                 {
-                    chkMyAssignedRequest.Text = myAssiShe;
+                    chkMyAssignedRequest.Text = myAssignedRequestText;
                 }));
             }
             catch (Exception ex)

@@ -522,8 +522,8 @@ namespace MelneDor.Interfaces
                 // The shortcut text shows the number of statuses that are shown. For example, 5
                 // statuses with 2 ignored shows "3". If MainStatuses is null the nullable
                 // difference prints as an empty string.
-                var rmvend = (PageSetting?.IgnoreMainStatusIds?.Count ?? 0);
-                _btnFilterStatus.ShortcutText = (CCShareValue.MainStatuses?.Count - rmvend).ToString();
+                var ignoredStatusCount = (PageSetting?.IgnoreMainStatusIds?.Count ?? 0);
+                _btnFilterStatus.ShortcutText = (CCShareValue.MainStatuses?.Count - ignoredStatusCount).ToString();
                 _btnFilterStatus.Refresh();
             }
         }
