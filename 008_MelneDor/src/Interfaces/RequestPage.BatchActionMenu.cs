@@ -34,13 +34,13 @@ namespace MelneDor.Interfaces
             // later calls see single-request behaviour again.
             this.multipleRequestsSelection = true;
 
-            var isOfficer = UserStation != null;
-            var isSuperAdmin = UserStation != null;
+            var checkSameStatus = UserStation != null;
+            var checkSameStation = UserStation != null;
             List<Request> requests = new List<Request>();
             // A true result means the selection failed the check, so no menu is shown; the
             // requests list is filled by this call and feeds both RequestIds lists below.
             if (await checkInvalidProcessRequestSingleAndBatchAsync(requests,
-                true, isOfficer, isSuperAdmin, ignoreRequestFilter: false, true))
+                true, checkSameStatus, checkSameStation, ignoreRequestFilter: false, true))
             {
                 this.multipleRequestsSelection = false;
                 return;
