@@ -104,8 +104,7 @@ namespace MelneDor.Report.Interfaces
         {
             // init period selector
             var peroid = DateTime.Now;
-            const CustomDateRang cusRang = Zentalia.Component.CustomDateRang.AsOfDate;
-            dtpPeroid.CustomDateRang = cusRang;
+            dtpPeroid.CustomDateRang = Zentalia.Component.CustomDateRang.AsOfDate;
             var peroids = ExReportDatePicker.GetPeroids(peroid);
             var pToday = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, peroid, false);
             dtpPeroid.SetMaxDate(peroid);

@@ -46,8 +46,7 @@ namespace MelneDor.Report.Interfaces
             Name = "cboBranch", TextAll = Resources.Branch,
             DataSourceFn = p =>
             {
-                var resutl = ShareAPI.Instance.Search<Branch>(p);
-                return resutl.ToDropDownItemModelList();
+                return ShareAPI.Instance.Search<Branch>(p).ToDropDownItemModelList();
             },
             SearchParamFn = () => new BranchSearch(),
             Choose = Properties.Resources.AllBranch
@@ -88,8 +87,7 @@ namespace MelneDor.Report.Interfaces
             Name = nameof(cboStation),
             ExtDataSourceFn = p =>
             {
-                var result = StationAPI.Instance.Search(p as StationSearch);
-                return result.CCToDropDownItemModelList();
+                return StationAPI.Instance.Search(p as StationSearch).CCToDropDownItemModelList();
             },
             ExtSearchParamFn = () => new StationSearch(),
             CustomSearchForm = () => new StationSearchDialog(null, false, false, false)

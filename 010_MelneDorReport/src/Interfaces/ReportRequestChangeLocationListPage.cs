@@ -89,8 +89,7 @@ namespace MelneDor.Report.Interfaces
             Name = "cboStation",
             ExtDataSourceFn = (p) =>
             {
-                var items = MelneDor.Logics.TBaseAPILogic<Station, int, StationAPI>.Instance.Search(p as StationSearch);
-                return items.CCToDropDownItemModelList();
+                return MelneDor.Logics.TBaseAPILogic<Station, int, StationAPI>.Instance.Search(p as StationSearch).CCToDropDownItemModelList();
             },
             ExtSearchParamFn = () => new StationSearch(),
             CustomSearchForm = () => new StationSearchDialog(null, false, false, false)
