@@ -19,7 +19,7 @@ using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using rrr = MelneDor.Domain.Resources;
+using DomainResources = MelneDor.Domain.Resources;
 using res = Zentalia.Domain.Resources;
 using BranchSearch = Zentalia.Domain.Models.BranchSearch;
 using CustomDateRang = Zentalia.Component.CustomDateRang;
@@ -49,7 +49,7 @@ namespace MelneDor.Report.Interfaces
         ExSearchListCombo cboBranch = new ExSearchListCombo()
         {
             Name = nameof(cboBranch),
-            TextAll = rrr.Branch,
+            TextAll = DomainResources.Branch,
             DataSourceFn = p => ShareAPI.Instance.Search<Branch>(p).ToDropDownItemModelList(),
             SearchParamFn = () => new BranchSearch(),
             Choose = Properties.Resources.AllBranch
@@ -66,7 +66,7 @@ namespace MelneDor.Report.Interfaces
         ExSearchListCombo cboService = new ExSearchListCombo()
         {
             Name = nameof(cboService),
-            TextAll = rrr.Service,
+            TextAll = DomainResources.Service,
             ExtDataSourceFn = p => ServiceAPI.Instance.Search(p as ServiceSearch).CCToDropDownItemModelList(),
             ExtSearchParamFn = () => new ServiceSearch() { IgnoreUserStation = true, StationIds = new List<int>() { -1 } }
         };
@@ -77,7 +77,7 @@ namespace MelneDor.Report.Interfaces
         ExSearchListCombo cboCustomerClass = new ExSearchListCombo()
         {
             Name = nameof(Domain.Resources.CustomerRequestType),
-            TextAll = rrr.CustomerRequestType,
+            TextAll = DomainResources.CustomerRequestType,
             ExtDataSourceFn = p => ReportSourceAPILogic.Instance.GetCustomerClass(p as CustomerClassSearch).CCToDropDownItemModelList(),
             ExtSearchParamFn = () => new CustomerClassSearch()
         };
@@ -169,18 +169,18 @@ namespace MelneDor.Report.Interfaces
             var Template = cboTemplate.SelectedValue as ReportFileTransferType? ?? ReportFileTransferType.In;
             if (Template == ReportFileTransferType.In)
             {
-                defaultReport = rrr.ReportFileTransferIn2;
-                reportNames = new List<string>() { rrr.ReportFileTransferIn2, rrr.ReportFileTransfer11 };
+                defaultReport = DomainResources.ReportFileTransferIn2;
+                reportNames = new List<string>() { DomainResources.ReportFileTransferIn2, DomainResources.ReportFileTransfer11 };
             }
             else if (Template == ReportFileTransferType.Out)
             {
-                defaultReport = rrr.ReportFileTransferOut2;
-                reportNames = new List<string>() { rrr.ReportFileTransferOut2, rrr.ReportFileTransfer11 };
+                defaultReport = DomainResources.ReportFileTransferOut2;
+                reportNames = new List<string>() { DomainResources.ReportFileTransferOut2, DomainResources.ReportFileTransfer11 };
             }
             else if (Template == ReportFileTransferType.Current)
             {
-                defaultReport = rrr.ReportFileTransferCurrent2;
-                reportNames = new List<string>() { rrr.ReportFileTransferCurrent2, rrr.ReportFileTransfer11 };
+                defaultReport = DomainResources.ReportFileTransferCurrent2;
+                reportNames = new List<string>() { DomainResources.ReportFileTransferCurrent2, DomainResources.ReportFileTransfer11 };
             }
             // The lambda reads the reportNames field at call time, so it always uses the list set
             // above.
@@ -246,10 +246,10 @@ namespace MelneDor.Report.Interfaces
             // The match is on display text, so if the All_ format or the CustomerRequestType
             // resource changes, the "all" choice stops matching and the names are sent as they
             // are. When it does match, the whole list becomes a single "-" entry.
-            if (userCustomerClass.Any(x => x == string.Format(rrr.All_, rrr.CustomerRequestType))) userCustomerClass = new List<string>() { "-" };
+            if (userCustomerClass.Any(x => x == string.Format(DomainResources.All_, DomainResources.CustomerRequestType))) userCustomerClass = new List<string>() { "-" };
             var customerClass = userCustomerClass.Select(x => new { CustomerClass = x });
             // The Out and Current titles get a suffix appended, but In does not.
-            string title = Type == ReportFileTransferType.In ? rrr.ReportFileTransferType_In : Type == ReportFileTransferType.Out? rrr.ReportFileTransferType_Out+ "ពី" : rrr.ReportFileTransferType_Current+ "ពី";
+            string title = Type == ReportFileTransferType.In ? DomainResources.ReportFileTransferType_In : Type == ReportFileTransferType.Out? DomainResources.ReportFileTransferType_Out+ "ពី" : DomainResources.ReportFileTransferType_Current+ "ពី";
             var param = new
             {
                 FromDate = dtpPeroid.SelectedPeroid!.FromDate.Date,
@@ -379,7 +379,7 @@ namespace MelneDor.Report.Interfaces
             cboService.ExtSearchParamFn = () => new ServiceSearch() { IgnoreUserStation = true, StationIds = new List<int>() { (int)(cboStation.SelectedValue ?? -1) } };
             // Value 0 is the "all services" entry that View expands.
             cboService.SelectedValue = 0;
-            cboService.Choose = string.Format(rrr.All_, rrr.Service);
+            cboService.Choose = string.Format(DomainResources.All_, DomainResources.Service);
         }
 
         #endregion
