@@ -28,9 +28,9 @@ using NLog;
 
 namespace MelneDor.Interfaces
 {
-    // Another version's copy of these StatusTransitionDialog members, moved aside from .4 and .8 as written: the
-    // read over the WCF services and the direct-transition handlers on DynamicID, which stand nowhere. The built
-    // dialog reads through ReadModel (.9); out of the build (see the project file).
+    // Another version's copy of these StatusTransitionDialog members, moved aside from .ValidateAndWrite and
+    // .CellClicksAndDirectTransitions as written: the read over the WCF services and the direct-transition handlers on
+    // DynamicID, which stand nowhere. The built dialog reads through ReadModel; out of the build (see the project file).
     public partial class StatusTransitionDialog
     {
         public async Task Read()
