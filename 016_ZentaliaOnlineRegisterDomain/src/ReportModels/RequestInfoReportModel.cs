@@ -29,7 +29,7 @@ namespace Zentalia.OnlineRegister.Domain.ReportModels {
                 }
             }
         }
-        //idtt177: report. Only 2 services. Not use Service below.
+        // Report: only 2 services. Not use Service below.
         public ServiceType ServiceType  { get; set; }
         /// <summary>
         /// Read-only text for the report, translated from ServiceType.

@@ -2,7 +2,7 @@ using System;
 
 namespace Zentalia.OnlineRegister.Domain.SearchModels {
     /// <summary>
-    /// idtt166: request d2d
+    /// Request d2d
     /// </summary>
     public class AuditTrailHistorySearch : BasicSearchModel {
         /// <summary>

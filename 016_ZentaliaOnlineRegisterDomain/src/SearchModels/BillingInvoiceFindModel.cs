@@ -3,7 +3,7 @@ using Zentalia.OnlineRegister.Domain.Models;
 
 namespace Zentalia.OnlineRegister.Domain.SearchModels {
     /// <summary>
-    /// idtt129_for search invoice.
+    /// For search invoice.
     /// Template: Detect which template should open: SOLRAZO or V3.
     /// </summary>
     public class BillingInvoiceFindModel : HashValidation {
@@ -11,9 +11,6 @@ namespace Zentalia.OnlineRegister.Domain.SearchModels {
         /// could be biller or invoice No
         /// </summary>
         public string InvoiceId { get; set; }
-        /// <summary>
-        /// idtt129
-        /// </summary>
         public InvoiceTemplate? Template { get; set; }
         /// <summary>
         /// Off by default, so Template is kept as sent.
@@ -21,7 +18,7 @@ namespace Zentalia.OnlineRegister.Domain.SearchModels {
         public bool DetectDefaultTemplate { get; set; } = false;
 
         /// <summary>
-        /// idtt141: push notificaation
+        /// Push notification
         /// </summary>
         /// <param name="arg"></param>
         /// <returns></returns>

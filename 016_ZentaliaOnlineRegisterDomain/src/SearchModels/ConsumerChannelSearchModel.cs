@@ -8,7 +8,7 @@ namespace Zentalia.OnlineRegister.Domain.SearchModels {
         /// Ids are joined with no separator for the hash, so lists 1,23 and 12,3 give the same hash
         /// input.
         /// </summary>
-        public List<int> ConsumerIds { get; set; } //idtt141
+        public List<int> ConsumerIds { get; set; }
         public int UserId { get; set; } = 0;
         public ChannelType? ChannelType { get; set; }
         public override string CreateHash(params string[] arg) {

@@ -1,7 +1,4 @@
 namespace Zentalia.OnlineRegister.Domain.SearchModels {
-    /// <summary>
-    /// idtt149
-    /// </summary>
     public class DocumentSearchModel : BasicSearchModel {
         /// <summary>
         /// Zero is the unset value of this id.

@@ -11,6 +11,6 @@ namespace Zentalia.OnlineRegister.Domain.SearchModels {
         /// Set only on the server; JSON input never fills it and output never shows it.
         /// </summary>
         [JsonIgnore]
-        public bool ExcludeSubRequest { get; set; } //idtt129
+        public bool ExcludeSubRequest { get; set; }
     }
 }

@@ -17,7 +17,7 @@ namespace Zentalia.OnlineRegister.Domain.SearchModels {
         /// Null means the request status filter is not set.
         /// </summary>
         public RequestStatus? Status { get; set; }
-        //idtt131: add filtering
+        // Filtering
         public string StreetNo { get; set; }
         public string AddressText { get; set; }
         public string LocationCode { get; set; }

@@ -1,6 +1,6 @@
 namespace Zentalia.OnlineRegister.Domain.SearchModels {
     /// <summary>
-    /// idtt179_start: request receipt
+    /// Request receipt
     /// </summary>
     public class RequestSearch  {
         /// <summary>
