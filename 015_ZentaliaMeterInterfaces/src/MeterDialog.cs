@@ -206,7 +206,7 @@ namespace Zentalia.Meter.Interfaces
 				cboMeterStatus.SetDataSource<MeterStatus>(string.Empty, MeterStatus.Tampered);
 			else cboMeterStatus.SetDataSource<MeterStatus>("");
 			cboMeterType.DataSourceFn = p =>
-				((TBaseAPILogic<MeterType, int, MeterTypeAPI>) MeterTypeAPI.Instance).Search(p)
+				MeterTypeAPI.Instance.Search(p)
 				.ToDropDownItemModelList();
 			cboMeterType.SearchParamFn = () => new MeterTypeSearch();
 			cboMeterType.CustomSearchForm = () => new ChooseMeterTypeDialog(new MeterTypeSearch(), cboMeterType.Text ?? string.Empty);
