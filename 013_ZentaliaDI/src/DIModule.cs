@@ -466,8 +466,7 @@ namespace Zentalia.DI
         /// </summary>
         public override List<Base.BaseModules.Report> GetReports()
         {
-            var reports = new List<Base.BaseModules.Report>();
-            return reports;
+            return new List<Base.BaseModules.Report>();
         }
     }
 }

@@ -154,8 +154,7 @@ namespace Zentalia.AdminOnlineRegister.Interfaces
 
         private bool inValid()
         {
-            var f1 = dtpPeroid.IsSelected();
-            if (!f1)
+            if (!dtpPeroid.IsSelected())
             {
                 return true;
             }

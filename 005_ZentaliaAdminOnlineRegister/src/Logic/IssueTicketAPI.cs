@@ -19,8 +19,7 @@ namespace Zentalia.AdminOnlineRegister.Logic
             // the name "id" must match in both places.
             var request = new RestRequest(resource + "/{id}/GetExpandTicket", Method.GET);
             request.AddParameter("id", id, ParameterType.UrlSegment);
-            var items = ExecuteRequest<List<IssueTicketListModel>>(request);
-            return items;
+            return ExecuteRequest<List<IssueTicketListModel>>(request);
         }
 
         /// <summary>

@@ -81,16 +81,14 @@ namespace Zentalia.DI.Interfaces
             cboCustomerConnectionType.DataSourceFn = p =>
             {
                 var connectionTypes = DITCustomerConnectionTypeAPILogic.Instance.Query<CustomerConnectionTypeListModel>(p.ToQueryParam());
-                var data = connectionTypes.ToDropDownItemModelList();
-                return data;
+                return connectionTypes.ToDropDownItemModelList();
             };
             cboCustomerConnectionType.SearchParamFn = () => new BasicQuerySearchModel();
 
             colMapItem.DataSourceFn = p =>
             {
                 var q = DITCustomerTypeAPILogic.Instance.SyncedCustomerTypeLists(p.ToQueryParam());
-                var data = q.ToDropDownItemModelList();
-                return data;
+                return q.ToDropDownItemModelList();
             };
             // Builds the filter for the map-code picker. Codes already used on other rows are
             // excluded, so each synced code can be mapped only once per type. The current row is

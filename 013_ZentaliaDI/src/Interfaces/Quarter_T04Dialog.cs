@@ -57,8 +57,7 @@ namespace Zentalia.DI.Interfaces
             DIComponentHelper.BindReportRunDataSource(cboReportRun);
             cboTransformer.DataSourceFn = p =>
             {
-                var data = DIComponentHelper.ToDropDownItemModelList<TransformerListModel>(TransformerAPI.Instance.Query<TransformerListModel>(p.ToQueryParam()));
-                return data;
+                return DIComponentHelper.ToDropDownItemModelList<TransformerListModel>(TransformerAPI.Instance.Query<TransformerListModel>(p.ToQueryParam()));
             };
             cboTransformer.SearchParamFn = () =>
             {

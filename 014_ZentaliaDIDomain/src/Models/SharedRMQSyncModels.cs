@@ -241,8 +241,7 @@ public class SyncLicenseeConsumerModel
             return null;
         }
 
-        var result = JsonHelper.DeserializeObject<Entities.Address>(Address, false, null);
-        return result;
+        return JsonHelper.DeserializeObject<Entities.Address>(Address, false, null);
     }
     public int RefId { get; set; }
     public string ConsumerCode { get; set; } = string.Empty;

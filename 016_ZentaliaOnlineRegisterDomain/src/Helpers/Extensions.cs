@@ -26,8 +26,7 @@ namespace Zentalia.OnlineRegister.Domain.Helpers
                 end = phone.Substring(phone.Length - 2);
             }
 
-            string result = string.Format("{0} {1} {2}", country, network, end);
-            return result;
+            return string.Format("{0} {1} {2}", country, network, end);
         }
     }
 }

@@ -102,8 +102,7 @@ namespace Zentalia.OnlineRegister.Domain.Models
             if (string.IsNullOrEmpty(jsonString))
                 return null;
 
-            var obj = JsonHelper.DeserializeObject<ModifyConsumerInfoModel>(jsonString);
-            return obj;
+            return JsonHelper.DeserializeObject<ModifyConsumerInfoModel>(jsonString);
         }
     }
 }

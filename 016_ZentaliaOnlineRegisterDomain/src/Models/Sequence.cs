@@ -42,8 +42,7 @@ namespace Zentalia.OnlineRegister.Domain.Models
             {
                 throw new Exception($"Wrong sequence format '{Format}'");
             }
-            string sqlSeqName = mth.Groups["s"].Value;
-            return sqlSeqName;
+            return mth.Groups["s"].Value;
         }
         
         private string _cleanedFormat = "";

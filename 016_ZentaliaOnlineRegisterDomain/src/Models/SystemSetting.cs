@@ -25,8 +25,7 @@ namespace Zentalia.OnlineRegister.Domain.Models
         /// </summary>
         public string ToJson()
         {
-            var settingJson =  JsonConvert.SerializeObject(this);
-            return settingJson;
+            return JsonConvert.SerializeObject(this);
         }
     }
 
