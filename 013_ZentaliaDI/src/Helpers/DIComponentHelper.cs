@@ -38,7 +38,7 @@ namespace Zentalia.DI.Helpers
 			var query = new BasicQueryParam
 			{
 				CurrentPage = searchModel.Paging?.CurrentPage ?? 1,
-				PageSize = searchModel.Paging?.PageSize ?? 25
+				PageSize = searchModel.Paging?.PageSize ?? Paging.DEFAULT_PAGE_SIZE
 			};
 			// Only BasicQuerySearchModel carries Filter and Sorts; other search models pass just
 			// paging and search text.

@@ -222,7 +222,7 @@ namespace Zentalia.DI.Interfaces
             graPanel1.Controls.Add(filters);
             graPanel1.Controls.Add(buttons);
             pagination = new ExPaging { Dock = DockStyle.Left, MinimumSize = new Size(380, 33), Size = new Size(380, 33) };
-            pagination.Paging = new Zentalia.Domain.Models.Paging { CurrentPage = 1, IsPaging = true, PageSize = 25 };
+            pagination.Paging = new Zentalia.Domain.Models.Paging { CurrentPage = 1, IsPaging = true, PageSize = Zentalia.Domain.Models.Paging.DEFAULT_PAGE_SIZE };
             pagination.Action = async () => await Search();
             var panel1 = new Panel { Dock = DockStyle.Bottom, Size = new Size(1158, 33) };
             panel1.Controls.Add(pagination);
