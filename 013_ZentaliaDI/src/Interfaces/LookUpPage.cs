@@ -120,7 +120,7 @@ namespace Zentalia.DI.Interfaces
             {
                 // The parent group is captured before the call so the error handler can reselect
                 // it.
-                var gType = ((TreeGridNode)dgv.SelectedRows[0]).Parent.Tag as LookupListModel;
+                var parentGroup = ((TreeGridNode)dgv.SelectedRows[0]).Parent.Tag as LookupListModel;
                 var v = await this.btnUpdate.RunAsync(() =>
                 {
                     var result = DITBaseAPILogic<Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.Find(model.Id);
@@ -132,7 +132,7 @@ namespace Zentalia.DI.Interfaces
                     // concurrency message compare equal.
                     if (e.Message.Replace("\r\n", "\n") == ErrResx.DataConcurrencyConflicts.Replace("\r\n", "\n"))
                     {
-                        NodeSelected(gType.Id, true);
+                        NodeSelected(parentGroup.Id, true);
                     }
                 });
                 if (v == null)
@@ -162,7 +162,7 @@ namespace Zentalia.DI.Interfaces
 
             if (dgv.SelectedRows[0].Tag is LookupListModel model && model.LookupGroupId != 0)
             {
-                var gType = ((TreeGridNode)dgv.SelectedRows[0]).Parent.Tag as LookupListModel;
+                var parentGroup = ((TreeGridNode)dgv.SelectedRows[0]).Parent.Tag as LookupListModel;
                 var canRemove = await this.btnRemove.RunAsync(() => DITBaseAPILogic<Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.CanRemove(model.Id));
                 // A null response counts the same as false: the entry is not removed.
                 if (canRemove?.CanRemove != true)
@@ -180,7 +180,7 @@ namespace Zentalia.DI.Interfaces
                 {
                     if (e.Message.Replace("\r\n", "\n") == ErrResx.DataConcurrencyConflicts.Replace("\r\n", "\n"))
                     {
-                        NodeSelected(gType.Id, true);
+                        NodeSelected(parentGroup.Id, true);
                     }
                 });
                 if (v == null)
@@ -240,37 +240,37 @@ namespace Zentalia.DI.Interfaces
             // empty.
             foreach (var model in (await dgv.RunAsync(() => DITBaseAPILogic<Lookup, int, LookupAPI, LookupDto, LookupViewDto>.Instance.Query<LookupListModel>(param)))?.Result ?? new List<LookupListModel>())
             {
-                var mn = dgv.Nodes.Add();
-                mn.Height = dgv.RowTemplate.Height;
-                mn.Image = TreeGridIcons.Images["Find"];
-                mn.Cells[colLookupGroupAndLookup.Name].Value = model.Name;
-                mn.Cells[colValueType.Name].Value = ResourceHelper.Translate(model.ValueType);
-                mn.Cells[colGroupValue.Name].Value = model.Id;
-                mn.Tag = model;
+                var groupNode = dgv.Nodes.Add();
+                groupNode.Height = dgv.RowTemplate.Height;
+                groupNode.Image = TreeGridIcons.Images["Find"];
+                groupNode.Cells[colLookupGroupAndLookup.Name].Value = model.Name;
+                groupNode.Cells[colValueType.Name].Value = ResourceHelper.Translate(model.ValueType);
+                groupNode.Cells[colGroupValue.Name].Value = model.Id;
+                groupNode.Tag = model;
 
                 foreach (var item in model.Children ?? new List<LookupListModel>())
                 {
-                    var sm = mn.Nodes.Add();
+                    var lookupNode = groupNode.Nodes.Add();
                     var font = dgv.DefaultCellStyle.Font;
-                    sm.Height = dgv.RowTemplate.Height;
-                    sm.Tag = item;
+                    lookupNode.Height = dgv.RowTemplate.Height;
+                    lookupNode.Tag = item;
                     // Stripe colour depends on the child's index plus its group's index. The first
                     // entry of group 0 gets White (0+0), and the first entry of group 1 gets
                     // WhiteSmoke (0+1), so the colours keep alternating from one group to the
                     // next.
-                    sm.DefaultCellStyle.BackColor = _alternative[(sm.Index + mn.Index) % 2];
-                    sm.Image = TreeGridIcons.Images["File"];
-                    sm.Cells[dgv.Columns[colLookupGroupAndLookup.Name].Index].Style.Font = font;
-                    sm.Cells[dgv.Columns[colId.Name].Index].Value = item.Id;
-                    sm.Cells[dgv.Columns[colLookupGroupAndLookup.Name].Index].Value = item.Name;
-                    sm.Cells[dgv.Columns[colValue.Name].Index].Value = item.ValueInt.ToString();
-                    sm.Cells[dgv.Columns[colValueAsText.Name].Index].Value = item.ValueText; 
-                    sm.Cells[dgv.Columns[colNote.Name].Index].Value = item.Note;
+                    lookupNode.DefaultCellStyle.BackColor = _alternative[(lookupNode.Index + groupNode.Index) % 2];
+                    lookupNode.Image = TreeGridIcons.Images["File"];
+                    lookupNode.Cells[dgv.Columns[colLookupGroupAndLookup.Name].Index].Style.Font = font;
+                    lookupNode.Cells[dgv.Columns[colId.Name].Index].Value = item.Id;
+                    lookupNode.Cells[dgv.Columns[colLookupGroupAndLookup.Name].Index].Value = item.Name;
+                    lookupNode.Cells[dgv.Columns[colValue.Name].Index].Value = item.ValueInt.ToString();
+                    lookupNode.Cells[dgv.Columns[colValueAsText.Name].Index].Value = item.ValueText; 
+                    lookupNode.Cells[dgv.Columns[colNote.Name].Index].Value = item.Note;
 
                     if (item.Id == _selectedId)
                     {
-                        sm.Selected = true;
-                        dgv.CurrentCell = sm.Cells[dgv.Columns[colLookupGroupAndLookup.Name].Index];
+                        lookupNode.Selected = true;
+                        dgv.CurrentCell = lookupNode.Cells[dgv.Columns[colLookupGroupAndLookup.Name].Index];
                     }
                 }
 
@@ -278,14 +278,14 @@ namespace Zentalia.DI.Interfaces
                 // by Nodes.Clear, so groups opened before a search stay open after it.
                 if (ExpandedIds.Contains(model.Id))
                 {
-                    mn.Expand();
+                    groupNode.Expand();
                 }
 
                 // Every group gets one extra hidden child after its real entries. It is added last
                 // so it never shifts the stripe index of real entries. Its Tag stays null, so
                 // NodeSelected never matches it. It also means node.Nodes is never empty for a
                 // group.
-                var x = mn.Nodes.Add();
+                var x = groupNode.Nodes.Add();
                 x.Visible = false;
             }
 
