@@ -82,7 +82,7 @@ namespace Zentalia.Meter.Interfaces
         /// <returns>bool</returns>
         public bool InValid()
         {
-            var isFlag = false;
+            var isInvalid = false;
             // Uses the non-short-circuit | so every check runs and every invalid field is flagged
             // at once, not just the first one. Returns true when anything is invalid.
             if (!cboMeterType.IsSelected(TabAlignment.Right) | !cboBasicCurrent.IsSelected(TabAlignment.Right) |
@@ -90,9 +90,9 @@ namespace Zentalia.Meter.Interfaces
                 !txtGenerateResult.IsValidRequired(lblGenerateSerialResult.Text, TabAlignment.Right) | !txtMultiplier.IsGreaterThenZero(TabAlignment.Right) |
                 !txtDecimalDigit.IsValidNumberic(true, TabAlignment.Right) | !txtReadingDigit.IsGreaterThenZero(TabAlignment.Right))
             {
-                isFlag = true;
+                isInvalid = true;
             } 
-            return isFlag;
+            return isInvalid;
         }
 
         /// <summary>
@@ -101,15 +101,15 @@ namespace Zentalia.Meter.Interfaces
         /// <returns>bool</returns>
         public bool InValidGenerate()
         {
-            var isFlag = false;
+            var isInvalid = false;
             // The | operator makes both the From and To checks run, so both fields are flagged
             // together when both are empty.
             if (!txtSerialFrom.IsValidRequired(Domain.Resources.SerialFrom, TabAlignment.Right) | !txtSerialTo.IsValidRequired(Domain.Resources.SerialTo, TabAlignment.Right))
             {
-                isFlag = true;
+                isInvalid = true;
             }
 
-            return isFlag;
+            return isInvalid;
         }
 
         /// <summary>
