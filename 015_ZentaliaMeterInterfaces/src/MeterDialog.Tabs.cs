@@ -67,7 +67,7 @@ namespace Zentalia.Meter.Interfaces
                 rdtp.Focus();
                 // The result is discarded. The read exists only to trigger the tab's
                 // initialisation through InitMeterTamper.
-                var valueAction = InitMeterTamper.Value;
+                _ = InitMeterTamper.Value;
                 return;
             }
             if (tabContainer.SelectedTab == tabReadingIssue)
@@ -75,7 +75,7 @@ namespace Zentalia.Meter.Interfaces
                 cboInstallation.Focus();
                 // The result is discarded. The read exists only to trigger the tab's
                 // initialisation through InitReadingIssue.
-                var valueAction = InitReadingIssue.Value;
+                _ = InitReadingIssue.Value;
                 return;
             }
             if (tabContainer.SelectedTab == tabMeterReading)
