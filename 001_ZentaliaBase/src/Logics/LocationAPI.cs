@@ -32,8 +32,7 @@ namespace Zentalia.Base.Logics
             request.AddParameter("level", (int)level, ParameterType.UrlSegment);
             request.AddParameter("parentCode", parentCode, ParameterType.UrlSegment);
 
-            var searchResult = this.ExecuteRequest<List<Location>>(request);
-            return searchResult;
+            return this.ExecuteRequest<List<Location>>(request);
         }
 
         /// <summary>
@@ -45,9 +44,7 @@ namespace Zentalia.Base.Logics
             if (string.IsNullOrEmpty(code)) return null;
             var request = new RestRequest(this.resource + "/{code}", Method.GET);
             request.AddParameter("code", code, ParameterType.UrlSegment);
-            var location = this.ExecuteRequest<Location>(request);
-
-            return location;
+            return this.ExecuteRequest<Location>(request);
         }
 
         /// <summary>
@@ -60,9 +57,7 @@ namespace Zentalia.Base.Logics
             var request = new RestRequest(this.resource + "/{code}", Method.GET);
             request.AddParameter("code", code, ParameterType.UrlSegment);
             request.AddParameter("includeSubLocation", includeSubLocation, ParameterType.QueryString);
-            var locations = this.ExecuteRequest<List<Location>>(request);
-
-            return locations;
+            return this.ExecuteRequest<List<Location>>(request);
         }
 
         public List<Location> GetAncestor(string code)
@@ -70,9 +65,7 @@ namespace Zentalia.Base.Logics
             if (string.IsNullOrEmpty(code)) return new List<Location>();
             var request = new RestRequest(this.resource + "/AncestorOf/{code}", Method.GET);
             request.AddParameter("code", code, ParameterType.UrlSegment);
-            var locations = this.ExecuteRequest<List<Location>>(request);
-
-            return locations;
+            return this.ExecuteRequest<List<Location>>(request);
         }
 
         public List<Location> GetDescentOf(string code)
@@ -80,9 +73,7 @@ namespace Zentalia.Base.Logics
             if (string.IsNullOrEmpty(code)) return new List<Location>();
             var request = new RestRequest(this.resource + "/DescentOf/{code}", Method.GET);
             request.AddParameter("code", code, ParameterType.UrlSegment);
-            var locations = this.ExecuteRequest<List<Location>>(request);
-
-            return locations;
+            return this.ExecuteRequest<List<Location>>(request);
         }
 
         public List<Location> BindingOf(string code)
@@ -90,9 +81,7 @@ namespace Zentalia.Base.Logics
             if (String.IsNullOrEmpty(code)) return new List<Location>();
             var request = new RestRequest(this.resource + "/BindingOf/{code}", Method.GET);
             request.AddParameter("code", code, ParameterType.UrlSegment);
-            var locations = this.ExecuteRequest<List<Location>>(request);
-
-            return locations;
+            return this.ExecuteRequest<List<Location>>(request);
         }
 
         /// <summary>
@@ -104,9 +93,7 @@ namespace Zentalia.Base.Logics
             if (string.IsNullOrEmpty(code)) return String.Empty;
             var request = new RestRequest(this.resource + "/Text/{code}", Method.GET);
             request.AddParameter("code", code, ParameterType.UrlSegment);
-            var locationText = this.Execute(request).Content.ToString();
-
-            return locationText;
+            return this.Execute(request).Content.ToString();
         }
 
         /// <summary>
@@ -118,8 +105,7 @@ namespace Zentalia.Base.Logics
             request.AddParameter("code", code, ParameterType.UrlSegment);
             request.AddJsonBody(location);
 
-            var response = this.ExecuteRequest<Location>(request);
-            return response;
+            return this.ExecuteRequest<Location>(request);
         }
 
         /// <summary>
@@ -132,8 +118,7 @@ namespace Zentalia.Base.Logics
             var request = new RestRequest(this.resource + "/{code}", Method.DELETE);
             request.AddParameter("code", location.Code, ParameterType.UrlSegment);
 
-            var response = this.ExecuteRequest<Location>(request);
-            return response;
+            return this.ExecuteRequest<Location>(request);
         }
 
         /// <summary>
@@ -145,8 +130,7 @@ namespace Zentalia.Base.Logics
             request.AddParameter("parentCode", parentCode, ParameterType.UrlSegment);
 
             var response = this.Execute(request).Content.ToString();
-            var newCode = Serializer.DeserializeObject<string>(response);
-            return newCode;
+            return Serializer.DeserializeObject<string>(response);
         }
     }
 }

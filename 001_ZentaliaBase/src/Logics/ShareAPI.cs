@@ -169,8 +169,7 @@ namespace Zentalia.Base.Logics
                 return currency;
             }
 
-            currency = Currencies.FirstOrDefault(x => (x.MappingCode ?? "").Split(';').Contains(code));
-            return currency;
+            return Currencies.FirstOrDefault(x => (x.MappingCode ?? "").Split(';').Contains(code));
         }
 
         public List<Currency> GetSameFormatCurrencies()

@@ -175,9 +175,7 @@ namespace Zentalia.Component.Tray
         private static List<System.Diagnostics.Process> GetProcess()
         {
             var currenSessionId = System.Diagnostics.Process.GetCurrentProcess().SessionId;
-            var procs = System.Diagnostics.Process.GetProcessesByName(TrayHelper.TrayProcessName)?.Where(x => x.SessionId == currenSessionId)?.ToList() ?? new List<System.Diagnostics.Process>();
-
-            return procs;
+            return System.Diagnostics.Process.GetProcessesByName(TrayHelper.TrayProcessName)?.Where(x => x.SessionId == currenSessionId)?.ToList() ?? new List<System.Diagnostics.Process>();
         }
     }
 }

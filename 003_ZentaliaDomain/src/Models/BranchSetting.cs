@@ -34,8 +34,7 @@ namespace Zentalia.Domain.Models
         {
             // All public properties are written, including the sequence ids. The output is what
             // FromJson reads back.
-            var jsonString = JsonConvert.SerializeObject(this);
-            return jsonString;
+            return JsonConvert.SerializeObject(this);
         }
 
         /// <summary>

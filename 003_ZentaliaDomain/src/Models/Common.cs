@@ -88,8 +88,7 @@ namespace Zentalia.Domain.Models
         {
             pageSize = pageSize == 0 ? defaultPageSize : pageSize;
             int skipped = (currentPage - 1) * pageSize;
-            list = list.Skip(skipped).Take(pageSize);
-            return list;
+            return list.Skip(skipped).Take(pageSize);
         }
     }
     #endregion

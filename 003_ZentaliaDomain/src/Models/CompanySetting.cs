@@ -38,8 +38,7 @@ namespace Zentalia.Domain.Models
         {
             // All public settings are written, including the notification template ids and the QR
             // link strings. A round trip through FromJson restores them.
-            var jsonString = JsonConvert.SerializeObject(this);
-            return jsonString;
+            return JsonConvert.SerializeObject(this);
         }
         /// <summary>
         /// Get/Set Id ตัดทศนิยม

@@ -31,8 +31,7 @@ namespace Zentalia.Domain.Models
             // The three ThemeColor properties are serialized as null when they were never set.
             // Empty input to FromJson sets CounterTheme to General explicitly, but a deserialized
             // object that lacks the field gets the enum's zero value instead.
-            var jsonString = JsonConvert.SerializeObject(this);
-            return jsonString;
+            return JsonConvert.SerializeObject(this);
         }
         /// <summary>
         /// Get/Set CounterTheme ของ หน้าจอ รับชำระ

@@ -50,8 +50,7 @@ namespace Zentalia.Domain.Models
                 // use one.
                 throw new Exception($"Wrong sequence format '{Format}'");
             }
-            var seq = match.Groups["s"].Value;
-            return seq;
+            return match.Groups["s"].Value;
         }
 
         public string GetFormatedValue(long value)

@@ -30,8 +30,7 @@ namespace Zentalia.Domain.Models
         {
             // Every public property is written, so the string returned here is what FromJson
             // expects to read back.
-            var jsonString = JsonConvert.SerializeObject(this);
-            return jsonString;
+            return JsonConvert.SerializeObject(this);
         }
     }
 }

@@ -29,8 +29,7 @@ namespace Zentalia.Domain.Models
             }
             // Ordering by name puts Code before Name; types with neither property render as their
             // Id.
-            var result = (values.Any()) ? string.Join(" ", values.ToArray()) : Id.ToString();
-            return result;
+            return (values.Any()) ? string.Join(" ", values.ToArray()) : Id.ToString();
         }
     }
 }

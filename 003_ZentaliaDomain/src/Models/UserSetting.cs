@@ -66,8 +66,7 @@ namespace Zentalia.Domain.Models
         {
             // Every public property is written, including Pin and the failed-login counters. They
             // are stored as-is in the returned string.
-            var jsonString = JsonConvert.SerializeObject(this);
-            return jsonString;
+            return JsonConvert.SerializeObject(this);
         }
     }
 }

@@ -28,8 +28,7 @@ namespace Zentalia.Security.Logics
             var req = new RestRequest("/Logger/{id}", Method.GET);
             // Fills the {id} placeholder in the resource path.
             req.AddParameter("id", id, ParameterType.UrlSegment);
-            Logger content = ExecuteRequest<Logger>(req);
-            return content;
+            return ExecuteRequest<Logger>(req);
         }
     }
 }
