@@ -250,7 +250,6 @@ namespace Zentalia.Component.Components
             // Every placeholder and expression action is refused on a read-only box, and this
             // returns false for it.
             if (ParentTextBox.ReadOnly) return false;
-            ParentTextBox = ParentTextBox as TextBox;
             return true;
         }
         private Point currentPosition()
@@ -305,7 +304,7 @@ namespace Zentalia.Component.Components
             // Setting Text resets the selection, which is why the caret is placed again
             // afterwards.
             txtBox.Text = txt.ToString();
-            txtBox.SelectionStart = (int)(caretIndex + text.Length);
+            txtBox.SelectionStart = caretIndex + text.Length;
             txtBox.SelectionLength = 0;
         }
         private void tsmiUnWrapMapString_Click(object sender, EventArgs e)

@@ -29,7 +29,7 @@ namespace Zentalia.Component.Components
                 top.Controls.Add(new Label { Text = item.Label, AutoSize = true, Padding = new Padding(0, 6, 0, 0) });
                 Control input = item.ControlType == GeneralSearchItem.SearchConrolType.CheckBox
                     ? new CheckBox { Checked = item.Value == bool.TrueString, AutoSize = true }
-                    : (Control)new TextBox { Text = item.Value, Width = 160 };
+                    : new TextBox { Text = item.Value, Width = 160 };
                 _inputs[item.Key] = input;
                 top.Controls.Add(input);
             }

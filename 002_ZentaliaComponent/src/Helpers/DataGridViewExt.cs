@@ -190,7 +190,7 @@ namespace Zentalia.Component
             foreach (var p in properties)
                 table.Columns.Add(p.Name, allowNull ? System.Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType : p.PropertyType).AllowDBNull = allowNull;
             foreach (var item in items ?? new T[0])
-                table.Rows.Add(properties.Select(p => p.GetValue(item) ?? (object)System.DBNull.Value).ToArray());
+                table.Rows.Add(properties.Select(p => p.GetValue(item) ?? System.DBNull.Value).ToArray());
             return table;
         }
 

@@ -64,7 +64,7 @@ namespace Zentalia.Component.WPF
                 // The resource image is passed as the fallback when the URL cannot be loaded, so
                 // clearing the signature with an empty URL shows the placeholder rather than
                 // nothing.
-                this.imgSignature.Source = WPFHelper.LoadFromUrl((string)imageUrl, Properties.Resources.imgSignature_NoBG);
+                this.imgSignature.Source = WPFHelper.LoadFromUrl(imageUrl, Properties.Resources.imgSignature_NoBG);
             }
         }
 
