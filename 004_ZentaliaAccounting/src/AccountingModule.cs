@@ -20,7 +20,7 @@ namespace Zentalia.Accounting {
 
     public override List<MenuBar> GetMenuBars() {
       // The finance parent sits at level 2, and each page under it uses level 3.
-      var defaultVisibleLevel = 2;
+      var defaultVisibleLevel = (int)MenuBarLevel.Level2;
       // This parent has no form. Each child entry hangs under it through ParentKey =
       // AuthKey.Finance.
       var finance = new MenuBar {
@@ -39,7 +39,7 @@ namespace Zentalia.Accounting {
         FormName = typeof(AccountDivisionPage).FullName,
         Index = 0,
         Icon = Properties.Resources.bullet,
-        Level = 3,
+        Level = (int)MenuBarLevel.Level3,
         Option = MenuOption.Create,
         ParentKey = AuthKey.Finance,
         Key = AuthKey.AccountDivision,
@@ -50,7 +50,7 @@ namespace Zentalia.Accounting {
         FormName = typeof(DebtTypePage).FullName,
         Index = 2,
         Icon = Properties.Resources.bullet,
-        Level = 3,
+        Level = (int)MenuBarLevel.Level3,
         Option = MenuOption.Create,
         ParentKey = AuthKey.Finance,
         Key = AuthKey.DebtType,
@@ -61,7 +61,7 @@ namespace Zentalia.Accounting {
         FormName = typeof(AccountTypePage).FullName,
         Index = 3,
         Icon = Properties.Resources.bullet,
-        Level = 3,
+        Level = (int)MenuBarLevel.Level3,
         Option = MenuOption.Create,
         ParentKey = AuthKey.Finance,
         Key = AuthKey.AccountType,
@@ -72,7 +72,7 @@ namespace Zentalia.Accounting {
         FormName = typeof(AccountItemPage).FullName,
         Index = 4,
         Icon = Properties.Resources.bullet,
-        Level = 3,
+        Level = (int)MenuBarLevel.Level3,
         Option = MenuOption.Create,
         ParentKey = AuthKey.Finance,
         Key = AuthKey.AccountItem,
@@ -84,7 +84,7 @@ namespace Zentalia.Accounting {
         FormName = typeof(LedgerPage).FullName,
         Index = 5,
         Icon = Properties.Resources.bullet,
-        Level = 3,
+        Level = (int)MenuBarLevel.Level3,
         Option = MenuOption.Create,
         ParentKey = AuthKey.Finance,
         Key = AuthKey.AccountItem,
@@ -98,7 +98,7 @@ namespace Zentalia.Accounting {
         FormName = typeof(CurrencyPage).FullName,
         Index = 6,
         Icon = Properties.Resources.bullet,
-        Level = 3,
+        Level = (int)MenuBarLevel.Level3,
         Option = MenuOption.Create,
         ParentKey = AuthKey.Finance,
         Key = AuthKey.Currency,
@@ -110,7 +110,7 @@ namespace Zentalia.Accounting {
         FormName = typeof(ExchangeRatePage).FullName,
         Index = 7,
         Icon = Properties.Resources.bullet,
-        Level = 3,
+        Level = (int)MenuBarLevel.Level3,
         Option = MenuOption.Create,
         ParentKey = AuthKey.Finance,
         Key = AuthKey.ExchangeRate,

@@ -29,7 +29,7 @@ namespace Zentalia.Staff
                 FormName = "Staff",
                 Index = 1,
                 Icon = Resources.Staff,
-                Level = 2,
+                Level = (int)MenuBarLevel.Level2,
                 ParentKey = AuthKey.StaffModule,
                 Key = AuthKey.Staff
             };
@@ -42,7 +42,7 @@ namespace Zentalia.Staff
                 FormName = typeof(PositionPage).FullName,
                 Index = 2,
                 Icon = Resources.bullet,
-                Level = 3,
+                Level = (int)MenuBarLevel.Level3,
                 Option = MenuOption.Menu,
                 ParentKey = AuthKey.Staff,
                 Key = AuthKey.Position,
@@ -54,7 +54,7 @@ namespace Zentalia.Staff
                 FormName = typeof(EmployeePage).FullName,
                 Index = 3,
                 Icon = Resources.bullet,
-                Level = 3,
+                Level = (int)MenuBarLevel.Level3,
                 Option = MenuOption.Menu,
                 ParentKey = AuthKey.Staff,
                 Key = AuthKey.Employee,

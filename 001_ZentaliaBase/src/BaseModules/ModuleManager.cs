@@ -325,12 +325,12 @@ namespace Zentalia.Base.BaseModules
         /// </summary>
         public void RearrangeMenuHierachy(List<MenuBar> menuBars)
         {
-            var level1MBs = _menuBars.Where(x => x.Level == 1).ToList();
+            var level1MBs = _menuBars.Where(x => x.Level == (int)MenuBarLevel.Level1).ToList();
 
             level1MBs.ForEach(l1 =>
             {
-                l1.Children.AddRange(menuBars.Where(y => y.ParentKey == l1.Key && y.Level == 2));
-                var lv3Children = menuBars.Where(y => y.Level == 3);
+                l1.Children.AddRange(menuBars.Where(y => y.ParentKey == l1.Key && y.Level == (int)MenuBarLevel.Level2));
+                var lv3Children = menuBars.Where(y => y.Level == (int)MenuBarLevel.Level3);
 
                 foreach (var item in lv3Children.Select(x => x.ParentKey).Distinct())
                 {
@@ -353,13 +353,13 @@ namespace Zentalia.Base.BaseModules
         public List<MenuBar> RearrangeMenuHierachy(BaseModule module)
         {
             var menuBars = module.GetMenuBars();
-            var level1MBs = menuBars.Where(x => x.Level == 1).ToList();
+            var level1MBs = menuBars.Where(x => x.Level == (int)MenuBarLevel.Level1).ToList();
             level1MBs.ForEach(x =>
             {
-                var lv2s = menuBars.Where(m => m.ParentKey == x.Key && m.Level == 2).ToList();
+                var lv2s = menuBars.Where(m => m.ParentKey == x.Key && m.Level == (int)MenuBarLevel.Level2).ToList();
                 lv2s.ForEach(n =>
                 {
-                    var lv3s = menuBars.Where(k => k.ParentKey == n.Key && k.Level == 3).ToList();
+                    var lv3s = menuBars.Where(k => k.ParentKey == n.Key && k.Level == (int)MenuBarLevel.Level3).ToList();
                     n.Children = n.Children ?? new List<MenuBar>();
                     n.Children.AddRange(lv3s);
                 });
