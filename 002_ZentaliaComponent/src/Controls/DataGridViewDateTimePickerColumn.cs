@@ -10,7 +10,7 @@ namespace Zentalia.Component
     {
         public bool ShowCheckBox { get; set; }
         public bool ShowUpDown { get; set; }
-        public DateTime NoneValue { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime NoneValue { get; set; } = Domain.Models.Consts.MIN_DATE;
         public string CustomFormat { get; set; }
 
         public override object Clone()

@@ -15,10 +15,10 @@ namespace Zentalia.Domain.Models
         /// <summary>
         /// 1900-01-01 marks a date that was never set.
         /// </summary>
-        public DateTime CreateDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime CreateDate { get; set; } = Consts.MIN_DATE;
         public string Sql { get; set; } = "";
 
-        public DateTime LastTransDate { get; set; } = new DateTime(1900, 1, 1);
-        public DateTime LastRunDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime LastTransDate { get; set; } = Consts.MIN_DATE;
+        public DateTime LastRunDate { get; set; } = Consts.MIN_DATE;
     }
 }

@@ -11,9 +11,9 @@ namespace Zentalia.Domain.Models
     {
         public int Id { get; set; }
         public int ScheduleId { get; set; }
-        public DateTime TransDate { get; set; } = new DateTime(1900, 1, 1);
-        public DateTime StartTime { get; set; } = new DateTime(1900, 1, 1);
-        public DateTime EndTime { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime TransDate { get; set; } = Consts.MIN_DATE;
+        public DateTime StartTime { get; set; } = Consts.MIN_DATE;
+        public DateTime EndTime { get; set; } = Consts.MIN_DATE;
         public ScheduleStatus Status { get; set; }
         public string StatusText { get; set; } = "";
         public string Version { get; set; } = "";

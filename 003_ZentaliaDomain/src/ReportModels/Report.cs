@@ -13,10 +13,10 @@ namespace Zentalia.Domain.ReportModels
         /// <summary>
         /// 1900-01-01 is the default, standing for never set, because DateTime can't be null.
         /// </summary>
-        public DateTime LastTransDate { get; set; } = new DateTime(1900,1,1);
-        public DateTime LastRunDate { get; set; } = new DateTime(1900,1,1);
+        public DateTime LastTransDate { get; set; } = Consts.MIN_DATE;
+        public DateTime LastRunDate { get; set; } = Consts.MIN_DATE;
         public int LastRunId { get; set; }
-        public DateTime ActivateDate { get; set; } = new DateTime(1900,1,1);
+        public DateTime ActivateDate { get; set; } = Consts.MIN_DATE;
         public string Version { get; set; }
         public string Sql { get; set; }
         public int RunOrder { get; set; }
