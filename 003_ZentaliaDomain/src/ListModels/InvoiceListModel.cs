@@ -15,7 +15,7 @@ namespace Zentalia.Domain.ListModels
         /// Defaults to 999 so a row with no priority set sorts after any explicitly ranked one when
         /// ordered ascending.
         /// </summary>
-        public int Priority { get; set; } = 999;
+        public int Priority { get; set; } = Consts.NONPAY_PRIORITY;
         public InvoiceListModel() : base() { }
 
         public InvoiceListModel(Invoice invoice) : base(invoice)

@@ -100,7 +100,7 @@ namespace Zentalia.Domain.Models
         /// <summary>
         /// True only for debt type id 2.
         /// </summary>
-        public bool IsForBond => DebtTypeId == 2;
+        public bool IsForBond => DebtTypeId == (int)SpecialDebtType.Bond;
 
         public override string ToString()
         {

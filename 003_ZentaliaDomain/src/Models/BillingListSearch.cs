@@ -17,7 +17,7 @@ namespace Zentalia.Domain.Models
             : base()
         {
             // This overrides whatever page size the base constructor set.
-            this.Paging.PageSize = 1000;
+            this.Paging.PageSize = Paging.MAX_RECORD;
         }
 
         public int BranchId { get; set; }

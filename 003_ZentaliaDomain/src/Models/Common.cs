@@ -172,7 +172,7 @@ namespace Zentalia.Domain.Models
         {
             // Billing lists default to 1000 rows per page, the same as Paging.MAX_RECORD, but
             // paging stays off unless it is enabled.
-            Paging.PageSize = 1000;
+            Paging.PageSize = Paging.MAX_RECORD;
         }
         public int BranchId { get; set; }
         public DateRange DateRange { get; set; }
