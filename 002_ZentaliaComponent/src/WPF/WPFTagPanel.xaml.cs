@@ -103,9 +103,9 @@ namespace Zentalia.Component.WPF
                          DefaultItemIcon,
                          null
                     );
-                var seard = Suggestions?.FirstOrDefault(x => x.Text.Equals(model.Title, StringComparison.OrdinalIgnoreCase));
-                if (seard != null)
-                    model.Tag = seard.Tag;
+                var suggestion = Suggestions?.FirstOrDefault(x => x.Text.Equals(model.Title, StringComparison.OrdinalIgnoreCase));
+                if (suggestion != null)
+                    model.Tag = suggestion.Tag;
             }
 
             if (model == null)
