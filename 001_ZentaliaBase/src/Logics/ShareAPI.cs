@@ -194,10 +194,10 @@ namespace Zentalia.Base.Logics
 
             // Requires currencies with Id 1 and Id 2. The Id 1 copy takes the Format and
             // DecimalDigit of the Id 2 copy.
-            var vndCurrency = currencies.FirstOrDefault(x => x.Id == (int)CurrencyType.KHR);
+            var khrCurrency = currencies.FirstOrDefault(x => x.Id == (int)CurrencyType.KHR);
             var usdCurrency = currencies.FirstOrDefault(x => x.Id == (int)CurrencyType.USD);
-            usdCurrency.Format = vndCurrency.Format;
-            usdCurrency.DecimalDigit = vndCurrency.DecimalDigit;
+            usdCurrency.Format = khrCurrency.Format;
+            usdCurrency.DecimalDigit = khrCurrency.DecimalDigit;
 
             return currencies;
         }
