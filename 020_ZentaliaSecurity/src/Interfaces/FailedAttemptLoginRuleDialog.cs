@@ -32,8 +32,8 @@ namespace Zentalia.Security.Interfaces
         {
             new FailedAttemptRuleItem()
                 {
-                    Index = 10000,
-                    FailedNumber = 10000,
+                    Index = MAX_INDEX,
+                    FailedNumber = MAX_FAILED_ATTEMPT,
                     WaitDuration = 3
                 }
         };
@@ -141,8 +141,8 @@ namespace Zentalia.Security.Interfaces
             {
                 new FailedAttemptRuleItem()
                 {
-                    Index = 10000,
-                    FailedNumber = 10000,
+                    Index = MAX_INDEX,
+                    FailedNumber = MAX_FAILED_ATTEMPT,
                     WaitDuration = 0
                 }
             };
@@ -234,7 +234,7 @@ namespace Zentalia.Security.Interfaces
                     sv.WaitDuration = Parse.ToInt(cell.Value.ToString());
                 }
 
-                var ur = Items.FirstOrDefault(x => x.FailedNumber == 10000);
+                var ur = Items.FirstOrDefault(x => x.FailedNumber == MAX_FAILED_ATTEMPT);
                 if(sv == null && ur != null)
                 {
                     ur.WaitDuration = Parse.ToInt(cell.Value.ToString());
@@ -260,7 +260,7 @@ namespace Zentalia.Security.Interfaces
                 var row = dgv.Rows[ind];
 
                 row.Cells[colIndex.Name].Value = item.Index;
-                row.Cells[colXTime.Name].Value = item.FailedNumber == 10000 ? Resources.Unlimited : item.FailedNumber.ToString();
+                row.Cells[colXTime.Name].Value = item.FailedNumber == MAX_FAILED_ATTEMPT ? Resources.Unlimited : item.FailedNumber.ToString();
                 row.Cells[colDurationInMinute.Name].Value = item.WaitDuration;
             }
         }
@@ -271,7 +271,7 @@ namespace Zentalia.Security.Interfaces
 
             // The next attempt number follows the last numbered row, or the minimum count if there
             // is none. With a minimum of 3 and rows 3 and 4, the new row is 5.
-            var lastItem = Items.Where(x => x.Index != 10000)?.OrderByDescending(x => x.Index)?.FirstOrDefault();
+            var lastItem = Items.Where(x => x.Index != MAX_INDEX)?.OrderByDescending(x => x.Index)?.FirstOrDefault();
             if (lastItem != null)
             {
                 minFaildAttemptLogin = lastItem.FailedNumber + 1;
@@ -352,7 +352,7 @@ namespace Zentalia.Security.Interfaces
         {
             // Numbered rows start from the minimum count, so changing it leaves only the catch-all
             // row.
-            Items.RemoveAll(x => x.Index != 10000);
+            Items.RemoveAll(x => x.Index != MAX_INDEX);
             _buildDgvBaseOnData();
         }
 
@@ -366,7 +366,7 @@ namespace Zentalia.Security.Interfaces
             var indexVal = Parse.ToInt(dgv.SelectedRows[0].Cells[colIndex.Name].Value.ToString());
 
 
-            if (indexVal == 10000)
+            if (indexVal == MAX_INDEX)
             {
                 return;
             }
@@ -379,7 +379,7 @@ namespace Zentalia.Security.Interfaces
 
             // Later rows move down by one to keep attempt numbers contiguous. Removing 4 from 3,
             // 4, 5 leaves 3, 4.
-            foreach (var item in Items.Where(x => x.Index >= rowData.Index && x.Index != 10000))
+            foreach (var item in Items.Where(x => x.Index >= rowData.Index && x.Index != MAX_INDEX))
             {
                 item.Index -= 1;
                 item.FailedNumber -= 1;
