@@ -228,16 +228,16 @@ namespace Zentalia.Security.Interfaces
 
                 // The row is matched to its item by attempt number. If no item matches, the
                 // duration goes to the catch-all item instead.
-                var sv = Items.FirstOrDefault(x => x.FailedNumber == Parse.ToInt(cellXtime?.Value?.ToString()));
-                if (sv != null)
+                var matchedItem = Items.FirstOrDefault(x => x.FailedNumber == Parse.ToInt(cellXtime?.Value?.ToString()));
+                if (matchedItem != null)
                 {
-                    sv.WaitDuration = Parse.ToInt(cell.Value.ToString());
+                    matchedItem.WaitDuration = Parse.ToInt(cell.Value.ToString());
                 }
 
-                var ur = Items.FirstOrDefault(x => x.FailedNumber == MAX_FAILED_ATTEMPT);
-                if(sv == null && ur != null)
+                var unlimitedItem = Items.FirstOrDefault(x => x.FailedNumber == MAX_FAILED_ATTEMPT);
+                if(matchedItem == null && unlimitedItem != null)
                 {
-                    ur.WaitDuration = Parse.ToInt(cell.Value.ToString());
+                    unlimitedItem.WaitDuration = Parse.ToInt(cell.Value.ToString());
                 }
 
                 if (!dgv.Rows.OfType<DataGridViewRow>().Any(x => x.Cells[colXTime.Name].Value?.ToString() == Resources.Unlimited))
