@@ -455,8 +455,8 @@ namespace Zentalia.Component
             var tmpFile = Path.GetTempFileName();
 
             // When a field is empty, the map centers on this fixed point.
-            string lat = !string.IsNullOrEmpty(txtLatitude.Text) ? txtLatitude.Text : 11.5740065m.ToString();
-            string lng = !string.IsNullOrEmpty(txtLongtitude.Text) ? txtLongtitude.Text : 104.9202525m.ToString();
+            string lat = !string.IsNullOrEmpty(txtLatitude.Text) ? txtLatitude.Text : Consts.LATITUDE.ToString();
+            string lng = !string.IsNullOrEmpty(txtLongtitude.Text) ? txtLongtitude.Text : Consts.LONGITUDE.ToString();
             // The viewer HTML template has {0} and {1} placeholders, filled here with latitude and
             // longitude.
             string addrHtml = Domain.Resources.AddresViewer.Replace("{0}", lat).Replace("{1}", lng);

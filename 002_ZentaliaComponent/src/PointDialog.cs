@@ -332,8 +332,8 @@ namespace Zentalia.Component
 
             string tempPath = Path.GetTempFileName();
             // These coordinates are used only when the box is empty.
-            string latitude = !String.IsNullOrEmpty(txtLatitude.Text) ? txtLatitude.Text : 11.5740065m.ToString();
-            string longitude = !String.IsNullOrEmpty(txtLongtitude.Text) ? txtLongtitude.Text : 104.9202525m.ToString();
+            string latitude = !String.IsNullOrEmpty(txtLatitude.Text) ? txtLatitude.Text : Consts.LATITUDE.ToString();
+            string longitude = !String.IsNullOrEmpty(txtLongtitude.Text) ? txtLongtitude.Text : Consts.LONGITUDE.ToString();
             // Replace is used instead of string.Format, so braces elsewhere in the template are
             // left alone.
             string html = Domain.Resources.AddresViewer.Replace("{0}", latitude).Replace("{1}", longitude);
