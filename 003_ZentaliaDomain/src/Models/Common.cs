@@ -356,7 +356,7 @@ namespace Zentalia.Domain.Models
         {
             // Unlike the base filter, customer searches are paged by default, 25 rows per page.
             Paging.IsPaging = true;
-            Paging.PageSize = 25;
+            Paging.PageSize = Paging.DEFAULT_PAGE_SIZE;
         }
 
         public int CompanyId { get; set; }
