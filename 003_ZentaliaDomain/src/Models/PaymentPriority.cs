@@ -32,7 +32,7 @@ namespace Zentalia.Domain.Models
 
             PaymentPriorityDetail d = Details.FirstOrDefault(x => x.DebtTypeId == debtTypeId);
 
-            if (d == null) return 999;
+            if (d == null) return Consts.NONPAY_PRIORITY;
 
             return d.Priority;
         }
@@ -53,7 +53,7 @@ namespace Zentalia.Domain.Models
         /// </summary>
         public bool AcceptDebtType(int debtTypeId)
         {
-            return Details?.Any(x => x.DebtTypeId == debtTypeId && x.Priority != 999) == true;
+            return Details?.Any(x => x.DebtTypeId == debtTypeId && x.Priority != Consts.NONPAY_PRIORITY) == true;
         }
     }
 }
