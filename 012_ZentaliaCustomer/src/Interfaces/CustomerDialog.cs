@@ -19,7 +19,7 @@ namespace Zentalia.Customer
     /// Adds a customer with its first installation (CreatingState.Customer; the installation only
     /// while "add installation" is checked), or an installation of an existing customer
     /// (CreatingState.Installation: the customer tab is left out). The layout is the designer's
-    /// (Form1.cs).
+    /// (CustomerDialog.Layout.cs).
     /// </summary>
     public partial class CustomerDialog : IDialog<Domain.Models.Customer>
     {
