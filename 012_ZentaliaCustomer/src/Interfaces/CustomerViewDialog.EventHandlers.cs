@@ -33,8 +33,8 @@ namespace Zentalia.Customer.Interfaces
 		{
 			// Permissions are applied before any handlers are wired.
 			this.applyPermission();
-			((DataGridView)this.dgvInvoice).ReadOnly = true;
-			((DataGridView)this.dgvInvoiceBond).ReadOnly = true;
+			this.dgvInvoice.ReadOnly = true;
+			this.dgvInvoiceBond.ReadOnly = true;
 			this.txtPhone.RegisterInputPhone();
 			// These controls take English input, in the same way as the code box.
 			this.txtCode.RegisterEnglishInputWith(new Control[]
@@ -82,50 +82,50 @@ namespace Zentalia.Customer.Interfaces
 			this.emailToolTip.SetToolTip(this.imgEmailTip, Domain.Resources.EmailTip);
 			this.imgTipPhone.Click += new EventHandler(this.toolTip_Show);
 			this.imgEmailTip.Click += new EventHandler(this.toolTip_Show);
-			((Control)this.lblInstallation).ForeColor = ColorTranslator.FromHtml(Domain.Resources.ColorPrimary);
+			this.lblInstallation.ForeColor = ColorTranslator.FromHtml(Domain.Resources.ColorPrimary);
 			// Image transparency uses the grid's selection color as it is here, before the grid is
 			// restyled below. Reordering these lines changes which color is transparent.
-			this.imageList.TransparentColor = ((DataGridView)this.dgvConsumer).DefaultCellStyle.SelectionBackColor;
+			this.imageList.TransparentColor = this.dgvConsumer.DefaultCellStyle.SelectionBackColor;
 			this.imageList.Images.Add("money", Customer.Properties.Resources.money);
 			this.imageList.Images.Add("house", Customer.Properties.Resources.house);
 			this.dgvConsumer.RowTemplate.Height = 28;
-			((DataGridView)this.dgvConsumer).ColumnHeadersHeight = 28;
-			((DataGridView)this.dgvConsumer).BackgroundColor = Color.White;
-			((DataGridView)this.dgvConsumer).DefaultCellStyle.SelectionForeColor = Color.Black;
-			((DataGridView)this.dgvConsumer).DefaultCellStyle.SelectionBackColor = Color.FromArgb(173, 205, 239);
-			((DataGridView)this.dgvConsumer).ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+			this.dgvConsumer.ColumnHeadersHeight = 28;
+			this.dgvConsumer.BackgroundColor = Color.White;
+			this.dgvConsumer.DefaultCellStyle.SelectionForeColor = Color.Black;
+			this.dgvConsumer.DefaultCellStyle.SelectionBackColor = Color.FromArgb(173, 205, 239);
+			this.dgvConsumer.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 			this.paging.ShowAllOption = true;
 			// Paging calls back into searchConsumer for every page change, including the show-all
 			// option.
 			this.paging.Action = (() => this.searchConsumer());
-			((Control)this.dgvConsumer).KeyDown += new KeyEventHandler(this.dgvConsumer_KeyDown);
+			this.dgvConsumer.KeyDown += new KeyEventHandler(this.dgvConsumer_KeyDown);
 			this.dgvConsumer.NodeExpanding += new ExpandingEventHandler(this.dgvConsumer_NodeExpanding);
-			((DataGridView)this.dgvConsumer).CellDoubleClick += new DataGridViewCellEventHandler(this.dgvConsumer_CellDoubleClick);
-			((DataGridView)this.dgvConsumer).CellContentClick += new DataGridViewCellEventHandler(this.dgvConsumer_CellContentClick);
-			((DataGridView)this.dgvInvoiceBond).ChangeCursor(Cursors.Hand, new DataGridViewColumn[]
+			this.dgvConsumer.CellDoubleClick += new DataGridViewCellEventHandler(this.dgvConsumer_CellDoubleClick);
+			this.dgvConsumer.CellContentClick += new DataGridViewCellEventHandler(this.dgvConsumer_CellContentClick);
+			this.dgvInvoiceBond.ChangeCursor(Cursors.Hand, new DataGridViewColumn[]
 			{
 				this.colMore_
 			});
-			((DataGridView)this.dgvInvoice).ChangeCursor(Cursors.Hand, new DataGridViewColumn[]
+			this.dgvInvoice.ChangeCursor(Cursors.Hand, new DataGridViewColumn[]
 			{
 				this.colInvoicePrinting_
 			});
-			((DataGridView)this.dgvConsumer).ChangeCursor(Cursors.Hand, new DataGridViewColumn[]
+			this.dgvConsumer.ChangeCursor(Cursors.Hand, new DataGridViewColumn[]
 			{
 				this.colConsumerInstallation_,
 				this.colDebt_,
 				this.colConsumerAction_
 			});
-			((DataGridView)this.dgvConsumerActivities).DefaultCellStyle.SelectionBackColor = Color.FromArgb(173, 205, 239);
-			((DataGridView)this.dgvConsumerActivities).DefaultCellStyle.SelectionForeColor = Color.Black;
+			this.dgvConsumerActivities.DefaultCellStyle.SelectionBackColor = Color.FromArgb(173, 205, 239);
+			this.dgvConsumerActivities.DefaultCellStyle.SelectionForeColor = Color.Black;
 			this.dgvConsumerActivities.RowTemplate.Height = 28;
-			((DataGridView)this.dgvConsumerActivities).ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-			((DataGridView)this.dgvConsumerActivities).ColumnHeadersHeight = 28;
-			((DataGridView)this.dgvConsumerActivities).BackgroundColor = Color.White;
+			this.dgvConsumerActivities.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+			this.dgvConsumerActivities.ColumnHeadersHeight = 28;
+			this.dgvConsumerActivities.BackgroundColor = Color.White;
 			this.tabMain.SelectedIndexChanged += new EventHandler(this.tabMain_SelectedIndexChanged);
-			((DataGridView)this.dgvInvoiceBond).CellClick += new DataGridViewCellEventHandler(this.dgvInvoiceBond_CellClick);
-			((ComboBox)this.cboInstallation).SelectedIndexChanged += new EventHandler(this.cboInstallation_SelectedIndexChanged);
-			((ComboBox)this.cboMaritalStatus).SelectedIndexChanged += new EventHandler(this.cboMaritalStatus_SelectedIndexChanged);
+			this.dgvInvoiceBond.CellClick += new DataGridViewCellEventHandler(this.dgvInvoiceBond_CellClick);
+			this.cboInstallation.SelectedIndexChanged += new EventHandler(this.cboInstallation_SelectedIndexChanged);
+			this.cboMaritalStatus.SelectedIndexChanged += new EventHandler(this.cboMaritalStatus_SelectedIndexChanged);
 			this.tabInstallationDetail.SelectedIndexChanged += new EventHandler(this.tabInstallationDetail_SelectedIndexChanged);
 			this.dtpRegisterDate.CustomFormat(FormatHelper.CurrentCulture.DateTimeFormat.ShortDatePattern);
 			// An unset birth date (MIN_DATE) opens the picker on today, with MIN_DATE still passed
@@ -157,14 +157,14 @@ namespace Zentalia.Customer.Interfaces
 			// This is called once by hand so the first tab's content loads. SelectedIndexChanged
 			// does not fire for the initially selected tab.
 			this.tabMain_SelectedIndexChanged(this.tabMain, EventArgs.Empty);
-			((Control)this.profilePicture).SetEnabled(base.Enabled);
+			this.profilePicture.SetEnabled(base.Enabled);
 			this.fileAttachment.OnValueChanged += new EventHandler(this.fileAttachment_OnValueChanged);
 			this.fileAttachment.OnMediaError += new UnhandledExceptionEventHandler(this.fileAttachment_OnMediaError);
-			((Chart)this.chtUsageHistory).Series.Clear();
-			((Chart)this.chtUsageHistory).Legends.Clear();
-			((Chart)this.chtInvoiceHistory).Series.Clear();
-			((Chart)this.chtInvoiceHistory).Legends.Clear();
-			((DataGridView)this.dgvInvoice).CellClick += new DataGridViewCellEventHandler(this.dgvInvoice_CellClick);
+			this.chtUsageHistory.Series.Clear();
+			this.chtUsageHistory.Legends.Clear();
+			this.chtInvoiceHistory.Series.Clear();
+			this.chtInvoiceHistory.Legends.Clear();
+			this.dgvInvoice.CellClick += new DataGridViewCellEventHandler(this.dgvInvoice_CellClick);
 			this.rdtp.ValueChanged += new EventHandler(this.rdtp_ValueChanged);
 			this.rdtpReadingHistory.ValueChanged += new EventHandler(this.rdtpReadingHistory_ValueChanged);
 			this.chkSwitchInvoiceView_.CheckedChanged += new EventHandler(this.chkList__CheckedChanged);
@@ -179,7 +179,7 @@ namespace Zentalia.Customer.Interfaces
 			// trigger a search during setup.
 			this.rdtpDigitalBill.Value = ReportDatePicker.DateRanges.ThisMonth;
 			this.rdtpDigitalBill.ValueChanged += new EventHandler(this.rdtpDigitalBill_ValueChanged);
-			((Control)this.btnDisplayColumn_).Click += new EventHandler(this.btnDisplayColumn__Click);
+			this.btnDisplayColumn_.Click += new EventHandler(this.btnDisplayColumn__Click);
 			this.btnSuspend.Click += new EventHandler(this.btnSuspend_Click);
 			this.btnResume.Click += new EventHandler(this.btnResume_Click);
 			this.btnDisConnect.Click += new EventHandler(this.btnDisConnect_Click);
@@ -212,7 +212,7 @@ namespace Zentalia.Customer.Interfaces
 			this.btnUpdateInstallationMeter.Click += new EventHandler(this.btnUpdateInstallationMeter_Click);
 			this.btnUpdateInstallationMeterPosition.Click += new EventHandler(this.btnInstallationMeterPositionUpdate_Click);
 			this.btnReSyncToPaymentGateway.Click += new EventHandler(this.BtnReSyncToPaymentGateway_Click);
-			((DataGridView)this.dgvReadingList).ReadOnly = true;
+			this.dgvReadingList.ReadOnly = true;
 			// Lets the reading grid stay usable when a looked-up row is missing.
 			this.dgvReadingList.AllowRowNotFound = true;
 			this.colTotalDay.Format(FormatHelper.Decimal[FormatHelper.DecimalType._0], DataGridViewContentAlignment.MiddleCenter);
@@ -222,7 +222,7 @@ namespace Zentalia.Customer.Interfaces
 			{
 				this.colToDate
 			});
-			((Control)this._btnExportHistory).Click += new EventHandler(this._btnExportHistory_Click);
+			this._btnExportHistory.Click += new EventHandler(this._btnExportHistory_Click);
 			this._chkViewType.CheckedChanged += new EventHandler(this._chkViewType_CheckedChanged);
 			this.cboMeterClass.SelectedIndexChanged += new EventHandler(this.cboMeterClass_SelectedIndexChanged);
 			this.__btnDConsumerSetting.Click += async delegate(object s, EventArgs evn)
@@ -319,13 +319,13 @@ namespace Zentalia.Customer.Interfaces
 			bool flag = this.InstallationModel == null;
 			if (!flag)
 			{
-				bool flag2 = ((DataGridView)this.dgvInvoice).SelectedRows.Count == 0;
+				bool flag2 = this.dgvInvoice.SelectedRows.Count == 0;
 				if (!flag2)
 				{
 					// A null invoice type counts as the enum default, so that row is rejected
 					// unless the default is Adjustment. Only Adjustment invoices may be edited
 					// here.
-					bool flag3 = ((InvoiceType?)((DataGridView)this.dgvInvoice).SelectedRows[0].Cells[this.colInvoiceType.Index].Value).GetValueOrDefault() != InvoiceType.Adjustment;
+					bool flag3 = ((InvoiceType?)this.dgvInvoice.SelectedRows[0].Cells[this.colInvoiceType.Index].Value).GetValueOrDefault() != InvoiceType.Adjustment;
 					if (flag3)
 					{
 						MsgBox.ShowInformation(Customer.Properties.Resources.MsgCanUpdateAdjustmentInvoiceOnly);
@@ -333,7 +333,7 @@ namespace Zentalia.Customer.Interfaces
 					else
 					{
 						// A null id becomes 0 and is still passed to the edit dialog.
-						long invoiceId = (long)(((DataGridView)this.dgvInvoice).SelectedRows[0].Cells[this.colInvoiceId.Name].Value ?? 0);
+						long invoiceId = (long)(this.dgvInvoice.SelectedRows[0].Cells[this.colInvoiceId.Name].Value ?? 0);
 						EditInvoiceTitleDialog editInvoiceTitleDialog = new EditInvoiceTitleDialog(invoiceId);
 						bool flag4 = editInvoiceTitleDialog.ShowDialog() == DialogResult.OK;
 						if (flag4)
@@ -373,7 +373,7 @@ namespace Zentalia.Customer.Interfaces
 		private async void _btnExportHistory_Click(object sender, EventArgs e)
 		{
 			// Export runs only when there are reading rows, so an empty file is never produced.
-			bool flag = ((DataGridView)this.dgvReadingList).Rows.Count > 0;
+			bool flag = this.dgvReadingList.Rows.Count > 0;
 			if (flag)
 			{
 				await this.dgvReadingList.ToExcelAsync(this.tabUsageHistory.Text, ShareAPI.Instance.FormalUserName);
@@ -406,7 +406,7 @@ namespace Zentalia.Customer.Interfaces
 			bool flag = base.Executing || this.dgvConsumer.Executing;
 			if (!flag)
 			{
-				bool flag2 = ((DataGridView)this.dgvConsumer).CurrentCell == null;
+				bool flag2 = this.dgvConsumer.CurrentCell == null;
 				if (!flag2)
 				{
 					// Only rows tagged with a ConsumerListModel can be resynced. Other node tags
@@ -414,7 +414,7 @@ namespace Zentalia.Customer.Interfaces
 					bool flag3 = this.dgvConsumer.CurrentNode != null;
 					if (flag3)
 					{
-						ConsumerListModel consumerListModel = ((DataGridViewBand)this.dgvConsumer.CurrentNode).Tag as ConsumerListModel;
+						ConsumerListModel consumerListModel = this.dgvConsumer.CurrentNode.Tag as ConsumerListModel;
 						bool flag4 = consumerListModel != null;
 						if (flag4)
 						{
@@ -510,17 +510,17 @@ namespace Zentalia.Customer.Interfaces
 				{
 					// This takes the first selected row, not e.RowIndex, so it relies on the click
 					// having already selected the row.
-					DataGridViewRow row = ((DataGridView)this.dgvInvoiceBond).SelectedRows[0];
+					DataGridViewRow row = this.dgvInvoiceBond.SelectedRows[0];
 					// Reverse-refund is offered only for bond rows whose reference type is
 					// Deposit. A null type hides it.
 					this.btnReverseRefundBond.Visible = (((BondRefType?)row.Cells[this.colRefType.Name].Value).GetValueOrDefault() == BondRefType.Deposit);
-					Rectangle rec = ((DataGridView)this.dgvInvoiceBond).GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, true);
+					Rectangle rec = this.dgvInvoiceBond.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, true);
 					// The menu is placed from the clicked cell's rectangle, shifted by the dialog
 					// and tab offsets, so it lines up with the right edge of the "more" column.
 					// Its vertical position follows the mouse, 12 pixels below it, not the row.
 					// For example, with the dialog Left at 100, the tab Left at 10, and a cell
 					// starting at 500 and 120 wide, X is 100 + 10 + 500 + 120 - 108 = 622.
-					this.cmsBondAction.Show(new Point(((Control)this).Left + this.tabInstallationDetail.Left + rec.Left + rec.Size.Width - 108, System.Windows.Forms.Cursor.Position.Y + 12));
+					this.cmsBondAction.Show(new Point(this.Left + this.tabInstallationDetail.Left + rec.Left + rec.Size.Width - 108, System.Windows.Forms.Cursor.Position.Y + 12));
 				}
 			}
 		}
@@ -572,16 +572,16 @@ namespace Zentalia.Customer.Interfaces
 				if (flag2)
 				{
 					this.txtSpouseName.Width = 220;
-					((Control)this.cboMaritalStatus).Visible = false;
+					this.cboMaritalStatus.Visible = false;
 					this.lblMarriedStatusAndSpouseName.Required = true;
-					((Control)this.lblMarriedStatusAndSpouseName).Text = Customer.Properties.Resources.Representative;
+					this.lblMarriedStatusAndSpouseName.Text = Customer.Properties.Resources.Representative;
 				}
 				else
 				{
 					this.txtSpouseName.Width = 155;
-					((Control)this.cboMaritalStatus).Visible = true;
+					this.cboMaritalStatus.Visible = true;
 					this.lblMarriedStatusAndSpouseName.Required = false;
-					((Control)this.lblMarriedStatusAndSpouseName).Text = Domain.Resources.MarriedStatusAndSpouseName;
+					this.lblMarriedStatusAndSpouseName.Text = Domain.Resources.MarriedStatusAndSpouseName;
 				}
 			}
 		}
