@@ -229,14 +229,12 @@ namespace Zentalia.Customer.Interfaces
 			{
 				// A null result means there is nothing to configure, so no dialog opens.
 				DigitalBillConsumer digibill = await this.PrepareDigitalBillObject();
-				bool flag = digibill != null;
-				if (flag)
+				if (digibill != null)
 				{
 					DigitalBillConsumerSettingDialog digibillModel = new DigitalBillConsumerSettingDialog(digibill);
 					// The list is refreshed even when the settings dialog is cancelled, if it
 					// reports the model changed. Saves made before a cancel are still shown.
-					bool flag2 = digibillModel.ShowDialog() == DialogResult.OK || digibillModel.IsModelChanged;
-					if (flag2)
+					if (digibillModel.ShowDialog() == DialogResult.OK || digibillModel.IsModelChanged)
 					{
 						this.ModelChanged = true;
 						await this.searchDigitalBillConsumer();
@@ -260,8 +258,7 @@ namespace Zentalia.Customer.Interfaces
 		{
 			// Does nothing when no installation is selected. The same guard is used by the other
 			// installation actions.
-			bool flag = this.InstallationModel != null;
-			if (flag)
+			if (this.InstallationModel != null)
 			{
 				var installationParam = new
 				{
@@ -316,17 +313,14 @@ namespace Zentalia.Customer.Interfaces
 		}
 		private async void btnUpdate_Click(object sender, EventArgs e)
 		{
-			bool flag = this.InstallationModel == null;
-			if (!flag)
+			if (this.InstallationModel != null)
 			{
-				bool flag2 = this.dgvInvoice.SelectedRows.Count == 0;
-				if (!flag2)
+				if (this.dgvInvoice.SelectedRows.Count != 0)
 				{
 					// A null invoice type counts as the enum default, so that row is rejected
 					// unless the default is Adjustment. Only Adjustment invoices may be edited
 					// here.
-					bool flag3 = ((InvoiceType?)this.dgvInvoice.SelectedRows[0].Cells[this.colInvoiceType.Index].Value).GetValueOrDefault() != InvoiceType.Adjustment;
-					if (flag3)
+					if (((InvoiceType?)this.dgvInvoice.SelectedRows[0].Cells[this.colInvoiceType.Index].Value).GetValueOrDefault() != InvoiceType.Adjustment)
 					{
 						MsgBox.ShowInformation(Customer.Properties.Resources.MsgCanUpdateAdjustmentInvoiceOnly);
 					}
@@ -335,8 +329,7 @@ namespace Zentalia.Customer.Interfaces
 						// A null id becomes 0 and is still passed to the edit dialog.
 						long invoiceId = (long)(this.dgvInvoice.SelectedRows[0].Cells[this.colInvoiceId.Name].Value ?? 0);
 						EditInvoiceTitleDialog editInvoiceTitleDialog = new EditInvoiceTitleDialog(invoiceId);
-						bool flag4 = editInvoiceTitleDialog.ShowDialog() == DialogResult.OK;
-						if (flag4)
+						if (editInvoiceTitleDialog.ShowDialog() == DialogResult.OK)
 						{
 							// Only the invoice list is reloaded after a title edit. The
 							// installation itself is left as it is.
@@ -348,12 +341,10 @@ namespace Zentalia.Customer.Interfaces
 		}
 		private void btnChangeBranch_Click(object sender, EventArgs e)
 		{
-			bool flag = this.InstallationModel == null;
-			if (!flag)
+			if (this.InstallationModel != null)
 			{
 				InstallationChangeBranchDialog dialog = new InstallationChangeBranchDialog(this.InstallationModel, null);
-				bool flag2 = dialog.ShowDialog() == DialogResult.OK;
-				if (flag2)
+				if (dialog.ShowDialog() == DialogResult.OK)
 				{
 					// Reloads on the same detail tab so the user keeps their place after the
 					// branch change.
@@ -363,8 +354,7 @@ namespace Zentalia.Customer.Interfaces
 		}
 		private void btnBondCertificate_Click(object sender, EventArgs e)
 		{
-			bool flag = this.InstallationModel != null;
-			if (flag)
+			if (this.InstallationModel != null)
 			{
 				BondCertificateDialogReport reportViewer = new BondCertificateDialogReport(this.InstallationModel.Id, this.InstallationModel.ConsumerId);
 				reportViewer.ShowDialog();
@@ -373,8 +363,7 @@ namespace Zentalia.Customer.Interfaces
 		private async void _btnExportHistory_Click(object sender, EventArgs e)
 		{
 			// Export runs only when there are reading rows, so an empty file is never produced.
-			bool flag = this.dgvReadingList.Rows.Count > 0;
-			if (flag)
+			if (this.dgvReadingList.Rows.Count > 0)
 			{
 				await this.dgvReadingList.ToExcelAsync(this.tabUsageHistory.Text, ShareAPI.Instance.FormalUserName);
 			}
@@ -385,12 +374,10 @@ namespace Zentalia.Customer.Interfaces
 		}
 		private void btnTransferIN_Click(object sender, EventArgs e)
 		{
-			bool flag = this.InstallationModel != null;
-			if (flag)
+			if (this.InstallationModel != null)
 			{
 				InstallationTransferDialog dialog = new InstallationTransferDialog(new InstallationCustomerChange(), this.InstallationModel);
-				bool flag2 = dialog.ShowDialog() == DialogResult.OK;
-				if (flag2)
+				if (dialog.ShowDialog() == DialogResult.OK)
 				{
 					this.ModelChanged = true;
 					// After a transfer the record belongs elsewhere, so this dialog closes with
@@ -403,20 +390,16 @@ namespace Zentalia.Customer.Interfaces
 		{
 			// This ignores clicks while the dialog or the consumer grid is already busy, so only
 			// one resync runs at a time.
-			bool flag = base.Executing || this.dgvConsumer.Executing;
-			if (!flag)
+			if (!base.Executing && !this.dgvConsumer.Executing)
 			{
-				bool flag2 = this.dgvConsumer.CurrentCell == null;
-				if (!flag2)
+				if (this.dgvConsumer.CurrentCell != null)
 				{
 					// Only rows tagged with a ConsumerListModel can be resynced. Other node tags
 					// fall through with no message.
-					bool flag3 = this.dgvConsumer.CurrentNode != null;
-					if (flag3)
+					if (this.dgvConsumer.CurrentNode != null)
 					{
 						ConsumerListModel consumerListModel = this.dgvConsumer.CurrentNode.Tag as ConsumerListModel;
-						bool flag4 = consumerListModel != null;
-						if (flag4)
+						if (consumerListModel != null)
 						{
 							ReSyncPaymentGatewayParam param = new ReSyncPaymentGatewayParam
 							{
@@ -450,8 +433,7 @@ namespace Zentalia.Customer.Interfaces
 		{
 			// Skips the search while no meter status is selected. A null value would otherwise
 			// search with status 0.
-			bool flag = !Validator.IsSelected(this.cboMeterStatus, TabAlignment.Right);
-			if (!flag)
+			if (Validator.IsSelected(this.cboMeterStatus, TabAlignment.Right))
 			{
 				// A null selected value is passed as status 0.
 				await this.searchInstallatioMeter((int)(this.cboMeterStatus.SelectedValue ?? 0));
@@ -471,12 +453,10 @@ namespace Zentalia.Customer.Interfaces
 		/// </summary>
 		private void lockUnlockBilling(InstallationBilling installationBilling)
 		{
-			bool flag = this.InstallationModel != null;
-			if (flag)
+			if (this.InstallationModel != null)
 			{
 				InstallationLockUnLockBillingDialog dialog = new InstallationLockUnLockBillingDialog(this.InstallationModel, installationBilling);
-				bool flag2 = dialog.ShowDialog() == DialogResult.OK;
-				if (flag2)
+				if (dialog.ShowDialog() == DialogResult.OK)
 				{
 					this.reloadInstallation(this.InstallationModel.Id, this.tabInstallationDetail.SelectedTab);
 				}
@@ -485,13 +465,11 @@ namespace Zentalia.Customer.Interfaces
 		private void dgvMeter_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
 			// Row index -1 is the header row, so header clicks are ignored.
-			bool flag = e.RowIndex == -1;
-			if (!flag)
+			if (e.RowIndex != -1)
 			{
 				// Only the last-reading column opens the reading log, and only when an
 				// installation is loaded.
-				bool flag2 = this.InstallationModel != null && e.ColumnIndex == this.colLastReading.Index;
-				if (flag2)
+				if (this.InstallationModel != null && e.ColumnIndex == this.colLastReading.Index)
 				{
 					ReadingLogDialog readingLogDialog = new ReadingLogDialog(this.InstallationModel);
 					readingLogDialog.ShowDialog();
@@ -500,13 +478,11 @@ namespace Zentalia.Customer.Interfaces
 		}
 		private void dgvInvoiceBond_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
-			bool flag = e.RowIndex == -1;
-			if (!flag)
+			if (e.RowIndex != -1)
 			{
 				// The bond action menu also needs AuthKey._364. Without it, clicks on the "more"
 				// column do nothing.
-				bool flag2 = e.ColumnIndex == this.colMore_.Index && ShareAPI.Instance.IsAuthorized(AuthKey._364);
-				if (flag2)
+				if (e.ColumnIndex == this.colMore_.Index && ShareAPI.Instance.IsAuthorized(AuthKey._364))
 				{
 					// This takes the first selected row, not e.RowIndex, so it relies on the click
 					// having already selected the row.
@@ -532,25 +508,22 @@ namespace Zentalia.Customer.Interfaces
 		}
 		private async void cboTitle_SelectedValueChanged(object sender, EventArgs e)
 		{
-			bool flag = this.cboTitle.SelectedValue != null;
-			if (flag)
+			if (this.cboTitle.SelectedValue != null)
 			{
 				// Title value 9 selects identification lookup value 5, and every other title
 				// selects 1.
 				int identification = ((int)this.cboTitle.SelectedValue != 9) ? 1 : 5;
 				// The lookup runs off the UI thread. If RunAsync returns false, the identification
 				// controls are left as they were.
-				bool flag2 = !(await IAsyncTaskExt.RunAsync<bool>(this, delegate()
+				if (await IAsyncTaskExt.RunAsync<bool>(this, delegate()
 				{
 					this._lookup[LookupType.IdentificationType] = LookupAPI.Instance.FindByValue(LookupType.IdentificationType, identification);
 					return true;
-				}, false, false, null, null, null));
-				if (!flag2)
+				}, false, false, null, null, null))
 				{
 					this.initIdentification();
 					this.cboIdentificationType.SetValue(this._lookup[LookupType.IdentificationType]);
-					bool flag3 = this.cboMaritalStatus.SelectedValue != null;
-					if (flag3)
+					if (this.cboMaritalStatus.SelectedValue != null)
 					{
 						// Rechecks the spouse-name requirement, because the title change may have
 						// hidden or shown the marital status box.
@@ -562,14 +535,12 @@ namespace Zentalia.Customer.Interfaces
 		private void initIdentification()
 		{
 			// With no title selected, the layout is left unchanged.
-			bool flag = this.cboTitle.SelectedValue == null;
-			if (!flag)
+			if (this.cboTitle.SelectedValue != null)
 			{
 				// For title value 9, marital status is hidden and the spouse-name box widens into
 				// its space. That label becomes a required Representative field. Any other title
 				// restores the box and makes the field optional.
-				bool flag2 = (int)this.cboTitle.SelectedValue == 9;
-				if (flag2)
+				if ((int)this.cboTitle.SelectedValue == 9)
 				{
 					this.txtSpouseName.Width = 220;
 					this.cboMaritalStatus.Visible = false;
