@@ -597,9 +597,7 @@ namespace Zentalia.Billing.Interfaces
             // DialogResult after it completes.
             var model = await this.btnSave.RunAsync(() =>
             {
-                var installation = InstallationAPI.Instance.BatchUpdateInBillingCycle(Model);
-
-                return installation;
+                return InstallationAPI.Instance.BatchUpdateInBillingCycle(Model);
             });
 
             // A null result leaves the dialog open, so the user can try again.

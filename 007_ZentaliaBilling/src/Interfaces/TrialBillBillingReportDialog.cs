@@ -115,9 +115,7 @@ namespace Zentalia.Billing.Interfaces
 
 		public bool InValid()
 		{
-			var valid = false;
-
-			return valid;
+			return false;
 		}
 
 		public void Save()

@@ -44,8 +44,7 @@ namespace Zentalia.Billing.Logics
             var request = new RestRequest(PATH, RestSharp.Method.PUT);
             request.AddParameter("Id", billingCycleId, ParameterType.UrlSegment);
             request.AddJsonBody(unlinkModel);
-            var result = ExecuteRequest<BillingSchedule>(request);
-            return result;
+            return ExecuteRequest<BillingSchedule>(request);
         }
         public BillingSchedule LinkSchedule(int billingCycleId, LinkBillingScheduleModel linkModel)
         {
@@ -53,8 +52,7 @@ namespace Zentalia.Billing.Logics
             var request = new RestRequest(PATH, RestSharp.Method.PUT);
             request.AddParameter("Id", billingCycleId, ParameterType.UrlSegment);
             request.AddJsonBody(linkModel);
-            var result = ExecuteRequest<BillingSchedule>(request);
-            return result;
+            return ExecuteRequest<BillingSchedule>(request);
         }
         public BillingSchedule AddSchedule(int billingCycleId, BillingSchedule schedule)
         {
@@ -62,8 +60,7 @@ namespace Zentalia.Billing.Logics
             var request = new RestRequest(PATH, RestSharp.Method.POST);
             request.AddParameter("Id", billingCycleId, ParameterType.UrlSegment);
             request.AddJsonBody(schedule);
-            var result = ExecuteRequest<BillingSchedule>(request);
-            return result;
+            return ExecuteRequest<BillingSchedule>(request);
         }
         /// <summary>
         /// Sends a DELETE that carries a JSON body naming the schedule to remove.
@@ -74,8 +71,7 @@ namespace Zentalia.Billing.Logics
             var request = new RestRequest(PATH, Method.DELETE);
             request.AddParameter("Id", billingCycleId, ParameterType.UrlSegment);
             request.AddJsonBody(schedule);
-            var result = ExecuteRequest<BillingSchedule>(request);
-            return result;
+            return ExecuteRequest<BillingSchedule>(request);
         }
 
         /// <summary>
@@ -86,8 +82,7 @@ namespace Zentalia.Billing.Logics
             var PATH = resource + "/GetNextDate/{BillingCycleGroupId}";
             var request = new RestRequest(PATH, Method.GET);
             request.AddParameter("BillingCycleGroupId", billingCycleGroupId, ParameterType.UrlSegment);
-            var result = ExecuteRequest<DateTime>(request);
-            return result;
+            return ExecuteRequest<DateTime>(request);
         }
         public BillingSchedule UpdateSchedule(int billingCycleId, BillingSchedule schedule)
         {
@@ -95,8 +90,7 @@ namespace Zentalia.Billing.Logics
             var request = new RestRequest(PATH, Method.PUT);
             request.AddParameter("Id", billingCycleId, ParameterType.UrlSegment);
             request.AddJsonBody(schedule);
-            var result = ExecuteRequest<BillingSchedule>(request);
-            return result;
+            return ExecuteRequest<BillingSchedule>(request);
         }
         #endregion
 
@@ -151,8 +145,7 @@ namespace Zentalia.Billing.Logics
             var PATH = resource + "/BillingCycleChangedInstallation";
             var request = new RestRequest(PATH, Method.POST);
             request.AddJsonBody(search);
-            var result = ExecuteRequest<List<BillingCycleChangedInstallationListModel>>(request);
-            return result;
+            return ExecuteRequest<List<BillingCycleChangedInstallationListModel>>(request);
         }
         #endregion
         #region ReportDetail
@@ -237,8 +230,7 @@ namespace Zentalia.Billing.Logics
             var PATH = resource + "/InstallationList";
             var request = new RestRequest(PATH, Method.POST);
             request.AddJsonBody(search);
-            var result = ExecuteRequest<List<InstallationListModel>>(request);
-            return result;
+            return ExecuteRequest<List<InstallationListModel>>(request);
         }
         public BillingCycleInstallationsSummaryBaseModel BillingCycleInstallationSummary(BillingCycleInstallationSummaryReportSearch search)
         {
@@ -247,8 +239,7 @@ namespace Zentalia.Billing.Logics
             var PATH = resource + "/InstalltionSummary";
             var request = new RestRequest(PATH, Method.POST);
             request.AddJsonBody(search);
-            var result = ExecuteRequest<BillingCycleInstallationsSummaryBaseModel>(request);
-            return result;
+            return ExecuteRequest<BillingCycleInstallationsSummaryBaseModel>(request);
         }
 
         /// <summary>

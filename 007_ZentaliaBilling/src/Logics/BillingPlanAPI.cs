@@ -41,8 +41,7 @@ namespace Zentalia.Billing.Logics
             var request = new RestRequest(PATH, Method.POST);
             request.Timeout = (int)TimeSpan.FromMinutes(10).TotalMilliseconds;
             request.AddJsonBody(entity);
-            var result = ExecuteRequest<BillingPlan>(request);
-            return result;
+            return ExecuteRequest<BillingPlan>(request);
         }
         #endregion
         #region BillingPlanDetail

@@ -43,8 +43,7 @@ namespace Zentalia.Billing.Logics
             var PATH = resource + "/IssueInstallation/{BillingCycleId}";
             var request = new RestRequest(PATH, Method.GET);
             request.AddParameter("BillingCycleId", billingCycleId, ParameterType.UrlSegment);
-            var result = ExecuteRequest<List<InstallationListModel>>(request);
-            return result;
+            return ExecuteRequest<List<InstallationListModel>>(request);
         }
         #endregion
 
@@ -83,8 +82,7 @@ namespace Zentalia.Billing.Logics
             var PATH = resource + "/BillingInstallation";
             var request = new RestRequest(PATH, Method.POST);
             request.AddJsonBody(param);
-            var result = ExecuteRequest<List<BillingInstallationListModel>>(request);
-            return result;
+            return ExecuteRequest<List<BillingInstallationListModel>>(request);
         }
 
         /// <summary>

@@ -197,8 +197,7 @@ namespace Zentalia.Company.Interfaces
                 }
             }
 
-            var hasError = cells.Any(cell => !string.IsNullOrEmpty(cell.ErrorText));
-            return hasError;
+            return cells.Any(cell => !string.IsNullOrEmpty(cell.ErrorText));
         }
 
         public void Read()
