@@ -302,7 +302,7 @@ namespace Zentalia.Company.Interfaces
                     {
                         dgvDefaultBntAcc.Rows.Add(x.Id, _currencies.FirstOrDefault(y => y.Id == x.Id).Code,
                             Model.CompanySetting.DefaultBondAccounts.ContainsKey(x.Id) ? (int?)Model.CompanySetting.DefaultBondAccounts[x.Id] : null,
-                            Model.CompanySetting.DefaultBondAccounts.ContainsKey(x.Id) ? (object)_accountItems.FirstOrDefault(y => y.Id == Model.CompanySetting.DefaultBondAccounts[x.Id]) : null);
+                            Model.CompanySetting.DefaultBondAccounts.ContainsKey(x.Id) ? _accountItems.FirstOrDefault(y => y.Id == Model.CompanySetting.DefaultBondAccounts[x.Id]) : null);
                     });
                 }
 
@@ -326,7 +326,7 @@ namespace Zentalia.Company.Interfaces
                     {
                         dgvDefaultConnectionFeeAcc.Rows.Add(x.Id, _currencies.FirstOrDefault(y => y.Id == x.Id).Code,
                             Model.CompanySetting.DefaultConnectionFeeAccounts.ContainsKey(x.Id) ? (int?)Model.CompanySetting.DefaultConnectionFeeAccounts[x.Id] : null,
-                            Model.CompanySetting.DefaultConnectionFeeAccounts.ContainsKey(x.Id) ? (object)_accountItems.FirstOrDefault(y => y.Id == Model.CompanySetting.DefaultConnectionFeeAccounts[x.Id]) : null);
+                            Model.CompanySetting.DefaultConnectionFeeAccounts.ContainsKey(x.Id) ? _accountItems.FirstOrDefault(y => y.Id == Model.CompanySetting.DefaultConnectionFeeAccounts[x.Id]) : null);
                     });
                 }
             }
