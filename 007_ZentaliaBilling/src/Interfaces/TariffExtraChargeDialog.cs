@@ -205,7 +205,7 @@ namespace Zentalia.Billing.Interfaces
         {
             // The range is only checked for a non-zero parameter. Equal bounds pass, because only
             // To < From fails: 0 to 1000 and 5 to 5 pass, 500 to 100 fails.
-            if ((ParamTariff)cboTariffParam.SelectedValue != 0)
+            if ((ParamTariff)cboTariffParam.SelectedValue != ParamTariff.None)
             {
                 panelParam.HideValidation();
                 if (!Validator.IsNumeric(txtParamFrom.Text))
