@@ -340,7 +340,7 @@ namespace Zentalia.Customer.Interfaces {
                         var format = FormatHelper.Decimal[FormatHelper.DecimalType.DefaultPrecision];
                         // An upper bound equal to that sentinel is shown as the unlimited label
                         // instead of the number, for example "500 - Unlimited".
-                        var rateRange = tariffDetail.StartQty.ToString(format) + " - " + (tariffDetail.EndQty == 10000000000000m ? Zentalia.Domain.Resources.Unlimited : tariffDetail.EndQty.ToString(format));
+                        var rateRange = tariffDetail.StartQty.ToString(format) + " - " + (tariffDetail.EndQty == Consts.MAX_READING ? Zentalia.Domain.Resources.Unlimited : tariffDetail.EndQty.ToString(format));
                         tariffDetailDropDown.Code = tariffDetailDropDown.Name = rateRange;
                         tariffDetailDropDownItem.Add(tariffDetailDropDown);
                         // The cell holds a single-item list so the combo shows the current tier
@@ -369,8 +369,8 @@ namespace Zentalia.Customer.Interfaces {
                         // the editor appears, with the same range label used at bind time.
                         colTariffDetail.DataSourceFn = p => TariffAPI.Instance.GetTariffDetails(iAdj.TariffId).Select(x => new DropDownItemModel() {
                             Id = x.Id,
-                            Code = x.StartQty.ToString(format) + " - " + (x.EndQty == 10000000000000m ? Zentalia.Domain.Resources.Unlimited : x.EndQty.ToString(format)),
-                            Name = x.StartQty.ToString(format) + " - " + (x.EndQty == 10000000000000m ? Zentalia.Domain.Resources.Unlimited : x.EndQty.ToString(format)),
+                            Code = x.StartQty.ToString(format) + " - " + (x.EndQty == Consts.MAX_READING ? Zentalia.Domain.Resources.Unlimited : x.EndQty.ToString(format)),
+                            Name = x.StartQty.ToString(format) + " - " + (x.EndQty == Consts.MAX_READING ? Zentalia.Domain.Resources.Unlimited : x.EndQty.ToString(format)),
                             ItemObject = x,
                         }).ToList();
                         colTariffDetail.SearchParamFn = () => new BasicSearchModel();

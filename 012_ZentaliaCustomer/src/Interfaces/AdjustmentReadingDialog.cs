@@ -331,10 +331,10 @@ namespace Zentalia.Customer.Interfaces {
 							List<DropDownItemModel> list = new List<DropDownItemModel>();
 							var model = det.ToDropDownItemModel();
 							var format = FormatHelper.Decimal[FormatHelper.DecimalType.SlabStep];
-							// 10000000000000m is compared as the open-ended top slab and shown as
-							// the Unlimited text instead of a number; the same literal is used in
-							// the drop-down builder below, so both must change together.
-							var name = det.StartQty.ToString(format) + " - " + (det.EndQty == 10000000000000m ? Zentalia.Domain.Resources.Unlimited : det.EndQty.ToString(format));
+							// Consts.MAX_READING is compared as the open-ended top slab and shown
+							// as the Unlimited text instead of a number, here and in the drop-down
+							// builder below.
+							var name = det.StartQty.ToString(format) + " - " + (det.EndQty == Consts.MAX_READING ? Zentalia.Domain.Resources.Unlimited : det.EndQty.ToString(format));
 							model.Code = name;
 							model.Name = name;
 							list.Add(model);
@@ -364,8 +364,8 @@ namespace Zentalia.Customer.Interfaces {
 						var data = Zentalia.Base.Logics.TBaseAPILogic<Zentalia.Domain.Models.Tariff, int, TariffAPI>.Instance.GetTariffDetails(iAdj.TariffId);
 						return data.Select(x => new DropDownItemModel {
 							Id = x.Id,
-							Code = x.StartQty.ToString(format) + " - " + (x.EndQty == 10000000000000m ? Zentalia.Domain.Resources.Unlimited : x.EndQty.ToString(format)),
-							Name = x.StartQty.ToString(format) + " - " + (x.EndQty == 10000000000000m ? Zentalia.Domain.Resources.Unlimited : x.EndQty.ToString(format)),
+							Code = x.StartQty.ToString(format) + " - " + (x.EndQty == Consts.MAX_READING ? Zentalia.Domain.Resources.Unlimited : x.EndQty.ToString(format)),
+							Name = x.StartQty.ToString(format) + " - " + (x.EndQty == Consts.MAX_READING ? Zentalia.Domain.Resources.Unlimited : x.EndQty.ToString(format)),
 							ItemObject = x
 						}).ToList();
 					};
