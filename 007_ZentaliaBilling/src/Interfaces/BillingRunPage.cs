@@ -561,8 +561,7 @@ namespace Zentalia.Billing.Interfaces
             // Otherwise every run is already open and the loop below collapses them all, unless
             // the call came from the export.
             var nodes = dgv.Nodes.Where(x => x.Level == 1).Where(x => !x.IsExpanded).ToList();
-            var alls = nodes.Any();
-            if (alls) // expand all
+            if (nodes.Any()) // expand all
             {
                 nodes.ForEach(x => x.Expand());
             }

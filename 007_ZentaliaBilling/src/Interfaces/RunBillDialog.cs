@@ -105,8 +105,7 @@ namespace Zentalia.Billing.Interfaces
 
             if (e.ColumnIndex == colPayDate.Index)
             {
-                var LastBilling = dgv.Rows[e.RowIndex].Tag;
-                if (LastBilling is BillingListModel billing)
+                if (dgv.Rows[e.RowIndex].Tag is BillingListModel billing)
                 {
                     var row = dgv.Rows[e.RowIndex];
                     var cell = row.Cells[colWorkingDayDuringPayDateAndDueDate.Name];
