@@ -681,16 +681,16 @@ namespace Zentalia.Billing.Interfaces
             this._chkAll.CheckState = CheckState.Unchecked;
             if (this.DigitalBillNotificationResponse != null)
             {
-                var t1 = Zentalia.Component.Helpers.FormatHelper.DateTime[FormatHelper.DateTimeType.ShortDateTime];
+                var dateTimeFormat = Zentalia.Component.Helpers.FormatHelper.DateTime[FormatHelper.DateTimeType.ShortDateTime];
                 // Built from the server-supplied StuckDuration and StuckCompareDateTime, so it
                 // changes with each response.
-                this._lblDesclaimer.Text = $"គណនីទទួលសារដែលមានស្ថានភាពបរាជ័យ ឫ កំពុងដំណើរការលើសពី {this.DigitalBillNotificationResponse.StuckDuration} ម៉ោងត្រូវចាត់ទុកថាគាំង," + "ទិន្នន័យប្រៀបធៀបចាប់ពី " + this.DigitalBillNotificationResponse.StuckCompareDateTime.ToString(t1) + " ថយក្រោយ";
-                var t2 = Zentalia.Component.Helpers.FormatHelper.Decimal[FormatHelper.DecimalType.Integer];
+                this._lblDesclaimer.Text = $"គណនីទទួលសារដែលមានស្ថានភាពបរាជ័យ ឫ កំពុងដំណើរការលើសពី {this.DigitalBillNotificationResponse.StuckDuration} ម៉ោងត្រូវចាត់ទុកថាគាំង," + "ទិន្នន័យប្រៀបធៀបចាប់ពី " + this.DigitalBillNotificationResponse.StuckCompareDateTime.ToString(dateTimeFormat) + " ថយក្រោយ";
+                var integerFormat = Zentalia.Component.Helpers.FormatHelper.Decimal[FormatHelper.DecimalType.Integer];
                 // Reads as empty when the response has no list, so the totals show 0 rather than
                 // failing.
                 var notifications = this.DigitalBillNotificationResponse?.DigitalBillNotifications ?? new List<DigitalBillNotificationListModel>();
-                var totalInstallation = notifications.Select(x => x.InstallationId).Distinct().Count().ToString(t2);
-                var totalInvoice = notifications.Select(x => x.InvoiceId).Distinct().Count().ToString(t2);
+                var totalInstallation = notifications.Select(x => x.InstallationId).Distinct().Count().ToString(integerFormat);
+                var totalInvoice = notifications.Select(x => x.InvoiceId).Distinct().Count().ToString(integerFormat);
                 this._lblDescription.Text = $"{Resources.Channel}: {string.Join(", ", this.DigitalBillNotificationResponse?.RequireChannels?.Select(x => x.Name).ToList() ?? new List<string>())}; {Properties.Resources.TotalInstallation_Short}: {totalInstallation}, {Properties.Resources.TotalInvoice_Short}: {totalInvoice}";
                 if (notifications.Any())
                 {

@@ -19,25 +19,25 @@ namespace Zentalia.Billing.Reports.ReportModels
 
             var formatString = FormatHelper.Decimal[FormatHelper.DecimalType.Empty4];
 
-            var tmp1 = BillingCycles.Sum(x => x.TotalInstallation);
+            var totalInstallation = BillingCycles.Sum(x => x.TotalInstallation);
 
             // Every total that sums to zero shows as "-", matching the per-cycle rows below.
-            BillingCycleTotalInstallationString = tmp1 == decimal.Zero ? "-" : tmp1.ToString(formatString);
+            BillingCycleTotalInstallationString = totalInstallation == decimal.Zero ? "-" : totalInstallation.ToString(formatString);
 
-            var tmp2 = BillingCycles.Sum(x => x.TotalInvoice);
-            BillingCycleTotalInvoiceString = tmp2 == decimal.Zero ? "-" : tmp2.ToString(formatString);
+            var totalInvoice = BillingCycles.Sum(x => x.TotalInvoice);
+            BillingCycleTotalInvoiceString = totalInvoice == decimal.Zero ? "-" : totalInvoice.ToString(formatString);
 
-            var tmp3 = BillingCycles.Sum(x => x.TotalConsumption1);
-            BillingCycleTotalConsumption1String = tmp3 == decimal.Zero ? "-" : tmp3.ToString(formatString);
+            var totalConsumption1 = BillingCycles.Sum(x => x.TotalConsumption1);
+            BillingCycleTotalConsumption1String = totalConsumption1 == decimal.Zero ? "-" : totalConsumption1.ToString(formatString);
 
-            var tmp4 = BillingCycles.Sum(x => x.TotalConsumption2);
-            BillingCycleTotalConsumption2String = tmp4 == decimal.Zero ? "-" : tmp4.ToString(formatString);
+            var totalConsumption2 = BillingCycles.Sum(x => x.TotalConsumption2);
+            BillingCycleTotalConsumption2String = totalConsumption2 == decimal.Zero ? "-" : totalConsumption2.ToString(formatString);
   
-            var tmp5 = BillingCycles.Sum(x => x.ZeroConsumptionInvoices);
-            BillingCycleZeroConsumptionInvoicesString = tmp5 == decimal.Zero ? "-" : tmp5.ToString(formatString);
+            var zeroConsumptionInvoices = BillingCycles.Sum(x => x.ZeroConsumptionInvoices);
+            BillingCycleZeroConsumptionInvoicesString = zeroConsumptionInvoices == decimal.Zero ? "-" : zeroConsumptionInvoices.ToString(formatString);
 
-            var tmp6 = BillingCycles.Sum(x => x.ZeroAmountInvoices);
-            BillingCycleZeroAmountInvoicesString = tmp6 == decimal.Zero ? "-" : tmp6.ToString(formatString);
+            var zeroAmountInvoices = BillingCycles.Sum(x => x.ZeroAmountInvoices);
+            BillingCycleZeroAmountInvoicesString = zeroAmountInvoices == decimal.Zero ? "-" : zeroAmountInvoices.ToString(formatString);
 
 
         }
