@@ -125,7 +125,6 @@ namespace Zentalia.Customer.Interfaces
         {
             if (e.RowIndex == -1 || InstallationModel == null) return;
 
-            // CRM installation reverse issue
             foreach (var obj in cmsAction.Items.OfType<ToolStripItem>().Where(x => x.Name != "btnPrint"))
             {
                 // Branch membership depends only on the installation, not on the menu item, so
