@@ -254,10 +254,10 @@ namespace Zentalia.Billing.Interfaces
             {
                 Model.UseDefault = true;
             }
-            var boo = (bool)Model.UseDefault;
-            if (boo)
+            var useDefault = Model.UseDefault;
+            if (useDefault)
             {
-                Model.UseDefault = boo;
+                Model.UseDefault = useDefault;
                 Model.BillerId = _billerMap.BillerId;
                 Model.BaseUrl = txtBaseUrl.Text;
                 Model.MapString = _billerMap.MapString;
@@ -268,7 +268,7 @@ namespace Zentalia.Billing.Interfaces
                 Model.BaseUrl = txtBaseUrl.Text;
                 // With no map saved yet, the first one is the biller's own (as in ViewChangeLog).
                 Model.BillerId = _billerMap?.BillerId ?? Consts.BILLGATEWAY_BILLER_ID;
-                Model.UseDefault = boo;
+                Model.UseDefault = useDefault;
 
             }
         }

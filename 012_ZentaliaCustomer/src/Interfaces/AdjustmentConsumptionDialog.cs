@@ -411,7 +411,7 @@ namespace Zentalia.Customer.Interfaces {
                            this._tariffDetails.Add(tariffDetail);
                             adjustLine.AccountItemId = tariffDetail.AccountItemId;
                             adjustLine.ItemName = tariffDetail.AccountItem?.ToString();
-                            adjustLine.Amount = adjustLine.Reading * (decimal)tariffDetail.Rate;
+                            adjustLine.Amount = adjustLine.Reading * tariffDetail.Rate;
                             row.Cells[colAmount.Name].Value = adjustLine.Amount;
                              row.Cells[colAccountItem.Name].Value = tariffDetail.AccountItem?.ToString();
                         }
