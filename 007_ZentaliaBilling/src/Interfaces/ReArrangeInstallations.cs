@@ -319,15 +319,11 @@ namespace Zentalia.Billing.Interfaces
                 {
                     if (e.ColumnIndex == colReadingPosition.Index)
                     {
-                        string _readingPostion = (_dgvRow.Cells[colReadingPosition.Name].Value ?? "").ToString();
-                        int _readingPostionInt = Parse.ToInt(_readingPostion);
-                        _dgvRow.Cells[colReadingPosition.Name].Value = _readingPostionInt;
+                        _dgvRow.Cells[colReadingPosition.Name].Value = Parse.ToInt((_dgvRow.Cells[colReadingPosition.Name].Value ?? "").ToString());
                     }
                     if (e.ColumnIndex == colPrintingPosition.Index)
                     {
-                        string _printingPostion = (_dgvRow.Cells[colPrintingPosition.Name].Value ?? "").ToString();
-                        int _printingPostionInt = Parse.ToInt(_printingPostion);
-                        _dgvRow.Cells[colPrintingPosition.Name].Value = _printingPostionInt;
+                        _dgvRow.Cells[colPrintingPosition.Name].Value = Parse.ToInt((_dgvRow.Cells[colPrintingPosition.Name].Value ?? "").ToString());
                     }
                 }
             }
@@ -409,8 +405,7 @@ namespace Zentalia.Billing.Interfaces
         {
             dgvInstallation.Columns.OfType<DataGridViewColumn>().ToList().ForEach(x =>
             {
-                var _withd = x.Width;
-                x.MinimumWidth = _withd;
+                x.MinimumWidth = x.Width;
                 x.SortMode = DataGridViewColumnSortMode.Programmatic;
             });
             dgvInstallation.EditColumnIcon(Resources.switch_vertical_orientation_arrows, column);

@@ -271,8 +271,7 @@ namespace Zentalia.Customer.Interfaces {
 					// amount when a slab is known.
 					if (string.IsNullOrEmpty(txtConsumption.Text) || Validator.IsNumeric(txtConsumption.Text)) {
 						var currentRow = dgv.CurrentRow;
-						var obj = currentRow.DataBoundItem;
-						var iAdj = obj as InvoiceAdjustLineModel;
+						var iAdj = currentRow.DataBoundItem as InvoiceAdjustLineModel;
 						if (iAdj != null) {
 							decimal reading = 0;
 							if (!string.IsNullOrEmpty(txtConsumption.Text)) {
@@ -315,8 +314,7 @@ namespace Zentalia.Customer.Interfaces {
 			// for account item, tariff code or amount.
 			if (e.ListChangedType == ListChangedType.Reset) {
 				foreach (var row in dgv.Rows.OfType<DataGridViewRow>().Where(x => !x.IsNewRow)) {
-					var obj = row.DataBoundItem;
-					var iAdj = obj as InvoiceAdjustLineModel;
+					var iAdj = row.DataBoundItem as InvoiceAdjustLineModel;
 					if (iAdj != null) {
 						var tariff = _tariffs.FirstOrDefault(x => x.Id == iAdj.TariffId);
 						var item = _accountItems.FirstOrDefault(x => x.Id == iAdj.AccountItemId);
