@@ -347,8 +347,7 @@ namespace Zentalia.Customer.Interfaces
             {
                 foreach (var row in this.dgv.Rows.OfType<DataGridViewRow>().Where(x => !x.IsNewRow))
                 {
-                    var dataBoundItem = row.DataBoundItem;
-                    var invoiceAdjustLine = dataBoundItem as InvoiceAdjustLineModel;
+                    var invoiceAdjustLine = row.DataBoundItem as InvoiceAdjustLineModel;
                     if (invoiceAdjustLine != null)
                     {
                         // Lines without an account item (id 0) are left blank so validation can

@@ -138,8 +138,7 @@ namespace Zentalia.Customer.Interfaces
 
             foreach (var row in dgv.Rows.OfType<DataGridViewRow>())
             {
-                var item = row.DataBoundItem;
-                var line = item as InvoiceAdjustLineModel;
+                var line = row.DataBoundItem as InvoiceAdjustLineModel;
                 if (line == null) continue;
 
                 // Id 0 means the line has no account, so the code cell stays empty and the name

@@ -812,8 +812,7 @@ namespace Zentalia.Customer.Interfaces
 
         private void removeRegisterLine()
         {
-            object b = this.dgvMeter.CurrentRow?.DataBoundItem;
-            InstallationMeterEditingModel im = (b as InstallationMeterEditingModel);
+            InstallationMeterEditingModel im = this.dgvMeter.CurrentRow?.DataBoundItem as InstallationMeterEditingModel;
             if (im != null)
             {
                 // Rows are matched on `MeterId`, so all registers of one meter leave the grid as a

@@ -308,8 +308,7 @@ namespace Zentalia.Customer.Interfaces
                 {
                     foreach (DataGridViewRow row in dgv.Rows)
                     {
-                        object obj = row.DataBoundItem;
-                        var reading = obj as Reading;
+                        var reading = row.DataBoundItem as Reading;
                         if (reading != null)
                         {
                             // A result applies only when both the meter id and the reading id

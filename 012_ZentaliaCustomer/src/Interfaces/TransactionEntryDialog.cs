@@ -371,8 +371,7 @@ namespace Zentalia.Customer.Interfaces
             var rows = dgv.Rows.OfType<DataGridViewRow>().Where(x => !x.IsNewRow);
             // Sums only bound rows, leaving out the placeholder new row; every such row must be
             // bound to a TransactionEntryDetailModel or the cast gives null.
-            var adjustmentTotal = rows?.Sum(x => (x.DataBoundItem as TransactionEntryDetailModel).Amount) ?? decimal.Zero;
-            var total = adjustmentTotal;
+            var total = rows?.Sum(x => (x.DataBoundItem as TransactionEntryDetailModel).Amount) ?? decimal.Zero;
             txtTransaction.Text = total.ToString(_currencies.FormatCurrency(Installation.Consumer?.CurrencyId ?? 0));
             _debounce.Debounce(30, p =>
             {
@@ -387,8 +386,7 @@ namespace Zentalia.Customer.Interfaces
             ExSearchCombo cbo = sender as ExSearchCombo;
             if(cbo != null)
             {
-                var val = cbo?.SelectedObject?.ItemObject;
-                AccountItem accountItem = val as AccountItem;
+                AccountItem accountItem = cbo?.SelectedObject?.ItemObject as AccountItem;
                 if (accountItem != null)
                 {
                     // Account items already fetched are reused from _accountItems; any other item
