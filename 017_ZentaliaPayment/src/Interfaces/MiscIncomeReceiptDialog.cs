@@ -158,8 +158,8 @@ namespace Zentalia.Payment.Interfaces
                 // Each record is fetched only once per dialog, so switching back to Cash reuses
                 // what an earlier Cash preview loaded.
                 _Income = _Income ?? MiscIncomeAPI.Instance.Find(ReportModel.Id);
-                _Consumer = _Consumer ?? ((TBaseAPILogic<Consumer, int, ConsumerAPI>)ConsumerAPI.Instance).Find(_Income.ConsumerId);
-                _Counter = _Counter ?? ((TBaseAPILogic<Counter, int, CounterAPI>)CounterAPI.Instance).Find(_Income.CounterId);
+                _Consumer = _Consumer ?? ConsumerAPI.Instance.Find(_Income.ConsumerId);
+                _Counter = _Counter ?? CounterAPI.Instance.Find(_Income.CounterId);
 
                 var currency = ShareAPI.Instance.Currencies.FirstOrDefault(x => x.Id == _Income.CurrencyId);
 

@@ -35,26 +35,26 @@ public partial class PaymentDialog : ExDialog
         // reach this handler.
         if (!string.IsNullOrEmpty(txtSearch.Text) && !txtSearch.ReadOnly && !dgvInvoice.Executing)
         {
-            if ((CustomerSearchKey)(object)txtSearch.SelectedPattern == CustomerSearchKey.ConsumerCard)
+            if ((CustomerSearchKey)txtSearch.SelectedPattern == CustomerSearchKey.ConsumerCard)
             {
                 var code = txtSearch?.Text?.Trim() ?? string.Empty;
                 _payableModel = await dgvInvoice.RunAsync(() => PaymentAPI.Instance.GetInvoicesByConsumer(code));
             }
-            else if ((CustomerSearchKey)(object)txtSearch.SelectedPattern == CustomerSearchKey.OldCustomerCode)
+            else if ((CustomerSearchKey)txtSearch.SelectedPattern == CustomerSearchKey.OldCustomerCode)
             {
                 var code = txtSearch?.Text?.Trim() ?? string.Empty;
                 _payableModel = await dgvInvoice.RunAsync(() => PaymentAPI.Instance.GetInvoicesByOldConsumerCode(code));
             }
-            else if ((CustomerSearchKey)(object)txtSearch.SelectedPattern == CustomerSearchKey.Installation)
+            else if ((CustomerSearchKey)txtSearch.SelectedPattern == CustomerSearchKey.Installation)
             {
                 var code = txtSearch?.Text?.Trim() ?? string.Empty;
                 _payableModel = await dgvInvoice.RunAsync(() => PaymentAPI.Instance.GetInvoicesByInstallation(code));
             }
-            else if ((CustomerSearchKey)(object)txtSearch.SelectedPattern == CustomerSearchKey.Individual)
+            else if ((CustomerSearchKey)txtSearch.SelectedPattern == CustomerSearchKey.Individual)
             {
                 if (!string.IsNullOrEmpty(txtSearch.Text))
                 {
-                    CustomerSearchDialog dialog = new CustomerSearchDialog(txtSearch.Text, CustomerSearchType.Payment, (CustomerSearchKey)(object)txtSearch.SelectedPattern, false);
+                    CustomerSearchDialog dialog = new CustomerSearchDialog(txtSearch.Text, CustomerSearchType.Payment, (CustomerSearchKey)txtSearch.SelectedPattern, false);
                     // With no company setting, filtering by company stays allowed.
                     dialog.AllowCompanyFilter = ShareAPI.Instance.Company.CompanySetting?.ReceivePaymentForOtherCompany ?? true;
                     if (dialog.ShowDialog() == DialogResult.OK)

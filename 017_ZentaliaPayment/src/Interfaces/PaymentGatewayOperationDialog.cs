@@ -99,7 +99,7 @@ namespace Zentalia.Payment.Interfaces
             txtTotalAmount.Text = Model.TotalAmount.ToString(format);
             txtCurrency.Text = currency?.Code ?? string.Empty;
 
-            txtStatus.Text = ((PaymentGatewayStatus)Model.PaymentGatewayStatus).Translate();
+            txtStatus.Text = Model.PaymentGatewayStatus.Translate();
 
             // The image list is keyed by the status enum's name, so keys must match those names.
             picStatus.Image = Conts.PGOperationImageList.Images[Model.PaymentGatewayStatus.ToString()];
