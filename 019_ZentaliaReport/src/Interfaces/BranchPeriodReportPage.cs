@@ -125,7 +125,7 @@ namespace Zentalia.Report.Interfaces
             // The all entry (Id 0) is sent as the branches the user may see in the selected company.
             object branchIds = cboBranch.SelectedItems.Any(x => x.Id.Equals(0))
                 ? await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id }).ToList())
-                : (object)cboBranch.SelectedItems.Select(x => new { x.Id }).ToList();
+                : cboBranch.SelectedItems.Select(x => new { x.Id }).ToList();
             var param = new
             {
                 D1 = dtpPeroid.SelectedPeroid.FromDate,

@@ -287,7 +287,7 @@ namespace Zentalia.Report.Interfaces.Audit
             }
             else
             {
-                companyIds = cboCompany.SelectedItems.Select(x => new { Id = (object)x.Id });
+                companyIds = cboCompany.SelectedItems.Select(x => new { Id = x.Id });
             }
             if ((AuditTemplate)(object)template == AuditTemplate.Tariff)
             {

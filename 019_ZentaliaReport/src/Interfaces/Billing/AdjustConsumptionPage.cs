@@ -361,7 +361,7 @@ namespace Zentalia.Report.Interfaces.Billing
       // A selected branch with Id 0 stands for all branches. It is expanded to every branch
       // authorized for the selected company. Each id is wrapped as { Id }, so the JSON holds
       // objects, not bare numbers.
-      object branchIds = cboBranch.SelectedItems.Any(x => (int)x.Id == 0) ? (object)await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id })) : cboBranch.SelectedItems.Select(x => new { x.Id });
+      object branchIds = cboBranch.SelectedItems.Any(x => (int)x.Id == 0) ? await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id })) : cboBranch.SelectedItems.Select(x => new { x.Id });
       if ((AdjustmentReport)template == AdjustmentReport.ReadingReportTemplate || (AdjustmentReport)template == AdjustmentReport.ConsumptionReportTemplate)
       {
         param = new{

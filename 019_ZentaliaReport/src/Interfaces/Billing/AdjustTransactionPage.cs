@@ -356,7 +356,7 @@ namespace Zentalia.Report.Interfaces.Billing
             // A selected item with Id 0 stands for all branches. It is expanded to the company's
             // authorized branches, so the request never holds Id 0 for branches.
             object branchIds = cboBranch.SelectedItems.Any(x => (int)x.Id == 0) ? 
-                (object)await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { Id = x.Id })) : cboBranch.SelectedItems.Select(x => new { Id = x.Id });
+                await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { Id = x.Id })) : cboBranch.SelectedItems.Select(x => new { Id = x.Id });
             // Feeders are sent by name. The Id 0 entry is sent as an empty name.
             var param = new
             {

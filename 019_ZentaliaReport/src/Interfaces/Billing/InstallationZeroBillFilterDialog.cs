@@ -41,12 +41,12 @@ namespace Zentalia.Report.Interfaces.Billing
 
 		public void Bind()
 		{
-			this.cboBranch.DataSourceFn = (p => ((IEnumerable<Branch>)ShareAPI.Instance.Search<Branch>(p)).ToDropDownItemModelList<Branch>());
+			this.cboBranch.DataSourceFn = (p => ShareAPI.Instance.Search<Branch>(p).ToDropDownItemModelList<Branch>());
 			this.cboBranch.SearchParamFn = (() => new BranchSearch());
 			this.cboBranch.TextAll = Resources.Branch;
 			this.cboBranch.SetValue(ShareAPI.Instance.Branch);
 			this.cboBranch.Text = ShareAPI.Instance.Branch.ToString();
-			this.cboTransformer.DataSourceFn = (p => ((IEnumerable<Transformer>)ShareAPI.Instance.Search<Transformer>(p)).ToDropDownItemModelList<Transformer>());
+			this.cboTransformer.DataSourceFn = (p => ShareAPI.Instance.Search<Transformer>(p).ToDropDownItemModelList<Transformer>());
 			this.cboTransformer.SearchParamFn = (delegate()
 			{
 				TransformerSearch transformerSearch = new TransformerSearch();
@@ -59,7 +59,7 @@ namespace Zentalia.Report.Interfaces.Billing
 			this.cboFeeder.DataSourceFn = (p => ExSearchComboExt.DistinctFeederDropDownItemModel(p));
 			this.cboFeeder.SearchParamFn = (() => new FeederSearch());
 			this.cboFeeder.TextAll = Resources.Feeder;
-			this.cboBillingCycle.DataSourceFn = (p => ((IEnumerable<BillingCycle>)ShareAPI.Instance.Search<BillingCycle>(p)).ToDropDownItemModelList<BillingCycle>());
+			this.cboBillingCycle.DataSourceFn = (p => ShareAPI.Instance.Search<BillingCycle>(p).ToDropDownItemModelList<BillingCycle>());
 			this.cboBillingCycle.SearchParamFn = (delegate()
 			{
 				BillingCycleSearch billingCycleSearch = new BillingCycleSearch();
@@ -68,10 +68,10 @@ namespace Zentalia.Report.Interfaces.Billing
 				return billingCycleSearch;
 			});
 			this.cboBillingCycle.TextAll = Resources.BillingCycle;
-			this.cboConnectionType.DataSourceFn = (p => ((IEnumerable<ConnectionType>)ShareAPI.Instance.Search<ConnectionType>(p)).ToDropDownItemModelList<ConnectionType>());
+			this.cboConnectionType.DataSourceFn = (p => ShareAPI.Instance.Search<ConnectionType>(p).ToDropDownItemModelList<ConnectionType>());
 			this.cboConnectionType.SearchParamFn = (() => new ConnectionTypeSearch());
 			this.cboConnectionType.TextAll = Resources.ConnectionType;
-			this.cboCustomerType.DataSourceFn = (p => ((IEnumerable<CustomerType>)ShareAPI.Instance.Search<CustomerType>(p)).ToDropDownItemModelList<CustomerType>());
+			this.cboCustomerType.DataSourceFn = (p => ShareAPI.Instance.Search<CustomerType>(p).ToDropDownItemModelList<CustomerType>());
 			this.cboCustomerType.SearchParamFn = (() => new CustomerTypeSearch());
 			this.cboCustomerType.TextAll = Resources.CustomerType;
 			this.cboInstallationStatus.SetDataSource<InstallationStatus>(Resources.InstallationStatus);

@@ -43,7 +43,7 @@ namespace Zentalia.Report.Interfaces.Billing
         private ExSearchListCombo cboBranch = new ExSearchListCombo
         {
             Name = nameof(cboBranch),
-            DataSourceFn = p => ((IEnumerable<Branch>)ShareAPI.Instance.Search<Branch>(p)).ToDropDownItemModelList(),
+            DataSourceFn = p => ShareAPI.Instance.Search<Branch>(p).ToDropDownItemModelList(),
             SearchParamFn = () => new BranchSearch(),
             TextAll = Resources.Branch
         };
@@ -51,7 +51,7 @@ namespace Zentalia.Report.Interfaces.Billing
         private ExSearchListCombo cboBillingCycle = new ExSearchListCombo
         {
             Name = nameof(cboBillingCycle),
-            DataSourceFn = p => ((IEnumerable<BillingCycle>)ShareAPI.Instance.Search<BillingCycle>(p)).ToDropDownItemModelList(),
+            DataSourceFn = p => ShareAPI.Instance.Search<BillingCycle>(p).ToDropDownItemModelList(),
             SearchParamFn = () => new BillingCycleSearch(),
             TextAll = Resources.BillingCycle
         };
@@ -59,7 +59,7 @@ namespace Zentalia.Report.Interfaces.Billing
         private ExSearchListCombo cboConnectionType = new ExSearchListCombo
         {
             Name = nameof(cboConnectionType),
-            DataSourceFn = p => ((IEnumerable<ConnectionType>) ShareAPI.Instance.Search<ConnectionType>(p)).ToDropDownItemModelList(),
+            DataSourceFn = p => ShareAPI.Instance.Search<ConnectionType>(p).ToDropDownItemModelList(),
             SearchParamFn = () => new ConnectionTypeSearch(),
             TextAll = Resources.ConnectionType
         };
@@ -67,7 +67,7 @@ namespace Zentalia.Report.Interfaces.Billing
         private ExSearchListCombo cboCustomerType = new ExSearchListCombo
         {
             Name = nameof(cboCustomerType),
-            DataSourceFn = p => ((IEnumerable<CustomerType>)ShareAPI.Instance.Search<CustomerType>(p)).ToDropDownItemModelList(),
+            DataSourceFn = p => ShareAPI.Instance.Search<CustomerType>(p).ToDropDownItemModelList(),
             SearchParamFn = () => new CustomerTypeSearch(),
             TextAll = Resources.CustomerType
         };
@@ -75,7 +75,7 @@ namespace Zentalia.Report.Interfaces.Billing
         private ExSearchListCombo cboTransformer = new ExSearchListCombo
         {
             Name = nameof(cboTransformer),
-            DataSourceFn = p => ((IEnumerable<Transformer>)ShareAPI.Instance.Search<Transformer>(p)).ToDropDownItemModelList(),
+            DataSourceFn = p => ShareAPI.Instance.Search<Transformer>(p).ToDropDownItemModelList(),
             SearchParamFn = () => new TransformerSearch(),
             TextAll = Resources.Transformer
         };
@@ -389,7 +389,7 @@ namespace Zentalia.Report.Interfaces.Billing
             // A selected item with Id 0 is replaced by every branch in
             // AuthorizedBranchesBySelectedCompany. Otherwise only the selected Ids are sent.
             object branchIds = cboBranch.SelectedItems.Any(x => (int)x.Id == 0)
-                ? (object)await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id }))
+                ? await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id }))
                 : cboBranch.SelectedItems.Select(x => new { x.Id });
 
 

@@ -330,7 +330,7 @@ namespace Zentalia.Report.Interfaces.Billing
             // If the selection holds an item with Id 0, it is replaced by every authorized branch
             // of the selected company. Otherwise only the chosen branch ids are sent.
             object branchIds = cboBranch.SelectedItems.Any(x => (int)x.Id == 0) ?
-                                    (object)await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id })) :
+                                    await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id })) :
                                     cboBranch.SelectedItems.Select(x => new { x.Id });
 
             // Property names become the JSON keys expected by the report API.

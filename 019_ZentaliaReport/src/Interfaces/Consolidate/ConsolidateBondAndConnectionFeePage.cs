@@ -127,7 +127,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
             _isAdvanceInvalid = false;
 
             // The non-short-circuit | runs all three checks even after one of them fails.
-            if (!Validator.IsSelected(cboReport) | !Validator.IsSelected((ComboBox)dtpPeroid) | !Validator.IsSelected((ComboBox)cboCompany))
+            if (!Validator.IsSelected(cboReport) | !Validator.IsSelected(dtpPeroid) | !Validator.IsSelected(cboCompany))
                 return true;
 
             return false;

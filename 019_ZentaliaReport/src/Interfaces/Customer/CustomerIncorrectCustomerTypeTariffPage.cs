@@ -508,7 +508,7 @@ namespace Zentalia.Report.Interfaces.Customer
             // A selected Id of 0 means "all branches". It is replaced by the branches authorized
             // for the selected company, so the query never receives Id 0.
             object branchIds = cboBranch.SelectedItems.Any(x => (int) x.Id == 0)
-                ? (object) await btnView.RunAsync(() =>
+                ? await btnView.RunAsync(() =>
                     ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new {x.Id}))
                 : cboBranch.SelectedItems.Select(x => new {Id = x.Id});
 

@@ -517,7 +517,7 @@ namespace Zentalia.Report.Interfaces.Customer
             // A selected item with Id 0 is expanded into every branch the user is authorized for
             // in the selected company. Otherwise only the picked branches are sent. Either way
             // each entry is an object with an Id.
-            object branchIds = cboBranch.SelectedItems.Any(x => x.Id.Equals(0)) ? (object)(await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id }))) : cboBranch.SelectedItems.Select(x => new { x.Id });
+            object branchIds = cboBranch.SelectedItems.Any(x => x.Id.Equals(0)) ? await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id })) : cboBranch.SelectedItems.Select(x => new { x.Id });
             var fromLastConsumption = Parse.ToDecimal(txtFromLastConsumption.Text);
             // 999999999999999999 is the value that stands for the Unlimited choice, the same one
             // Bind and the TextChanged handler use. Any other text is parsed as a decimal.

@@ -540,7 +540,7 @@ namespace Zentalia.Report.Interfaces.Customer
             // and 7, BranchIds becomes [{Id:3},{Id:7}].
             object branchIds = cboBranch.SelectedItems.Any(x => (int)x.Id == 0)
 
-                ? (object)await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { Id = x.Id }))
+                ? await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { Id = x.Id }))
                 : cboBranch.SelectedItems.Select(x => new { Id = x.Id });
 
 

@@ -93,7 +93,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 Caching[template].ReportTitle = ResourceHelper.Translate(template);
                 Caching[template].ReportFileName = ReportFileName[template];
 
-                ReportDocument result = (ReportDocument)ReportHelper.Instance.Load(
+                ReportDocument result = ReportHelper.Instance.Load(
                     Caching[template].ReportFileName, dataSource, null, reportHeader);
                 result.SummaryInfo.ReportTitle = Caching[template].ReportTitle;
                 return result;
@@ -259,7 +259,7 @@ namespace Zentalia.Report.Interfaces.Customer
             // If any selected branch has Id 0, the request sends every authorized branch of the
             // selected company instead of the picked items.
             object branchIds = _filter.cboBranch.SelectedItems.Any(x => (int)x.Id == 0)
-                ? (object)await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x =>new { id = x.Id}))
+                ? await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x =>new { id = x.Id}))
                 : _filter.cboBranch.SelectedItems.Select(x => new { id = x.Id });
 
               var param = new

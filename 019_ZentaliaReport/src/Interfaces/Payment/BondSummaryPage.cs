@@ -322,7 +322,7 @@ namespace Zentalia.Report.Interfaces.Payment
             };
             // The serialized JSON is both the request body and the cache key in GetDataSource and
             // DownloadCsv.
-            js = await btnView.RunAsync(() => ((TBaseAPILogic<BaseModel, int, BondCoreReportAPI>)BondCoreReportAPI.Instance).Serializer.Serialize(param));
+            js = await btnView.RunAsync(() => BondCoreReportAPI.Instance.Serializer.Serialize(param));
             return js;
         }
         public List<IEnumerable> GetDataSource(Enum template, string js)

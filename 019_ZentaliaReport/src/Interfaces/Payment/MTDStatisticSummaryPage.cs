@@ -223,7 +223,7 @@ namespace Zentalia.Report.Interfaces.Payment
             // instead of the 0 item. Otherwise only the picked ids are sent.
             var branchIds = cboBranch.SelectedItems.Any(x => x.Id.Equals(0)) ?
                              (object)await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id })) :
-                             cboBranch.SelectedItems.Select(x => new { Id = (object)x.Id });
+                             cboBranch.SelectedItems.Select(x => new { Id = x.Id });
             var param = new
             {
                 BranchIds = branchIds,

@@ -371,7 +371,7 @@ namespace Zentalia.Report.Interfaces.Payment
             // For example, branches 3 and 5 give branchIds [{branchId:3},{branchId:5}].
             object branchIds = cboBranch.SelectedItems.Any(x => (int)x.Id == 0)
 
-                ? (object)await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { branchId = x.Id }))
+                ? await btnView.RunAsync(() => ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { branchId = x.Id }))
                 : cboBranch.SelectedItems.Select(x => new
                 {
                     branchId = x.Id

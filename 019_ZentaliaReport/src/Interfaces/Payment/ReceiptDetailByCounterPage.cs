@@ -49,7 +49,7 @@ namespace Zentalia.Report.Interfaces.Payment
             // Selecting an item with Id 0 sends every branch in
             // AuthorizedBranchesBySelectedCompany instead of the picked items, so the request
             // never carries Id 0 as a branch.
-            object branchIds = cboBranch.SelectedItems.Any(x => x.Id.Equals(0)) ? (object)ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id }) : cboBranch.SelectedItems.Select(x => new { x.Id });
+            object branchIds = cboBranch.SelectedItems.Any(x => x.Id.Equals(0)) ? ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => new { x.Id }) : cboBranch.SelectedItems.Select(x => new { x.Id });
             dynamic param = new
             {
                 FromDate = dtpPeroid.SelectedPeroid.FromDate,
@@ -188,7 +188,7 @@ namespace Zentalia.Report.Interfaces.Payment
             // when CurrencyId matches no known currency.
             dynamic csvData =
                     template == ReceiptDetailByCounterTemplate.ReceiptDetail
-                    ? (dynamic)(from d in data
+                    ? (from d in data
                       join c in ShareAPI.Instance.Currencies on d.CurrencyId equals c.Id into jc
                       from cc in jc.DefaultIfEmpty()
                       orderby d.BranchCode, d.CounterCode, d.CurrencyId, d.EntryDate
