@@ -444,7 +444,7 @@ namespace Zentalia.Payment.Interfaces
                 // Priority 999 marks a debt that cannot be paid at this counter: the row starts
                 // unchecked and greyed. UpdateInvoicePriority, called after the loop, recomputes
                 // this against the counter type, so this is only the initial state.
-                if (priority != 999)
+                if (priority != Consts.NONPAY_PRIORITY)
                 {
                     row.Cells[colCheck_.Name].Value = true;
                 }
@@ -533,9 +533,9 @@ namespace Zentalia.Payment.Interfaces
                 // Verify-payment mode skips this so all debts stay selectable.
                 if (counterDebtTypes.All(x => x.DebtTypeId != debtTypeId) && !chkVerifyPayment_.Checked)
                 {
-                    priority = 999;
+                    priority = Consts.NONPAY_PRIORITY;
                 }
-                if (priority != 999)
+                if (priority != Consts.NONPAY_PRIORITY)
                 {
                     row.Cells[colCheck_.Name].Value = true;
                     row.DefaultCellStyle.ForeColor = row.DefaultCellStyle.SelectionForeColor = getPrimaryTextColor();

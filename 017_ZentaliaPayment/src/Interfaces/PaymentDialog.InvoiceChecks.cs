@@ -223,7 +223,7 @@ namespace Zentalia.Payment.Interfaces
             {
                 // Rows with priority 999 are locked. Their check state never changes here, in the
                 // key handler or in check-all.
-                if (Parse.ToInt(row.Cells[colPriority.Name].Value?.ToString()) != 999)
+                if (Parse.ToInt(row.Cells[colPriority.Name].Value?.ToString()) != Consts.NONPAY_PRIORITY)
                 {
                     row.Cells[colCheck_.Name].Value = !Parse.ToBoolean(row.Cells[colCheck_.Name].Value.ToString());
                     CheckInvoiceHeaderColumn();
@@ -250,7 +250,7 @@ namespace Zentalia.Payment.Interfaces
             var row = dgvInvoice.SelectedRows[0];
             if (e.KeyCode == Keys.Space)
             {
-                if (Parse.ToInt(row.Cells[colPriority.Name].Value?.ToString()) != 999)
+                if (Parse.ToInt(row.Cells[colPriority.Name].Value?.ToString()) != Consts.NONPAY_PRIORITY)
                 {
                     row.Cells[colCheck_.Name].Value = !Parse.ToBoolean(row.Cells[colCheck_.Name].Value.ToString());
                     CheckInvoiceHeaderColumn();
@@ -313,7 +313,7 @@ namespace Zentalia.Payment.Interfaces
             var row = dgvDivisoin_2.Rows[e.RowIndex];
             if (e.ColumnIndex == colCheck2.Index)
             {
-                if (Parse.ToInt(row.Cells[colPriority_2.Name].Value?.ToString()) != 999)
+                if (Parse.ToInt(row.Cells[colPriority_2.Name].Value?.ToString()) != Consts.NONPAY_PRIORITY)
                 {
                     // Clicking an indeterminate division counts as not checked, so it becomes
                     // checked.
@@ -339,14 +339,14 @@ namespace Zentalia.Payment.Interfaces
                 return;
             foreach (DataGridViewRow row in dgvInvoice.Rows)
             {
-                if (Parse.ToInt(row.Cells[colPriority.Name].Value?.ToString()) != 999)
+                if (Parse.ToInt(row.Cells[colPriority.Name].Value?.ToString()) != Consts.NONPAY_PRIORITY)
                 {
                     row.Cells[colCheck_.Name].Value = chkCheckAll_.Checked;
                 }
             }
             foreach (DataGridViewRow row in dgvDivisoin_2.Rows)
             {
-                if (Parse.ToInt(row.Cells[colPriority_2.Name].Value?.ToString()) != 999)
+                if (Parse.ToInt(row.Cells[colPriority_2.Name].Value?.ToString()) != Consts.NONPAY_PRIORITY)
                 {
                     // Division cells hold a CheckState value, not a bool.
                     row.Cells[colCheck2.Name].Value = chkCheckAll_.CheckState;

@@ -54,7 +54,7 @@ namespace Zentalia.Payment.Interfaces
                 row.Cells[colAccountDivisionId_2.Name].Value = data.Key.DebtTypeId;
                 // Priority 999 groups start unchecked and are shown in gray. All other groups
                 // start checked.
-                if (data.Key.Priority != 999)
+                if (data.Key.Priority != Consts.NONPAY_PRIORITY)
                 {
                     row.Cells[colCheck2.Name].Value = CheckState.Checked;
                     row.DefaultCellStyle.ForeColor = row.DefaultCellStyle.SelectionForeColor = getPrimaryTextColor();
@@ -174,7 +174,7 @@ namespace Zentalia.Payment.Interfaces
 
             // Only checked rows whose priority is neither 999 nor 0 are rounded. The direct casts
             // expect the cells to hold bool, int and decimal values rather than text.
-            var editableRows = rows.Where(x => (bool)x.Cells[colCheck_.Name].Value).Where(x => (int)x.Cells[colPriority.Name].Value != 999 && (int)x.Cells[colPriority.Name].Value != 0).ToList();
+            var editableRows = rows.Where(x => (bool)x.Cells[colCheck_.Name].Value).Where(x => (int)x.Cells[colPriority.Name].Value != Consts.NONPAY_PRIORITY && (int)x.Cells[colPriority.Name].Value != 0).ToList();
             foreach (var e in editableRows)
             {
                 e.Cells[colAmountToPay.Name].Value = _currentCurrency.RoundDown((decimal)e.Cells[colPartialAmount.Name].Value);
