@@ -207,7 +207,7 @@ namespace Zentalia.Payment.Interfaces
             this.Model.Title = fileinfo.Name;
             this.Model.Note = txtNote.Text;
             this.Model.Status = BulkOperationStatus.Pending;
-            this.Model.BulkOperatoinTypeId = 5;
+            this.Model.BulkOperatoinTypeId = (int)EBulkOperationType.PaymentOffline;
             var content = new BulkOperationContent()
             {
                 Content = jsonNetSerializer.Serialize(models),

@@ -18,7 +18,7 @@ namespace Zentalia.Payment.Interfaces
         }
 
         protected override object List(string search, Paging paging) =>
-            BulkOperationAPI.Instance.LongList<BulkOperationListModel>(new BulkOperationSearch { Search = search, Paging = paging, BulkOperatoinTypeId = 5 });
+            BulkOperationAPI.Instance.LongList<BulkOperationListModel>(new BulkOperationSearch { Search = search, Paging = paging, BulkOperatoinTypeId = (int)Domain.Enums.EBulkOperationType.PaymentOffline });
         protected override BulkOperation Find(object id) => BulkOperationAPI.Instance.Find(Convert.ToInt64(id));
         protected override BulkOperation NewModel() => new BulkOperation();
         protected override Form CreateDialog(BulkOperation model, GeneralProcess flag) =>

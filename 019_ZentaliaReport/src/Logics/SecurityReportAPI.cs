@@ -27,7 +27,7 @@ namespace Zentalia.Report.Logics
                 {
                     // Status 1 maps to Active and 2 maps to Locked. Any other value, including 0,
                     // is shown as Removed.
-                    item.StatusString = item.Status == 1 ? Domain.Resources.UserStatus_Active : item.Status == 2 ? Domain.Resources.UserStatus_Locked : Domain.Resources.UserStatus_Removed; ;
+                    item.StatusString = item.Status == (int)Domain.Enums.UserStatus.Active ? Domain.Resources.UserStatus_Active : item.Status == (int)Domain.Enums.UserStatus.Locked ? Domain.Resources.UserStatus_Locked : Domain.Resources.UserStatus_Removed; ;
                 }
             }
             return result;

@@ -292,7 +292,7 @@ namespace Zentalia.Report.Interfaces.Audit
 
         private async void AuditTrailReportPage_Load(object sender, EventArgs e)
         {
-            var grantSearch = new UserGrantSearch() { GrantType = 2, GrantIds = ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => x.Id).ToList() };
+            var grantSearch = new UserGrantSearch() { GrantType = (int)Domain.Enums.GrantType.BranchGranted, GrantIds = ShareAPI.Instance.AuthorizedBranchesBySelectedCompany.Select(x => x.Id).ToList() };
             var usersGrantByBranch = await viewer.RunAsync(() =>
             {
                 return UserGrantAPI.Instance.GrantedUserByBranch(grantSearch).Select(x => x.UserId).Distinct().ToList();
