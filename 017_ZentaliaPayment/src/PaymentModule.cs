@@ -395,9 +395,7 @@ namespace Zentalia.Payment
 		/// </summary>
 		public override List<Base.BaseModules.Report> GetReports()
 		{
-			List<Base.BaseModules.Report> reports = new List<Base.BaseModules.Report>();
-
-			return reports;
+			return new List<Base.BaseModules.Report>();
 		}
 	}
 }

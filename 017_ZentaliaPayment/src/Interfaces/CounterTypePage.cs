@@ -173,8 +173,7 @@ namespace Zentalia.Payment.Interfaces
             // the loading state.
             Model = await btnUpdate.RunAsync(() =>
             {
-                var result = CounterTypeAPI.Instance.Find(id);
-                return result;
+                return CounterTypeAPI.Instance.Find(id);
             });
 
             if (Model == null) return;
