@@ -255,9 +255,7 @@ namespace Zentalia.Report
         /// </summary>
         public override List<Base.BaseModules.Report> GetReports()
         {
-            List<Zentalia.Base.BaseModules.Report> reports = new List<Base.BaseModules.Report>();
-
-            return reports;
+            return new List<Base.BaseModules.Report>();
         }
     }
 }

@@ -65,8 +65,7 @@ namespace Zentalia.Report.Helpers
 
         public static DataTable JsonStringToTable(string jsonContent)
         {
-            var dt = JsonConvert.DeserializeObject<DataTable>(jsonContent);
-            return dt;
+            return JsonConvert.DeserializeObject<DataTable>(jsonContent);
         }
 
         //------------------------------------------------------------------------------------------------------ Export

@@ -27,54 +27,46 @@ namespace Zentalia.Report.Logics
             // A ten-minute timeout (600000 ms) gives the server-side run room to finish.
             request.Timeout = (int)TimeSpan.FromMinutes(10).TotalMilliseconds;
             request.AddJsonBody(param);
-            var ret = ExecuteRequest<int>(request);
-            return ret;
+            return ExecuteRequest<int>(request);
         }
 
         public List<AccrualSummaryReportModel> AccrualSummary(string js)
         {
             // The procedure name is spelled "Accural" and has to match the server's name exactly.
-            var list = DynamicReportStreamExecute<List<AccrualSummaryReportModel>>("ReportAccuralSummary", js, 1, false);
-            return list;
+            return DynamicReportStreamExecute<List<AccrualSummaryReportModel>>("ReportAccuralSummary", js, 1, false);
         }
 
         public List<MTDStatisticByTariffReportModel> AccrualByTariff(string js)
         {
             // Each by-group accrual report passes 5 and false as the last two helper arguments.
-            var list = DynamicReportStreamExecute<List<MTDStatisticByTariffReportModel>>("ReportAccrualByTariff", js, 5, false);
-            return list;
+            return DynamicReportStreamExecute<List<MTDStatisticByTariffReportModel>>("ReportAccrualByTariff", js, 5, false);
         }
 
         public List<MTDStatisticByTransformerReportModel> AccrualByTransformer(string js)
         {
-            var list = DynamicReportStreamExecute<List<MTDStatisticByTransformerReportModel>>("ReportAccrualByTransformer", js, 5, false);
-            return list;
+            return DynamicReportStreamExecute<List<MTDStatisticByTransformerReportModel>>("ReportAccrualByTransformer", js, 5, false);
         }
 
         public List<MTDStatisticByConnectionTypeReportModel> AccrualByConnectionType(string js)
         {
-            var list = DynamicReportStreamExecute<List<MTDStatisticByConnectionTypeReportModel>>("ReportAccrualByConnectionType", js, 5, false);
-            return list;
+            return DynamicReportStreamExecute<List<MTDStatisticByConnectionTypeReportModel>>("ReportAccrualByConnectionType", js, 5, false);
         }
 
         public List<MTDStatisticByCustomerTypeReportModel> AccrualByCustomerType(string js)
         {
-            var list = DynamicReportStreamExecute<List<MTDStatisticByCustomerTypeReportModel>>("ReportAccrualByCustomerType", js, 5, false);
-            return list;
+            return DynamicReportStreamExecute<List<MTDStatisticByCustomerTypeReportModel>>("ReportAccrualByCustomerType", js, 5, false);
         }
 
         public List<AccrualDetailReportModel> AccrualDetail(string js)
         {
             // The detail reports pass 40 where the summaries pass 1 or 5.
-            var list = DynamicReportStreamExecute<List<AccrualDetailReportModel>>("ReportAccrualDetail", js, 40, false);
-            return list;
+            return DynamicReportStreamExecute<List<AccrualDetailReportModel>>("ReportAccrualDetail", js, 40, false);
         }
 
         public List<AccrualDetailByInstallationReportModel> AccrualDetailByInstallation(string js)
         {
             // Same arguments as AccrualDetail, so any change to the number should be made to both.
-            var list = DynamicReportStreamExecute<List<AccrualDetailByInstallationReportModel>>("ReportAccrualDetailByInstallation", js, 40, false);
-            return list;
+            return DynamicReportStreamExecute<List<AccrualDetailByInstallationReportModel>>("ReportAccrualDetailByInstallation", js, 40, false);
         }
     }
 }

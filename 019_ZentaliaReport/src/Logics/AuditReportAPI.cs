@@ -25,8 +25,7 @@ namespace Zentalia.Report.Logics
         /// <returns></returns>
         public List<TariffReportModel> TariffReport(string jsParam)
         {
-            var result = DynamicExecuteProc<List<TariffReportModel>>("ReportTariff", jsParam, 5);
-            return result;
+            return DynamicExecuteProc<List<TariffReportModel>>("ReportTariff", jsParam, 5);
         }
 
         /// <summary>
@@ -36,8 +35,7 @@ namespace Zentalia.Report.Logics
         /// <returns></returns>
         public List<CustomerChangeNameReportModel> CustomerChangeName(string jsParam)
         {
-            var result = DynamicExecuteProc<List<CustomerChangeNameReportModel>>("ReportCustomerChangeName", jsParam, 5);
-            return result;
+            return DynamicExecuteProc<List<CustomerChangeNameReportModel>>("ReportCustomerChangeName", jsParam, 5);
         }
 
         /// <summary>
@@ -47,8 +45,7 @@ namespace Zentalia.Report.Logics
         /// <returns></returns>
         public List<CustomerChangeTariffReportModel> CustomerChangeTariff(string jsParam)
         {
-            var result = DynamicExecuteProc<List<CustomerChangeTariffReportModel>>("ReportCustomerChangeTariff", jsParam, 5);
-            return result;
+            return DynamicExecuteProc<List<CustomerChangeTariffReportModel>>("ReportCustomerChangeTariff", jsParam, 5);
         }
 
         /// <summary>
@@ -58,26 +55,22 @@ namespace Zentalia.Report.Logics
         /// <returns></returns>
         public List<CustomerChangeCustomerTypeReportModel> CustomerChangeCustomerType(string jsParam)
         {
-            var result = DynamicExecuteProc<List<CustomerChangeCustomerTypeReportModel>>("ReportCustomerChangeCustomerType", jsParam, 5);
-            return result;
+            return DynamicExecuteProc<List<CustomerChangeCustomerTypeReportModel>>("ReportCustomerChangeCustomerType", jsParam, 5);
         }
 
         public List<AuditTariffReportModel> AuditTariff(string js)
         {
-            var result = DynamicExecuteProc<List<AuditTariffReportModel>>("ReportAuditTariff", js, 5);
-            return result;
+            return DynamicExecuteProc<List<AuditTariffReportModel>>("ReportAuditTariff", js, 5);
         }
 
         public List<UserGrantedBranchReportModel> UserGrantedBranchs(string js)
         {
-            var result = DynamicExecuteProc<List<UserGrantedBranchReportModel>>("UserGrantedBranchs", js, 5);
-            return result;
+            return DynamicExecuteProc<List<UserGrantedBranchReportModel>>("UserGrantedBranchs", js, 5);
         }
 
         public List<AuditFixedChargeReportModel> AuditFixedCharge(string js)
         {
-            var result = DynamicExecuteProc<List<AuditFixedChargeReportModel>>("ReportAuditFixedCharge", js, 5);
-            return result;
+            return DynamicExecuteProc<List<AuditFixedChargeReportModel>>("ReportAuditFixedCharge", js, 5);
         }
 
       
@@ -107,8 +100,7 @@ namespace Zentalia.Report.Logics
 
         public List<CustomerChangeFixedChargeReportModel> CustomerChangeFixedCharge(string js)
         {
-            var result = DynamicExecuteProc<List<CustomerChangeFixedChargeReportModel>>("ReportCustomerChangeFixedCharge", js, 5);
-            return result;
+            return DynamicExecuteProc<List<CustomerChangeFixedChargeReportModel>>("ReportCustomerChangeFixedCharge", js, 5);
         }
     }
 }

@@ -17,8 +17,7 @@ namespace Zentalia.Report.Logics
         public List<BondDetailReportModel> BondDetail(string js)
         {
             // Assigned to a local before returning, with no further processing of the rows.
-            var result = DynamicExecuteProc<List<BondDetailReportModel>>("ReportBondDetail", js, 10);
-            return result;
+            return DynamicExecuteProc<List<BondDetailReportModel>>("ReportBondDetail", js, 10);
         }
 
         #endregion

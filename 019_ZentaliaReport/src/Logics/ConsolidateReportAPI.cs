@@ -73,8 +73,7 @@ namespace Zentalia.Report.Logics
         /// </summary>
         public List<ConsolidatePowerStatisticSummaryReportModel> ConsolidatePowerStatisticSummary(string js)
         {
-            var result = DynamicExecuteProc<List<ConsolidatePowerStatisticSummaryReportModel>>("ReportConsolidatePowerStatisticSummary", js, 10);
-            return result;
+            return DynamicExecuteProc<List<ConsolidatePowerStatisticSummaryReportModel>>("ReportConsolidatePowerStatisticSummary", js, 10);
         }
         /// <summary>
         /// Breakdown of the power statistics by tariff.

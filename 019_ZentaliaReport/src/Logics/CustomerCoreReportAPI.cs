@@ -42,14 +42,12 @@ namespace Zentalia.Report.Logics
 
         public List<InstallationCurrentSummaryReportModel> InstallationSummary(string js)
         {
-            var result = DynamicExecuteProc<List<InstallationCurrentSummaryReportModel>>("ReportInstallationSummary", js, 10);
-            return result;
+            return DynamicExecuteProc<List<InstallationCurrentSummaryReportModel>>("ReportInstallationSummary", js, 10);
         }
 
         public List<InstallationActivateMeterReportModel> InstallationNew(string js)
         {
-            var result = DynamicExecuteProc<List<InstallationActivateMeterReportModel>>("ReportInstallationNew", js, 20);
-            return result;
+            return DynamicExecuteProc<List<InstallationActivateMeterReportModel>>("ReportInstallationNew", js, 20);
         }
 
         /// <summary>
@@ -59,33 +57,28 @@ namespace Zentalia.Report.Logics
         /// <returns></returns>
         public List<CustomerChangeNameTariffByDayReportModel> CustomerChangeNameTariffByDayReport(string jsParam)
         {
-            var result = DynamicExecuteProc<List<CustomerChangeNameTariffByDayReportModel>>("ReportCustomerChangeNameTariffByDay", jsParam, 5);
-            return result;
+            return DynamicExecuteProc<List<CustomerChangeNameTariffByDayReportModel>>("ReportCustomerChangeNameTariffByDay", jsParam, 5);
         }
 
         public List<InstallationNewActivateReportModel> InstallationNewActivate(string js)
         {
-            var result = DynamicExecuteProc<List<InstallationNewActivateReportModel>>("ReportInstallationNewActivate", js, 5);
-            return result;
+            return DynamicExecuteProc<List<InstallationNewActivateReportModel>>("ReportInstallationNewActivate", js, 5);
         }
 
         public List<InstallationActivateMeterReportModel> InstallationConnectMeter(string js)
         {
-            var result = DynamicExecuteProc<List<InstallationActivateMeterReportModel>>("ReportInstallationConnectMeter", js, 20);
-            return result;
+            return DynamicExecuteProc<List<InstallationActivateMeterReportModel>>("ReportInstallationConnectMeter", js, 20);
         }
 
 
         public List<InstallationDisconnectReconnectionReportModel> InstallationDisconnectReconnection(string js)
         {
-            var result = DynamicExecuteProc<List<InstallationDisconnectReconnectionReportModel>>("ReportDisconnectReconnect", js, 1);
-            return result;
+            return DynamicExecuteProc<List<InstallationDisconnectReconnectionReportModel>>("ReportDisconnectReconnect", js, 1);
         }
 
         public List<CustomerIncorrectCustomerTypeTariffReportModel> CustomerIncorrectCustomerTypeTariff(string js)
         {
-            var result = DynamicExecuteProc<List<CustomerIncorrectCustomerTypeTariffReportModel>>("ReportCustomerIncorrectCustomerTypeTariff", js, 1);
-            return result;
+            return DynamicExecuteProc<List<CustomerIncorrectCustomerTypeTariffReportModel>>("ReportCustomerIncorrectCustomerTypeTariff", js, 1);
         }
 
         public List<InstallationFixedChargeReportModel> InstallationFixedCharge(string js)
@@ -102,38 +95,32 @@ namespace Zentalia.Report.Logics
 
         public List<BoxDetailReportModel> BoxDetail(string js)
         {
-            var result = DynamicExecuteProc<List<BoxDetailReportModel>>("ReportBoxDetail", js, 1);
-            return result;
+            return DynamicExecuteProc<List<BoxDetailReportModel>>("ReportBoxDetail", js, 1);
         }
 
         public List<BoxSummaryReportModel> BoxSummary(string js)
         {
-            var result = DynamicExecuteProc<List<BoxSummaryReportModel>>("ReportBoxSummary", js, 1);
-            return result;
+            return DynamicExecuteProc<List<BoxSummaryReportModel>>("ReportBoxSummary", js, 1);
         }
 
         public List<BoxSummaryByTransformerReportModel> BoxSummaryByTransformer(string js)
         {
-            var result = DynamicExecuteProc<List<BoxSummaryByTransformerReportModel>>("ReportBoxSummaryByTransformer", js, 1);
-            return result;
+            return DynamicExecuteProc<List<BoxSummaryByTransformerReportModel>>("ReportBoxSummaryByTransformer", js, 1);
         }
 
         public List<AuditTariffReportModel> AuditTariff(string js)
         {
-            var result = DynamicExecuteProc<List<AuditTariffReportModel>>("ReportAuditTariff", js, 1);
-            return result;
+            return DynamicExecuteProc<List<AuditTariffReportModel>>("ReportAuditTariff", js, 1);
         }
 
         public List<TransformerDetailReportModel> TransformerDetail(string js)
         {
-            var result = DynamicExecuteProc<List<TransformerDetailReportModel>>("ReportTransformerDetail", js, 1);
-            return result;
+            return DynamicExecuteProc<List<TransformerDetailReportModel>>("ReportTransformerDetail", js, 1);
         }
 
         public List<TransformerSummaryReportModel> TransformerSummary(string js)
         {
-            var result = DynamicExecuteProc<List<TransformerSummaryReportModel>>("ReportTransformerSummary", js, 1);
-            return result;
+            return DynamicExecuteProc<List<TransformerSummaryReportModel>>("ReportTransformerSummary", js, 1);
         }
 
         public List<MeterAgeReoprtModel> MeterAgeDynamicReport(string js)
@@ -141,21 +128,18 @@ namespace Zentalia.Report.Logics
             // TimeSpan.FromMinutes(20).Minutes evaluates to 20, so this is the same as passing 20.
             // Values of 60 or more would wrap, because Minutes is only the minute component (60
             // gives 0).
-            var result = DynamicExecuteProc<List<MeterAgeReoprtModel>>("ReportMeterByAged", js, TimeSpan.FromMinutes(20).Minutes);
-            return result;
+            return DynamicExecuteProc<List<MeterAgeReoprtModel>>("ReportMeterByAged", js, TimeSpan.FromMinutes(20).Minutes);
         }
 
         public List<MeterSummaryByTransformerReportModel> MeterSummaryByTransformer(string js)
         {
             // This evaluates to 5.
-            var result = DynamicExecuteProc<List<MeterSummaryByTransformerReportModel>>("ReportMeterSummaryByTransformer", js, TimeSpan.FromMinutes(5).Minutes);
-            return result;
+            return DynamicExecuteProc<List<MeterSummaryByTransformerReportModel>>("ReportMeterSummaryByTransformer", js, TimeSpan.FromMinutes(5).Minutes);
         }
 
         public List<InstallationNotedFinalReoprtModel> InstallationNotedFinalReoprt(string js)
         {
-            var result = DynamicExecuteProc<List<InstallationNotedFinalReoprtModel>>("ReportInstallationNotedFinal", js, 1);
-            return result;
+            return DynamicExecuteProc<List<InstallationNotedFinalReoprtModel>>("ReportInstallationNotedFinal", js, 1);
         }
 
         public InstallationProfileUsageReportModel InstallationProfileReport(string param)

@@ -127,8 +127,7 @@ namespace Zentalia.Report.Logics
         { 
             RestSharp.RestRequest request = new RestSharp.RestRequest(resource: $"/CustomerReport/BondCertificate"); 
             request.Parameters.AddRange(GetQueryParameters(param));
-            var result = new Base.Logics.BaseAPILogic<Domain.Models.Installation, object>().ExecuteRequest<BondCertificateReportModel>(request);
-            return result;
+            return new Base.Logics.BaseAPILogic<Domain.Models.Installation, object>().ExecuteRequest<BondCertificateReportModel>(request);
         }
     }
 

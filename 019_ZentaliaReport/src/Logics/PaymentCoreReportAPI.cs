@@ -166,26 +166,22 @@ namespace Zentalia.Report.Logics
 
         public List<ReceiptDetailByCounterReportModel> ReceiptDetailByCounterDynamicReport(string js)
         {
-            var data = DynamicExecuteProc<List<ReceiptDetailByCounterReportModel>>("ReportReceiptDetailByCounter", js, 30);
-            return data;
+            return DynamicExecuteProc<List<ReceiptDetailByCounterReportModel>>("ReportReceiptDetailByCounter", js, 30);
         }
 
         public List<ReceiptSummaryByConnectionTypeReportModel> ReceiptSummaryConnectionTypeDynamicReport(string js)
         {
-            var data = DynamicExecuteProc<List<ReceiptSummaryByConnectionTypeReportModel>>("ReportReceiptSummaryByConnectionType", js, 10);
-            return data;
+            return DynamicExecuteProc<List<ReceiptSummaryByConnectionTypeReportModel>>("ReportReceiptSummaryByConnectionType", js, 10);
         }
 
         public List<ReceiptSummaryByCustomerTypeReportModel> ReceiptSummaryCustomerTypeDynamicReport(string js)
         {
-            var data = DynamicExecuteProc<List<ReceiptSummaryByCustomerTypeReportModel>>("ReportReceiptSummaryByCustomerType", js, 10);
-            return data;
+            return DynamicExecuteProc<List<ReceiptSummaryByCustomerTypeReportModel>>("ReportReceiptSummaryByCustomerType", js, 10);
         }
 
         public List<BondChargeAndConnectionFeeReportModel> BondChargeAndConnectionFeeDynamicReport(string js)
         {
-            var data = DynamicExecuteProc<List<BondChargeAndConnectionFeeReportModel>>("ReportBondAndConnectionFeeByCounter", js, 10);
-            return data;
+            return DynamicExecuteProc<List<BondChargeAndConnectionFeeReportModel>>("ReportBondAndConnectionFeeByCounter", js, 10);
         }
 
         /// <summary>
@@ -287,14 +283,12 @@ namespace Zentalia.Report.Logics
 
         public List<CashCollectionTotalByCounterReportModel> CashCollectionTotalByCounterDynamicReport(string js)
         {
-            var data = DynamicExecuteProc<List<CashCollectionTotalByCounterReportModel>>("ReportCashCollectionTotalByCounter", js, 10);
-            return data;
+            return DynamicExecuteProc<List<CashCollectionTotalByCounterReportModel>>("ReportCashCollectionTotalByCounter", js, 10);
         }
 
         public List<CashCollectionTotalCounterByPaymentMethodReportModel> CashCollectionTotalCounterByPaymentMethodReport(string js)
         {
-            var data = DynamicExecuteProc<List<CashCollectionTotalCounterByPaymentMethodReportModel>>("ReportCashCollectionTotalByCounterByPaymentMethod", js, 10);
-            return data;
+            return DynamicExecuteProc<List<CashCollectionTotalCounterByPaymentMethodReportModel>>("ReportCashCollectionTotalByCounterByPaymentMethod", js, 10);
         }
 
         /// <summary>
@@ -303,8 +297,7 @@ namespace Zentalia.Report.Logics
         /// </summary>
         public List<CancelCashCollectionTotalByCounterReportModel> CancelCashCollectionTotalByCounterDynamicReport(string js)
         {
-            var data = DynamicExecuteProc<List<CancelCashCollectionTotalByCounterReportModel>>("ReportCashCollectionTotalByCounter", js, 10);
-            return data;
+            return DynamicExecuteProc<List<CancelCashCollectionTotalByCounterReportModel>>("ReportCashCollectionTotalByCounter", js, 10);
         }
 
         /// <summary>
@@ -313,8 +306,7 @@ namespace Zentalia.Report.Logics
         /// </summary>
         public List<CancelCashCollectionTotalCounterByPaymentMethodReportModel> CancelCashCollectionTotalCounterByPaymentMethodReport(string js)
         {
-            var data = DynamicExecuteProc<List<CancelCashCollectionTotalCounterByPaymentMethodReportModel>>("ReportCashCollectionTotalByCounterByPaymentMethod", js, 10);
-            return data;
+            return DynamicExecuteProc<List<CancelCashCollectionTotalCounterByPaymentMethodReportModel>>("ReportCashCollectionTotalByCounterByPaymentMethod", js, 10);
         }
 
         public CounterSessionCashNoteReportModel CounterSessionCashNoteDynamicReport(string js)
@@ -387,20 +379,17 @@ namespace Zentalia.Report.Logics
 
         public List<TotalCounterSessionCashNoteReportModel> TotalCounterSessionCashNoteGroupByCounterSessionDynamicReport(string js)
         {
-            var data = DynamicExecuteProc<List<TotalCounterSessionCashNoteReportModel>>("ReportTotalCounterSessionCashNoteGroupByCounterSession", js, 10);
-            return data;
+            return DynamicExecuteProc<List<TotalCounterSessionCashNoteReportModel>>("ReportTotalCounterSessionCashNoteGroupByCounterSession", js, 10);
         }
 
         public List<InterCompanyPaymentDetailReportModel> InterCompanyPaymentDetailDynamicReport(string js)
         {
-            var data = DynamicExecuteProc<List<InterCompanyPaymentDetailReportModel>>("ReportInterCompanyPamentDetail", js, 10);
-            return data;
+            return DynamicExecuteProc<List<InterCompanyPaymentDetailReportModel>>("ReportInterCompanyPamentDetail", js, 10);
         }
 
         public List<InterCompanyByCounterSummaryReportModel> InterCompanyByCounterSummaryDynamicReport(string js)
         {
-            var data = DynamicExecuteProc<List<InterCompanyByCounterSummaryReportModel>>("ReportInterCompanyByCounterSummary", js, 10);
-            return data;
+            return DynamicExecuteProc<List<InterCompanyByCounterSummaryReportModel>>("ReportInterCompanyByCounterSummary", js, 10);
         }
 
         /// <summary>

@@ -16,8 +16,7 @@ namespace Zentalia.Report.Logics
             var request = new RestRequest("/PowerBreakDown/GetAll", Method.GET);
             // Five minutes (300000 ms) for the full list.
             request.Timeout = (int)TimeSpan.FromMinutes(5).TotalMilliseconds;
-            var ret = ExecuteRequest<List<PowerBreakDown>>(request);
-            return ret;
+            return ExecuteRequest<List<PowerBreakDown>>(request);
         }
 
         public PowerBreakDownModel Action(PowerBreakDownModel model)
@@ -26,8 +25,7 @@ namespace Zentalia.Report.Logics
             // the model.
             var request = new RestRequest("/PowerBreakDown/AddOrUpdateOrRemove", Method.POST);
             request.AddJsonBody(model);
-            var ret = ExecuteRequest<PowerBreakDownModel>(request);
-            return ret;
+            return ExecuteRequest<PowerBreakDownModel>(request);
         }
 
     }

@@ -131,8 +131,7 @@ namespace Zentalia.Report.Interfaces.Audit
             {
                 var setting = TBaseAPILogic<BaseModel, int, MonitorReportAPI>.Instance.FindSettingByKey(Domain.Enums.ReportSettingKey.JobScheduleConfigip);
                 // The schedule list is stored as a JSON array in the setting value.
-                var value = Newtonsoft.Json.JsonConvert.DeserializeObject<List<ReportScheduleConfig>>(setting.Value);
-                return value;
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<List<ReportScheduleConfig>>(setting.Value);
             });
 
             cboSchedule.SetDataSource(schedule, textAll: Resources.Job);

@@ -386,8 +386,7 @@ namespace Zentalia.Report.Interfaces.Audit
             };
             // Runs on btnView even when called from DownloadCsv, so the view button shows the busy
             // state.
-            var js = await btnView.RunAsync(() => AuditReportAPI.Instance.Serializer.Serialize(param));
-            return js;
+            return await btnView.RunAsync(() => AuditReportAPI.Instance.Serializer.Serialize(param));
         }
 
         public List<IEnumerable> GetDataSource(Enum template, string js)

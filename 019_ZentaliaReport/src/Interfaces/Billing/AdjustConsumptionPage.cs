@@ -378,8 +378,7 @@ namespace Zentalia.Report.Interfaces.Billing
 
       // The serialized string is both the request body and the cache key compared in
       // GetDataSource.
-      var jsonParam = await btnView.RunAsync(()=> BillingReportAPI.Instance.Serializer.Serialize(param));
-      return jsonParam;
+      return await btnView.RunAsync(()=> BillingReportAPI.Instance.Serializer.Serialize(param));
     }
 
     public List<IEnumerable> GetDataSource(Enum template, string jsonParam)

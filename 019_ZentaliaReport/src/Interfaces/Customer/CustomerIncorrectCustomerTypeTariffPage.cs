@@ -527,8 +527,7 @@ namespace Zentalia.Report.Interfaces.Customer
             // in a different order produce a cache miss.
             js = await btnView.RunAsync(() =>
             {
-                var paramJS = CustomerReportAPI.Instance.Serializer.Serialize(param);
-                return paramJS;
+                return CustomerReportAPI.Instance.Serializer.Serialize(param);
             });
 
             return js;

@@ -228,9 +228,7 @@ namespace Zentalia.Report.Interfaces.GL
                 GetDataSource(template, js);
                 Caching[template].ReportHeader = header;
                 Caching[template].ReportTitle = Resources.JournalEntry;
-                var temp = WriteCsvDataTmp(template, Caching[template]);
-
-                return temp;
+                return WriteCsvDataTmp(template, Caching[template]);
             });
 
             if (tmp != null)
