@@ -207,18 +207,18 @@ namespace Zentalia.Report.Interfaces.Payment
             // Cleared first so that a result that fails the cast leaves no file from an earlier
             // View to download.
             this._tmpFileName = "";
-            var ccys = ReportHelper.Instance.TryCast<List<BranchSummaryByCashierReportModel>>(sdata);
-            if (ccys == null)
+            var rows = ReportHelper.Instance.TryCast<List<BranchSummaryByCashierReportModel>>(sdata);
+            if (rows == null)
                 return;
 
             // Rows are grouped by branch, then currency, then counter in the CSV.
-            ccys = ccys.OrderBy(x => x.BranchCode)
+            rows = rows.OrderBy(x => x.BranchCode)
                 .ThenBy(x => x.CurrencyId)
                 .ThenBy(x => x.CounterCode)
                 .ToList();
             // Left join: a row whose CurrencyId has no matching currency is kept with an empty
             // CurrencyCode rather than dropped.
-            var query = from d in ccys
+            var query = from d in rows
                         join ccy in ShareAPI.Instance.Currencies on d.CurrencyId equals ccy.Id into currencydata
                         from dccy in currencydata.DefaultIfEmpty()
                         select new

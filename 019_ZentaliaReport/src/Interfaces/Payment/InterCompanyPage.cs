@@ -106,13 +106,13 @@ namespace Zentalia.Report.Interfaces.Payment {
                     var reportHelper = ReportHelper.Instance;
                     var reportName = "OutGoingPaymentDetailReport";
 
-                    var clds = new List<System.Collections.IEnumerable>();
+                    var dataSources = new List<System.Collections.IEnumerable>();
                     // The data sources go in a fixed order: the currency list first, then the
                     // report rows.
-                    clds.Add(ShareAPI.Instance.GetSameFormatCurrencies());
-                    clds.Add(data);
+                    dataSources.Add(ShareAPI.Instance.GetSameFormatCurrencies());
+                    dataSources.Add(data);
 
-                    ReportDoc = reportHelper.Load(reportName, clds, null, reportHeader);
+                    ReportDoc = reportHelper.Load(reportName, dataSources, null, reportHeader);
                     ReportDoc.SummaryInfo.ReportTitle = Resources.OutGoingReceiptReport;
 
                     return ReportDoc;
@@ -140,11 +140,11 @@ namespace Zentalia.Report.Interfaces.Payment {
                     var reportHelper = ReportHelper.Instance;
                     var reportName = "OutGoingByCounterSummaryReport";
 
-                    var clds = new List<System.Collections.IEnumerable>();
-                    clds.Add(ShareAPI.Instance.GetSameFormatCurrencies());
-                    clds.Add(data);
+                    var dataSources = new List<System.Collections.IEnumerable>();
+                    dataSources.Add(ShareAPI.Instance.GetSameFormatCurrencies());
+                    dataSources.Add(data);
 
-                    ReportDoc = reportHelper.Load(reportName, clds, null, reportHeader);
+                    ReportDoc = reportHelper.Load(reportName, dataSources, null, reportHeader);
                     ReportDoc.SummaryInfo.ReportTitle = Resources.OutGoingByCounterSummaryReport;
 
                     return ReportDoc;
@@ -179,11 +179,11 @@ namespace Zentalia.Report.Interfaces.Payment {
                     var reportHelper = ReportHelper.Instance;
                     var reportName = "IncomingPaymentDetailReport";
 
-                    var clds = new List<System.Collections.IEnumerable>();
-                    clds.Add(ShareAPI.Instance.GetSameFormatCurrencies());
-                    clds.Add(data);
+                    var dataSources = new List<System.Collections.IEnumerable>();
+                    dataSources.Add(ShareAPI.Instance.GetSameFormatCurrencies());
+                    dataSources.Add(data);
 
-                    ReportDoc = reportHelper.Load(reportName, clds, null, reportHeader);
+                    ReportDoc = reportHelper.Load(reportName, dataSources, null, reportHeader);
                     ReportDoc.SummaryInfo.ReportTitle = Resources.IncomingReceiptReport;
                     return ReportDoc;
                 });
@@ -212,11 +212,11 @@ namespace Zentalia.Report.Interfaces.Payment {
                     var reportHelper = ReportHelper.Instance;
                     var reportName = "IncomingByCounterSummaryReport";
 
-                    var clds = new List<System.Collections.IEnumerable>();
-                    clds.Add(ShareAPI.Instance.GetSameFormatCurrencies());
-                    clds.Add(data);
+                    var dataSources = new List<System.Collections.IEnumerable>();
+                    dataSources.Add(ShareAPI.Instance.GetSameFormatCurrencies());
+                    dataSources.Add(data);
 
-                    ReportDoc = reportHelper.Load(reportName, clds, null, reportHeader);
+                    ReportDoc = reportHelper.Load(reportName, dataSources, null, reportHeader);
                     ReportDoc.SummaryInfo.ReportTitle = Resources.IncomingByCounterSummaryReport;
                     return ReportDoc;
                 });
@@ -242,13 +242,13 @@ namespace Zentalia.Report.Interfaces.Payment {
                     var reportHelper = ReportHelper.Instance;
                     var reportName = "InterCompanyPaymentSumaryReport";
 
-                    var clds = new List<System.Collections.IEnumerable>();
+                    var dataSources = new List<System.Collections.IEnumerable>();
                     // Unlike the other templates, no currency list is passed as a data source.
                     // Decimal places reach the report through the DigitKHR and DigitUSD header
                     // values.
-                    clds.Add(data);
+                    dataSources.Add(data);
 
-                    ReportDoc = reportHelper.Load(reportName, clds, null, reportHeader);
+                    ReportDoc = reportHelper.Load(reportName, dataSources, null, reportHeader);
                     ReportDoc.SummaryInfo.ReportTitle = Resources.InterCompanyReportTemplate_CollectionSumary;
 
                     return ReportDoc;
