@@ -135,11 +135,11 @@ namespace Zentalia.Report.Interfaces.Audit
                 _isLoaded = true;
                 var now = DateTime.Now;
                 dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
-                var dts = ExReportDatePicker.GetPeroids(now);
-                var sel = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, now);
+                var periods = ExReportDatePicker.GetPeroids(now);
+                var customPeriod = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, now);
                 dtpPeroid.SetMaxDate(now);
-                dtpPeroid.Items.AddRange(dts.ToArray());
-                dtpPeroid.Items.Add(sel);
+                dtpPeroid.Items.AddRange(periods.ToArray());
+                dtpPeroid.Items.Add(customPeriod);
                 dtpPeroid.SetSelectePeroid(DatePeroid.ThisMonth);
             }
         }
