@@ -231,21 +231,21 @@ namespace Zentalia.Payment.Interfaces
         /// </summary>
         public bool InValid()
         {
-            bool rt = false;
+            bool invalid = false;
 
             if (!Validator.IsValidNumberic(txtCashFloat))
             {
                 Validator.ShowValidation(pnlFloaAmount, Domain.Resources.MsgPleaseInputNumber);
 
-                rt = true;
+                invalid = true;
             }
 
             if (!Validator.IsSelected(cboCounter))
             {
-                rt = true;
+                invalid = true;
             }
 
-            return rt;
+            return invalid;
         }
 
         private void btnClose_Click(object sender, EventArgs e)

@@ -390,10 +390,10 @@ namespace Zentalia.Power.Interfaces
             }
             // The returned transformer replaces Model, and the dialog closes with OK only when the
             // server call returns a result. On null the dialog stays open with its entries intact.
-            var imp = await this.RunAsync(() => TransformerAPI.Instance.ChangeBranch(ChangeBranchModel), false, false, null, Page, null, new IAsyncTask[] { dgvBillingCycle, btnSave});
-            if (imp != null)
+            var transformer = await this.RunAsync(() => TransformerAPI.Instance.ChangeBranch(ChangeBranchModel), false, false, null, Page, null, new IAsyncTask[] { dgvBillingCycle, btnSave});
+            if (transformer != null)
             {
-                Model = imp;
+                Model = transformer;
                 DialogResult = DialogResult.OK;
             }
         }
