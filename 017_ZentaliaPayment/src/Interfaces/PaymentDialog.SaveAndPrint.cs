@@ -143,11 +143,11 @@ namespace Zentalia.Payment.Interfaces
 
             // This runs after the total text is set, and CalculateAmount then reads the total back
             // from the text box, so the order matters.
-            ApplyRoundingForPayment();
+            CopyPartialAmountsToPay();
             CalculateAmount();
         }
 
-        private void ApplyRoundingForPayment()
+        private void CopyPartialAmountsToPay()
         {
             dgvInvoice.Rows.Cast<DataGridViewRow>().ToList().ForEach(row =>
             {
@@ -161,7 +161,7 @@ namespace Zentalia.Payment.Interfaces
         /// Round down the amount to pay of each checked, prioritized row.
         /// The remaining amount, rounded down, is paid to the rows that still have a remainder.
         /// </summary>
-        private void ApplyRoundingForPayment_1()
+        private void RoundDownAmountsToPay()
         {
             var rows = dgvInvoice.Rows.Cast<DataGridViewRow>().ToList();
             rows.ForEach(row =>
