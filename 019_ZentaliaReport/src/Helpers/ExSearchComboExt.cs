@@ -57,8 +57,7 @@ namespace Zentalia.Report.Helpers
             var isSelectedAll = cbo.SelectedItems.Any(x => x.Id.Equals(0));
             if (isSelectedAll)
             {
-                var temp = new List<string> { selectAllText };
-                return temp.Select(x => new { Code = x });
+                return new List<string> { selectAllText }.Select(x => new { Code = x });
 
             }
             else
