@@ -370,7 +370,7 @@ IResult Dispatch(string server, List<string> raw, string m, IQueryCollection q, 
     if (m == "POST" && raw.Count == 2 && ci.Equals(raw[0], "BillingReport") && raw[1] is "PrintReadingReport" or "PrintEditReport" && body?["BillingIds"] is JsonArray reported)
     {
         var edit = raw[1] == "PrintEditReport";
-        JsonObject Pick(JsonObject l, params string[] names) => new(names.Where(n => l[n] != null).Select(n => KeyValuePair.Create(n, (JsonNode?)(n is "Multiplier" or "Previous" or "Current" or "Total" ? S(l[n]) : l[n]!.DeepClone()))));
+        JsonObject Pick(JsonObject l, params string[] names) => new(names.Where(n => l[n] != null).Select(n => KeyValuePair.Create(n, n is "Multiplier" or "Previous" or "Current" or "Total" ? S(l[n]) : l[n]!.DeepClone())));
         return Results.Json(reported.Select(i => Sheet(S(i))).OfType<JsonObject>().Select(sheet =>
         {
             var all = sheet["Items"]!.AsArray().OfType<JsonObject>().ToList();
