@@ -270,16 +270,16 @@ namespace Zentalia.Customer.Interfaces
 				// in the load leaves no viewer open.
 				ReportDocument report = await IAsyncTaskExt.RunAsync<ReportDocument>(this, () => {
 					List<InstallationNotedFinalReoprtModel> source = CustomerCoreReportAPI.Instance.InstallationNotedFinalReoprt(jsParam);
-					Currency dollarCurrency = ShareAPI.Instance.Currencies.FirstOrDefault((Currency x) => x.Id == 2);
-					Currency rielCurrency = ShareAPI.Instance.Currencies.FirstOrDefault((Currency x) => x.Id == 1);
+					Currency khrCurrency = ShareAPI.Instance.Currencies.FirstOrDefault((Currency x) => x.Id == 2);
+					Currency usdCurrency = ShareAPI.Instance.Currencies.FirstOrDefault((Currency x) => x.Id == 1);
 					// source[0] is read with no empty check, so an empty report result throws
 					// inside the background task. The debt and bond amounts are spelled out in
 					// words, using currency Id 1 for the riel figures and Id 2 for the dollar
 					// figures. A missing currency falls back to an empty name, not an exception.
-					string debtRiel = source[0].DebtRIEL.ReadDigit(rielCurrency?.Name ?? string.Empty) + "គត់";
-					string debtUsd = source[0].DebtUSD.ReadDigit(dollarCurrency?.Name ?? string.Empty) + "គត់";
-					string bondRiel = source[0].BondRIEL.ReadDigit(rielCurrency?.Name ?? string.Empty) + "គត់";
-					string bondUsd = source[0].BondUSD.ReadDigit(dollarCurrency?.Name ?? string.Empty) + "គត់";
+					string debtRiel = source[0].DebtRIEL.ReadDigit(usdCurrency?.Name ?? string.Empty) + "គត់";
+					string debtUsd = source[0].DebtUSD.ReadDigit(khrCurrency?.Name ?? string.Empty) + "គត់";
+					string bondRiel = source[0].BondRIEL.ReadDigit(usdCurrency?.Name ?? string.Empty) + "គត់";
+					string bondUsd = source[0].BondUSD.ReadDigit(khrCurrency?.Name ?? string.Empty) + "គត់";
 					ReportDocument rp = ReportHelper.Instance.Load("InstallationNotedFinalReport", new List<IEnumerable>
 					{
 						source
