@@ -16,7 +16,7 @@ namespace Zentalia.Report.Logics
 
         public List<BondDetailReportModel> BondDetail(string js)
         {
-            // Assigned to a local before returning, with no further processing of the rows.
+            // The rows are returned as the procedure gives them, with no further processing.
             return DynamicExecuteProc<List<BondDetailReportModel>>("ReportBondDetail", js, 10);
         }
 
