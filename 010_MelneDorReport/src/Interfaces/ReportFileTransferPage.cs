@@ -19,7 +19,7 @@ using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using DomainResources = MelneDor.Domain.Resources;
+using MelneDorResource = MelneDor.Domain.Resources;
 using res = Zentalia.Domain.Resources;
 using BranchSearch = Zentalia.Domain.Models.BranchSearch;
 using CustomDateRang = Zentalia.Component.CustomDateRang;
@@ -49,7 +49,7 @@ namespace MelneDor.Report.Interfaces
         ExSearchListCombo cboBranch = new ExSearchListCombo()
         {
             Name = nameof(cboBranch),
-            TextAll = DomainResources.Branch,
+            TextAll = MelneDorResource.Branch,
             DataSourceFn = p => ShareAPI.Instance.Search<Branch>(p).ToDropDownItemModelList(),
             SearchParamFn = () => new BranchSearch(),
             Choose = Properties.Resources.AllBranch
@@ -66,7 +66,7 @@ namespace MelneDor.Report.Interfaces
         ExSearchListCombo cboService = new ExSearchListCombo()
         {
             Name = nameof(cboService),
-            TextAll = DomainResources.Service,
+            TextAll = MelneDorResource.Service,
             ExtDataSourceFn = p => ServiceAPI.Instance.Search(p as ServiceSearch).CCToDropDownItemModelList(),
             ExtSearchParamFn = () => new ServiceSearch() { IgnoreUserStation = true, StationIds = new List<int>() { -1 } }
         };
@@ -77,7 +77,7 @@ namespace MelneDor.Report.Interfaces
         ExSearchListCombo cboCustomerClass = new ExSearchListCombo()
         {
             Name = nameof(Domain.Resources.CustomerRequestType),
-            TextAll = DomainResources.CustomerRequestType,
+            TextAll = MelneDorResource.CustomerRequestType,
             ExtDataSourceFn = p => ReportSourceAPILogic.Instance.GetCustomerClass(p as CustomerClassSearch).CCToDropDownItemModelList(),
             ExtSearchParamFn = () => new CustomerClassSearch()
         };
@@ -169,18 +169,18 @@ namespace MelneDor.Report.Interfaces
             var Template = cboTemplate.SelectedValue as ReportFileTransferType? ?? ReportFileTransferType.In;
             if (Template == ReportFileTransferType.In)
             {
-                defaultReport = DomainResources.ReportFileTransferIn2;
-                reportNames = new List<string>() { DomainResources.ReportFileTransferIn2, DomainResources.ReportFileTransfer11 };
+                defaultReport = MelneDorResource.ReportFileTransferIn2;
+                reportNames = new List<string>() { MelneDorResource.ReportFileTransferIn2, MelneDorResource.ReportFileTransfer11 };
             }
             else if (Template == ReportFileTransferType.Out)
             {
-                defaultReport = DomainResources.ReportFileTransferOut2;
-                reportNames = new List<string>() { DomainResources.ReportFileTransferOut2, DomainResources.ReportFileTransfer11 };
+                defaultReport = MelneDorResource.ReportFileTransferOut2;
+                reportNames = new List<string>() { MelneDorResource.ReportFileTransferOut2, MelneDorResource.ReportFileTransfer11 };
             }
             else if (Template == ReportFileTransferType.Current)
             {
-                defaultReport = DomainResources.ReportFileTransferCurrent2;
-                reportNames = new List<string>() { DomainResources.ReportFileTransferCurrent2, DomainResources.ReportFileTransfer11 };
+                defaultReport = MelneDorResource.ReportFileTransferCurrent2;
+                reportNames = new List<string>() { MelneDorResource.ReportFileTransferCurrent2, MelneDorResource.ReportFileTransfer11 };
             }
             // The lambda reads the reportNames field at call time, so it always uses the list set
             // above.
@@ -246,10 +246,10 @@ namespace MelneDor.Report.Interfaces
             // The match is on display text, so if the All_ format or the CustomerRequestType
             // resource changes, the "all" choice stops matching and the names are sent as they
             // are. When it does match, the whole list becomes a single "-" entry.
-            if (userCustomerClass.Any(x => x == string.Format(DomainResources.All_, DomainResources.CustomerRequestType))) userCustomerClass = new List<string>() { "-" };
+            if (userCustomerClass.Any(x => x == string.Format(MelneDorResource.All_, MelneDorResource.CustomerRequestType))) userCustomerClass = new List<string>() { "-" };
             var customerClass = userCustomerClass.Select(x => new { CustomerClass = x });
             // The Out and Current titles get a suffix appended, but In does not.
-            string title = Type == ReportFileTransferType.In ? DomainResources.ReportFileTransferType_In : Type == ReportFileTransferType.Out? DomainResources.ReportFileTransferType_Out+ "ពី" : DomainResources.ReportFileTransferType_Current+ "ពី";
+            string title = Type == ReportFileTransferType.In ? MelneDorResource.ReportFileTransferType_In : Type == ReportFileTransferType.Out? MelneDorResource.ReportFileTransferType_Out+ "ពី" : MelneDorResource.ReportFileTransferType_Current+ "ពី";
             var param = new
             {
                 FromDate = dtpPeroid.SelectedPeroid!.FromDate.Date,
@@ -379,7 +379,7 @@ namespace MelneDor.Report.Interfaces
             cboService.ExtSearchParamFn = () => new ServiceSearch() { IgnoreUserStation = true, StationIds = new List<int>() { (int)(cboStation.SelectedValue ?? -1) } };
             // Value 0 is the "all services" entry that View expands.
             cboService.SelectedValue = 0;
-            cboService.Choose = string.Format(DomainResources.All_, DomainResources.Service);
+            cboService.Choose = string.Format(MelneDorResource.All_, MelneDorResource.Service);
         }
 
         #endregion
