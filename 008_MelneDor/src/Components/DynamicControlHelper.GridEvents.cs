@@ -195,11 +195,11 @@ namespace MelneDor.Components
                 // Rows linked by the same group id in referenceRows are deleted together with the
                 // clicked row. The group is also dropped from referenceRows so no stale row
                 // references remain.
-                var linkedRow = referenceRows.FirstOrDefault(x => x.Item2 == row);
-                if (linkedRow != null)
+                var clickedRowReference = referenceRows.FirstOrDefault(x => x.Item2 == row);
+                if (clickedRowReference != null)
                 {
-                    addRows.AddRange(referenceRows.Where(x => x.Item1 == linkedRow.Item1).Select(x => x.Item2).ToList());
-                    referenceRows.RemoveAll(x => x.Item1 == linkedRow.Item1);
+                    addRows.AddRange(referenceRows.Where(x => x.Item1 == clickedRowReference.Item1).Select(x => x.Item2).ToList());
+                    referenceRows.RemoveAll(x => x.Item1 == clickedRowReference.Item1);
                 }
                 // Deletion goes from the highest index to the lowest so that each RemoveAt leaves
                 // the indexes of the rows still pending unchanged. Distinct keeps a row listed
