@@ -254,7 +254,7 @@ namespace MelneDor.Interfaces
 
             await Read();
 
-            ApplySomethingAfterFormLoaded();
+            ApplyControlSetupAfterFormLoaded();
 
             if (RequestsPreviewForms?.Any() == true)
             {

@@ -371,7 +371,7 @@ namespace MelneDor.Interfaces
             this.ForceRendered();
 
             await this.Read(false);
-            this.ApplySomethingAfterFormLoaded();
+            this.ApplyControlSetupAfterFormLoaded();
             this.bondAndConnectionFeeMVHelper.CopyValueIfEmpty(false);
 
             // This block runs only when several request forms are previewed together, which is

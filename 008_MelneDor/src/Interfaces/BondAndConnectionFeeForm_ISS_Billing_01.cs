@@ -268,7 +268,7 @@ namespace MelneDor.Interfaces
             Render();
             ForceRendered();
             await this.Read();
-            ApplySomethingAfterFormLoaded();
+            ApplyControlSetupAfterFormLoaded();
             bondAndConnectionFeeMVHelper.CopyValueIfEmpty(false);
             // This only runs in batch mode. It registers that copying the grid value must also
             // copy the bond, fee, total and read-digit values, because these are derived from the

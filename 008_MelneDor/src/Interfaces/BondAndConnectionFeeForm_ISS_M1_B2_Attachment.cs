@@ -403,7 +403,7 @@ namespace MelneDor.Interfaces
             ForceRendered();
             await Read();
 
-            ApplySomethingAfterFormLoaded();
+            ApplyControlSetupAfterFormLoaded();
 
             // This action have to be done after read form.
             bondAndConnectionFeeMVHelper.CopyValueIfEmpty(showDialogHaveEmptyControl: false);

@@ -382,7 +382,7 @@ namespace MelneDor.Interfaces
             Render();
             ForceRendered();
             await Read();
-            ApplySomethingAfterFormLoaded();
+            ApplyControlSetupAfterFormLoaded();
 
             // Runs after Read so that only fields still empty after loading are filled.
             bondAndConnectionFeeMVHelper.CopyValueIfEmpty(false);

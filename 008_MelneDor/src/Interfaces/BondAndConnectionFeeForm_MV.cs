@@ -205,7 +205,7 @@ namespace MelneDor.Interfaces
             Render();
             ForceRendered();
             await Read();
-            ApplySomethingAfterFormLoaded();
+            ApplyControlSetupAfterFormLoaded();
             bondAndConnectionFeeMVHelper.CopyValueIfEmpty();
 
             // Batch mode only. The grid's property is mapped to the bond, connection fee, total

@@ -239,7 +239,7 @@ namespace MelneDor.Interfaces
             this.Render();
             this.ForceRendered();
             await this.Read();
-            this.ApplySomethingAfterFormLoaded();
+            this.ApplyControlSetupAfterFormLoaded();
             // Copying runs after Read so that only fields still empty after loading are filled.
             this.bondAndConnectionFeeMVHelper.CopyValueIfEmpty();
             if (RequestsPreviewForms?.Any() == true)

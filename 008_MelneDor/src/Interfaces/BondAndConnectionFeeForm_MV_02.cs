@@ -316,7 +316,7 @@ namespace MelneDor.Interfaces
             await Read();
 
 
-            ApplySomethingAfterFormLoaded();
+            ApplyControlSetupAfterFormLoaded();
             // This runs after Read and the post-load hook, so it sees the values that were loaded.
             this.bondAndConnectionFeeMVHelper.CopyValueIfEmpty(false);
 

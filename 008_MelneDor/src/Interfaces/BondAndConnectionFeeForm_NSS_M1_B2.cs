@@ -329,7 +329,7 @@ namespace MelneDor.Interfaces
             this.Render();
             this.ForceRendered();
             await this.Read();
-            ApplySomethingAfterFormLoaded();
+            ApplyControlSetupAfterFormLoaded();
 
             this.bondAndConnectionFeeMVHelper.CopyValueIfEmpty();
             if (this.RequestsPreviewForms?.Any() == true)

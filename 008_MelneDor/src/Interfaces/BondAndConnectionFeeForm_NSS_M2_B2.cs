@@ -568,7 +568,7 @@ namespace MelneDor.Interfaces
             Render();
             ForceRendered();
             await Read();
-            ApplySomethingAfterFormLoaded();
+            ApplyControlSetupAfterFormLoaded();
             bondAndConnectionFeeMVHelper.CopyValueIfEmpty(false);
 
             // Only in a batch preview: copying the grid value to another request also copies the

@@ -121,7 +121,7 @@ namespace MelneDor.Interfaces
             // whole handler finishes before Load returns.
             await Read();
 
-            ApplySomethingAfterFormLoaded();
+            ApplyControlSetupAfterFormLoaded();
             InitEvent();
 
             copyCapacityWhenEmpty();

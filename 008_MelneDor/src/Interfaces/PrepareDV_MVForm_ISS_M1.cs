@@ -53,7 +53,7 @@ namespace MelneDor.Interfaces
             Render();
             ForceRendered();
             await Read();
-            ApplySomethingAfterFormLoaded();
+            ApplyControlSetupAfterFormLoaded();
             // InitEvent runs after Read, so values set while reading reach ValueChanged before the
             // handler is attached. The capacity copy below runs after InitEvent, so any
             // ValueChanged it raises on txtTransformerPowerSOLRAZO reaches the handler.

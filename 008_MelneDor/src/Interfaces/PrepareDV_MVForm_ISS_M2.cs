@@ -50,7 +50,7 @@ namespace MelneDor.Interfaces
             // handler.
             await Read();
 
-            ApplySomethingAfterFormLoaded();
+            ApplyControlSetupAfterFormLoaded();
             InitEvent();
             // Runs last, so the copied capacity is written on top of what Read put in and is not
             // cleared by it.

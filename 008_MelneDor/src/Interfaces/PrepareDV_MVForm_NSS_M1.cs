@@ -41,7 +41,7 @@ namespace MelneDor.Interfaces
             Render();
             ForceRendered();
             await Read();
-            ApplySomethingAfterFormLoaded();
+            ApplyControlSetupAfterFormLoaded();
             InitEvent();
             copyCapacityWhenEmpty();
         }

@@ -45,7 +45,7 @@ namespace MelneDor.Interfaces
             // Read must finish before events are wired and capacities are copied. Otherwise the
             // copy below could be overwritten by Read's values.
             await Read();
-            ApplySomethingAfterFormLoaded();
+            ApplyControlSetupAfterFormLoaded();
             // Wiring comes after Read, so control writes made during Read reach no handler from
             // this form.
             InitEvent();

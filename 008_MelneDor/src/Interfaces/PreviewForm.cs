@@ -162,7 +162,7 @@ namespace MelneDor.Interfaces
 
         /// <summary>
         /// The order matters. Render must build _controlTags before Read fills them, and
-        /// ApplySomethingAfterFormLoaded runs last so it sees the loaded values. Because this
+        /// ApplyControlSetupAfterFormLoaded runs last so it sees the loaded values. Because this
         /// handler is async void, exceptions are raised on the UI context rather than returned.
         /// </summary>
         private async void PreviewForm_Load(object sender, EventArgs e)
@@ -175,7 +175,7 @@ namespace MelneDor.Interfaces
             {
                 await GetRequestDataForRequests();
             }
-            ApplySomethingAfterFormLoaded();
+            ApplyControlSetupAfterFormLoaded();
         }
 
         public void Render(Panel parentPanel = null)

@@ -488,7 +488,7 @@ namespace MelneDor.Components.Interface
 
 
 
-        public void ApplySomethingAfterFormLoaded()
+        public void ApplyControlSetupAfterFormLoaded()
         {
 
             // The flag is cleared while reference controls, button actions and extra features are
