@@ -1,5 +1,6 @@
 using Xunit;
 using Zentalia.Domain.Helpers;
+using Zentalia.OnlineRegister.Domain.SearchModels;
 
 namespace Zentalia.Tests
 {
@@ -20,6 +21,15 @@ namespace Zentalia.Tests
         public void PlainAddressDecryptsToItself()
         {
             Assert.Equal("http://127.0.0.1:5080/settings", Crypto.Decrypt("http://127.0.0.1:5080/settings", Crypto.Pwd));
+        }
+
+        // A channel search for a user with no consumer id list hashes as one with an empty list.
+        [Fact]
+        public void ConsumerChannelSearchWithoutIdsHashes()
+        {
+            var search = new ConsumerChannelSearchModel { UserId = 7 };
+            var empty = new ConsumerChannelSearchModel { UserId = 7, ConsumerIds = new System.Collections.Generic.List<int>() };
+            Assert.Equal(empty.CreateHash("key"), search.CreateHash("key"));
         }
     }
 }

@@ -12,8 +12,8 @@ namespace Zentalia.OnlineRegister.Domain.SearchModels {
         public int UserId { get; set; } = 0;
         public ChannelType? ChannelType { get; set; }
         public override string CreateHash(params string[] arg) {
-            // Throws if ConsumerIds is null, since string.Join rejects a null list.
-            return HashValidator.CreateMD5Hash(arg, UserId.ToString(), string.Join("", ConsumerIds));
+            // A null ConsumerIds hashes as an empty list.
+            return HashValidator.CreateMD5Hash(arg, UserId.ToString(), string.Join("", ConsumerIds ?? new List<int>()));
         }
     }
 }
