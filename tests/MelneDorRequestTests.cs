@@ -220,5 +220,23 @@ namespace Zentalia.Tests
             Assert.Equal(DialogResult.OK, dialog.DialogResult);
             Assert.Contains(text, Route("RequestComment?RequestId=101"));
         });
+
+        // Customer Care > Request, a row with parallel actions: the required ones and the pending ones each get a node of
+        // their own, tagged with the kind of parallel action it holds.
+        [Fact]
+        public void ParallelActionNodesAreTaggedWithTheirKind() => Ui.Run(() =>
+        {
+            var page = OpenRequestPage(SignIn());
+            MelneDor.Domain.ListModels.ParallelActionRequestListModel Action(MelneDor.Domain.Enums.ParallelActionRequestListModelType type) =>
+                new MelneDor.Domain.ListModels.ParallelActionRequestListModel { ActionType = type, ParallelAction = type.ToString(), PriorityColorHex = "#000000", LogType = MelneDor.Domain.Enums.RequestStatusTransitionLogType.Process };
+            var request = new MelneDor.Domain.ListModels.RequestListModel
+            {
+                Id = 103, Type = MelneDor.Domain.Enums.RequestListModelType.ServiceStatus, PriorityColorHex = "#000000", Assignees = new List<MelneDor.Domain.OutfaceModels.UserAssigneeResult>(),
+                ParallelActionRequests = new List<MelneDor.Domain.ListModels.ParallelActionRequestListModel> { Action(MelneDor.Domain.Enums.ParallelActionRequestListModelType.Required), Action(MelneDor.Domain.Enums.ParallelActionRequestListModelType.Normal) }
+            };
+            typeof(RequestPage).GetMethod("addNodeLevelOne", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { new List<MelneDor.Domain.ListModels.RequestListModel> { request } });
+            var node = Field<TreeGridView>(page, "dgv").Nodes.Cast<TreeGridNode>().Single(x => x.Tag == request);
+            Assert.Equal(new object[] { MelneDor.Domain.Enums.ParallelActionRequestListModelType.Required, MelneDor.Domain.Enums.ParallelActionRequestListModelType.Normal }, node.Nodes.Cast<TreeGridNode>().Select(x => x.Tag));
+        });
     }
 }

@@ -80,7 +80,7 @@ namespace MelneDor.Interfaces
                         if (res.ParallelActionRequests.Any(x => x.ActionType == ParallelActionRequestListModelType.Normal))
                         {
                             var pendingParallelNode = node.Nodes.Add(new object[] { });
-                            pendingParallelNode.Tag = ParallelActionRequestListModelType.Required;
+                            pendingParallelNode.Tag = ParallelActionRequestListModelType.Normal;
                             pendingParallelNode.Height = dgv.RowTemplate.Height;
                             pendingParallelNode.Image = dgvImageList.Images["turn_down_right"];
                             pendingParallelNode.Cells[dgv.Columns[colRequestGroup_Request.Name].Index].Value =
