@@ -152,5 +152,47 @@ namespace Zentalia.Tests
             }
         });
 
+        // Customer Care > Setting > Service, Edit of a service whose settings map a request list key for the staff app:
+        // the Staff App grid shows the mapped property beside its key, and saving the service keeps the mapping.
+        [Fact]
+        public void ServiceEditShowsAndKeepsItsRequestListModelMapping() => Ui.Run(() =>
+        {
+            var old = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            try
+            {
+                using (var main = SignIn())
+                {
+                    var service = MelneDor.Logics.ServiceAPI.Instance.Add(new Service { Code = "SM" + DateTime.Now.Ticks % 1000000, Name = "Mapped service", CompanyId = 1, Visible = true,
+                        SettingString = "{\"RequestListModelMapping\":{\"Transformer\":\"TransformerCode\"}}" });
+                    var page = (ServicePage)main.Open(Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith(".ServicePage") == true));
+                    page.Reload();
+                    var dgv = Field<ExDataGridView>(page, "dgv");
+                    Pump(() => !dgv.Executing && page.Results.Any(x => x.Id == service.Id));
+                    dgv.CurrentCell = dgv.Rows[page.Results.FindIndex(x => x.Id == service.Id)].Cells[0];
+                    object shown = null;
+                    var done = false;
+                    var seen = Modal.Run(() =>
+                    {
+                        page.Edit();
+                        Pump(() => done, 30000);
+                    }, dialog =>
+                    {
+                        Pump(() => !Field<bool>(dialog, "onLoad"));
+                        shown = Field<ExDataGridView>(dialog, "dgvStaffAppRequestListModelMapping").Rows.Cast<DataGridViewRow>()
+                            .FirstOrDefault(r => $"{r.Cells["colKey"].Value}" == "Transformer")?.Cells["colDataPropertyName_1"].Value;
+                        Saved(dialog);
+                        done = true;
+                    });
+                    Assert.True("TransformerCode".Equals(shown), string.Join(" | ", seen));
+                    var mapping = MelneDor.Logics.ServiceAPI.Instance.Find(service.Id).Settings?.RequestListModelMapping;
+                    Assert.Equal("TransformerCode", mapping != null && mapping.TryGetValue("Transformer", out var kept) ? kept : null);
+                }
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(old);
+            }
+        });
     }
 }

@@ -91,6 +91,9 @@ namespace MelneDor.Interfaces
             colStatusTransition_1.ExtDataSourceFn = p => StatusTransitionAPI.Instance.Search(p as ISearchModel).CCToDropDownItemModelList();
             colStatusTransition_1.ExtSearchParamFn = () => new StatusTransitionSearch { ServiceId = Model.Id };
             dgvServiceStatus.AutoGenerateColumns = false;
+            // One row per request list model key: RenderAsync fills the saved mapping into them and Write reads it back.
+            foreach (var item in SettingConsts.RequestListModelMappingAndLabel)
+                dgvStaffAppRequestListModelMapping.Rows[dgvStaffAppRequestListModelMapping.Rows.Add()].Cells[colKey.Name].Value = item.Key;
         }
 
         public async void Read()

@@ -121,7 +121,7 @@ namespace MelneDor.Interfaces
                 {
                     // A saved mapping only fills a grid row whose key cell matches it. Keys with
                     // no matching row are ignored.
-                    var dgvRow = rows.FirstOrDefault(x => x.Cells[colDataPropertyName_1.Name].Value.ToString() == mappSetting.Key);
+                    var dgvRow = rows.FirstOrDefault(x => x.Cells[colKey.Name].Value.ToString() == mappSetting.Key);
                     if (dgvRow != null)
                     {
                         dgvRow.Cells[colDataPropertyName_1.Name].Value = mappSetting.Value;
