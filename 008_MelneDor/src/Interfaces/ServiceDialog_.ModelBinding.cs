@@ -41,8 +41,8 @@ namespace MelneDor.Interfaces
 
         private async Task bindModel()
         {
-            // Code and name are filled only when the flag is not Mod.
-            if (this.Flag != GeneralProcess.Update)
+            // Code and name are left untouched only in EditRows mode.
+            if (this.Flag != GeneralProcess.EditRows)
             {
                 this.txtCode.Text = Model.Code;
 
