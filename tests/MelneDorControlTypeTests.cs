@@ -247,5 +247,22 @@ namespace Zentalia.Tests
                 Assert.Equal(count, ControlTypeAPI.Instance.Search(new MelneDor.Domain.SearchModels.ControlTypeSearch()).Count);
             }
         });
+
+        // View of a capacity or value-from-grid type opens its dialog to be looked at (no Save), as View of the
+        // other kinds does.
+        [Fact]
+        public void CustomCalculationIsViewedReadOnly() => Ui.Run(() => OnPage(page =>
+        {
+            foreach (var kind in new[] { CustomCalculationType.MultipleCapacity, CustomCalculationType.ValueFromGrid })
+            {
+                var name = kind + " " + DateTime.Now.Ticks % 100000;
+                ControlTypeAPI.Instance.Add(new ControlType { Name = name, StaticControlType = StaticControlType.CustomCalculation, MetaData = JsonHelper.SerializeObject(new CustomCalculationMetaData { CustomCalculationType = kind }) });
+                page.Reload();
+                Select(page, name);
+                bool? saveShown = null;
+                Run(page, page.View, d => { saveShown = Field<ExButtonLoading>(d, "btnSave").Visible; d.Close(); }, () => saveShown != null);
+                Assert.False(saveShown ?? true, kind.ToString());
+            }
+        }));
     }
 }

@@ -910,7 +910,7 @@ namespace MelneDor.Interfaces
                 CustomCalculationType? type = JsonHelper.DeserializeObject<CustomCalculationMetaData>(model.MetaData)?.CustomCalculationType;
                 if (type == CustomCalculationType.MultipleCapacity)
                 {
-                    MultipleCapacityDialog dig = new MultipleCapacityDialog(model, GeneralProcess.Update, false);
+                    MultipleCapacityDialog dig = new MultipleCapacityDialog(model, GeneralProcess.View, false);
                     if (dig.ShowDialog() == DialogResult.OK)
                     {
                         await Search();
@@ -919,7 +919,7 @@ namespace MelneDor.Interfaces
                 }
                 else if (type == CustomCalculationType.ValueFromGrid)
                 {
-                    ValueFromGridDialog dig = new ValueFromGridDialog(model, GeneralProcess.Update);
+                    ValueFromGridDialog dig = new ValueFromGridDialog(model, GeneralProcess.View);
                     if (dig.ShowDialog() == DialogResult.OK)
                     {
                         await Search();
