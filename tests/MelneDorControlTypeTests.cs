@@ -264,5 +264,18 @@ namespace Zentalia.Tests
                 Assert.False(saveShown ?? true, kind.ToString());
             }
         }));
+
+        // A request form's date picker showing the time sends the time entered with the date.
+        [Fact]
+        public void DatePickerShowingTheTimeSendsTheEnteredTime() => Ui.Run(() =>
+        {
+            var meta = new DateTimePickerMetaData { MinDate = new DateTime(2000, 1, 1), MaxDate = new DateTime(2100, 1, 1), Format = FormatHelper.DateTime[FormatHelper.DateTimeType.LongTimeDayMonthYear] };
+            var type = new ControlType { StaticControlType = StaticControlType.ExDateTimePicker, MetaData = JsonHelper.SerializeObject(meta) };
+            using (var control = (DateTimePicker)MelneDor.Components.DynamicControlHelper.GetControl(type, new Request(), new Field()))
+            {
+                control.Value = new DateTime(2024, 3, 5, 14, 30, 15);
+                Assert.Equal("2024-03-05 14:30:15", MelneDor.Components.DynamicControlHelper.GetControlValue(control));
+            }
+        });
     }
 }

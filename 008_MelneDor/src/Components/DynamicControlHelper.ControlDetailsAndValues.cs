@@ -417,9 +417,9 @@ namespace MelneDor.Components
                     val = Consts.MIN_DATE;
                 }
 
-                // For the time-only format, the value is cut back to its date part before
-                // formatting.
-                if (customFormat == FormatHelper.DateTime[FormatHelper.DateTimeType.LongTimeDayMonthYear])
+                // For the date-only format, the value is cut back to its date part before
+                // formatting; a format showing the time sends the time entered.
+                if (customFormat == FormatHelper.DateTime[FormatHelper.DateTimeType.Date])
                 {
                     val = val.Date;
                 }
