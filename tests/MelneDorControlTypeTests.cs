@@ -277,5 +277,37 @@ namespace Zentalia.Tests
                 Assert.Equal("2024-03-05 14:30:15", MelneDor.Components.DynamicControlHelper.GetControlValue(control));
             }
         });
+
+        // A grid's copy settings opened to edit them: the copy flags and defaults can be changed.
+        [Fact]
+        public void CopySettingsOpenedToEditTakeInput() => Ui.Run(() =>
+        {
+            var old = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            try
+            {
+                using (SignIn())
+                {
+                    var grid = ControlTypeAPI.Instance.Add(new ControlType
+                    {
+                        Name = "Items " + DateTime.Now.Ticks % 100000,
+                        StaticControlType = StaticControlType.DataGridView,
+                        MetaData = JsonHelper.SerializeObject(new DataGridViewMetaData { DataGridViewProperties = new List<DataGridViewProperty> { new DataGridViewProperty { KeyName = "Qty", DisplayLabel = "Quantity" } } })
+                    });
+                    using (var dialog = new ButtonActoinShowFormConfigDialog(new ButtonActionShowFormFieldProperty(), grid.Id, GeneralProcess.Update))
+                    {
+                        dialog.Show();
+                        var dgv = Field<ExDataGridView>(dialog, "dgv");
+                        Pump(() => dgv.RowCount == 1 && !dgv.ReadOnly, 5000);
+                        Assert.False(dgv.Rows[0].Cells["colCopy"].ReadOnly);
+                        Assert.False(dgv.Rows[0].Cells["colDefaultValueOnIgnore"].ReadOnly);
+                    }
+                }
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(old);
+            }
+        });
     }
 }

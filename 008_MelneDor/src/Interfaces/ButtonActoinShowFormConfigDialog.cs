@@ -60,11 +60,12 @@ namespace MelneDor.Interfaces
             txtKeepCopyFromIgnoreOnRow.RegisterInputNumberOnly();
             txtKeepCopyFromIgnoreOnRow.RegisterKeyEnterNextControl();
             dgv.ReadOnly = true;
-            // The grid is editable only when Flag is neither View nor Edit. Otherwise it stays
+            // The copy flags and defaults take input unless Flag is View. Then the grid stays
             // read-only.
-            if (Flag != GeneralProcess.View && Flag != GeneralProcess.Update)
+            if (Flag != GeneralProcess.View)
             {
                 dgv.ReadOnly = false;
+                colCopy.ReadOnly = colDefaultValueOnIgnore.ReadOnly = false;
                 dgv.EditColumnIcon(colCopy, colDefaultValueOnIgnore);
                 dgv.RegisterEnglishInputColumns(colKeyName, colDefaultValueOnIgnore);
                 dgv.RegisterPrimaryInputColumns(colDisplayLabel);
