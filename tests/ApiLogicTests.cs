@@ -2,6 +2,7 @@ using Xunit;
 using Zentalia.Base.BaseModules;
 using Zentalia.Base.Logics;
 using Zentalia.Domain.Models;
+using Zentalia.Domain.OutfaceModels;
 
 namespace Zentalia.Tests
 {
@@ -24,6 +25,15 @@ namespace Zentalia.Tests
 
             CustomerTypeAPI.Instance.Remove(added);
             Assert.Null(CustomerTypeAPI.Instance.Find(added.Id));
+        }
+
+        // The consumer's code fills its segment of the route: the update reaches that consumer's UpdateBillAsModelAccessUrl.
+        [Fact]
+        public void BillAsModelUrlUpdateGoesToTheConsumersRoute()
+        {
+            BillGateWayAPI.Instance.UpdateBillAsModelUrl(new UpdateBillAsModelAccessUrlModel { ConsumerCode = "BAM-01", RefNo = "REF-BAM" });
+            using (var web = new System.Net.WebClient())
+                Assert.Contains("REF-BAM", web.DownloadString(LocprivaViable.CoreApi + "/BillGateWay/DigitalBillConsumer/BAM-01/UpdateBillAsModelAccessUrl"));
         }
     }
 }

@@ -91,6 +91,7 @@ namespace Zentalia.Base.Logics
         public BillGateWayAPIResult<DigitalBillConsumer> UpdateBillAsModelUrl(UpdateBillAsModelAccessUrlModel model)
         {
             var request = new RestRequest($"{resource}/DigitalBillConsumer/{{consumerCode}}/UpdateBillAsModelAccessUrl", Method.PUT);
+            request.AddParameter("consumerCode", model.ConsumerCode, ParameterType.UrlSegment);
             request.AddJsonBody(model);
             return ExecuteRequest<BillGateWayAPIResult<DigitalBillConsumer>>(request);
         }
