@@ -422,10 +422,10 @@ namespace Zentalia.Accounting.Interfaces
             {
                 //assign to insert remove from catch method
                 Model.LedgerSettings.ForEach(setting => { setting.Type = LedgerType.Item; setting.AccountItemId = Model.Id; });
-
-                //assign to remove ledgersetiing
-                Model.LedgerSettings.AddRange( _removeLedgerSettings);
             }
+
+            //assign to remove ledgersetiing (also when every row was removed)
+            Model.LedgerSettings.AddRange( _removeLedgerSettings);
             //remove ledgersetting row with id = 0
             Model.LedgerSettings.RemoveAll(x => x.LedgerId == 0);
         }
@@ -581,9 +581,10 @@ namespace Zentalia.Accounting.Interfaces
             {
                 var r = dgv.SelectedRows[0];
                 if (r.IsNewRow) { return; }
-                // The bound setting is read before the row leaves the grid.
+                // The bound setting is read before the row leaves the grid, through the binding (Mono's grid
+                // takes a bound row out of the grid only).
                 removeSetting(r?.DataBoundItem as LedgerSetting);
-                dgv.Rows.Remove(r);
+                _ledgerBinding.Remove(r.DataBoundItem);
                 dgv.EndEdit();
             }
         }
