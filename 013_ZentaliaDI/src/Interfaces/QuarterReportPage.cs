@@ -89,6 +89,7 @@ namespace Zentalia.DI.Interfaces
             btnReport.Enabled = ShareAPI.Instance.IsAuthorized(AuthKey.ReportQuarter);
             btnSyncData.Enabled = ShareAPI.Instance.IsAuthorized(AuthKey.SyncDataQuarter);
             btnUpdate.Enabled = btnRemove.Enabled = ShareAPI.Instance.IsAuthorized(AuthKey.EditQuarterReport);
+            btnMarkFinalized.Enabled = ShareAPI.Instance.IsAuthorized(AuthKey.DataIntergration_QuarterReport_ReportRun_ElevenTables_Finalize);
             // A synced table is corrected in the billing system, not removed here.
             btnSyncData.Visible = SyncResource != null;
             btnRemove.Visible = SyncResource == null;

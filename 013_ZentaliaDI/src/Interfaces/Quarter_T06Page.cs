@@ -91,6 +91,7 @@ namespace Zentalia.DI.Interfaces
             btnReport.Enabled = ShareAPI.Instance.IsAuthorized(AuthKey.ReportQuarter);
             btnSyncData.Enabled = ShareAPI.Instance.IsAuthorized(AuthKey.SyncDataQuarter);
             btnUpdate.Enabled = ShareAPI.Instance.IsAuthorized(AuthKey.EditQuarterReport);
+            btnMarkFinalized.Enabled = ShareAPI.Instance.IsAuthorized(AuthKey.DataIntergration_QuarterReport_ReportRun_ElevenTables_Finalize);
 
             // Starts listening for external Quarter data, the same source that SyncData pulls
             // from.
