@@ -420,6 +420,17 @@ namespace Zentalia.Tests
                 Assert.Contains("REQ-" + Stamp, text.ReadToEnd());
         });
 
+        // SOLRAZO App > Report > Annual User Status Report: its one period runs from the year's first day, so the months
+        // 1 to 12 and the yearly totals it asks for cover the year.
+        [Fact]
+        public void AnnualUserStatusReportAsksForTheWholeYear() => Ui.Run(() =>
+        {
+            var page = _main.Open(Flatten(ModuleManager.Instance.GetMenubars())
+                .First(x => x.FormName == typeof(AdminOnlineRegister.Interfaces.AnnualUserStatusReportPage).FullName));
+            var period = F<ExReportDatePicker>(page, "dtpPeroid").SelectedPeroid;
+            Assert.Equal(new DateTime(DateTime.Now.Year, 1, 1), period.FromDate);
+        });
+
         // SOLRAZO App > User Consumer: Reload lists the app's users (not the sign-in's profiles), each status shown by name (its filter too).
         [Fact]
         public void UserConsumerListsTheAppUsersWithTheirStatus() => Ui.Run(() =>

@@ -58,9 +58,9 @@ namespace Zentalia.AdminOnlineRegister.Interfaces
             DateTime d = DateTime.Now;
 
 
-            // The picker offers only one entry, the last-two-months period ending now, and dates
-            // after today cannot be chosen.
-            dtpPeroid.CustomDateRang = CustomDateRang.LAST2MONTH;
+            // The picker offers only one entry, the year-to-date period (months 1 to 12 of this
+            // year) ending now, and dates after today cannot be chosen.
+            dtpPeroid.CustomDateRang = CustomDateRang.YearToDate;
             this.dtpPeroid.Items.Clear();
             ExReportDatePicker.GetPeroids(d);
             DateTimePeroid defaultPeriod = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, d, false);
