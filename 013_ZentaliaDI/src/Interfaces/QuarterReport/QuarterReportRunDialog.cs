@@ -76,9 +76,9 @@ namespace Zentalia.DI.Interfaces.QuarterReport
             txtStatus.Text = status.Find();
             txtRefNo.Text = _current?.RefNo ?? string.Empty;
             txtNote.Text = _current?.Note ?? string.Empty;
-            // A locked or missing run takes no step.
+            // A locked or missing run takes no step; finalizing a table takes the right to.
             var open = _reportRun != null && !_reportRun.IsLocked;
-            btnFinalize.Visible = open && (status == QuarterReportRunStatus.Unkown || status == QuarterReportRunStatus.Created);
+            btnFinalize.Visible = open && Zentalia.Base.Logics.ShareAPI.Instance.IsAuthorized(Zentalia.Domain.Enums.AuthKey.DataIntergration_QuarterReport_ReportRun_ElevenTables_Finalize) && (status == QuarterReportRunStatus.Unkown || status == QuarterReportRunStatus.Created);
             btnRequestCorrection.Visible = open && !_finalizeOnly && status == QuarterReportRunStatus.Finalized;
             btnConfirmCorrection.Visible = open && !_finalizeOnly && status == QuarterReportRunStatus.CorrectionRequested;
         }
