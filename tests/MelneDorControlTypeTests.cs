@@ -280,34 +280,22 @@ namespace Zentalia.Tests
 
         // A grid's copy settings opened to edit them: the copy flags and defaults can be changed.
         [Fact]
-        public void CopySettingsOpenedToEditTakeInput() => Ui.Run(() =>
+        public void CopySettingsOpenedToEditTakeInput() => Ui.Run(() => OnPage(page =>
         {
-            var old = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            try
+            var grid = ControlTypeAPI.Instance.Add(new ControlType
             {
-                using (SignIn())
-                {
-                    var grid = ControlTypeAPI.Instance.Add(new ControlType
-                    {
-                        Name = "Items " + DateTime.Now.Ticks % 100000,
-                        StaticControlType = StaticControlType.DataGridView,
-                        MetaData = JsonHelper.SerializeObject(new DataGridViewMetaData { DataGridViewProperties = new List<DataGridViewProperty> { new DataGridViewProperty { KeyName = "Qty", DisplayLabel = "Quantity" } } })
-                    });
-                    using (var dialog = new ButtonActoinShowFormConfigDialog(new ButtonActionShowFormFieldProperty(), grid.Id, GeneralProcess.Update))
-                    {
-                        dialog.Show();
-                        var dgv = Field<ExDataGridView>(dialog, "dgv");
-                        Pump(() => dgv.RowCount == 1 && !dgv.ReadOnly, 5000);
-                        Assert.False(dgv.Rows[0].Cells["colCopy"].ReadOnly);
-                        Assert.False(dgv.Rows[0].Cells["colDefaultValueOnIgnore"].ReadOnly);
-                    }
-                }
-            }
-            finally
+                Name = "Items " + DateTime.Now.Ticks % 100000,
+                StaticControlType = StaticControlType.DataGridView,
+                MetaData = JsonHelper.SerializeObject(new DataGridViewMetaData { DataGridViewProperties = new List<DataGridViewProperty> { new DataGridViewProperty { KeyName = "Qty", DisplayLabel = "Quantity" } } })
+            });
+            using (var dialog = new ButtonActoinShowFormConfigDialog(new ButtonActionShowFormFieldProperty(), grid.Id, GeneralProcess.Update))
             {
-                SynchronizationContext.SetSynchronizationContext(old);
+                dialog.Show();
+                var dgv = Field<ExDataGridView>(dialog, "dgv");
+                Pump(() => dgv.RowCount == 1 && !dgv.ReadOnly, 5000);
+                Assert.False(dgv.Rows[0].Cells["colCopy"].ReadOnly);
+                Assert.False(dgv.Rows[0].Cells["colDefaultValueOnIgnore"].ReadOnly);
             }
-        });
+        }));
     }
 }

@@ -1,12 +1,14 @@
 using System;
 using System.Windows.Forms;
 using Zentalia.Base.Domain.Helps;
+using Zentalia.Base.Logics;
 using Zentalia.Component;
 using Zentalia.DI.Domain;
 using Zentalia.DI.Domain.Enums;
 using Zentalia.DI.Domain.Models.DTO;
 using Zentalia.DI.Domain.Models.List;
 using Zentalia.DI.Logics.QuarterReport;
+using Zentalia.Domain.Enums;
 
 namespace Zentalia.DI.Interfaces.QuarterReport
 {
@@ -76,9 +78,9 @@ namespace Zentalia.DI.Interfaces.QuarterReport
             txtStatus.Text = status.Find();
             txtRefNo.Text = _current?.RefNo ?? string.Empty;
             txtNote.Text = _current?.Note ?? string.Empty;
-            // A locked or missing run takes no step; finalizing a table takes the right to.
+            // A locked or missing run takes no step; finalizing a table needs its right.
             var open = _reportRun != null && !_reportRun.IsLocked;
-            btnFinalize.Visible = open && Zentalia.Base.Logics.ShareAPI.Instance.IsAuthorized(Zentalia.Domain.Enums.AuthKey.DataIntergration_QuarterReport_ReportRun_ElevenTables_Finalize) && (status == QuarterReportRunStatus.Unkown || status == QuarterReportRunStatus.Created);
+            btnFinalize.Visible = open && ShareAPI.Instance.IsAuthorized(AuthKey.DataIntergration_QuarterReport_ReportRun_ElevenTables_Finalize) && (status == QuarterReportRunStatus.Unkown || status == QuarterReportRunStatus.Created);
             btnRequestCorrection.Visible = open && !_finalizeOnly && status == QuarterReportRunStatus.Finalized;
             btnConfirmCorrection.Visible = open && !_finalizeOnly && status == QuarterReportRunStatus.CorrectionRequested;
         }
