@@ -34,14 +34,14 @@ namespace Zentalia.Report.Interfaces.Consolidate
 
             if ((ConsolidateBondAndConnectionFeeReport)_reportTemplate == ConsolidateBondAndConnectionFeeReport.ConsolidateBondAndConnectionFee)
             {
-                _cache = Caching.FirstOrDefault(x => x.Key.ToString() == (string)template.ToString());
+                _cache = Caching.FirstOrDefault(x => Equals(x.Key, template) && x.Value.JsonParam == _param);
             }
             else
             {
-                _cache = Caching.FirstOrDefault(x => x.Key.ToString() == (string)template.ToString());
+                _cache = Caching.FirstOrDefault(x => Equals(x.Key, template) && x.Value.JsonParam == _param);
             }
 
-            var file = await btnDownLoadCsv.RunAsync(() => true);
+            var file = await btnDownLoadCsv.RunAsync(() => LoadCachedReport(template, _param, _cache, _header));
             if (file == true)
             {
                 var cached = Caching[template];
