@@ -55,6 +55,23 @@ namespace Zentalia.Tests
             }
         }
 
+        // Keeps the report server's last run dates with the given reports' dates changed (a JSON object) and has the
+        // program read them again (it reads them once); answers the dates kept before, which this puts back.
+        private static string RunDates(string changes)
+        {
+            var url = TestServer.Settings.Replace("settings", "report/Report/lastReportRunDates");
+            using (var web = new WebClient())
+            {
+                var kept = web.DownloadString(url);
+                var dates = Newtonsoft.Json.Linq.JObject.Parse(kept);
+                dates.Merge(Newtonsoft.Json.Linq.JObject.Parse(changes));
+                web.Headers[HttpRequestHeader.ContentType] = "application/json";
+                web.UploadString(url, "PUT", dates.ToString());
+                ShareAPI.LastTranDateReports = null;
+                return kept;
+            }
+        }
+
         // The mark a refused check leaves beside a control.
         private static string Mark(Control control) =>
             ((Dictionary<Form, ErrorProvider>)typeof(Component.Helpers.Validator).GetField("Providers", BindingFlags.NonPublic | BindingFlags.Static)
@@ -168,6 +185,31 @@ namespace Zentalia.Tests
                 using (var csv = new System.IO.StreamReader(new System.IO.Compression.GZipStream(System.IO.File.OpenRead(page.Caching[template].FileCSV), System.IO.Compression.CompressionMode.Decompress)))
                     Assert.Contains("USD,Bond Co,250,40", csv.ReadToEnd());
             }
+        });
+
+        // The report pages that cap their period at their own report's last run on the report server: each period ends
+        // at that report's date, not at another report's.
+        [Fact]
+        public void ReportPeriodsEndAtTheLastRunOfTheirOwnReport() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            var kept = RunDates("{\"ConsolidateCashCollection\":\"2026-11-20T00:00:00\"}");
+            var ends = new List<string>();
+            try
+            {
+                using (var main = new MainForm())
+                    Modal.Run(() =>
+                    {
+                        foreach (var name in new[] { "ConsolidateCashCollectionPage" })
+                        {
+                            var page = Open(main, entries, name);
+                            Until(() => Field<ComboBox>(page, "dtpPeroid").SelectedIndex >= 0); // its period, set as it opens
+                            ends.Add($"{name} {Field<ExReportDatePicker>(page, "dtpPeroid").SelectedPeroid?.ToDate:yyyy-MM-dd}");
+                        }
+                    });
+            }
+            finally { RunDates(kept); }
+            Assert.Equal(new[] { "ConsolidateCashCollectionPage 2026-11-20" }, ends);
         });
 
         // General ledger: it opens with its period; View renders the day's ledger lines the

@@ -173,7 +173,7 @@ namespace Zentalia.Report.Interfaces.Consolidate
                 _isLoaded = true;
                 var maxDate = await viewer.RunAsync(() =>
                 {
-                    return TBaseAPILogic<BaseModel, int, PowerReportAPI>.Instance.GetReportLastRunDate(Domain.Enums.Report.AgeDebtSummaryByConnectionTypeReport);
+                    return TBaseAPILogic<BaseModel, int, PowerReportAPI>.Instance.GetReportLastRunDate(Domain.Enums.Report.ConsolidateCashCollection);
                 });
                 //find period
                 var peroids = ExReportDatePicker.GetPeroids(maxDate);
