@@ -193,14 +193,14 @@ namespace Zentalia.Tests
         public void ReportPeriodsEndAtTheLastRunOfTheirOwnReport() => Ui.Run(() =>
         {
             var entries = SignIn();
-            var kept = RunDates("{\"ConsolidateCashCollection\":\"2026-11-20T00:00:00\"}");
+            var kept = RunDates("{\"ConsolidateCashCollection\":\"2026-11-20T00:00:00\",\"ConsumptionHistory\":\"2026-10-15T00:00:00\",\"DailyJournalEntry\":\"2026-09-10T00:00:00\"}");
             var ends = new List<string>();
             try
             {
                 using (var main = new MainForm())
                     Modal.Run(() =>
                     {
-                        foreach (var name in new[] { "ConsolidateCashCollectionPage" })
+                        foreach (var name in new[] { "ConsolidateCashCollectionPage", "ConsumptionBillHistoryReportPage", "InstallationConsumptionHistoryReportPage", "JournalEntryPage" })
                         {
                             var page = Open(main, entries, name);
                             Until(() => Field<ComboBox>(page, "dtpPeroid").SelectedIndex >= 0); // its period, set as it opens
@@ -209,7 +209,8 @@ namespace Zentalia.Tests
                     });
             }
             finally { RunDates(kept); }
-            Assert.Equal(new[] { "ConsolidateCashCollectionPage 2026-11-20" }, ends);
+            Assert.Equal(new[] { "ConsolidateCashCollectionPage 2026-11-20", "ConsumptionBillHistoryReportPage 2026-10-15",
+                "InstallationConsumptionHistoryReportPage 2026-10-15", "JournalEntryPage 2026-09-10" }, ends);
         });
 
         // General ledger: it opens with its period; View renders the day's ledger lines the

@@ -348,7 +348,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 // then capped at the last run date returned by the API.
                 dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
                 var maxDate = await viewer.RunAsync(() => TBaseAPILogic<BaseModel, int, AgeOfDebtReportAPI>.Instance
-                    .GetReportLastRunDate(Domain.Enums.Report.RetailersPerformance));
+                    .GetReportLastRunDate(Domain.Enums.Report.ConsumptionHistory));
                 var peroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
                 dtpPeroid.SetMaxDate(maxDate);
                 dtpPeroid.Items.Add(peroid);

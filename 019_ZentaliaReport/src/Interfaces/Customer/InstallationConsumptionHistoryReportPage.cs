@@ -374,7 +374,7 @@ namespace Zentalia.Report.Interfaces.Customer
                 dtpPeroid.CustomDateRang = CustomDateRang.YearToDate;
                 // The last run date from the server becomes the latest date the picker allows. The
                 // period built from it is preselected.
-                var maxDate = await viewer.RunAsync(() => TBaseAPILogic<BaseModel, int, AgeOfDebtReportAPI>.Instance.GetReportLastRunDate(Domain.Enums.Report.ReportCustomerNewInstallation));
+                var maxDate = await viewer.RunAsync(() => TBaseAPILogic<BaseModel, int, AgeOfDebtReportAPI>.Instance.GetReportLastRunDate(Domain.Enums.Report.ConsumptionHistory));
                 var peroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
                 dtpPeroid.SetMaxDate(maxDate);
                 dtpPeroid.Items.Add(peroid);

@@ -196,7 +196,7 @@ namespace Zentalia.Report.Interfaces.GL
                 dtpPeroid.CustomDateRang = CustomDateRang.MonthToDate;
 
                 // The period defaults to this month, capped at the date returned here.
-                var maxDate = await viewer.RunAsync(() => AgeOfDebtReportAPI.Instance.GetReportLastRunDate(Domain.Enums.Report.AgeOfDebt));
+                var maxDate = await viewer.RunAsync(() => AgeOfDebtReportAPI.Instance.GetReportLastRunDate(Domain.Enums.Report.DailyJournalEntry));
 
                 var peroid = ExReportDatePicker.GetPeriod(dtpPeroid.CustomDateRang, maxDate);
                 dtpPeroid.SetMaxDate(maxDate);
