@@ -155,6 +155,30 @@ namespace Zentalia.Tests
             Assert.Contains(Domain.Enums.AuthKey.SolrazoApp_Setting, keys);
         });
 
+        // Rights: a user granted the general ledger report finds the ledger under Accounting and not the journal entry,
+        // and one granted the journal entry report finds the journal entry and not the ledger.
+        [Fact]
+        public void GeneralLedgerAndJournalEntryFollowTheirOwnRights() => Ui.Run(() =>
+        {
+            SignIn();
+            var user = ShareAPI.Instance.AuthorizedUser;
+            var shown = new List<string>();
+            IEnumerable<TreeNode> All(TreeNodeCollection nodes) => nodes.Cast<TreeNode>().SelectMany(x => new[] { x }.Concat(All(x.Nodes)));
+            user.UserId = 2;
+            try
+            {
+                foreach (var right in new[] { Domain.Enums.AuthKey.Report_GeneralLedger, Domain.Enums.AuthKey.Report_JournalEntry })
+                {
+                    user.Permissions = new List<int> { (int)Domain.Enums.AuthKey.Reports, (int)Domain.Enums.AuthKey.Report, (int)right };
+                    using (var main = new MainForm())
+                        shown.Add(string.Join(",", All(Field<TreeView>(main, "_menuTree").Nodes).Select(x => (x.Tag as MenuBar)?.FormName)
+                            .Where(x => x?.EndsWith(".GeneralLedgerPage") == true || x?.EndsWith(".JournalEntryPage") == true).Select(x => x.Substring(x.LastIndexOf('.') + 1)).Distinct()));
+                }
+            }
+            finally { user.UserId = 1; }
+            Assert.Equal(new[] { "GeneralLedgerPage", "JournalEntryPage" }, shown);
+        });
+
         // The bond summary: View renders the records the report server answers, and their CSV holds them.
         [Fact]
         public void BondAndNonBondFeeViewsTheStoredSummaryAndWritesItsCsv() => Ui.Run(() =>

@@ -51,7 +51,7 @@ namespace Zentalia.Report
             // without any build error. Two pages that do not compile yet (AgeDebtPage,
             // ConsolidateBondAndConnectionFeePage) are named by text until they do.
             var HDGLReport                = new MenuBar() { DisplayName = Resources.GeneralLedger, FormName = typeof(GeneralLedgerPage).FullName, Index = 3, Level = 3, Option = MenuOption.ReportPreview, Icon = Properties.Resources.bullet, Key = AuthKey.Report_GeneralLedger, ParentKey = AuthKey.Report };
-            var HDJournalEntryReport      = new MenuBar() { DisplayName = Resources.JournalEntry, FormName = typeof(JournalEntryPage).FullName, Index = 4, Level = 3, Option = MenuOption.ReportPreview, Icon = Properties.Resources.bullet, Key = AuthKey.Report_GeneralLedger, ParentKey = AuthKey.Report };
+            var HDJournalEntryReport      = new MenuBar() { DisplayName = Resources.JournalEntry, FormName = typeof(JournalEntryPage).FullName, Index = 4, Level = 3, Option = MenuOption.ReportPreview, Icon = Properties.Resources.bullet, Key = AuthKey.Report_JournalEntry, ParentKey = AuthKey.Report };
             var TAAdjustTransactionReport = new MenuBar() { DisplayName = Resources.AdjustTransactionReport, FormName = typeof(AdjustTransactionPage).FullName, Index = 54, Level = 3, Option = MenuOption.ReportPreview, Icon = Properties.Resources.bullet, ParentKey = AuthKey.Report, Key = AuthKey.Adjust_Trans };
 
             // Billing pages attach here through AuthKey.ReportBilling. A new billing page needs
