@@ -400,6 +400,10 @@ namespace Zentalia.Tests
             });
             Assert.Equal("Edited " + code, LocationAPI.Instance.Find(code).Name);
         });
+            Until(() => dgv.SelectedRows.Count == 1 && $"{dgv.SelectedRows[0].Cells["colCode"].Value}" == code);
+            Until(() => !dgv.Executing);
+            Assert.Equal(new object[] { 1, code }, new object[] { Rows(code).Count(), $"{dgv.SelectedRows[0].Cells["colCode"].Value}" });
+        });
 
         // SOLRAZO App > Report > Request Info: Reload picks the period, and View renders the rows the report server answers.
         [Fact]
@@ -782,6 +786,47 @@ namespace Zentalia.Tests
                     dgv.Rows[0].Selected = true;
                     Call(dialog, "btnRemove_LinkClicked", null, null);
                 }
+                dialog.Save();
+                Until(() => dialog.DialogResult == DialogResult.OK);
+                done = true;
+            });
+
+            var saved = AccountItemAPI.Instance.Find(item.Id).LedgerSettings;
+            Assert.Equal(new[] { "1 False", "2 False" }, saved.Select(x => $"{x.Id} {x.Active}").OrderBy(x => x));
+        });
+
+        // Account Item, Edit: every ledger line removed, Save refused for a code another item uses, then saved with the
+        // item's own code; each removed line goes to the server once.
+        [Fact]
+        public void AccountItemSavedAfterAUsedCodeSendsItsRemovedLedgerLinesOnce() => Ui.Run(() =>
+        {
+            var type = new BaseAPILogic<AccountType, object>().Add(new AccountType { Code = "AU" + Stamp, Name = "Income", CompanyId = 1 });
+            var ledgers = new[] { "Sales", "Receivable" }.Select(x => new BaseAPILogic<Ledger, object>().Add(new Ledger { Code = x + "U" + Stamp, Name = x, CurrencyId = 1 })).ToList();
+            var other = new BaseAPILogic<AccountItem, object>().Add(new AccountItem { Code = "AO" + Stamp, Name = "Water", CompanyId = 1, CurrencyId = 1, AccountTypeId = type.Id });
+            var item = new BaseAPILogic<AccountItem, object>().Add(new AccountItem { Code = "AU" + Stamp, Name = "Energy", CompanyId = 1, CurrencyId = 1, AccountTypeId = type.Id,
+                LedgerSettings = new List<LedgerSetting> { new LedgerSetting { Id = 1, LedgerId = ledgers[0].Id, Increasing = 100 }, new LedgerSetting { Id = 2, LedgerId = ledgers[1].Id, Increasing = -100 } } });
+            var page = Open<Accounting.Interfaces.AccountItemPage>();
+            F<ExSearchCombo>(page, "cboCompany").SetValue(ShareAPI.Instance.Company);
+            F<ExSearchCombo>(page, "cboAccountType").SetValue(type);
+            Call(page, "Reload");
+            Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colAccountNumber"].Value}" == item.Code));
+            Grid(page).RowSelected("colAccountNumber", item.Code);
+            var done = false;
+            Run(() => { page.Edit(); Until(() => done); }, form =>
+            {
+                var dialog = (Accounting.Interfaces.AccountItemDialog)form;
+                var dgv = F<DataGridView>(dialog, "dgv");
+                var txtCode = F<TextBox>(dialog, "txtCode");
+                Until(() => dgv.Rows.Count == 2);
+                for (var i = 0; i < 2; i++)
+                {
+                    dgv.Rows[0].Selected = true;
+                    Call(dialog, "btnRemove_LinkClicked", null, null);
+                }
+                txtCode.Text = other.Code;
+                dialog.Save();
+                Until(() => !string.IsNullOrEmpty(ErrorOf(txtCode)));
+                txtCode.Text = item.Code;
                 dialog.Save();
                 Until(() => dialog.DialogResult == DialogResult.OK);
                 done = true;

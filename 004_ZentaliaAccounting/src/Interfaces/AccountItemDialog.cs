@@ -476,15 +476,18 @@ namespace Zentalia.Accounting.Interfaces
                 return;
             }
 
-            // A null result ends the save here. True marks the code as already used.
+            // A null result ends the save here. True marks the code as already used. Both take the
+            // removed settings back out, as the other early returns do.
             var isValid = await btnSave.RunAsync(() => AccountItemAPI.Instance.IsExists(Model));
             if (isValid == null)
             {
+                _removeLedgerSettings.ForEach(x => Model.LedgerSettings.Remove(x));
                 return;
             }
             if (isValid == true)
             {
                 txtCode.IsExists(lblAccountNumber.Text);
+                _removeLedgerSettings.ForEach(x => Model.LedgerSettings.Remove(x));
                 return;
             }
             //Else Save
