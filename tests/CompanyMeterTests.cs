@@ -400,6 +400,29 @@ namespace Zentalia.Tests
             });
             Assert.Equal("Edited " + code, LocationAPI.Instance.Find(code).Name);
         });
+
+        // Company > Location: a commune added under a district is selected again in the rebuilt tree, which the walk down
+        // to it loads once (the district lists the commune once, and the selection stays on it).
+        [Fact]
+        public void LocationSelectsTheCommuneItAddsUnderADistrict() => Ui.Run(() =>
+        {
+            var page = Open<GeographyPage>();
+            var dgv = F<TreeGridView>(page, "dgv");
+            IEnumerable<DataGridViewRow> Rows(string code) => dgv.Rows.Cast<DataGridViewRow>().Where(x => $"{x.Cells["colCode"].Value}" == code);
+            Until(() => Rows("KH12").Any());
+            ((TreeGridNode)Rows("KH12").First()).Expand();
+            Until(() => Rows("KH1201").Any());
+            dgv.RowSelected("colCode", "KH1201");
+            var code = "KH1201" + Stamp;
+            Run(page.AddNew, form =>
+            {
+                var dialog = (GeographyDialog)form;
+                F<TextBox>(dialog, "txtCode").Text = F<TextBox>(dialog, "txtOfficialRef").Text = code;
+                F<TextBox>(dialog, "txtName").Text = "Commune " + code;
+                F<TextBox>(dialog, "txtLocationLevel").Text = "Commune";
+                dialog.Save();
+                Until(() => dialog.DialogResult == DialogResult.OK);
+            });
             Until(() => dgv.SelectedRows.Count == 1 && $"{dgv.SelectedRows[0].Cells["colCode"].Value}" == code);
             Until(() => !dgv.Executing);
             Assert.Equal(new object[] { 1, code }, new object[] { Rows(code).Count(), $"{dgv.SelectedRows[0].Cells["colCode"].Value}" });

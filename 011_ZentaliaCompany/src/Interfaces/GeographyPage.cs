@@ -345,7 +345,7 @@ namespace Zentalia.Company.Interfaces
                     // Detached so that the Expand() calls made during the walk do not start a
                     // second fetch alongside the one _selectCurrentNode makes itself.
                     dgv.NodeExpanding -= new ExpandingEventHandler(dgv_NodeExpanding);
-                    _selectCurrentNode(dgv.Nodes[0], locations, dig.Model.LocationLevel);
+                    await _selectCurrentNode(dgv.Nodes[0], locations, dig.Model.LocationLevel);
                     dgv.NodeExpanding += new ExpandingEventHandler(dgv_NodeExpanding);
                 }
             }
@@ -357,7 +357,7 @@ namespace Zentalia.Company.Interfaces
         /// level, it expands the node, loads its children and recurses. Nodes that are already
         /// expanded are skipped.
         /// </summary>
-        private async void _selectCurrentNode(TreeGridNode node, List<Location> locations, LocationLevel locationLevel)
+        private async Task _selectCurrentNode(TreeGridNode node, List<Location> locations, LocationLevel locationLevel)
         {
             if (node.Nodes?.Any() == true)
             {
@@ -391,7 +391,7 @@ namespace Zentalia.Company.Interfaces
 
                                     if (subNode.Nodes?.Any() == true)
                                     {
-                                        _selectCurrentNode(subNode, locations, locationLevel);
+                                        await _selectCurrentNode(subNode, locations, locationLevel);
                                     }
                                 }
                             }
