@@ -554,6 +554,33 @@ namespace Zentalia.Tests
             }
         });
 
+        // Customer feedback: a closed case of a customer, opened for editing and saved, keeps who closed it and when.
+        [Fact]
+        public void ClosedFeedbackEditedKeepsItsCloseDateAndUser() => Ui.Run(() =>
+        {
+            using (SignedIn())
+            {
+                var installation = Installation(InstallationStatus.Connected);
+                // The status lookups' ids are the FeedbackStatus values the dialog reads them as.
+                Add(new Lookup { Id = (int)FeedbackStatus.Open, LookupGroupId = LookupType.FeedbackStatus, Name = "Open" });
+                Add(new Lookup { Id = (int)FeedbackStatus.Closed, LookupGroupId = LookupType.FeedbackStatus, Name = "Closed" });
+                var type = Add(new FeedbackType { Name = "No power" });
+                var closed = new DateTime(2024, 3, 5);
+                var feedback = FeedbackAPI.Instance.Add(new Feedback
+                {
+                    CaseNo = "FB-" + installation.Code, CustomerId = installation.CustomerId, InstallationId = installation.Id, FeedbackTypeId = type.Id, BranchId = 1,
+                    FeedbackStatusId = (int)FeedbackStatus.Closed, RecordDate = closed, RecordBy = "clerk", CloseDate = closed, CloseBy = "clerk", ContactName = "Dara", ContactPhone = "012345678"
+                });
+                Dialog<FeedbackDialog>(() => new FeedbackDialog(FeedbackAPI.Instance.Find(feedback.Id), GeneralProcess.Update, false).ShowDialog(), dialog =>
+                {
+                    WaitFor(() => Get<ExTextboxIconPattern>(dialog, "txtCustomerSearch").Text != "" && Equals(Get<ComboBox>(dialog, "cboStatus").SelectedValue, (int)FeedbackStatus.Closed) && !dialog.Executing, "the case read");
+                    dialog.Save();
+                });
+                var saved = FeedbackAPI.Instance.Find(feedback.Id);
+                Assert.Equal(new object[] { closed, "clerk" }, new object[] { saved.CloseDate, saved.CloseBy });
+            }
+        });
+
         // ---- helpers -------------------------------------------------------------------------
 
         // Runs action; each modal dialog of type T it opens goes to handle, which is to end with the

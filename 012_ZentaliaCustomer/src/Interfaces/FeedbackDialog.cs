@@ -299,7 +299,9 @@ namespace Zentalia.Customer.Interfaces
 
             if(Model.CustomerId != 0 || Model.Customer != null)
             {
-                Customer customer = await this.RunAsync(() => Model?.Customer ?? CustomerAPI.Instance.Find(Model.CustomerId));
+                // Looked up in step like the lookups below: an await here would let the constructor
+                // attach the handlers before the status is set, and restamp a closed case.
+                Customer customer = Model?.Customer ?? CustomerAPI.Instance.Find(Model.CustomerId);
                 _customer = customer;
                 txtCustomerSearch.TextBox.Text = _customer.Code + " " + _customer.Name ;
             }
