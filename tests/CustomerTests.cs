@@ -380,6 +380,25 @@ namespace Zentalia.Tests
             }
         });
 
+        // An installation's fixed charges opened to add: its one charge, each charge listed once, saves.
+        [Fact]
+        public void InstallationFixedChargesOpenedToAddSaveTheirCharge() => Ui.Run(() =>
+        {
+            using (SignedIn())
+            {
+                var installation = Installation(InstallationStatus.Connected);
+                var charge = Add(new FixedCharge { Code = "FC" + installation.Id, Name = "Meter rent", CompanyId = 1 });
+                Answer($"Installation/{installation.Id}/InstallationFixedCharges", new[] { new InstallationFixedCharge { Id = 800000 + installation.Id, InstallationId = installation.Id, FixedChargeId = charge.Id, Quantity = 1, Status = FixedChargeStatus.Active } });
+                Dialog<InstallationFixedChargeDialog>(() => new InstallationFixedChargeDialog(installation, GeneralProcess.Add).ShowDialog(), dialog =>
+                {
+                    WaitFor(() => Rows(Get<DataGridView>(dialog, "dgvFixedCharge")) == 1, "the installation's charge");
+                    dialog.Save();
+                    WaitFor(() => dialog.DialogResult == DialogResult.OK, "the charges saved");
+                });
+                Assert.Equal(charge.Id, Sent<InstallationFixedChargeUpdatingModel>("Installation/InstallationFixedChargeUpdating").FixedCharges.Single().FixedChargeId);
+            }
+        });
+
         // Customer > Activate lists the installations waiting for activation and activates one with its
         // place and meter; the view's actions then take it from status to status (each the one its menu
         // offers the next action for), Customer > Reconnect Customer reconnecting it once disconnected.

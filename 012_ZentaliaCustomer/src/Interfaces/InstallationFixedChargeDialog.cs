@@ -179,7 +179,7 @@ namespace Zentalia.Customer.Interfaces
                         row.Cells[colFixedCharge.Name].ErrorText = Resources.MsgPleaseSelectValue;
                         invalid = true;
                     }
-                    if (Model.FixedCharges.Any(x => x.FixedChargeId == ifix.FixedChargeId) && Flag == GeneralProcess.Add)
+                    if (Model.FixedCharges.Any(x => x != ifix && x.FixedChargeId == ifix.FixedChargeId) && Flag == GeneralProcess.Add)
                     {
                         MsgBox.ShowWarning(string.Format(Resources.MsgFieldExists, colFixedCharge.HeaderText), Text);
                         invalid = true;
