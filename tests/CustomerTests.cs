@@ -118,6 +118,45 @@ namespace Zentalia.Tests
             }
         });
 
+        // A notification made from a template, remade by consumer or by transformer, is sent again with its own subjects,
+        // messages and rule, not its template's (the template's placeholders offered).
+        [Fact]
+        public void RemadeNotificationKeepsItsOwnSubjectsAndMessages() => Ui.Run(() =>
+        {
+            using (SignedIn())
+            {
+                var consumer = Consumer();
+                var transformer = Add(new Transformer { Code = "T" + consumer.Code, BranchId = 1 });
+                var rule = Add(new NotificationRule { Name = "Once", ChannelQuantity = 1 });
+                var template = Add(new NotificationTemplate
+                {
+                    Name = "Invoice", TemplateType = NotificationTemplateType.Invoice, RuleId = Add(new NotificationRule { Name = "Twice", ChannelQuantity = 2 }).Id,
+                    Subject = "Your invoice", Message = "{InvoiceNo} is due.", SolrazoAppSubjectKH = "Invoice KH", SolrazoAppMessageKH = "Due KH", SolrazoAppSubjectEN = "Invoice EN", SolrazoAppMessageEN = "Due EN"
+                });
+                void Remake<T>(Func<Notification, List<NotificationChannelModel>, T> open, NotificationType type) where T : ExDialog, IDialog
+                {
+                    var subject = $"Outage {type} {consumer.Code}";
+                    var notification = new Notification
+                    {
+                        Type = type, PushDate = DateTime.Now, Template = template, TemplateId = template.Id, Rule = rule, RuleId = rule.Id,
+                        Subject = subject, Message = "No power on Sunday.", SolrazoAppSubjectKH = subject + " KH", SolrazoAppMessageKH = "Sunday KH", SolrazoAppSubjectEN = subject + " EN", SolrazoAppMessageEN = "Sunday EN",
+                        NotificationChannels = new List<NotificationChannel> { new NotificationChannel { ConsumerId = consumer.Id, TransformerId = transformer.Id, ChannelId = 1, AccountId = "012345678" } }
+                    };
+                    var details = new List<NotificationChannelModel> { new NotificationChannelModel { ConsumerId = consumer.Id, Consumer = consumer.Name, TransformerId = transformer.Id, Transformer = transformer.Code, Channels = "Telegram" } };
+                    Dialog<T>(() => open(notification, details).ShowDialog(), dialog =>
+                    {
+                        WaitFor(() => Get<ContextMenuStrip>(dialog, "MenuGeneral").Items.ContainsKey("InvoiceNo"), "the template's placeholders");
+                        dialog.Save();
+                    });
+                    var sent = NotificationAPI.Instance.Search(new NotificationSearch { Search = subject }).Single();
+                    Assert.Equal(new object[] { "No power on Sunday.", subject + " KH", "Sunday KH", subject + " EN", "Sunday EN", rule.Id },
+                        new object[] { sent.Message, sent.SolrazoAppSubjectKH, sent.SolrazoAppMessageKH, sent.SolrazoAppSubjectEN, sent.SolrazoAppMessageEN, sent.RuleId });
+                }
+                Remake((n, d) => new NotificationByConsumerDialog(n, d, GeneralProcess.Copy), NotificationType.Consumer);
+                Remake((n, d) => new NotificationByTransformerDialog(n, d, GeneralProcess.Copy), NotificationType.Transformer);
+            }
+        });
+
         // Customer service > Consumer Channel Group: New groups a consumer found by its number, in the
         // signed-in company and branch; the page lists the group with its one consumer.
         [Fact]

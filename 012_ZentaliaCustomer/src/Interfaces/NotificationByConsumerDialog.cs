@@ -258,12 +258,19 @@ namespace Zentalia.Customer.Interfaces
                     txtMessageEN.Text = template.SolrazoAppMessageEN;
                 }
 
-                // Picking a template overwrites the rule with the template's rule. In Remake mode
-                // the rule saved on the notification is put back, but only on the first template
-                // load. Later template changes by the user keep the template's rule.
+                // Picking a template overwrites the rule and texts with the template's. In Remake
+                // mode the rule, subjects and messages saved on the notification are put back, but
+                // only on the first template load. Later template changes by the user keep the
+                // template's.
                 if (Flag == GeneralProcess.Copy && _firstReadRule)
                 {
                     cboRule.SetValue(Model.Rule);
+                    txtMessageTitle.Text = Model.Subject;
+                    txtMessage.Text = Model.Message?.ToNFPrettyMessage();
+                    txtSubjectKH.Text = Model.SolrazoAppSubjectKH;
+                    txtMessageKH.Text = Model.SolrazoAppMessageKH?.ToNFPrettyMessage();
+                    txtSubjectEN.Text = Model.SolrazoAppSubjectEN;
+                    txtMessageEN.Text = Model.SolrazoAppMessageEN?.ToNFPrettyMessage();
                     _firstReadRule = false;
                 }
             }

@@ -25,7 +25,7 @@ namespace Zentalia.Customer.Interfaces
         : ExDialog, ILongDialog<Notification>
     {
         /// <summary>
-        /// Guards the one-time rule restore in Replicate mode.
+        /// Guards the one-time restore of the saved rule and texts in Replicate mode.
         /// </summary>
         private bool _firstReadRule { get; set; } = true;
         /// <summary>
@@ -282,11 +282,17 @@ namespace Zentalia.Customer.Interfaces
                 txtMessageEN.Text = model.SolrazoAppMessageEN?.ToNFPrettyMessage();
             }
 
-            // When replicating, the source notification's rule replaces the template's rule only
-            // on the first template change; later template picks keep their own rule.
+            // When replicating, the source notification's rule, subjects and messages replace the
+            // template's only on the first template change; later template picks keep their own.
             if (Flag == GeneralProcess.Copy && _firstReadRule)
             {
                 cboRule.SetValue(Model.Rule);
+                txtMessageTitle.Text = Model.Subject;
+                txtMessage.Text = Model.Message?.ToNFPrettyMessage();
+                txtSubjectKH.Text = Model.SolrazoAppSubjectKH;
+                txtMessageKH.Text = Model.SolrazoAppMessageKH?.ToNFPrettyMessage();
+                txtSubjectEN.Text = Model.SolrazoAppSubjectEN;
+                txtMessageEN.Text = Model.SolrazoAppMessageEN?.ToNFPrettyMessage();
                 _firstReadRule = false;
             }
         }
