@@ -591,6 +591,34 @@ namespace Zentalia.Tests
             }
         });
 
+        // Notification Setting opened to remove: Save closes it and stores nothing of what it shows.
+        [Fact]
+        public void NotificationSettingOpenedToRemoveClosesOnSaveStoringNothing() => Ui.Run(() =>
+        {
+            using (var main = SignedIn())
+            {
+                var rule = Add(new CreditRule { Code = "CR" + Guid.NewGuid().ToString("N").Substring(0, 4), Name = "Rule" });
+                decimal stored = 0;
+                Dialog<NotificationSettingDialog>(() => main.Open(Entry("NotificationSettingDialog")), dialog =>
+                {
+                    WaitFor(() => dialog.Model != null && !dialog.Executing, "the setting read");
+                    var days = Get<NumericUpDown>(dialog, "txtDayOfExpireForCreditControl");
+                    stored = days.Value;
+                    dialog.Flag = GeneralProcess.Remove;
+                    Get<ExSearchCombo>(dialog, "cboCreditRule").SetValue(rule);
+                    days.Value = stored == 30 ? 31 : 30;
+                    dialog.Save();
+                    WaitFor(() => !Get<ExButtonLoading>(dialog, "btnSave").Executing, "the save button idle");
+                });
+                Dialog<NotificationSettingDialog>(() => main.Open(Entry("NotificationSettingDialog")), dialog =>
+                {
+                    WaitFor(() => dialog.Model != null && !dialog.Executing, "the setting read");
+                    Assert.Equal(stored, Get<NumericUpDown>(dialog, "txtDayOfExpireForCreditControl").Value);
+                    dialog.Close();
+                });
+            }
+        });
+
         // Customer view > debt history: the consumer's invoice and its payment, newest first, with the running balance.
         [Fact]
         public void DebtHistoryListsTheConsumersInvoiceAndPaymentWithTheBalance() => Ui.Run(() =>

@@ -258,6 +258,7 @@ namespace Zentalia.Customer.Interfaces
             if (Flag == GeneralProcess.Remove)
             {
                 Close();
+                return;
             }
             if (InValid())
                 return;

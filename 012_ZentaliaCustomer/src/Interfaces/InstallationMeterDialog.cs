@@ -438,11 +438,11 @@ namespace Zentalia.Customer.Interfaces
         /// </summary>
         public async void Save()
         {
-            // In remove mode the dialog closes, but the method goes on to validation and save as
-            // well.
+            // In remove mode the dialog closes and nothing is validated or saved.
             if (this.Flag == Zentalia.Base.Helpers.GeneralProcess.Remove)
             {
                 this.Close();
+                return;
             }
 
             if (this.InValid())

@@ -120,6 +120,7 @@ namespace Zentalia.Customer.Interfaces
             if (Flag == GeneralProcess.Remove)
             {
                 Close();
+                return;
             }
             if (InValid())
             {
