@@ -588,6 +588,41 @@ namespace Zentalia.Tests
             }
         });
 
+        // Offline Payment > File Convert > Add: a file with no data lines (its header only) is reported and left out, so
+        // only the bank file is converted, recorded and moved.
+        [Fact]
+        public void FileConvertLeavesOutAFileWithNoDataLines() => Ui.Run(() =>
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "convert-" + Guid.NewGuid().ToString("N"))).FullName;
+            var file = Path.Combine(folder, "bank.txt");
+            var empty = Path.Combine(folder, Path.GetFileName(folder) + ".txt");
+            File.Copy(Path.GetFullPath(Path.Combine("..", "..", "..", "tests", "Payment", "bank-offline.txt")), file);
+            File.WriteAllText(empty, File.ReadLines(file).First());
+            Payment.Properties.Settings.Default.IMPORT_BANK_CHECKED_MOVE_FILE = true;
+            Payment.Properties.Settings.Default.IMPORT_BANK_MOVE_FILE_DIRECTORY = Path.Combine(folder, "DONE");
+            var files = -1;
+            using (var main = new MainForm())
+            {
+                var page = (FileConvertPage)main.Open(Entry(typeof(FileConvertPage)));
+                Modal.Run(() => page.AddNew(), Guard(form =>
+                {
+                    if (!(form is FileConvertDialog dialog)) { Choose(form, empty, file); return; }
+                    Pump(() => F<Component.ExSearchCombo>(dialog, "cboBranch").SelectedObject != null);
+                    Call(dialog, "BtnBrowse__Click", null, EventArgs.Empty);
+                    Pump(() => F<DataGridView>(dialog, "dgv").Rows.Count == 2);
+                    files = F<DataGridView>(dialog, "dgvFilePaths").Rows.Count;
+                    dialog.Save();
+                    Pump(() => dialog.DialogResult == DialogResult.OK);
+                    dialog.Close();
+                }));
+            }
+            Assert.Equal(1, files);
+            Assert.DoesNotContain(FileConvertAPI.Instance.ExecuteRequest<List<FileConvert>>(new RestSharp.RestRequest("FileConvert")), x => x.FileName == Path.GetFileName(empty));
+            Assert.True(File.Exists(empty));
+            Assert.Empty(Directory.GetFiles(folder, "*" + Path.GetFileName(folder) + "_NEW*"));
+        });
+
         // Setting > Payment > Payment Gateway Operation: the first setting, with the debt types and statuses ticked.
         [Fact]
         public void FirstPaymentGatewaySettingIsSaved() => Ui.Run(() =>
@@ -637,11 +672,11 @@ namespace Zentalia.Tests
             }
         });
 
-        // Picks file in Mono's open-file window (what it keeps when a file is chosen and Open pressed); closes any other window.
-        private static void Choose(Form form, string file)
+        // Picks files in Mono's open-file window (what it keeps when they are chosen and Open pressed); closes any other window.
+        private static void Choose(Form form, params string[] files)
         {
             if (!(F<object>(form, "owner") is OpenFileDialog open)) { form.Close(); return; }
-            typeof(FileDialog).GetField("fileNames", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(open, new[] { file });
+            typeof(FileDialog).GetField("fileNames", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(open, files);
             typeof(FileDialog).GetField("disable_form_closed_event", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(open, true);
             form.DialogResult = DialogResult.OK;
         }

@@ -340,8 +340,9 @@ namespace Zentalia.Payment.Interfaces
                                 }
                                 if (items == null || !items.Any())
                                 {
-                                    // An empty file counts as invalid. Throwing sends it to the
-                                    // catch below, which lists it.
+                                    // An empty file counts as invalid. Its record is taken back
+                                    // out, and throwing sends it to the catch below, which lists it.
+                                    _fileConverts.Remove(fileConvert);
                                     throw new Exception();
                                 }
                                 var setting = ShareAPI.Instance.Company.CompanySetting;
