@@ -461,6 +461,34 @@ namespace Zentalia.Tests
             Assert.False(save);
         });
 
+        // Gateway Verify > New: a picked file that cannot be read (no workbook behind its .xlsx name) is reported, and Save
+        // keeps it as an Error verification, not a successful one.
+        [Fact]
+        public void GatewayVerifySavesAFileItCouldNotReadAsError() => Ui.Run(() =>
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var file = Path.Combine(Path.GetTempPath(), $"pg-unread-{DateTime.Now.Ticks}.xlsx");
+            File.WriteAllText(file, "BankRef,ConsumerCode\n" + file);
+            List<string> seen;
+            using (var main = new MainForm())
+                seen = Modal.Run(() => ((PaymentGatewayOperationVerifyPage)main.Open(Entry(typeof(PaymentGatewayOperationVerifyPage)))).AddNew(), Guard(form =>
+                {
+                    if (form is PaymentGatewayOperationVerifyDialog dialog)
+                    {
+                        Call(dialog, "BtnBrowse__Click", null, EventArgs.Empty);
+                        Pump(() => F<DataGridView>(dialog, "dgvFilePaths").Rows.Count == 1 && F<Component.ExButtonLoading>(dialog, "btnSave").Enabled);
+                        dialog.Save();
+                        Pump(() => dialog.DialogResult == DialogResult.OK);
+                        dialog.Close();
+                    }
+                    else Choose(form, file);
+                }));
+            File.Delete(file);
+            Assert.Contains(seen, x => x != null && x.Contains(file));
+            var saved = PaymentGatewayOperationVerifyAPI.Instance.ExecuteRequest<List<PaymentGatewayOperationVerify>>(new RestSharp.RestRequest("PaymentGatewayOperationVerify"));
+            Assert.Equal(PaymentGatewayOperationVerifyStatus.Error, Assert.Single(saved, x => x.FilesPath == file).Status);
+        });
+
         // Setting > Payment > Counter Type > Add: the debt types it takes, picked in its grid's search combo.
         [Fact]
         public void CounterTypeIsSavedWithTheDebtTypePickedInItsGrid() => Ui.Run(() =>

@@ -346,7 +346,7 @@ namespace Zentalia.Payment.Interfaces
                         // The file is parsed on the calling thread. Only the verification query
                         // and the consumer lookup run inside dgv.RunAsync.
                         var entries = fileInfo.ToListModel<PGVerifyExternalModel>(new PGVerifyExternalEntryMappingModel());
-                        await dgv.RunAsync(() =>
+                        var verified = await dgv.RunAsync(() =>
                         {
                             PGVerifyParam pGVerifyParam = new PGVerifyParam()
                             {
@@ -440,17 +440,22 @@ namespace Zentalia.Payment.Interfaces
 
                             return true;
                         }, invisible: true);
+                        // RunAsync hands back false when the verification threw; such a file is
+                        // handled as one that could not be read.
+                        if (!verified)
+                            throw new Exception();
                     }
                     catch (Exception)
                     {
+                        model.Status = PaymentGatewayOperationVerifyStatus.Error;
                         invalidFiles.Add(directory);
                     }
                     finally
                     {
-                        // This runs in finally, so the model is added even when reading the file
-                        // threw. The file then still appears in the list, with whatever details
-                        // were added before the failure, and its path is reported in the warning
-                        // below.
+                        // This runs in finally, so the model is added even when reading or
+                        // verifying the file failed. The file then still appears in the list, with
+                        // whatever details were added before the failure and the status Error, and
+                        // its path is reported in the warning below.
                         models.Add(model);
                     }
                 }
