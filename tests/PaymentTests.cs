@@ -700,6 +700,48 @@ namespace Zentalia.Tests
             }
         });
 
+        // Payment Section > Report > Bond Charge And Connection Fee: the report server is asked for the transformer,
+        // installation type and customer type picked in the advance filter, each under its own name.
+        [Fact]
+        public void BondReportAsksForTheAdvanceFiltersPicked() => Ui.Run(() =>
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var sent = new SentReportParameters();
+            Report.Logics.PaymentCoreReportAPI.Instance.Authenticator = sent;
+            try
+            {
+                using (var main = new MainForm())
+                {
+                    var page = (Payment.Interfaces.Payment.PaymentReportPage)main.Open(Entry(typeof(Payment.Interfaces.Payment.PaymentReportPage)));
+                    Pump(() => F<ComboBox>(page, "dtpPeroid").Items.Count > 0);
+                    F<ComboBox>(page, "cboReport").SelectedValue = Component.CounterSessionReport.BondChargeAndConnectionFeeReport;
+                    F<ComboBox>(page, "dtpPeroid").SelectedIndex = 3;
+                    F<Component.ExSearchListCombo>(page, "cboCounter").SetValue(new DropDownItemModel(7, "Counter 7"));
+                    var filters = F<Dictionary<string, Control>>(page, "_advanceFilters");
+                    ((Component.ExSearchListCombo)filters["cboTransformer"]).SetValue(new DropDownItemModel(71, "TR-71"));
+                    ((Component.ExSearchListCombo)filters["cboInstallationType"]).SetValue(new DropDownItemModel(72, "Commercial"));
+                    ((Component.ExSearchListCombo)filters["cboCustomerType"]).SetValue(new DropDownItemModel(73, "Government"));
+                    page.View();
+                    Pump(() => sent.Json != null);
+                }
+            }
+            finally { Report.Logics.PaymentCoreReportAPI.Instance.Authenticator = null; }
+            var json = Newtonsoft.Json.Linq.JObject.Parse(sent.Json);
+            Assert.Equal(new[] { 71, 72, 73 }, new[] { "TransformerIds", "InstallationTypeIds", "CustomerTypeIds" }.Select(x => (int)json[x].Single()["Id"]));
+        });
+
+        // Keeps the parameters a report request carries (RestSharp hands each request to the client's authenticator).
+        private class SentReportParameters : RestSharp.Authenticators.IAuthenticator
+        {
+            public string Json;
+
+            public void Authenticate(RestSharp.IRestClient client, RestSharp.IRestRequest request)
+            {
+                var body = request.Parameters.FirstOrDefault(x => x.Type == RestSharp.ParameterType.RequestBody)?.Value;
+                Json = body?.GetType().GetProperty("JsonParam")?.GetValue(body) as string ?? Json;
+            }
+        }
+
         // Picks files in Mono's open-file window (what it keeps when they are chosen and Open pressed); closes any other window.
         private static void Choose(Form form, params string[] files)
         {

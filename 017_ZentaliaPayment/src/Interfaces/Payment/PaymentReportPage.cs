@@ -423,9 +423,9 @@ namespace Zentalia.Payment.Interfaces.Payment
                 ToDate = toDate,
                 BranchIds = getAuthorizedBranchIds(),
                 CounterIds = await getAuthorizedCounterIds(),
-                TransformerIds = new List<object>() { new { Id = 0 } },
-                InstallationTypeIds = cboTransformer.SelectedItems.Select(x=>new {Id = x.Id}),
-                CustomerTypeIds = cboInstallationType.SelectedItems.Select(x=>new {Id = x.Id}),
+                TransformerIds = cboTransformer.SelectedItems.Select(x=>new {Id = x.Id}),
+                InstallationTypeIds = cboInstallationType.SelectedItems.Select(x=>new {Id = x.Id}),
+                CustomerTypeIds = cboCustomerType.SelectedItems.Select(x=>new {Id = x.Id}),
                 CustomerCategoryIds = cboCustomerType.SelectedItems.Select(x=>new {Id = x.Id})
             };
 
