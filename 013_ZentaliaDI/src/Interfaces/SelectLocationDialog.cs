@@ -20,7 +20,7 @@ namespace Zentalia.DI.Interfaces
         /// </summary>
         public static SelectLocationDialog Instant { set; get; } = _instant.Value;
         /// <summary>
-        /// Limits the province fetch to the first Load of each instance.
+        /// Limits the province fetch to the first Load of each instance that lists them.
         /// </summary>
         private bool isLoaded;
 
@@ -150,11 +150,10 @@ namespace Zentalia.DI.Interfaces
                 if (list != null)
                 {
                     cboProvince.SetDataSource(list, string.Empty, string.Format(Zentalia.Domain.Resources.All_, " " + Zentalia.Domain.Resources.Province));
+                    // Set only once the provinces are listed, so after a failed fetch the next Load
+                    // of this instance fetches them again.
+                    isLoaded = true;
                 }
-
-                // Set even when the fetch returned null, so a failed load is not retried for this
-                // instance.
-                isLoaded = true;
             }
         }
 
