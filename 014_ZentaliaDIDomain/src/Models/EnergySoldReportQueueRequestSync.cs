@@ -19,6 +19,11 @@ namespace Zentalia.DI.Domain.Models
 
         public EnergySoldReportQueueRequestSync(ReportFilterQueueRequestSync requestSync, int companyId, List<string> mappedCodes, ExternalDataResource resource)
         {
+            ReportRunId = requestSync.ReportRunId;
+            TransDate = requestSync.TransDate;
+            FromDate = requestSync.FromDate;
+            ToDate = requestSync.ToDate;
+            QuarterReport = requestSync.QuarterReport;
             CompanyId = companyId;
             // Stores the caller's list itself, replacing the default empty list, so passing null
             // leaves MappedCodes null.

@@ -10,8 +10,8 @@ public class ReportFilterQueueRequestSync : IQueueReportRquestSync
     public int ReportRunId { get; set; }
     public int CompanyId { get; set; }
     public DateTime TransDate { get; set; } = DateTime.Now;
-    public DateTime FromDate { get; private set; }
-    public DateTime ToDate { get; private set; }
+    public DateTime FromDate { get; protected set; }
+    public DateTime ToDate { get; protected set; }
     public QuarterReports QuarterReport { get; set; }
 
     /// <summary>
