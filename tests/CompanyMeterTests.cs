@@ -783,6 +783,37 @@ namespace Zentalia.Tests
             Assert.Single(ReadDeviceAPI.Instance.Search(new ReadDeviceSearchModel { Search = serial }));
         });
 
+        // Edit on the meter page: the tamper and reading-issue lists, loaded as the first opening of their tabs loads them
+        // (InitMeterTamper, InitReadingIssue), are bound to the meter's records.
+        [Fact]
+        public void MeterDialogListsTheMetersTampersAndReadingIssues() => Ui.Run(() =>
+        {
+            var meter = MeterAPI.Instance.Add(new Domain.Models.Meter { Serial = "MT" + Stamp, CompanyId = 1, MeterRegisters = new List<MeterRegister>() });
+            foreach (var code in new[] { "T1", "T2" }) MeterTamperAPI.Instance.Add(new MeterTamper { MeterId = meter.Id, TamperCode = code + Stamp });
+            ReadingIssueAPI.Instance.Add(new ReadingIssue { MeterId = meter.Id, Note = "unreadable" });
+            var page = Open<MeterPage>();
+            Call(page, "Reload");
+            Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colId"].Value}" == $"{meter.Id}"));
+            Grid(page).RowSelected("colId", meter.Id);
+            var done = false;
+            Run(() => { page.Edit(); Until(() => done); }, form =>
+            {
+                var dialog = (MeterDialog)form;
+                try
+                {
+                    _ = dialog.InitMeterTamper.Value;
+                    Until(() => (F<DataGridView>(dialog, "dgvMeterTamper").DataSource as BindingSource)?.Count == 2);
+                    _ = dialog.InitReadingIssue.Value;
+                    Until(() => (F<DataGridView>(dialog, "dgvReadingIssue").DataSource as BindingSource)?.Count == 1);
+                }
+                finally
+                {
+                    form.Close();
+                    done = true;
+                }
+            });
+        });
+
         // Setting > Account Setting > Account Item, Edit: every saved ledger line removed and saved; the removed lines
         // go to the server as inactive, so it drops them.
         [Fact]

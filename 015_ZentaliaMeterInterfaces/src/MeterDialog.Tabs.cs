@@ -126,7 +126,7 @@ namespace Zentalia.Meter.Interfaces
             // therefore does not trigger a search before the grid is first filled.
             cboFixStatus.SetDataSource<FixTamper>(Resources.Fixed);
             cboFixStatus.SelectedIndexChanged += searchOnValueChanged;
-            dgvMeterTamper.DataSource = searchTamper();
+            _ = searchTamper();
             return 0;
         }
         /// <summary>
@@ -145,18 +145,18 @@ namespace Zentalia.Meter.Interfaces
             // Either filter changing reruns the reading issue search with both current selections.
             cboIssueType.SelectedIndexChanged += readingIssueOnValueChanged;
             cboInstallation.SelectedIndexChanged += readingIssueOnValueChanged;
-            dgvReadingIssue.DataSource = searchReadingIssue();
+            _ = searchReadingIssue();
             return 0;
         }
 
         private void searchOnValueChanged(object sender, EventArgs e)
         {
-            dgvMeterTamper.DataSource = searchTamper();
+            _ = searchTamper();
         }
         
         private void readingIssueOnValueChanged(object sender, EventArgs e)
         {
-            dgvReadingIssue.DataSource = searchReadingIssue();
+            _ = searchReadingIssue();
         }
         private async Task<BindingSource> searchTamper()
         {
@@ -184,6 +184,7 @@ namespace Zentalia.Meter.Interfaces
                                 x.Fixed,
                             }).ToList())
             };
+            dgvMeterTamper.DataSource = bindingSource;
             return bindingSource;
         }
         /// <summary>
@@ -193,8 +194,8 @@ namespace Zentalia.Meter.Interfaces
         {
             var search = new ReadingIssueSearch()
             {
-                InstallationId = (int)cboInstallation.SelectedValue,
-                IssueTypeId = (int)cboIssueType.SelectedValue,
+                InstallationId = (int)(cboInstallation.SelectedValue ?? 0),
+                IssueTypeId = (int)(cboIssueType.SelectedValue ?? 0),
                 MeterId = Model.Id,
                 
             };
