@@ -783,6 +783,24 @@ namespace Zentalia.Tests
             Assert.Single(ReadDeviceAPI.Instance.Search(new ReadDeviceSearchModel { Search = serial }));
         });
 
+        // View on the read-device page: the dialog's button only closes it, and the device stays.
+        [Fact]
+        public void ReadDeviceViewKeepsTheDevice() => Ui.Run(() =>
+        {
+            var device = ReadDeviceAPI.Instance.Add(new ReadDevice { Serial = "RV" + Stamp, Note = "route 1" });
+            var page = Open<ReadDevicePage>();
+            Call(page, "Reload");
+            Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colId"].Value}" == $"{device.Id}"));
+            Grid(page).RowSelected("colId", device.Id);
+            var closed = false;
+            Run(() => { page.View(); Until(() => closed); }, form =>
+            {
+                ((ReadDeviceDialog)form).Save();
+                closed = true;
+            });
+            Assert.Single(ReadDeviceAPI.Instance.Search(new ReadDeviceSearchModel { Search = device.Serial }));
+        });
+
         // Edit on the meter page: the tamper and reading-issue lists, loaded as the first opening of their tabs loads them
         // (InitMeterTamper, InitReadingIssue), are bound to the meter's records.
         [Fact]

@@ -230,7 +230,7 @@ namespace Zentalia.Meter.Interfaces
                 return;
             }
 
-            ReadDeviceDialog dig = new ReadDeviceDialog(Model, GeneralProcess.Remove, this);
+            ReadDeviceDialog dig = new ReadDeviceDialog(Model, GeneralProcess.View, this);
             dig.ShowDialog();
         }
     }
