@@ -31,5 +31,14 @@ namespace Zentalia.Tests
             var empty = new ConsumerChannelSearchModel { UserId = 7, ConsumerIds = new System.Collections.Generic.List<int>() };
             Assert.Equal(empty.CreateHash("key"), search.CreateHash("key"));
         }
+
+        // An address copied into none comes back as a new address holding the source's fields.
+        [Fact]
+        public void AddressCopiedIntoNoneComesBackAsANewOne()
+        {
+            var source = new Zentalia.OnlineRegister.Domain.Models.Address { Province = "Kandal", Street = "St 2" };
+            var copy = Zentalia.OnlineRegister.Domain.Helpers.Copier.CopyTo(source, null);
+            Assert.Equal(("Kandal", "St 2"), (copy?.Province, copy?.Street));
+        }
     }
 }

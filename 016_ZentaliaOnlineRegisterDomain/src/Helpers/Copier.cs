@@ -44,7 +44,7 @@ namespace Zentalia.OnlineRegister.Domain.Helpers
             return destination;
         }
 
-        public static void CopyTo<T>(this T objSource, T objDes)
+        public static T CopyTo<T>(this T objSource, T objDes)
         {
             //create object destination when null
             if (objDes == null)
@@ -59,6 +59,8 @@ namespace Zentalia.OnlineRegister.Domain.Helpers
                 if (item.GetSetMethod() != null)
                     item.SetValue(objDes, item.GetValue(objSource, null), null);
             }
+
+            return objDes;
         }
     }
 }
