@@ -832,45 +832,11 @@ namespace Zentalia.Tests
             });
         });
 
-        // Setting > Account Setting > Account Item, Edit: every saved ledger line removed and saved; the removed lines
-        // go to the server as inactive, so it drops them.
+        // Setting > Account Setting > Account Item, Edit: every saved ledger line removed, Save refused for a code another
+        // item uses, then saved with the item's own code; each removed line goes to the server once, as inactive, so it
+        // drops them.
         [Fact]
         public void AccountItemSavesItsLedgerLinesRemovedAsInactive() => Ui.Run(() =>
-        {
-            var type = new BaseAPILogic<AccountType, object>().Add(new AccountType { Code = "AT" + Stamp, Name = "Income", CompanyId = 1 });
-            var ledgers = new[] { "Sales", "Receivable" }.Select(x => new BaseAPILogic<Ledger, object>().Add(new Ledger { Code = x + Stamp, Name = x, CurrencyId = 1 })).ToList();
-            var item = new BaseAPILogic<AccountItem, object>().Add(new AccountItem { Code = "AI" + Stamp, Name = "Energy", CompanyId = 1, CurrencyId = 1, AccountTypeId = type.Id,
-                LedgerSettings = new List<LedgerSetting> { new LedgerSetting { Id = 1, LedgerId = ledgers[0].Id, Increasing = 100 }, new LedgerSetting { Id = 2, LedgerId = ledgers[1].Id, Increasing = -100 } } });
-            var page = Open<Accounting.Interfaces.AccountItemPage>();
-            F<ExSearchCombo>(page, "cboCompany").SetValue(ShareAPI.Instance.Company);
-            F<ExSearchCombo>(page, "cboAccountType").SetValue(type);
-            Call(page, "Reload");
-            Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colAccountNumber"].Value}" == item.Code));
-            Grid(page).RowSelected("colAccountNumber", item.Code);
-            var done = false;
-            Run(() => { page.Edit(); Until(() => done); }, form =>
-            {
-                var dialog = (Accounting.Interfaces.AccountItemDialog)form;
-                var dgv = F<DataGridView>(dialog, "dgv");
-                Until(() => dgv.Rows.Count == 2);
-                for (var i = 0; i < 2; i++)
-                {
-                    dgv.Rows[0].Selected = true;
-                    Call(dialog, "btnRemove_LinkClicked", null, null);
-                }
-                dialog.Save();
-                Until(() => dialog.DialogResult == DialogResult.OK);
-                done = true;
-            });
-
-            var saved = AccountItemAPI.Instance.Find(item.Id).LedgerSettings;
-            Assert.Equal(new[] { "1 False", "2 False" }, saved.Select(x => $"{x.Id} {x.Active}").OrderBy(x => x));
-        });
-
-        // Account Item, Edit: every ledger line removed, Save refused for a code another item uses, then saved with the
-        // item's own code; each removed line goes to the server once.
-        [Fact]
-        public void AccountItemSavedAfterAUsedCodeSendsItsRemovedLedgerLinesOnce() => Ui.Run(() =>
         {
             var type = new BaseAPILogic<AccountType, object>().Add(new AccountType { Code = "AU" + Stamp, Name = "Income", CompanyId = 1 });
             var ledgers = new[] { "Sales", "Receivable" }.Select(x => new BaseAPILogic<Ledger, object>().Add(new Ledger { Code = x + "U" + Stamp, Name = x, CurrencyId = 1 })).ToList();
