@@ -664,6 +664,25 @@ namespace Zentalia.Tests
                 });
                 var saved = FeedbackAPI.Instance.Find(feedback.Id);
                 Assert.Equal(new object[] { closed, "clerk" }, new object[] { saved.CloseDate, saved.CloseBy });
+                // A save that fails keeps the case in the dialog: the status picked then stamps it, and the dialog closes with it.
+                var server = FeedbackAPI.Instance.BaseUrl;
+                Dialog<FeedbackDialog>(() => new FeedbackDialog(FeedbackAPI.Instance.Find(feedback.Id), GeneralProcess.Update, false).ShowDialog(), dialog =>
+                {
+                    WaitFor(() => Equals(Get<ComboBox>(dialog, "cboStatus").SelectedValue, (int)FeedbackStatus.Closed) && !dialog.Executing, "the case read");
+                    FeedbackAPI.Instance.BaseUrl = new Uri("http://127.0.0.1:1/");
+                    try
+                    {
+                        dialog.Save();
+                        // The error box is closed; the save's own step after the call follows.
+                        var settled = DateTime.Now.AddSeconds(1);
+                        WaitFor(() => !dialog.Executing && DateTime.Now > settled, "the failed save");
+                    }
+                    finally { FeedbackAPI.Instance.BaseUrl = server; }
+                    Get<ComboBox>(dialog, "cboStatus").SelectedValue = (int)FeedbackStatus.Open;
+                    Assert.Equal("", dialog.Model.CloseBy);
+                    dialog.Close();
+                    Assert.Equal(feedback.Id, dialog.Model?.Id);
+                });
             }
         });
 

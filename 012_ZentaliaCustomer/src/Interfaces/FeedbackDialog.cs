@@ -393,10 +393,11 @@ namespace Zentalia.Customer.Interfaces
 
                 return null;
             }, true);
-            // Model is replaced by the returned object; a null result leaves Model null and the
-            // dialog open.
-            if ((Model = result) != null)
+            // Model is replaced by the returned object; a null result keeps Model as written and
+            // the dialog open.
+            if (result != null)
             {
+                Model = result;
                 this.DialogResult = DialogResult.OK;
 
             }
