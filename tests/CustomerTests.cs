@@ -999,14 +999,15 @@ namespace Zentalia.Tests
         });
 
         // Customer service > Notification: New's by-transformer kind refuses a message to nobody (the mark beside
-        // its Add link), then takes the linked consumers of two transformers; one removed from the grid, the notification
-        // of type Transformer goes to the other's consumer only.
+        // its Add link), then takes the linked consumers of the transformers its Add link picks; of two picked, one removed
+        // from the grid and a third picked after, the notification of type Transformer goes to the other two's consumers,
+        // on each account once.
         [Fact]
         public void NotificationPageSendsANotificationByTransformer() => Ui.Run(() =>
         {
             using (var main = SignedIn())
             {
-                var placed = new[] { 1, 2 }.Select(_ =>
+                var placed = new[] { 1, 2, 3 }.Select(_ =>
                 {
                     var consumer = Consumer();
                     var transformer = Add(new Transformer { Code = "T" + consumer.Code, BranchId = 1 });
@@ -1016,23 +1017,45 @@ namespace Zentalia.Tests
                 }).ToList();
                 var page = (NotificationPage)main.Open(Entry("NotificationPage"));
                 var subject = "Outage " + placed[1].transformer.Code;
-                Dialog<NotificationByTransformerDialog>(() => { page.AddNew(); Get<ContextMenuStrip>(page, "addMenu").Items[1].PerformClick(); }, dialog =>
+                var ticks = new List<Transformer>();
+                Dialog<ExDialog>(() => { page.AddNew(); Get<ContextMenuStrip>(page, "addMenu").Items[1].PerformClick(); }, form =>
                 {
+                    // The Add link's cabin picker (the transformers picked before come ticked): these are ticked too, then OK.
+                    if (form is TransformerSelectListSearchDialog picker)
+                    {
+                        var list = Get<ExDataGridView>(picker, "_dgv");
+                        DataGridViewRow Row(Transformer t) => list.Rows.Cast<DataGridViewRow>().FirstOrDefault(x => ((DropDownItemModel)x.DataBoundItem).Id?.ToString() == t.Id.ToString());
+                        WaitFor(() => ticks.All(t => Row(t) != null), "the transformers to pick");
+                        foreach (var t in ticks) typeof(ExtSelectListItemsDialog).GetMethod("Toggle", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picker, new object[] { Row(t) });
+                        picker.GetAllControls().OfType<ExButtonLoading>().First(x => x.Text == "OK").PerformClick();
+                        return;
+                    }
+                    var dialog = (NotificationByTransformerDialog)form;
                     var grid = Get<DataGridView>(dialog, "dgv");
+                    object[] Listed() => grid.Rows.Cast<DataGridViewRow>().Select(x => x.Cells["colTransformer"].Value).ToArray();
+                    void Pick(params int[] which)
+                    {
+                        var before = Rows(grid);
+                        ticks = which.Select(i => placed[i].transformer).ToList();
+                        Get<ToolStripMenuItem>(dialog, "btnAddByTransfo").PerformClick();
+                        WaitFor(() => Rows(grid) >= before + which.Length && !((IAsyncTask)grid).Executing, "the transformers picked");
+                    }
                     dialog.Save();
                     Assert.NotEmpty(Screens.ErrorOf(Get<LinkLabel>(dialog, "btnAdd")));
-                    // The transformers as the Add link's picker hands them over.
-                    dialog.TransfoIds = placed.Select(x => x.transformer.Id).ToList();
-                    dialog.GetType().GetMethod("DisplayTransfo", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, null);
-                    WaitFor(() => Rows(grid) == 2, "the two transformers");
+                    Pick(0, 1);
+                    Assert.Equal(new object[] { placed[0].transformer.Code, placed[1].transformer.Code }, Listed());
                     dialog.GetType().GetMethod("dgv_CellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["_colRemove"].Index, 0) });
                     Assert.Equal(placed[1].transformer.Code, grid.Rows.Cast<DataGridViewRow>().Single().Cells["colTransformer"].Value);
+                    Pick(2);
+                    Assert.Equal(new object[] { placed[1].transformer.Code, placed[2].transformer.Code }, Listed());
                     Get<TextBox>(dialog, "txtMessageTitle").Text = subject;
                     Get<TextBox>(dialog, "txtMessage").Text = "No power on Sunday.";
                     dialog.Save();
                 });
                 var sent = NotificationAPI.Instance.Search(new NotificationSearch { Search = subject }).Single();
-                Assert.Equal(new object[] { NotificationType.Transformer, placed[1].consumer.Id, placed[1].transformer.Id }, new object[] { sent.Type, sent.Details.Single().ConsumerId, sent.Details.Single().TransformerId });
+                Assert.Equal(NotificationType.Transformer, sent.Type);
+                Assert.Equal(placed.Skip(1).Select(x => (x.consumer.Id, x.transformer.Id)), sent.Details.Select(x => (x.ConsumerId, x.TransformerId)));
+                Assert.Equal(placed.Skip(1).Select(x => "tg-" + x.consumer.Code), sent.NotificationChannels.Select(x => x.AccountId));
             }
         });
 

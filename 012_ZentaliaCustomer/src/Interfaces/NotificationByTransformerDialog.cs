@@ -561,8 +561,11 @@ namespace Zentalia.Customer.Interfaces
             {
                 var id = (int?)dgv.Rows[e.RowIndex].Cells[colId.Name].Value ?? 0;
                 _transformers.RemoveAll(x => x.TransfromerId == id);
-                // Removing a cabin also drops its accounts, so Write does not queue them.
+                // Removing a cabin also drops its accounts, so Write does not queue them, and its
+                // pick, so a later addition does not bring it back.
                 _accountChannels.RemoveAll(x => x.TransfromerId == id);
+                TransfoIds.Remove(id);
+                SelectedItems.RemoveAll(x => x.Id?.ToString() == id.ToString());
                 AddGridViewDatasource();
             }
             if (e.ColumnIndex == _colConsumerLink.Index)
@@ -744,6 +747,7 @@ namespace Zentalia.Customer.Interfaces
         private async void DisplayTransfo()
         {
             _transformers = new List<CabinConsumerChannelModel>();
+            _accountChannels = new List<AccountChannelModel>();
 
             var search = new ConsumerAccountSearch { TransformerIds = TransfoIds };
             var accounts = await dgv.RunAsync(() => TBaseAPILogic<ConsumerChannel, int, ConsumerChannelAPI>.Instance.GetCabinConsumerChannel(search));
