@@ -588,6 +588,29 @@ namespace Zentalia.Tests
                     Assert.True(Get<CheckBox>(dialog, "chkInvoice").Checked);
                     dialog.Close();
                 });
+                // An opening whose load fails (the server drops it) shows the defaults; what is then picked and saved is the setting.
+                var settings = TBaseAPILogic<Setting, int, SettingAPI>.Instance;
+                var server = settings.BaseUrl;
+                var dropping = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                dropping.Start();
+                // Dropped a moment after it comes, so the error shows on the open dialog.
+                ThreadPool.QueueUserWorkItem(_ => { using (dropping.AcceptTcpClient()) Thread.Sleep(1000); dropping.Stop(); });
+                settings.BaseUrl = new Uri($"http://127.0.0.1:{((System.Net.IPEndPoint)dropping.LocalEndpoint).Port}/");
+                Dialog<NotificationSettingDialog>(() => main.Open(Entry("NotificationSettingDialog")), dialog =>
+                {
+                    try { WaitFor(() => !dialog.Executing, "the failed read"); }
+                    finally { settings.BaseUrl = server; }
+                    Assert.Equal(0, Get<NumericUpDown>(dialog, "txtDayOfExpireForCreditControl").Value);
+                    Get<ExSearchCombo>(dialog, "cboCreditRule").SetValue(rule);
+                    Get<NumericUpDown>(dialog, "txtDayOfExpireForCreditControl").Value = 9;
+                    dialog.Save();
+                });
+                Dialog<NotificationSettingDialog>(() => main.Open(Entry("NotificationSettingDialog")), dialog =>
+                {
+                    WaitFor(() => Get<NumericUpDown>(dialog, "txtDayOfExpireForCreditControl").Value == 9, "the saved setting");
+                    Assert.False(Get<CheckBox>(dialog, "chkInvoice").Checked);
+                    dialog.Close();
+                });
             }
         });
 

@@ -112,6 +112,8 @@ namespace Zentalia.Customer.Interfaces
                 CreditControlScheduleName = CreditControlScheduleName
             };
 
+            // A setting that could not be loaded is saved as the one of its key.
+            Model = Model ?? new Setting { Key = SettingKey.NotificationSetting, Level = SettingLevel.System };
             Model.Value = JsonConvert.SerializeObject(setting);
         }
 
