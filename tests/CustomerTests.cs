@@ -916,6 +916,32 @@ namespace Zentalia.Tests
             }
         });
 
+        // The customer view's meter positions: a save that fails, made again, sends each of the installation's meter lines once.
+        [Fact]
+        public void MeterPositionsSavedAgainAfterAFailedSaveSendEachLineOnce() => Ui.Run(() =>
+        {
+            using (SignedIn())
+            {
+                var installation = Installation(InstallationStatus.Connected);
+                var lines = new[] { 1, 2 }.Select(position => new BaseAPILogic<InstallationMeter, object>().ExecuteRequest<InstallationMeter>(new RestRequest("InstallationMeter", Method.POST)
+                    .AddJsonBody(new { InstallationId = installation.Id, MeterCode = "M-" + position, InstallationMeterStatus = (int)InstallationMeterStatus.Active, Position = position }))).ToList();
+                var server = InstallationAPI.Instance.BaseUrl;
+                Dialog<UpdateInstallationMeterPositionDialog>(() => new UpdateInstallationMeterPositionDialog(InstallationAPI.Instance.Find(installation.Id), GeneralProcess.Add).ShowDialog(), dialog =>
+                {
+                    WaitFor(() => !dialog.Executing && Rows(Get<ExDataGridView>(dialog, "dgv")) == 2, "the installation's meters");
+                    InstallationAPI.Instance.BaseUrl = new Uri("http://127.0.0.1:1/");
+                    try
+                    {
+                        dialog.Save();
+                        WaitFor(() => !Get<ExButtonLoading>(dialog, "btnSave").Executing, "the failed save");
+                    }
+                    finally { InstallationAPI.Instance.BaseUrl = server; }
+                    dialog.Save();
+                });
+                Assert.Equal(lines.Select(x => x.Id), Sent<InstallationMeterPositionUpdateModel>("Installation/UpdateInstallationMeterPosition").Lines.Select(x => x.InstallationMeterId));
+            }
+        });
+
         // The customer view shows the installation last picked in its box, also when it was picked while the
         // one picked before was still being fetched.
         [Fact]

@@ -351,7 +351,8 @@ namespace Zentalia.Customer.Interfaces
             this.Model.InstallationId = this.Installation.Id;
             this.Model.InstallationRowDate = this.Installation.RowDate;
 
-            // lines
+            // lines, anew on each save: a save made again after a failed one sends each meter once
+            this.Model.Lines.Clear();
             this.dgv.Rows.OfType<DataGridViewRow>().ToList().ForEach(row =>
             {
                 // Lines are built in the current grid order, so the order on screen is the order
