@@ -232,6 +232,7 @@ namespace Zentalia.DI.Interfaces
             dgv.Nodes.Clear();
             dgv.SuspendLayout();
             BasicQueryParam param = new BasicQueryParam();
+            param.AddSearch(txtSearch.Text);
             // The grid assumes the query returns groups at the top level with their entries in
             // Children. This filter asks for that wrapped shape.
             param.AddFilter(nameof(LookupListModel.WrappedLookupAsGroup), FilterOperator.EqualTo, true);
