@@ -238,9 +238,10 @@ namespace Zentalia.DI.Interfaces
 
         public async void Save()
         {
-            if (Flag == GeneralProcess.Remove)
+            if (Flag == GeneralProcess.View)
             {
                 Close();
+                return;
             }
 
             if (InValid())
