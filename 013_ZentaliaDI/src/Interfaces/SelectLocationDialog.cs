@@ -171,9 +171,10 @@ namespace Zentalia.DI.Interfaces
             
             // Checked from the deepest level upward, so LocationCode gets the most specific
             // selected code. After the village branch, LocationText stays the province text and
-            // CommuneText keeps whatever it held before.
+            // CommuneText and VillageText are the picked commune and village.
             if (cboVillage.SelectedValue != null)
             {
+                CommuneText = cboCommune.Text;
                 VillageText = cboVillage.Text;
                 LocationCode = cboVillage.SelectedValue.ToString();
                 return;
