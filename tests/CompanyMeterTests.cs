@@ -241,15 +241,25 @@ namespace Zentalia.Tests
             Until(() => Grid((Form)page).Rows.Cast<DataGridViewRow>().Any(x => x.Cells.Cast<DataGridViewCell>().Any(c => $"{c.Value}" == code)));
         });
 
-        // Accounting > Account Item > New: the ledger grid's Add starts one line in its ledger picker, and the grid paints it (no LedgerType 0 shown).
+        // Accounting > Account Item > New: an account type picked before any company leaves the company empty; the ledger
+        // grid's Add starts one line in its ledger picker, and the grid paints it (no LedgerType 0 shown).
         [Fact]
         public void AccountItemLedgerGridPaintsTheRowItsAddStarts() => Ui.Run(() =>
         {
+            var type = new BaseAPILogic<AccountType, object>().Add(new AccountType { Code = "AN" + Stamp, Name = "Income", CompanyId = 1 });
             var page = Open<Accounting.Interfaces.AccountItemPage>();
             Run(((IPage)page).AddNew, form =>
             {
                 var dgv = F<DataGridView>(form, "dgv");
                 Until(() => dgv.DataSource != null);
+                var awaits = new Catching();
+                SynchronizationContext.SetSynchronizationContext(awaits);
+                F<ExSearchCombo>(form, "cboAcccountType").SetValue(type);
+                SynchronizationContext.SetSynchronizationContext(awaits.Screens);
+                Until(() => !((ExDialog)form).Executing);
+                Application.DoEvents();
+                Assert.Null(awaits.Thrown);
+                Assert.Null(F<ExSearchCombo>(form, "cboCompany").SelectedValue);
                 Call(form, "btnAdd_LinkClicked", null, null);
                 Assert.IsAssignableFrom<ExSearchCombo>(dgv.EditingControl);
                 Assert.Equal(1, dgv.Rows.Count);
@@ -873,6 +883,16 @@ namespace Zentalia.Tests
             var saved = AccountItemAPI.Instance.Find(item.Id).LedgerSettings;
             Assert.Equal(new[] { "1 False", "2 False" }, saved.Select(x => $"{x.Id} {x.Active}").OrderBy(x => x));
         });
+
+        // Posts through the screens' context, keeping what a posted continuation of an async handler throws (Mono drops it).
+        private class Catching : SynchronizationContext
+        {
+            public readonly SynchronizationContext Screens = Current;
+            public Exception Thrown;
+
+            public override void Post(SendOrPostCallback d, object state) =>
+                Screens.Post(s => { try { d(s); } catch (Exception ex) { Thrown = Thrown ?? ex; } }, state);
+        }
 
         // Modal.Run, with a failure inside a dialog closing it and failing the test.
         private static List<string> Run(Action action, Action<Form> handle)

@@ -262,7 +262,7 @@ namespace Zentalia.Accounting.Interfaces
                 return;
             }
             int id = (int)(cboAcccountType.SelectedValue);
-            int companyId = (int)(cboCompany.SelectedValue);
+            int companyId = (int)(cboCompany.SelectedValue ?? 0);
             var accountType = await this.RunAsync(() => AccountTypeAPI.Instance.Find(id));
             // A shared type or no company leaves the company as it is.
             if (accountType.CompanyId == 0 | companyId == 0)
