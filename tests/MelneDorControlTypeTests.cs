@@ -278,6 +278,29 @@ namespace Zentalia.Tests
             }
         });
 
+        // A request form's grid with a meter column and a meter-type column that follows it (both special columns):
+        // the meter picked in a row stays in its cell.
+        [Fact]
+        public void GridKeepsTheMeterPickedInAColumnAnotherFollows() => Ui.Run(() =>
+        {
+            string Combo(params string[] names) => JsonHelper.SerializeObject(new ComboBoxMetaData { Datasource = names.Select((x, i) => new ValueObject { Id = (i + 1).ToString(), Value = (i + 1).ToString(), DisplayText = x }).ToList() });
+            var meta = new DataGridViewMetaData { DataGridViewProperties = new List<DataGridViewProperty>
+            {
+                new DataGridViewProperty { ControlTypeId = 1, KeyName = "Meter", DisplayLabel = "Meter", StaticControlType = StaticControlType.ComboBox, SpecialDataGridViewColumn = SpecialDataGridViewColumn.Meter, ControlTypeMetaData = Combo("M-001", "M-002") },
+                new DataGridViewProperty { ControlTypeId = 2, KeyName = "MeterType", DisplayLabel = "Type", StaticControlType = StaticControlType.ComboBox, SpecialDataGridViewColumn = SpecialDataGridViewColumn.Meter, AutoValueKeyName = "Meter", ControlTypeMetaData = Combo("Single phase") },
+            } };
+            var type = new ControlType { StaticControlType = StaticControlType.DataGridView, MetaData = JsonHelper.SerializeObject(meta) };
+            using (var form = new Form())
+            {
+                form.Controls.Add(MelneDor.Components.DynamicControlHelper.GetControl(type, new Request(), new Field { DefaultPropertyName = "Meters" }));
+                form.Show();
+                var dgv = form.Controls[0].Controls.OfType<ExDataGridView>().Single();
+                dgv.Rows[0].Cells["Meter"].Value = "2";
+                Pump(() => false, 300);
+                Assert.Equal("2", dgv.Rows[0].Cells["Meter"].Value);
+            }
+        });
+
         // A grid's copy settings opened to edit them: the copy flags and defaults can be changed.
         [Fact]
         public void CopySettingsOpenedToEditTakeInput() => Ui.Run(() => OnPage(page =>

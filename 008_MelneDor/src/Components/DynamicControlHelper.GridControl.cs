@@ -1000,9 +1000,9 @@ namespace MelneDor.Components
                             foreach (var sepecialField in allChildColumns)
                             {
                                 var ctrl = ctrlHelper.Controls.Find(sepecialField.KeyName, true).FirstOrDefault();
-                                // The special-column handling works on the row whose value
-                                // changed.
-                                ActivateCurrentEditControl(ctrl as Control, e.RowIndex, cell.ColumnIndex, a =>
+                                // The special-column handling works on the child column's cell
+                                // in the row whose value changed.
+                                ActivateCurrentEditControl(ctrl as Control, e.RowIndex, view.Columns[sepecialField.KeyName]?.Index ?? -1, a =>
                                 {
                                     if (a is DataGridViewComboBoxEditingControl)
                                     {
@@ -1059,10 +1059,6 @@ namespace MelneDor.Components
                                              ((DataGridViewComboBoxEditingControl)a).SelectedIndex = -1;
                                              ((DataGridViewComboBoxEditingControl)a).Text += wrapReturn("");
                                          }
-
-                                         // The changed cell is cleared after each special column
-                                         // is processed.
-                                         cell.Value = null;
                                      }
                                  });
                         }
