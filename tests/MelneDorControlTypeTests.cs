@@ -278,6 +278,46 @@ namespace Zentalia.Tests
             }
         });
 
+        // A request form's due date follows its from date and the duration picked (each duration's days in the combo
+        // type's extra data), in calendar days or, where the field refreshes the calendar, in working days: picking the
+        // second duration, then another from date, gives the second one's days.
+        [Fact]
+        public void DueDateTakesTheDaysOfThePickedDuration() => Ui.Run(() =>
+        {
+            Screens.SignIn().Dispose();
+            var date = new ControlType { Id = 1, StaticControlType = StaticControlType.ExDateTimePicker, ValueType = MelneDor.Domain.Enums.ValueType.Date,
+                MetaData = JsonHelper.SerializeObject(new DateTimePickerMetaData { MinDate = new DateTime(2000, 1, 1), MaxDate = new DateTime(2100, 1, 1), Format = "dd-MM-yyyy" }) };
+            var duration = new ControlType { Id = 2, StaticControlType = StaticControlType.ComboBox, ValueType = MelneDor.Domain.Enums.ValueType.Lookup,
+                MetaData = JsonHelper.SerializeObject(new ComboBoxMetaData { Datasource = new List<ValueObject> { new ValueObject { Id = "1", Value = "1", DisplayText = "One week" }, new ValueObject { Id = "2", Value = "2", DisplayText = "Two weeks" } } }),
+                ExtData = JsonHelper.SerializeObject(new List<ControlTypeExtraData> { new ControlTypeExtraData { ParentKey = "1", Key = "Ext_1", Value = "7" }, new ControlTypeExtraData { ParentKey = "2", Key = "Ext_1", Value = "14" } }) };
+            Field Of(int order, string name, int type) => new Field { Id = order, Name = name, DisplayLabel = name, DefaultPropertyName = name, ControlTypeId = type, Order = order, DisplayOrder = order, TabOrder = order, Active = true };
+            foreach (var (config, first, second) in new[] { ("{}", new DateTime(2026, 3, 17), new DateTime(2026, 4, 15)),
+                ("{\"ErrorPercentage\":1,\"IsRefreshNonWorkingCalendar\":true}", new DateTime(2026, 3, 23), new DateTime(2026, 4, 21)) })
+            {
+                var due = Of(3, "DueDate", 1);
+                due.DefaultReferencePropertyName = "FromDate|Duration";
+                due.StatusTransitionConfigMetaData = config;
+                var model = new PreviewFormModel(new MelneDor.Domain.Models.Form { FormType = FormType.DynamicForm, MetaData = "{\"ColumnCount\":1,\"RowCount\":3}", Fields = new List<Field> { Of(1, "FromDate", 1), Of(2, "Duration", 2), due } }, new List<ControlType> { date, duration }) { Request = new Request() };
+                using (var form = MelneDor.Components.DynamicControlHelper.GetExDynamicFormByPreviewFormModel(model))
+                {
+                    form.Show();
+                    // The form loads its request data after it shows.
+                    Pump(() => false, 1500);
+                    var from = (DateTimePicker)form.GetControlTagByPropertyName("FromDate").Control;
+                    var combo = (ComboBox)form.GetControlTagByPropertyName("Duration").Control;
+                    var dueDate = (DateTimePicker)form.GetControlTagByPropertyName("DueDate").Control;
+                    from.Value = new DateTime(2026, 3, 3);
+                    Pump(() => false, 500);
+                    combo.SelectedValue = "2";
+                    Pump(() => dueDate.Value.Date > new DateTime(2026, 3, 10), 3000);
+                    Assert.Equal(first, dueDate.Value.Date);
+                    from.Value = new DateTime(2026, 4, 1);
+                    Pump(() => dueDate.Value.Date > new DateTime(2026, 4, 8), 3000);
+                    Assert.Equal(second, dueDate.Value.Date);
+                }
+            }
+        });
+
         // A request form's grid with a meter column and a meter-type column that follows it (both special columns):
         // the meter picked in a row stays in its cell.
         [Fact]

@@ -164,12 +164,12 @@ namespace MelneDor.Components
 
         /// <summary>
         /// The values of the reference controls (a date's value also as DataValue); the duration
-        /// combo gives its item's day count.
+        /// combo gives its selected item's day count.
         /// </summary>
         public static List<ValueObject> GetSelectedItems(IEnumerable<ControlTag> refTags, ControlTag duration)
         {
             return (refTags ?? Enumerable.Empty<ControlTag>()).Where(x => x.Control != null).Select(x => x == duration
-                ? new ValueObject { KeyName = x.PropertyName, Value = JsonHelper.DeserializeObject<List<ControlTypeExtraData>>(x.ControlType?.ExtData)?.FirstOrDefault()?.Value }
+                ? new ValueObject { KeyName = x.PropertyName, Value = JsonHelper.DeserializeObject<List<ControlTypeExtraData>>(x.ControlType?.ExtData)?.FirstOrDefault(d => d.ParentKey == (x.Control as ComboBox)?.SelectedValue?.ToString())?.Value }
                 : new ValueObject { KeyName = x.PropertyName, Value = x.Control.GetControlValue(), DataValue = (x.Control as DateTimePicker)?.Value }).ToList();
         }
 

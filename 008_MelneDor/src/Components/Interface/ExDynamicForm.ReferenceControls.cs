@@ -408,8 +408,9 @@ namespace MelneDor.Components.Interface
 
                     var refFromDate = refTags.FirstOrDefault(x => x.Control is ExDateTimePicker);
                     var refDuration = refTags.FirstOrDefault(x => x.ControlType.StaticControlType == StaticControlType.ComboBox);
-                    // The duration in days is the first ExtData entry's Value. For example, a
-                    // Value of "14" with a from date of 3 March gives a due date of 17 March.
+                    // The duration in days is the Value of the ExtData entry of the selected
+                    // duration (its ParentKey is the item's Id). For example, a Value of "14" with
+                    // a from date of 3 March gives a due date of 17 March.
                     var durationExtData = JsonHelper.DeserializeObject<List<ControlTypeExtraData>>(refDuration?.ControlType?.ExtData);
 
                     if (refFromDate != null)
@@ -612,7 +613,7 @@ namespace MelneDor.Components.Interface
 
                                     // Int32.Parse throws on a non-numeric ExtData value. A missing
                                     // entry counts as 0 days.
-                                    var durationDays = Int32.Parse(durationExtData.FirstOrDefault()?.Value ?? "0");
+                                    var durationDays = Int32.Parse(durationExtData.FirstOrDefault(x => x.ParentKey == (refDuration.Control as ComboBox)?.SelectedValue?.ToString())?.Value ?? "0");
                                     double error = dtpTransitionMetaData.ErrorPercentage.GetValueOrDefault(0);
                                     // With no error percentage and no POST_DATE override, the due
                                     // date is plain calendar-day arithmetic. For external new
@@ -729,7 +730,7 @@ namespace MelneDor.Components.Interface
                                         }
 
                                     }
-                                    var durationDays = Int32.Parse(durationExtData.FirstOrDefault()?.Value ?? "0");
+                                    var durationDays = Int32.Parse(durationExtData.FirstOrDefault(x => x.ParentKey == refCbo.SelectedValue?.ToString())?.Value ?? "0");
                                     double error = dtpTransitionMetaData.ErrorPercentage.GetValueOrDefault(0);
                                     if (error == 0 && isDontSetEffectiveDate == false)
                                     {
