@@ -194,6 +194,16 @@ namespace Zentalia.Tests
             }
         }
 
+        // An export's list of a kind that holds nothing yet: the model added starts the caller's list.
+        [Fact]
+        public void AModelAddedToAnExportWithoutItsListStartsTheList()
+        {
+            List<Field> fields = null;
+            var field = new Field { Id = 7, Name = "MeterType" };
+            MelneDor.Domain.Helpers.TransferHelper.AddModelToExportModel(field, ref fields);
+            Assert.Same(field, Assert.Single(fields));
+        }
+
         private static List<T> Results<T>(object page) => (List<T>)page.GetType().GetProperty("Results").GetValue(page);
 
         // Fills a record dialog's inputs (named "txt" + the property: text, check or choice) and saves it.

@@ -439,10 +439,9 @@ namespace MelneDor.Domain.Helpers
         }
 
         /// <summary>
-        /// Reassigning a null list stays local, so the caller's list remains null and the model is
-        /// dropped.
+        /// A null list is replaced by a new one, which the caller then holds with the model in it.
         /// </summary>
-        public static void AddModelToExportModel<T>(T model, List<T> listModels) where T : BaseModel
+        public static void AddModelToExportModel<T>(T model, ref List<T> listModels) where T : BaseModel
         {
             if (listModels == null)
             {
