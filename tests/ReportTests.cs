@@ -238,12 +238,15 @@ namespace Zentalia.Tests
         });
 
         // General ledger: it opens with its period; View renders the day's ledger lines the
-        // report server sends, and Download CSV writes them.
+        // report server sends, and Download CSV writes them. The monthly CSV follows the group picked: by ledger code,
+        // then, on the same period, by currency.
         [Fact]
         public void GeneralLedgerViewsAndDownloadsTheDailyLedger() => Ui.Run(() =>
         {
             var entries = SignIn();
             Store("report/ReportDailyGeneralLedger", "{\"cur\":1,\"lCode\":\"L-4100\",\"l\":\"Power sales\",\"tra\":3,\"amt\":420.5}");
+            Store("report/ReportMonthlyGeneralLedger", "{\"CurrencyId\":2,\"LedgerCode\":\"L-5100\",\"Ledger\":\"Riel sales\",\"Total\":8000}");
+            Store("report/ReportMonthlyGeneralLedger", "{\"CurrencyId\":1,\"LedgerCode\":\"L-5200\",\"Ledger\":\"Dollar sales\",\"Total\":20}");
             using (var main = new MainForm())
             {
                 var page = (Report.Interfaces.Payment.GeneralLedgerPage)Open(main, entries, "GeneralLedgerPage");
@@ -257,6 +260,17 @@ namespace Zentalia.Tests
                 }));
                 Assert.Contains("L-4100\tPower sales", Rendered(viewer));
                 Assert.Contains("USD,L-4100,Power sales,3,420.5", DownloadCsv(page));
+                var period = Field<ComboBox>(page, "dtpPeroid");
+                Assert.Empty(Modal.Run(() =>
+                {
+                    Field<ComboBox>(page, "cboReport").SelectedValue = Component.GeneralLedgerTemplate.Monthly;
+                    Until(() => period.SelectedIndex >= 0);
+                }));
+                var byLedger = DownloadCsv(page);
+                Assert.True(byLedger.IndexOf("KHR,L-5100") < byLedger.IndexOf("USD,L-5200"), byLedger);
+                Field<ComboBox>(page, "cboTemplate").SelectedValue = Component.GeneralLedgerGroupTemplate.ByCurrencyTemplate;
+                var byCurrency = DownloadCsv(page);
+                Assert.True(byCurrency.IndexOf("USD,L-5200") < byCurrency.IndexOf("KHR,L-5100"), byCurrency);
             }
         });
 

@@ -31,7 +31,8 @@ namespace Zentalia.Report.Interfaces.Payment
         private bool _isLoaded = false;
         /// <summary>
         /// One entry per plain template (Daily, Monthly, Yearly), shared by both groups.
-        /// GetDataSource replaces it when the parameters change.
+        /// GetDataSource replaces it when the parameters change, and a change of group empties
+        /// its CSV, whose layout and sort follow the group.
         /// </summary>
         public Dictionary<Enum, ReportCaching> Caching { get; set; } = new Dictionary<Enum, ReportCaching>();
         /// <summary>
@@ -58,6 +59,7 @@ namespace Zentalia.Report.Interfaces.Payment
         private void initEvent()
         {
             this.cboReport.SelectedIndexChanged += new System.EventHandler(this.cboReport_SelectedIndexChanged);
+            this.cboTemplate.SelectedIndexChanged += (s, e) => Caching.Values.ToList().ForEach(x => x.FileCSV = "");
             dtpPeroid.SelectionChangeCommitted += new System.EventHandler(this.dtpPeroid_SelectionChangeCommitted);
         }
 
