@@ -406,6 +406,43 @@ namespace Zentalia.Tests
             }
         });
 
+        // Power losses by transformer: the as-of date the user sets for the detail (YTD) template is offered there
+        // again after switching to the summary and back, twice; each pick as the combo box raises it here: its selection,
+        // then its commit.
+        [Fact]
+        public void PowerLossesOffersTheDetailItsOwnPeriodAfterSwitchingBack() => Ui.Run(() =>
+        {
+            var entries = SignIn();
+            using (var main = new MainForm())
+            {
+                var page = (Report.Interfaces.Payment.PowerLossesSummaryByTransformerPage)Open(main, entries, "PowerLossesSummaryByTransformerPage");
+                var template = Field<ComboBox>(page, "cboTemplate");
+                var period = Field<ExReportDatePicker>(page, "dtpPeroid");
+                void Pick(ComboBox combo, Action select)
+                {
+                    select();
+                    typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
+                }
+                var asOf = new DateTime(2026, 11, 30);
+                Assert.Single(Modal.Run(() =>
+                {
+                    Reload(page);
+                    Pick(template, () => template.SelectedValue = Component.PowerLossesTemplate.YTD);
+                    Pick(period, () => period.SelectedIndex = 1);
+                    for (var i = 0; i < 2; i++)
+                    {
+                        Pick(template, () => template.SelectedValue = Component.PowerLossesTemplate.Summary);
+                        Pick(template, () => template.SelectedValue = Component.PowerLossesTemplate.YTD);
+                    }
+                }, form =>
+                {
+                    foreach (var date in form.Controls.OfType<DateTimePicker>()) date.Value = asOf;
+                    form.AcceptButton.PerformClick();
+                }));
+                Assert.Equal(asOf, ((DateTimePeroid)period.Items[1]).ToDate.Date);
+            }
+        });
+
         // Audit trail (audit): View asks for a user; on the "all" item it renders the changes the report server
         // sends, and Download CSV writes them.
         [Fact]

@@ -55,7 +55,7 @@ namespace Zentalia.Report.Interfaces.Payment
         {
             cboTemplate.SelectedIndexChanged += cboTemplate_SelectedIndexChanged;
 
-            cboTemplate.SelectionChangeCommitted += cboTemplate_SelectionChangeCommitted;
+            dtpPeroid.SelectionChangeCommitted += dtpPeroid_SelectionChangeCommitted;
 
             cboBranch.SelectedIndexChanged += (sender, e) =>
             {
@@ -75,14 +75,14 @@ namespace Zentalia.Report.Interfaces.Payment
             };
         }
 
-        private void cboTemplate_SelectionChangeCommitted(object sender, EventArgs e)
+        private void dtpPeroid_SelectionChangeCommitted(object sender, EventArgs e)
         {
             if (cboTemplate.SelectedIndex == -1 || dtpPeroid.SelectedIndex == -1)
                 return;
 
             // SelectionChangeCommitted fires only for user changes, so programmatic selections
-            // never store a period. The current period is stored under the template now in
-            // SelectedValue. Nothing is stored while no period is selected.
+            // never store a period. The period the user commits is stored under the template it
+            // was picked for. Nothing is stored while no template or period is selected.
             _reportPeroid[(PowerLossesTemplate)cboTemplate.SelectedValue] = dtpPeroid.SelectedPeroid;
         }
         private void cboTemplate_SelectedIndexChanged(object sender, EventArgs e)
