@@ -339,6 +339,15 @@ namespace Zentalia.Tests
                     Pump(() => dgv.Rows.Count == 1);
                     TypeInCell(dgv, "colAmount", "7.5");
                     Pump(() => Equals(dgv.Rows[0].Cells["colAmount"].Value, 7.5m));
+                    // The first save fails to go through (its message box closed); the second sends the row once.
+                    var fails = new FailsFirstRequest();
+                    Billing.Logics.InvoiceAPI.Instance.Authenticator = fails;
+                    try
+                    {
+                        dialog.Save();
+                        Pump(() => fails.Failed && !F<Component.ExButtonLoading>(dialog, "btnSave").Executing);
+                    }
+                    finally { Billing.Logics.InvoiceAPI.Instance.Authenticator = null; }
                     dialog.Save();
                     Pump(() => dialog.DialogResult == DialogResult.OK);
                     saved = dialog.DialogResult == DialogResult.OK;
@@ -739,6 +748,19 @@ namespace Zentalia.Tests
             {
                 var body = request.Parameters.FirstOrDefault(x => x.Type == RestSharp.ParameterType.RequestBody)?.Value;
                 Json = body?.GetType().GetProperty("JsonParam")?.GetValue(body) as string ?? Json;
+            }
+        }
+
+        // Fails the first request a client sends (as a connection that drops), then lets the others through.
+        private class FailsFirstRequest : RestSharp.Authenticators.IAuthenticator
+        {
+            public bool Failed;
+
+            public void Authenticate(RestSharp.IRestClient client, RestSharp.IRestRequest request)
+            {
+                if (Failed) return;
+                Failed = true;
+                throw new System.Net.WebException("The connection was closed.");
             }
         }
 

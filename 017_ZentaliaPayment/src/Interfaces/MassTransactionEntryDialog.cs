@@ -369,8 +369,8 @@ namespace Zentalia.Payment.Interfaces
                 return;
             }
 
-            // Write appends to TransactionEntries without clearing it, so a second save after a
-            // failed submit sends earlier rows again as well.
+            // Write rebuilds TransactionEntries from the grid, so a second save after a failed
+            // submit sends each row once.
             Write();
 
             var model = await this.btnSave.RunAsync(() => InvoiceAPI.Instance.SubmitBatchTransactionEntries(this.TransactionEntries));
@@ -391,6 +391,7 @@ namespace Zentalia.Payment.Interfaces
         {
             // Committing the open edit first makes the value still being typed part of the batch.
             this.dgv.EndEdit();
+            TransactionEntries.Clear();
             
             foreach (var row in this.dgv.Rows.OfType<DataGridViewRow>())
             {
