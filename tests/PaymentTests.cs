@@ -471,15 +471,19 @@ namespace Zentalia.Tests
         });
 
         // Gateway Verify > New: a picked file that cannot be read (no workbook behind its .xlsx name) is reported, and Save
-        // keeps it as an Error verification, not a successful one.
+        // keeps it as an Error verification, not a successful one; a file picked with it that another program holds locked
+        // is reported too.
         [Fact]
         public void GatewayVerifySavesAFileItCouldNotReadAsError() => Ui.Run(() =>
         {
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             var file = Path.Combine(Path.GetTempPath(), $"pg-unread-{DateTime.Now.Ticks}.xlsx");
             File.WriteAllText(file, "BankRef,ConsumerCode\n" + file);
+            var locked = Path.Combine(Path.GetTempPath(), $"pg-locked-{DateTime.Now.Ticks}.csv");
+            File.Copy(Path.GetFullPath(Path.Combine("..", "..", "..", "tests", "Payment", "pg-verify.csv")), locked);
             List<string> seen;
             using (var main = new MainForm())
+            using (File.Open(locked, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
                 seen = Modal.Run(() => ((PaymentGatewayOperationVerifyPage)main.Open(Entry(typeof(PaymentGatewayOperationVerifyPage)))).AddNew(), Guard(form =>
                 {
                     if (form is PaymentGatewayOperationVerifyDialog dialog)
@@ -490,10 +494,11 @@ namespace Zentalia.Tests
                         Pump(() => dialog.DialogResult == DialogResult.OK);
                         dialog.Close();
                     }
-                    else Choose(form, file);
+                    else Choose(form, locked, file);
                 }));
             File.Delete(file);
-            Assert.Contains(seen, x => x != null && x.Contains(file));
+            File.Delete(locked);
+            Assert.Contains(seen, x => x != null && x.Contains(file) && x.Contains(locked));
             var saved = PaymentGatewayOperationVerifyAPI.Instance.ExecuteRequest<List<PaymentGatewayOperationVerify>>(new RestSharp.RestRequest("PaymentGatewayOperationVerify"));
             Assert.Equal(PaymentGatewayOperationVerifyStatus.Error, Assert.Single(saved, x => x.FilesPath == file).Status);
         });

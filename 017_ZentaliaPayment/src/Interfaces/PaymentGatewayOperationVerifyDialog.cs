@@ -337,12 +337,14 @@ namespace Zentalia.Payment.Interfaces
                         FilesPath = fileName,
                         Status = PaymentGatewayOperationVerifyStatus.Success,
                         Details = new List<PaymentGatewayOperationVerifyDetail>(),
-                        CheckSum = PaymentGatewayOperationVerifyAPI.Instance.CalculateCheckSum(fileName)
                     };
                     var fileInfo = new FileInfo(fileName);
                     directory = fileInfo.FullName;
                     try
                     {
+                        // A file that cannot be read (locked by another program) is reported with
+                        // the others below.
+                        model.CheckSum = PaymentGatewayOperationVerifyAPI.Instance.CalculateCheckSum(fileName);
                         // The file is parsed on the calling thread. Only the verification query
                         // and the consumer lookup run inside dgv.RunAsync.
                         var entries = fileInfo.ToListModel<PGVerifyExternalModel>(new PGVerifyExternalEntryMappingModel());
@@ -455,7 +457,8 @@ namespace Zentalia.Payment.Interfaces
                         // This runs in finally, so the model is added even when reading or
                         // verifying the file failed. The file then still appears in the list, with
                         // whatever details were added before the failure and the status Error, and
-                        // its path is reported in the warning below.
+                        // its path is reported in the warning below. A file whose checksum cannot
+                        // be read is taken back out of the list by DrawFileSummary.
                         models.Add(model);
                     }
                 }
