@@ -573,6 +573,46 @@ namespace Zentalia.Tests
             Assert.Equal(new object[] { true, CounterStatus.Ready, 1 }, new object[] { listed, counter.CounterStatus, Assert.Single(counter.Users).UserId });
         });
 
+        // Setting > Payment > Counter > Add: a branch that the picked user is not granted (the server no longer lists the
+        // user's grant) marks the user's line, and the line is marked on the grid's own thread.
+        [Fact]
+        public void CounterBranchChangeMarksAUserNotGrantedTheBranch() => Ui.Run(() =>
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var north = ShareAPI.Instance.Search<Branch>(new BranchSearch { CompanyId = 1, IgnoreUserGrantBranch = true }).FirstOrDefault(x => x.Code == "B02")
+                ?? Zentalia.Company.Logics.BranchAPI.Instance.Add(new Branch { CompanyId = 1, Code = "B02", Name = "North Office", Active = true });
+            var grants = new RestSharp.RestClient(TestServer.Settings.Replace("settings", "core"));
+            var granted = grants.Execute(new RestSharp.RestRequest("UserGrant/GrantedUserByBranch")).Content;
+            var marks = new List<bool>();
+            try
+            {
+                using (var main = new MainForm())
+                {
+                    var page = (CounterPage)main.Open(Entry(typeof(CounterPage)));
+                    Modal.Run(() => page.AddNew(), Guard(form =>
+                    {
+                        if (!(form is CounterDialog dialog)) { form.Close(); return; }
+                        var dgv = F<DataGridView>(dialog, "dgv");
+                        Pump(() => dgv.DataSource != null);
+                        Call(dialog, "LblAdd_LinkClicked", null, null);
+                        var users = (Component.ExSearchCombo)dgv.EditingControl;
+                        users.RefreshItems();
+                        Pump(() => users.Items.Count > 0);
+                        users.SelectedIndex = 0;
+                        Pump(() => dialog.Model.Users.Any(x => x.UserId == 1));
+                        // Each mark set on the line: whether it was set on the grid's thread.
+                        dgv.CellErrorTextChanged += (s, e) => { if (!string.IsNullOrEmpty(dgv[e.ColumnIndex, e.RowIndex].ErrorText)) marks.Add(!dgv.InvokeRequired); };
+                        grants.Execute(new RestSharp.RestRequest("UserGrant/GrantedUserByBranch", RestSharp.Method.POST).AddParameter("application/json", "[]", RestSharp.ParameterType.RequestBody));
+                        F<Component.ExSearchCombo>(dialog, "cboBranch").SetValue(north);
+                        Pump(() => marks.Count > 0, 5000);
+                        dialog.Close();
+                    }));
+                }
+            }
+            finally { grants.Execute(new RestSharp.RestRequest("UserGrant/GrantedUserByBranch", RestSharp.Method.POST).AddParameter("application/json", granted, RestSharp.ParameterType.RequestBody)); }
+            Assert.Equal(new[] { true }, marks);
+        });
+
         // Payment Section > Counter Session Operation > Close: the session's cash counted note by note.
         [Fact]
         public void CounterSessionIsClosedByCountingItsCash() => Ui.Run(() =>

@@ -519,10 +519,11 @@ namespace Zentalia.Payment.Interfaces
             dgv.EndEdit();
 
             int branchId = (int?)cboBranch.SelectedValue ?? -1;
+            var rows = dgv.Rows.Cast<DataGridViewRow>().ToList();
 
             await dgv.RunAsync(() =>
             {
-                foreach (DataGridViewRow row in dgv.Rows)
+                foreach (DataGridViewRow row in rows)
                 {
                     if (row.DataBoundItem is CounterUser cu)
                     {
@@ -533,22 +534,26 @@ namespace Zentalia.Payment.Interfaces
                             UserId = cu.UserId
                         });
 
-                        var errorMessage = row.Cells[colUser.Name].ErrorText;
-
-                        // Only the grant message is reset before the recheck, leaving other errors
-                        // on the cell. Each line is checked with its own call.
-                        if (errorMessage == Properties.Resources.MsUserNotGrantedBranch)
+                        // The cell is read and marked on the grid's own thread.
+                        dgv.Invoke(new MethodInvoker(() =>
                         {
-                            errorMessage = string.Empty;
-                        }
+                            var errorMessage = row.Cells[colUser.Name].ErrorText;
 
-                        if (users == null || users.Count() <= 0)
-                        {
-                            result = true;
-                            errorMessage = Properties.Resources.MsUserNotGrantedBranch;
-                        }
+                            // Only the grant message is reset before the recheck, leaving other errors
+                            // on the cell. Each line is checked with its own call.
+                            if (errorMessage == Properties.Resources.MsUserNotGrantedBranch)
+                            {
+                                errorMessage = string.Empty;
+                            }
 
-                        row.Cells[colUser.Name].ErrorText = errorMessage;
+                            if (users == null || users.Count() <= 0)
+                            {
+                                result = true;
+                                errorMessage = Properties.Resources.MsUserNotGrantedBranch;
+                            }
+
+                            row.Cells[colUser.Name].ErrorText = errorMessage;
+                        }));
                     }
                 }
                 return true;
