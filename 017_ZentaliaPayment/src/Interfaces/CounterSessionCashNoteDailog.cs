@@ -208,6 +208,8 @@ namespace Zentalia.Payment.Interfaces
                 cashAmount = _totalCounterCashAmount + Model.CashFloat;
                 currencies = ShareAPI.Instance.Search<Currency>(new CurrencySearch());
                 cashNotes = ShareAPI.Instance.Search<CashNote>(new CashNoteSearch() { CurrencyId = Model.CurrencyId });
+                // The rates into the session currency convert the other currencies' totals.
+                _exchangeRates = ShareAPI.Instance.Search<ExchangeRate>(new ExchangeRateSearch() { CompanyId = ShareAPI.Instance.Company.Id, ToCurrencyId = Model.CurrencyId });
                 return true;
             });
             if (!task) return;
