@@ -339,15 +339,15 @@ namespace Zentalia.Tests
                     Pump(() => dgv.Rows.Count == 1);
                     TypeInCell(dgv, "colAmount", "7.5");
                     Pump(() => Equals(dgv.Rows[0].Cells["colAmount"].Value, 7.5m));
-                    // The first save fails to go through (its message box closed); the second sends the row once.
-                    var fails = new FailsFirstRequest();
-                    Billing.Logics.InvoiceAPI.Instance.Authenticator = fails;
+                    // The first save fails to go through (the server out of reach, its message box closed); the second sends the row once.
+                    var server = Billing.Logics.InvoiceAPI.Instance.BaseUrl;
+                    Billing.Logics.InvoiceAPI.Instance.BaseUrl = new Uri("http://127.0.0.1:1/");
                     try
                     {
                         dialog.Save();
-                        Pump(() => fails.Failed && !F<Component.ExButtonLoading>(dialog, "btnSave").Executing);
+                        Pump(() => !F<Component.ExButtonLoading>(dialog, "btnSave").Executing);
                     }
-                    finally { Billing.Logics.InvoiceAPI.Instance.Authenticator = null; }
+                    finally { Billing.Logics.InvoiceAPI.Instance.BaseUrl = server; }
                     dialog.Save();
                     Pump(() => dialog.DialogResult == DialogResult.OK);
                     saved = dialog.DialogResult == DialogResult.OK;
@@ -557,12 +557,7 @@ namespace Zentalia.Tests
                     F<TextBox>(dialog, "txtCode").Text = "CT" + type.Id;
                     F<TextBox>(dialog, "txtName").Text = "Counter " + type.Id;
                     F<ComboBox>(dialog, "cboCurrency").SelectedValue = 1;
-                    Call(dialog, "LblAdd_LinkClicked", null, null);
-                    var users = (Component.ExSearchCombo)dgv.EditingControl;
-                    users.RefreshItems();
-                    Pump(() => users.Items.Count > 0);
-                    users.SelectedIndex = 0;
-                    Pump(() => dialog.Model.Users.Any(x => x.UserId == 1));
+                    AddUserLine(dialog);
                     dialog.Save();
                     Pump(() => dialog.DialogResult == DialogResult.OK);
                     saved = dialog.Model;
@@ -594,12 +589,7 @@ namespace Zentalia.Tests
                         if (!(form is CounterDialog dialog)) { form.Close(); return; }
                         var dgv = F<DataGridView>(dialog, "dgv");
                         Pump(() => dgv.DataSource != null);
-                        Call(dialog, "LblAdd_LinkClicked", null, null);
-                        var users = (Component.ExSearchCombo)dgv.EditingControl;
-                        users.RefreshItems();
-                        Pump(() => users.Items.Count > 0);
-                        users.SelectedIndex = 0;
-                        Pump(() => dialog.Model.Users.Any(x => x.UserId == 1));
+                        AddUserLine(dialog);
                         // Each mark set on the line: whether it was set on the grid's thread.
                         dgv.CellErrorTextChanged += (s, e) => { if (!string.IsNullOrEmpty(dgv[e.ColumnIndex, e.RowIndex].ErrorText)) marks.Add(!dgv.InvokeRequired); };
                         grants.Execute(new RestSharp.RestRequest("UserGrant/GrantedUserByBranch", RestSharp.Method.POST).AddParameter("application/json", "[]", RestSharp.ParameterType.RequestBody));
@@ -796,17 +786,15 @@ namespace Zentalia.Tests
             }
         }
 
-        // Fails the first request a client sends (as a connection that drops), then lets the others through.
-        private class FailsFirstRequest : RestSharp.Authenticators.IAuthenticator
+        // The counter dialog's users grid: Add starts a line, and the first user of its search combo is picked in it.
+        private static void AddUserLine(CounterDialog dialog)
         {
-            public bool Failed;
-
-            public void Authenticate(RestSharp.IRestClient client, RestSharp.IRestRequest request)
-            {
-                if (Failed) return;
-                Failed = true;
-                throw new System.Net.WebException("The connection was closed.");
-            }
+            Call(dialog, "LblAdd_LinkClicked", null, null);
+            var users = (Component.ExSearchCombo)F<DataGridView>(dialog, "dgv").EditingControl;
+            users.RefreshItems();
+            Pump(() => users.Items.Count > 0);
+            users.SelectedIndex = 0;
+            Pump(() => dialog.Model.Users.Any(x => x.UserId == 1));
         }
 
         // Picks files in Mono's open-file window (what it keeps when they are chosen and Open pressed); closes any other window.
