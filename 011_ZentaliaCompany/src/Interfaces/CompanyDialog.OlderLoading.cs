@@ -20,8 +20,8 @@ namespace Zentalia.Company.Interfaces
             PaymentPriority paymentPriority = null;
             await this.RunAsync(() =>
             {
-                // Only the first payment priority row is used. It is null when none exists.
-                paymentPriority = this.Executer<ZentaliaContext>().NewExecuter().PaymentPriorities.FirstOrDefault();
+                // The payment priority row the setting names. It is null when none exists.
+                paymentPriority = this.Executer<ZentaliaContext>().NewExecuter().PaymentPriorities.FirstOrDefault(x => x.Id == this.Model.CompanySetting?.ExternalReceiptPaymentPriorityId);
                 return true;
             });
             // With no settings this defaults to true, while the other check boxes default to
