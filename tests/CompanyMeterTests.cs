@@ -842,6 +842,48 @@ namespace Zentalia.Tests
             });
         });
 
+        // Edit on the meter page, the tamper tab's Add: a tamper found before any installation, customer or fix is saved
+        // with its type and code only, and the tab lists it.
+        [Fact]
+        public void MeterTamperIsSavedWithNoInstallationCustomerOrFixEmployee() => Ui.Run(() =>
+        {
+            var meter = MeterAPI.Instance.Add(new Domain.Models.Meter { Serial = "MN" + Stamp, CompanyId = 1, MeterRegisters = new List<MeterRegister>() });
+            var type = new BaseAPILogic<TamperType, object>().Add(new TamperType());
+            var page = Open<MeterPage>();
+            Call(page, "Reload");
+            Until(() => Grid(page).Rows.Cast<DataGridViewRow>().Any(x => $"{x.Cells["colId"].Value}" == $"{meter.Id}"));
+            Grid(page).RowSelected("colId", meter.Id);
+            var done = false;
+            Run(() => { page.Edit(); Until(() => done); }, form =>
+            {
+                if (form is MeterTamperDialog tamper)
+                {
+                    F<ExSearchCombo>(tamper, "cboTamperType").SetValue(type);
+                    F<TextBox>(tamper, "txtTamperCode").Text = "TN" + Stamp;
+                    var awaits = new Catching();
+                    SynchronizationContext.SetSynchronizationContext(awaits);
+                    tamper.Save();
+                    SynchronizationContext.SetSynchronizationContext(awaits.Screens);
+                    Until(() => awaits.Thrown != null || tamper.DialogResult == DialogResult.OK);
+                    Assert.Null(awaits.Thrown);
+                    return;
+                }
+                var dialog = (MeterDialog)form;
+                try
+                {
+                    dialog.AddNew();
+                    Until(() => (F<DataGridView>(dialog, "dgvMeterTamper").DataSource as BindingSource)?.Count == 1);
+                }
+                finally
+                {
+                    form.Close();
+                    done = true;
+                }
+            });
+            var saved = MeterTamperAPI.Instance.Search(new MeterTamperSearch { MeterId = meter.Id }).Single();
+            Assert.Equal(new object[] { "TN" + Stamp, type.Id, 0, 0, 0 }, new object[] { saved.TamperCode, saved.TamperTypeId, saved.InstallationId, saved.CustomerId, saved.FixEmployeeId });
+        });
+
         // Setting > Account Setting > Account Item, Edit: every saved ledger line removed, Save refused for a code another
         // item uses, then saved with the item's own code; each removed line goes to the server once, as inactive, so it
         // drops them.

@@ -188,9 +188,9 @@ namespace Zentalia.Meter.Interfaces
         {
             Model.MeterId = (Int32)cboMeter.SelectedValue;
             Model.TamperTypeId = (Int32)cboTamperType.SelectedValue;
-            Model.InstallationId = (Int32)cboInstallation.SelectedValue;
-            Model.CustomerId = (Int32)cboCustomer.SelectedValue;
-            Model.FixEmployeeId = (Int32)cboFixEmployee.SelectedValue;
+            Model.InstallationId = (Int32)(cboInstallation.SelectedValue ?? 0);
+            Model.CustomerId = (Int32)(cboCustomer.SelectedValue ?? 0);
+            Model.FixEmployeeId = (Int32)(cboFixEmployee.SelectedValue ?? 0);
             Model.TamperCode = txtTamperCode.Text;
             Model.TamperDate = dtpTamperDate.Value;
             Model.BoxCode = txtBoxCode.Text;
