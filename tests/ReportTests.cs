@@ -179,6 +179,30 @@ namespace Zentalia.Tests
             Assert.Equal(new[] { "GeneralLedgerPage", "JournalEntryPage" }, shown);
         });
 
+        // Rights: a user granted the power statistics detail report finds the detail under Power and not the statistics
+        // summary, and one granted the statistics summary report finds the summary and not the detail.
+        [Fact]
+        public void StatisticsDetailAndSummaryFollowTheirOwnRights() => Ui.Run(() =>
+        {
+            SignIn();
+            var user = ShareAPI.Instance.AuthorizedUser;
+            IEnumerable<TreeNode> All(TreeNodeCollection nodes) => nodes.Cast<TreeNode>().SelectMany(x => new[] { x }.Concat(All(x.Nodes)));
+            string Shown(Domain.Enums.AuthKey right)
+            {
+                user.Permissions = new List<int> { (int)Domain.Enums.AuthKey.Reports, (int)Domain.Enums.AuthKey.ReportPower, (int)right };
+                using (var main = new MainForm())
+                    return string.Join(",", All(Field<TreeView>(main, "_menuTree").Nodes).Select(x => (x.Tag as MenuBar)?.FormName)
+                        .Where(x => x?.EndsWith(".StatisticsDetailPage") == true || x?.EndsWith(".MTDStatisticSummaryPage") == true).Select(x => x.Substring(x.LastIndexOf('.') + 1)).Distinct());
+            }
+            user.UserId = 2;
+            try
+            {
+                Assert.Equal("StatisticsDetailPage", Shown(Domain.Enums.AuthKey.ReportPower_STD));
+                Assert.Equal("MTDStatisticSummaryPage", Shown(Domain.Enums.AuthKey.Report_MTDStatisticSummary));
+            }
+            finally { user.UserId = 1; }
+        });
+
         // The bond summary: View renders the records the report server answers, and their CSV holds them.
         [Fact]
         public void BondAndNonBondFeeViewsTheStoredSummaryAndWritesItsCsv() => Ui.Run(() =>
