@@ -152,9 +152,9 @@ namespace Zentalia.Payment.Interfaces
         {
             if (sender is TextBox txtAmount)
             {
-                // amount starts at zero on every keystroke, so a typed value of zero never writes
-                // back to the cell; any other value always does.
-                var amount = 0M;
+                // amount starts at the edited cell's value, so any typed value that differs from it
+                // writes back to the cell, zero or a cleared box too.
+                var amount = Parse.ToDecimal(this.dgv.CurrentCell.Value?.ToString());
                 // Debouncing on the shared dispatcher means only the last pending action within 50
                 // ms runs, which also cancels a pending spelled-out total from the header box if
                 // it shares the queue.
@@ -444,10 +444,22 @@ namespace Zentalia.Payment.Interfaces
 
         private void btnRemove_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (this.dgv.CurrentRow == null)
+            {
+                return;
+            }
+
             // Ending the edit before removing the row keeps the editing control from writing into
             // a row that no longer exists.
             this.dgv.EndEdit();
             this.dgv.Rows.Remove(this.dgv.CurrentRow);
+            // The count and the total follow the rows left, as when a consumer or amount is added.
+            lblTotalConsumer.Text = string.Format(Resources.TotalConsumer, this.dgv.Rows.Count);
+            txtTransaction.Text = this.dgv.Rows
+                .OfType<DataGridViewRow>()
+                .Select(x => x.Cells[this.colAmount.Name])
+                .Sum(x => Parse.ToDecimal(x.FormattedValue?.ToString()))
+                .ToString(this._currency?.Format ?? this._defaultFormat);
         }
     }
 }
