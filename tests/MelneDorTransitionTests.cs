@@ -194,5 +194,76 @@ namespace Zentalia.Tests
                 SynchronizationContext.SetSynchronizationContext(old);
             }
         });
+
+        // A new transition of a service with a report source added in its grid and two of its show flags ticked: the
+        // saved transition keeps those flags.
+        [Fact]
+        public void NewTransitionKeepsTheShowFlagsOfAnAddedReportSource() => Ui.Run(() =>
+        {
+            var old = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            try
+            {
+                using (var main = SignIn())
+                {
+                    var service = MelneDor.Logics.ServiceAPI.Instance.Add(new Service { Code = "SR" + DateTime.Now.Ticks % 1000000, Name = "Report service", CompanyId = 1, Visible = true });
+                    var station = MelneDor.Logics.StationAPI.Instance.Add(new Station { Code = "ST-R", Name = "Report counter", CompanyId = 1 });
+                    var mainStatus = MelneDor.Logics.MainStatusAPI.Instance.Add(new MainStatus { Name = "Open" });
+                    var statuses = new[] { "Received", "Surveyed" }.Select(x => MelneDor.Logics.ServiceStatusAPI.Instance.Add(new ServiceStatus { ServiceId = service.Id, MainStatusId = mainStatus.Id, DisplayStatus = x })).ToList();
+                    var form = MelneDor.Logics.FormAPI.Instance.Add(new MelneDor.Domain.Models.Form { Code = "F-R", Name = "Report form", FormType = MelneDor.Domain.Enums.FormType.Form });
+                    var source = MelneDor.Report.Logics.ReportSourceAPILogic.Instance.Add(new ReportSource { Name = "Survey sheet", Type = MelneDor.Domain.Enums.ReportSourceType.External });
+                    var page = (ServicePage)main.Open(Flatten(ModuleManager.Instance.GetMenubars()).First(x => x.FormName?.EndsWith(".ServicePage") == true));
+                    page.Reload();
+                    var dgv = Field<ExDataGridView>(page, "dgv");
+                    Pump(() => !dgv.Executing && page.Results.Any(x => x.Id == service.Id));
+                    dgv.CurrentCell = dgv.Rows[page.Results.FindIndex(x => x.Id == service.Id)].Cells[0];
+                    var done = false;
+                    var seen = Modal.Run(() =>
+                    {
+                        page.Edit();
+                        Pump(() => done, 60000);
+                    }, dialog =>
+                    {
+                        switch (dialog)
+                        {
+                            case ServiceDialog d:
+                                Pump(() => !Field<bool>(d, "onLoad"));
+                                Call(d, "openStatusTransition", GeneralProcess.Add);
+                                Pump(() => done, 30000);
+                                d.Close();
+                                break;
+                            case StatusTransitionDialog t:
+                                Pump(() => !Field<bool>(t, "onLoad"));
+                                Field<ExSearchCombo>(t, "cboFromStation").SetValue(station);
+                                Field<ExSearchCombo>(t, "cboFromServiceStatus").SetValue(statuses[0]);
+                                Field<ExSearchCombo>(t, "cboToStation").SetValue(station);
+                                Field<ExSearchCombo>(t, "cboToServiceStatus").SetValue(statuses[1]);
+                                Field<ExSearchCombo>(t, "cboForm").SetValue(form);
+                                Field<TextBox>(t, "txtAction").Text = "Report";
+                                Field<TextBox>(t, "txtActionNameShort").Text = "RP";
+                                var reports = Field<ExDataGridView>(t, "dgvReportSource");
+                                Field<TabControl>(t, "tabMain").SelectedTab = Field<TabPage>(t, "tabReportSource");
+                                Field<Button>(t, "btnAdd_1").PerformClick();
+                                ((ExSearchCombo)reports.EditingControl).SetValue(source);
+                                reports.EndEdit();
+                                var picked = reports.Rows.Cast<DataGridViewRow>().First(r => r.Tag is ReportSource);
+                                picked.Cells["colShowOnGeneralRequest"].Value = true;
+                                picked.Cells["colShowOnForm"].Value = true;
+                                Saved(t);
+                                done = true;
+                                break;
+                        }
+                    });
+                    var saved = MelneDor.Logics.StatusTransitionAPI.Instance.Search(new StatusTransitionSearch { ServiceId = service.Id }).FirstOrDefault(x => x.ActionName == "Report");
+                    Assert.True(saved != null, string.Join(" | ", seen));
+                    var report = Assert.Single(MelneDor.Logics.StatusTransitionAPI.Instance.Find(saved.Id).ReportSources);
+                    Assert.Equal(new[] { true, false, true }, new[] { report.ShowOnGeneralRequest, report.ShowOnStatusTransition, report.ShowOnForm });
+                }
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(old);
+            }
+        });
     }
 }

@@ -300,8 +300,7 @@ namespace MelneDor.Interfaces
                     {
                         source.Order = reportOrder;
                         source.ConditionSetupId = conditionSetupId;
-                        // These casts throw if a flag cell is null. Only rows that already hold a
-                        // StatusTransitionReportSource have their flags updated here.
+                        // These casts throw if a flag cell is null.
                         source.ShowOnGeneralRequest = (bool)row.Cells[colShowOnGeneralRequest.Name].Value;
                         source.ShowOnStatusTransition = (bool)row.Cells[colShowOnStatusTransition.Name].Value;
                         source.ShowOnForm = (bool)row.Cells[colShowOnForm.Name].Value;
@@ -315,7 +314,10 @@ namespace MelneDor.Interfaces
                             ReportSource = reportSource,
                             ReportSourceId = reportSource.Id,
                             Order = reportOrder,
-                            ConditionSetupId = conditionSetupId
+                            ConditionSetupId = conditionSetupId,
+                            ShowOnGeneralRequest = (bool)row.Cells[colShowOnGeneralRequest.Name].Value,
+                            ShowOnStatusTransition = (bool)row.Cells[colShowOnStatusTransition.Name].Value,
+                            ShowOnForm = (bool)row.Cells[colShowOnForm.Name].Value
                         };
 
                         Model.ReportSources.Add(val);
