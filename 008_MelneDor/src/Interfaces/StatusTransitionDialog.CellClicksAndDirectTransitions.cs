@@ -69,7 +69,7 @@ namespace MelneDor.Interfaces
                     // off. For example, rows 2 and 5 share a name and the user ticks row 5, so row
                     // 2 is cleared. Later rows with the same name are left as they are.
                     var rows = dgv.Rows.OfType<DataGridViewRow>()
-                        .Where(r => r.Cells[colDataPropertyName.Name].Value != null && r.Cells[colDataPropertyName.Name].Value.ToString().Equals(row.Cells[colDataPropertyName.Name].Value.ToString())
+                        .Where(r => r.Cells[colDataPropertyName.Name].Value != null && r.Cells[colDataPropertyName.Name].Value.ToString().Equals(row.Cells[colDataPropertyName.Name].Value?.ToString())
                             && r.Index < row.Index);
                     if (rows?.Any() == true)
                         foreach (var r in rows)
