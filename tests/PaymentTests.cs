@@ -361,7 +361,8 @@ namespace Zentalia.Tests
             Assert.Equal(debt + 7.5m, ConsumerAPI.Instance.Find(901).Debt); // kept as an invoice the consumer owes
         });
 
-        // Transaction > Batch add: the total follows every consumer's amount (each cell edit has its own box under Mono).
+        // Transaction > Batch add: the total follows every consumer's amount (each cell edit has its own box under Mono), one
+        // changed to zero too, and the total and the count follow a removed row; Remove with no row left does nothing.
         [Fact]
         public void MassTransactionEntryTotalsEveryConsumersAmount() => Ui.Run(() =>
         {
@@ -380,6 +381,7 @@ namespace Zentalia.Tests
                     F<Component.ExSearchCombo>(dialog, "cboAccountItem").SetValue(item);
                     var dgv = F<DataGridView>(dialog, "dgv");
                     var total = F<TextBox>(dialog, "txtTransaction");
+                    var count = F<Label>(dialog, "lblTotalConsumer");
                     foreach (var (code, amount) in new[] { ("PAY-001", "5"), ("PAY-002", "7.5"), ("PAY-003", "2.25") })
                     {
                         Type(F<Component.ExTextboxIconPattern>(dialog, "txtSearchConsumer"), code);
@@ -393,53 +395,19 @@ namespace Zentalia.Tests
                     TypeInCell(dgv, "colAmount", "10");
                     Pump(() => total.Text == "17.25", 3000);
                     totals.Add(total.Text);
-                    dialog.Close();
-                }));
-            }
-            Assert.Equal(new[] { "14.75", "17.25" }, totals);
-        });
-
-        // Transaction > Batch add: the total and the count follow an amount changed to zero and a removed row; Remove with no row left does nothing.
-        [Fact]
-        public void MassTransactionEntryTotalFollowsAZeroedAmountAndARemovedRow() => Ui.Run(() =>
-        {
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            var item = Accounting.Logic.AccountItemAPI.Instance.Add(new AccountItem { Code = "FEE4", Name = "Meter rent", CurrencyId = 1, CompanyId = 1 });
-            ConsumerAPI.Instance.Add(new Consumer { Id = 902, Code = "PAY-002", Name = "Chan Sophea", CurrencyId = 1 });
-            var seen = new List<string>();
-            using (var main = new MainForm())
-            {
-                var page = (TransactionPage)main.Open(Entry(typeof(TransactionPage)));
-                Modal.Run(() => Call(F<Component.ExButtonLoading>(page, "btnBatchAdd"), "OnClick", EventArgs.Empty), Guard(form =>
-                {
-                    if (form is CustomerSearchDialog found) { Pick(found); return; }
-                    if (!(form is MassTransactionEntryDialog dialog)) { form.Close(); return; }
-                    F<Component.ExSearchCombo>(dialog, "cboAccountItem").SetValue(item);
-                    var dgv = F<DataGridView>(dialog, "dgv");
-                    var total = F<TextBox>(dialog, "txtTransaction");
-                    var count = F<Label>(dialog, "lblTotalConsumer");
-                    foreach (var (code, amount) in new[] { ("PAY-001", "5"), ("PAY-002", "7.5") })
-                    {
-                        Type(F<Component.ExTextboxIconPattern>(dialog, "txtSearchConsumer"), code);
-                        Pump(() => dgv.CurrentRow?.Cells["colConsumerNumber"].Value as string == code);
-                        TypeInCell(dgv, "colAmount", amount);
-                        Pump(() => Equals(dgv.CurrentRow.Cells["colAmount"].Value, decimal.Parse(amount)));
-                    }
-                    Pump(() => total.Text == "12.50", 3000);
                     dgv.CurrentCell = dgv.Rows[0].Cells["colAmount"];
                     TypeInCell(dgv, "colAmount", "0");
-                    Pump(() => total.Text == "7.50", 3000);
-                    seen.Add(total.Text);
+                    Pump(() => total.Text == "12.25", 3000);
+                    totals.Add(total.Text);
                     dgv.CurrentCell = dgv.Rows[1].Cells["colAmount"];
                     Call(dialog, "btnRemove_LinkClicked", null, null);
-                    seen.Add(total.Text + " " + count.Text);
-                    Call(dialog, "btnRemove_LinkClicked", null, null);
-                    Call(dialog, "btnRemove_LinkClicked", null, null);
-                    seen.Add(total.Text + " " + count.Text);
+                    totals.Add(total.Text + " " + count.Text);
+                    foreach (var _ in Enumerable.Range(0, 3)) Call(dialog, "btnRemove_LinkClicked", null, null);
+                    totals.Add(total.Text + " " + count.Text);
                     dialog.Close();
                 }));
             }
-            Assert.Equal(new[] { "7.50", "0.00 Total Consumer: 1", "0.00 Total Consumer: 0" }, seen);
+            Assert.Equal(new[] { "14.75", "17.25", "12.25", "2.25 Total Consumer: 2", "0.00 Total Consumer: 0" }, totals);
         });
 
         // Gateway Verify > New: the bank file picked in the open-file window, its rows sent for verification (one

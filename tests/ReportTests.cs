@@ -155,27 +155,31 @@ namespace Zentalia.Tests
             Assert.Contains(Domain.Enums.AuthKey.SolrazoApp_Setting, keys);
         });
 
+        // The pages among the named ones that the main window's menu tree lists for a user other than the admin, granted
+        // the reports, one group and one right.
+        private static string ShownWith(Domain.Enums.AuthKey group, Domain.Enums.AuthKey right, params string[] pages)
+        {
+            var user = ShareAPI.Instance.AuthorizedUser;
+            IEnumerable<TreeNode> All(TreeNodeCollection nodes) => nodes.Cast<TreeNode>().SelectMany(x => new[] { x }.Concat(All(x.Nodes)));
+            user.UserId = 2;
+            user.Permissions = new List<int> { (int)Domain.Enums.AuthKey.Reports, (int)group, (int)right };
+            try
+            {
+                using (var main = new MainForm())
+                    return string.Join(",", All(Field<TreeView>(main, "_menuTree").Nodes).Select(x => (x.Tag as MenuBar)?.FormName)
+                        .Where(x => pages.Any(p => x?.EndsWith("." + p) == true)).Select(x => x.Substring(x.LastIndexOf('.') + 1)).Distinct());
+            }
+            finally { user.UserId = 1; }
+        }
+
         // Rights: a user granted the general ledger report finds the ledger under Accounting and not the journal entry,
         // and one granted the journal entry report finds the journal entry and not the ledger.
         [Fact]
         public void GeneralLedgerAndJournalEntryFollowTheirOwnRights() => Ui.Run(() =>
         {
             SignIn();
-            var user = ShareAPI.Instance.AuthorizedUser;
-            var shown = new List<string>();
-            IEnumerable<TreeNode> All(TreeNodeCollection nodes) => nodes.Cast<TreeNode>().SelectMany(x => new[] { x }.Concat(All(x.Nodes)));
-            user.UserId = 2;
-            try
-            {
-                foreach (var right in new[] { Domain.Enums.AuthKey.Report_GeneralLedger, Domain.Enums.AuthKey.Report_JournalEntry })
-                {
-                    user.Permissions = new List<int> { (int)Domain.Enums.AuthKey.Reports, (int)Domain.Enums.AuthKey.Report, (int)right };
-                    using (var main = new MainForm())
-                        shown.Add(string.Join(",", All(Field<TreeView>(main, "_menuTree").Nodes).Select(x => (x.Tag as MenuBar)?.FormName)
-                            .Where(x => x?.EndsWith(".GeneralLedgerPage") == true || x?.EndsWith(".JournalEntryPage") == true).Select(x => x.Substring(x.LastIndexOf('.') + 1)).Distinct()));
-                }
-            }
-            finally { user.UserId = 1; }
+            var shown = new[] { Domain.Enums.AuthKey.Report_GeneralLedger, Domain.Enums.AuthKey.Report_JournalEntry }
+                .Select(right => ShownWith(Domain.Enums.AuthKey.Report, right, "GeneralLedgerPage", "JournalEntryPage")).ToList();
             Assert.Equal(new[] { "GeneralLedgerPage", "JournalEntryPage" }, shown);
         });
 
@@ -185,22 +189,8 @@ namespace Zentalia.Tests
         public void StatisticsDetailAndSummaryFollowTheirOwnRights() => Ui.Run(() =>
         {
             SignIn();
-            var user = ShareAPI.Instance.AuthorizedUser;
-            IEnumerable<TreeNode> All(TreeNodeCollection nodes) => nodes.Cast<TreeNode>().SelectMany(x => new[] { x }.Concat(All(x.Nodes)));
-            string Shown(Domain.Enums.AuthKey right)
-            {
-                user.Permissions = new List<int> { (int)Domain.Enums.AuthKey.Reports, (int)Domain.Enums.AuthKey.ReportPower, (int)right };
-                using (var main = new MainForm())
-                    return string.Join(",", All(Field<TreeView>(main, "_menuTree").Nodes).Select(x => (x.Tag as MenuBar)?.FormName)
-                        .Where(x => x?.EndsWith(".StatisticsDetailPage") == true || x?.EndsWith(".MTDStatisticSummaryPage") == true).Select(x => x.Substring(x.LastIndexOf('.') + 1)).Distinct());
-            }
-            user.UserId = 2;
-            try
-            {
-                Assert.Equal("StatisticsDetailPage", Shown(Domain.Enums.AuthKey.ReportPower_STD));
-                Assert.Equal("MTDStatisticSummaryPage", Shown(Domain.Enums.AuthKey.Report_MTDStatisticSummary));
-            }
-            finally { user.UserId = 1; }
+            Assert.Equal("StatisticsDetailPage", ShownWith(Domain.Enums.AuthKey.ReportPower, Domain.Enums.AuthKey.ReportPower_STD, "StatisticsDetailPage", "MTDStatisticSummaryPage"));
+            Assert.Equal("MTDStatisticSummaryPage", ShownWith(Domain.Enums.AuthKey.ReportPower, Domain.Enums.AuthKey.Report_MTDStatisticSummary, "StatisticsDetailPage", "MTDStatisticSummaryPage"));
         });
 
         // The bond summary: View renders the records the report server answers, and their CSV holds them.
